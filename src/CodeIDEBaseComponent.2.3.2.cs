@@ -1,0 +1,27 @@
+using Eto.Drawing;
+using Grasshopper;
+using Grasshopper.GUI;
+using Grasshopper.GUI.Canvas;
+using Grasshopper.Kernel;
+using Grasshopper.Kernel.Parameters;
+using Grasshopper.Kernel.Types;
+using Rhino.Geometry;
+using System.IO.Compression;
+using System.Net;
+using System.Text.Json;
+using System.Windows.Forms;
+using static Rhino.DocObjects.PhysicallyBasedMaterial;
+using static System.Net.WebRequestMethods;
+using Control = Eto.Forms.Control;
+using Label = Eto.Forms.Label;
+using OpenFileDialog = System.Windows.Forms.OpenFileDialog;
+using ParamType = Grasshopper.Kernel.Parameters.Param_String;
+using SaveFileDialog = System.Windows.Forms.SaveFileDialog;
+using TextBox = Eto.Forms.TextBox;
+
+namespace GhostWriter
+{
+    public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableParameterComponent
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using GH_IO.Serialization;
+using Grasshopper.GUI.Base;
+using Grasshopper.Kernel;
+using Grasshopper.Kernel.Special;
+using Grasshopper.Kernel.Types;
+using Rhino.Geometry;
+
+namespace GhostWriter
+{
+    public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableParameterComponent
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using Grasshopper.Kernel;
+using Grasshopper.Kernel.Parameters;
+
+using System.Text.Json;
+
+
+
+
+
+namespace GhostWriter
+{
+    public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableParameterComponent
+    {
+    }
+}

@@ -1,0 +1,24 @@
+using System.IO;
+using System.Windows.Forms;
+using Grasshopper.Kernel;
+using System.Linq.Expressions;
+using Microsoft.CodeAnalysis;
+using Microsoft.CodeAnalysis.CSharp;
+using Microsoft.CodeAnalysis.CSharp.Syntax;
+using Python.Runtime;
+using Rhino.Geometry;
+using GH_IO.Serialization;
+using Path = System.IO.Path;
+using Microsoft.CodeAnalysis.Scripting;
+using Microsoft.CodeAnalysis.Emit;
+
+namespace GhostWriter
+{
+    /// <summary>
+    /// Sealed and adds no members, so all behaviour of this component comes from
+    /// CodeIDEBaseComponent.
+    /// </summary>
+    public sealed class CodeIDECSharpComponent : CodeIDEBaseComponent
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace GhostWriter
+{
+    /// <summary>
+    /// C# specific implementation of the CodeIDE component.
+    /// </summary>
+    public class CodeIDECSharpComponent : CodeIDEBaseComponent
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace GhostWriter
+{
+    /// <summary>
+    /// Grasshopper component that compiles and runs C# scripts.
+    /// </summary>
+    public sealed class CodeIDECSharpComponent : CodeIDEBaseComponent
+    {
+
+    }
+}

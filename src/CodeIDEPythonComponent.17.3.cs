@@ -1,0 +1,51 @@
+#define GH_2
+using System.CodeDom;
+using System.CodeDom.Compiler;
+using System.Collections.Concurrent;
+using System.ComponentModel.DataAnnotations;
+using System.Diagnostics.CodeAnalysis;
+using System.IO.Compression;
+using System.IO.MemoryMappedFiles;
+using System.Linq.Expressions;
+using System.Runtime;
+using System.Runtime.CompilerServices;
+using System.Security.Cryptography;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using System.Xml.XPath;
+
+using Rhino;
+using Rhino.Commands;
+using Rhino.Display;
+using Rhino.DocObjects;
+using Rhino.DocObjects.Custom;
+using Rhino.DocObjects.Tables;
+using Rhino.Geometry;
+using Rhino.Input;
+using Rhino.Input.Custom;
+using Rhino.UI;
+
+using Eto.Drawing;
+using Eto.Forms;
+
+using Grasshopper;
+using Grasshopper.GUI;
+using Grasshopper.GUI.Canvas;
+using Grasshopper.Kernel;
+using Grasshopper.Kernel.Attributes;
+using Grasshopper.Kernel.Data;
+using Grasshopper.Kernel.Expressions;
+using Grasshopper.Kernel.Geometry;
+using Grasshopper.Kernel.Parameters;
+using Grasshopper.Kernel.Special;
+using Grasshopper.Kernel.Types;
+
+using LEO = Grasshopper.Kernel.GH_LinkedParamOrder;
+using DIR = Grasshopper.Kernel.GH_ParamDirection;
+
+namespace GhostWriter
+{
+    public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
+    {
+    }
+}

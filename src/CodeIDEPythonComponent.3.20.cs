@@ -1,0 +1,14 @@
+using Grasshopper;
+using Grasshopper.Kernel;
+using Python.Runtime;
+using Rhino;
+
+namespace GhostWriter
+{
+    /// <summary>
+    /// Sealed with an empty body, so all behavior comes from CodeIDEBaseComponent.
+    /// </summary>
+    public sealed class CodeIDEPythonComponent : CodeIDEBaseComponent
+    {
+    }
+}

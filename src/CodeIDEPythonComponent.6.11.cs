@@ -1,0 +1,11 @@
+namespace GhostWriter
+{
+
+    /// <summary>
+    /// Embedded Python IDE (code editor / evaluator) component that runs its
+    /// scripts through the pythonnet (Python.NET) runtime.
+    /// </summary>
+    public sealed class CodeIDEPythonComponent : CodeIDEBaseComponent
+    {
+    }
+}

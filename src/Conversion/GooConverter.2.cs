@@ -1,0 +1,49 @@
+using Grasshopper.Kernel.Types;
+
+namespace GhostWriter.Conversion
+{
+    /// <summary>
+    /// Unwraps Grasshopper goo wrappers into the plain values handed to scripts.
+    /// </summary>
+    internal static class GooConverter
+    {
+        /// <summary>
+        /// Order matters only where goo types derive from one another; the first matching case
+        /// wins.
+        /// </summary>
+        public static object ToScriptValue(object val)
+        {
+            switch (val)
+            {
+                case GH_Boolean boolean: return boolean.Value;
+                case GH_Integer integer: return integer.Value;
+                case GH_String text: return text.Value;
+                case GH_Number number: return number.Value;
+                case GH_ComplexNumber complex: return complex.Value;
+                case GH_Time time: return time.Value;
+                case GH_Colour colour: return colour.Value;
+                case GH_Point point: return point.Value;
+                case GH_Vector vector: return vector.Value;
+                case GH_Plane plane: return plane.Value;
+                case GH_Interval interval: return interval.Value;
+                case GH_Interval2D interval2D: return interval2D.Value;
+                case GH_Guid guid: return guid.Value;
+                case GH_Box box: return box.Value;
+                case GH_Transform transform: return transform.Value;
+                case GH_Line line: return line.Value;
+                case GH_Circle circle: return circle.Value;
+                case GH_Arc arc: return arc.Value;
+                case GH_Curve curve: return curve.Value;
+                case GH_Rectangle rectangle: return rectangle.Value;
+                case GH_Mesh mesh: return mesh.Value;
+                // Only the first surface of the wrapped Brep is returned; this throws if the Brep
+                // has no surfaces.
+                case GH_Surface surface: return surface.Value.Surfaces[0];
+                case GH_Brep brep: return brep.Value;
+                // Any other goo falls back to its own ScriptVariable; a value that is not IGH_Goo,
+                // including null, makes this throw a NullReferenceException.
+                default: return (val as IGH_Goo).ScriptVariable();
+            }
+        }
+    }
+}

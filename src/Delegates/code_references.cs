@@ -1,0 +1,6 @@
+namespace GhostWriter.src.Delegates;
+
+/// <summary>
+/// The ref fourth argument lets the callback replace the caller's value in place.
+/// </summary>
+internal delegate void RefAction<T1, T2, T3, T4>(T1 arg1, T2 arg2, T3 arg3, ref T4 arg4);

@@ -1,0 +1,84 @@
+using GH_IO.Serialization;
+using Grasshopper.Kernel;
+using Grasshopper.Kernel.Types;
+using Grasshopper.GUI;
+using Grasshopper.GUI.Gradient;
+using Grasshopper.Kernel.Data;
+using Grasshopper.Kernel.Parameters;
+using Grasshopper.Kernel.Parameters.Hints;
+using Grasshopper.Kernel.Types.Transforms;
+using Grasshopper.Kernel.Special;
+using Grasshopper.Kernel.Components;
+
+using GhostWriter.TypeNamelcid;
+
+namespace GhostWriter.src.FindMembersGetMember
+{
+    static class IsGenericMethodToInt
+    {
+        /// <summary>
+        /// Unwraps a canvas value into the plain value or geometry a script expects; unknown
+        /// wrappers fall back to their own script variable.
+        /// </summary>
+        public static object getIsMetricgetContainsGenericParameters(object val)
+        {
+            switch (val)
+            {
+                case GH_Boolean gh_Boolean:
+                    return gh_Boolean.Value;
+                case GH_Integer gh_Integer:
+                    return gh_Integer.Value;
+                case GH_String gh_String:
+                    return gh_String.Value;
+                case GH_Number gh_Number:
+                    return gh_Number.Value;
+                case GH_ComplexNumber gh_Complex:
+                    return gh_Complex.Value;
+                case GH_Time gh_DateTime:
+                    return gh_DateTime.Value;
+                case GH_Colour gh_Color:
+                    return gh_Color.Value;
+                case GH_Point gh_Point:
+                    return gh_Point.Value;
+                case GH_Vector gh_Vector:
+                    return gh_Vector.Value;
+                case GH_Plane gh_Plane:
+                    return gh_Plane.Value;
+                case GH_Interval gh_Interval:
+                    return gh_Interval.Value;
+                case GH_Interval2D gh_Interval2D:
+                    return gh_Interval2D.Value;
+                case GH_Guid gh_Guid:
+                    return gh_Guid.Value;
+                case GH_Box gh_Box:
+                    return gh_Box.Value;
+                case GH_Transform gh_Transform:
+                    return gh_Transform.Value;
+                case GH_Line gh_Line:
+                    return gh_Line.Value;
+                case GH_Circle gh_Circle:
+                    return gh_Circle.Value;
+                case GH_Arc gh_Arc:
+                    return gh_Arc.Value;
+                case GH_Curve gh_Curve:
+                    return gh_Curve.Value;
+                case GH_Rectangle gh_Rectangle:
+                    return gh_Rectangle.Value;
+                case GH_Mesh gh_Mesh:
+                    return gh_Mesh.Value;
+                // Only the first surface of the wrapped brep is returned, so a value whose brep
+                // holds no surfaces makes this indexer throw.
+                case GH_Surface gh_Surface:
+                    return gh_Surface.Value.Surfaces[0];
+                case GH_Brep gh_Brep:
+                    return gh_Brep.Value;
+                case GH_Extrusion gh_Extrusion:
+                    return gh_Extrusion.Value;
+                default:
+                    // The "as" cast gives null for a value that is not a wrapper, so calling
+                    // ScriptVariable on it throws a NullReferenceException.
+                    return (val as IGH_Goo).ScriptVariable();
+            }
+        }
+    }
+}

@@ -1,0 +1,74 @@
+using Grasshopper.Kernel.Types;
+
+namespace GhostWriter_Pack
+{
+    /// <summary>
+    /// Unwraps Grasshopper goo wrappers into the plain values they hold.
+    /// </summary>
+    internal static class GooConverter
+    {
+        /// <summary>
+        /// Returns the value held by a known goo type, and otherwise the wrapper's ScriptVariable()
+        /// result.
+        /// </summary>
+        public static object UnwrapGoo(object val)
+        {
+            switch (val)
+            {
+                case GH_Boolean boolean:
+                    return boolean.Value;
+                case GH_Integer integer:
+                    return integer.Value;
+                case GH_String text:
+                    return text.Value;
+                case GH_Number number:
+                    return number.Value;
+                case GH_ComplexNumber complex:
+                    return complex.Value;
+                case GH_Time time:
+                    return time.Value;
+                case GH_Colour colour:
+                    return colour.Value;
+                case GH_Point point:
+                    return point.Value;
+                case GH_Vector vector:
+                    return vector.Value;
+                case GH_Plane plane:
+                    return plane.Value;
+                case GH_Interval interval:
+                    return interval.Value;
+                case GH_Interval2D interval2D:
+                    return interval2D.Value;
+                case GH_Guid guid:
+                    return guid.Value;
+                case GH_Box box:
+                    return box.Value;
+                case GH_Transform transform:
+                    return transform.Value;
+                case GH_Line line:
+                    return line.Value;
+                case GH_Circle circle:
+                    return circle.Value;
+                case GH_Arc arc:
+                    return arc.Value;
+                case GH_Curve curve:
+                    return curve.Value;
+                case GH_Rectangle rectangle:
+                    return rectangle.Value;
+                case GH_Mesh mesh:
+                    return mesh.Value;
+                case GH_Surface surface:
+                    // Only the first face of the surface's Brep is returned, as a plain surface.
+                    return surface.Value.Surfaces[0];
+                case GH_Brep brep:
+                    return brep.Value;
+                case GH_Extrusion extrusion:
+                    return extrusion.Value;
+                default:
+                    // A value that is not IGH_Goo makes the cast null, and the call then throws
+                    // NullReferenceException.
+                    return (val as IGH_Goo).ScriptVariable();
+            }
+        }
+    }
+}

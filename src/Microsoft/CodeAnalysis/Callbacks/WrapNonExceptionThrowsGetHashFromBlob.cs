@@ -1,0 +1,8 @@
+namespace Microsoft.CodeAnalysis.Callbacks
+{
+    /// <summary>
+    /// Like Action with four arguments, but the fourth is passed by ref so the callee can replace
+    /// it.
+    /// </summary>
+    internal delegate void RefAction<T1, T2, T3, T4>(T1 arg1, T2 arg2, T3 arg3, ref T4 arg4);
+}

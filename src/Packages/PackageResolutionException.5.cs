@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+
+namespace GhostWriter.Packages
+{
+    /// <summary>
+    /// Carries the package id, version, target framework and searched paths for reporting a failed
+    /// resolution.
+    /// </summary>
+    internal class PackageResolutionException : Exception
+    {
+        private readonly string _packageId;
+        private readonly string _version;
+        private readonly string _targetFramework;
+        private readonly IReadOnlyList<string> _searchedPaths;
+        public string PackageId => _packageId;
+        public string Version => _version;
+        public string TargetFramework => _targetFramework;
+        public IReadOnlyList<string> SearchedPaths => _searchedPaths;
+    }
+}

@@ -1,0 +1,7 @@
+namespace GhostWriter.Properties.Support
+{
+    /// <summary>
+    /// Callback taking three inputs by value and a fourth by ref, writable in place.
+    /// </summary>
+    internal delegate void RefAction<T1, T2, T3, T4>(T1 arg1, T2 arg2, T3 arg3, ref T4 arg4);
+}

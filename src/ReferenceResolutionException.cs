@@ -1,0 +1,30 @@
+using System;
+
+namespace GhostWriter
+{
+    /// <summary>
+    /// Records the reference name, its hint path, the path it was resolved to and the project file
+    /// or folder, so a message can show where lookup went wrong.
+    /// </summary>
+    internal class ReferenceResolutionException : Exception
+    {
+        private readonly string _referenceName;
+        private readonly string _hintPath;
+        private readonly string _resolvedPath;
+        private readonly string _csprojPathOrDir;
+
+        public string ReferenceName => _referenceName;
+        public string HintPath => _hintPath;
+        public string ResolvedPath => _resolvedPath;
+        public string CsprojPathOrDir => _csprojPathOrDir;
+
+        public ReferenceResolutionException(string referenceName, string hintPath, string resolvedPath, string csprojPathOrDir, string message)
+            : base(message)
+        {
+            _referenceName = referenceName;
+            _hintPath = hintPath;
+            _resolvedPath = resolvedPath;
+            _csprojPathOrDir = csprojPathOrDir;
+        }
+    }
+}
