@@ -34,7 +34,7 @@ namespace GhostWriter.src.Ignore
 		{
 			// Separators are normalised to forward slashes, so patterns behave the same whether
 			// paths use backslashes or slashes.
-			string relativePath = ThreadPoolBoundHandleOverlappedCLAIMSECURITYATTRIBUTEINFORMATIONV.ToUniversalTimeValidateSlot.GetTagForElementgetThreeLetterISOLanguageName(rootDirectory, fullPath)
+			string relativePath = GhostWriter.Utilities.PathHelper.GetRelativePath(rootDirectory, fullPath)
 				.Replace(Path.DirectorySeparatorChar, '/')
 				.Replace(Path.AltDirectorySeparatorChar, '/');
 

@@ -5,6 +5,8 @@ namespace GhostWriter.Utilities
 {
     internal static class PathHelper
     {
+        public static string GetRelativePath(string relativeTo, string path) => System.IO.Path.GetRelativePath(relativeTo, path);
+
         /// <summary>
         /// Replace every occurrence of a string in another string, ignoring case.
         /// </summary>
