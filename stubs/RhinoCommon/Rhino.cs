@@ -94,3 +94,12 @@ namespace Rhino.PlugIns
     {
     }
 }
+
+namespace Rhino.Display
+{
+    /// <summary>The viewport's drawing calls; the stand-in records what was drawn.</summary>
+    public class DisplayPipeline
+    {
+        public System.Collections.Generic.List<object> Drawn { get; } = new System.Collections.Generic.List<object>();
+    }
+}
