@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using Xunit;
 using IgnoreRules = GhostWriter.src.Ignore.IgnoreRules;
 
@@ -48,6 +49,26 @@ namespace Security.Tests
             Assert.False(rules.IsIgnored(_dir, P("src", "gen", "sub", "a.cs")));
             Assert.True(rules.IsIgnored(_dir, P("data", "a.txt")));
             Assert.False(rules.IsIgnored(_dir, P("data", "ab.txt")));
+        }
+    
+
+        [Fact]
+        public void AssemblyResolver_FindsAssembliesBesideThePlugin_AndDeclinesOthers()
+        {
+            // The plug-in sits in a folder of its own with one of its packages beside it, as Rhino loads it.
+            string bin = Path.GetDirectoryName(new Uri(typeof(SupportTests).Assembly.CodeBase).LocalPath);
+            string binOfPlugin = Path.GetDirectoryName(new Uri(typeof(GhostWriter.Runtime.AssemblyResolver).Assembly.CodeBase).LocalPath);
+            File.Copy(Path.Combine(binOfPlugin, "Security.dll"), P("Security.dll"));
+            File.Copy(Path.Combine(bin, "Rhino3dm.dll"), P("Rhino3dm.dll"));
+            Type resolver = Assembly.LoadFile(P("Security.dll")).GetType("GhostWriter.Runtime.AssemblyResolver");
+
+            resolver.GetMethod("Register").Invoke(null, null);
+            resolver.GetMethod("Register").Invoke(null, null); // a second call attaches nothing more
+            MethodInfo resolve = resolver.GetMethod("OnAssemblyResolve", BindingFlags.NonPublic | BindingFlags.Static);
+
+            var found = (Assembly)resolve.Invoke(null, new object[] { null, new ResolveEventArgs("Rhino3dm, Version=99.0.0.0") });
+            Assert.Equal("Rhino3dm", found.GetName().Name);
+            Assert.Null(resolve.Invoke(null, new object[] { null, new ResolveEventArgs("No.Such.Assembly") }));
         }
     }
 }
