@@ -218,6 +218,21 @@ namespace Grasshopper.Kernel.Types
         public override IGH_Goo Duplicate() => new GH_Interval(m_value);
     }
 
+    /// <summary>Two intervals, one along U and one along V.</summary>
+    public struct UVInterval
+    {
+        public UVInterval(Interval u, Interval v) { U = u; V = v; }
+        public Interval U { get; }
+        public Interval V { get; }
+    }
+
+    public class GH_Interval2D : GH_Goo<UVInterval>
+    {
+        public GH_Interval2D() { }
+        public GH_Interval2D(UVInterval value) : base(value) { }
+        public override IGH_Goo Duplicate() => new GH_Interval2D(m_value);
+    }
+
     public class GH_Transform : GH_Goo<Transform>
     {
         public GH_Transform() { }

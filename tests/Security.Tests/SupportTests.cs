@@ -1,7 +1,10 @@
 using System;
 using System.IO;
 using System.Reflection;
+using Grasshopper.Kernel.Types;
+using Rhino.Geometry;
 using Xunit;
+using GooConverter = System.Runtime.CompilerServices.CheckLevelAttention.GooConverter;
 using IgnoreRules = GhostWriter.src.Ignore.IgnoreRules;
 
 namespace Security.Tests
@@ -69,6 +72,20 @@ namespace Security.Tests
             var found = (Assembly)resolve.Invoke(null, new object[] { null, new ResolveEventArgs("Rhino3dm, Version=99.0.0.0") });
             Assert.Equal("Rhino3dm", found.GetName().Name);
             Assert.Null(resolve.Invoke(null, new object[] { null, new ResolveEventArgs("No.Such.Assembly") }));
+        }
+
+        [Fact]
+        public void GooConverter_UnwrapsGrasshopperValuesToPlainValues()
+        {
+            Assert.Equal(2.5, GooConverter.ToScriptValue(new GH_Number(2.5)));
+            Assert.Equal("", GooConverter.ToScriptValue(new GH_String("")));
+            Assert.Equal(new Point3d(1, 2, 3), GooConverter.ToScriptValue(new GH_Point(new Point3d(1, 2, 3))));
+            var curve = new LineCurve(new Point3d(0, 0, 0), new Point3d(4, 0, 0));
+            Assert.Same(curve, GooConverter.ToScriptValue(new GH_Curve(curve)));
+            var mesh = new Mesh();
+            Assert.Same(mesh, GooConverter.ToScriptValue(new GH_Mesh(mesh)));
+            var other = new object();
+            Assert.Same(other, GooConverter.ToScriptValue(new GH_ObjectWrapper(other)));
         }
     }
 }
