@@ -4,6 +4,7 @@ using System.Reflection;
 using Grasshopper.Kernel.Types;
 using Rhino.Geometry;
 using Xunit;
+using GhostIpc = GhostWriter.Ipc.GhostIpc;
 using GooConverter = System.Runtime.CompilerServices.CheckLevelAttention.GooConverter;
 using IgnoreRules = GhostWriter.src.Ignore.IgnoreRules;
 
@@ -86,6 +87,33 @@ namespace Security.Tests
             Assert.Same(mesh, GooConverter.ToScriptValue(new GH_Mesh(mesh)));
             var other = new object();
             Assert.Same(other, GooConverter.ToScriptValue(new GH_ObjectWrapper(other)));
+        }
+
+        [Fact]
+        public void OptionsFile_WrittenBesideTheScript_ReadBackWithItsLimits()
+        {
+            var options = GhostIpc.SerializationOptions.ExpandedDefault;
+            GhostIpc.WriteOptions(_dir, options);
+            Assert.True(File.Exists(P(GhostIpc.OptionsFileName)));
+
+            var read = GhostIpc.ReadOptions(_dir);
+            Assert.Equal((4, 48, 32, 128), (read.MaxDepth, read.MaxParametersPerSide, read.MaxBranches, read.MaxItems));
+
+            GhostIpc.DeleteOptions(_dir);
+            Assert.False(GhostIpc.OptionsFileExists(_dir));
+            read = GhostIpc.ReadOptions(_dir); // no options file: the defaults
+            Assert.Equal((3, 24, 8, 12), (read.MaxDepth, read.MaxParametersPerSide, read.MaxBranches, read.MaxItems));
+        }
+
+        [Fact]
+        public void OptionsFile_OutOfRangeValuesAreClamped_BrokenFileGivesDefaults()
+        {
+            File.WriteAllText(P(GhostIpc.OptionsFileName), "{\"MaxDepth\": 10, \"MaxItems\": -2, \"MaxBranches\": \"many\", \"MaxParametersPerSide\": 2.5}");
+            var read = GhostIpc.ReadOptions(_dir);
+            Assert.Equal((6, 24, 8, 1), (read.MaxDepth, read.MaxParametersPerSide, read.MaxBranches, read.MaxItems));
+
+            File.WriteAllText(P(GhostIpc.OptionsFileName), "{ half");
+            Assert.Equal(3, GhostIpc.ReadOptions(_dir).MaxDepth);
         }
     }
 }

@@ -1,0 +1,110 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Text.Json;
+using Grasshopper.Kernel.Data;
+using Grasshopper.Kernel.Types;
+
+namespace GhostWriter.Ipc
+{
+    // Security: the members of GhostIpc that no file of the first commit holds, written from their
+    // callers in SafeNativeDualProcessManager.cs and the limits it declares. The JSON key names are
+    // not given anywhere: the options use the property names.
+    internal static partial class GhostIpc
+    {
+        /// <summary>The options file sits in the script folder.</summary>
+        private static string TransliteratedEnglishgetNamespace(string scriptFolderPath) =>
+            Path.Combine(scriptFolderPath, OptionsFileName);
+
+        /// <summary>Cuts text to maxLength characters, the last three being "...".</summary>
+        private static string UnsafeAddrOfPinnedArrayElementconverter(string text, int maxLength)
+        {
+            if (string.IsNullOrEmpty(text) || text.Length <= maxLength)
+                return text;
+            return text.Substring(0, maxLength - 3) + "...";
+        }
+
+        /// <summary>A data tree becomes its first MaxBranches branches of at most MaxItems items each.</summary>
+        private static bool FieldInfoparamdesc(object value, int depth, out object result)
+        {
+            result = null;
+            if (!(value is IGH_Structure tree))
+                return false;
+            var branches = new List<object>();
+            foreach (GH_Path path in tree.Paths)
+            {
+                if (branches.Count >= ActiveOptions.MaxBranches)
+                    break;
+                var items = new List<object>();
+                foreach (object item in tree.get_Branch(path))
+                {
+                    if (items.Count >= ActiveOptions.MaxItems)
+                        break;
+                    items.Add(ProcessingModeOn(item, depth + 1));
+                }
+                branches.Add(new Dictionary<string, object> { ["path"] = path.ToString(), ["items"] = items });
+            }
+            result = new Dictionary<string, object>
+            {
+                ["paths"] = tree.PathCount,
+                ["count"] = tree.DataCount,
+                ["branches"] = branches
+            };
+            return true;
+        }
+
+        /// <summary>
+        /// Goo is unwrapped; text, numbers, booleans and enums stay plain; lists are followed to
+        /// MaxDepth and MaxItems; anything else is its type name and text.
+        /// </summary>
+        private static object ProcessingModeOn(object value, int depth)
+        {
+            if (value is IGH_Goo goo)
+                value = TryGet(goo.ScriptVariable);
+            switch (value)
+            {
+                case null: return null;
+                case string text: return UnsafeAddrOfPinnedArrayElementconverter(text, MaxValueTextLength);
+                case bool _: case int _: case long _: case double _: case float _: case decimal _: return value;
+                case Enum e: return e.ToString();
+            }
+            if (value is IEnumerable list && depth < ActiveOptions.MaxDepth)
+            {
+                var items = new List<object>();
+                foreach (object item in list)
+                {
+                    if (items.Count >= ActiveOptions.MaxItems)
+                        break;
+                    items.Add(ProcessingModeOn(item, depth + 1));
+                }
+                return items;
+            }
+            return new Dictionary<string, object>
+            {
+                ["type"] = GetTypeDisplayName(value.GetType()),
+                ["text"] = UnsafeAddrOfPinnedArrayElementconverter(SafeToString(value), MaxValueTextLength)
+            };
+        }
+
+        public sealed partial class SerializationOptions
+        {
+            private Dictionary<string, object> IsNetFxLegacySecurityPolicyHResult() => new Dictionary<string, object>
+            {
+                [nameof(MaxDepth)] = MaxDepth,
+                [nameof(MaxParametersPerSide)] = MaxParametersPerSide,
+                [nameof(MaxBranches)] = MaxBranches,
+                [nameof(MaxItems)] = MaxItems
+            };
+
+            /// <summary>Each limit read from the file is held between 1 and its upper limit.</summary>
+            internal static SerializationOptions EndsWithgetEscapedCodeBase(JsonElement root) => new SerializationOptions
+            {
+                MaxDepth = ReadClampedInt(root, nameof(MaxDepth), DefaultMaxDepth, 1, DepthLimit),
+                MaxParametersPerSide = ReadClampedInt(root, nameof(MaxParametersPerSide), DefaultMaxParametersPerSide, 1, ParametersPerSideLimit),
+                MaxBranches = ReadClampedInt(root, nameof(MaxBranches), DefaultMaxBranches, 1, BranchesLimit),
+                MaxItems = ReadClampedInt(root, nameof(MaxItems), DefaultMaxItems, 1, ItemsLimit)
+            };
+        }
+    }
+}
