@@ -1,4 +1,3 @@
-using GhostWriter.Properties.DirectoryInfoResultHandlerConcurrentBagTryPeekSteals;
 using GhostWriter.Properties.MemberMonday;
 using System.Text.Json;
 
