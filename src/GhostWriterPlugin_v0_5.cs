@@ -286,11 +286,10 @@ namespace GhostWriter
         {
             try
             {
-                ExecuteIDEApp(
+                return ExecuteIDEApp(
                     scriptPath: SIDECAR_APP_PATH,
                     resDir: SIDECAR_DEFAULT_FOLDER
                 );
-                return true;
             }
             catch (Exception ex)
             {
@@ -329,11 +328,9 @@ namespace GhostWriter
         /// <summary>
         /// Executes the application based on the specified script path.
         /// </summary>
-        public static void ExecuteIDEApp(string scriptPath, string resDir, string workingDirectory = null)
+        public static bool ExecuteIDEApp(string scriptPath, string resDir, string workingDirectory = null)
         {
 
-            // A missing executable shows a dialog and returns normally, so LaunchGhostWriterIDE
-            // still returns true and the command reports success.
             if (!File.Exists(scriptPath))
             {
                 MessageBox.Show(
@@ -342,7 +339,7 @@ namespace GhostWriter
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Error
                 );
-                return;
+                return false;
             }
 
             try
@@ -361,6 +358,7 @@ namespace GhostWriter
                 // if the process has already exited it throws and the error dialog below is shown
                 // even though the launch happened.
                 app_process.PriorityClass = ProcessPriorityClass.High;
+                return true;
             }
             catch (Exception ex)
             {
@@ -371,6 +369,7 @@ namespace GhostWriter
                     MessageBoxIcon.Error
                 );
                 LogError(ex.Message);
+                return false;
             }
         }
 
@@ -562,7 +561,7 @@ namespace GhostWriter
     [ComponentVersion(
         introduced: "0.5.24a"
     )]
-    public sealed class CodeIDEPythonComponent : CodeIDEBaseComponent
+    public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     {
 
     }

@@ -19,6 +19,7 @@ namespace Security.Host
         {
             Assembly plugin = Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Security.dll"));
             string verb = args.Length > 0 ? args[0] : "info";
+            AnswerDialogs();
             switch (verb)
             {
                 case "info":
@@ -116,6 +117,25 @@ namespace Security.Host
                     Console.WriteLine("  " + level + ": " + message);
                 }
             }
+        }
+
+        /// <summary>
+        /// Plays the user at the dialogs that the plug-in shows: prints each one's title and text,
+        /// then closes it, as a click on its close button would.
+        /// </summary>
+        private static void AnswerDialogs()
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 300 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (System.Windows.Forms.Form form in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList())
+                {
+                    FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    Console.WriteLine("Dialog: " + form.Text + " | " + (text?.GetValue(form) ?? string.Join(" ", form.Controls.Cast<System.Windows.Forms.Control>().Select(c => c.Text))));
+                    form.Close();
+                }
+            };
+            timer.Start();
         }
 
         private static IEnumerable<Type> Concrete<T>(Assembly assembly)
