@@ -64,7 +64,15 @@ namespace Security.Host
                 Console.Error.WriteLine("Unknown command: " + name);
                 return 2;
             }
+            var before = Environment.GetEnvironmentVariables();
             Result result = command.Run(RhinoDoc.ActiveDoc, RunMode.Interactive);
+            foreach (System.Collections.DictionaryEntry variable in Environment.GetEnvironmentVariables())
+            {
+                if (!Equals(before[variable.Key], variable.Value))
+                {
+                    Console.WriteLine("Environment: " + variable.Key + "=" + variable.Value);
+                }
+            }
             Console.WriteLine(name + ": " + result);
             return result == Result.Success ? 0 : 1;
         }

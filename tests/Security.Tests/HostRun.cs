@@ -1,0 +1,38 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+
+namespace Security.Tests
+{
+    /// <summary>Runs the example host as a user would, in a process of its own with its own home folder.</summary>
+    internal static class HostRun
+    {
+        public static string Bin => AppDomain.CurrentDomain.BaseDirectory;
+
+        public static string NewHome()
+        {
+            string home = Path.Combine(Path.GetTempPath(), "security-home-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(home);
+            return home;
+        }
+
+        public static (int ExitCode, string Output) Run(string home, params string[] args)
+        {
+            var start = new ProcessStartInfo("mono", "\"" + Path.Combine(Bin, "Security.Host.exe") + "\" " + string.Join(" ", args))
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true,
+                WorkingDirectory = home,
+            };
+            start.EnvironmentVariables["HOME"] = home;
+            start.EnvironmentVariables["XDG_CONFIG_HOME"] = Path.Combine(home, ".config");
+            using (Process process = Process.Start(start))
+            {
+                string output = process.StandardOutput.ReadToEnd() + process.StandardError.ReadToEnd();
+                process.WaitForExit();
+                return (process.ExitCode, output);
+            }
+        }
+    }
+}
