@@ -1,5 +1,5 @@
 using Grasshopper.Kernel;
-using GhostWriter.Resources.IDE;
+using GhostWriter.Ide;
 namespace GhostWriter
 {
     /// <summary>

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices.ComTypes;
-using GhostWriter.Resources.IDE;
+using GhostWriter.Ide;
 
 namespace GhostWriter
 {

@@ -6,7 +6,7 @@ using System.Linq;
 
 namespace GhostWriter.Properties.IdeLaunching
 {
-    internal static partial class IdeLauncher
+    internal partial class IdeLauncher
     {
         #region fields
         /// <summary>
@@ -23,7 +23,7 @@ namespace GhostWriter.Properties.IdeLaunching
         /// when it is null. A caller without a component therefore takes a path that reports
         /// nothing to a component.
         /// </summary>
-        private static Process CheckComponentForResolve(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Properties.IdeSettings.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref Microsoft.CodeAnalysis.IdeSettings.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
+        private static Process CheckComponentForResolve(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Settings.Models.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref GhostWriter.Ide.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
         {
             // Worked example: a non-null component gives 0*1+29 = 29, and null gives 1*1+29 = 30.
             int next = (component != null ? 0 : 1) * 1 + 29;
@@ -36,7 +36,7 @@ namespace GhostWriter.Properties.IdeLaunching
         /// Entry point of the id lookup. It resets the matcher and the selection so that an earlier
         /// call leaves nothing behind, then branches on whether a source was given.
         /// </summary>
-        private static bool BeginSelectEntry(ref int state, ref int exit, ref int target, ref IdMatcher matcher, ref System.Collections.Generic.IList<Microsoft.CodeAnalysis.IdeSettings.IdeEntry> entries, string id, ref Microsoft.CodeAnalysis.IdeSettings.IdeEntry selected, System.Collections.Generic.IEnumerable<Microsoft.CodeAnalysis.IdeSettings.IdeEntry> source)
+        private static bool BeginSelectEntry(ref int state, ref int exit, ref int target, ref IdMatcher matcher, ref System.Collections.Generic.IList<GhostWriter.Ide.IdeEntry> entries, string id, ref GhostWriter.Ide.IdeEntry selected, System.Collections.Generic.IEnumerable<GhostWriter.Ide.IdeEntry> source)
         {
             matcher = new IdMatcher();
             matcher.id = id;
@@ -63,7 +63,7 @@ namespace GhostWriter.Properties.IdeLaunching
         /// <summary>
         /// Looks up the editor whose id equals the requested id, ignoring case.
         /// </summary>
-        private static Process FindRequestedEntry(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Properties.IdeSettings.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref Microsoft.CodeAnalysis.IdeSettings.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
+        private static Process FindRequestedEntry(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Settings.Models.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref GhostWriter.Ide.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
         {
             entry = config.Ides.FirstOrDefault(requested.Matches);
             // No match goes to state 25, where the default or first entry is tried next. A match
@@ -89,7 +89,7 @@ namespace GhostWriter.Properties.IdeLaunching
         /// This runs only after MaterializeEntries has found at least one entry, so entries[0]
         /// cannot throw here.
         /// </summary>
-        private static bool SelectPreferredOrFirst(ref int state, ref int exit, ref int target, ref IdMatcher matcher, ref System.Collections.Generic.IList<Microsoft.CodeAnalysis.IdeSettings.IdeEntry> entries, string id, ref Microsoft.CodeAnalysis.IdeSettings.IdeEntry selected, System.Collections.Generic.IEnumerable<Microsoft.CodeAnalysis.IdeSettings.IdeEntry> source)
+        private static bool SelectPreferredOrFirst(ref int state, ref int exit, ref int target, ref IdMatcher matcher, ref System.Collections.Generic.IList<GhostWriter.Ide.IdeEntry> entries, string id, ref GhostWriter.Ide.IdeEntry selected, System.Collections.Generic.IEnumerable<GhostWriter.Ide.IdeEntry> source)
         {
             // The predicate is built once and cached in a static field, so later calls reuse the
             // same delegate. When no entry is preferred, the first entry in list order wins.
@@ -104,7 +104,7 @@ namespace GhostWriter.Properties.IdeLaunching
         /// Clears the process and routes to state 49 instead of returning here, so the shared exit
         /// path produces the result.
         /// </summary>
-        private static Process ClearProcess(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Properties.IdeSettings.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref Microsoft.CodeAnalysis.IdeSettings.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
+        private static Process ClearProcess(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Settings.Models.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref GhostWriter.Ide.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
         {
             process = null;
             exit = 4;
@@ -117,7 +117,7 @@ namespace GhostWriter.Properties.IdeLaunching
         /// Result when the list holds entries but none matched and no preferred or first entry was
         /// taken.
         /// </summary>
-        private static bool ReturnNoSelection(ref int state, ref int exit, ref int target, ref IdMatcher matcher, ref System.Collections.Generic.IList<Microsoft.CodeAnalysis.IdeSettings.IdeEntry> entries, string id, ref Microsoft.CodeAnalysis.IdeSettings.IdeEntry selected, System.Collections.Generic.IEnumerable<Microsoft.CodeAnalysis.IdeSettings.IdeEntry> source)
+        private static bool ReturnNoSelection(ref int state, ref int exit, ref int target, ref IdMatcher matcher, ref System.Collections.Generic.IList<GhostWriter.Ide.IdeEntry> entries, string id, ref GhostWriter.Ide.IdeEntry selected, System.Collections.Generic.IEnumerable<GhostWriter.Ide.IdeEntry> source)
         {
             bool result = false;
             exit = 0;
@@ -138,7 +138,7 @@ namespace GhostWriter.Properties.IdeLaunching
         /// Process.Start may return null when the shell reuses a running instance. That null is
         /// passed to the caller unchanged.
         /// </summary>
-        private static Process StartProcess(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Properties.IdeSettings.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref Microsoft.CodeAnalysis.IdeSettings.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
+        private static Process StartProcess(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Settings.Models.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref GhostWriter.Ide.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
         {
             // Exceptions from starting the editor are handled by CatchLaunchError, which sets
             // error and picks state 47 or 48.
@@ -153,7 +153,7 @@ namespace GhostWriter.Properties.IdeLaunching
         /// A rooted path goes to state 36, where the file is checked on disk. A bare name goes to
         /// 38 (1*2+36), which skips the check and leaves lookup to the shell.
         /// </summary>
-        private static Process CheckPathRooted(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Properties.IdeSettings.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref Microsoft.CodeAnalysis.IdeSettings.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
+        private static Process CheckPathRooted(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Settings.Models.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref GhostWriter.Ide.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
         {
             int next = (Path.IsPathRooted(exe) ? 0 : 1) * 2 + 36;
             state = next;
@@ -165,7 +165,7 @@ namespace GhostWriter.Properties.IdeLaunching
         /// Used when the entry has no argument template. BuildArguments receives null and builds
         /// its default arguments from the folder and the file.
         /// </summary>
-        private static Process BuildStartInfoWithoutArgs(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Properties.IdeSettings.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref Microsoft.CodeAnalysis.IdeSettings.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
+        private static Process BuildStartInfoWithoutArgs(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Settings.Models.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref GhostWriter.Ide.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
         {
             arguments = BuildArguments(null, workingDirectory, filePath);
             // UseShellExecute = true lets a bare command name or an associated program resolve the
@@ -176,7 +176,7 @@ namespace GhostWriter.Properties.IdeLaunching
             return result;
         }
 
-        private static bool ReturnNoEntries(ref int state, ref int exit, ref int target, ref IdMatcher matcher, ref System.Collections.Generic.IList<Microsoft.CodeAnalysis.IdeSettings.IdeEntry> entries, string id, ref Microsoft.CodeAnalysis.IdeSettings.IdeEntry selected, System.Collections.Generic.IEnumerable<Microsoft.CodeAnalysis.IdeSettings.IdeEntry> source)
+        private static bool ReturnNoEntries(ref int state, ref int exit, ref int target, ref IdMatcher matcher, ref System.Collections.Generic.IList<GhostWriter.Ide.IdeEntry> entries, string id, ref GhostWriter.Ide.IdeEntry selected, System.Collections.Generic.IEnumerable<GhostWriter.Ide.IdeEntry> source)
         {
             bool result = false;
             exit = 0;
@@ -199,7 +199,7 @@ namespace GhostWriter.Properties.IdeLaunching
         /// Paths containing '%' go to state 37 (1*2+35) for expansion, and the rest go to 35. Only
         /// Windows-style %VAR% markers are detected.
         /// </summary>
-        private static Process CheckPathHasVariables(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Properties.IdeSettings.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref Microsoft.CodeAnalysis.IdeSettings.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
+        private static Process CheckPathHasVariables(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Settings.Models.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref GhostWriter.Ide.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
         {
             int next = ((exe.Contains('%') ? 1 : 0) * 2 + 35);
             state = next;
@@ -211,7 +211,7 @@ namespace GhostWriter.Properties.IdeLaunching
         /// Reached when no executable could be resolved. State 40 reports to the component and 41
         /// skips the report when the component is null.
         /// </summary>
-        private static Process CheckComponentForMissingExe(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Properties.IdeSettings.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref Microsoft.CodeAnalysis.IdeSettings.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
+        private static Process CheckComponentForMissingExe(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Settings.Models.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref GhostWriter.Ide.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
         {
             int next = (component != null ? 0 : 1) * 1 + 40;
             state = next;
@@ -223,9 +223,9 @@ namespace GhostWriter.Properties.IdeLaunching
         /// An existing IList is used as is, and any other sequence is enumerated once into a List.
         /// Both the empty check and the later indexing then see the same stable snapshot.
         /// </summary>
-        private static bool MaterializeEntries(ref int state, ref int exit, ref int target, ref IdMatcher matcher, ref System.Collections.Generic.IList<Microsoft.CodeAnalysis.IdeSettings.IdeEntry> entries, string id, ref Microsoft.CodeAnalysis.IdeSettings.IdeEntry selected, System.Collections.Generic.IEnumerable<Microsoft.CodeAnalysis.IdeSettings.IdeEntry> source)
+        private static bool MaterializeEntries(ref int state, ref int exit, ref int target, ref IdMatcher matcher, ref System.Collections.Generic.IList<GhostWriter.Ide.IdeEntry> entries, string id, ref GhostWriter.Ide.IdeEntry selected, System.Collections.Generic.IEnumerable<GhostWriter.Ide.IdeEntry> source)
         {
-            entries = source as System.Collections.Generic.IList<Microsoft.CodeAnalysis.IdeSettings.IdeEntry> ?? source.ToList();
+            entries = source as System.Collections.Generic.IList<GhostWriter.Ide.IdeEntry> ?? source.ToList();
             // Empty goes to state 14 (ReturnNoEntries), non-empty to 15.
             int next = (entries.Count == 0 ? 0 : 1) * 1 + 14;
             state = next;
@@ -269,11 +269,11 @@ namespace GhostWriter.Properties.IdeLaunching
         /// <summary>
         /// Clears any earlier error message before the try block at state 7 reads the file.
         /// </summary>
-        private static GhostWriter.Properties.IdeSettings.IdeConfig BeginLoadConfig(ref int state, ref int exit, ref int target, System.Exception exception, ref System.Text.Json.JsonSerializerOptions options, ref GhostWriter.Properties.IdeSettings.IdeConfig config, ref System.Collections.Generic.List<Microsoft.CodeAnalysis.IdeSettings.IdeEntry> emptyList, ref System.Exception error, ref string errorMessage)
+        private static GhostWriter.Settings.Models.IdeConfig BeginLoadConfig(ref int state, ref int exit, ref int target, System.Exception exception, ref System.Text.Json.JsonSerializerOptions options, ref GhostWriter.Settings.Models.IdeConfig config, ref System.Collections.Generic.List<GhostWriter.Ide.IdeEntry> emptyList, ref System.Exception error, ref string errorMessage)
         {
             errorMessage = null;
             state = 7;
-            GhostWriter.Properties.IdeSettings.IdeConfig result = default;
+            GhostWriter.Settings.Models.IdeConfig result = default;
             return result;
         }
 
@@ -286,7 +286,7 @@ namespace GhostWriter.Properties.IdeLaunching
         /// Config load failed. State 20 reports the message to the component and 21 is taken when
         /// there is no component.
         /// </summary>
-        private static Process CheckComponentForConfigError(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Properties.IdeSettings.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref Microsoft.CodeAnalysis.IdeSettings.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
+        private static Process CheckComponentForConfigError(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Settings.Models.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref GhostWriter.Ide.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
         {
             int next = (component != null ? 0 : 1) * 1 + 20;
             state = next;
@@ -309,17 +309,17 @@ namespace GhostWriter.Properties.IdeLaunching
         /// Any read or parse failure yields an empty config rather than an exception. The caller
         /// sees the failure only through errorMessage, and state 9 then returns that empty config.
         /// </summary>
-        private static GhostWriter.Properties.IdeSettings.IdeConfig HandleLoadError(ref int state, ref int exit, ref int target, System.Exception exception, ref System.Text.Json.JsonSerializerOptions options, ref GhostWriter.Properties.IdeSettings.IdeConfig config, ref System.Collections.Generic.List<Microsoft.CodeAnalysis.IdeSettings.IdeEntry> emptyList, ref System.Exception error, ref string errorMessage)
+        private static GhostWriter.Settings.Models.IdeConfig HandleLoadError(ref int state, ref int exit, ref int target, System.Exception exception, ref System.Text.Json.JsonSerializerOptions options, ref GhostWriter.Settings.Models.IdeConfig config, ref System.Collections.Generic.List<GhostWriter.Ide.IdeEntry> emptyList, ref System.Exception error, ref string errorMessage)
         {
             System.Exception caught = exception;
             error = caught;
             errorMessage = error.Message;
             // A new IdeConfig is used here. Code after this point assumes Ides is not null, and
             // whether a new IdeConfig meets that depends on how IdeConfig is defined.
-            config = new GhostWriter.Properties.IdeSettings.IdeConfig();
+            config = new GhostWriter.Settings.Models.IdeConfig();
             exit = 4;
             target = 9;
-            GhostWriter.Properties.IdeSettings.IdeConfig result = default;
+            GhostWriter.Settings.Models.IdeConfig result = default;
             return result;
         }
 
@@ -327,7 +327,7 @@ namespace GhostWriter.Properties.IdeLaunching
         /// Checked only for rooted paths. A missing file goes to state 37, which lets the fallback
         /// executable be tried. An existing file goes to 38, where the start info is built.
         /// </summary>
-        private static Process CheckExecutableExists(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Properties.IdeSettings.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref Microsoft.CodeAnalysis.IdeSettings.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
+        private static Process CheckExecutableExists(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Settings.Models.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref GhostWriter.Ide.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
         {
             int next = (File.Exists(exe) ? 1 : 0) * 1 + 37;
             state = next;
@@ -335,7 +335,7 @@ namespace GhostWriter.Properties.IdeLaunching
             return result;
         }
 
-        private static bool ReturnEntryFound(ref int state, ref int exit, ref int target, ref IdMatcher matcher, ref System.Collections.Generic.IList<Microsoft.CodeAnalysis.IdeSettings.IdeEntry> entries, string id, ref Microsoft.CodeAnalysis.IdeSettings.IdeEntry selected, System.Collections.Generic.IEnumerable<Microsoft.CodeAnalysis.IdeSettings.IdeEntry> source)
+        private static bool ReturnEntryFound(ref int state, ref int exit, ref int target, ref IdMatcher matcher, ref System.Collections.Generic.IList<GhostWriter.Ide.IdeEntry> entries, string id, ref GhostWriter.Ide.IdeEntry selected, System.Collections.Generic.IEnumerable<GhostWriter.Ide.IdeEntry> source)
         {
             bool result = true;
             exit = 0;
@@ -354,7 +354,7 @@ namespace GhostWriter.Properties.IdeLaunching
         /// The fallback replaces exe without a further existence check and goes straight to
         /// building the start info at state 38.
         /// </summary>
-        private static Process UseFallbackExecutable(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Properties.IdeSettings.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref Microsoft.CodeAnalysis.IdeSettings.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
+        private static Process UseFallbackExecutable(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Settings.Models.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref GhostWriter.Ide.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
         {
             exe = fallbackExe;
             state = 38;
@@ -366,7 +366,7 @@ namespace GhostWriter.Properties.IdeLaunching
         /// Last resort when neither the requested nor the default entry exists. This state is
         /// reached only after the entry count was found to be above zero.
         /// </summary>
-        private static Process TakeFirstEntry(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Properties.IdeSettings.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref Microsoft.CodeAnalysis.IdeSettings.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
+        private static Process TakeFirstEntry(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Settings.Models.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref GhostWriter.Ide.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
         {
             entry = config.Ides[0];
             int next = (component != null ? 0 : 1) * 1 + 29;
@@ -379,7 +379,7 @@ namespace GhostWriter.Properties.IdeLaunching
         /// Keeps the launch exception so that it can be reported. State 47 reports to the component
         /// and 48 skips that when the component is null.
         /// </summary>
-        private static Process CatchLaunchError(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Properties.IdeSettings.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref Microsoft.CodeAnalysis.IdeSettings.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
+        private static Process CatchLaunchError(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Settings.Models.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref GhostWriter.Ide.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
         {
             error = exception;
             int next = (component != null ? 0 : 1) * 1 + 47;
@@ -392,7 +392,7 @@ namespace GhostWriter.Properties.IdeLaunching
         /// Zero entries goes to state 22 (report that there are none), and one or more goes to 24
         /// (0*2+22 = 22, 1*2+22 = 24).
         /// </summary>
-        private static Process CheckEntriesPresent(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Properties.IdeSettings.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref Microsoft.CodeAnalysis.IdeSettings.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
+        private static Process CheckEntriesPresent(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Settings.Models.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref GhostWriter.Ide.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
         {
             int next = (config.Ides.Count == 0 ? 0 : 1) * 2 + 22;
             state = next;
@@ -404,7 +404,7 @@ namespace GhostWriter.Properties.IdeLaunching
         /// Inverted flag: count &gt; 0 gives ((1-1)*-1)+27 = 27, and count 0 gives ((0-1)*-1)+27 =
         /// 28.
         /// </summary>
-        private static Process CheckEntriesAvailable(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Properties.IdeSettings.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref Microsoft.CodeAnalysis.IdeSettings.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
+        private static Process CheckEntriesAvailable(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Settings.Models.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref GhostWriter.Ide.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
         {
             int next = ((config.Ides.Count > 0 ? 1 : 0) + -1) * -1 * 1 + 27;
             state = next;
@@ -426,7 +426,7 @@ namespace GhostWriter.Properties.IdeLaunching
         /// <summary>
         /// A null entry goes to state 43 and a selected one to 44.
         /// </summary>
-        private static Process CheckEntrySelected(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Properties.IdeSettings.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref Microsoft.CodeAnalysis.IdeSettings.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
+        private static Process CheckEntrySelected(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Settings.Models.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref GhostWriter.Ide.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
         {
             int next = (entry == null ? 0 : 1) * 1 + 43;
             state = next;
@@ -438,7 +438,7 @@ namespace GhostWriter.Properties.IdeLaunching
         /// EnsureConfigFile runs first, so a first run reads the default file it has just written
         /// instead of failing on a missing file.
         /// </summary>
-        private static GhostWriter.Properties.IdeSettings.IdeConfig ReadConfig(ref int state, ref int exit, ref int target, System.Exception exception, ref System.Text.Json.JsonSerializerOptions options, ref GhostWriter.Properties.IdeSettings.IdeConfig config, ref System.Collections.Generic.List<Microsoft.CodeAnalysis.IdeSettings.IdeEntry> emptyList, ref System.Exception error, ref string errorMessage)
+        private static GhostWriter.Settings.Models.IdeConfig ReadConfig(ref int state, ref int exit, ref int target, System.Exception exception, ref System.Text.Json.JsonSerializerOptions options, ref GhostWriter.Settings.Models.IdeConfig config, ref System.Collections.Generic.List<GhostWriter.Ide.IdeEntry> emptyList, ref System.Exception error, ref string errorMessage)
         {
             EnsureConfigFile();
             string json = File.ReadAllText(GetConfigPath());
@@ -453,14 +453,14 @@ namespace GhostWriter.Properties.IdeLaunching
 
             // A file whose content is the JSON literal null deserialises to null. That case
             // becomes an empty config, not a null one.
-            GhostWriter.Properties.IdeSettings.IdeConfig loaded = System.Text.Json.JsonSerializer.Deserialize<GhostWriter.Properties.IdeSettings.IdeConfig>(json, options) ?? new GhostWriter.Properties.IdeSettings.IdeConfig();
+            GhostWriter.Settings.Models.IdeConfig loaded = System.Text.Json.JsonSerializer.Deserialize<GhostWriter.Settings.Models.IdeConfig>(json, options) ?? new GhostWriter.Settings.Models.IdeConfig();
             config = loaded;
             if (config.Ides is null)
             {
                 // A missing "Ides" property leaves the list null. It is replaced with an empty
                 // list so that the Where and Count calls below and in the launch states cannot
                 // throw.
-                config.Ides = emptyList = new System.Collections.Generic.List<Microsoft.CodeAnalysis.IdeSettings.IdeEntry>();
+                config.Ides = emptyList = new System.Collections.Generic.List<GhostWriter.Ide.IdeEntry>();
             }
 
             // Drops entries that fail the validity filter, such as null entries or ones with a
@@ -469,7 +469,7 @@ namespace GhostWriter.Properties.IdeLaunching
             config = loaded;
             exit = 4;
             target = 9;
-            GhostWriter.Properties.IdeSettings.IdeConfig result = default;
+            GhostWriter.Settings.Models.IdeConfig result = default;
             return result;
         }
 
@@ -477,7 +477,7 @@ namespace GhostWriter.Properties.IdeLaunching
         /// No entries are configured. State 23 reports this to the component and 24 skips the
         /// report.
         /// </summary>
-        private static Process CheckComponentForNoEntries(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Properties.IdeSettings.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref Microsoft.CodeAnalysis.IdeSettings.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
+        private static Process CheckComponentForNoEntries(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Settings.Models.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref GhostWriter.Ide.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
         {
             int next = (component != null ? 0 : 1) * 1 + 23;
             state = next;
@@ -490,7 +490,7 @@ namespace GhostWriter.Properties.IdeLaunching
         /// later without resolving again. A blank main path goes to state 33 and a present one to
         /// 34.
         /// </summary>
-        private static Process ResolveEntryExecutables(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Properties.IdeSettings.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref Microsoft.CodeAnalysis.IdeSettings.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
+        private static Process ResolveEntryExecutables(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Settings.Models.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref GhostWriter.Ide.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
         {
             string resolved = ResolveExecutable(entry.Exe);
             fallbackExe = ResolveExecutable(entry?.FallbackExe);
@@ -505,7 +505,7 @@ namespace GhostWriter.Properties.IdeLaunching
         /// Common exit. It returns whatever process was started, or null after a failure or a
         /// skipped launch.
         /// </summary>
-        private static Process ReturnProcess(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Properties.IdeSettings.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref Microsoft.CodeAnalysis.IdeSettings.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
+        private static Process ReturnProcess(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Settings.Models.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref GhostWriter.Ide.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
         {
             Process result = process;
             exit = 0;
@@ -516,7 +516,7 @@ namespace GhostWriter.Properties.IdeLaunching
         /// Blank goes to state 39 (no executable) and present goes to 42 (1*3+39), which checks
         /// whether the path is rooted.
         /// </summary>
-        private static Process CheckExecutablePresent(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Properties.IdeSettings.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref Microsoft.CodeAnalysis.IdeSettings.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
+        private static Process CheckExecutablePresent(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Settings.Models.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref GhostWriter.Ide.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
         {
             int next = (string.IsNullOrWhiteSpace(exe) ? 0 : 1) * 3 + 39;
             state = next;
@@ -528,7 +528,7 @@ namespace GhostWriter.Properties.IdeLaunching
         /// The working directory is the folder of the script file. If filePath has no directory
         /// part, this is null.
         /// </summary>
-        private static Process BeginLaunch(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Properties.IdeSettings.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref Microsoft.CodeAnalysis.IdeSettings.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
+        private static Process BeginLaunch(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Settings.Models.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref GhostWriter.Ide.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
         {
             requested = new RequestedIdMatcher();
             requested.id = ideId;
@@ -558,7 +558,7 @@ namespace GhostWriter.Properties.IdeLaunching
         /// <summary>
         /// Early exit with no process, used when there is nothing that can be launched.
         /// </summary>
-        private static Process ReturnNoProcess(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Properties.IdeSettings.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref Microsoft.CodeAnalysis.IdeSettings.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
+        private static Process ReturnNoProcess(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Settings.Models.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref GhostWriter.Ide.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
         {
             exit = 0;
             return null;
@@ -586,7 +586,7 @@ namespace GhostWriter.Properties.IdeLaunching
         /// No entry goes to state 31, and a found entry goes to 32, where its executables are
         /// resolved.
         /// </summary>
-        private static Process CheckEntryResolved(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Properties.IdeSettings.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref Microsoft.CodeAnalysis.IdeSettings.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
+        private static Process CheckEntryResolved(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Settings.Models.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref GhostWriter.Ide.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
         {
             int next = (entry == null ? 0 : 1) * 1 + 31;
             state = next;
@@ -598,7 +598,7 @@ namespace GhostWriter.Properties.IdeLaunching
         /// Switches to the fallback executable. A blank fallback goes to state 39 (no executable)
         /// and a present one to 42 (path check).
         /// </summary>
-        private static Process SwitchToFallbackExecutable(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Properties.IdeSettings.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref Microsoft.CodeAnalysis.IdeSettings.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
+        private static Process SwitchToFallbackExecutable(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Settings.Models.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref GhostWriter.Ide.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
         {
             exe = fallbackExe;
             int next = (string.IsNullOrWhiteSpace(exe) ? 0 : 1) * 3 + 39;
@@ -610,7 +610,7 @@ namespace GhostWriter.Properties.IdeLaunching
         /// <summary>
         /// Comparison is by id, ignoring case. The first match in list order wins when ids repeat.
         /// </summary>
-        private static bool FindEntryById(ref int state, ref int exit, ref int target, ref IdMatcher matcher, ref System.Collections.Generic.IList<Microsoft.CodeAnalysis.IdeSettings.IdeEntry> entries, string id, ref Microsoft.CodeAnalysis.IdeSettings.IdeEntry selected, System.Collections.Generic.IEnumerable<Microsoft.CodeAnalysis.IdeSettings.IdeEntry> source)
+        private static bool FindEntryById(ref int state, ref int exit, ref int target, ref IdMatcher matcher, ref System.Collections.Generic.IList<GhostWriter.Ide.IdeEntry> entries, string id, ref GhostWriter.Ide.IdeEntry selected, System.Collections.Generic.IEnumerable<GhostWriter.Ide.IdeEntry> source)
         {
             selected = entries.FirstOrDefault(matcher.Matches);
             // Note the inversion: a null result goes to state 17 (try the preferred entry, then
@@ -621,9 +621,9 @@ namespace GhostWriter.Properties.IdeLaunching
             return result;
         }
 
-        private static GhostWriter.Properties.IdeSettings.IdeConfig ReturnConfig(ref int state, ref int exit, ref int target, System.Exception exception, ref System.Text.Json.JsonSerializerOptions options, ref GhostWriter.Properties.IdeSettings.IdeConfig config, ref System.Collections.Generic.List<Microsoft.CodeAnalysis.IdeSettings.IdeEntry> emptyList, ref System.Exception error, ref string errorMessage)
+        private static GhostWriter.Settings.Models.IdeConfig ReturnConfig(ref int state, ref int exit, ref int target, System.Exception exception, ref System.Text.Json.JsonSerializerOptions options, ref GhostWriter.Settings.Models.IdeConfig config, ref System.Collections.Generic.List<GhostWriter.Ide.IdeEntry> emptyList, ref System.Exception error, ref string errorMessage)
         {
-            GhostWriter.Properties.IdeSettings.IdeConfig result = config;
+            GhostWriter.Settings.Models.IdeConfig result = config;
             exit = 0;
             return result;
         }
@@ -644,7 +644,7 @@ namespace GhostWriter.Properties.IdeLaunching
         /// The entry's own argument template is passed to BuildArguments, which falls back to the
         /// default arguments when the template is blank.
         /// </summary>
-        private static Process BuildStartInfo(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Properties.IdeSettings.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref Microsoft.CodeAnalysis.IdeSettings.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
+        private static Process BuildStartInfo(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Settings.Models.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref GhostWriter.Ide.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
         {
             arguments = BuildArguments(entry.Args, workingDirectory, filePath);
             startInfo = new ProcessStartInfo { FileName = exe, Arguments = arguments, UseShellExecute = true };
@@ -666,7 +666,7 @@ namespace GhostWriter.Properties.IdeLaunching
         /// Uses the same cached-predicate pattern as the preferred filter. No default goes to state
         /// 26 and a found default to 28.
         /// </summary>
-        private static Process FindDefaultEntry(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Properties.IdeSettings.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref Microsoft.CodeAnalysis.IdeSettings.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
+        private static Process FindDefaultEntry(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Settings.Models.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref GhostWriter.Ide.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
         {
             entry = config.Ides.FirstOrDefault(IdeFilters.DefaultEntryPredicate ?? (IdeFilters.DefaultEntryPredicate = IdeFilters.Instance.IsDefaultEntry));
             int next = (entry == null ? 0 : 1) * 2 + 26;
@@ -679,7 +679,7 @@ namespace GhostWriter.Properties.IdeLaunching
         /// Used when there is no usable entry. The main path resolves from null, so only the
         /// fallback can supply an executable.
         /// </summary>
-        private static Process ResolveFallbackOnly(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Properties.IdeSettings.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref Microsoft.CodeAnalysis.IdeSettings.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
+        private static Process ResolveFallbackOnly(ref int state, ref int exit, ref int target, System.Exception exception, ref RequestedIdMatcher requested, ref string workingDirectory, ref string configError, ref GhostWriter.Settings.Models.IdeConfig config, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref object messageArg, ref GhostWriter.Ide.IdeEntry entry, ref string fallbackExe, ref string exe, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string ideId, string filePath, IGH_Component component)
         {
             string resolved = ResolveExecutable(null);
             fallbackExe = ResolveExecutable(entry?.FallbackExe);
@@ -702,15 +702,15 @@ namespace GhostWriter.Properties.IdeLaunching
             /// Each predicate is assigned lazily on first use. Two threads racing on the first call
             /// only build equal delegates.
             /// </summary>
-            public static System.Func<Microsoft.CodeAnalysis.IdeSettings.IdeEntry, bool> ValidEntryPredicate;
-            public static System.Func<Microsoft.CodeAnalysis.IdeSettings.IdeEntry, bool> PreferredEntryPredicate;
-            public static System.Func<Microsoft.CodeAnalysis.IdeSettings.IdeEntry, bool> DefaultEntryPredicate;
+            public static System.Func<GhostWriter.Ide.IdeEntry, bool> ValidEntryPredicate;
+            public static System.Func<GhostWriter.Ide.IdeEntry, bool> PreferredEntryPredicate;
+            public static System.Func<GhostWriter.Ide.IdeEntry, bool> DefaultEntryPredicate;
             private static nint[] filterStateTable;
 
             /// <summary>
             /// Result for an entry that is null or has a blank Id.
             /// </summary>
-            private static bool RejectEntry(ref int state, ref int exit, ref int target, Microsoft.CodeAnalysis.IdeSettings.IdeEntry entry)
+            private static bool RejectEntry(ref int state, ref int exit, ref int target, GhostWriter.Ide.IdeEntry entry)
             {
                 bool result = false;
                 exit = 0;
@@ -720,7 +720,7 @@ namespace GhostWriter.Properties.IdeLaunching
             /// <summary>
             /// An entry must also have a non-blank Label to be kept.
             /// </summary>
-            private static bool HasLabel(ref int state, ref int exit, ref int target, Microsoft.CodeAnalysis.IdeSettings.IdeEntry entry)
+            private static bool HasLabel(ref int state, ref int exit, ref int target, GhostWriter.Ide.IdeEntry entry)
             {
                 bool result = !string.IsNullOrWhiteSpace(entry.Label);
                 exit = 0;
@@ -731,7 +731,7 @@ namespace GhostWriter.Properties.IdeLaunching
             /// A null entry goes to state 5 (reject) and a non-null one to 3. Together with
             /// CheckEntryId, this means HasLabel never sees a null entry.
             /// </summary>
-            private static bool CheckEntryNotNull(ref int state, ref int exit, ref int target, Microsoft.CodeAnalysis.IdeSettings.IdeEntry entry)
+            private static bool CheckEntryNotNull(ref int state, ref int exit, ref int target, GhostWriter.Ide.IdeEntry entry)
             {
                 int next = (entry is null ? 1 : 0) * 2 + 3;
                 state = next;
@@ -749,7 +749,7 @@ namespace GhostWriter.Properties.IdeLaunching
             /// A blank Id goes to state 5 (reject), and a present Id goes to 4, where the label is
             /// checked.
             /// </summary>
-            private static bool CheckEntryId(ref int state, ref int exit, ref int target, Microsoft.CodeAnalysis.IdeSettings.IdeEntry entry)
+            private static bool CheckEntryId(ref int state, ref int exit, ref int target, GhostWriter.Ide.IdeEntry entry)
             {
                 int next = (string.IsNullOrWhiteSpace(entry.Id) ? 1 : 0) * 1 + 4;
                 state = next;
@@ -762,7 +762,7 @@ namespace GhostWriter.Properties.IdeLaunching
         {
             private static nint[] idMatcherStateTable;
             public string id;
-            private static bool MatchesId(ref int state, ref int exit, ref int target, Microsoft.CodeAnalysis.IdeSettings.IdeEntry entry, IdeLauncher.IdMatcher matcher)
+            private static bool MatchesId(ref int state, ref int exit, ref int target, GhostWriter.Ide.IdeEntry entry, IdeLauncher.IdMatcher matcher)
             {
                 // Ordinal, case-insensitive comparison, so the result does not depend on culture.
                 // A null requested id matches only an entry whose Id is null, and the validity
@@ -779,7 +779,7 @@ namespace GhostWriter.Properties.IdeLaunching
         {
             private static nint[] requestedStateTable;
             public string id;
-            private static bool MatchesId(ref int state, ref int exit, ref int target, Microsoft.CodeAnalysis.IdeSettings.IdeEntry entry, IdeLauncher.RequestedIdMatcher matcher)
+            private static bool MatchesId(ref int state, ref int exit, ref int target, GhostWriter.Ide.IdeEntry entry, IdeLauncher.RequestedIdMatcher matcher)
             {
                 // Same rule as IdMatcher: ordinal and case-insensitive. Validated entries always
                 // have a non-blank Id, so a null requested id matches nothing.
