@@ -8,7 +8,7 @@ namespace GhostWriter
         // plus its launchable executable.
         internal sealed class IdeCandidate
         {
-            public IdeDefinitions.IdeEntry Entry { get; set; }
+            public GhostWriter.Ide.IdeEntry Entry { get; set; }
             /// <summary>
             /// GetNextAvailableIde only returns candidates where this is true; Reason records why a
             /// candidate cannot be launched.

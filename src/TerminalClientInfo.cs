@@ -5,7 +5,7 @@ namespace GhostWriter
     /// <summary>
     /// Entry, availability and the reason are set by the creator of the instance.
     /// </summary>
-    public TerminalClientEntry Entry { get; set; }
+    public GhostWriter.Ide.IdeEntry Entry { get; set; }
 
     public bool IsAvailable { get; set; }
 

@@ -6,15 +6,15 @@ namespace GhostWriter.Detection
 {
     internal sealed class IdeAvailabilitySet
     {
-        private readonly Dictionary<string, GhostWriter.Detection.IdeAvailability> byId;
-        private readonly List<GhostWriter.Detection.IdeAvailability> entries;
+        private readonly Dictionary<string, GhostWriter.IdeAvailability> byId;
+        private readonly List<GhostWriter.IdeAvailability> entries;
         /// <summary>
         /// Null entries become an empty list; the list is kept as given, not copied, so later
         /// changes reach Entries but not byId.
         /// </summary>
-        public IdeAvailabilitySet(List<GhostWriter.Detection.IdeAvailability> entries)
+        public IdeAvailabilitySet(List<GhostWriter.IdeAvailability> entries)
         {
-            this.entries = entries ?? new List<GhostWriter.Detection.IdeAvailability>();
+            this.entries = entries ?? new List<GhostWriter.IdeAvailability>();
             // Ids that differ only by case collapse to the first such entry, and items without an
             // Id are left out of lookups.
             byId = Entries
@@ -23,12 +23,12 @@ namespace GhostWriter.Detection
                 .ToDictionary(g => g.Key, g => g.First(), StringComparer.OrdinalIgnoreCase);
         }
 
-        public List<GhostWriter.Detection.IdeAvailability> Entries => entries;
+        public List<GhostWriter.IdeAvailability> Entries => entries;
 
         public bool HasAvailableIde =>
             Entries.Any(i => i.IsAvailable);
 
-        public bool TryGet(string ideId, out GhostWriter.Detection.IdeAvailability info)
+        public bool TryGet(string ideId, out GhostWriter.IdeAvailability info)
         {
             info = null;
             if (string.IsNullOrWhiteSpace(ideId)) return false;

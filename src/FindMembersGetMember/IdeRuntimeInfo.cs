@@ -7,7 +7,7 @@ namespace GhostWriter.src.FindMembersGetMember
     internal sealed class IdeRuntimeInfo
     {
         // IDE 元信息
-        public GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag Entry { get; set; } = null!;
+        public GhostWriter.Ide.IdeEntry Entry { get; set; } = null!;
         /// <summary>
         /// Only entries with this flag set are returned by SwitchToIde and counted by
         /// HasAvailableIde.

@@ -4,12 +4,12 @@ namespace GhostWriter.GenericMethodsetDigitSubstitution;
 
 internal sealed class IdeAvailabilityRegistry
 {
-    private readonly System.Collections.Generic.Dictionary<string, FUiDefaultSetSynchronizationContext.IdeAvailability> _byId;
-    private readonly System.Collections.Generic.List<FUiDefaultSetSynchronizationContext.IdeAvailability> _entries;
+    private readonly System.Collections.Generic.Dictionary<string, GhostWriter.IdeAvailability> _byId;
+    private readonly System.Collections.Generic.List<GhostWriter.IdeAvailability> _entries;
 
-    public IdeAvailabilityRegistry(System.Collections.Generic.List<FUiDefaultSetSynchronizationContext.IdeAvailability> entries)
+    public IdeAvailabilityRegistry(System.Collections.Generic.List<GhostWriter.IdeAvailability> entries)
     {
-        _entries = entries ?? new System.Collections.Generic.List<FUiDefaultSetSynchronizationContext.IdeAvailability>();
+        _entries = entries ?? new System.Collections.Generic.List<GhostWriter.IdeAvailability>();
         // Entries that are null or have no id are skipped; with duplicate ids, the first in list
         // order wins.
         _byId = Entries
@@ -18,10 +18,10 @@ internal sealed class IdeAvailabilityRegistry
             .ToDictionary(g => g.Key, g => g.First(), System.StringComparer.OrdinalIgnoreCase);
     }
 
-    public System.Collections.Generic.List<FUiDefaultSetSynchronizationContext.IdeAvailability> Entries => _entries;
+    public System.Collections.Generic.List<GhostWriter.IdeAvailability> Entries => _entries;
     public bool HasAvailableIde => Entries.Any(i => i.IsAvailable);
 
-    public bool TryGetInfo(string ideId, out FUiDefaultSetSynchronizationContext.IdeAvailability info)
+    public bool TryGetInfo(string ideId, out GhostWriter.IdeAvailability info)
     {
         info = null;
         if (string.IsNullOrWhiteSpace(ideId)) return false;

@@ -1,3 +1,4 @@
+using GhostWriter.Ide;
 using System;
 using System.Collections.Generic;
 using System.Linq;

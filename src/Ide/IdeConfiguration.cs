@@ -8,6 +8,6 @@ namespace GhostWriter.Ide
         /// Starts as an empty list, so a configuration without editors still gives a list that can
         /// be iterated.
         /// </summary>
-        public List<GhostWriter.src.ui.process.IdeEntry> Ides { get; set; } = new List<GhostWriter.src.ui.process.IdeEntry>();
+        public List<IdeEntry> Ides { get; set; } = new List<IdeEntry>();
     }
 }

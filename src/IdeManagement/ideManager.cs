@@ -1,4 +1,4 @@
-using GhostWriter.Properties.Ides;
+using GhostWriter.Ide;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,3 @@
-using GhostWriter.src.IdeDetection;
 using System;
 using System.Collections.Generic;
 using System.Linq;

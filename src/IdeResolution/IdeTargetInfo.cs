@@ -5,7 +5,7 @@ namespace GhostWriter.IdeResolution
     // - Encapsulates the resolved Executable and availability flag
     internal sealed class IdeTargetInfo
     {
-        public FormatterUI.IdeEntry Entry { get; set; }
+        public GhostWriter.Ide.IdeEntry Entry { get; set; }
         /// <summary>
         /// Only entries with this flag set count for HasAvailableIde and the round-robin selection.
         /// </summary>

@@ -7,9 +7,9 @@ namespace GhostWriter.Ides
     /// </summary>
     internal sealed class IdeSettings
     {
-        System.Collections.Generic.List<GhostWriter.Core.IdeEntry> ides = new System.Collections.Generic.List<GhostWriter.Core.IdeEntry>();
+        System.Collections.Generic.List<GhostWriter.Ide.IdeEntry> ides = new System.Collections.Generic.List<GhostWriter.Ide.IdeEntry>();
 
-        public System.Collections.Generic.List<GhostWriter.Core.IdeEntry> Ides
+        public System.Collections.Generic.List<GhostWriter.Ide.IdeEntry> Ides
         {
             get => ides;
             set => ides = value;

@@ -8,7 +8,7 @@ namespace GhostWriter.Ides
     /// </summary>
     internal sealed class IdeStatus
     {
-        private GhostWriter.Core.IdeEntry entry;
+        private GhostWriter.Ide.IdeEntry entry;
 
         private bool isAvailable;
 
@@ -19,7 +19,7 @@ namespace GhostWriter.Ides
 
         private string reason;
 
-        public GhostWriter.Core.IdeEntry Entry
+        public GhostWriter.Ide.IdeEntry Entry
         {
             get => entry;
             set => entry = value;

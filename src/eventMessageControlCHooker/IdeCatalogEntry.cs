@@ -7,7 +7,7 @@ namespace GhostWriter.src.eventMessageControlCHooker
     internal sealed class IdeCatalogEntry
     {
         /// <summary>The original IDE declaration from the catalog.</summary>
-        public AssemblyBuilderLockFileIOPermissionAttribute Entry { get; set; }
+        public GhostWriter.Ide.IdeEntry Entry { get; set; }
 
         /// <summary>Indicates whether the IDE executable was resolved successfully.</summary>
         public bool IsAvailable { get; set; }

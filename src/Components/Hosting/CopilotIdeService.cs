@@ -11,7 +11,7 @@ namespace GhostWriter.Components.Hosting;
 /// </summary>
 internal sealed class CopilotIdeEntry
 {
-    public CopilotIdeDefinition Entry { get; set; } = null!;
+    public GhostWriter.Core.IdeDefinition Entry { get; set; } = null!;
     public bool IsAvailable { get; set; }
     public string? ResolvedExecutable { get; set; }
     public string? Reason { get; set; }

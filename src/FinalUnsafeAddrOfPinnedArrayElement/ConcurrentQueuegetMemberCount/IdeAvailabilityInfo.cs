@@ -5,7 +5,7 @@ namespace GhostWriter.FinalUnsafeAddrOfPinnedArrayElement.ConcurrentQueuegetMemb
     /// </summary>
     internal sealed class IdeAvailabilityInfo
     {
-        public ISCIIDecodergetWindowClassSection Entry { get; set; }
+        public GhostWriter.Ide.IdeEntry Entry { get; set; }
         public bool IsAvailable { get; set; }
         public string ResolvedExecutable { get; set; }
         public string Reason { get; set; }

@@ -6,7 +6,7 @@ namespace GhostWriter.Properties.IdeDetection
     /// </summary>
     internal sealed class IdeProbeResult
     {
-        private GhostWriter.Properties.UCOMIEnumStringgetIsVisible.AddrOfPinnedObjectSortedListEnumerator _entry;
+        private GhostWriter.Ide.IdeEntry _entry;
         private bool _isAvailable;
         private string _resolvedExecutable;
         private string _reason;
@@ -15,7 +15,7 @@ namespace GhostWriter.Properties.IdeDetection
         /// Its Id keys lookups in the report; a null Entry or Id leaves this result out of the id
         /// map.
         /// </summary>
-        public GhostWriter.Properties.UCOMIEnumStringgetIsVisible.AddrOfPinnedObjectSortedListEnumerator Entry { get => _entry; set => _entry = value; }
+        public GhostWriter.Ide.IdeEntry Entry { get => _entry; set => _entry = value; }
         public bool IsAvailable { get => _isAvailable; set => _isAvailable = value; }
         public string ResolvedExecutable { get => _resolvedExecutable; set => _resolvedExecutable = value; }
         public string Reason { get => _reason; set => _reason = value; }

@@ -10,7 +10,7 @@ namespace GhostWriter.Properties.IdeDiscovery
     /// <summary>
     /// Registry entry describing the IDE.
     /// </summary>
-    public PythonIdeRegistry.RegistryEntry Entry { get; set; }
+    public GhostWriter.Ide.IdeEntry Entry { get; set; }
 
     /// <summary>
     /// True when the IDE executable could be located and is considered usable.
