@@ -38,10 +38,15 @@ namespace Security.Tests
 
         public void Dispose() => Directory.Delete(root, true);
 
-        private sealed class Messages : IGH_Component
+        private sealed class Messages : GH_Component, IGH_Component
         {
             public readonly List<(GH_RuntimeMessageLevel Level, string Text)> Items = new List<(GH_RuntimeMessageLevel, string)>();
-            public void AddRuntimeMessage(GH_RuntimeMessageLevel level, string text) => Items.Add((level, text));
+            public Messages() : base("Messages", "M", "", "", "") { }
+            public override Guid ComponentGuid => Guid.Empty;
+            protected override void RegisterInputParams(GH_InputParamManager pManager) { }
+            protected override void RegisterOutputParams(GH_OutputParamManager pManager) { }
+            protected override void SolveInstance(IGH_DataAccess DA) { }
+            public new void AddRuntimeMessage(GH_RuntimeMessageLevel level, string text) => Items.Add((level, text));
         }
 
         private void WriteConfig(string json)
