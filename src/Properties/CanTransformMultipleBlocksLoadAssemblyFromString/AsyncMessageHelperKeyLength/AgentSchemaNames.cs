@@ -1,4 +1,3 @@
-using GhostWriter.Properties.MemberMonday;
 using System.Text.Json;
 
 namespace GhostWriter.Properties.CanTransformMultipleBlocksLoadAssemblyFromString.AsyncMessageHelperKeyLength
