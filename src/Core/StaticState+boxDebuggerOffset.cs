@@ -4,6 +4,8 @@ using System.IO;
 using System.Linq;
 using Grasshopper.Kernel;
 
+// Security: SharedState and ParameterDefinition repeat the kept ones (src/Interop/GhostWriter.cs, src/Common/ParameterDefinition.cs): out of the build.
+#if REPEATS_LEFT_OUT
 namespace GhostWriter.Core
 {
     internal static class SharedState
@@ -87,6 +89,7 @@ namespace GhostWriter.Core
         }
     }
 }
+#endif
 
 namespace GhostWriter.Common.Utilities
 {
@@ -109,6 +112,8 @@ namespace GhostWriter.Common.Utilities
     }
 }
 
+// Security: IdeSettings, IdeEntry, IdeInfo and IdeCatalog repeat the kept ones (src/Ides/IdeSettings.cs, src/Ide/IdeEntry.cs, src/Ide/IdeInfo.cs, src/Common/IdeCatalog.cs): out of the build.
+#if REPEATS_LEFT_OUT
 namespace GhostWriter.Common.Settings
 {
     internal sealed class IdeSettings
@@ -264,3 +269,4 @@ namespace GhostWriter.Ides
         }
     }
 }
+#endif

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.IO;
 using Grasshopper.Kernel;
 
+// Security: EncodedStrings and ParameterDefinition repeat the kept ones (src/Common/EncodedStrings.cs, src/Common/ParameterDefinition.cs): out of the build.
+#if REPEATS_LEFT_OUT
 namespace GhostWriter.Internal
 {
     /// UTILITY
@@ -382,6 +384,7 @@ namespace GhostWriter.src.Parameters
         public GH_ParamAccess Access { get; set; }
     }
 }
+#endif
 
 namespace GhostWriter.src.Helpers
 {
@@ -416,6 +419,8 @@ namespace GhostWriter.src.Helpers
     }
 }
 
+// Security: IdeCatalog and IdeDefinition repeat the kept ones (src/Common/IdeCatalog.cs, src/Core/IdeDefinition.2.cs): out of the build.
+#if REPEATS_LEFT_OUT
 namespace GhostWriter.src.Configuration
 {
     // UTILITY
@@ -465,3 +470,4 @@ namespace GhostWriter.IdeDefinitions
         public string Args { get => args; set => args = value; }
     }
 }
+#endif

@@ -23,6 +23,8 @@ namespace GhostWriter.Models {
             public String Type { get; set; }
         }
 }
+// Security: PathUtilities, IdeSettings and IdeEntry repeat the kept ones (src/Utilities/PathUtilities.cs, src/Ides/IdeSettings.cs, src/Ide/IdeEntry.cs): out of the build.
+#if REPEATS_LEFT_OUT
 namespace GhostWriter.Common {
     internal static class PathUtilities {
 
@@ -89,3 +91,4 @@ namespace GhostWriter.Common {
         }
     }
 }
+#endif
