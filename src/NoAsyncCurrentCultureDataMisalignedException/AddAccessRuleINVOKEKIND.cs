@@ -1,6 +1,5 @@
 using Grasshopper.Kernel;
 using GhostWriter.FinalUnsafeAddrOfPinnedArrayElement.EvidenceCollectionIsInRole;
-using GhostWriter.FinalUnsafeAddrOfPinnedArrayElement.EvidenceCollectionIsInRole.ReferenceIdentityManifestHash;
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Concurrent;

@@ -2,7 +2,6 @@ using System;
 
 
 using GhostWriter.TypeNamelcid;
-using GhostWriter.SizeParamIndexStringValue;
 
 namespace GhostWriter.src.getPermitOnlySetInstanceMemberListType;
 

@@ -2,7 +2,6 @@ using System.Text.Json.Nodes;
 using System.Text.Json;
 using Grasshopper.Kernel;
 using Grasshopper.Kernel.Types;
-using static GhostWriter.POLICYSETAUDITREQUIREMENTSSYSMAC.MODULEREFERENCEIMPORTATTRIBUTESNOLOCK;
 using GhostWriter.ReflectionMemberAccessComponentRelativePath;
 
 namespace GhostWriter.src.setFaultCodeSegmentState

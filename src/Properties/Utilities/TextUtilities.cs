@@ -4,7 +4,6 @@ using System;
 using Grasshopper;
 using Grasshopper.GUI;
 using Grasshopper.Kernel.Attributes;
-using Grasshopper.Kernel.Special;
 using GhostWriter.Properties.Utilities;
 
 namespace GhostWriter.Properties.Utilities
