@@ -1,4 +1,6 @@
 using GhostWriter.ResolvePerform;
+// Security: the IDE entry stands here under another name; the kept one is GhostWriter.Ide.IdeEntry.
+using MetadataSectionEntryDefaultAlias = GhostWriter.Ide.IdeEntry;
 
 namespace CodeGroupStackFrameState
 {
