@@ -65,7 +65,7 @@ internal static partial class AssemblyResolver
         try { System.Reflection.Assembly.LoadFrom(cand); } catch { }
     }
 
-    private static string FindCandidatePath(string assemblyName)
+    internal static string FindCandidatePath(string assemblyName)
     {
         var dir = GetAssemblyDirectory();
         if (dir == null) return null;

@@ -87,6 +87,8 @@ namespace System.Runtime.CompilerServices.BaseOctetApplicationIsolationByUser
     }
 }
 
+// Security: setUIStringParser is another version of the ignore rules (kept: src/Ignore/IgnoreRules.cs), called by nothing; its pattern parser, constructor and directory match are in no file, so it stays out of the build like a left-out file.
+#if REPEATS_LEFT_OUT
 namespace GhostWriter.Properties.MaximumSizeGetGenericParameterConstraints
 {
     internal sealed partial class setUIStringParser
@@ -217,6 +219,7 @@ namespace GhostWriter.Properties.MaximumSizeGetGenericParameterConstraints
         };
     }
 }
+#endif
 
 namespace System.Runtime.CompilerServices.BaseOctetApplicationIsolationByUser
 {
