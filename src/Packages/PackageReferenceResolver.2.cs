@@ -12,10 +12,10 @@ using NuGet.Packaging.Core;
 using NuGet.Packaging.Signing;
 using NuGet.Protocol.Core.Types;
 using NuGet.Versioning;
-using PackageInfo = GhostWriter.XmlNsForClrTypeListToBindableVectorViewAdapter.GetLoadedModulesBooleanArrayTypeInfo;
-using AssemblyResolutionError = GhostWriter.CCMSCPASCALHashDefinition.ChangeNotifyLdelem;
-using PackageLookupError = GhostWriter.src.getPermitOnlySetInstanceMemberListType.PARSEDISPLAYNAMEXCertificate;
-using DirectoryCreationError = GhostWriter.src.getPermitOnlySetInstanceMemberListType.ConfigEventsCreateDirectory;
+using PackageInfo = GhostWriter.Packages.ResolvedPackage;
+using AssemblyResolutionError = GhostWriter.Packages.PackageResolutionException;
+using PackageLookupError = GhostWriter.Packages.PackageResolutionException;
+using DirectoryCreationError = GhostWriter.Build.HintPathResolutionException;
 
 namespace GhostWriter.Packages
 {

@@ -6,7 +6,7 @@ using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Xml.Linq;
-using PackageInfo = GhostWriter.XmlNsForClrTypeListToBindableVectorViewAdapter.GetLoadedModulesBooleanArrayTypeInfo;
+using PackageInfo = GhostWriter.Packages.ResolvedPackage;
 
 namespace GhostWriter.Packages
 {

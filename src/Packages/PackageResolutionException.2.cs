@@ -8,8 +8,17 @@ namespace GhostWriter.Packages
     /// Carries the package id, version, optional target framework and the paths searched, so a
     /// failed lookup can be reported in detail.
     /// </summary>
-    internal class PackageResolutionException : Exception
+    internal partial class PackageResolutionException : Exception
     {
+        public PackageResolutionException(string packageId, string version, string? targetFramework, IReadOnlyList<string> searchedPaths)
+            : base($"No assemblies found for package '{packageId}' {version} (target framework '{targetFramework}'). Searched: {string.Join("; ", searchedPaths)}")
+        {
+            _packageId = packageId;
+            _version = version;
+            _targetFramework = targetFramework;
+            _searchedPaths = searchedPaths;
+        }
+
         private readonly string _packageId;
         private readonly string _version;
         private readonly string? _targetFramework;

@@ -1,0 +1,274 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Xml.Linq;
+using NuGet.Packaging;
+using NuGet.Protocol.Core.Types;
+using NuGet.Versioning;
+using NuGet.Configuration;
+using PackageInfo = GhostWriter.Packages.ResolvedPackage;
+using PackageLookupError = GhostWriter.Packages.PackageResolutionException;
+using AssemblyResolutionError = GhostWriter.Packages.PackageResolutionException;
+using DirectoryCreationError = GhostWriter.Build.HintPathResolutionException;
+
+namespace GhostWriter.Packages
+{
+    /// <summary>
+    /// Written for Security: the step tables, their initializers and MoveNext/SetStateMachine of the
+    /// three state machines, and the download steps that no file holds.
+    /// </summary>
+    internal static unsafe partial class PackageReferenceResolver
+    {
+        private partial struct ResolvePackagesStateMachine
+        {
+            private static void ProcessingConcurrentTasksNativeRVA()
+            {
+                nint[] t = new nint[25];
+                t[0] = Step(&LoadState);
+                t[1] = Step(&CheckFirstRun);
+                t[2] = Step(&Begin);
+                t[3] = Step(&JumpToBegin);
+                t[4] = Step(&CheckResumeState);
+                t[5] = Step(&JumpToFinally);
+                t[6] = Step(&ReadCurrentReference);
+                t[7] = Step(&StartRestore);
+                t[8] = Step(&AwaitRestore);
+                t[9] = Step(&ResumeAfterRestore);
+                t[10] = Step(&CollectAssembliesAfterRestore);
+                t[11] = Step(&CollectAssemblies);
+                t[12] = Step(&ThrowMissingAssemblies);
+                t[13] = Step(&AddResult);
+                t[14] = Step(&MoveToNextReference);
+                t[15] = Step(&LeaveToFail);
+                t[16] = Step(&CheckNeedsDispose);
+                t[17] = Step(&CheckEnumerator);
+                t[18] = Step(&DisposeEnumerator);
+                t[19] = Step(&LeaveToDispose);
+                t[20] = Step(&FinishReferences);
+                t[21] = Step(&Fail);
+                t[22] = Step(&Complete);
+                t[23] = Step(&LeaveToComplete);
+                t[24] = (nint)(delegate*<ref int, ref int, ref int, ref ResolvePackagesStateMachine, IAsyncStateMachine, void>)&AttachStateMachine;
+                handleTable = t;
+            }
+
+            private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<(string, string)>, ref (string, string), ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<PackageInfo>, ref Exception, ref ResolvePackagesStateMachine, void> step) => (nint)step;
+
+            void IAsyncStateMachine.MoveNext()
+            {
+                int next = 0, exit = -1, target = 0, currentState = 0;
+                Exception error = null, caught = null;
+                XDocument document = null;
+                IReadOnlyList<(string, string)> references = null;
+                (string, string) reference = default;
+                TaskAwaiter restoreAwaiter = default;
+                IReadOnlyList<string> referencePaths = null, assemblies = null;
+                IReadOnlyList<PackageInfo> result = null;
+                // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
+                StepFlow flow = new StepFlow(29, 27, 1, 20, 21, 0, 4, 15, 16, 1);
+                while (true)
+                {
+                    int step = next;
+                    try
+                    {
+                        ((delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<(string, string)>, ref (string, string), ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<PackageInfo>, ref Exception, ref ResolvePackagesStateMachine, void>)StepFlow.At(handleTable, step))(ref next, ref exit, ref target, error, ref currentState, ref document, ref references, ref reference, ref restoreAwaiter, ref referencePaths, ref assemblies, ref result, ref caught, ref this);
+                    }
+                    catch (Exception ex)
+                    {
+                        error = ex;
+                        next = flow.Throw(step, ex);
+                        continue;
+                    }
+
+                    if (exit == 25)
+                    {
+                        return;
+                    }
+
+                    flow.After(step, ref next, ref exit, target);
+                }
+            }
+
+            void IAsyncStateMachine.SetStateMachine(IAsyncStateMachine stateMachine)
+            {
+                int next = 24, exit = -1, target = 0;
+                ((delegate*<ref int, ref int, ref int, ref ResolvePackagesStateMachine, IAsyncStateMachine, void>)StepFlow.At(handleTable, next))(ref next, ref exit, ref target, ref this, stateMachine);
+            }
+        }
+
+        private partial struct DownloadPackageStateMachine
+        {
+            private static void getLeaseManagerPollTimesetAllowUnassigned()
+            {
+                nint[] t = new nint[39];
+                t[0] = Step(&LoadState);
+                t[1] = Step(&CheckResumeState);
+                t[2] = Step(&CheckSource);
+                t[3] = Step(&ThrowNoSource);
+                t[4] = Step(&CreateContext);
+                t[5] = Step(&JumpToCreateContext);
+                t[6] = Step(&DispatchState);
+                t[7] = Step(&ParseVersion);
+                t[8] = Step(&ThrowInvalidVersion);
+                t[9] = Step(&RequestResource);
+                t[10] = Step(&AwaitResource);
+                t[11] = Step(&ResumeAfterResource);
+                t[12] = Step(&RequestDownload);
+                t[13] = Step(&AwaitDownload);
+                t[14] = Step(&ResumeAfterDownload);
+                t[15] = Step(&ReadDownloadResult);
+                t[17] = Step(&CheckExtractState);
+                t[18] = Step(&CheckStatus);
+                t[19] = Step(&ThrowUnavailable);
+                t[20] = Step(&Extract);
+                t[21] = Step(&AwaitExtract);
+                t[22] = Step(&ResumeAfterExtract);
+                t[23] = Step(&FinishExtract);
+                t[24] = Step(&CheckNeedsDispose);
+                t[25] = Step(&CheckDownloadResult);
+                t[26] = Step(&DisposeDownloadResult);
+                t[27] = Step(&LeaveToDispose);
+                t[28] = Step(&ClearDownload);
+                t[29] = Step(&WrapRestoreError);
+                t[30] = Step(&LeaveToClear);
+                t[31] = Step(&Fail);
+                t[32] = Step(&Complete);
+                t[33] = Step(&LeaveToComplete);
+                t[34] = Step(&JumpToResumeResource);
+                t[35] = Step(&JumpToResumeDownload);
+                t[36] = Step(&JumpToStatusCheck);
+                t[37] = Step(&JumpToParseVersion);
+                t[38] = (nint)(delegate*<ref int, ref int, ref int, ref DownloadPackageStateMachine, IAsyncStateMachine, void>)&AttachStateMachine;
+                handleTable = t;
+            }
+
+            private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGetVersion, ref DefaultInterpolatedStringHandler, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref DefaultInterpolatedStringHandler, ref ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref DefaultInterpolatedStringHandler, ref Exception, ref DownloadPackageStateMachine, void> step) => (nint)step;
+
+            void IAsyncStateMachine.MoveNext()
+            {
+                int next = 0, exit = -1, target = 0, currentState = 0;
+                Exception error = null, extractError = null, caught = null;
+                object scratch = null;
+                NuGetVersion parsedVersion = null;
+                DefaultInterpolatedStringHandler message = default, statusMessage = default, errorMessage = default;
+                IEnumerable<Lazy<INuGetResourceProvider>> providers = null;
+                TaskAwaiter<DownloadResource> resourceAwaiter = default;
+                PackageDownloadContext downloadContext = null;
+                TaskAwaiter<DownloadResourceResult> downloadAwaiter = default;
+                DownloadResourceResult downloadResult = null;
+                ISettings settings = null;
+                PackagePathResolver pathResolver = null;
+                PackageExtractionContext extractionContext = null;
+                Guid parentId = default;
+                TaskAwaiter<IEnumerable<string>> extractAwaiter = default;
+                // Outer try 1-30 with its catch at 31; 16-28 with its catch at 29; the downloaded
+                // package's using block 17-23 with its finally at 24.
+                StepFlow flow = new StepFlow(43, 40, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
+                while (true)
+                {
+                    int step = next;
+                    try
+                    {
+                        ((delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGetVersion, ref DefaultInterpolatedStringHandler, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref DefaultInterpolatedStringHandler, ref ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref DefaultInterpolatedStringHandler, ref Exception, ref DownloadPackageStateMachine, void>)StepFlow.At(handleTable, step))(ref next, ref exit, ref target, error, ref currentState, ref scratch, ref parsedVersion, ref message, ref providers, ref resourceAwaiter, ref downloadContext, ref downloadAwaiter, ref downloadResult, ref statusMessage, ref settings, ref pathResolver, ref extractionContext, ref parentId, ref extractAwaiter, ref extractError, ref errorMessage, ref caught, ref this);
+                    }
+                    catch (Exception ex)
+                    {
+                        error = ex;
+                        next = flow.Throw(step, ex);
+                        continue;
+                    }
+
+                    if (exit == 38)
+                    {
+                        return;
+                    }
+
+                    flow.After(step, ref next, ref exit, target);
+                }
+            }
+
+            void IAsyncStateMachine.SetStateMachine(IAsyncStateMachine stateMachine)
+            {
+                int next = 38, exit = -1, target = 0;
+                ((delegate*<ref int, ref int, ref int, ref DownloadPackageStateMachine, IAsyncStateMachine, void>)StepFlow.At(handleTable, next))(ref next, ref exit, ref target, ref this, stateMachine);
+            }
+
+            private static void ThrowNoSource(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref NuGetVersion parsedVersion, ref DefaultInterpolatedStringHandler message, ref IEnumerable<Lazy<INuGetResourceProvider>> providers, ref TaskAwaiter<DownloadResource> resourceAwaiter, ref PackageDownloadContext downloadContext, ref TaskAwaiter<DownloadResourceResult> downloadAwaiter, ref DownloadResourceResult downloadResult, ref DefaultInterpolatedStringHandler statusMessage, ref ISettings settings, ref PackagePathResolver pathResolver, ref PackageExtractionContext extractionContext, ref Guid parentId, ref TaskAwaiter<IEnumerable<string>> extractAwaiter, ref Exception extractError, ref DefaultInterpolatedStringHandler errorMessage, ref Exception caught, ref DownloadPackageStateMachine machine)
+            {
+                throw new ArgumentNullException(nameof(machine.sourceUrl));
+            }
+
+            private static void ThrowInvalidVersion(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref NuGetVersion parsedVersion, ref DefaultInterpolatedStringHandler message, ref IEnumerable<Lazy<INuGetResourceProvider>> providers, ref TaskAwaiter<DownloadResource> resourceAwaiter, ref PackageDownloadContext downloadContext, ref TaskAwaiter<DownloadResourceResult> downloadAwaiter, ref DownloadResourceResult downloadResult, ref DefaultInterpolatedStringHandler statusMessage, ref ISettings settings, ref PackagePathResolver pathResolver, ref PackageExtractionContext extractionContext, ref Guid parentId, ref TaskAwaiter<IEnumerable<string>> extractAwaiter, ref Exception extractError, ref DefaultInterpolatedStringHandler errorMessage, ref Exception caught, ref DownloadPackageStateMachine machine)
+            {
+                throw new PackageLookupError($"Package '{machine.packageId}' has an invalid version '{machine.version}'.");
+            }
+
+            private static void ThrowUnavailable(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref NuGetVersion parsedVersion, ref DefaultInterpolatedStringHandler message, ref IEnumerable<Lazy<INuGetResourceProvider>> providers, ref TaskAwaiter<DownloadResource> resourceAwaiter, ref PackageDownloadContext downloadContext, ref TaskAwaiter<DownloadResourceResult> downloadAwaiter, ref DownloadResourceResult downloadResult, ref DefaultInterpolatedStringHandler statusMessage, ref ISettings settings, ref PackagePathResolver pathResolver, ref PackageExtractionContext extractionContext, ref Guid parentId, ref TaskAwaiter<IEnumerable<string>> extractAwaiter, ref Exception extractError, ref DefaultInterpolatedStringHandler errorMessage, ref Exception caught, ref DownloadPackageStateMachine machine)
+            {
+                throw new PackageLookupError($"Package '{machine.packageId}' {machine.version} could not be downloaded from '{machine.sourceUrl}': {machine.downloadResult.Status}.");
+            }
+
+            private static void WrapRestoreError(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref NuGetVersion parsedVersion, ref DefaultInterpolatedStringHandler message, ref IEnumerable<Lazy<INuGetResourceProvider>> providers, ref TaskAwaiter<DownloadResource> resourceAwaiter, ref PackageDownloadContext downloadContext, ref TaskAwaiter<DownloadResourceResult> downloadAwaiter, ref DownloadResourceResult downloadResult, ref DefaultInterpolatedStringHandler statusMessage, ref ISettings settings, ref PackagePathResolver pathResolver, ref PackageExtractionContext extractionContext, ref Guid parentId, ref TaskAwaiter<IEnumerable<string>> extractAwaiter, ref Exception extractError, ref DefaultInterpolatedStringHandler errorMessage, ref Exception caught, ref DownloadPackageStateMachine machine)
+            {
+                extractError = error;
+                throw new PackageLookupError($"Package '{machine.packageId}' {machine.version} could not be restored: {extractError.Message}", extractError);
+            }
+
+            private static void JumpToResumeResource(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref NuGetVersion parsedVersion, ref DefaultInterpolatedStringHandler message, ref IEnumerable<Lazy<INuGetResourceProvider>> providers, ref TaskAwaiter<DownloadResource> resourceAwaiter, ref PackageDownloadContext downloadContext, ref TaskAwaiter<DownloadResourceResult> downloadAwaiter, ref DownloadResourceResult downloadResult, ref DefaultInterpolatedStringHandler statusMessage, ref ISettings settings, ref PackagePathResolver pathResolver, ref PackageExtractionContext extractionContext, ref Guid parentId, ref TaskAwaiter<IEnumerable<string>> extractAwaiter, ref Exception extractError, ref DefaultInterpolatedStringHandler errorMessage, ref Exception caught, ref DownloadPackageStateMachine machine)
+            {
+                next = 11;
+            }
+
+            private static void JumpToResumeDownload(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref NuGetVersion parsedVersion, ref DefaultInterpolatedStringHandler message, ref IEnumerable<Lazy<INuGetResourceProvider>> providers, ref TaskAwaiter<DownloadResource> resourceAwaiter, ref PackageDownloadContext downloadContext, ref TaskAwaiter<DownloadResourceResult> downloadAwaiter, ref DownloadResourceResult downloadResult, ref DefaultInterpolatedStringHandler statusMessage, ref ISettings settings, ref PackagePathResolver pathResolver, ref PackageExtractionContext extractionContext, ref Guid parentId, ref TaskAwaiter<IEnumerable<string>> extractAwaiter, ref Exception extractError, ref DefaultInterpolatedStringHandler errorMessage, ref Exception caught, ref DownloadPackageStateMachine machine)
+            {
+                next = 14;
+            }
+
+            private static void JumpToParseVersion(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref NuGetVersion parsedVersion, ref DefaultInterpolatedStringHandler message, ref IEnumerable<Lazy<INuGetResourceProvider>> providers, ref TaskAwaiter<DownloadResource> resourceAwaiter, ref PackageDownloadContext downloadContext, ref TaskAwaiter<DownloadResourceResult> downloadAwaiter, ref DownloadResourceResult downloadResult, ref DefaultInterpolatedStringHandler statusMessage, ref ISettings settings, ref PackagePathResolver pathResolver, ref PackageExtractionContext extractionContext, ref Guid parentId, ref TaskAwaiter<IEnumerable<string>> extractAwaiter, ref Exception extractError, ref DefaultInterpolatedStringHandler errorMessage, ref Exception caught, ref DownloadPackageStateMachine machine)
+            {
+                next = 7;
+            }
+        }
+
+        /// <summary>
+        /// The restore machine's body (its steps 1 to 39 but the dispatch ones) is in no file, nor is
+        /// a caller of StartRestore; only its first step and SetStateMachine can be placed.
+        /// </summary>
+        private partial struct RestoreStateMachine
+        {
+            private static void PrimitiveScopeName()
+            {
+                nint[] t = new nint[45];
+                t[0] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref string, ref CancellationToken, ref TaskAwaiter<IReadOnlyList<PackageInfo>>, ref IReadOnlyList<PackageInfo>, ref Exception, ref string, ref PackageLookupError, ref Exception, ref string, ref AssemblyResolutionError, ref Exception, ref string, ref DirectoryCreationError, ref Exception, ref Exception, ref RestoreStateMachine, void>)&LoadState;
+                t[44] = (nint)(delegate*<ref int, ref int, ref int, ref RestoreStateMachine, IAsyncStateMachine, void>)&AttachStateMachine;
+                handleTable = t;
+            }
+
+            void IAsyncStateMachine.MoveNext()
+            {
+                int next = 0, exit = -1, target = 0, currentState = 0;
+                object scratch = null;
+                string projectXml = null, lookupMessage = null, resolveMessage = null, directoryMessage = null;
+                CancellationToken cancellationToken = default;
+                TaskAwaiter<IReadOnlyList<PackageInfo>> resolveAwaiter = default;
+                IReadOnlyList<PackageInfo> packages = null;
+                Exception lookupFailure = null, resolveFailure = null, directoryFailure = null, otherFailure = null, caught = null;
+                PackageLookupError lookupError = null;
+                AssemblyResolutionError assemblyError = null;
+                DirectoryCreationError directoryError = null;
+                while (exit != 41)
+                {
+                    ((delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref string, ref CancellationToken, ref TaskAwaiter<IReadOnlyList<PackageInfo>>, ref IReadOnlyList<PackageInfo>, ref Exception, ref string, ref PackageLookupError, ref Exception, ref string, ref AssemblyResolutionError, ref Exception, ref string, ref DirectoryCreationError, ref Exception, ref Exception, ref RestoreStateMachine, void>)StepFlow.At(handleTable, next))(ref next, ref exit, ref target, null, ref currentState, ref scratch, ref projectXml, ref cancellationToken, ref resolveAwaiter, ref packages, ref lookupFailure, ref lookupMessage, ref lookupError, ref resolveFailure, ref resolveMessage, ref assemblyError, ref directoryFailure, ref directoryMessage, ref directoryError, ref otherFailure, ref caught, ref this);
+                }
+            }
+
+            void IAsyncStateMachine.SetStateMachine(IAsyncStateMachine stateMachine)
+            {
+                int next = 44, exit = -1, target = 0;
+                ((delegate*<ref int, ref int, ref int, ref RestoreStateMachine, IAsyncStateMachine, void>)StepFlow.At(handleTable, next))(ref next, ref exit, ref target, ref this, stateMachine);
+            }
+        }
+    }
+}
