@@ -605,9 +605,9 @@ namespace GhostWriter.Packages
                 // The default NuGet settings supply the client policy used for signature checks
                 // during extraction.
                 settings = NuGet.Configuration.Settings.LoadDefaultSettings(null);
-                // The second argument asks the resolver to use side-by-side id/version folders,
-                // which matches the layout that the cache lookup expects.
-                pathResolver = new PackagePathResolver(machine.packagesFolder, true);
+                // The resolver puts the package in the lowercase id/version folder that the cache
+                // lookup expects.
+                pathResolver = new GlobalFolderPathResolver(machine.packagesFolder);
                 // Defaultv3 saves the package in the v3 folder format. XML documentation files are
                 // skipped to keep the extracted size down.
                 extractionContext = new PackageExtractionContext(PackageSaveMode.Defaultv3, XmlDocFileSaveMode.Skip, ClientPolicyContext.GetClientPolicy(settings, machine.logger), machine.logger);

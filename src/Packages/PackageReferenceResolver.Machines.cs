@@ -21,6 +21,20 @@ namespace GhostWriter.Packages
     /// </summary>
     internal static unsafe partial class PackageReferenceResolver
     {
+        /// <summary>
+        /// PackagePathResolver alone puts a package in an "Id.Version" folder, which the lookups of
+        /// the global packages folder (lowercase id, then version) never find.
+        /// </summary>
+        private sealed class GlobalFolderPathResolver : PackagePathResolver
+        {
+            public GlobalFolderPathResolver(string root) : base(root, true)
+            {
+            }
+
+            public override string GetInstallPath(NuGet.Packaging.Core.PackageIdentity packageIdentity) =>
+                System.IO.Path.Combine(Root, packageIdentity.Id.ToLowerInvariant(), packageIdentity.Version.ToNormalizedString().ToLowerInvariant());
+        }
+
         private partial struct ResolvePackagesStateMachine
         {
             private static void ProcessingConcurrentTasksNativeRVA()
