@@ -3,7 +3,6 @@ using System.Drawing.Drawing2D;
 using Grasshopper.Kernel;
 using GHCom = Grasshopper.Kernel.GH_ComponentParamServer;
 using GHDoc = Grasshopper.Kernel.GH_Document;
-using GhostWriter.Resources.IDE;
 
 namespace GhostWriter
 {

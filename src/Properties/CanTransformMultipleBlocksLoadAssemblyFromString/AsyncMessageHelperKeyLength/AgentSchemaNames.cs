@@ -1,5 +1,4 @@
 using GhostWriter.Properties.DirectoryInfoResultHandlerConcurrentBagTryPeekSteals;
-using GhostWriter.Properties.MemberMonday;
 using System.Text.Json;
 
 namespace GhostWriter.Properties.CanTransformMultipleBlocksLoadAssemblyFromString.AsyncMessageHelperKeyLength
