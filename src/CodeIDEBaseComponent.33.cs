@@ -2,12 +2,10 @@ using Eto.Drawing;
 using Eto.Forms;
 using Grasshopper;
 using Grasshopper.GUI;
-using Grasshopper.GUI.Base;
 using Grasshopper.GUI.Canvas;
 using Grasshopper.Kernel;
 using Grasshopper.Kernel.Attributes;
 using Grasshopper.Kernel.Data;
-using Grasshopper.Kernel.Expressions;
 using Grasshopper.Kernel.Parameters;
 using Grasshopper.Kernel.Types;
 using Grasshopper.Kernel.Undo;
@@ -298,12 +296,12 @@ namespace GhostWriter
         /// </summary>
         private void ValidateIdeSelection()
         {
-            var catalog = Properties.IdeSupport.IdeLauncher.GetCatalog(this);
+            var catalog = Properties.IdeLaunching.IdeLauncher.Default.GetLocator(this);
             if (catalog.TryGetEntry(SelectedIdeId, out var entry) && entry.IsAvailable)
             {
                 return;
             }
-            string fallbackId = catalog.ResolveIdeId(SelectedIdeId);
+            string fallbackId = catalog.GetNextAvailableIdeId(SelectedIdeId);
             if (string.IsNullOrWhiteSpace(fallbackId))
             {
                 RefreshIdeSelection(catalog);
@@ -327,7 +325,7 @@ namespace GhostWriter
             {
                 StartWatchers();
             }
-            return Properties.IdeSupport.IdeLauncher.Launch(this, ideId, path);
+            return Properties.IdeLaunching.IdeLauncher.Default.Launch(this, ideId, path);
         }
 
         public void EndAllProcess()

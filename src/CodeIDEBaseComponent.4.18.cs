@@ -1,7 +1,5 @@
 using GH_IO.Serialization;
-using Grasshopper.GUI.Base;
 using Grasshopper.Kernel;
-using Grasshopper.Kernel.Special;
 using Grasshopper.Kernel.Types;
 using Rhino.Geometry;
 

@@ -3,13 +3,11 @@ using System.IO.Compression;
 using System.Runtime.Versioning;
 using System.Windows.Forms;
 using GH_IO.Serialization;
-using Grasshopper.Guests;
 using Grasshopper.Kernel;
 using Grasshopper.Kernel.Types;
 using Microsoft.CSharp;
 using Rhino.Geometry;
 using Rhino.Render;
-using Rhino.Runtime.InProcess;
 using GhostWriter.src;
 
 namespace GhostWriter
