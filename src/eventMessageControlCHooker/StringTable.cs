@@ -1,4 +1,3 @@
-using GhostWriter.src.SetMethodDirectoryName;
 
 namespace GhostWriter.src.eventMessageControlCHooker
 {

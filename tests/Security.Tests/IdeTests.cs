@@ -18,7 +18,7 @@ namespace Security.Tests
         private readonly string log;
         private readonly string configPath;
         private readonly string script;
-        private readonly Messages component = new Messages();
+        private readonly Component component = new Component();
 
         public IdeTests()
         {
@@ -38,10 +38,16 @@ namespace Security.Tests
 
         public void Dispose() => Directory.Delete(root, true);
 
-        private sealed class Messages : IGH_Component
+        private sealed class Component : GH_Component
         {
-            public readonly List<(GH_RuntimeMessageLevel Level, string Text)> Items = new List<(GH_RuntimeMessageLevel, string)>();
-            public void AddRuntimeMessage(GH_RuntimeMessageLevel level, string text) => Items.Add((level, text));
+            public Component() : base("Script", "S", "", "", "") { }
+            protected override void RegisterInputParams(GH_InputParamManager pManager) { }
+            protected override void RegisterOutputParams(GH_OutputParamManager pManager) { }
+            protected override void SolveInstance(IGH_DataAccess DA) { }
+            public override Guid ComponentGuid => Guid.Empty;
+
+            /// <summary>Count of messages at each level: Remark, Warning, Error.</summary>
+            public int[] Counts => new[] { GH_RuntimeMessageLevel.Remark, GH_RuntimeMessageLevel.Warning, GH_RuntimeMessageLevel.Error }.Select(l => RuntimeMessages(l).Count).ToArray();
         }
 
         private void WriteConfig(string json)
@@ -88,7 +94,7 @@ namespace Security.Tests
         {
             WriteConfig(TwoEditors);
             Assert.Equal(new[] { Path.GetDirectoryName(script), script }, Launch("present"));
-            Assert.Empty(component.Items);
+            Assert.Equal(new[] { 0, 0, 0 }, component.Counts);
         }
 
         [Fact]
@@ -115,7 +121,7 @@ namespace Security.Tests
         {
             WriteConfig(TwoEditors);
             Assert.Equal(new[] { Path.GetDirectoryName(script), script }, Launch("nobody"));
-            Assert.Equal(GH_RuntimeMessageLevel.Remark, Assert.Single(component.Items).Level);
+            Assert.Equal(new[] { 1, 0, 0 }, component.Counts);
         }
 
         [Fact]
@@ -123,7 +129,7 @@ namespace Security.Tests
         {
             WriteConfig(@"{ ""Ides"": [ { ""Id"": ""x"", ""Label"": ""X"", ""Exe"": ""%NO_SUCH_VARIABLE%\\editor"" } ] }");
             Assert.Null(IdeLauncher.Default.Launch(component, "x", script));
-            Assert.Equal(GH_RuntimeMessageLevel.Error, Assert.Single(component.Items).Level);
+            Assert.Equal(new[] { 0, 0, 1 }, component.Counts);
             Assert.False(File.Exists(log));
         }
 
@@ -153,16 +159,14 @@ namespace Security.Tests
             WriteConfig("{ \"Ides\": [ ");
             var locator = IdeLauncher.Default.GetLocator(component);
             Assert.Empty(locator.Entries);
-            var warning = Assert.Single(component.Items);
-            Assert.Equal(GH_RuntimeMessageLevel.Warning, warning.Level);
-            Assert.False(string.IsNullOrWhiteSpace(warning.Text));
+            Assert.False(string.IsNullOrWhiteSpace(Assert.Single(component.RuntimeMessages(GH_RuntimeMessageLevel.Warning))));
+            Assert.Equal(new[] { 0, 1, 0 }, component.Counts);
 
             // The launch goes on with the empty list: the read error, no editors, the fallback
             // remark and the missing executable are each reported, and nothing starts.
-            component.Items.Clear();
+            component.ClearRuntimeMessages();
             Assert.Null(IdeLauncher.Default.Launch(component, "present", script));
-            Assert.Equal(new[] { GH_RuntimeMessageLevel.Warning, GH_RuntimeMessageLevel.Warning, GH_RuntimeMessageLevel.Remark, GH_RuntimeMessageLevel.Error },
-                component.Items.Select(m => m.Level).ToArray());
+            Assert.Equal(new[] { 1, 2, 1 }, component.Counts);
         }
 
         [Fact]
@@ -172,7 +176,7 @@ namespace Security.Tests
             Assert.True(File.Exists(configPath));
             // Mono on Linux runs the file itself rather than handing it to an opener, so the shell
             // refuses it; the refusal is reported on the component.
-            Assert.Equal(GH_RuntimeMessageLevel.Error, Assert.Single(component.Items).Level);
+            Assert.Equal(new[] { 0, 0, 1 }, component.Counts);
         }
     }
 }
