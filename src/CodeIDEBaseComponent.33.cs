@@ -345,8 +345,12 @@ namespace GhostWriter
             if (ideProcess != null)
             {
                 // Asks the IDE to close its main window rather than killing it, so unsaved work
-                // can prompt; the handle is released either way.
-                ideProcess.CloseMainWindow();
+                // can prompt; the handle is released either way. An editor that has already
+                // exited (a launcher that hands the file on) has no window to ask.
+                if (!ideProcess.HasExited)
+                {
+                    ideProcess.CloseMainWindow();
+                }
                 ideProcess.Dispose();
                 ideProcess = null;
             }

@@ -6,6 +6,8 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
+using GhostWriter.Properties.IdeLaunching;
 
 namespace GhostWriter
 {
@@ -203,7 +205,7 @@ namespace GhostWriter
 
         private void ReloadChangedScript()
         {
-            string previous = lastScriptSnapshot;
+            string previous = ScriptCode;
             if (!HasScriptChanged())
             {
                 return;
@@ -395,6 +397,51 @@ namespace GhostWriter
                 });
             }
             return base.Read(reader);
+        }
+
+        /// <summary>
+        /// The right-click menu: the script component's own items, then one item per available
+        /// editor (ticked for the stored one; a click stores it and opens the script), reset,
+        /// the editors' options and a copy of the script folder's path. The original's labels are
+        /// hidden text, so the items here carry the names of what they do.
+        /// </summary>
+        protected override void AppendAdditionalMenuItems(ToolStripDropDown menu)
+        {
+            AppendAdditionalComponentMenuItems(menu);
+            Menu_AppendSeparator(menu);
+            foreach (IdeAvailability entry in IdeLauncher.Default.GetLocator(this).Entries.Where(entry => entry.IsAvailable))
+            {
+                string id = entry.Entry.Id;
+                Menu_AppendItem(menu, entry.Entry.Label ?? id, (sender, e) =>
+                {
+                    SelectedIdeId = id;
+                    ideProcess = LaunchIde(id, GetScriptFilePath());
+                }, true, string.Equals(id, SelectedIdeId, StringComparison.OrdinalIgnoreCase));
+            }
+            Menu_AppendItem(menu, nameof(ResetScript), (sender, e) => ResetScript());
+            Menu_AppendItem(menu, nameof(IdeLauncher.ShowOptions), (sender, e) => IdeLauncher.Default.ShowOptions(this));
+            Menu_AppendItem(menu, nameof(GetScriptFolderPath), (sender, e) => Clipboard.SetText(GetScriptFolderPath()));
+        }
+
+        public virtual void AppendAdditionalComponentMenuItems(ToolStripDropDown menu)
+        {
+        }
+
+        /// <summary>
+        /// Clears the cached state, the compiled script and the code, then reloads the script and
+        /// expires the solution, so nothing cached survives it.
+        /// </summary>
+        private void ResetScript()
+        {
+            string folder = GetScriptFolderPath();
+            if (Workspace.ScriptStateCache.HasCachedState(folder))
+            {
+                Workspace.ScriptStateCache.ClearCachedState(folder);
+            }
+            ScriptInstance = null;
+            ScriptCode = null;
+            ResetScriptSnapshot();
+            RefreshScript(true);
         }
 
         // The parameter layout comes from the script, so the user can never add or remove

@@ -40,6 +40,19 @@ namespace Grasshopper.GUI
 
     public class GH_DocumentEditor : Form
     {
+        private readonly object uiThread = new object();
+
+        /// <summary>
+        /// Runs the call as the editor's UI thread: one call at a time, on the caller's thread
+        /// (the stand-in runs no message loop of its own).
+        /// </summary>
+        public new object Invoke(System.Delegate method)
+        {
+            lock (uiThread)
+            {
+                return method.DynamicInvoke();
+            }
+        }
     }
 }
 

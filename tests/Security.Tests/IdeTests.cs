@@ -12,6 +12,7 @@ namespace Security.Tests
     /// The outside-editor launcher as the base component calls it (IdeLauncher.Default), with the
     /// stand-in editor from stubs/editor on PATH and the settings folder in a fresh temp folder.
     /// </summary>
+    [Collection("Editor environment")]
     public sealed class IdeTests : IDisposable
     {
         private readonly string root = Path.Combine(Path.GetTempPath(), "ide-tests-" + Guid.NewGuid().ToString("N"));
