@@ -28,6 +28,8 @@ namespace Security.Host
                     return RunCommand(plugin, args[1]);
                 case "solve":
                     return Solve(plugin, args[1], args.Skip(2).ToArray());
+                case "script":
+                    return BaseJobs.Run();
                 default:
                     Console.Error.WriteLine("usage: Security.Host [info | run COMMAND | solve COMPONENT [INPUT=VALUE ...]]");
                     return 2;
