@@ -30,8 +30,10 @@ namespace Security.Host
                     return Solve(plugin, args[1], args.Skip(2).ToArray());
                 case "packages":
                     return Packages.Restore(plugin, args[1], args[2]);
+                case "script":
+                    return BaseJobs.Run();
                 default:
-                    Console.Error.WriteLine("usage: Security.Host [info | run COMMAND | solve COMPONENT [INPUT=VALUE ...]]");
+                    Console.Error.WriteLine("usage: Security.Host [info | run COMMAND | solve COMPONENT [INPUT=VALUE ...] | packages PROJECT SOURCE | script]");
                     return 2;
             }
         }
