@@ -15,9 +15,9 @@ namespace GhostWriter
     /// <summary>
     /// C# scripting component for executing C# code in Grasshopper.
     /// </summary>
-    public sealed class CodeIDECSharpComponent : CodeIDEBaseComponent
+    public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     {
-        public CodeIDECSharpComponent() { }
+        public CodeIDECSharpComponent() : base("C# Script", "C#", "Compiles and runs a C# script file with Roslyn", "Security", "Script") { }
         /// <summary>
         /// The GUID identifies this component type in saved definitions, so changing it would break
         /// existing files that reference the component.
