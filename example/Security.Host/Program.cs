@@ -28,8 +28,10 @@ namespace Security.Host
                     return RunCommand(plugin, args[1]);
                 case "solve":
                     return Solve(plugin, args[1], args.Skip(2).ToArray());
+                case "csharp":
+                    return CSharpScript.Run(plugin, args.Skip(1).ToArray());
                 default:
-                    Console.Error.WriteLine("usage: Security.Host [info | run COMMAND | solve COMPONENT [INPUT=VALUE ...]]");
+                    Console.Error.WriteLine("usage: Security.Host [info | run COMMAND | solve COMPONENT [INPUT=VALUE ...] | csharp SCRIPT.cs [OPTION ...] [INPUT=VALUE ...]]");
                     return 2;
             }
         }

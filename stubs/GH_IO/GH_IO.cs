@@ -81,7 +81,7 @@ namespace GH_IO.Serialization
 
         public int ItemCount => items.Count;
 
-        private static string Key(string name, int index) => index < 0 ? name : name + "\u0001" + index.ToString(CultureInfo.InvariantCulture);
+        private static string Key(string name, int index) => index < 0 ? name : name + "|" + index.ToString(CultureInfo.InvariantCulture);
 
         public GH_IWriter CreateChunk(string name) => CreateChunk(name, -1);
 

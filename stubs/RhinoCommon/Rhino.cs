@@ -101,5 +101,7 @@ namespace Rhino.Display
     public class DisplayPipeline
     {
         public System.Collections.Generic.List<object> Drawn { get; } = new System.Collections.Generic.List<object>();
+
+        public void DrawLine(Rhino.Geometry.Line line, System.Drawing.Color color) => Drawn.Add(line);
     }
 }

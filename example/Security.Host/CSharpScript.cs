@@ -1,0 +1,116 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using GH_IO.Serialization;
+using Grasshopper.Kernel;
+using Rhino.Display;
+
+namespace Security.Host
+{
+    /// <summary>
+    /// The C# script component as a user drives it: placed on the canvas, its script file edited
+    /// (given here as SCRIPT.cs), references added from its menu, inputs wired, solved, the preview
+    /// drawn, the definition saved and opened again.
+    /// Options: --reference=PATH|name@version, --nuget=CONFIG, --reload (save and open before
+    /// solving), --preview, --copy.
+    /// </summary>
+    internal static class CSharpScript
+    {
+        private sealed class PreviewArgs : IGH_PreviewArgs
+        {
+            public DisplayPipeline Display { get; } = new DisplayPipeline();
+        }
+
+        public static int Run(Assembly plugin, string[] args)
+        {
+            Type type = plugin.GetTypes().First(t => t.Name == "CodeIDECSharpComponent");
+            string[] options = args.Skip(1).Where(a => a.StartsWith("--", StringComparison.Ordinal)).ToArray();
+            string[] inputs = args.Skip(1).Where(a => !a.StartsWith("--", StringComparison.Ordinal)).ToArray();
+            var document = new GH_Document();
+            var component = (GH_Component)Activator.CreateInstance(type);
+            string nuget = Option(options, "--nuget");
+            if (nuget != null)
+            {
+                type.GetProperty("NugetConfigPath").SetValue(component, Path.GetFullPath(nuget));
+            }
+            document.AddObject(component, false);
+            string folder = (string)type.GetMethod("GetScriptFolderPath").Invoke(component, null);
+            Console.WriteLine("Files: " + string.Join(", ", Directory.GetFiles(folder).Select(Path.GetExtension).OrderBy(e => e)));
+            // The user's edit of the script file; the file watcher then refreshes the component.
+            File.WriteAllText((string)type.GetMethod("GetScriptFilePath").Invoke(component, null), File.ReadAllText(args[0]));
+            Refresh(component);
+            foreach (string reference in options.Where(o => o.StartsWith("--reference=", StringComparison.Ordinal)))
+            {
+                type.GetMethod("AddReference").Invoke(component, new object[] { reference.Substring("--reference=".Length) });
+            }
+            if (options.Contains("--reload"))
+            {
+                var archive = new GH_LooseChunk("Definition");
+                component.Write(archive);
+                string xml = archive.Serialize_Xml();
+                document.SetContext(GH_DocumentContext.Close);
+                document = new GH_Document();
+                component = (GH_Component)Activator.CreateInstance(type);
+                component.Read(GH_LooseChunk.Deserialize_Xml(xml));
+                document.AddObject(component, false);
+                Console.WriteLine("Reloaded");
+            }
+            Wire(component, inputs);
+            document.NewSolution(false);
+            Console.WriteLine(component.Name + " [" + component.Message + "]");
+            foreach (IGH_Param input in component.Params.Input)
+            {
+                Console.WriteLine("  in " + input.Name + " (" + input.Access + (input.Optional ? ", optional" : "") + "): " + input.Description);
+            }
+            foreach (IGH_Param output in component.Params.Output)
+            {
+                Console.WriteLine("  " + output.Name + " = " + string.Join(", ", output.VolatileData.AllData(false).Select(g => g?.ToString() ?? "null")));
+            }
+            foreach (string message in component.RuntimeMessages(GH_RuntimeMessageLevel.Error))
+            {
+                Console.WriteLine("  error: " + message);
+            }
+            if (options.Contains("--preview"))
+            {
+                var preview = new PreviewArgs();
+                component.DrawViewportWires(preview);
+                Console.WriteLine("  drawn: " + string.Join(", ", preview.Display.Drawn));
+                Console.WriteLine("  clipping box: " + component.ClippingBox.Min + " to " + component.ClippingBox.Max);
+            }
+            if (options.Contains("--copy"))
+            {
+                type.GetMethod("CopyScriptToClipboard").Invoke(component, null);
+                Console.WriteLine("  clipboard: " + System.Windows.Forms.Clipboard.GetText().Length + " characters");
+            }
+            document.SetContext(GH_DocumentContext.Close);
+            return component.RuntimeMessageLevel == GH_RuntimeMessageLevel.Error ? 1 : 0;
+        }
+
+        private static string Option(string[] options, string name) =>
+            options.Where(o => o.StartsWith(name + "=", StringComparison.Ordinal)).Select(o => o.Substring(name.Length + 1)).FirstOrDefault();
+
+        /// <summary>What the component's file watcher does when the script file changes.</summary>
+        private static void Refresh(GH_Component component)
+        {
+            MethodInfo refresh = component.GetType().BaseType.GetMethod("RefreshScript", BindingFlags.Instance | BindingFlags.NonPublic);
+            refresh.Invoke(component, new object[] { false });
+        }
+
+        private static void Wire(GH_Component component, IEnumerable<string> inputs)
+        {
+            foreach (string input in inputs)
+            {
+                string[] pair = input.Split(new[] { '=' }, 2);
+                IGH_Param param = component.Params.Input.First(p => p.NickName == pair[0] || p.Name == pair[0]);
+                var source = new Grasshopper.Kernel.Parameters.Param_GenericObject();
+                foreach (string value in pair[1].Split(','))
+                {
+                    source.AddVolatileData(new Grasshopper.Kernel.Data.GH_Path(0), 0, double.TryParse(value, out double number) ? (object)number : value);
+                }
+                param.AddSource(source);
+            }
+        }
+    }
+}
