@@ -1,0 +1,171 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using Xunit;
+
+namespace Security.Tests
+{
+    /// <summary>
+    /// The C# script component's jobs, run through the example host's "csharp" verb as a user
+    /// would: scripts, a class library and a package feed made by the tests themselves.
+    /// </summary>
+    public sealed class CSharpTests : IDisposable
+    {
+        private readonly string home = HostRun.NewHome();
+
+        public void Dispose()
+        {
+            try { Directory.Delete(home, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
+        }
+
+        private string Script(string name, string text)
+        {
+            string path = Path.Combine(home, name);
+            File.WriteAllText(path, text);
+            return path;
+        }
+
+        private (int ExitCode, string Output) Run(params string[] args)
+        {
+            string[] all = new string[args.Length + 1];
+            all[0] = "csharp";
+            args.CopyTo(all, 1);
+            return HostRun.Run(home, all);
+        }
+
+        private const string Summer = @"using System.Collections.Generic;
+using System.Linq;
+using GhostWriter;
+using Grasshopper.Kernel;
+using Rhino.Geometry;
+
+/// <summary>Adds numbers and draws a line.</summary>
+public class Summer : CodeIDEScriptBase
+{
+    private Line line;
+
+    /// <param name=""values"">Numbers to add.</param>
+    /// <param name=""scale"">Factor for the sum.</param>
+    public void RunScript(List<double> values, double scale, out double sum, out int count)
+    {
+        sum = values.Sum() * scale;
+        count = values.Count;
+        line = new Line(new Point3d(0, 0, 0), new Point3d(sum, 1, 2));
+    }
+
+    public override BoundingBox ClippingBox => line.BoundingBox;
+
+    public override void DrawViewportWires(IGH_PreviewArgs args)
+    {
+        args.Display.DrawLine(line, System.Drawing.Color.Red);
+    }
+}
+";
+
+        private const string Tripler = @"using GhostWriter;
+public class Tripler : CodeIDEScriptBase
+{
+    public void RunScript(int x, out int y)
+    {
+        y = Demo.Util.Triple(x);
+    }
+}
+";
+
+        /// <summary>Jobs 1-3, 7: files set out, parameters from the script, solve with a list input, preview.</summary>
+        [Fact]
+        public void ScriptWithListInputSolvesAndPreviews()
+        {
+            var (code, output) = Run(Script("sum.cs", Summer), "values=1,2,3", "scale=2", "--preview");
+            Assert.True(code == 0, output);
+            Assert.Contains("Files: .cs, .csproj", output);
+            Assert.Contains("in values (list): Numbers to add.", output);
+            Assert.Contains("in scale (item): Factor for the sum.", output);
+            Assert.Contains("sum = 12", output);
+            Assert.Contains("count = 3", output);
+            Assert.Contains("drawn: 0,0,0,12,1,2", output);
+            Assert.Contains("clipping box: 0,0,0 to 12,1,2", output);
+        }
+
+        /// <summary>Job 2-3: a second script; a default makes an input optional and is used when it has no data.</summary>
+        [Fact]
+        public void OptionalInputTakesItsDefault()
+        {
+            string script = Script("greet.cs", "using GhostWriter;\npublic class Greeter : CodeIDEScriptBase\n{\n    public void RunScript(string name, out string text, int times = 2)\n    {\n        text = string.Concat(System.Linq.Enumerable.Repeat(\"hi \" + name + \";\", times));\n    }\n}\n");
+            var (code, output) = Run(script, "name=Ann");
+            Assert.True(code == 0, output);
+            Assert.Contains("in times (item, optional)", output);
+            Assert.Contains("text = hi Ann;hi Ann;", output);
+        }
+
+        /// <summary>Job 4: a syntax error and an exception in the script become error messages.</summary>
+        [Fact]
+        public void CompileErrorsAndExceptionsAreReported()
+        {
+            var (code, output) = Run(Script("bad.cs", "using GhostWriter;\npublic class Broken : CodeIDEScriptBase\n{\n    public void RunScript(int x, out int y)\n    {\n        y = x +\n    }\n}\n"), "x=1");
+            Assert.Equal(1, code);
+            Assert.Contains("error CS1525", output);
+
+            (code, output) = Run(Script("throws.cs", "using GhostWriter;\npublic class Thrower : CodeIDEScriptBase\n{\n    public void RunScript(int x, out int y)\n    {\n        throw new System.InvalidOperationException(\"bad input \" + x);\n    }\n}\n"), "x=3");
+            Assert.Equal(1, code);
+            Assert.Contains("error: InvalidOperationException: bad input 3", output);
+        }
+
+        private string BuildLibrary(bool pack)
+        {
+            string project = Directory.CreateDirectory(Path.Combine(home, "lib")).FullName;
+            File.WriteAllText(Path.Combine(project, "Demo.Util.csproj"), "<Project Sdk=\"Microsoft.NET.Sdk\"><PropertyGroup><TargetFramework>net48</TargetFramework><PackageId>Demo.Util</PackageId><Version>1.2.0</Version></PropertyGroup><ItemGroup><PackageReference Include=\"Microsoft.NETFramework.ReferenceAssemblies\" Version=\"1.0.3\" PrivateAssets=\"all\" /></ItemGroup></Project>");
+            File.WriteAllText(Path.Combine(project, "Util.cs"), "namespace Demo { public static class Util { public static int Triple(int x) => 3 * x; } }");
+            string feed = Path.Combine(home, "feed");
+            var start = new ProcessStartInfo("dotnet", (pack ? "pack -o \"" + feed + "\"" : "build -c Release") + " -v:q") { WorkingDirectory = project, UseShellExecute = false, RedirectStandardOutput = true };
+            using (Process process = Process.Start(start))
+            {
+                process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
+                Assert.Equal(0, process.ExitCode);
+            }
+            return pack ? feed : Path.Combine(project, "bin", "Release", "net48", "Demo.Util.dll");
+        }
+
+        /// <summary>Jobs 5-6: an assembly reference goes into the project file; after save and load the script recompiles and runs.</summary>
+        [Fact]
+        public void AssemblyReferenceSurvivesSaveAndLoad()
+        {
+            string library = BuildLibrary(false);
+            var (code, output) = Run(Script("tripler.cs", Tripler), "--reference=" + library, "--reload", "x=4");
+            Assert.True(code == 0, output);
+            Assert.Contains("Reloaded", output);
+            Assert.Contains("y = 12", output);
+        }
+
+        /// <summary>Job 5: name@version becomes a package reference, resolved from a local folder feed.</summary>
+        [Fact]
+        public void PackageReferenceResolvesFromFolderFeed()
+        {
+            string feed = BuildLibrary(true);
+            string config = Path.Combine(home, "nuget.config");
+            File.WriteAllText(config, "<?xml version=\"1.0\" encoding=\"utf-8\"?><configuration><packageSources><clear /><add key=\"local\" value=\"" + feed + "\" /></packageSources></configuration>");
+            string previous = Environment.GetEnvironmentVariable("NUGET_PACKAGES");
+            Environment.SetEnvironmentVariable("NUGET_PACKAGES", Path.Combine(home, "global"));
+            try
+            {
+                var (code, output) = Run(Script("tripler.cs", Tripler), "--nuget=" + config, "--reference=Demo.Util@1.2.0", "x=5");
+                Assert.True(code == 0, output);
+                Assert.Contains("y = 15", output);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("NUGET_PACKAGES", previous);
+            }
+        }
+
+        /// <summary>Job 8: the script's text goes to the clipboard.</summary>
+        [Fact]
+        public void ScriptIsCopiedToClipboard()
+        {
+            var (code, output) = Run(Script("sum.cs", Summer), "values=1", "scale=1", "--copy");
+            Assert.True(code == 0, output);
+            Assert.Contains("clipboard: " + Summer.Length + " characters", output);
+        }
+    }
+}
