@@ -30,6 +30,8 @@ namespace Security.Host
                     return Solve(plugin, args[1], args.Skip(2).ToArray());
                 case "csharp":
                     return CSharpScript.Run(plugin, args.Skip(1).ToArray());
+                case "packages":
+                    return Packages.Restore(plugin, args[1], args[2]);
                 default:
                     Console.Error.WriteLine("usage: Security.Host [info | run COMMAND | solve COMPONENT [INPUT=VALUE ...] | csharp SCRIPT.cs [OPTION ...] [INPUT=VALUE ...]]");
                     return 2;
