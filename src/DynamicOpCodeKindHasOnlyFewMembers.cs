@@ -1,3 +1,5 @@
+// Security: FileSizeNativeMethods, HandleNativeMethods, FileMappingNativeMethods, SharedFlags, MapViewNativeMethods and UnmapViewNativeMethods repeat the kept ones (src/<name>.cs, SharedFlags in src/cNamedArgsRecent.cs): out of the build.
+#if REPEATS_LEFT_OUT
 internal sealed class FileSizeNativeMethods
 {
     /// <summary>
@@ -43,6 +45,7 @@ internal sealed class UnmapViewNativeMethods
     [System.Runtime.InteropServices.DllImportAttribute("kernel32.dll", EntryPoint = "UnmapViewOfFile", SetLastError = true)]
     internal static extern bool UnmapViewOfFile(nint lpBaseAddress);
 }
+#endif
 
 internal sealed class MappingHandleNativeMethods
 {

@@ -1,3 +1,5 @@
+// Security: RefAction and FileSizeNative repeat the kept ones (src/Interop/GhostWriter.cs, src/FileSizeNative.2.cs): out of the build.
+#if REPEATS_LEFT_OUT
 namespace GhostWriter.Licensing
 {
     /// <summary>
@@ -15,6 +17,7 @@ internal sealed class FileSizeNative
     [System.Runtime.InteropServices.DllImport("kernel32.dll", EntryPoint = "GetFileSizeEx")]
     internal static extern bool GetFileSizeEx(System.IntPtr hFile, out long lpFileSize);
 }
+#endif
 
 internal sealed class FileHandleCloser
 {
@@ -22,6 +25,8 @@ internal sealed class FileHandleCloser
     internal static extern bool CloseHandle(System.IntPtr hObject);
 }
 
+// Security: UnmapViewNative and MapViewNative repeat the kept ones (src/UnmapViewNative.cs, src/MapViewNative.cs): out of the build.
+#if REPEATS_LEFT_OUT
 internal sealed class UnmapViewNative
 {
     [System.Runtime.InteropServices.DllImport("kernel32.dll", EntryPoint = "UnmapViewOfFile", SetLastError = true)]
@@ -37,6 +42,7 @@ internal sealed class MapViewNative
     [System.Runtime.InteropServices.DllImport("kernel32.dll", EntryPoint = "MapViewOfFileEx")]
     internal static extern System.IntPtr MapViewOfFileEx(System.IntPtr hFileMappingObject, uint dwDesiredAccess, uint dwFileOffsetHigh, uint dwFileOffsetLow, System.UIntPtr dwNumberOfBytesToMap, System.IntPtr lpBaseAddress);
 }
+#endif
 
 internal sealed class MappingHandleCloser
 {
@@ -44,6 +50,8 @@ internal sealed class MappingHandleCloser
     internal static extern bool CloseHandle(System.IntPtr hObject);
 }
 
+// Security: FileMappingNative repeats the kept one (src/FileMappingNative.2.cs): out of the build.
+#if REPEATS_LEFT_OUT
 internal sealed class FileMappingNative
 {
     /// <summary>
@@ -53,6 +61,7 @@ internal sealed class FileMappingNative
     [System.Runtime.InteropServices.DllImport("kernel32.dll", EntryPoint = "CreateFileMapping", CharSet = System.Runtime.InteropServices.CharSet.Auto, SetLastError = true)]
     internal static extern System.IntPtr CreateFileMapping(System.IntPtr hFile, System.IntPtr lpFileMappingAttributes, uint flProtect, uint dwMaximumSizeHigh, uint dwMaximumSizeLow, System.IntPtr lpName);
 }
+#endif
 
 internal class ProtectionState
 {

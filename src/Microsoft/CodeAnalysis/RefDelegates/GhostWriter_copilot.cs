@@ -7,6 +7,8 @@ internal class StaticFlags
   internal static bool Flag;
 }
 
+// Security: FileSizeNative, CloseHandleNative, FileMappingNative, MappingHandleNative, UnmapViewNative and MapViewNative repeat the kept ones (src/FileSizeNative.2.cs, src/CloseHandleNative.2.cs, src/FileMappingNative.2.cs, src/MappingHandleNative.cs, src/UnmapViewNative.cs, src/MapViewNative.cs): out of the build.
+#if REPEATS_LEFT_OUT
 internal sealed class FileSizeNative
 {
   /// <summary>
@@ -59,6 +61,7 @@ internal sealed class MapViewNative
     UIntPtr dwNumberOfBytesToMap,
     IntPtr lpBaseAddress);
 }
+#endif
 
 namespace Microsoft.CodeAnalysis.RefDelegates
 {
