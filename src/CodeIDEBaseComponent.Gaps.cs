@@ -8,6 +8,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using GhostWriter.Properties.IdeLaunching;
+using GhostWriter.src.Ignore;
 
 // Security: the example host places a small script component of its own.
 [assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Security.Host")]
@@ -234,8 +235,15 @@ namespace GhostWriter
             {
                 return;
             }
+            // Files matched by the folder's ignore rules are neither stored nor counted (as the
+            // fragment copies' scans do).
+            IgnoreRules ignoreRules = IgnoreRules.Load(folder);
             foreach (string filePath in Directory.GetFiles(folder, "*", SearchOption.AllDirectories))
             {
+                if (ignoreRules.IsIgnored(folder, filePath))
+                {
+                    continue;
+                }
                 string extension = Path.GetExtension(filePath);
                 bool isText = txtExts.Contains(extension) || string.Equals(extension, ScriptExtension, StringComparison.OrdinalIgnoreCase);
                 contentFiles.Add(new FileContentInfo
