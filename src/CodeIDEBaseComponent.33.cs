@@ -539,7 +539,7 @@ namespace GhostWriter
             return string.Empty;
         }
 
-        protected class FileContentInfo
+        protected partial class FileContentInfo
         {
             public string FileName { get; set; }
 
@@ -570,7 +570,7 @@ namespace GhostWriter
             }
         }
 
-        public class GHVScodeCSComponentAttribute : GH_ComponentAttributes
+        public partial class GHVScodeCSComponentAttribute : GH_ComponentAttributes
         {
             public GHVScodeCSComponentAttribute(CodeIDEBaseComponent owner)
                 : base(owner)

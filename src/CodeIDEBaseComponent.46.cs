@@ -14,10 +14,11 @@ using Grasshopper.GUI;
 using Grasshopper.GUI.Canvas;
 using Grasshopper.Kernel;
 using Grasshopper.Kernel.Attributes;
-using GhostWriter.Properties.IgnoreSupport;
-using GhostWriter.Properties.LaunchSupport;
-using GhostWriter.Properties.ProjectSupport;
-using GhostWriter.Properties.SnapshotSupport;
+using GhostWriter.src.Ignore;
+using GhostWriter.Properties.IdeLaunching;
+using IdeEntry = GhostWriter.IdeAvailability;
+using IdeLocator = GhostWriter.IdeRegistry;
+using Snapshot = GhostWriter.Properties.CacheModels.CacheState;
 using Path = System.IO.Path;
 
 namespace GhostWriter
@@ -37,7 +38,7 @@ namespace GhostWriter
         }
         private static void DisposeCheckSettingsWatcher(ref int next, ref int exitKind, ref int resumeAt, CodeIDEBaseComponent component)
         {
-            int index = 217 + ((component.settingsWatcher != null) ? 0 : 1);
+            int index = 217 + ((component.folderWatcher != null) ? 0 : 1);
             next = index;
         }
         private static bool WaitFilesReturnFalse(ref int next, ref int exitKind, ref int resumeAt, Exception error, ref int attempt, ref IEnumerator<string> files, ref FileStream stream, ref bool ready, CodeIDEBaseComponent component)
@@ -50,7 +51,7 @@ namespace GhostWriter
         {
             // Each change event bumps the shared counter and keeps its own copy in the closure, so
             // a burst of events can later tell which one came last.
-            closure.version = System.Threading.Interlocked.Increment(ref component.watchVersion);
+            closure.version = System.Threading.Interlocked.Increment(ref component.fileChangeVersion);
             // The wait runs off the watcher thread, so the watcher callback returns at once and
             // does not block further events.
             System.Threading.Tasks.Task.Run(new Action(closure.WaitAndNotify));
@@ -114,7 +115,7 @@ namespace GhostWriter
         {
             // Same debounce as the change handler: only the rename whose version is still current
             // after the wait goes on to reload.
-            closure.version = System.Threading.Interlocked.Increment(ref component.watchVersion);
+            closure.version = System.Threading.Interlocked.Increment(ref component.fileChangeVersion);
             System.Threading.Tasks.Task.Run(new Action(closure.WaitAndNotify));
             exitKind = 0;
         }
@@ -123,7 +124,7 @@ namespace GhostWriter
             IdeLocator ideLocator = IdeLauncher.Default.GetLocator(component);
             locator = ideLocator;
             // If the stored IDE id has no entry in the locator, the default IDE is chosen instead.
-            int index = 8 + ((locator.TryGetEntry(component.selectedIdeId, out entry)) ? 0 : 2);
+            int index = 8 + ((locator.TryGetEntry(component.SelectedIdeId, out entry)) ? 0 : 2);
             next = index;
         }
         private static void LoadSkipFile(ref int next, ref int exitKind, ref int resumeAt, Exception error, ref string folder, ref object boxed, ref string[] files, ref int loadedCount, ref IgnoreRules ignoreRules, ref string[] scanFiles, ref int scanIndex, ref string filePath, ref string extension, ref string fileName, ref string relativePath, ref string text, ref byte[] bytes, ref Exception fileError, CodeIDEBaseComponent component)
@@ -137,8 +138,8 @@ namespace GhostWriter
         }
         private static void ReloadCheckScript(ref int next, ref int exitKind, ref int resumeAt, ref IdeLocator locator, ref object boxed, CodeIDEBaseComponent component)
         {
-            component.ReloadScript(false);
-            int index = 265 + ((component.compiledScript != null) ? 1 : 0);
+            component.RefreshScript(false);
+            int index = 265 + ((component.ScriptInstance != null) ? 1 : 0);
             next = index;
         }
         private static IGH_Param ReturnNoParam(ref int next, ref int exitKind, ref int resumeAt)
@@ -202,7 +203,7 @@ namespace GhostWriter
         {
             // Runtime state is cleared before the base read, so nothing from an earlier script
             // survives the load.
-            component.ClearRuntime();
+            component.StartWatchers();
             bool result = component.Read(reader);
             exitKind = 0;
             return result;
@@ -213,7 +214,7 @@ namespace GhostWriter
         }
         private static void RemoveCleanup(ref int next, ref int exitKind, ref int resumeAt, CodeIDEBaseComponent component)
         {
-            component.StopWatchers();
+            component.EndAllProcess();
             component.ResetState();
             exitKind = 0;
         }
@@ -298,7 +299,7 @@ namespace GhostWriter
         }
         private static void AfterSolveRefresh(ref int next, ref int exitKind, ref int resumeAt, ref string folder, ref Snapshot snapshot, CodeIDEBaseComponent component)
         {
-            ProjectWriter.Refresh(folder);
+            Workspace.WorkspaceWriter.RefreshWorkspace(folder);
             exitKind = 0;
         }
         private static void RestoreBuildPath(ref int next, ref int exitKind, ref int resumeAt, Exception error, ref string folder, ref List<FileContentInfo>.Enumerator contents, ref FileContentInfo content, ref object boxed, ref string oldName, ref string newFileName, ref string newPath, ref string newText, ref string path, CodeIDEBaseComponent component)
@@ -353,8 +354,8 @@ namespace GhostWriter
             extension = ext;
             string name = Path.GetFileName(filePath);
             fileName = name;
-            string text2 = PathUtility.GetRelativePath(folder, Path.GetDirectoryName(filePath));
-            relativePath = text2;
+            string relative = GhostWriter.Utilities.PathHelper.GetRelativePath(folder, Path.GetDirectoryName(filePath));
+            relativePath = relative;
             // Files matched by the ignore rules are neither stored nor counted.
             int index = 33 + ((!ignoreRules.IsIgnored(folder, filePath)) ? 0 : 5);
             next = index;
@@ -370,7 +371,7 @@ namespace GhostWriter
         {
             // A non-empty linked path takes its own branch; this assumes linkedFilePath is not
             // null here.
-            int index = 17 + ((((component.linkedFilePath.Length > 0) ? 1 : 0) - 1) * -1);
+            int index = 17 + ((((component.LinkedFilePath.Length > 0) ? 1 : 0) - 1) * -1);
             next = index;
             return default(string);
         }
@@ -418,7 +419,7 @@ namespace GhostWriter
         }
         private static void SettingsWatchCheckDisabled(ref int next, ref int exitKind, ref int resumeAt, ref SettingsWatchClosure closure, ref object boxed, ref string folder, CodeIDEBaseComponent component)
         {
-            int index = 180 + ((component.IsDisabled()) ? 0 : 1);
+            int index = 180 + ((component.IsFileAccessBlocked()) ? 0 : 1);
             next = index;
         }
         private static bool WriteCheckFiles(ref int next, ref int exitKind, ref int resumeAt, Exception error, ref object boxed, ref Guid id, ref string[] files, ref string folder, ref int contentIndex, ref FileContentInfo content, ref DefaultInterpolatedStringHandler text1, ref DefaultInterpolatedStringHandler text2, ref DefaultInterpolatedStringHandler text3, ref DefaultInterpolatedStringHandler text4, ref DefaultInterpolatedStringHandler text5, ref DefaultInterpolatedStringHandler text6, ref DefaultInterpolatedStringHandler text7, ref DefaultInterpolatedStringHandler text8, ref DefaultInterpolatedStringHandler text9, ref DefaultInterpolatedStringHandler text10, ref Exception writeError, ref int savedCount, ref IgnoreRules ignoreRules, ref string[] scanFiles, ref int scanIndex, ref string filePath, ref string extension, ref string fileName, ref string relativePath, ref DefaultInterpolatedStringHandler text11, ref string entryKey, ref DefaultInterpolatedStringHandler text12, ref DefaultInterpolatedStringHandler text13, ref DefaultInterpolatedStringHandler text14, ref DefaultInterpolatedStringHandler text15, ref DefaultInterpolatedStringHandler text16, ref byte[] bytes, ref DefaultInterpolatedStringHandler text17, ref DefaultInterpolatedStringHandler text18, ref DefaultInterpolatedStringHandler text19, ref DefaultInterpolatedStringHandler text20, ref Exception fileError, GH_IWriter writer, CodeIDEBaseComponent component)
@@ -441,7 +442,7 @@ namespace GhostWriter
         }
         private static void WatchCheckDisabled(ref int next, ref int exitKind, ref int resumeAt, CodeIDEBaseComponent component)
         {
-            int index = 169 + ((component.IsDisabled()) ? 0 : 1);
+            int index = 169 + ((component.IsFileAccessBlocked()) ? 0 : 1);
             next = index;
         }
         private static void DocCheckFolder(ref int next, ref int exitKind, ref int resumeAt, Exception error, GH_DocumentContext context, CodeIDEBaseComponent component, GH_Document document)
@@ -507,13 +508,13 @@ namespace GhostWriter
         }
         private static Process LaunchCheckDisabled(ref int next, ref int exitKind, ref int resumeAt, ref string ideId, ref object boxed, ref string path, ref string arguments, ref DefaultInterpolatedStringHandler text, CodeIDEBaseComponent component, string scriptPath)
         {
-            int index = 231 + ((component.IsDisabled()) ? 0 : 1);
+            int index = 231 + ((component.IsFileAccessBlocked()) ? 0 : 1);
             next = index;
             return default(Process);
         }
         private static void ReloadForced(ref int next, ref int exitKind, ref int resumeAt, CodeIDEBaseComponent component)
         {
-            component.ReloadScript(true);
+            component.RefreshScript(true);
             exitKind = 0;
         }
         private static void DocDeleteFolder(ref int next, ref int exitKind, ref int resumeAt, Exception error, GH_DocumentContext context, CodeIDEBaseComponent component, GH_Document document)
@@ -583,7 +584,7 @@ namespace GhostWriter
         }
         private static Process OpenCheckDisabled(ref int next, ref int exitKind, ref int resumeAt, CodeIDEBaseComponent component, string ideId, string scriptPath)
         {
-            int index = 238 + ((component.IsDisabled()) ? 0 : 1);
+            int index = 238 + ((component.IsFileAccessBlocked()) ? 0 : 1);
             next = index;
             return default(Process);
         }
@@ -599,14 +600,14 @@ namespace GhostWriter
         {
             // Capture comes first and the change list is cleared after it, so the snapshot holds
             // the changes being cleared.
-            Snapshot captured = SnapshotStore.Capture(component, folder);
+            Snapshot captured = Workspace.ScriptStateCache.LoadCachedState(component, folder);
             snapshot = captured;
-            SnapshotStore.ClearChanges(folder);
+            Workspace.ScriptStateCache.ClearCachedState(folder);
             // The request flag is reset together with the capture, so one request gives one
             // snapshot.
-            component.snapshotRequested = false;
+            component.pendingCacheRestore = false;
             // The project is updated even when the snapshot is null.
-            ProjectWriter.Update(component, folder, component.AgentSnapshotRuntimeName, snapshot, component.AgentSnapshotRuntimeInfo);
+            Workspace.WorkspaceWriter.Write(component, folder, component.RuntimeName, snapshot, component.RuntimeInfo);
             int index = 212 + ((hasChanges ? 0 : 1) * 1);
             next = index;
         }
@@ -641,10 +642,10 @@ namespace GhostWriter
         }
         private static bool ReadStoreIde(ref int next, ref int exitKind, ref int resumeAt, Exception error, ref string guidText, ref object boxed, ref Guid id, ref int entryCount, ref int entryIndex, ref DefaultInterpolatedStringHandler text1, ref string entryName, ref string entryPath, ref DateTime modified, ref bool isBinary, ref DefaultInterpolatedStringHandler text2, ref DefaultInterpolatedStringHandler text3, ref DefaultInterpolatedStringHandler text4, ref DefaultInterpolatedStringHandler text5, ref byte[] bytes, ref Exception readError, ref DefaultInterpolatedStringHandler text6, ref string entryText, ref string ideId, GH_IReader reader, CodeIDEBaseComponent component)
         {
-            component.selectedIdeId = ideId;
+            component.SelectedIdeId = ideId;
             // After a stored IDE id is applied, a blank id goes the other way so a default can be
             // chosen.
-            int index = 57 + ((string.IsNullOrWhiteSpace(component.selectedIdeId)) ? 0 : 1);
+            int index = 57 + ((string.IsNullOrWhiteSpace(component.SelectedIdeId)) ? 0 : 1);
             next = index;
             return default(bool);
         }
@@ -721,7 +722,7 @@ namespace GhostWriter
         private static void CacheScriptCode(ref int next, ref int exitKind, ref int resumeAt, CodeIDEBaseComponent component)
         {
             // Cached code is the baseline that later change checks compare against.
-            component.cachedScriptCode = component.ReadScriptCode();
+            component.lastScriptSnapshot = component.ReadScriptSnapshot();
             exitKind = 0;
         }
         private static string ListCatchNullAgain(ref int next, ref int exitKind, ref int resumeAt, Exception error, ref List<string> files, ref string found, ref object boxed, CodeIDEBaseComponent component)
@@ -734,7 +735,7 @@ namespace GhostWriter
         }
         private static bool ReadCheckIde(ref int next, ref int exitKind, ref int resumeAt, Exception error, ref string guidText, ref object boxed, ref Guid id, ref int entryCount, ref int entryIndex, ref DefaultInterpolatedStringHandler text1, ref string entryName, ref string entryPath, ref DateTime modified, ref bool isBinary, ref DefaultInterpolatedStringHandler text2, ref DefaultInterpolatedStringHandler text3, ref DefaultInterpolatedStringHandler text4, ref DefaultInterpolatedStringHandler text5, ref byte[] bytes, ref Exception readError, ref DefaultInterpolatedStringHandler text6, ref string entryText, ref string ideId, GH_IReader reader, CodeIDEBaseComponent component)
         {
-            int index = 57 + ((string.IsNullOrWhiteSpace(component.selectedIdeId)) ? 0 : 1);
+            int index = 57 + ((string.IsNullOrWhiteSpace(component.SelectedIdeId)) ? 0 : 1);
             next = index;
             return default(bool);
         }
@@ -745,7 +746,7 @@ namespace GhostWriter
             component.RuntimeGuid = Guid.NewGuid();
             component.Message = component.ScriptName;
             component.AddedToDocument(document);
-            component.InitializeScript();
+            component.InitializeAfterAdd();
             exitKind = 0;
         }
         private static Process LaunchReturnNull(ref int next, ref int exitKind, ref int resumeAt, ref string ideId, ref object boxed, ref string path, ref string arguments, ref DefaultInterpolatedStringHandler text, CodeIDEBaseComponent component, string scriptPath)
@@ -825,7 +826,7 @@ namespace GhostWriter
         }
         private static void DocCheckLinkedFile(ref int next, ref int exitKind, ref int resumeAt, Exception error, GH_DocumentContext context, CodeIDEBaseComponent component, GH_Document document)
         {
-            int index = 226 + ((!string.IsNullOrEmpty(component.linkedFilePath)) ? 1 : 0);
+            int index = 226 + ((!string.IsNullOrEmpty(component.LinkedFilePath)) ? 1 : 0);
             next = index;
         }
         private static void LoadCheckTextExtension(ref int next, ref int exitKind, ref int resumeAt, Exception error, ref string folder, ref object boxed, ref string[] files, ref int loadedCount, ref IgnoreRules ignoreRules, ref string[] scanFiles, ref int scanIndex, ref string filePath, ref string extension, ref string fileName, ref string relativePath, ref string text, ref byte[] bytes, ref Exception fileError, CodeIDEBaseComponent component)
@@ -838,7 +839,7 @@ namespace GhostWriter
         private static bool CheckCodeStore(ref int next, ref int exitKind, ref int resumeAt, ref string code, CodeIDEBaseComponent component)
         {
             // A first read with no cache only stores the code.
-            component.cachedScriptCode = code;
+            component.lastScriptSnapshot = code;
             bool result = true;
             exitKind = 0;
             return result;
@@ -853,9 +854,9 @@ namespace GhostWriter
             folder = directory;
             // Both flags are read before any update, because the update can change what they
             // report.
-            bool flag = ProjectWriter.HasChanged(folder);
+            bool flag = Workspace.WorkspaceWriter.HasWorkspace(folder);
             hasChanges = flag;
-            bool flag2 = SnapshotStore.HasPendingChanges(folder);
+            bool flag2 = Workspace.ScriptStateCache.HasCachedState(folder);
             hasPending = flag2;
             int index = 207 + ((hasChanges ? 1 : 0) * 2);
             next = index;
@@ -877,9 +878,9 @@ namespace GhostWriter
         {
             // Events are switched off before Dispose, so no callback reaches a half-torn-down
             // component.
-            component.settingsWatcher.EnableRaisingEvents = false;
-            component.settingsWatcher.Dispose();
-            component.settingsWatcher = null;
+            component.folderWatcher.EnableRaisingEvents = false;
+            component.folderWatcher.Dispose();
+            component.folderWatcher = null;
             // After the watchers, the editor process is closed too, if one is running.
             int index = 219 + ((component.ideProcess != null) ? 0 : 1);
             next = index;
@@ -900,8 +901,8 @@ namespace GhostWriter
         private static void OpenSelectDefault(ref int next, ref int exitKind, ref int resumeAt, ref IdeLocator locator, ref object boxed, CodeIDEBaseComponent component)
         {
             // A default IDE is chosen before opening, so the open call gets a usable id.
-            component.SelectDefaultIde(locator);
-            int index = 258 + (((!string.IsNullOrEmpty(component.linkedFilePath)) ? 0 : 1) * 3);
+            component.RefreshIdeSelection(locator);
+            int index = 258 + (((!string.IsNullOrEmpty(component.LinkedFilePath)) ? 0 : 1) * 3);
             next = index;
         }
         private static bool WaitFilesStart(ref int next, ref int exitKind, ref int resumeAt, Exception error, ref int attempt, ref IEnumerator<string> files, ref FileStream stream, ref bool ready, CodeIDEBaseComponent component)
@@ -919,7 +920,7 @@ namespace GhostWriter
         }
         private static void SelectIdeDefault(ref int next, ref int exitKind, ref int resumeAt, ref IdeLocator locator, ref IdeEntry entry, ref string ideId, CodeIDEBaseComponent component)
         {
-            component.SelectDefaultIde(locator);
+            component.RefreshIdeSelection(locator);
             exitKind = 0;
         }
         private static void SettingsParse(ref int next, ref int exitKind, ref int resumeAt, Exception error, ref object boxed, ref string settingsPath, ref string value, ref string json, ref JsonDocumentOptions options, ref JsonDocument document, ref JsonElement root, ref JsonElement element, ref Exception readError, CodeIDEBaseComponent component)
@@ -949,7 +950,7 @@ namespace GhostWriter
             component.UpdateComponentParameters();
             // Listeners are told once, after every parameter is in place.
             component.Params.OnParametersChanged();
-            component.UpdateMessage();
+            component.UpdateStatus();
             // The recompute flag decides whether the solution is expired afterwards.
             int index = 166 + ((recompute) ? 0 : 1);
             next = index;
@@ -964,14 +965,14 @@ namespace GhostWriter
         private static void SelectIdeResolve(ref int next, ref int exitKind, ref int resumeAt, ref IdeLocator locator, ref IdeEntry entry, ref string ideId, CodeIDEBaseComponent component)
         {
             // A blank resolved id falls back to the default instead of storing blank.
-            string text = locator.ResolveId(component.selectedIdeId);
+            string text = locator.GetNextAvailableIdeId(component.SelectedIdeId);
             ideId = text;
             int index = 11 + ((string.IsNullOrWhiteSpace(ideId)) ? 1 : 0);
             next = index;
         }
         private static bool CheckCodeStoreChanged(ref int next, ref int exitKind, ref int resumeAt, ref string code, CodeIDEBaseComponent component)
         {
-            component.cachedScriptCode = code;
+            component.lastScriptSnapshot = code;
             bool result = true;
             exitKind = 0;
             return result;
@@ -996,7 +997,7 @@ namespace GhostWriter
         }
         private static void ReloadForcedOnOpen(ref int next, ref int exitKind, ref int resumeAt, CodeIDEBaseComponent component)
         {
-            component.ReloadScript(true);
+            component.RefreshScript(true);
             exitKind = 0;
         }
         private static void DisposeCheckProcess(ref int next, ref int exitKind, ref int resumeAt, CodeIDEBaseComponent component)
@@ -1020,7 +1021,7 @@ namespace GhostWriter
         }
         private static void ReloadForcedOnChange(ref int next, ref int exitKind, ref int resumeAt, CodeIDEBaseComponent component)
         {
-            component.ReloadScript(true);
+            component.RefreshScript(true);
             exitKind = 0;
         }
         private static bool ReadCheckIdeText(ref int next, ref int exitKind, ref int resumeAt, Exception error, ref string guidText, ref object boxed, ref Guid id, ref int entryCount, ref int entryIndex, ref DefaultInterpolatedStringHandler text1, ref string entryName, ref string entryPath, ref DateTime modified, ref bool isBinary, ref DefaultInterpolatedStringHandler text2, ref DefaultInterpolatedStringHandler text3, ref DefaultInterpolatedStringHandler text4, ref DefaultInterpolatedStringHandler text5, ref byte[] bytes, ref Exception readError, ref DefaultInterpolatedStringHandler text6, ref string entryText, ref string ideId, GH_IReader reader, CodeIDEBaseComponent component)
@@ -1035,7 +1036,7 @@ namespace GhostWriter
             closure = watchClosure;
             closure.component = component;
             // An existing settings watcher takes its own branch, so a second one is not created.
-            int index = 179 + ((component.settingsWatcher == null) ? 0 : 1);
+            int index = 179 + ((component.folderWatcher == null) ? 0 : 1);
             next = index;
         }
         private static void RemoveReturn(ref int next, ref int exitKind, ref int resumeAt, CodeIDEBaseComponent component)
@@ -1078,7 +1079,7 @@ namespace GhostWriter
         }
         private static Guid GetRuntimeGuid(ref int next, ref int exitKind, ref int resumeAt, CodeIDEBaseComponent component)
         {
-            Guid guid = component.runtimeGuid;
+            Guid guid = component.RuntimeGuid;
             exitKind = 0;
             return guid;
         }
@@ -1107,7 +1108,7 @@ namespace GhostWriter
             }
             // Watcher callbacks run on a worker thread, so the reload goes through the editor's UI
             // thread. With no editor nothing happens.
-            gh_DocumentEditor.Invoke(new Action(component.OnScriptChangedOnUi));
+            gh_DocumentEditor.Invoke(new Action(component.ReloadChangedScript));
             exitKind = 0;
         }
         private static void AfterSolveUpdate(ref int next, ref int exitKind, ref int resumeAt, ref string folder, ref Snapshot snapshot, CodeIDEBaseComponent component)
@@ -1115,21 +1116,21 @@ namespace GhostWriter
             component.AfterSolveInstance();
             string directory = component.GetScriptFolderPath();
             folder = directory;
-            component.ApplyOutputs();
-            bool flag = ProjectWriter.HasChanged(folder);
+            component.UpdateStatus();
+            bool flag = Workspace.WorkspaceWriter.HasWorkspace(folder);
             // A snapshot is taken when one was asked for or when changes are pending.
-            bool flag2 = component.snapshotRequested || SnapshotStore.HasPendingChanges(folder);
+            bool flag2 = component.pendingCacheRestore || Workspace.ScriptStateCache.HasCachedState(folder);
             Snapshot captured = null;
             snapshot = captured;
             if (flag2)
             {
-                captured = SnapshotStore.Capture(component, folder);
+                captured = Workspace.ScriptStateCache.LoadCachedState(component, folder);
                 snapshot = captured;
-                SnapshotStore.ClearChanges(folder);
-                component.snapshotRequested = false;
+                Workspace.ScriptStateCache.ClearCachedState(folder);
+                component.pendingCacheRestore = false;
             }
             // The project is updated on every solve; snapshot is null when none was taken.
-            ProjectWriter.Update(component, folder, component.AgentSnapshotRuntimeName, snapshot, component.AgentSnapshotRuntimeInfo);
+            Workspace.WorkspaceWriter.Write(component, folder, component.RuntimeName, snapshot, component.RuntimeInfo);
             int index = 268 + ((flag) ? 0 : 1);
             next = index;
         }
@@ -1208,7 +1209,7 @@ namespace GhostWriter
         }
         private static void SolveUpdateOnly(ref int next, ref int exitKind, ref int resumeAt, ref string folder, ref bool hasChanges, ref bool hasPending, ref Snapshot snapshot, CodeIDEBaseComponent component)
         {
-            ProjectWriter.Update(component, folder, component.AgentSnapshotRuntimeName, snapshot, component.AgentSnapshotRuntimeInfo);
+            Workspace.WorkspaceWriter.Write(component, folder, component.RuntimeName, snapshot, component.RuntimeInfo);
             int index = 212 + ((hasChanges ? 0 : 1) * 1);
             next = index;
         }
@@ -1288,12 +1289,12 @@ namespace GhostWriter
         }
         private static void SetRuntimeGuid(ref int next, ref int exitKind, ref int resumeAt, CodeIDEBaseComponent component, Guid guid)
         {
-            component.runtimeGuid = guid;
+            component.RuntimeGuid = guid;
             exitKind = 0;
         }
         private static void ReloadSoft(ref int next, ref int exitKind, ref int resumeAt, ref IdeLocator locator, ref object boxed, CodeIDEBaseComponent component)
         {
-            component.ReloadScript(false);
+            component.RefreshScript(false);
             exitKind = 0;
         }
         private static void OpenReturn(ref int next, ref int exitKind, ref int resumeAt, ref IdeLocator locator, ref object boxed, CodeIDEBaseComponent component)
@@ -1340,7 +1341,7 @@ namespace GhostWriter
         private static void OpenCheckLinkedFile(ref int next, ref int exitKind, ref int resumeAt, ref IdeLocator locator, ref object boxed, CodeIDEBaseComponent component)
         {
             // A linked path that does not exist on disk goes the other way.
-            int index = 259 + ((File.Exists(component.linkedFilePath) ? 1 : 0) * 2);
+            int index = 259 + ((File.Exists(component.LinkedFilePath) ? 1 : 0) * 2);
             next = index;
         }
         private static string SplitReturnEmptyAgain(ref int next, ref int exitKind, ref int resumeAt, ref string[] parts, ref int partIndex, ref string first, string value)
@@ -1393,9 +1394,9 @@ namespace GhostWriter
             // Watches renames, size, last write and creation, which covers editors that save
             // through a temporary file.
             component.scriptWatcher.NotifyFilter = (NotifyFilters.FileName | NotifyFilters.Size | NotifyFilters.LastWrite | NotifyFilters.CreationTime);
-            FileSystemEventHandler fileSystemEventHandler = new FileSystemEventHandler(component.OnScriptFolderChanged);
+            FileSystemEventHandler fileSystemEventHandler = new FileSystemEventHandler(component.OnScriptFileChanged);
             changedHandler = fileSystemEventHandler;
-            RenamedEventHandler renamedEventHandler = new RenamedEventHandler(component.OnScriptFolderRenamed);
+            RenamedEventHandler renamedEventHandler = new RenamedEventHandler(component.OnScriptFileRenamed);
             renamedHandler = renamedEventHandler;
             // Created and Deleted use the same handler as Changed, so any of them causes a reload.
             component.scriptWatcher.Changed += changedHandler;
@@ -1404,7 +1405,7 @@ namespace GhostWriter
             component.scriptWatcher.Renamed += renamedHandler;
             // Raising starts only after every handler is attached, so no early event is lost.
             component.scriptWatcher.EnableRaisingEvents = true;
-            component.UpdateMessage();
+            component.UpdateStatus();
             exitKind = 0;
         }
         private static void WatchCreateWatcher(ref int next, ref int exitKind, ref int resumeAt, ref string folder, ref object boxed, ref FileSystemEventHandler changedHandler, ref RenamedEventHandler renamedHandler, CodeIDEBaseComponent component)
@@ -1416,16 +1417,16 @@ namespace GhostWriter
             pattern[2] = unchecked((char)(184u ^ 146u));
             component.scriptWatcher = new FileSystemWatcher(folder, new string(pattern));
             component.scriptWatcher.NotifyFilter = (NotifyFilters.FileName | NotifyFilters.Size | NotifyFilters.LastWrite | NotifyFilters.CreationTime);
-            FileSystemEventHandler fileSystemEventHandler = new FileSystemEventHandler(component.OnScriptFolderChanged);
+            FileSystemEventHandler fileSystemEventHandler = new FileSystemEventHandler(component.OnScriptFileChanged);
             changedHandler = fileSystemEventHandler;
-            RenamedEventHandler renamedEventHandler = new RenamedEventHandler(component.OnScriptFolderRenamed);
+            RenamedEventHandler renamedEventHandler = new RenamedEventHandler(component.OnScriptFileRenamed);
             renamedHandler = renamedEventHandler;
             component.scriptWatcher.Changed += changedHandler;
             component.scriptWatcher.Created += changedHandler;
             component.scriptWatcher.Deleted += changedHandler;
             component.scriptWatcher.Renamed += renamedHandler;
             component.scriptWatcher.EnableRaisingEvents = true;
-            component.UpdateMessage();
+            component.UpdateStatus();
             exitKind = 0;
         }
         private static Process LaunchEnsureFiles(ref int next, ref int exitKind, ref int resumeAt, ref string ideId, ref object boxed, ref string path, ref string arguments, ref DefaultInterpolatedStringHandler text, CodeIDEBaseComponent component, string scriptPath)
@@ -1454,13 +1455,13 @@ namespace GhostWriter
             component.scriptWatcher.EnableRaisingEvents = false;
             component.scriptWatcher.Dispose();
             component.scriptWatcher = null;
-            int index = 217 + ((component.settingsWatcher != null) ? 0 : 1);
+            int index = 217 + ((component.folderWatcher != null) ? 0 : 1);
             next = index;
         }
         private static bool CheckCodeHasCache(ref int next, ref int exitKind, ref int resumeAt, ref string code, CodeIDEBaseComponent component)
         {
             // With no cached code, the first read is stored and reported as changed.
-            int index = 141 + ((component.cachedScriptCode == null) ? 0 : 1);
+            int index = 141 + ((component.lastScriptSnapshot == null) ? 0 : 1);
             next = index;
             return default(bool);
         }
@@ -1485,7 +1486,7 @@ namespace GhostWriter
         }
         private static void SolveRefresh(ref int next, ref int exitKind, ref int resumeAt, ref string folder, ref bool hasChanges, ref bool hasPending, ref Snapshot snapshot, CodeIDEBaseComponent component)
         {
-            ProjectWriter.Refresh(folder);
+            Workspace.WorkspaceWriter.RefreshWorkspace(folder);
             exitKind = 0;
         }
         private static bool IsScriptFilePath(ref int next, ref int exitKind, ref int resumeAt, ref string scriptPath, CodeIDEBaseComponent component, string path)
@@ -1493,7 +1494,7 @@ namespace GhostWriter
             string scriptFilePath = component.GetScriptFilePath();
             scriptPath = scriptFilePath;
             // True only for the main script file, compared as absolute paths ignoring case.
-            bool result = IsSamePath(path, scriptPath);
+            bool result = PathsEqual(path, scriptPath);
             exitKind = 0;
             return result;
         }
@@ -1505,7 +1506,7 @@ namespace GhostWriter
         }
         private static bool CheckCodeRead(ref int next, ref int exitKind, ref int resumeAt, ref string code, CodeIDEBaseComponent component)
         {
-            string text = component.ReadScriptCode();
+            string text = component.ReadScriptSnapshot();
             code = text;
             // A null read means no script and reports no change; the cache is left alone.
             int index = 139 + ((code == null) ? 0 : 1);
@@ -1516,7 +1517,7 @@ namespace GhostWriter
         {
             component.Message = component.ScriptName;
             component.AddedToDocument(document);
-            component.InitializeScript();
+            component.InitializeAfterAdd();
             exitKind = 0;
         }
         private static string SplitCheckLoop(ref int next, ref int exitKind, ref int resumeAt, ref string[] parts, ref int partIndex, ref string first, string value)
@@ -1533,7 +1534,7 @@ namespace GhostWriter
         {
             // Ordinal comparison: any character difference, including case or line endings, counts
             // as a change.
-            int index = 143 + ((string.Equals(component.cachedScriptCode, code, StringComparison.Ordinal)) ? 0 : 1);
+            int index = 143 + ((string.Equals(component.lastScriptSnapshot, code, StringComparison.Ordinal)) ? 0 : 1);
             next = index;
             return default(bool);
         }
@@ -1543,7 +1544,7 @@ namespace GhostWriter
         }
         private static void WatchCheckDisabledState(ref int next, ref int exitKind, ref int resumeAt, ref string folder, ref object boxed, ref FileSystemEventHandler changedHandler, ref RenamedEventHandler renamedHandler, CodeIDEBaseComponent component)
         {
-            int index = 172 + ((component.IsDisabled()) ? 0 : 1);
+            int index = 172 + ((component.IsFileAccessBlocked()) ? 0 : 1);
             next = index;
         }
         private static void LoadAddTextFile(ref int next, ref int exitKind, ref int resumeAt, Exception error, ref string folder, ref object boxed, ref string[] files, ref int loadedCount, ref IgnoreRules ignoreRules, ref string[] scanFiles, ref int scanIndex, ref string filePath, ref string extension, ref string fileName, ref string relativePath, ref string text, ref byte[] bytes, ref Exception fileError, CodeIDEBaseComponent component)
@@ -1568,7 +1569,7 @@ namespace GhostWriter
         {
             // Runtime state is cleared before the launch, so the IDE starts from the current
             // files.
-            component.ClearRuntime();
+            component.StartWatchers();
             Process result = IdeLauncher.Default.Launch(component, ideId, scriptPath);
             exitKind = 0;
             return result;
@@ -1603,9 +1604,9 @@ namespace GhostWriter
         {
             // Both the compiled script and the code are cleared before the forced reload, so
             // nothing cached survives it.
-            component.compiledScript = null;
+            component.ScriptInstance = null;
             component.ScriptCode = null;
-            component.ReloadScript(true);
+            component.RefreshScript(true);
             exitKind = 4;
             resumeAt = 205;
         }
@@ -1617,7 +1618,7 @@ namespace GhostWriter
             extension = ext;
             string name = Path.GetFileName(filePath);
             fileName = name;
-            string relative = PathUtility.GetRelativePath(folder, Path.GetDirectoryName(filePath));
+            string relative = GhostWriter.Utilities.PathHelper.GetRelativePath(folder, Path.GetDirectoryName(filePath));
             relativePath = relative;
             // Ignored files are skipped before they are read.
             int index = 103 + ((ignoreRules.IsIgnored(folder, filePath) ? 1 : 0) * 5);
@@ -1631,12 +1632,12 @@ namespace GhostWriter
         }
         private static void OpenCheckLinkedPath(ref int next, ref int exitKind, ref int resumeAt, ref IdeLocator locator, ref object boxed, CodeIDEBaseComponent component)
         {
-            int index = 258 + ((string.IsNullOrEmpty(component.linkedFilePath) ? 1 : 0) * 3);
+            int index = 258 + ((string.IsNullOrEmpty(component.LinkedFilePath) ? 1 : 0) * 3);
             next = index;
         }
         private static void SelectIdeStore(ref int next, ref int exitKind, ref int resumeAt, ref IdeLocator locator, ref IdeEntry entry, ref string ideId, CodeIDEBaseComponent component)
         {
-            component.selectedIdeId = ideId;
+            component.SelectedIdeId = ideId;
             exitKind = 0;
         }
         private static void RestoreCheckExists(ref int next, ref int exitKind, ref int resumeAt, Exception error, ref string folder, ref List<FileContentInfo>.Enumerator contents, ref FileContentInfo content, ref object boxed, ref string oldName, ref string newFileName, ref string newPath, ref string newText, ref string path, CodeIDEBaseComponent component)
@@ -1712,13 +1713,13 @@ namespace GhostWriter
         }
         private static void OpenCheckScriptObject(ref int next, ref int exitKind, ref int resumeAt, ref IdeLocator locator, ref object boxed, CodeIDEBaseComponent component)
         {
-            int index = 265 + ((component.compiledScript != null) ? 1 : 0);
+            int index = 265 + ((component.ScriptInstance != null) ? 1 : 0);
             next = index;
         }
         private static void OpenCheckScriptMissing(ref int next, ref int exitKind, ref int resumeAt, ref IdeLocator locator, ref object boxed, CodeIDEBaseComponent component)
         {
             // Opens or reloads depending on whether a compiled script exists yet.
-            int index = 262 + ((component.compiledScript == null) ? 1 : 0) * 2;
+            int index = 262 + ((component.ScriptInstance == null) ? 1 : 0) * 2;
             next = index;
         }
         private static bool WaitFilesOpenStream(ref int next, ref int exitKind, ref int resumeAt, Exception error, ref int attempt, ref IEnumerator<string> files, ref FileStream stream, ref bool ready, CodeIDEBaseComponent component)
@@ -1819,7 +1820,7 @@ namespace GhostWriter
                 owner = codeIDEBaseComponent;
                 // A double-click opens the script in the selected IDE and keeps the process, so it
                 // can be closed later.
-                owner.ideProcess = owner.OpenInIde(owner.selectedIdeId, owner.GetScriptFilePath());
+                owner.ideProcess = owner.LaunchIde(owner.SelectedIdeId, owner.GetScriptFilePath());
                 GH_ObjectResponse result = GH_ObjectResponse.Handled;
                 exitKind = 0;
                 return result;
@@ -1882,7 +1883,7 @@ namespace GhostWriter
             {
                 // The snapshot store is reset before the component state, so no pending change
                 // outlives the reset.
-                SnapshotStore.Reset(closure.component.GetScriptFolderPath());
+                Workspace.ScriptStateCache.ClearCachedState(closure.component.GetScriptFolderPath());
                 closure.component.ResetState();
                 exitKind = 0;
             }
@@ -1894,7 +1895,7 @@ namespace GhostWriter
             private static void CopyPathStep(ref int next, ref int exitKind, ref int resumeAt, MenuClosure closure)
             {
                 // The copied text is the display form of the folder path, not always the raw path.
-                Clipboard.SetText(ProjectWriter.GetDisplayPath(closure.component.GetScriptFolderPath()));
+                Clipboard.SetText(Workspace.WorkspaceWriter.GetDisplayPath(closure.component.GetScriptFolderPath()));
                 exitKind = 0;
             }
             static MenuClosure() => InitializeStatics();
@@ -1906,8 +1907,8 @@ namespace GhostWriter
             {
                 // The chosen id is stored before opening, so it stays the selection even if the
                 // launch fails.
-                closure.parent.component.selectedIdeId = closure.entry.Id;
-                closure.parent.component.ideProcess = closure.parent.component.OpenInIde(closure.parent.component.selectedIdeId, closure.scriptPath);
+                closure.parent.component.SelectedIdeId = closure.entry.Entry.Id;
+                closure.parent.component.ideProcess = closure.parent.component.LaunchIde(closure.parent.component.SelectedIdeId, closure.scriptPath);
                 exitKind = 0;
             }
             static IdeMenuItemClosure() => InitializeStatics();
@@ -1927,14 +1928,14 @@ namespace GhostWriter
                     exitKind = 0;
                     return;
                 }
-                docEditor.Invoke(new Action(closure.component.OnFilesChanged));
+                docEditor.Invoke(new Action(closure.component.ReloadChangedScript));
                 exitKind = 0;
             }
             private static void CheckReadyStep(ref int next, ref int exitKind, ref int resumeAt, FileChangeClosure closure)
             {
                 // Only files that are ready lead to the UI notification; otherwise the closure
                 // just returns.
-                int index = 3 + ((closure.component.AreFilesReady() ? 1 : 0) * 1);
+                int index = 3 + ((closure.component.WaitForScriptFilesReady() ? 1 : 0) * 1);
                 next = index;
             }
             private static void SleepAndCheckStep(ref int next, ref int exitKind, ref int resumeAt, FileChangeClosure closure)
@@ -1944,7 +1945,7 @@ namespace GhostWriter
                 Thread.Sleep(250);
                 // A newer event has bumped the counter, so this one stops and leaves the reload to
                 // the latest.
-                int index = 2 + ((closure.version == closure.component.watchVersion) ? 0 : 1);
+                int index = 2 + ((closure.version == closure.component.fileChangeVersion) ? 0 : 1);
                 next = index;
             }
             static FileChangeClosure() => InitializeStatics();
@@ -1958,13 +1959,13 @@ namespace GhostWriter
             }
             private static void CheckReadyStep(ref int next, ref int exitKind, ref int resumeAt, FileRenameClosure closure)
             {
-                int index = 3 + ((closure.component.AreFilesReady() ? 1 : 0) * 1);
+                int index = 3 + ((closure.component.WaitForScriptFilesReady() ? 1 : 0) * 1);
                 next = index;
             }
             private static void SleepAndCheckStep(ref int next, ref int exitKind, ref int resumeAt, FileRenameClosure closure)
             {
                 Thread.Sleep(250);
-                int index = 2 + ((closure.version == closure.component.watchVersion) ? 0 : 1);
+                int index = 2 + ((closure.version == closure.component.fileChangeVersion) ? 0 : 1);
                 next = index;
             }
             private static void InvokeOnEditorStep(ref int next, ref int exitKind, ref int resumeAt, FileRenameClosure closure)
@@ -1975,7 +1976,7 @@ namespace GhostWriter
                     exitKind = 0;
                     return;
                 }
-                docEditor.Invoke(new Action(closure.component.OnFilesRenamed));
+                docEditor.Invoke(new Action(closure.component.ReloadRenamedScript));
                 exitKind = 0;
             }
             static FileRenameClosure() => InitializeStatics();
@@ -2107,7 +2108,7 @@ namespace GhostWriter
             {
                 // The extension is taken from the filter, and is used when the chosen name has
                 // none.
-                string text = CodeIDEBaseComponent.GetExtensionFromFilter(closure.filter);
+                string text = CodeIDEBaseComponent.GetDefaultExtension(closure.filter);
                 newExtension = text;
                 string text2 = Path.Combine(folder, name + newExtension);
                 fullPath = text2;

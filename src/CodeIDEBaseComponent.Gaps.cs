@@ -117,15 +117,6 @@ namespace GhostWriter
 
         public bool ScriptFolderPathExist() => Directory.Exists(GetScriptFolderPath());
 
-        protected IEnumerable<string> GetScriptWatcherFiles()
-        {
-            string scriptPath = GetScriptFilePath();
-            if (File.Exists(scriptPath))
-            {
-                yield return scriptPath;
-            }
-        }
-
         /// <summary>Writes the default script code as name + script extension in the folder.</summary>
         public void WriteScriptFile(string folder, string name)
         {
@@ -183,28 +174,6 @@ namespace GhostWriter
         private void RefreshIdeSelection(IdeRegistry catalog)
         {
             SelectedIdeId = catalog.Entries.FirstOrDefault(entry => entry.IsAvailable)?.Entry.Id;
-        }
-
-        /// <summary>Watches the script's folder; changes to the script file reload it.</summary>
-        private void StartWatchers()
-        {
-            if (scriptWatcher != null)
-            {
-                scriptWatcher.EnableRaisingEvents = false;
-                scriptWatcher.Dispose();
-                scriptWatcher = null;
-            }
-            string scriptPath = GetScriptFilePath();
-            if (!File.Exists(scriptPath))
-            {
-                return;
-            }
-            scriptWatcher = new FileSystemWatcher(Path.GetDirectoryName(scriptPath));
-            scriptWatcher.NotifyFilter = NotifyFilters.FileName | NotifyFilters.Size | NotifyFilters.LastWrite | NotifyFilters.CreationTime;
-            scriptWatcher.Changed += OnScriptFileChanged;
-            scriptWatcher.Created += OnScriptFileChanged;
-            scriptWatcher.Renamed += OnScriptFileRenamed;
-            scriptWatcher.EnableRaisingEvents = true;
         }
 
         private void ReloadChangedScript()
@@ -420,17 +389,16 @@ namespace GhostWriter
         {
             AppendAdditionalComponentMenuItems(menu);
             Menu_AppendSeparator(menu);
+            // The clicks run the fragment copy's closure steps (src/CodeIDEBaseComponent.46.cs).
+            var closure = new MenuClosure { component = this };
             foreach (IdeAvailability entry in IdeLauncher.Default.GetLocator(this).Entries.Where(entry => entry.IsAvailable))
             {
                 string id = entry.Entry.Id;
-                Menu_AppendItem(menu, entry.Entry.Label ?? id, (sender, e) =>
-                {
-                    SelectedIdeId = id;
-                    ideProcess = LaunchIde(id, GetScriptFilePath());
-                }, true, string.Equals(id, SelectedIdeId, StringComparison.OrdinalIgnoreCase));
+                var item = new IdeMenuItemClosure { parent = closure, entry = entry, scriptPath = GetScriptFilePath() };
+                Menu_AppendItem(menu, entry.Entry.Label ?? id, item.SelectIde, true, string.Equals(id, SelectedIdeId, StringComparison.OrdinalIgnoreCase));
             }
-            Menu_AppendItem(menu, nameof(ResetScript), (sender, e) => ResetScript());
-            Menu_AppendItem(menu, nameof(IdeLauncher.ShowOptions), (sender, e) => IdeLauncher.Default.ShowOptions(this));
+            Menu_AppendItem(menu, nameof(ResetState), closure.Reset);
+            Menu_AppendItem(menu, nameof(IdeLauncher.ShowOptions), closure.ShowOptions);
             Menu_AppendItem(menu, nameof(GetScriptFolderPath), (sender, e) => Clipboard.SetText(GetScriptFolderPath()));
         }
 
@@ -439,16 +407,11 @@ namespace GhostWriter
         }
 
         /// <summary>
-        /// Clears the cached state, the compiled script and the code, then reloads the script and
-        /// expires the solution, so nothing cached survives it.
+        /// After the reset step has cleared the cached state: clears the compiled script and the
+        /// code, then reloads the script and expires the solution, so nothing cached survives it.
         /// </summary>
-        private void ResetScript()
+        private void ResetState()
         {
-            string folder = GetScriptFolderPath();
-            if (Workspace.ScriptStateCache.HasCachedState(folder))
-            {
-                Workspace.ScriptStateCache.ClearCachedState(folder);
-            }
             ScriptInstance = null;
             ScriptCode = null;
             ResetScriptSnapshot();

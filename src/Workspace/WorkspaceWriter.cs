@@ -31,6 +31,10 @@ namespace GhostWriter.Workspace
         }
 
         public static void RefreshWorkspace(string folder) => File.SetLastWriteTimeUtc(Path.Combine(folder, FileName), DateTime.UtcNow);
+
+        // The folder as the fragment copy's copy-path step shows it ("the display form of the
+        // folder path, not always the raw path"); no file says more, so it is the path itself.
+        public static string GetDisplayPath(string folder) => folder;
     }
 
     internal static class ScriptStateCache

@@ -147,7 +147,7 @@ namespace Security.Tests
             component.AppendMenuItems(menu);
 
             var items = menu.Items.OfType<ToolStripMenuItem>().ToList();
-            Assert.Equal(new[] { "Present", "ResetScript", "ShowOptions", "GetScriptFolderPath" }, items.Select(i => i.Text));
+            Assert.Equal(new[] { "Present", "ResetState", "ShowOptions", "GetScriptFolderPath" }, items.Select(i => i.Text));
             Assert.False(items[0].Checked);
             items[0].PerformClick();
             Assert.Equal("present", component.SelectedIdeId);
