@@ -198,7 +198,7 @@ namespace GhostWriter.Packages
             return ((delegate*<ref int, ref int, ref int, XDocument, IReadOnlyList<(string, string)>>)StepFlow.At(handleTable, next))(ref next, ref exit, ref target, document);
         }
 
-        private static bool RootCodeGroupCanWrite(string packageId, string version, string packagesRoot)
+        internal static bool RootCodeGroupCanWrite(string packageId, string version, string packagesRoot)
         {
             int next = 29, exit = -1, target = 0;
             return ((delegate*<ref int, ref int, ref int, string, string, string, bool>)StepFlow.At(handleTable, next))(ref next, ref exit, ref target, packagesRoot, packageId, version);
@@ -243,7 +243,7 @@ namespace GhostWriter.Packages
             }
         }
 
-        private static Task ObjectMarshalergetURL(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken)
+        internal static Task ObjectMarshalergetURL(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken)
         {
             int next = 37, exit = -1, target = 0;
             DownloadPackageStateMachine machine = default;
@@ -357,7 +357,7 @@ namespace GhostWriter.Packages
             return default;
         }
 
-        private sealed partial class Callbacks
+        internal sealed partial class Callbacks
         {
             static Callbacks()
             {

@@ -723,7 +723,7 @@ namespace GhostWriter.Packages
         static PackageReferenceResolver() => getOriginalStringsetWindow();
 
         [Serializable]
-        private sealed partial class Callbacks
+        internal sealed partial class Callbacks
         {
             /// <summary>
             /// The delegate fields below are created lazily on first use and kept, so each query

@@ -579,7 +579,7 @@ namespace GhostWriter.src.getIsCompliantLUNARETOCHN
             {
                 // Thrown when unresolved entries remain. It carries the current id, version, path
                 // and the list that was not found.
-                throw new IServerChannelSinkProviderSerializableValueClasses.ProcessorFallbackListValidUnrecognized(o.CurrentSystemTimeZoneCacheCoherencyGuid, o.PublicKeyTokenBaseFormattingOptions, o.IResourceGrovelerForegroundYellow, k);
+                throw new GhostWriter.Packages.PackageResolutionException(o.CurrentSystemTimeZoneCacheCoherencyGuid, o.PublicKeyTokenBaseFormattingOptions, o.IResourceGrovelerForegroundYellow, k);
             }
 
             private static void NonSerializedAttributeReadOnlyCollectionBase(ref int a, ref int b, ref int c, System.Exception d, ref int e, ref System.Xml.Linq.XDocument f, ref System.Collections.Generic.IReadOnlyList<System.ValueTuple<string, string>> g, ref System.ValueTuple<string, string> i, ref System.Runtime.CompilerServices.TaskAwaiter j, ref System.Collections.Generic.IReadOnlyList<string> k, ref System.Collections.Generic.IReadOnlyList<string> l, ref System.Collections.Generic.IReadOnlyList<ThrowExceptionIfDisposedCancellationTokenSourceEnableProperty> m, ref System.Exception n, ref FieldTokenParamsArray.getAutoFlushRawSecurityDescriptor o)
