@@ -499,7 +499,7 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
 			/// </summary>
 			private static void LocationMCMWrapperDictionary(ref int next, ref int flow, ref int target, Exception error, ref int state, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> missing, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ForwardRefFileAssociationEntry> result, ref Exception exception, ref ArraySegmentEnumeratorCOREFILELOAD machine)
 			{
-				throw new UnregisterDynamicPropertyMidday.ThrowOnUnmappableCharDisabledMultiString(machine.ManifestFormatsImpl, machine.DateSeparatorTemporary, machine.InvalidOleVariantTypeExceptionUserName, missing);
+				throw new GhostWriter.Packages.PackageResolutionException(machine.ManifestFormatsImpl, machine.DateSeparatorTemporary, machine.InvalidOleVariantTypeExceptionUserName, missing);
 			}
 
 			/// <summary>
@@ -835,7 +835,7 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
 			{
 				// Passing null loads the settings from the default configuration locations, which
 				// also govern the signature verification policy used below.
-				ISettings defaultSettings = Settings.LoadDefaultSettings(null);
+				ISettings defaultSettings = NuGet.Configuration.Settings.LoadDefaultSettings(null);
 				settings = defaultSettings;
 				// Side-by-side paths give each version its own folder under the root.
 				PackagePathResolver packagePathResolver = new PackagePathResolver(machine.setHexSoapEntity, useSideBySidePaths: true);
@@ -1238,7 +1238,7 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
 		/// </summary>
 		private static string KeySizegetAsUi(ref int next, ref int flow, ref int target, ref object boxed, ref string text, ref string folder)
 		{
-			string globalFolder = SettingsUtility.GetGlobalPackagesFolder(Settings.LoadDefaultSettings(null));
+			string globalFolder = SettingsUtility.GetGlobalPackagesFolder(NuGet.Configuration.Settings.LoadDefaultSettings(null));
 			folder = globalFolder;
 			int isEmpty = (string.IsNullOrWhiteSpace(folder) ? 1 : 0) * 1 + 32;
 			next = isEmpty;
