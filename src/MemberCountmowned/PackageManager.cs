@@ -389,7 +389,7 @@ namespace GhostWriter.src.MemberCountmowned
         {
             // Reads the global packages folder from the default NuGet settings, with no solution
             // root.
-            string folder = SettingsUtility.GetGlobalPackagesFolder(Settings.LoadDefaultSettings(null));
+            string folder = SettingsUtility.GetGlobalPackagesFolder(NuGet.Configuration.Settings.LoadDefaultSettings(null));
             globalFolder = folder;
             // A blank global folder goes to 33 and a usable one to 32.
             int next = (string.IsNullOrWhiteSpace(globalFolder) ? 1 : 0) * 1 + 32;
@@ -872,7 +872,7 @@ namespace GhostWriter.src.MemberCountmowned
             {
                 // Thrown when a package yields no assemblies, carrying the id, version, framework
                 // and the list of missing items.
-                throw new getInvocationListBinaryMethodCall.FileSystemEnumerableIteratorThrowOnUnmappableCharDisabled(machine.packageId, machine.packageVersion, machine.targetFramework, missing);
+                throw new GhostWriter.Packages.PackageResolutionException(machine.packageId, machine.packageVersion, machine.targetFramework, missing);
             }
 
             private static void FailWithException(ref int state, ref int leave, ref int target, Exception error, ref int machineState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> missing, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<LazyDefaultString.EndsWithSourceValid> resolved, ref Exception failure, ref ResolveReferencesStateMachine machine)
@@ -1209,7 +1209,7 @@ namespace GhostWriter.src.MemberCountmowned
 
             private static void ExtractPackage(ref int state, ref int leave, ref int target, Exception error, ref int machineState, ref object scratch, ref NuGetVersion version, ref DefaultInterpolatedStringHandler message, ref IEnumerable<Lazy<INuGetResourceProvider>> providers, ref TaskAwaiter<DownloadResource> resourceWaiter, ref PackageDownloadContext downloadContext, ref TaskAwaiter<DownloadResourceResult> downloadWaiter, ref DownloadResourceResult download, ref DefaultInterpolatedStringHandler detail, ref ISettings settings, ref PackagePathResolver pathResolver, ref PackageExtractionContext extractionContext, ref Guid parentId, ref TaskAwaiter<IEnumerable<string>> extractWaiter, ref Exception inner, ref DefaultInterpolatedStringHandler report, ref Exception failure, ref InstallPackageStateMachine machine)
             {
-                ISettings loaded = Settings.LoadDefaultSettings(null);
+                ISettings loaded = NuGet.Configuration.Settings.LoadDefaultSettings(null);
                 settings = loaded;
                 // The second argument requests side-by-side paths, so each version gets its own
                 // folder under the install folder.

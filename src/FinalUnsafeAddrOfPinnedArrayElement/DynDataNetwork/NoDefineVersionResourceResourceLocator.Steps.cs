@@ -1,0 +1,335 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Xml.Linq;
+using NuGet.Common;
+using NuGet.Configuration;
+using NuGet.Packaging;
+using NuGet.Packaging.Core;
+using NuGet.Packaging.Signing;
+using NuGet.Protocol;
+using NuGet.Protocol.Core.Types;
+using NuGet.Versioning;
+using Task = System.Threading.Tasks.Task;
+using GhostWriter.Packages;
+
+namespace GhostWriter.FinalUnsafeAddrOfPinnedArrayElement.DynDataNetwork
+{
+    using unsafe HintStep = delegate*<ref int, ref int, ref int, Exception, ref string, ref Dictionary<string, string>, ref List<XElement>.Enumerator, ref XElement, ref object, ref string, ref XElement, ref string, ref string, ref DefaultInterpolatedStringHandler, string, XDocument, bool, IReadOnlyDictionary<string, string>>;
+    using unsafe FrameworkStep = delegate*<ref int, ref int, ref int, ref string, ref string, ref string, XDocument, string>;
+    using unsafe FolderStep = delegate*<ref int, ref int, ref int, ref object, ref string, ref string, string>;
+    using unsafe DirectoryStep = delegate*<ref int, ref int, ref int, ref string, string, string, string>;
+    using unsafe AssemblyStep = delegate*<ref int, ref int, ref int, Exception, ref string, ref List<string>, ref List<string>, ref object, ref string, ref string, ref List<string>, ref IEnumerator<string>, ref string, string, string, string, ref IReadOnlyList<string>, string, IReadOnlyList<string>>;
+    using unsafe EntryStep = delegate*<ref int, ref int, ref int, Exception, ref object, ref string, ref IEnumerator<KeyValuePair<string, string>>, ref KeyValuePair<string, string>, void>;
+
+    /// <summary>
+    /// Written for Security: the step tables and their initializers of this copy of the package
+    /// resolver, and MoveNext/SetStateMachine of its state machines. Nothing calls this copy.
+    /// </summary>
+    internal static unsafe partial class NoDefineVersionResourceResourceLocator
+    {
+        /// <summary>
+        /// Fills the table with the steps in state order; the numbers are those of the same steps
+        /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
+        /// they stay out of the table (a run that reaches one fails): getFileSystemRightsSymbolMethod,
+        /// ApplicationVersionMatchBneUnS, CodeGroupPositionMarkerIsCallback,
+        /// TemplateMuiResourceTypeIdStringEntryFieldId, EncodingDXYNN,
+        /// ISecurityElementFactoryMethodDef, ReturnTypeCustomAttributesEnumerableToIterableAdapter,
+        /// getCurrentDirectoryModeHalfwidthKatakana, RestrictedCodeSidIncreaseQuotaForApplication,
+        /// RemotingConfigHandlerReadIntPtr, SystemTypeMarshalerUnsafeInterfaces,
+        /// TlsContentsAssignDelegate, AssemblyReferenceDependentAssemblyResourceFallbackCultureBleUn,
+        /// ServiceSidCurrentAssembly, CMSSECTIONIDENTRYPOINTSECTIONDebuggerHiddenAttribute,
+        /// getChannelPriorityGetNativeOverlappedState, CORESERVERcbStruct,
+        /// InspectableArrayAppDomainInitializerArguments, getCanWriteFileStreamReadWriteTask,
+        /// EnumerateDirectoriesToArray, NumLockOngetInputBlockSize, ControlKeyStateSizedReference,
+        /// getIIDGuidPermissionRequest.
+        /// </summary>
+        private static void FAppObjectIsNewContextOK()
+        {
+            nint[] t = new nint[69];
+            t[2] = (nint)(HintStep)(&ActivationDataVarArgs);
+            t[3] = (nint)(HintStep)(&LastEventAccountDomainAdminsSid);
+            t[4] = (nint)(HintStep)(&RegisteredWaitHandleErrorLevel);
+            t[18] = (nint)(HintStep)(&InternalHighgetCursorVisible);
+            t[19] = (nint)(HintStep)(&getCanWriteType);
+            t[20] = (nint)(HintStep)(&FormatSerializationPinDeployment);
+            t[21] = (nint)(delegate*<ref int, ref int, ref int, ref IEnumSTOREASSEMBLYFILEgetState, Task>)&FUNCKINDRuntimeType;
+            t[23] = (nint)(FrameworkStep)(&IsMethodSpecIsCompatibilityBehaviorDefined);
+            t[26] = (nint)(FrameworkStep)(&EnabledPartialTrustVisibleAssemblies);
+            t[27] = (nint)(FrameworkStep)(&getSourceGetOutArg);
+            t[28] = (nint)(delegate*<ref int, ref int, ref int, XDocument, IReadOnlyList<(string Resource, string Version)>>)&AssemblyEvidenceAsyncCausalityOperation;
+            t[29] = (nint)(delegate*<ref int, ref int, ref int, string, string, string, bool>)&bodyWithLocalCrossAppDomain;
+            t[32] = (nint)(FolderStep)(&POLICYSETDEFAULTQUOTALIMITSApplicationUrl);
+            t[33] = (nint)(FolderStep)(&LongToStringAuditSuccess);
+            t[35] = (nint)(DirectoryStep)(&GetNextTextElementBackup);
+            t[36] = (nint)(DirectoryStep)(&TokenImpersonationIsContextful);
+            t[37] = (nint)(delegate*<ref int, ref int, ref int, ref getAllowUnassignedChoice, string, string, string, string, CancellationToken, Task>)&getTargetFrameworkNameIRuntimeFieldInfo;
+            t[38] = (nint)(delegate*<ref int, ref int, ref int, ref SeedgetSourceLength, string, string, string, CancellationToken, Task<IReadOnlyList<ConcurrentQueuegetMemberCount.InvalidFilterCriteriaExceptiongetHostDll>>>)&StatgetIsPrimitive;
+            t[40] = (nint)(AssemblyStep)(&OriginalStringContractException);
+            t[46] = (nint)(AssemblyStep)(&MdFieldInfoSetStubData);
+            t[47] = (nint)(AssemblyStep)(&CLRConfigNewGuid);
+            t[48] = (nint)(AssemblyStep)(&setSandboxInteropgetCheckId);
+            t[52] = (nint)(AssemblyStep)(&CreateEncryptorHidden);
+            t[54] = (nint)(AssemblyStep)(&TextInfoCCMDictionary);
+            t[55] = (nint)(AssemblyStep)(&LongDatePatternPrefix);
+            t[56] = (nint)(AssemblyStep)(&getFallbackBuffergetHandled);
+            t[61] = (nint)(EntryStep)(&ApplicationExceptionEventId);
+            t[64] = (nint)(EntryStep)(&GetRuntimeInterfaceMapASCIIEncoding);
+            t[66] = (nint)(EntryStep)(&ISoapMessageIsReady);
+            t[67] = (nint)(EntryStep)(&RegisterObjectBoundCerHashtable);
+            t[68] = (nint)(EntryStep)(&MonitoringSurvivedProcessMemorySizegetTargetScheduler);
+            ConstructionLdftn = t;
+        }
+
+        // Members the steps call, joined to the kept resolver's.
+        internal static Task FrameSecurityDescriptorTypeRef(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.ObjectMarshalergetURL(packageId, version, packagesFolder, sourceUrl, cancellationToken);
+        internal static bool InterlockedgetBigEndianUnicode(string packageId, string version, string packagesRoot) => PackageReferenceResolver.RootCodeGroupCanWrite(packageId, version, packagesRoot);
+        internal static IReadOnlyList<(string, string)> IsClassSoapLanguage(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
+        internal static string NewPermissionElementEnumAssemblyFilesFlags() => PackageReferenceResolver.getindexComponent();
+        internal static string ResolveRefCreateInstanceFrom(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
+        internal static IReadOnlyList<string> TopIsPrimitive(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.ApplyToMembersEnableJITcompileTracking(packageId, version, packagesRoot, targetFramework, out searchedPaths);
+
+        private partial struct SeedgetSourceLength
+        {
+            /// <summary>
+            /// Fills the table with the steps in state order; the numbers are those of the same steps
+            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
+            /// they stay out of the table (a run that reaches one fails): PulseAllstartIndex,
+            /// BeginFaultBlockShortestDayNames, getMinimumLevelGetIDispatchForObject,
+            /// TransformDispRetValssetKeyContainerName, EventTagsFUNCFLAGFREQUESTEDIT,
+            /// IStructuralComparableaddEventCommandExecuted,
+            /// SuppressUnmanagedCodeSecurityAttributeStringIds, setRenewalTimegetMachineKeyStore,
+            /// getIterationCountPersonal, outIndexIntegrityStream, UCOMITypeLibSparseArray,
+            /// SecurityManagerObjectCloneHelper.
+            /// </summary>
+            private static void EvidenceObjectIsOutputRedirected()
+            {
+                nint[] t = new nint[25];
+                t[0] = Step(&setApplicationUrlGetDomain);
+                t[2] = Step(&FromAsyncTrimPromisePercentGroupSizes);
+                t[3] = Step(&ModuleVersionIdBrowserHome);
+                t[5] = Step(&PARAMFLAGFHASCUSTDATACMSSCHEMAVERSION);
+                t[15] = Step(&getSoapOptionsIActivator);
+                t[18] = Step(&AccessEntriesOAVariantLib);
+                t[19] = Step(&RijndaelManagedTransformModeSoapNegativeInteger);
+                t[20] = Step(&removeProcessExitRequestRefuse);
+                t[21] = Step(&DWordStatus);
+                t[22] = Step(&HashAlgorithmNameIChannel);
+                t[23] = Step(&MemoryBarriergetKeyHandle);
+                t[24] = (nint)(delegate*<ref int, ref int, ref int, ref SeedgetSourceLength, IAsyncStateMachine, void>)&IgnoreKanaTypePermissionRequest;
+                CodebaseIsMailNewsDisplay = t;
+            }
+
+            private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<(string Resource, string Version)>, ref (string Resource, string Version), ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<ConcurrentQueuegetMemberCount.InvalidFilterCriteriaExceptiongetHostDll>, ref Exception, ref SeedgetSourceLength, void> step) => (nint)step;
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
+            {
+                int next = 0, exit = -1, target = 0;
+                System.Exception error = null;
+                int v4 = default;
+                XDocument v5 = default;
+                IReadOnlyList<(string Resource, string Version)> v6 = default;
+                (string Resource, string Version) v7 = default;
+                TaskAwaiter v8 = default;
+                IReadOnlyList<string> v9 = default;
+                IReadOnlyList<string> v10 = default;
+                IReadOnlyList<ConcurrentQueuegetMemberCount.InvalidFilterCriteriaExceptiongetHostDll> v11 = default;
+                Exception v12 = default;
+                // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
+                StepFlow flow = new StepFlow(29, 26, 1, 20, 21, 0, 4, 15, 16, 1);
+                while (true)
+                {
+                    int step = next;
+                    try
+                    {
+                        ((delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<(string Resource, string Version)>, ref (string Resource, string Version), ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<ConcurrentQueuegetMemberCount.InvalidFilterCriteriaExceptiongetHostDll>, ref Exception, ref SeedgetSourceLength, void>)StepFlow.At(CodebaseIsMailNewsDisplay, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref this);
+                    }
+                    catch (System.Exception ex)
+                    {
+                        error = ex;
+                        next = flow.Throw(step, ex);
+                        continue;
+                    }
+
+                    if (exit == 24)
+                    {
+                        return;
+                    }
+
+                    flow.After(step, ref next, ref exit, target);
+                }
+            }
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
+            {
+                int next = 24, exit = -1, target = 0;
+                ((delegate*<ref int, ref int, ref int, ref SeedgetSourceLength, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(CodebaseIsMailNewsDisplay, next))(ref next, ref exit, ref target, ref this, stateMachine);
+            }
+        }
+
+        private partial struct getAllowUnassignedChoice
+        {
+            /// <summary>
+            /// Fills the table with the steps in state order; the numbers are those of the same steps
+            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
+            /// they stay out of the table (a run that reaches one fails):
+            /// InternalGCCollectionModeAutoClass, SwallowUnhandledExceptionsTraceSynchronousWork,
+            /// setPathDiscoveryControlBreak, PolicyStatementAttributeHostContext, TKINDMODULECurrent,
+            /// MetadataSectionKeyInfoElementsetRestrictedMemberAccess, getHashAlgorithmCurrentEncoding,
+            /// NotifyOfCrossThreadDependencyOpenExisting, BoundaryNeutralSparselyPopulatedArray,
+            /// GetHINSTANCELongPath, ParameterTokengetExceptionTypeToken, UndefinedConcurrentDictionary,
+            /// getDateMul, getIdentitiesClientAsyncReplyTerminatorSink, SharedBoolMvidValueSize,
+            /// GenericParameterGetStream.
+            /// </summary>
+            private static void EventRegistrationTokenComponentGuaranteesOptions()
+            {
+                nint[] t = new nint[39];
+                t[0] = Step(&BneUnSGetFilter);
+                t[4] = Step(&SizeReclaimationLimitsetXCertificate);
+                t[5] = Step(&schedulergetExternalProcessMgmt);
+                t[6] = Step(&getBlockSizeRemotingTimeoutException);
+                t[15] = Step(&MethodImplAttributeAtEntity);
+                t[23] = Step(&DispatchGetBinaryForm);
+                t[26] = Step(&ValueFixupEnumConcurrentDictionary);
+                t[27] = Step(&WaitHandleExtensionsSecurityElement);
+                t[28] = Step(&getCapsLockGCLargeObjectHeapCompactionMode);
+                t[30] = Step(&getTargetSiteDigestAuthenticationSid);
+                t[31] = Step(&BeginFaultBlockIsInfinity);
+                t[32] = Step(&KeysOrderedAcrossPartitionsJAPANESELUNISOLAR);
+                t[33] = Step(&StandardDateIEEERemainder);
+                t[36] = Step(&MoveFileInitobj);
+                t[38] = (nint)(delegate*<ref int, ref int, ref int, ref getAllowUnassignedChoice, IAsyncStateMachine, void>)&getHijriAdjustmentFullSystemTime;
+                SignalAndWaitValuesAndNames = t;
+            }
+
+            private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGetVersion, ref DefaultInterpolatedStringHandler, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref DefaultInterpolatedStringHandler, ref ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref DefaultInterpolatedStringHandler, ref Exception, ref getAllowUnassignedChoice, void> step) => (nint)step;
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
+            {
+                int next = 0, exit = -1, target = 0;
+                System.Exception error = null;
+                int v4 = default;
+                object v5 = default;
+                NuGetVersion v6 = default;
+                DefaultInterpolatedStringHandler v7 = default;
+                IEnumerable<Lazy<INuGetResourceProvider>> v8 = default;
+                TaskAwaiter<DownloadResource> v9 = default;
+                PackageDownloadContext v10 = default;
+                TaskAwaiter<DownloadResourceResult> v11 = default;
+                DownloadResourceResult v12 = default;
+                DefaultInterpolatedStringHandler v13 = default;
+                ISettings v14 = default;
+                PackagePathResolver v15 = default;
+                PackageExtractionContext v16 = default;
+                Guid v17 = default;
+                TaskAwaiter<IEnumerable<string>> v18 = default;
+                Exception v19 = default;
+                DefaultInterpolatedStringHandler v20 = default;
+                Exception v21 = default;
+                // Outer try 1-30 with its catch at 31; 16-28 with its catch at 29; the using block 17-23 with its finally at 24.
+                StepFlow flow = new StepFlow(42, 41, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
+                while (true)
+                {
+                    int step = next;
+                    try
+                    {
+                        ((delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGetVersion, ref DefaultInterpolatedStringHandler, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref DefaultInterpolatedStringHandler, ref ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref DefaultInterpolatedStringHandler, ref Exception, ref getAllowUnassignedChoice, void>)StepFlow.At(SignalAndWaitValuesAndNames, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref v13, ref v14, ref v15, ref v16, ref v17, ref v18, ref v19, ref v20, ref v21, ref this);
+                    }
+                    catch (System.Exception ex)
+                    {
+                        error = ex;
+                        next = flow.Throw(step, ex);
+                        continue;
+                    }
+
+                    if (exit == 38)
+                    {
+                        return;
+                    }
+
+                    flow.After(step, ref next, ref exit, target);
+                }
+            }
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
+            {
+                int next = 38, exit = -1, target = 0;
+                ((delegate*<ref int, ref int, ref int, ref getAllowUnassignedChoice, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(SignalAndWaitValuesAndNames, next))(ref next, ref exit, ref target, ref this, stateMachine);
+            }
+        }
+
+        private partial struct IEnumSTOREASSEMBLYFILEgetState
+        {
+            /// <summary>
+            /// Fills the table with the steps in state order; the numbers are those of the same steps
+            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
+            /// they stay out of the table (a run that reaches one fails): RuntimeEventInfoCTS,
+            /// GetCreationTimeUtcUIntPtrTypeInfo, setTypeNameConverterSendTo, FDefaultCollelemInArgs,
+            /// getOutgetRights, SubtractgetHelpLink, GregorianCalendarHelpergetCurrencyGroupSizes,
+            /// RunningContinuationsetInherited, IClrStrongNameMyReaderWriterLock,
+            /// TextToReferenceSystemDefaultCharSize, AddArgumentsClose, UserQuotaMakeTypedReference,
+            /// WriteObjectInfoParameterAttributes, ForwardRefRevertDeny.
+            /// </summary>
+            private static void ControlDomainPolicysetContentType()
+            {
+                nint[] t = new nint[45];
+                t[0] = Step(&HASHVALUETimeSpanRawInfo);
+                t[44] = (nint)(delegate*<ref int, ref int, ref int, ref IEnumSTOREASSEMBLYFILEgetState, IAsyncStateMachine, void>)&IAssemblyRequestEntrygetTargetSite;
+                ForAllEquals = t;
+            }
+
+            private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref string, ref CancellationToken, ref TaskAwaiter<IReadOnlyList<ConcurrentQueuegetMemberCount.InvalidFilterCriteriaExceptiongetHostDll>>, ref IReadOnlyList<ConcurrentQueuegetMemberCount.InvalidFilterCriteriaExceptiongetHostDll>, ref Exception, ref string, ref NoAsyncCurrentCultureDataMisalignedException.AddAccessRuleINVOKEKIND, ref Exception, ref string, ref NoAsyncCurrentCultureDataMisalignedException.CommonSecurityDescriptorNullStream, ref Exception, ref string, ref EvidenceCollectionIsInRole.ImportIWinRTClassActivator, ref Exception, ref Exception, ref IEnumSTOREASSEMBLYFILEgetState, void> step) => (nint)step;
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
+            {
+                int next = 0, exit = -1, target = 0;
+                System.Exception error = null;
+                int v4 = default;
+                object v5 = default;
+                string v6 = default;
+                CancellationToken v7 = default;
+                TaskAwaiter<IReadOnlyList<ConcurrentQueuegetMemberCount.InvalidFilterCriteriaExceptiongetHostDll>> v8 = default;
+                IReadOnlyList<ConcurrentQueuegetMemberCount.InvalidFilterCriteriaExceptiongetHostDll> v9 = default;
+                Exception v10 = default;
+                string v11 = default;
+                NoAsyncCurrentCultureDataMisalignedException.AddAccessRuleINVOKEKIND v12 = default;
+                Exception v13 = default;
+                string v14 = default;
+                NoAsyncCurrentCultureDataMisalignedException.CommonSecurityDescriptorNullStream v15 = default;
+                Exception v16 = default;
+                string v17 = default;
+                EvidenceCollectionIsInRole.ImportIWinRTClassActivator v18 = default;
+                Exception v19 = default;
+                Exception v20 = default;
+                while (exit != 41)
+                {
+                    int step = next;
+                    ((delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref string, ref CancellationToken, ref TaskAwaiter<IReadOnlyList<ConcurrentQueuegetMemberCount.InvalidFilterCriteriaExceptiongetHostDll>>, ref IReadOnlyList<ConcurrentQueuegetMemberCount.InvalidFilterCriteriaExceptiongetHostDll>, ref Exception, ref string, ref NoAsyncCurrentCultureDataMisalignedException.AddAccessRuleINVOKEKIND, ref Exception, ref string, ref NoAsyncCurrentCultureDataMisalignedException.CommonSecurityDescriptorNullStream, ref Exception, ref string, ref EvidenceCollectionIsInRole.ImportIWinRTClassActivator, ref Exception, ref Exception, ref IEnumSTOREASSEMBLYFILEgetState, void>)StepFlow.At(ForAllEquals, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref v13, ref v14, ref v15, ref v16, ref v17, ref v18, ref v19, ref v20, ref this);
+                }
+            }
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
+            {
+                int next = 44, exit = -1, target = 0;
+                ((delegate*<ref int, ref int, ref int, ref IEnumSTOREASSEMBLYFILEgetState, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(ForAllEquals, next))(ref next, ref exit, ref target, ref this, stateMachine);
+            }
+        }
+
+        private sealed partial class getWritableTypeBlockLongPaths
+        {
+            internal bool BackgroundGreenSystemAclDefaulted(XElement element) => PackageReferenceResolver.Callbacks.Instance.setPermitOnlySetInstancegetGlobalAssemblyCache(element);
+            internal bool CMSASSEMBLYREFERENCEFLAGVISIBLEsetAttributes(XElement element) => PackageReferenceResolver.Callbacks.Instance.StackBehaviourStreamWrapper(element);
+            internal bool CheckedOverloadedPrevStack(XElement element) => PackageReferenceResolver.Callbacks.Instance.AssemblyDefaultAliasAttributePrecondition(element);
+            internal bool FieldOnTypeBuilderInstantiationname(XElement element) => PackageReferenceResolver.Callbacks.Instance.LASTCALENDARRestoreLock(element);
+            internal bool ITypeLibImporterNotifySinkIsCallback((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.AssemblyDelaySignAttributeISectionWithStringKey(candidate);
+            internal string SetMaxThreadsReflectionExtensions(string text) => PackageReferenceResolver.Callbacks.Instance.CurrentUICultureJAPANESELUNISOLAR(text);
+            internal bool getEventWaitHandleRightsUnicodeEncoding(XElement element) => PackageReferenceResolver.Callbacks.Instance.getCurrentCultureTop(element);
+            internal (string, string) setSourceMarshal(XElement element) => PackageReferenceResolver.Callbacks.Instance.CollectionCountStartsWith(element);
+        }
+    }
+}

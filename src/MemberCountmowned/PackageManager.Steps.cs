@@ -1,0 +1,350 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Xml.Linq;
+using NuGet.Common;
+using NuGet.Configuration;
+using NuGet.Packaging;
+using NuGet.Packaging.Core;
+using NuGet.Packaging.Signing;
+using NuGet.Protocol;
+using NuGet.Protocol.Core.Types;
+using NuGet.Versioning;
+using GhostWriter.Packages;
+
+namespace GhostWriter.src.MemberCountmowned
+{
+    using unsafe HintStep = delegate*<ref int, ref int, ref int, Exception, ref string, ref Dictionary<string, string>, ref List<XElement>.Enumerator, ref XElement, ref object, ref string, ref XElement, ref string, ref string, ref DefaultInterpolatedStringHandler, string, XDocument, bool, IReadOnlyDictionary<string, string>>;
+    using unsafe FrameworkStep = delegate*<ref int, ref int, ref int, ref string, ref string, ref string, XDocument, string>;
+    using unsafe FolderStep = delegate*<ref int, ref int, ref int, ref object, ref string, ref string, string>;
+    using unsafe DirectoryStep = delegate*<ref int, ref int, ref int, ref string, string, string, string>;
+    using unsafe AssemblyStep = delegate*<ref int, ref int, ref int, Exception, ref string, ref List<string>, ref List<string>, ref object, ref string, ref string, ref List<string>, ref IEnumerator<string>, ref string, string, string, string, ref IReadOnlyList<string>, string, IReadOnlyList<string>>;
+    using unsafe EntryStep = delegate*<ref int, ref int, ref int, Exception, ref object, ref string, ref IEnumerator<KeyValuePair<string, string>>, ref KeyValuePair<string, string>, void>;
+
+    /// <summary>
+    /// Written for Security: the step tables and their initializers of this copy of the package
+    /// resolver, and MoveNext/SetStateMachine of its state machines. Nothing calls this copy.
+    /// </summary>
+    internal static unsafe partial class PackageManager
+    {
+        /// <summary>
+        /// Fills the table with the steps in state order; the numbers are those of the same steps
+        /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
+        /// they stay out of the table (a run that reaches one fails): ReadCurrentDirectory,
+        /// PickFirstFramework, CheckRequired.
+        /// </summary>
+        private static void SetDiscretionaryAclProtectiongetindex()
+        {
+            nint[] t = new nint[69];
+            t[0] = (nint)(HintStep)(&AssignConfigPath);
+            t[1] = (nint)(HintStep)(&CheckConfigFileExists);
+            t[2] = (nint)(HintStep)(&BeginItems);
+            t[3] = (nint)(HintStep)(&BeginItemsWithoutDirectory);
+            t[4] = (nint)(HintStep)(&GoToNextItem);
+            t[6] = (nint)(HintStep)(&FindPathElement);
+            t[7] = (nint)(HintStep)(&ReadPathValue);
+            t[8] = (nint)(HintStep)(&ResolveRelativePath);
+            t[9] = (nint)(HintStep)(&CheckDirectoryRequired);
+            t[11] = (nint)(HintStep)(&CheckBaseDirectory);
+            t[14] = (nint)(HintStep)(&CheckResolvedFile);
+            t[16] = (nint)(HintStep)(&StoreEntry);
+            t[17] = (nint)(HintStep)(&MoveNextItem);
+            t[18] = (nint)(HintStep)(&LeaveItems);
+            t[19] = (nint)(HintStep)(&DisposeItems);
+            t[20] = (nint)(HintStep)(&ReturnMap);
+            t[21] = (nint)(delegate*<ref int, ref int, ref int, ref RunStateMachine, Task>)&StartRun;
+            t[22] = (nint)(FrameworkStep)(&ReadTargetFramework);
+            t[23] = (nint)(FrameworkStep)(&ReturnTargetFramework);
+            t[24] = (nint)(FrameworkStep)(&ReadTargetFrameworks);
+            t[26] = (nint)(FrameworkStep)(&ReturnFirstFramework);
+            t[27] = (nint)(FrameworkStep)(&ReturnNoFramework);
+            t[28] = (nint)(delegate*<ref int, ref int, ref int, XDocument, IReadOnlyList<ValueTuple<string, string>>>)&ReadPackageReferences;
+            t[29] = (nint)(delegate*<ref int, ref int, ref int, string, string, string, bool>)&PackageDirectoryExists;
+            t[31] = (nint)(FolderStep)(&ReadGlobalPackagesFolder);
+            t[32] = (nint)(FolderStep)(&ReturnGlobalFolder);
+            t[33] = (nint)(FolderStep)(&ReturnConfiguredFolder);
+            t[34] = (nint)(DirectoryStep)(&ResolvePackageDirectory);
+            t[35] = (nint)(DirectoryStep)(&ReturnNoPackageDirectory);
+            t[36] = (nint)(DirectoryStep)(&ReturnPackageDirectory);
+            t[37] = (nint)(delegate*<ref int, ref int, ref int, ref InstallPackageStateMachine, string, string, string, string, CancellationToken, Task>)&StartInstallPackage;
+            t[38] = (nint)(delegate*<ref int, ref int, ref int, ref ResolveReferencesStateMachine, string, string, string, CancellationToken, Task<IReadOnlyList<LazyDefaultString.EndsWithSourceValid>>>)&StartResolveReferences;
+            t[39] = (nint)(AssemblyStep)(&BeginScanPackage);
+            t[40] = (nint)(AssemblyStep)(&ReturnEmpty);
+            t[41] = (nint)(AssemblyStep)(&CheckFramework);
+            t[46] = (nint)(AssemblyStep)(&CollectSubdirectories);
+            t[47] = (nint)(AssemblyStep)(&BeginDirectoryWalk);
+            t[48] = (nint)(AssemblyStep)(&GoToNextDirectory);
+            t[51] = (nint)(AssemblyStep)(&MoveNextDirectory);
+            t[52] = (nint)(AssemblyStep)(&LeaveScan);
+            t[53] = (nint)(AssemblyStep)(&CheckDirectoryCursor);
+            t[54] = (nint)(AssemblyStep)(&DisposeCursor);
+            t[55] = (nint)(AssemblyStep)(&LeaveDirectoryWalk);
+            t[56] = (nint)(AssemblyStep)(&ReturnScanResults);
+            t[61] = (nint)(EntryStep)(&GoToPairCheck);
+            t[63] = (nint)(EntryStep)(&MoveNextPair);
+            t[64] = (nint)(EntryStep)(&LeavePairs);
+            t[65] = (nint)(EntryStep)(&CheckPairsCursor);
+            t[66] = (nint)(EntryStep)(&DisposePairs);
+            t[67] = (nint)(EntryStep)(&LeavePairsQuietly);
+            t[68] = (nint)(EntryStep)(&FinishPairs);
+            dispatchTable = t;
+        }
+
+        // Members the steps call, joined to the kept resolver's.
+        internal static string ArglistWriteTimeout() => PackageReferenceResolver.getindexComponent();
+        internal static IReadOnlyList<(string, string)> AssemblyCompanyAttributeVisibleToAllHosts(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
+        internal static IReadOnlyList<string> DefaultRequestSetPublisherIdentityPermissionAttribute(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.ApplyToMembersEnableJITcompileTracking(packageId, version, packagesRoot, targetFramework, out searchedPaths);
+        internal static Task EventDataAttributeDeclaredNestedTypes(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.ObjectMarshalergetURL(packageId, version, packagesFolder, sourceUrl, cancellationToken);
+        internal static bool NoPromptMachineAccount(string packageId, string version, string packagesRoot) => PackageReferenceResolver.RootCodeGroupCanWrite(packageId, version, packagesRoot);
+        internal static string modeLocalDateTime(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
+
+        private partial struct ResolveReferencesStateMachine
+        {
+            /// <summary>
+            /// Fills the table with the steps in state order; the numbers are those of the same steps
+            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
+            /// they stay out of the table (a run that reaches one fails): AwaitInstall, ResumeInstall.
+            /// </summary>
+            private static void BltSgetInvalidCultureId()
+            {
+                nint[] t = new nint[25];
+                t[0] = Step(&LoadState);
+                t[1] = Step(&CheckInitialState);
+                t[2] = Step(&InitializeResolve);
+                t[3] = Step(&GoToLoop);
+                t[4] = Step(&CheckResumeState);
+                t[5] = Step(&GoToCursorCheck);
+                t[6] = Step(&ReadReference);
+                t[7] = Step(&StartInstall);
+                t[10] = Step(&FinishInstall);
+                t[11] = Step(&CollectAssemblies);
+                t[12] = Step(&ThrowMissingAssemblies);
+                t[13] = Step(&AddResult);
+                t[14] = Step(&MoveNextReference);
+                t[15] = Step(&LeaveTry);
+                t[16] = Step(&CheckFreshState);
+                t[17] = Step(&CheckReferenceCursor);
+                t[18] = Step(&DisposeReferences);
+                t[19] = Step(&ReturnResults);
+                t[20] = Step(&CollectResults);
+                t[21] = Step(&FailWithException);
+                t[22] = Step(&CompleteWithResults);
+                t[23] = Step(&LeaveLoop);
+                t[24] = (nint)(delegate*<ref int, ref int, ref int, ref ResolveReferencesStateMachine, IAsyncStateMachine, void>)&SetMachine;
+                dispatchTable = t;
+            }
+
+            private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<ValueTuple<string, string>>, ref ValueTuple<string, string>, ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<LazyDefaultString.EndsWithSourceValid>, ref Exception, ref ResolveReferencesStateMachine, void> step) => (nint)step;
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
+            {
+                int next = 0, exit = -1, target = 0;
+                System.Exception error = null;
+                int v4 = default;
+                XDocument v5 = default;
+                IReadOnlyList<ValueTuple<string, string>> v6 = default;
+                ValueTuple<string, string> v7 = default;
+                TaskAwaiter v8 = default;
+                IReadOnlyList<string> v9 = default;
+                IReadOnlyList<string> v10 = default;
+                IReadOnlyList<LazyDefaultString.EndsWithSourceValid> v11 = default;
+                Exception v12 = default;
+                // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
+                StepFlow flow = new StepFlow(28, 24, 1, 20, 21, 0, 4, 15, 16, 1);
+                while (true)
+                {
+                    int step = next;
+                    try
+                    {
+                        ((delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<ValueTuple<string, string>>, ref ValueTuple<string, string>, ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<LazyDefaultString.EndsWithSourceValid>, ref Exception, ref ResolveReferencesStateMachine, void>)StepFlow.At(dispatchTable, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref this);
+                    }
+                    catch (System.Exception ex)
+                    {
+                        error = ex;
+                        next = flow.Throw(step, ex);
+                        continue;
+                    }
+
+                    if (exit == 27)
+                    {
+                        return;
+                    }
+
+                    flow.After(step, ref next, ref exit, target);
+                }
+            }
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
+            {
+                int next = 24, exit = -1, target = 0;
+                ((delegate*<ref int, ref int, ref int, ref ResolveReferencesStateMachine, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(dispatchTable, next))(ref next, ref exit, ref target, ref this, stateMachine);
+            }
+        }
+
+        private partial struct InstallPackageStateMachine
+        {
+            /// <summary>
+            /// Fills the table with the steps in state order; the numbers are those of the same steps
+            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
+            /// they stay out of the table (a run that reaches one fails): AwaitResource, ResumeResource,
+            /// ResumeExtract, ResumeDownload, AwaitExtract, AwaitDownload.
+            /// </summary>
+            private static void ManifestHashinnerTask()
+            {
+                nint[] t = new nint[39];
+                t[0] = Step(&LoadState);
+                t[1] = Step(&CheckResumeState);
+                t[2] = Step(&CheckSource);
+                t[4] = Step(&CreateContext);
+                t[5] = Step(&GoToResource);
+                t[6] = Step(&DispatchState);
+                t[7] = Step(&ParseVersion);
+                t[9] = Step(&RequestResource);
+                t[12] = Step(&RequestDownload);
+                t[15] = Step(&ReadDownload);
+                t[17] = Step(&CheckExtractState);
+                t[18] = Step(&CheckAvailable);
+                t[20] = Step(&ExtractPackage);
+                t[23] = Step(&FinishExtract);
+                t[24] = Step(&CheckFreshState);
+                t[25] = Step(&CheckDownload);
+                t[26] = Step(&DisposeDownload);
+                t[27] = Step(&ReturnAfterDispose);
+                t[28] = Step(&ClearDownload);
+                t[30] = Step(&LeaveDownload);
+                t[31] = Step(&FailWithException);
+                t[32] = Step(&CompleteInstall);
+                t[33] = Step(&ReturnDone);
+                t[36] = Step(&GoToDownloadCheck);
+                t[38] = (nint)(delegate*<ref int, ref int, ref int, ref InstallPackageStateMachine, IAsyncStateMachine, void>)&SetMachine;
+                dispatchTable = t;
+            }
+
+            private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGetVersion, ref DefaultInterpolatedStringHandler, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref DefaultInterpolatedStringHandler, ref ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref DefaultInterpolatedStringHandler, ref Exception, ref InstallPackageStateMachine, void> step) => (nint)step;
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
+            {
+                int next = 0, exit = -1, target = 0;
+                System.Exception error = null;
+                int v4 = default;
+                object v5 = default;
+                NuGetVersion v6 = default;
+                DefaultInterpolatedStringHandler v7 = default;
+                IEnumerable<Lazy<INuGetResourceProvider>> v8 = default;
+                TaskAwaiter<DownloadResource> v9 = default;
+                PackageDownloadContext v10 = default;
+                TaskAwaiter<DownloadResourceResult> v11 = default;
+                DownloadResourceResult v12 = default;
+                DefaultInterpolatedStringHandler v13 = default;
+                ISettings v14 = default;
+                PackagePathResolver v15 = default;
+                PackageExtractionContext v16 = default;
+                Guid v17 = default;
+                TaskAwaiter<IEnumerable<string>> v18 = default;
+                Exception v19 = default;
+                DefaultInterpolatedStringHandler v20 = default;
+                Exception v21 = default;
+                // Outer try 1-30 with its catch at 31; 16-28 with its catch at 29; the using block 17-23 with its finally at 24.
+                StepFlow flow = new StepFlow(41, 42, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
+                while (true)
+                {
+                    int step = next;
+                    try
+                    {
+                        ((delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGetVersion, ref DefaultInterpolatedStringHandler, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref DefaultInterpolatedStringHandler, ref ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref DefaultInterpolatedStringHandler, ref Exception, ref InstallPackageStateMachine, void>)StepFlow.At(dispatchTable, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref v13, ref v14, ref v15, ref v16, ref v17, ref v18, ref v19, ref v20, ref v21, ref this);
+                    }
+                    catch (System.Exception ex)
+                    {
+                        error = ex;
+                        next = flow.Throw(step, ex);
+                        continue;
+                    }
+
+                    if (exit == 38)
+                    {
+                        return;
+                    }
+
+                    flow.After(step, ref next, ref exit, target);
+                }
+            }
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
+            {
+                int next = 38, exit = -1, target = 0;
+                ((delegate*<ref int, ref int, ref int, ref InstallPackageStateMachine, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(dispatchTable, next))(ref next, ref exit, ref target, ref this, stateMachine);
+            }
+        }
+
+        private partial struct RunStateMachine
+        {
+            /// <summary>
+            /// Fills the table with the steps in state order; the numbers are those of the same steps
+            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
+            /// they stay out of the table (a run that reaches one fails): DispatchState, AwaitThird,
+            /// FailWithException, Complete, CheckFirstState, LeaveHandler, ReturnDone, AwaitSecond,
+            /// GoToNext, CheckThirdState, AwaitFirst, GoToStart, CheckSecondState, GoToEnd.
+            /// </summary>
+            private static void getDynamicDirectorygetDetail()
+            {
+                nint[] t = new nint[45];
+                t[0] = Step(&LoadState);
+                t[44] = (nint)(delegate*<ref int, ref int, ref int, ref RunStateMachine, IAsyncStateMachine, void>)&SetMachine;
+                dispatchTable = t;
+            }
+
+            private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref string, ref CancellationToken, ref TaskAwaiter<IReadOnlyList<LazyDefaultString.EndsWithSourceValid>>, ref IReadOnlyList<LazyDefaultString.EndsWithSourceValid>, ref Exception, ref string, ref Microsoft.CodeAnalysis.getAllInternalsVisibleIDictionaryEnumerator.IllogicalCallContextMultiString, ref Exception, ref string, ref getInvocationListBinaryMethodCall.FileSystemEnumerableIteratorThrowOnUnmappableCharDisabled, ref Exception, ref string, ref GetDisplayNameAddOpcode.GetCompressedStackgetHasFlushedFinalBlock, ref Exception, ref Exception, ref RunStateMachine, void> step) => (nint)step;
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
+            {
+                int next = 0, exit = -1, target = 0;
+                System.Exception error = null;
+                int v4 = default;
+                object v5 = default;
+                string v6 = default;
+                CancellationToken v7 = default;
+                TaskAwaiter<IReadOnlyList<LazyDefaultString.EndsWithSourceValid>> v8 = default;
+                IReadOnlyList<LazyDefaultString.EndsWithSourceValid> v9 = default;
+                Exception v10 = default;
+                string v11 = default;
+                Microsoft.CodeAnalysis.getAllInternalsVisibleIDictionaryEnumerator.IllogicalCallContextMultiString v12 = default;
+                Exception v13 = default;
+                string v14 = default;
+                getInvocationListBinaryMethodCall.FileSystemEnumerableIteratorThrowOnUnmappableCharDisabled v15 = default;
+                Exception v16 = default;
+                string v17 = default;
+                GetDisplayNameAddOpcode.GetCompressedStackgetHasFlushedFinalBlock v18 = default;
+                Exception v19 = default;
+                Exception v20 = default;
+                while (exit != 40)
+                {
+                    int step = next;
+                    ((delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref string, ref CancellationToken, ref TaskAwaiter<IReadOnlyList<LazyDefaultString.EndsWithSourceValid>>, ref IReadOnlyList<LazyDefaultString.EndsWithSourceValid>, ref Exception, ref string, ref Microsoft.CodeAnalysis.getAllInternalsVisibleIDictionaryEnumerator.IllogicalCallContextMultiString, ref Exception, ref string, ref getInvocationListBinaryMethodCall.FileSystemEnumerableIteratorThrowOnUnmappableCharDisabled, ref Exception, ref string, ref GetDisplayNameAddOpcode.GetCompressedStackgetHasFlushedFinalBlock, ref Exception, ref Exception, ref RunStateMachine, void>)StepFlow.At(dispatchTable, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref v13, ref v14, ref v15, ref v16, ref v17, ref v18, ref v19, ref v20, ref this);
+                }
+            }
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
+            {
+                int next = 44, exit = -1, target = 0;
+                ((delegate*<ref int, ref int, ref int, ref RunStateMachine, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(dispatchTable, next))(ref next, ref exit, ref target, ref this, stateMachine);
+            }
+        }
+
+        private sealed partial class LambdaCache
+        {
+            internal bool CMSASSEMBLYREFERENCEFLAGFOLLOWIDLFLAG((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.AssemblyDelaySignAttributeISectionWithStringKey(candidate);
+            internal bool EnumerableToBindableIterableAdapterThreadAbort(XElement element) => PackageReferenceResolver.Callbacks.Instance.StackBehaviourStreamWrapper(element);
+            internal bool ILOffsetCausalitySynchronousWork(XElement element) => PackageReferenceResolver.Callbacks.Instance.getCurrentCultureTop(element);
+            internal bool MembershipConditionDefineEnum(XElement element) => PackageReferenceResolver.Callbacks.Instance.setPermitOnlySetInstancegetGlobalAssemblyCache(element);
+            internal bool PopipopipopiFromBaseCharArray(XElement element) => PackageReferenceResolver.Callbacks.Instance.LASTCALENDARRestoreLock(element);
+            internal (string, string) RevertAllBias(XElement element) => PackageReferenceResolver.Callbacks.Instance.CollectionCountStartsWith(element);
+            internal bool SafeProcessHandleSeekOrigin(XElement element) => PackageReferenceResolver.Callbacks.Instance.AssemblyDefaultAliasAttributePrecondition(element);
+            internal string getUserStartDocument(string text) => PackageReferenceResolver.Callbacks.Instance.CurrentUICultureJAPANESELUNISOLAR(text);
+        }
+    }
+}
