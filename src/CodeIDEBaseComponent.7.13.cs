@@ -48,7 +48,7 @@ namespace GhostWriter
                 return result;
             }
 
-            private static bool addReflectionOnlyAssemblyResolveIsArray(ref int nextState, ref int exitKind, ref int exitTarget, GhostWriter.src.eventMessageControlCHooker.NumberNegativePatternObjectCloneHelper parameter)
+            private static bool addReflectionOnlyAssemblyResolveIsArray(ref int nextState, ref int exitKind, ref int exitTarget, ParamInfo parameter)
             {
                 bool result = parameter.IsOutput;
                 exitKind = 0;
@@ -129,8 +129,8 @@ namespace GhostWriter
         {
             private static void ReflectionOnlyTypeRankException(ref int nextState, ref int exitKind, ref int exitTarget, CodeIDEBaseComponent.AccountKrbtgtSidMapNameToOID closure)
             {
-                closure.IConstructionCallMessageCreateRangesd.getExternalThreadingExecution = closure.DateTimeOffsetMarshalerCleanUpManagedData.Id;
-                closure.IConstructionCallMessageCreateRangesd.CheckTypeSecurityGetVarIndexOfMemId = closure.IConstructionCallMessageCreateRangesd.SetCompressedStackMaxOpaqueLength(closure.IConstructionCallMessageCreateRangesd.getExternalThreadingExecution, closure.IConstructionCallMessageCreateRangesd.GetScriptFilePath());
+                closure.IConstructionCallMessageCreateRangesd.SelectedIdeId = closure.DateTimeOffsetMarshalerCleanUpManagedData.Id;
+                closure.IConstructionCallMessageCreateRangesd.ideProcess = closure.IConstructionCallMessageCreateRangesd.LaunchIde(closure.IConstructionCallMessageCreateRangesd.SelectedIdeId, closure.IConstructionCallMessageCreateRangesd.GetScriptFilePath());
                 exitKind = 0;
             }
 
@@ -143,7 +143,7 @@ namespace GhostWriter
             {
                 // The next state is 4 when the check returns true and 3 when it returns false,
                 // because (1 * 1) + 3 = 4 and (0 * 1) + 3 = 3.
-                int target = (closure.descInspectable.ResolveNamespaceGetLastAccessTimeUtc() ? 1 : 0) * 1 + 3;
+                int target = (closure.descInspectable.WaitForScriptFilesReady() ? 1 : 0) * 1 + 3;
                 nextState = target;
             }
 
@@ -158,7 +158,7 @@ namespace GhostWriter
                 // After a 250 ms pause, the next state is 2 when the two values are equal and 3
                 // when they differ. For example, equal gives (1 - 1) * -1 + 2 = 2, and unequal
                 // gives (0 - 1) * -1 + 2 = 3.
-                int target = ((closure.ResourceManagerStreamFoundEventSourceOptions == closure.descInspectable.AddSentinelXmlSyntaxException ? 1 : 0) + -1) * -1 * 1 + 2;
+                int target = ((closure.ResourceManagerStreamFoundEventSourceOptions == closure.descInspectable.fileChangeVersion ? 1 : 0) + -1) * -1 * 1 + 2;
                 nextState = target;
             }
 
@@ -173,7 +173,7 @@ namespace GhostWriter
 
                 // The refresh is marshalled onto the editor's UI thread. When there is no editor,
                 // nothing is refreshed.
-                editor.Invoke(new Action(closure.descInspectable.getHasShutdownStartedExtensionAttribute));
+                editor.Invoke(new Action(closure.descInspectable.ReloadChangedScript));
                 exitKind = 0;
             }
 
@@ -185,7 +185,7 @@ namespace GhostWriter
             private static void EventTaskRoundtripKind(ref int nextState, ref int exitKind, ref int exitTarget, CodeIDEBaseComponent.KoreanCalendarFloat closure)
             {
                 // The state goes to 4 when the check is true and to 3 otherwise.
-                int target = (closure.lprgelemdescParamMetadataSectionRequestedExecutionLevelUIAccess.ResolveNamespaceGetLastAccessTimeUtc() ? 1 : 0) * 1 + 3;
+                int target = (closure.lprgelemdescParamMetadataSectionRequestedExecutionLevelUIAccess.WaitForScriptFilesReady() ? 1 : 0) * 1 + 3;
                 nextState = target;
             }
 
@@ -194,7 +194,7 @@ namespace GhostWriter
                 Thread.Sleep(250);
                 // This uses the same rule as the other watcher step: it sleeps 250 ms, then moves
                 // to state 2 if the values match and to state 3 if they do not.
-                int target = ((closure.RemotingConfigInfoRevoke == closure.lprgelemdescParamMetadataSectionRequestedExecutionLevelUIAccess.AddSentinelXmlSyntaxException ? 1 : 0) + -1) * -1 * 1 + 2;
+                int target = ((closure.RemotingConfigInfoRevoke == closure.lprgelemdescParamMetadataSectionRequestedExecutionLevelUIAccess.fileChangeVersion ? 1 : 0) + -1) * -1 * 1 + 2;
                 nextState = target;
             }
 
@@ -207,7 +207,7 @@ namespace GhostWriter
                     return;
                 }
 
-                editor.Invoke(new Action(closure.lprgelemdescParamMetadataSectionRequestedExecutionLevelUIAccess.DecryptKeyExchangeWindowsPrincipal));
+                editor.Invoke(new Action(closure.lprgelemdescParamMetadataSectionRequestedExecutionLevelUIAccess.ReloadRenamedScript));
                 exitKind = 0;
             }
 
@@ -268,7 +268,7 @@ namespace GhostWriter
                 Thread.Sleep(150);
                 var current = Grasshopper.Instances.DocumentEditor;
                 editor = current;
-                var refresh = new Action(closure.setAbbreviatedDayNamesDefaultEncoder.InvalidRTSpecialName);
+                var refresh = new Action(closure.setAbbreviatedDayNamesDefaultEncoder.OnSettingsChanged);
                 action = refresh;
                 int branch;
                 if ((object)editor != null) branch = 0; else
@@ -338,6 +338,9 @@ namespace GhostWriter
             static TimeZoneIsControl() => StringReaderIteratorStateMachineAttribute();
         }
 
+        // Security: the agent-instructions dialog of this copy; the built component has no agent
+        // instructions (nothing built declares DefaultAgentInstructions or its setter), so it is not built.
+#if AGENT_INSTRUCTIONS
         private sealed partial class ResourceManagerCultureFoundInConfigFileSetSecurityDescriptorSddlForm
         {
             private static void CurrentAssemblyResetColor(ref int nextState, ref int exitKind, ref int exitTarget, CodeIDEBaseComponent.ResourceManagerCultureFoundInConfigFileSetSecurityDescriptorSddlForm closure)
@@ -371,6 +374,7 @@ namespace GhostWriter
 
             static ResourceManagerCultureFoundInConfigFileSetSecurityDescriptorSddlForm() => FlowControlcharLen();
         }
+#endif
 
         private sealed partial class FullTrustZoneIntranetEnumCategoryInstancesFlags
         {
@@ -378,7 +382,7 @@ namespace GhostWriter
             {
                 // An empty extension is replaced by the component's default, so the displayed path
                 // always carries an extension.
-                string defaultExtension = CodeIDEBaseComponent.getIsHeldByCurrentThreadContravariant(closure.DeploymentFlagsTrimToSize);
+                string defaultExtension = CodeIDEBaseComponent.GetDefaultExtension(closure.DeploymentFlagsTrimToSize);
                 fileExtension = defaultExtension;
                 // String.Concat treats a null part as empty, so a missing name or extension still
                 // produces a path. For example, "C:\s" + "a" + ".py" gives "C:\s\a.py".
