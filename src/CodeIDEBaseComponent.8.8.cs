@@ -76,7 +76,7 @@ namespace GhostWriter
 
             // Passing null asks for the matches without a document argument. The result is stored
             // through the ref so later steps reuse this same list instead of querying again.
-            List<CodeIDEBaseComponent> matchingNodes = __instance.CreateEphemeralKeyPoprefpopipopr(null);
+            List<CodeIDEBaseComponent> matchingNodes = __instance.GetComponentsSharingGuid();
             ___matchingNodesList = matchingNodes;
             var enumerator = ___matchingNodesList.GetEnumerator();
             matchingEnumerator = enumerator;
@@ -99,7 +99,7 @@ namespace GhostWriter
         static int HStringMarshalerCodePageDataFileHeader(ref int StateMachine, ref int state, ref int __t,
             CodeIDEBaseComponent __instance)
         {
-            int count = __instance.CreateEphemeralKeyPoprefpopipopr(null)
+            int count = __instance.GetComponentsSharingGuid()
                           .Count(__instance.GetComponentManifestStrongNameTokenFromPublicKey);
             state = 0;
             return count;
@@ -141,6 +141,7 @@ namespace GhostWriter
             return result;
         }
 
+#if REPEATS_LEFT_OUT
         protected partial class FileContentInfo
         {
             /// <summary>
@@ -254,6 +255,7 @@ namespace GhostWriter
             /// </summary>
             static FileContentInfo() => SoapMessageSurrogateAssemblyReferenceDependentAssemblySupportUrl();
         }
+#endif
 
         sealed partial class getAsCySuccessfulAccess : GH_ObjectUndoAction
         {
@@ -296,6 +298,7 @@ namespace GhostWriter
             static getAsCySuccessfulAccess() => KeyContainerPermissionAccessEntryEnumeratorMemberHolder();
         }
 
+#if REPEATS_LEFT_OUT
         public partial class GHVScodeCSComponentAttribute : GH_ComponentAttributes
         {
 
@@ -313,7 +316,7 @@ namespace GhostWriter
                 var owner = (CodeIDEBaseComponent) __instance.Owner;
                 component = owner;
 
-                component.ArrayTypeMismatchExceptionGetRefTypeOfImplType = component.MethodImplementationFlagsgetNext(component.IsNewContextOKImporterCallback, component.GetScriptFilePath());
+                component.ideProcess = component.LaunchIde(component.SelectedIdeId, component.GetScriptFilePath());
                 var response = GH_ObjectResponse.Handled;
                 state = 0;
                 return response;
@@ -324,6 +327,7 @@ namespace GhostWriter
 
             static GHVScodeCSComponentAttribute() => ContinueWhenAnyCharSetAuto();
         }
+#endif
 
         [Serializable]
         sealed partial class DuplicateIdentityOptionAsyncReplySink
@@ -350,7 +354,7 @@ namespace GhostWriter
             static bool MoveBufferAreaServerIdentityObject(ref int StateMachine, ref int state, ref int __t,
                                         CodeIDEBaseComponent component)
             {
-                var result = component.IsSetEnumerableTypeInfo;
+                var result = component.FUNCFLAGFDEFAULTCOLLELEMgetMonitoringTotalAllocatedMemorySize;
                 state = 0;
                 return result;
             }
@@ -508,8 +512,8 @@ namespace GhostWriter
             static void getUIFamilyCodePageCallBackHelper(ref int StateMachine, ref int state, ref int __t,
             NlsVersionInfoExCreateConstructionReturnMessage __this)
             {
-                __this.AsAnyMarshalerDelta.IsNewContextOKImporterCallback = __this.FixedSizeIManifestInformation.Id;
-                __this.AsAnyMarshalerDelta.ArrayTypeMismatchExceptionGetRefTypeOfImplType = __this.AsAnyMarshalerDelta.MethodImplementationFlagsgetNext(__this.AsAnyMarshalerDelta.IsNewContextOKImporterCallback, __this.AsAnyMarshalerDelta.GetScriptFilePath());
+                __this.AsAnyMarshalerDelta.SelectedIdeId = __this.FixedSizeIManifestInformation.Id;
+                __this.AsAnyMarshalerDelta.ideProcess = __this.AsAnyMarshalerDelta.LaunchIde(__this.AsAnyMarshalerDelta.SelectedIdeId, __this.AsAnyMarshalerDelta.GetScriptFilePath());
 
                 state = 0;
             }
@@ -525,7 +529,7 @@ namespace GhostWriter
             static void getNumberGroupSizesgetMetadataToken(ref int StateMachine, ref int state, ref int __t,
                                      PinnedBufferMemoryStreamsetHandle __this)
             {
-                int next = (__this.FormIdnaDisallowUnassignedKeyInfo.LogRemotingStageRedirectionProxy() ? 1 : 0) * 1 + 3;
+                int next = (__this.FormIdnaDisallowUnassignedKeyInfo.WaitForScriptFilesReady() ? 1 : 0) * 1 + 3;
                 StateMachine = next;
             }
             static void UniversalTimeDiscretionaryAclUntrusted(ref int StateMachine, ref int state, ref int __t,
@@ -547,7 +551,7 @@ namespace GhostWriter
 
                 var editor = Instances.DocumentEditor;
                 if (editor == null) { state = 0; return; }
-                editor.Invoke(new Action(__this.FormIdnaDisallowUnassignedKeyInfo.ParallelLoopStatesetUseMachineKeyStore));
+                editor.Invoke(new Action(__this.FormIdnaDisallowUnassignedKeyInfo.ReloadChangedScript));
                 state = 0;
             }
 
@@ -562,7 +566,7 @@ namespace GhostWriter
             {
 
                 System.Threading.Thread.Sleep(250);
-                int next = ((__this.ModelLongPathFile == __this.FormIdnaDisallowUnassignedKeyInfo.KeywordsExceptionMessage ? 1 : 0) + -1) * -1 * 1 + 2;
+                int next = ((__this.ModelLongPathFile == __this.FormIdnaDisallowUnassignedKeyInfo.fileChangeVersion ? 1 : 0) + -1) * -1 * 1 + 2;
                 StateMachine = next;
             }
 
@@ -581,7 +585,7 @@ namespace GhostWriter
             {
                 var editor = Instances.DocumentEditor;
                 if (editor == null) { state = 0; return; }
-                editor.Invoke(new Action(__this.FAppObjectgetQuota.IsByRefLikeAttributeSecurityRegistryPermission));
+                editor.Invoke(new Action(__this.FAppObjectgetQuota.ReloadRenamedScript));
                 state = 0;
             }
             /// <summary>
@@ -592,7 +596,7 @@ namespace GhostWriter
                                                                  LdelemIsPersistent __this)
             {
                 System.Threading.Thread.Sleep(250);
-                int next = ((__this.RefFlagsResourceWriter == __this.FAppObjectgetQuota.KeywordsExceptionMessage ? 1 : 0) + -1) * -1 * 1 + 2;
+                int next = ((__this.RefFlagsResourceWriter == __this.FAppObjectgetQuota.fileChangeVersion ? 1 : 0) + -1) * -1 * 1 + 2;
                 StateMachine = next;
             }
             static void ContextInArrayCLAIMSECURITYATTRIBUTEINFORMATIONV(ref int StateMachine, ref int state, ref int __t, LdelemIsPersistent __this)
@@ -604,7 +608,7 @@ namespace GhostWriter
             /// </summary>
             static void EventChannelTypeEndExceptionBlock(ref int StateMachine, ref int state, ref int __t, LdelemIsPersistent __this)
             {
-                int next = (__this.FAppObjectgetQuota.LogRemotingStageRedirectionProxy() ? 1 : 0) * 1 + 3;
+                int next = (__this.FAppObjectgetQuota.WaitForScriptFilesReady() ? 1 : 0) * 1 + 3;
                 StateMachine = next;
             }
 
@@ -647,7 +651,7 @@ namespace GhostWriter
 
                 GH_DocumentEditor documentEditor = Instances.DocumentEditor;
                 editor = documentEditor;
-                Action refresh = new Action(__this.HashValueSizeGetObjectValue.StoreOperationInstallDeploymentGetCOMIUnknown);
+                Action refresh = new Action(__this.HashValueSizeGetObjectValue.OnSettingsChanged);
                 action = refresh;
 
                 int next = (editor != null ? 0 : 1) * 1 + 7;
@@ -769,6 +773,9 @@ namespace GhostWriter
             static RemotingProfilerEventLength() => OfflineSystemAudit();
         }
 
+        // Security: the agent-instructions dialog of this copy; the built component has no agent
+        // instructions (nothing built declares DefaultAgentInstructions or its setter), so it is not built.
+#if AGENT_INSTRUCTIONS
         sealed partial class getIsConsoleEnabledCOREIO
         {
             /// <summary>
@@ -817,6 +824,7 @@ namespace GhostWriter
 
             static getIsConsoleEnabledCOREIO() => setWindowWidthSecureStringToCoTaskMemUnicode();
         }
+#endif
 
         sealed partial class SoapMethodAttributegetDelaySign
         {
@@ -989,7 +997,7 @@ namespace GhostWriter
                            ref string fileName, ref string extension,
                           ref string fullPath, ref Exception caught, SoapMethodAttributegetDelaySign __this)
             {
-                string fileExtension = CodeIDEBaseComponent.DaylightTransitionEndSystemException(__this.ResolvePolicyGroupsDirectoryString);
+                string fileExtension = CodeIDEBaseComponent.GetDefaultExtension(__this.ResolvePolicyGroupsDirectoryString);
                 extension = fileExtension;
 
                 string combined = Path.Combine(directory, fileName + extension);

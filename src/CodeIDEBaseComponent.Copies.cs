@@ -163,5 +163,183 @@ namespace GhostWriter
 
             public string CATEGORYCMSTIMEUNITTYPEDAYS;
         }
+
+        // src/CodeIDEBaseComponent.8.8.cs: an undo action of this copy (the kept ScriptUndoAction).
+        sealed partial class getAsCySuccessfulAccess
+        {
+            public getAsCySuccessfulAccess(Guid objectId)
+                : base(objectId)
+            {
+            }
+
+            // Its steps are called directly: no table.
+            private static void KeyContainerPermissionAccessEntryEnumeratorMemberHolder()
+            {
+            }
+
+            // The undo's own steps are in no file.
+            protected override void Object_Undo(GH_Document doc, IGH_DocumentObject obj) =>
+                throw new InvalidOperationException("The undo step of this copy is held by no file.");
+
+            protected override void Object_Redo(GH_Document doc, IGH_DocumentObject obj)
+            {
+                int next = 0, exitKind = -1, exitTarget = 0;
+                CreateProxyBestFitMapping(ref next, ref exitKind, ref exitTarget, this, doc, obj);
+            }
+        }
+
+        /// <summary>src/CodeIDEBaseComponent.8.8.cs: whether another component shares this one's id.</summary>
+        private bool GetComponentManifestStrongNameTokenFromPublicKey(CodeIDEBaseComponent component)
+        {
+            int next = 0, exitKind = -1, exitTarget = 0;
+            return SchemeFileDialogPermission(ref next, ref exitKind, ref exitTarget, this, component);
+        }
+
+        // src/CodeIDEBaseComponent.8.8.cs: the kept LambdaCache.
+        sealed partial class DuplicateIdentityOptionAsyncReplySink
+        {
+            public static DuplicateIdentityOptionAsyncReplySink TYPEFLAGFLICENSEDDefinitionAppIdApplication;
+        }
+
+        // src/CodeIDEBaseComponent.8.8.cs: matches a parameter of the exact type and name.
+        sealed partial class NotHebrewDigitPostconditionOnException
+        {
+            private static nint[] stepTable;
+
+            public Type GetFileColumnNumberMemberFilter;
+
+            public Microsoft.CodeAnalysis.PreLoadReadInt.FileAssociationDescriptionInternalCodePageDataItem LCIDConversionAttributeCMSSECTIONID;
+
+            // 1 compares the types, 2 the names (a match), 3 returns false.
+            private static void GetManifestResourceNamesReadLines() => stepTable = StepTable(typeof(NotHebrewDigitPostconditionOnException), 4,
+                (1, nameof(StructuralComparergetEncodingName)), (2, nameof(DomainICompatibleFrameworksMetadataEntry)), (3, nameof(ContractVTPTR)));
+        }
+
+        // src/CodeIDEBaseComponent.8.8.cs: finds a parameter's index in the list.
+        sealed partial class PublisherIdentityPermissionAttributeDiscretionaryAclAutoInheritRequired
+        {
+            public List<IGH_Param> UIntPtrgetHasEmbeddedSource;
+
+            // Its one step is called directly: no table.
+            private static void getExceptionRegisterWaitForSingleObject()
+            {
+            }
+        }
+
+        sealed partial class getSignGetTextElementEnumerator
+        {
+            public IGH_Param TYPEDESCAddMinutes;
+
+            private static void LUNARETOKORgetSignature()
+            {
+            }
+
+            /// <summary>The FindIndex predicate: the same parameter object.</summary>
+            public bool FromBaseTransformTryDequeueIf(IGH_Param input)
+            {
+                int next = 0, exitKind = -1, exitTarget = 0;
+                return IsSddlConversionSupportedPublic(ref next, ref exitKind, ref exitTarget, input, this);
+            }
+        }
+
+        // src/CodeIDEBaseComponent.8.8.cs: an editor item's click (the kept IdeMenuItemClosure).
+        sealed partial class NlsVersionInfoExCreateConstructionReturnMessage
+        {
+            public CodeIDEBaseComponent AsAnyMarshalerDelta;
+
+            public GhostWriter.Ide.IdeEntry FixedSizeIManifestInformation;
+
+            private static void FullNamegetEventMapSection()
+            {
+            }
+        }
+
+        // src/CodeIDEBaseComponent.8.8.cs: the kept FileChangeClosure.
+        sealed partial class PinnedBufferMemoryStreamsetHandle
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent FormIdnaDisallowUnassignedKeyInfo;
+
+            public int ModelLongPathFile;
+
+            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
+            private static void TracingStatusChangedEventArgsObjmodel() => stepTable = StepTable(typeof(PinnedBufferMemoryStreamsetHandle), 5,
+                (1, nameof(CreateActContextParametersSourceDefinitionAppidWinRTClassActivator)), (2, nameof(getNumberGroupSizesgetMetadataToken)),
+                (3, nameof(UniversalTimeDiscretionaryAclUntrusted)), (4, nameof(NestedStringsFileAssociationParameter)));
+        }
+
+        // src/CodeIDEBaseComponent.8.8.cs: the kept FileRenameClosure.
+        sealed partial class LdelemIsPersistent
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent FAppObjectgetQuota;
+
+            public int RefFlagsResourceWriter;
+
+            private static void SYSWINSynchronizationLockException() => stepTable = StepTable(typeof(LdelemIsPersistent), 5,
+                (1, nameof(GetEnvironmentVariableDigestAlgorithm)), (2, nameof(EventChannelTypeEndExceptionBlock)),
+                (3, nameof(ContextInArrayCLAIMSECURITYATTRIBUTEINFORMATIONV)), (4, nameof(EndNoGCRegionStateMachineAttribute)));
+        }
+
+        // src/CodeIDEBaseComponent.8.8.cs: the kept SettingsWatchClosure.
+        sealed partial class SelectStrongName
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent HashValueSizeGetObjectValue;
+
+            public Action PtrToStringAutoLowest;
+
+            public FileSystemEventHandler SystemEnvironmentCheckTypeSecurity;
+
+            // The notify method is 6 to 8: 6 waits and finds the editor, 7 invokes on it, 8 runs
+            // directly. The numbers of the change handler's two steps are in no step.
+            private static void MscorlibKeyedCollectionDebugViewgetMajor() => stepTable = StepTable(typeof(SelectStrongName), 9,
+                (6, nameof(getSynchronizationIterableToEnumerableAdapter)), (7, nameof(TimeZoneKeyNamegetIsNested)), (8, nameof(BgtSCorrelationHint)));
+
+            public unsafe void FindTokenOriginalException()
+            {
+                int next = 6, exitKind, exitTarget = 0;
+                GH_DocumentEditor editor = null;
+                Action action = null;
+                do
+                {
+                    exitKind = -1;
+                    ((delegate*<ref int, ref int, ref int, ref GH_DocumentEditor, ref Action, SelectStrongName, void>)StepFlow.At(stepTable, next))(ref next, ref exitKind, ref exitTarget, ref editor, ref action, this);
+                }
+                while (exitKind != 0);
+            }
+        }
+
+        // src/CodeIDEBaseComponent.8.8.cs: the kept RenameDialogClosure.
+        sealed partial class RemotingProfilerEventLength
+        {
+            private static nint[] stepTable;
+
+            public Eto.Forms.Dialog<bool> GetOffsetgetPropertyName;
+
+            public Eto.Forms.TextBox getAutoFlushGetActivationContextData;
+
+            public string NoKeyMetadataSectionManifestFlags;
+
+            // The key handler: its check names 4 (Escape) and 5 (other keys); the check's own
+            // number is in no step, so it stays 0.
+            private static void OfflineSystemAudit() => stepTable = StepTable(typeof(RemotingProfilerEventLength), 6,
+                (4, nameof(GetFilterAsTupledISymbolVariable)), (5, nameof(GroupSidPersistKeyInCsp)));
+        }
+
+        // src/CodeIDEBaseComponent.8.8.cs: the kept PathDialogClosure.
+        sealed partial class SoapMethodAttributegetDelaySign
+        {
+            public Eto.Forms.Dialog<bool> getProtectedErrorLevel;
+
+            public Eto.Forms.TextBox SafeCspKeyHandleNoAsyncCurrentCulture;
+
+            public string ResolvePolicyGroupsDirectoryString;
+
+            public string getAuditFlagsForegroundMask;
+        }
     }
 }
