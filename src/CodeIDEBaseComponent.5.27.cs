@@ -14,6 +14,7 @@ namespace GhostWriter
 {    
     public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableParameterComponent
     {
+#if REPEATS_LEFT_OUT
         private sealed partial class ScriptUndoAction : Grasshopper.Kernel.Undo.GH_ObjectUndoAction
         {
             private static Boolean ReturnTrueStep(ref Int32 state, ref Int32 exit, ref Int32 resume) { Boolean result = true; exit = 0; return result;}
@@ -24,7 +25,9 @@ namespace GhostWriter
             /// </summary>
             static ScriptUndoAction () { InitializeUndoAction (); }
         }
+#endif
 
+#if REPEATS_LEFT_OUT
         public partial class GHVScodeCSComponentAttribute : GH_ComponentAttributes
         {
             /// <summary>
@@ -33,7 +36,9 @@ namespace GhostWriter
             private static Grasshopper.GUI.Canvas.GH_ObjectResponse OpenScriptSessionStep (ref Int32 state, ref Int32 exit, ref Int32 resume, ref CodeIDEBaseComponent component, CodeIDEBaseComponent.GHVScodeCSComponentAttribute attribute) { CodeIDEBaseComponent owner = (CodeIDEBaseComponent)attribute.Owner; component = owner; component.ScriptSession = component.OpenScriptSession (component.SessionId, component.GetScriptFilePath ()); Grasshopper.GUI.Canvas.GH_ObjectResponse response = Grasshopper.GUI.Canvas.GH_ObjectResponse.Handled; exit = 0; return response;}
             static GHVScodeCSComponentAttribute () { InitializeComponentAttribute (); }
         }
+#endif
 
+#if REPEATS_LEFT_OUT
         [Serializable]
         private sealed partial class LambdaCache
         {
@@ -60,14 +65,20 @@ namespace GhostWriter
           /// </summary>
           private static String TrimStep (ref Int32 state, ref Int32 exit, ref Int32 resume, String value) { String result = value.Trim (); exit = 0; return result;}
         }
+#endif
 
+        // Security: the script registry and session closures of this copy's design; their members
+        // (ScriptComponentRegistry, RefreshScriptState, the session closure's Outer type) are in no built file.
+#if SCRIPT_SESSIONS
         private sealed partial class RegistrationClosure
         {
           private static void RefreshOwnerStep (ref Int32 state, ref Int32 exit, ref Int32 resume, CodeIDEBaseComponent.RegistrationClosure self) { self.Owner.RefreshScriptState (); exit = 0; }
           private static void RegisterOwnerStep (ref Int32 state, ref Int32 exit, ref Int32 resume, CodeIDEBaseComponent.RegistrationClosure self) { ScriptComponentRegistry.Current.Register (self.Owner); exit = 0; }
           static RegistrationClosure () { InitializeRegistrationClosure (); }
         }
+#endif
 
+#if SCRIPT_SESSIONS
         private sealed partial class SessionClosure
         {
           /// <summary>
@@ -77,7 +88,11 @@ namespace GhostWriter
           private static void OpenSessionStep (ref Int32 state, ref Int32 exit, ref Int32 resume, CodeIDEBaseComponent.SessionClosure self) { self.Outer.Owner.SessionId = self.Source.Id; self.Outer.Owner.ScriptSession = self.Outer.Owner.OpenScriptSession (self.Outer.Owner.SessionId, self.Outer.ScriptPath); exit = 0; }
           static SessionClosure () { InitializeSessionClosure (); }
         }
+#endif
         
+        // Security: this copy's refresh and update closures; the members they wait on and run
+        // (IsBusy, ChangeCounter, RefreshCanvas, UpdateEditor) are in no built file.
+#if SCRIPT_SESSIONS
         private sealed partial class EditorRefreshClosure
         {
           /// <summary>
@@ -100,7 +115,9 @@ namespace GhostWriter
           private static void WaitForChangeStep (ref Int32 state, ref Int32 exit, ref Int32 resume, CodeIDEBaseComponent.EditorRefreshClosure self) {System.Threading.Thread.Sleep (250); state = ((self.ExpectedCounter == self.Owner.ChangeCounter ? 1 : 0) + -1 )* -1 * 1 + 2;} 
           static EditorRefreshClosure () { InitializeEditorRefreshClosure (); }
         }
+#endif
 
+#if SCRIPT_SESSIONS
         private sealed partial class EditorUpdateClosure
         {
           /// <summary>
@@ -120,6 +137,7 @@ namespace GhostWriter
           private static void ExitStep (ref Int32 state, ref Int32 exit, ref Int32 resume, CodeIDEBaseComponent.EditorUpdateClosure self) {exit = 0;}
           static EditorUpdateClosure () { InitializeEditorUpdateClosure ();	}
         }
+#endif
  
         private sealed partial class FileWatcherClosure
         {
@@ -134,7 +152,7 @@ namespace GhostWriter
           /// a document editor present, state 7 marshals the reload onto the editor. Without one,
           /// state 8 runs it directly on the watcher thread.
           /// </summary>
-          private static void PrepareEditorInvokeStep (ref Int32 state, ref Int32 exit, ref Int32 resume, ref GH_DocumentEditor editor, ref Action action, CodeIDEBaseComponent.FileWatcherClosure self) { System.Threading.Thread.Sleep (150); GH_DocumentEditor current = Instances.DocumentEditor; editor = current; var reload = new Action (self.Outer.ReloadScript); action = reload; state = ((object)editor != null ? 0 : 1) * 1 + 7;}
+          private static void PrepareEditorInvokeStep (ref Int32 state, ref Int32 exit, ref Int32 resume, ref GH_DocumentEditor editor, ref Action action, CodeIDEBaseComponent.FileWatcherClosure self) { System.Threading.Thread.Sleep (150); GH_DocumentEditor current = Instances.DocumentEditor; editor = current; var reload = new Action (self.Outer.OnSettingsChanged); action = reload; state = ((object)editor != null ? 0 : 1) * 1 + 7;}
           /// <summary>
           /// The background reload delegate is created once and cached in ReloadAction, so repeated
           /// file events reuse the same instance. The task is not awaited, which lets the watcher
@@ -238,7 +256,7 @@ namespace GhostWriter
           /// "C:\s" with name "a" and extension ".cs" gives "C:\s\a.cs". The colour shows whether
           /// that file already exists, blue or red.
           /// </summary>
-          private static void ComposeNewPathStep (ref Int32 state, ref Int32 exit, ref Int32 resume, Exception exc, ref SaveFileDialog sfd, ref Object tag, ref String sfdDefaultExt, ref String sfdFilePath, ref String sfdFileDir, ref String sfdFileName, ref String sfdNewFileDir, ref String sfdNewFileName, ref String sfdFileExtStr, ref String sfdNewFilePath, ref Exception exc2, CodeIDEBaseComponent.FilePathDialogClosure self) { sfdFileExtStr = GetExtensionFromFilter (self.Filter); sfdNewFilePath = Path.Combine (sfdNewFileDir, sfdNewFileName + sfdFileExtStr ); self.PathBox.Text = sfdNewFilePath; self.PathBox.TextColor = File.Exists (sfdNewFilePath) ? Color.FromArgb(0, 0, 0, 255) : Color.FromArgb(255, 0, 0, 255); exit = 4; resume = 44;}
+          private static void ComposeNewPathStep (ref Int32 state, ref Int32 exit, ref Int32 resume, Exception exc, ref SaveFileDialog sfd, ref Object tag, ref String sfdDefaultExt, ref String sfdFilePath, ref String sfdFileDir, ref String sfdFileName, ref String sfdNewFileDir, ref String sfdNewFileName, ref String sfdFileExtStr, ref String sfdNewFilePath, ref Exception exc2, CodeIDEBaseComponent.FilePathDialogClosure self) { sfdFileExtStr = GetDefaultExtension (self.Filter); sfdNewFilePath = Path.Combine (sfdNewFileDir, sfdNewFileName + sfdFileExtStr ); self.PathBox.Text = sfdNewFilePath; self.PathBox.TextColor = File.Exists (sfdNewFilePath) ? Color.FromArgb(0, 0, 0, 255) : Color.FromArgb(255, 0, 0, 255); exit = 4; resume = 44;}
           /// <summary>
           /// An existing file gives state 4, which seeds both directory and file name. A missing
           /// one gives state 5, which tries the directory alone.

@@ -341,5 +341,66 @@ namespace GhostWriter
 
             public string getAuditFlagsForegroundMask;
         }
+
+        // src/CodeIDEBaseComponent.5.27.cs: the kept SettingsWatchClosure.
+        private sealed partial class FileWatcherClosure
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent Outer;
+
+            public Action ReloadAction;
+
+            public FileSystemEventHandler ChangedHandler;
+
+            // The reload is 6 to 8: 6 waits and finds the editor, 7 invokes on it, 8 runs directly.
+            // The numbers of the change handler's two steps are in no step.
+            private static void InitializeFileWatcherClosure() => stepTable = StepTable(typeof(FileWatcherClosure), 9,
+                (6, nameof(PrepareEditorInvokeStep)), (7, nameof(InvokeOnEditorStep)), (8, nameof(InvokeDirectStep)));
+
+            public unsafe void ReloadInBackground()
+            {
+                int state = 6, exit, resume = 0;
+                GH_DocumentEditor editor = null;
+                Action action = null;
+                do
+                {
+                    exit = -1;
+                    ((delegate*<ref int, ref int, ref int, ref GH_DocumentEditor, ref Action, FileWatcherClosure, void>)StepFlow.At(stepTable, state))(ref state, ref exit, ref resume, ref editor, ref action, this);
+                }
+                while (exit != 0);
+            }
+        }
+
+        // src/CodeIDEBaseComponent.5.27.cs: the kept RenameDialogClosure.
+        private sealed partial class InputDialogClosure
+        {
+            private static nint[] stepTable;
+
+            public Eto.Forms.Dialog<bool> Dialog;
+
+            public Eto.Forms.TextBox InputBox;
+
+            public string Result;
+
+            // The key handler: its check names 4 (Enter) and 5 (other keys); the check's own
+            // number is in no step, so it stays 0.
+            private static void InitializeInputDialogClosure() => stepTable = StepTable(typeof(InputDialogClosure), 6,
+                (4, nameof(AcceptOnKeyStep)), (5, nameof(IgnoreKeyStep)));
+        }
+
+        // src/CodeIDEBaseComponent.5.27.cs: the kept PathDialogClosure.
+        private sealed partial class FilePathDialogClosure
+        {
+            public Eto.Forms.Dialog<bool> Dialog;
+
+            public Eto.Forms.TextBox PathBox;
+
+            public string Filter;
+
+            public string Title;
+
+            public string SelectedPath;
+        }
     }
 }
