@@ -5,6 +5,9 @@ using System.Linq;
 using System.Text.Json;
 using System.Runtime.InteropServices;
 using System.Diagnostics;
+// Security: the editor entry, configuration, availability and registry stand here under other names; these are the kept ones.
+using IdeConfig = GhostWriter.Settings.Models.IdeConfig;
+using IdeEntry = GhostWriter.Ide.IdeEntry;
 
 namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
 {
@@ -31,7 +34,7 @@ namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
             int nextState = (Directory.Exists(configDirectory) ? 1 : 0) * 1 + 2;
             state = nextState;
         }
-        private static Process LoadFromChildren(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref NativeDigitsGenericSecurityDescriptor settings, ref object spare, ref MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
+        private static Process LoadFromChildren(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref IdeConfig settings, ref object spare, ref IdeEntry ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
         {
             int branch;
             if (ide is null == true)
@@ -72,7 +75,7 @@ namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
             int nextState = branch * 1 + 4;
             state = nextState;
         }
-        private static Process ThreadHandlegetUseAttribute(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref NativeDigitsGenericSecurityDescriptor settings, ref object spare, ref MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
+        private static Process ThreadHandlegetUseAttribute(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref IdeConfig settings, ref object spare, ref IdeEntry ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
         {
             // A '%' in the program path sends it to step 37 for environment-variable expansion. A
             // path without one skips ahead to step 35.
@@ -81,7 +84,7 @@ namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
             Process result = default(Process);
             return result;
         }
-        private static Process getAllEXCEPINFO(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref NativeDigitsGenericSecurityDescriptor settings, ref object spare, ref MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
+        private static Process getAllEXCEPINFO(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref IdeConfig settings, ref object spare, ref IdeEntry ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
         {
             // The started process is stored for the exit step. Flow 5 then hands control to step
             // 49.
@@ -92,12 +95,12 @@ namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
             Process result = default(Process);
             return result;
         }
-        private static bool IKeyValuePairEnumeratorYearEnd(ref int state, ref int flow, ref int target, ref AppDomainCryptoKeyRights.NewGuidHasClaims closure, ref IList<MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector> candidates, string id, ref MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector match, IEnumerable<MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector> source)
+        private static bool IKeyValuePairEnumeratorYearEnd(ref int state, ref int flow, ref int target, ref AppDomainCryptoKeyRights.NewGuidHasClaims closure, ref IList<IdeEntry> candidates, string id, ref IdeEntry match, IEnumerable<IdeEntry> source)
         {
             // The cached predicate picks the preferred entry, and the first candidate is the
             // fallback. This step is reached only after the Count == 0 check, so candidates[0]
             // always exists here.
-            match = candidates.FirstOrDefault(AppDomainCryptoKeyRights.EnsureStateCancellationCallbackCoreWorkArguments.setCreationTimeObjectNull ?? (AppDomainCryptoKeyRights.EnsureStateCancellationCallbackCoreWorkArguments.setCreationTimeObjectNull = new Func<MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector, bool>(AppDomainCryptoKeyRights.EnsureStateCancellationCallbackCoreWorkArguments.VolumeLabelDynamicPartitionerForArray.setLabelDefineGlobalMethod))) ?? candidates[0];
+            match = candidates.FirstOrDefault(AppDomainCryptoKeyRights.EnsureStateCancellationCallbackCoreWorkArguments.setCreationTimeObjectNull ?? (AppDomainCryptoKeyRights.EnsureStateCancellationCallbackCoreWorkArguments.setCreationTimeObjectNull = new Func<IdeEntry, bool>(AppDomainCryptoKeyRights.EnsureStateCancellationCallbackCoreWorkArguments.VolumeLabelDynamicPartitionerForArray.setLabelDefineGlobalMethod))) ?? candidates[0];
             // This is true whenever a match or the first candidate is non-null, so a non-empty
             // list reports a hit even if no entry met the predicate.
             bool found = match is null != true;
@@ -118,7 +121,7 @@ namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
             int nextState = branch * 1 + 52;
             state = nextState;
         }
-        private static Process AccountPolicyAdminsSidCodeBase(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref NativeDigitsGenericSecurityDescriptor settings, ref object spare, ref MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
+        private static Process AccountPolicyAdminsSidCodeBase(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref IdeConfig settings, ref object spare, ref IdeEntry ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
         {
             // The arguments come from the editor's template, the script's folder and the script's
             // path, in that order.
@@ -132,10 +135,10 @@ namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
             Process result = default(Process);
             return result;
         }
-        private static bool AppDomainInitializerAttributeString(ref int state, ref int flow, ref int target, ref AppDomainCryptoKeyRights.NewGuidHasClaims closure, ref IList<MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector> candidates, string id, ref MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector match, IEnumerable<MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector> source)
+        private static bool AppDomainInitializerAttributeString(ref int state, ref int flow, ref int target, ref AppDomainCryptoKeyRights.NewGuidHasClaims closure, ref IList<IdeEntry> candidates, string id, ref IdeEntry match, IEnumerable<IdeEntry> source)
         {
             // The match uses the closure's id. A miss goes to step 17, a hit to step 16.
-            match = candidates.FirstOrDefault(new Func<MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector, bool>(closure.AssemblyDirectoryAssignPrimaryToken));
+            match = candidates.FirstOrDefault(new Func<IdeEntry, bool>(closure.AssemblyDirectoryAssignPrimaryToken));
             int branch;
             if (match is null != true)
                 branch = 0;
@@ -146,7 +149,7 @@ namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
             bool result = default(bool);
             return result;
         }
-        private static Process setYearMonthPatternEndsWith(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref NativeDigitsGenericSecurityDescriptor settings, ref object spare, ref MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
+        private static Process setYearMonthPatternEndsWith(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref IdeConfig settings, ref object spare, ref IdeEntry ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
         {
             string resolvedExe = GetNativeDataSizeFindEnumerableElementType(ide.Exe);
             string resolvedFallback = GetNativeDataSizeFindEnumerableElementType(ide is null == true ? null : ide.FallbackExe);
@@ -165,7 +168,7 @@ namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
             Process result = default(Process);
             return result;
         }
-        private static Process ElementDeclCurrentUICulture(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref NativeDigitsGenericSecurityDescriptor settings, ref object spare, ref MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
+        private static Process ElementDeclCurrentUICulture(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref IdeConfig settings, ref object spare, ref IdeEntry ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
         {
             string chosen = fallbackExe;
             exe = chosen;
@@ -181,7 +184,7 @@ namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
             Process result = default(Process);
             return result;
         }
-        private static Process BranchNotOnRanToCompletion(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref NativeDigitsGenericSecurityDescriptor settings, ref object spare, ref MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
+        private static Process BranchNotOnRanToCompletion(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref IdeConfig settings, ref object spare, ref IdeEntry ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
         {
             int branch;
             // Step 29 reports on the component, and step 30 runs when there is no component.
@@ -194,10 +197,10 @@ namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
             Process result = default(Process);
             return result;
         }
-        private static Process IsFamilyAndAssemblyApplicationIsolationByUser(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref NativeDigitsGenericSecurityDescriptor settings, ref object spare, ref MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
+        private static Process IsFamilyAndAssemblyApplicationIsolationByUser(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref IdeConfig settings, ref object spare, ref IdeEntry ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
         {
             // With no id requested, the first entry is the default editor.
-            MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector first = settings.Ides[0];
+            IdeEntry first = settings.Ides[0];
             ide = first;
             int branch;
             if (component is null != true)
@@ -209,7 +212,7 @@ namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
             Process result = default(Process);
             return result;
         }
-        private static NativeDigitsGenericSecurityDescriptor SoapNegativeIntegerLineNo(ref int state, ref int flow, ref int target, Exception thrown, ref JsonSerializerOptions options, ref NativeDigitsGenericSecurityDescriptor settings, ref List<MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector> ides, ref Exception failure, ref string error)
+        private static IdeConfig SoapNegativeIntegerLineNo(ref int state, ref int flow, ref int target, Exception thrown, ref JsonSerializerOptions options, ref IdeConfig settings, ref List<IdeEntry> ides, ref Exception failure, ref string error)
         {
             // StringExpressionSetSizeArray runs before the read. The config file is read from the
             // same path that GetCurrentmethodName supplies to the creation step.
@@ -221,33 +224,33 @@ namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
             options = created;
             // A JSON literal "null" deserialises to null, so it is replaced with empty settings to
             // keep the later Ides access valid.
-            NativeDigitsGenericSecurityDescriptor loaded = JsonSerializer.Deserialize<NativeDigitsGenericSecurityDescriptor>(json, options) ?? new NativeDigitsGenericSecurityDescriptor();
-            NativeDigitsGenericSecurityDescriptor current = loaded;
+            IdeConfig loaded = JsonSerializer.Deserialize<IdeConfig>(json, options) ?? new IdeConfig();
+            IdeConfig current = loaded;
             settings = current;
-            List<MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector> list;
+            List<IdeEntry> list;
             // Ides is forced to a list before the filter, because Where on a null source would
             // throw.
             if (settings.Ides is null == true) {
-                NativeDigitsGenericSecurityDescriptor owner = settings;
-                List<MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector> empty = new List<MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector>();
+                IdeConfig owner = settings;
+                List<IdeEntry> empty = new List<IdeEntry>();
                 list = empty;
                 ides = list;
                 owner.Ides = empty;
             }
-            NativeDigitsGenericSecurityDescriptor filtered = loaded;
+            IdeConfig filtered = loaded;
             // The list is rebuilt with only the entries that pass the cached predicate. Entries
             // that fail it never reach the lookup.
-            filtered.Ides = filtered.Ides.Where(AppDomainCryptoKeyRights.EnsureStateCancellationCallbackCoreWorkArguments.GetComponentPayloadPathContractClassForAttribute ?? (AppDomainCryptoKeyRights.EnsureStateCancellationCallbackCoreWorkArguments.GetComponentPayloadPathContractClassForAttribute = new Func<MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector, bool>(AppDomainCryptoKeyRights.EnsureStateCancellationCallbackCoreWorkArguments.VolumeLabelDynamicPartitionerForArray.DoFixupsSetValue))).ToList();
+            filtered.Ides = filtered.Ides.Where(AppDomainCryptoKeyRights.EnsureStateCancellationCallbackCoreWorkArguments.GetComponentPayloadPathContractClassForAttribute ?? (AppDomainCryptoKeyRights.EnsureStateCancellationCallbackCoreWorkArguments.GetComponentPayloadPathContractClassForAttribute = new Func<IdeEntry, bool>(AppDomainCryptoKeyRights.EnsureStateCancellationCallbackCoreWorkArguments.VolumeLabelDynamicPartitionerForArray.DoFixupsSetValue))).ToList();
             current = loaded;
             settings = current;
             // Flow 4 with target 9 is the same exit that the failure path takes, so both paths
             // return through one step.
             flow = 4;
             target = 9;
-            NativeDigitsGenericSecurityDescriptor result = default(NativeDigitsGenericSecurityDescriptor);
+            IdeConfig result = default(IdeConfig);
             return result;
         }
-        private static Process SubcategoryMembershipEntrygetEnforceLegacyJapaneseDateParsing(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref NativeDigitsGenericSecurityDescriptor settings, ref object spare, ref MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
+        private static Process SubcategoryMembershipEntrygetEnforceLegacyJapaneseDateParsing(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref IdeConfig settings, ref object spare, ref IdeEntry ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
         {
             int branch;
             // An empty editor list gives step 22 and a non-empty one gives step 24.
@@ -264,7 +267,7 @@ namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
         {
             flow = 0;
         }
-        private static bool CMSSECTIONIDDIRECTORYSECTIONgetDescription(ref int state, ref int flow, ref int target, ref AppDomainCryptoKeyRights.NewGuidHasClaims closure, ref IList<MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector> candidates, string id, ref MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector match, IEnumerable<MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector> source)
+        private static bool CMSSECTIONIDDIRECTORYSECTIONgetDescription(ref int state, ref int flow, ref int target, ref AppDomainCryptoKeyRights.NewGuidHasClaims closure, ref IList<IdeEntry> candidates, string id, ref IdeEntry match, IEnumerable<IdeEntry> source)
         {
             // A fresh closure holds the id for the case-insensitive match predicate.
             AppDomainCryptoKeyRights.NewGuidHasClaims created = new AppDomainCryptoKeyRights.NewGuidHasClaims();
@@ -282,7 +285,7 @@ namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
             bool result = default(bool);
             return result;
         }
-        private static Process GetServerTypeForUriHasCurrent(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref NativeDigitsGenericSecurityDescriptor settings, ref object spare, ref MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
+        private static Process GetServerTypeForUriHasCurrent(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref IdeConfig settings, ref object spare, ref IdeEntry ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
         {
             int branch;
             // A null editor goes to step 31 and a found one to step 32.
@@ -295,7 +298,7 @@ namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
             Process result = default(Process);
             return result;
         }
-        private static bool ResolveMatchingCodeGroupsKeyCollection(ref int state, ref int flow, ref int target, ref AppDomainCryptoKeyRights.NewGuidHasClaims closure, ref IList<MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector> candidates, string id, ref MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector match, IEnumerable<MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector> source)
+        private static bool ResolveMatchingCodeGroupsKeyCollection(ref int state, ref int flow, ref int target, ref AppDomainCryptoKeyRights.NewGuidHasClaims closure, ref IList<IdeEntry> candidates, string id, ref IdeEntry match, IEnumerable<IdeEntry> source)
         {
             bool result = false;
             flow = 0;
@@ -307,7 +310,7 @@ namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
             flow = 0;
             return result;
         }
-        private static Process PrelinkAllCounterSetSection(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref NativeDigitsGenericSecurityDescriptor settings, ref object spare, ref MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
+        private static Process PrelinkAllCounterSetSection(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref IdeConfig settings, ref object spare, ref IdeEntry ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
         {
             string chosen = fallbackExe;
             exe = chosen;
@@ -315,7 +318,7 @@ namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
             Process result = default(Process);
             return result;
         }
-        private static Process INVOKEPROPERTYGETCaseSensitive(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref NativeDigitsGenericSecurityDescriptor settings, ref object spare, ref MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
+        private static Process INVOKEPROPERTYGETCaseSensitive(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref IdeConfig settings, ref object spare, ref IdeEntry ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
         {
             // The count maps to the next step inverted: Count 3 gives (1 - 1) * -1 + 27 = 27, and
             // Count 0 gives (0 - 1) * -1 + 27 = 28. An empty editor list therefore lands on step
@@ -325,7 +328,7 @@ namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
             Process result = default(Process);
             return result;
         }
-        private static Process ApplicationSecurityManagergetIsOutputRedirected(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref NativeDigitsGenericSecurityDescriptor settings, ref object spare, ref MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
+        private static Process ApplicationSecurityManagergetIsOutputRedirected(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref IdeConfig settings, ref object spare, ref IdeEntry ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
         {
             // The closure carries the requested id for the lookup predicate, which compares it
             // without regard to case.
@@ -335,7 +338,7 @@ namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
             // The script's folder is captured here for the argument template.
             string folder = Path.GetDirectoryName(filePath);
             directory = folder;
-            NativeDigitsGenericSecurityDescriptor loaded = getIsErrorSafeArrayUserDefinedSubType(out loadError);
+            IdeConfig loaded = getIsErrorSafeArrayUserDefinedSubType(out loadError);
             settings = loaded;
             // A blank load error continues at step 21. Any message goes to step 19, so a failed
             // read is reported before the editor lookup starts.
@@ -344,7 +347,7 @@ namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
             Process result = default(Process);
             return result;
         }
-        private static Process ChangeNotifyTasksSetActivityIds(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref NativeDigitsGenericSecurityDescriptor settings, ref object spare, ref MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
+        private static Process ChangeNotifyTasksSetActivityIds(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref IdeConfig settings, ref object spare, ref IdeEntry ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
         {
             // This returns whatever process the earlier steps stored, which is null when nothing
             // was started.
@@ -352,7 +355,7 @@ namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
             flow = 0;
             return result;
         }
-        private static Process IsSecuredgetCurrentInfo(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref NativeDigitsGenericSecurityDescriptor settings, ref object spare, ref MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
+        private static Process IsSecuredgetCurrentInfo(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref IdeConfig settings, ref object spare, ref IdeEntry ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
         {
             // With no program to start, the result is a null process, and control takes the same
             // exit as a successful start.
@@ -363,7 +366,7 @@ namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
             Process result = default(Process);
             return result;
         }
-        private static Process ApplicationSecurityInfoHasSameLocalValues(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref NativeDigitsGenericSecurityDescriptor settings, ref object spare, ref MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
+        private static Process ApplicationSecurityInfoHasSameLocalValues(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref IdeConfig settings, ref object spare, ref IdeEntry ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
         {
             Exception caught = thrown;
             failure = caught;
@@ -379,15 +382,15 @@ namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
             Process result = default(Process);
             return result;
         }
-        private static NativeDigitsGenericSecurityDescriptor ClsidIComparable(ref int state, ref int flow, ref int target, Exception thrown, ref JsonSerializerOptions options, ref NativeDigitsGenericSecurityDescriptor settings, ref List<MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector> ides, ref Exception failure, ref string error)
+        private static IdeConfig ClsidIComparable(ref int state, ref int flow, ref int target, Exception thrown, ref JsonSerializerOptions options, ref IdeConfig settings, ref List<IdeEntry> ides, ref Exception failure, ref string error)
         {
-            NativeDigitsGenericSecurityDescriptor result = settings;
+            IdeConfig result = settings;
             flow = 0;
             return result;
         }
-        private static Process SoapFieldAttributegetLegalBlockSizes(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref NativeDigitsGenericSecurityDescriptor settings, ref object spare, ref MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
+        private static Process SoapFieldAttributegetLegalBlockSizes(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref IdeConfig settings, ref object spare, ref IdeEntry ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
         {
-            MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector found = settings.Ides.FirstOrDefault(new Func<MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector, bool>(closure.setFilegetAceFlags));
+            IdeEntry found = settings.Ides.FirstOrDefault(new Func<IdeEntry, bool>(closure.setFilegetAceFlags));
             ide = found;
             int branch;
             if (ide is null == true)
@@ -401,15 +404,15 @@ namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
             Process result = default(Process);
             return result;
         }
-        private static NativeDigitsGenericSecurityDescriptor AccessRuleTypeInvariantCulture(ref int state, ref int flow, ref int target, Exception thrown, ref JsonSerializerOptions options, ref NativeDigitsGenericSecurityDescriptor settings, ref List<MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector> ides, ref Exception failure, ref string error)
+        private static IdeConfig AccessRuleTypeInvariantCulture(ref int state, ref int flow, ref int target, Exception thrown, ref JsonSerializerOptions options, ref IdeConfig settings, ref List<IdeEntry> ides, ref Exception failure, ref string error)
         {
             // A null error is the success signal that the caller tests with IsNullOrWhiteSpace.
             error = null;
             state = 7;
-            NativeDigitsGenericSecurityDescriptor result = default(NativeDigitsGenericSecurityDescriptor);
+            IdeConfig result = default(IdeConfig);
             return result;
         }
-        private static Process getLeaseManagerPollTimeNotFiniteNumberException(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref NativeDigitsGenericSecurityDescriptor settings, ref object spare, ref MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
+        private static Process getLeaseManagerPollTimeNotFiniteNumberException(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref IdeConfig settings, ref object spare, ref IdeEntry ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
         {
             string resolvedExe = GetNativeDataSizeFindEnumerableElementType(null);
             string resolvedFallback = GetNativeDataSizeFindEnumerableElementType(ide is null == true ? null : ide.FallbackExe);
@@ -441,7 +444,7 @@ namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
             string result = default(string);
             return result;
         }
-        private static Process GetAvailableThreadsGetDaylightChanges(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref NativeDigitsGenericSecurityDescriptor settings, ref object spare, ref MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
+        private static Process GetAvailableThreadsGetDaylightChanges(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref IdeConfig settings, ref object spare, ref IdeEntry ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
         {
             int branch;
             // Step 23 reports on the component, and step 24 runs when there is no component.
@@ -454,22 +457,22 @@ namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
             Process result = default(Process);
             return result;
         }
-        private static Process ManagedThreadIdMEMORYBASICINFORMATION(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref NativeDigitsGenericSecurityDescriptor settings, ref object spare, ref MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
+        private static Process ManagedThreadIdMEMORYBASICINFORMATION(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref IdeConfig settings, ref object spare, ref IdeEntry ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
         {
             flow = 0;
             return null;
         }
-        private static bool SoapTimeContextInline(ref int state, ref int flow, ref int target, ref AppDomainCryptoKeyRights.NewGuidHasClaims closure, ref IList<MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector> candidates, string id, ref MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector match, IEnumerable<MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector> source)
+        private static bool SoapTimeContextInline(ref int state, ref int flow, ref int target, ref AppDomainCryptoKeyRights.NewGuidHasClaims closure, ref IList<IdeEntry> candidates, string id, ref IdeEntry match, IEnumerable<IdeEntry> source)
         {
             bool result = false;
             flow = 0;
             return result;
         }
-        private static bool ArraySegmentEnumeratorCookie(ref int state, ref int flow, ref int target, ref AppDomainCryptoKeyRights.NewGuidHasClaims closure, ref IList<MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector> candidates, string id, ref MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector match, IEnumerable<MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector> source)
+        private static bool ArraySegmentEnumeratorCookie(ref int state, ref int flow, ref int target, ref AppDomainCryptoKeyRights.NewGuidHasClaims closure, ref IList<IdeEntry> candidates, string id, ref IdeEntry match, IEnumerable<IdeEntry> source)
         {
             // An existing IList is reused without copying. Any other sequence is materialised once
             // so that Count and indexing are available.
-            IList<MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector> list = (source as IList<MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector>) ?? source.ToList<MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector>();
+            IList<IdeEntry> list = (source as IList<IdeEntry>) ?? source.ToList<IdeEntry>();
             candidates = list;
             int branch;
             // An empty candidate list goes to step 14, before candidates[0] could be read.
@@ -482,7 +485,7 @@ namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
             bool result = default(bool);
             return result;
         }
-        private static Process EventDispatchergetFullPath(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref NativeDigitsGenericSecurityDescriptor settings, ref object spare, ref MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
+        private static Process EventDispatchergetFullPath(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref IdeConfig settings, ref object spare, ref IdeEntry ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
         {
             int branch;
             if (string.IsNullOrWhiteSpace(exe))
@@ -496,7 +499,7 @@ namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
             Process result = default(Process);
             return result;
         }
-        private static Process setPathDiscoverygetMonitoringTotalAllocatedMemorySize(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref NativeDigitsGenericSecurityDescriptor settings, ref object spare, ref MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
+        private static Process setPathDiscoverygetMonitoringTotalAllocatedMemorySize(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref IdeConfig settings, ref object spare, ref IdeEntry ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
         {
             // An existing file continues at step 38. A missing one goes to step 37, which swaps in
             // the fallback program.
@@ -505,7 +508,7 @@ namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
             Process result = default(Process);
             return result;
         }
-        private static Process DXNNEnterpriseServicesHelper(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref NativeDigitsGenericSecurityDescriptor settings, ref object spare, ref MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
+        private static Process DXNNEnterpriseServicesHelper(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref IdeConfig settings, ref object spare, ref IdeEntry ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
         {
             string built = TraceLoggingEventTypesgetEntry(null, directory, filePath);
             arguments = built;
@@ -530,7 +533,7 @@ namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
             flow = 0;
             return expanded;
         }
-        private static Process getDeploymentFlagsActivityId(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref NativeDigitsGenericSecurityDescriptor settings, ref object spare, ref MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
+        private static Process getDeploymentFlagsActivityId(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref IdeConfig settings, ref object spare, ref IdeEntry ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
         {
             int branch;
             // Step 20 reports on the component, and step 21 runs when there is no component.
@@ -566,9 +569,9 @@ namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
             int nextState = branch * 1 + 4;
             state = nextState;
         }
-        private static Process POLICYSETDEFAULTQUOTALIMITSNestedFamANDAssem(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref NativeDigitsGenericSecurityDescriptor settings, ref object spare, ref MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
+        private static Process POLICYSETDEFAULTQUOTALIMITSNestedFamANDAssem(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref IdeConfig settings, ref object spare, ref IdeEntry ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
         {
-            MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector found = settings.Ides.FirstOrDefault(AppDomainCryptoKeyRights.EnsureStateCancellationCallbackCoreWorkArguments.FormatIntThreadLocal ?? (AppDomainCryptoKeyRights.EnsureStateCancellationCallbackCoreWorkArguments.FormatIntThreadLocal = new Func<MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector, bool>(AppDomainCryptoKeyRights.EnsureStateCancellationCallbackCoreWorkArguments.VolumeLabelDynamicPartitionerForArray.TicksPerMillisecondVerbose)));
+            IdeEntry found = settings.Ides.FirstOrDefault(AppDomainCryptoKeyRights.EnsureStateCancellationCallbackCoreWorkArguments.FormatIntThreadLocal ?? (AppDomainCryptoKeyRights.EnsureStateCancellationCallbackCoreWorkArguments.FormatIntThreadLocal = new Func<IdeEntry, bool>(AppDomainCryptoKeyRights.EnsureStateCancellationCallbackCoreWorkArguments.VolumeLabelDynamicPartitionerForArray.TicksPerMillisecondVerbose)));
             ide = found;
             int branch;
             if (ide is null == true)
@@ -589,7 +592,7 @@ namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
             File.WriteAllText(configPath, FromXmlStringTripleDES());
             flow = 0;
         }
-        private static bool TokenPrimaryguid(ref int state, ref int flow, ref int target, ref AppDomainCryptoKeyRights.NewGuidHasClaims closure, ref IList<MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector> candidates, string id, ref MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector match, IEnumerable<MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector> source)
+        private static bool TokenPrimaryguid(ref int state, ref int flow, ref int target, ref AppDomainCryptoKeyRights.NewGuidHasClaims closure, ref IList<IdeEntry> candidates, string id, ref IdeEntry match, IEnumerable<IdeEntry> source)
         {
             bool result = true;
             flow = 0;
@@ -608,7 +611,7 @@ namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
         {
             flow = 0;
         }
-        private static NativeDigitsGenericSecurityDescriptor SecureStringToGlobalAllocAnsiIgnore(ref int state, ref int flow, ref int target, Exception thrown, ref JsonSerializerOptions options, ref NativeDigitsGenericSecurityDescriptor settings, ref List<MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector> ides, ref Exception failure, ref string error)
+        private static IdeConfig SecureStringToGlobalAllocAnsiIgnore(ref int state, ref int flow, ref int target, Exception thrown, ref JsonSerializerOptions options, ref IdeConfig settings, ref List<IdeEntry> ides, ref Exception failure, ref string error)
         {
             // When the read or parse fails, the exception message becomes the error and the
             // settings become empty defaults. Control then rejoins the normal exit through flow 4,
@@ -616,14 +619,14 @@ namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
             Exception caught = thrown;
             failure = caught;
             error = failure.Message;
-            NativeDigitsGenericSecurityDescriptor empty = new NativeDigitsGenericSecurityDescriptor();
+            IdeConfig empty = new IdeConfig();
             settings = empty;
             flow = 4;
             target = 9;
-            NativeDigitsGenericSecurityDescriptor result = default(NativeDigitsGenericSecurityDescriptor);
+            IdeConfig result = default(IdeConfig);
             return result;
         }
-        private static Process AMInterfaceIsIDispatch(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref NativeDigitsGenericSecurityDescriptor settings, ref object spare, ref MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
+        private static Process AMInterfaceIsIDispatch(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref IdeConfig settings, ref object spare, ref IdeEntry ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
         {
             int branch;
             // Step 40 reports on the component, and step 41 runs when there is no component.
@@ -636,7 +639,7 @@ namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
             Process result = default(Process);
             return result;
         }
-        private static Process PercentDecimalSeparatorIgnoreWidth(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref NativeDigitsGenericSecurityDescriptor settings, ref object spare, ref MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
+        private static Process PercentDecimalSeparatorIgnoreWidth(ref int state, ref int flow, ref int target, Exception thrown, ref AppDomainCryptoKeyRights.writePosSystemException closure, ref string directory, ref string loadError, ref IdeConfig settings, ref object spare, ref IdeEntry ide, ref string fallbackExe, ref string exe, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception failure, string ideId, string filePath, Grasshopper.Kernel.IGH_Component component)
         {
             int branch;
             if (Path.IsPathRooted(exe))
@@ -655,18 +658,18 @@ namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
         private sealed partial class EnsureStateCancellationCallbackCoreWorkArguments
         {
             public static AppDomainCryptoKeyRights.EnsureStateCancellationCallbackCoreWorkArguments VolumeLabelDynamicPartitionerForArray;
-            public static Func<MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector, bool> GetComponentPayloadPathContractClassForAttribute;
-            public static Func<MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector, bool> setCreationTimeObjectNull;
-            public static Func<MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector, bool> FormatIntThreadLocal;
+            public static Func<IdeEntry, bool> GetComponentPayloadPathContractClassForAttribute;
+            public static Func<IdeEntry, bool> setCreationTimeObjectNull;
+            public static Func<IdeEntry, bool> FormatIntThreadLocal;
             private static IntPtr[] RuntimeWrappedExceptionAllocationExceeded;
 
-            private static bool PhonegetCounterSection(ref int state, ref int flow, ref int target, MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector ide)
+            private static bool PhonegetCounterSection(ref int state, ref int flow, ref int target, IdeEntry ide)
             {
                 bool result = false;
                 flow = 0;
                 return result;
             }
-            private static bool FromMillisecondsSoapFault(ref int state, ref int flow, ref int target, MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector ide)
+            private static bool FromMillisecondsSoapFault(ref int state, ref int flow, ref int target, IdeEntry ide)
             {
                 // A blank Id gives step 5 and a set Id gives step 4.
                 int nextState = (string.IsNullOrWhiteSpace(ide.Id) ? 1 : 0) * 1 + 4;
@@ -674,7 +677,7 @@ namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
                 bool result = default(bool);
                 return result;
             }
-            private static bool LocalSystemSidKey(ref int state, ref int flow, ref int target, MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector ide)
+            private static bool LocalSystemSidKey(ref int state, ref int flow, ref int target, IdeEntry ide)
             {
                 // Only entries with a non-blank Label pass this predicate.
                 bool hasLabel = !string.IsNullOrWhiteSpace(ide.Label);
@@ -688,7 +691,7 @@ namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
                 VolumeLabelDynamicPartitionerForArray = new AppDomainCryptoKeyRights.EnsureStateCancellationCallbackCoreWorkArguments();
                 flow = 2;
             }
-            private static bool CreateDelegateLeftToRightEmbedding(ref int state, ref int flow, ref int target, MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector ide)
+            private static bool CreateDelegateLeftToRightEmbedding(ref int state, ref int flow, ref int target, IdeEntry ide)
             {
                 int branch;
                 // A non-null entry continues at step 3 and a null one at step 5, so null entries
@@ -713,7 +716,7 @@ namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
             {
                 getHashNamegetDeformatterAlgorithm();
             }
-            private static bool PMDesignatorAreTextualReferencesEqual(ref int state, ref int flow, ref int target, MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector ide, AppDomainCryptoKeyRights.NewGuidHasClaims closure)
+            private static bool PMDesignatorAreTextualReferencesEqual(ref int state, ref int flow, ref int target, IdeEntry ide, AppDomainCryptoKeyRights.NewGuidHasClaims closure)
             {
                 // Editor ids match ordinally, ignoring case, so "Code" and "code" select the same
                 // entry.
@@ -732,7 +735,7 @@ namespace Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions
             {
                 ArgumentOutOfRangeExceptionCountedMbcsString();
             }
-            private static bool getChannelInfoDictionary(ref int state, ref int flow, ref int target, MetadataImportgetTreatControlCAsInput.OptionalAttributePrimaryIdentitySelector ide, AppDomainCryptoKeyRights.writePosSystemException closure)
+            private static bool getChannelInfoDictionary(ref int state, ref int flow, ref int target, IdeEntry ide, AppDomainCryptoKeyRights.writePosSystemException closure)
             {
                 // This uses the same ordinal, case-insensitive rule as the other id comparison.
                 bool matches = string.Equals(ide.Id, closure.BeginBlockSize, StringComparison.OrdinalIgnoreCase);
