@@ -76,6 +76,28 @@ namespace Security.Tests
         }
 
         [Fact]
+        public void PlacingAComponent_RegistersTheResolver_ForAssembliesBesideThePlugin()
+        {
+            // The plug-in in a folder of its own, with an assembly beside it that the host's own
+            // probing cannot find.
+            string binOfPlugin = Path.GetDirectoryName(new Uri(typeof(GhostWriter.Runtime.AssemblyResolver).Assembly.CodeBase).LocalPath);
+            File.Copy(Path.Combine(binOfPlugin, "Security.dll"), P("Security.dll"));
+            string probe = "SecurityProbe" + Guid.NewGuid().ToString("N");
+            var compilation = Microsoft.CodeAnalysis.CSharp.CSharpCompilation.Create(probe,
+                new[] { Microsoft.CodeAnalysis.CSharp.CSharpSyntaxTree.ParseText("public class Probe { }") },
+                new[] { Microsoft.CodeAnalysis.MetadataReference.CreateFromFile(typeof(object).Assembly.Location) },
+                new Microsoft.CodeAnalysis.CSharp.CSharpCompilationOptions(Microsoft.CodeAnalysis.OutputKind.DynamicallyLinkedLibrary));
+            using (var file = File.Create(P(probe + ".dll")))
+                Assert.True(compilation.Emit(file).Success);
+            Assert.Throws<FileNotFoundException>(() => Assembly.Load(probe));
+
+            // Grasshopper makes an instance of each component type when it loads the plug-in.
+            Activator.CreateInstance(Assembly.LoadFile(P("Security.dll")).GetType("GhostWriter.CodeIDECSharpComponent"));
+
+            Assert.Equal(probe, Assembly.Load(probe).GetName().Name);
+        }
+
+        [Fact]
         public void GooConverter_UnwrapsGrasshopperValuesToPlainValues()
         {
             Assert.Equal(2.5, GooConverter.ToScriptValue(new GH_Number(2.5)));
