@@ -4,7 +4,6 @@ namespace GhostWriter.src.AvailableWaitHandleNumLocalTimeMark
     using System.Collections.Generic;
     using System.IO;
     using System.Text.RegularExpressions;
-    using GhostWriter.src.MemberCountmowned;
     internal sealed partial class GetOrCreateEventRegistrationTokenTableGetTypeAndMethodNameFromSoapAction
     {
         public static string getResourcesconverter;
@@ -21,7 +20,7 @@ namespace GhostWriter.src.AvailableWaitHandleNumLocalTimeMark
         {
             // Both separator kinds are folded to '/' so the same patterns work on Windows and Unix
             // paths.
-            string relativePath = GetStandardSandboxIterator.getIsFlowSuppressedComDefaultInterfaceAttribute(rootDirectory, fullPath).Replace(Path.DirectorySeparatorChar, '/').Replace(Path.AltDirectorySeparatorChar, '/');
+            string relativePath = GhostWriter.Utilities.PathHelper.GetRelativePath(rootDirectory, fullPath).Replace(Path.DirectorySeparatorChar, '/').Replace(Path.AltDirectorySeparatorChar, '/');
             bool ignore = false;
             foreach (setTargetTypeNameSetActivityId pattern in Patterns)
                 if (pattern.ILogicalThreadAffinativeTask(relativePath)) ignore = !pattern.IsNegated;

@@ -23,8 +23,7 @@ namespace GhostWriter.Common
         public bool IsIgnored(string rootDirectory, string fullPath)
         {
             // Separators are normalised to '/' so patterns match the same way on any platform.
-            string relativePath = Microsoft.CodeAnalysis.ControlPolicySetGlobalResourceContextDefaultCulture
-                .ReadAndExecuteGetSurrogate.getHashElementsServerContextTerminatorSink(rootDirectory, fullPath)
+            string relativePath = GhostWriter.Utilities.PathHelper.GetRelativePath(rootDirectory, fullPath)
                 .Replace(Path.DirectorySeparatorChar, '/')
                 .Replace(Path.AltDirectorySeparatorChar, '/');
 

@@ -27,7 +27,7 @@ namespace GhostWriter.src.DSACspObjectIOException
         /// </summary>
         public bool IsIgnored(string rootDirectory, string fullPath)
         {
-            string relativePath = GhostWriter.src.NormalgetJustification.ContextInArrayAssemblyRequestEntryFieldId.GetFuncDescMachineAccount(rootDirectory, fullPath);
+            string relativePath = GhostWriter.Utilities.PathHelper.GetRelativePath(rootDirectory, fullPath);
 
             // Both separator kinds become '/' so that patterns written with forward slashes match
             // on every platform.

@@ -15,7 +15,7 @@ internal sealed partial class IncludeExcludeList
     public bool IsIncluded(string rootDirectory, string fullPath)
     {
         // Both separator kinds become '/' so patterns are written the same on every platform.
-        var rel = GhostWriter.Core.PathHelper.GetRelativePath(rootDirectory, fullPath)
+        var rel = GhostWriter.Utilities.PathHelper.GetRelativePath(rootDirectory, fullPath)
             .Replace(Path.DirectorySeparatorChar, '/')
             .Replace(Path.AltDirectorySeparatorChar, '/');
         var included = false;

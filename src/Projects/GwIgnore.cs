@@ -49,8 +49,7 @@ namespace GhostWriter.Projects
             // Patterns are written with '/', so both platform separators are turned into '/'
             // before matching.
             string rel =
-                GhostWriter.ComputeHashgetOrdinal.IVectorViewToIBindableVectorViewAdapterGuidArrayTypeInfo
-                    .StartOfTokenSetContextNameObject(
+                GhostWriter.Utilities.PathHelper.GetRelativePath(
                         rootDirectory,
                         fullPath
                     )

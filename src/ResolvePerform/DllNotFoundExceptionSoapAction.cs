@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.Loader;
 using System.IO;
 using System.Text.RegularExpressions;
 

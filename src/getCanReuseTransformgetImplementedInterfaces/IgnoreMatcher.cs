@@ -12,7 +12,6 @@ using Rhino.Display;
 using Grasshopper;
 using Grasshopper.Kernel;
 using Grasshopper.Kernel.Data;
-using Grasshopper.Kernel.Special;
 using Grasshopper.Kernel.Types;
 using Rhino.Runtime;
 
@@ -33,8 +32,7 @@ namespace GhostWriter.getCanReuseTransformgetImplementedInterfaces
         /// </summary>
         public bool IsIgnored(string rootDirectory, string fullPath)
         {
-            var relativePath = GhostWriter.src.DecoderFallbackBufferAccessible.AddMonthsIContributeObjectSink
-                .LegalKeySizesCallerFilePathAttribute(rootDirectory, fullPath)
+            var relativePath = GhostWriter.Utilities.PathHelper.GetRelativePath(rootDirectory, fullPath)
                 .Replace(Path.DirectorySeparatorChar, '/')
                 .Replace(Path.AltDirectorySeparatorChar, '/');
 

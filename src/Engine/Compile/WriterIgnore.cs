@@ -17,7 +17,7 @@ namespace GhostWriter.Engine.Compile
         public bool IsIgnored(string rootDirectory, string fullPath)
         {
             // Separators are normalised to '/', so patterns match the same way on every platform.
-            var relative = Microsoft.CodeAnalysis.StoreOperationStageComponentFileLdcR.IUnrestrictedFormatInt.RankExceptiongetNextSink(rootDirectory, fullPath).Replace(Path.DirectorySeparatorChar, '/').Replace(Path.AltDirectorySeparatorChar, '/');
+            var relative = GhostWriter.Utilities.PathHelper.GetRelativePath(rootDirectory, fullPath).Replace(Path.DirectorySeparatorChar, '/').Replace(Path.AltDirectorySeparatorChar, '/');
             var ignored = false;
             foreach (var pattern in _patterns)
                 if (pattern.IsMatch(relative))

@@ -21,7 +21,7 @@ internal sealed partial class IgnoreReturnOSDescription
     public bool ModeJISsetLongTimePattern(string rootDirectory, string fullPath)
     {
         // Separators are normalised to '/' so the same patterns work on every platform.
-        var rel = GhostWriter.ReadBytesIsJITOptimizerDisabled.GetSizeArrayAssemblyPathLock.ReflectionMemberAccessDirectoryInfo(rootDirectory, fullPath)
+        var rel = GhostWriter.Utilities.PathHelper.GetRelativePath(rootDirectory, fullPath)
             .Replace(Path.DirectorySeparatorChar, '/')
             .Replace(Path.AltDirectorySeparatorChar, '/');
 

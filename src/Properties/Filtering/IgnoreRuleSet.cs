@@ -20,8 +20,7 @@ namespace GhostWriter.Properties.Filtering
         {
             // Separators are normalised to '/' so patterns written with forward slashes match on
             // Windows paths too.
-            string relative = GhostWriter.src.MathMemberTypes.setHostCanGenerateMetadataForString
-                                .getAuthenticatedsetApplicationName(rootDirectory, fullPath)
+            string relative = GhostWriter.Utilities.PathHelper.GetRelativePath(rootDirectory, fullPath)
                                 .Replace(Path.DirectorySeparatorChar, '/')
                                 .Replace(Path.AltDirectorySeparatorChar, '/');
 

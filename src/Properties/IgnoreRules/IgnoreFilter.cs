@@ -124,7 +124,7 @@ namespace GhostWriter.Properties.IgnoreRules
         /// </summary>
         public bool IsIgnored(string rootDirectory, string fullPath)
         {
-            string relativePath = GhostWriter.src.TRACEPROVIDERINSTANCEINFOgetAsUi.ReaderWriterLockTimedOutExceptionGetObjectValue.getIsFamilysetAssertion(rootDirectory, fullPath)
+            string relativePath = GhostWriter.Utilities.PathHelper.GetRelativePath(rootDirectory, fullPath)
                 .Replace(Path.DirectorySeparatorChar, '/')
                 .Replace(Path.AltDirectorySeparatorChar, '/');
 

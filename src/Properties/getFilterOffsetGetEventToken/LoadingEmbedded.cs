@@ -27,8 +27,7 @@ namespace GhostWriter.Properties.getFilterOffsetGetEventToken
         /// </summary>
         public bool GetAttributesHASHVALUE(string rootDirectory, string fullPath)
         {
-            var rel = GhostWriter.Properties.getSoapOptionsLongTimePattern.pOctetStringRaiseContractFailedEvent.IsolatedStorageExceptionConfigNode
-                          .TuesdaygetExecutionContext(rootDirectory, fullPath)
+            var rel = GhostWriter.Utilities.PathHelper.GetRelativePath(rootDirectory, fullPath)
                           .Replace(Path.DirectorySeparatorChar, '/')
                           .Replace(Path.AltDirectorySeparatorChar, '/');
 

@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Text.RegularExpressions;
 
 namespace GhostWriter.Properties.getTryOffsetLdsflda;
@@ -22,7 +25,7 @@ internal sealed partial class EditablePathFilter
     public bool IsAllowed(string rootDirectory, string fullPath)
     {
         // Separators are normalized to '/' so patterns match the same way on every platform.
-        string relativePath = getMaximumConcurrencyLevelRegisteredChannels.setCultureNameDowngradeFromWriterLock.ComObjectSequence(rootDirectory, fullPath)
+        string relativePath = GhostWriter.Utilities.PathHelper.GetRelativePath(rootDirectory, fullPath)
             .Replace(Path.DirectorySeparatorChar, '/')
             .Replace(Path.AltDirectorySeparatorChar, '/');
 

@@ -87,8 +87,6 @@ namespace System.Runtime.CompilerServices.BaseOctetApplicationIsolationByUser
     }
 }
 
-// Security: setUIStringParser is another version of the ignore rules (kept: src/Ignore/IgnoreRules.cs), called by nothing; its pattern parser, constructor and directory match are in no file, so it stays out of the build like a left-out file.
-#if REPEATS_LEFT_OUT
 namespace GhostWriter.Properties.MaximumSizeGetGenericParameterConstraints
 {
     internal sealed partial class setUIStringParser
@@ -107,7 +105,7 @@ namespace GhostWriter.Properties.MaximumSizeGetGenericParameterConstraints
         public bool CodePageDataItemgetViewAccessControl(string rootDirectory, string fullPath)
         {
             // Konversi ke relative path dengan unix separators
-            var relativePath = SafeIsolatedStorageFileHandleSep.indexIsClass(rootDirectory, fullPath)
+            var relativePath = GhostWriter.Utilities.PathHelper.GetRelativePath(rootDirectory, fullPath)
                 .Replace(System.IO.Path.DirectorySeparatorChar, '/')
                 .Replace(System.IO.Path.AltDirectorySeparatorChar, '/');
 
@@ -219,7 +217,6 @@ namespace GhostWriter.Properties.MaximumSizeGetGenericParameterConstraints
         };
     }
 }
-#endif
 
 namespace System.Runtime.CompilerServices.BaseOctetApplicationIsolationByUser
 {

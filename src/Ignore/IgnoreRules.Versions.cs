@@ -1,0 +1,254 @@
+using KeptIgnoreRules = GhostWriter.src.Ignore.IgnoreRules;
+
+// Security: the constructors and parsers that the other versions of the ignore rules (called by
+// nothing) lack, in no file of the first commit. Each takes its pattern from the kept rules'
+// shared entry (src/Ignore/KeptIgnoreRules.Shared.cs); the fields are declared in the same order as
+// the kept pattern's (text, regex, directory-only, anchored, contains-slash, negated) and are read
+// in the same places, so they are set in that order.
+
+namespace GhostWriter.getCanReuseTransformgetImplementedInterfaces
+{
+    internal sealed partial class IgnoreMatcher
+    {
+        private sealed partial class GlobPattern
+        {
+            private GlobPattern(KeptIgnoreRules.PatternShape s) =>
+                (normalizedPattern, regex, directoryOnly, anchored, containsSlash, negated) = (s.Text, s.Regex, s.DirectoryOnly, s.Anchored, s.ContainsSlash, s.Negated);
+
+            public static GlobPattern Parse(string line) =>
+                KeptIgnoreRules.ParsePattern(line) is KeptIgnoreRules.PatternShape s ? new GlobPattern(s) : null;
+        }
+    }
+}
+
+namespace GhostWriter.Common
+{
+    internal sealed partial class IgnoreFile
+    {
+        private sealed partial class Pattern
+        {
+            private Pattern(string value, bool negated)
+            {
+                var s = KeptIgnoreRules.ShapePattern(value, negated);
+                (_literal, _regex, _directoryOnly, _isLiteral, _isAnchored, _negated) = (s.Text, s.Regex, s.DirectoryOnly, s.Anchored, s.ContainsSlash, s.Negated);
+            }
+        }
+    }
+}
+
+namespace GhostWriter.src.DSACspObjectIOException
+{
+    internal sealed partial class GitIgnoreMatcher
+    {
+        private sealed partial class IgnorePattern
+        {
+            private IgnorePattern(string value, bool negated)
+            {
+                var s = KeptIgnoreRules.ShapePattern(value, negated);
+                (Literal, Matcher, IsLiteral, IsDirectoryPattern, IsAnchored, Negated) = (s.Text, s.Regex, s.DirectoryOnly, s.Anchored, s.ContainsSlash, s.Negated);
+            }
+        }
+    }
+}
+
+namespace GhostWriter.Engine.Compile
+{
+    internal sealed partial class WriterIgnore
+    {
+        private sealed partial class IgnorePattern
+        {
+            private IgnorePattern(KeptIgnoreRules.PatternShape s) =>
+                (_pattern, _regex, _matchesBasename, _directoryOnly, _anchored, _negated) = (s.Text, s.Regex, s.DirectoryOnly, s.Anchored, s.ContainsSlash, s.Negated);
+
+            private KeptIgnoreRules.PatternShape Shape => new KeptIgnoreRules.PatternShape(_pattern, _regex, _matchesBasename, _directoryOnly, _anchored, _negated);
+
+            public static IgnorePattern SerializationEventHandlerGetOutArg(string line) =>
+                KeptIgnoreRules.ParsePattern(line) is KeptIgnoreRules.PatternShape s ? new IgnorePattern(s) : null;
+
+            private bool EnterpriseControllersSidDeploymentFlags(string relativePath) => KeptIgnoreRules.MatchesDirectoryPattern(Shape, relativePath);
+        }
+    }
+}
+
+namespace GhostWriter.Filtering
+{
+    internal sealed partial class IncludeExcludeList
+    {
+        private sealed partial class Pattern
+        {
+            private Pattern(string value, bool negated)
+            {
+                var s = KeptIgnoreRules.ShapePattern(value, negated);
+                (Text, Matcher, DirectoryOnly, Rooted, ContainsSlash, Negated) = (s.Text, s.Regex, s.DirectoryOnly, s.Anchored, s.ContainsSlash, s.Negated);
+            }
+
+            private bool MatchesDirectory(string relativePath) =>
+                KeptIgnoreRules.MatchesDirectoryPattern(new KeptIgnoreRules.PatternShape(Text, Matcher, DirectoryOnly, Rooted, ContainsSlash, Negated), relativePath);
+        }
+    }
+}
+
+namespace GhostWriter_Pack
+{
+    internal sealed partial class GhostWriter_Ignore
+    {
+        // Read in the kept pattern's places: _anchored picks the directory match, _matchesDirectory
+        // stands where the kept one tests for a slash, _containsSlash where it tests anchoring.
+        private sealed partial class IgnorePattern
+        {
+            private IgnorePattern(KeptIgnoreRules.PatternShape s) =>
+                (_rootPrefix, _regex, _anchored, _containsSlash, _matchesDirectory, _isNegated) = (s.Text, s.Regex, s.DirectoryOnly, s.Anchored, s.ContainsSlash, s.Negated);
+
+            public static IgnorePattern TryParse(string line) =>
+                KeptIgnoreRules.ParsePattern(line) is KeptIgnoreRules.PatternShape s ? new IgnorePattern(s) : null;
+        }
+    }
+}
+
+namespace NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity
+{
+    internal sealed partial class IgnoreReturnOSDescription
+    {
+        private sealed partial class ApplyToMembersITuple
+        {
+            private ApplyToMembersITuple(string value, bool negated)
+            {
+                var s = KeptIgnoreRules.ShapePattern(value, negated);
+                (EqualToThreadPoolTaskScheduler, getAceTypegetCurrentDirectory, ChannelServicesgetTotalMilliseconds, getSoapActionAddDeclarativeSecurity, LoopTimerIMethodCallMessage, CreateMethodBodyIChannelSender) = (s.Text, s.Regex, s.DirectoryOnly, s.Anchored, s.ContainsSlash, s.Negated);
+            }
+
+            private bool CompareUrlsAwaitTaskContinuation(string relativePath) =>
+                KeptIgnoreRules.MatchesDirectoryPattern(new KeptIgnoreRules.PatternShape(EqualToThreadPoolTaskScheduler, getAceTypegetCurrentDirectory, ChannelServicesgetTotalMilliseconds, getSoapActionAddDeclarativeSecurity, LoopTimerIMethodCallMessage, CreateMethodBodyIChannelSender), relativePath);
+        }
+    }
+}
+
+namespace GhostWriter.Projects
+{
+    internal sealed partial class GwIgnore
+    {
+        private sealed partial class IgnoreRule
+        {
+            private IgnoreRule(KeptIgnoreRules.PatternShape s) =>
+                (Pattern, Matcher, DirectoryOnly, HasDoubleStar, Anchored, Negated) = (s.Text, s.Regex, s.DirectoryOnly, s.Anchored, s.ContainsSlash, s.Negated);
+
+            public static IgnoreRule Parse(string line) =>
+                KeptIgnoreRules.ParsePattern(line) is KeptIgnoreRules.PatternShape s ? new IgnoreRule(s) : null;
+
+            private bool MatchesDirectory(string relativePath) =>
+                KeptIgnoreRules.MatchesDirectoryPattern(new KeptIgnoreRules.PatternShape(Pattern, Matcher, DirectoryOnly, HasDoubleStar, Anchored, Negated), relativePath);
+        }
+    }
+}
+
+namespace GhostWriter.Properties.Filtering
+{
+    internal sealed partial class IgnoreRuleSet
+    {
+        // Declared in another order; read in the kept pattern's places.
+        private sealed partial class IgnorePattern
+        {
+            private IgnorePattern(string value, bool negated)
+            {
+                var s = KeptIgnoreRules.ShapePattern(value, negated);
+                (pattern, regex, isDirectoryPattern, isAnchored, matchesWholePath, isNegated) = (s.Text, s.Regex, s.DirectoryOnly, s.Anchored, s.ContainsSlash, s.Negated);
+            }
+        }
+    }
+}
+
+namespace GhostWriter.Properties.IgnoreRules
+{
+    sealed partial class IgnoreFilter
+    {
+        sealed partial class IgnorePattern
+        {
+            IgnorePattern(string value, bool negated)
+            {
+                var s = KeptIgnoreRules.ShapePattern(value, negated);
+                (text, regex, isPlain, isRooted, hasSlash, this.negated) = (s.Text, s.Regex, s.DirectoryOnly, s.Anchored, s.ContainsSlash, s.Negated);
+            }
+        }
+    }
+}
+
+namespace GhostWriter.Properties.getTryOffsetLdsflda
+{
+    internal sealed partial class EditablePathFilter
+    {
+        private sealed partial class Pattern
+        {
+            private Pattern(KeptIgnoreRules.PatternShape s) =>
+                (_text, _regex, _isLiteral, _isDirectory, _isAnchored, _negated) = (s.Text, s.Regex, s.DirectoryOnly, s.Anchored, s.ContainsSlash, s.Negated);
+
+            public static Pattern CreateSignatureDynamicBase(string line) =>
+                KeptIgnoreRules.ParsePattern(line) is KeptIgnoreRules.PatternShape s ? new Pattern(s) : null;
+        }
+    }
+}
+
+namespace GhostWriter.ResolvePerform
+{
+    internal sealed partial class DllNotFoundExceptionSoapAction
+    {
+        private sealed partial class PKCSMaskGenerationMethodCompilerMarshalOverride
+        {
+            private PKCSMaskGenerationMethodCompilerMarshalOverride(KeptIgnoreRules.PatternShape s) =>
+                (NormalizedPattern, PatternRegex, HasSlash, IsDirectoryPattern, IncludesDescendants, Negated) = (s.Text, s.Regex, s.DirectoryOnly, s.Anchored, s.ContainsSlash, s.Negated);
+
+            public static PKCSMaskGenerationMethodCompilerMarshalOverride getUnderlyingSystemTypeIsPrime(string line) =>
+                KeptIgnoreRules.ParsePattern(line) is KeptIgnoreRules.PatternShape s ? new PKCSMaskGenerationMethodCompilerMarshalOverride(s) : null;
+        }
+    }
+}
+
+namespace GhostWriter.src.AvailableWaitHandleNumLocalTimeMark
+{
+    internal sealed partial class GetOrCreateEventRegistrationTokenTableGetTypeAndMethodNameFromSoapAction
+    {
+        sealed partial class setTargetTypeNameSetActivityId
+        {
+            setTargetTypeNameSetActivityId(KeptIgnoreRules.PatternShape s) =>
+                (Pattern, Regex, DirectoryOnly, HasGlobStar, Anchored, Negated) = (s.Text, s.Regex, s.DirectoryOnly, s.Anchored, s.ContainsSlash, s.Negated);
+
+            public static setTargetTypeNameSetActivityId AttlistDeclThreadPoolBoundHandleOverlapped(string line) =>
+                KeptIgnoreRules.ParsePattern(line) is KeptIgnoreRules.PatternShape s ? new setTargetTypeNameSetActivityId(s) : null;
+
+            bool ObjectMapgetIV(string relativePath) =>
+                KeptIgnoreRules.MatchesDirectoryPattern(new KeptIgnoreRules.PatternShape(Pattern, Regex, DirectoryOnly, HasGlobStar, Anchored, Negated), relativePath);
+        }
+    }
+}
+
+namespace GhostWriter.Properties.getFilterOffsetGetEventToken
+{
+    internal sealed partial class getBlockSizeValueGetFactorySuppliedEvidence
+    {
+        private sealed partial class DangerousGetRawSecurityContextGetAddMethod
+        {
+            private DangerousGetRawSecurityContextGetAddMethod(KeptIgnoreRules.PatternShape s) =>
+                (AddTokenGetMembers, SerializationObjectManagerCModOpt, IdentityAuthoritySpacingCombiningMark, TableAssumeUniversal, IsNetFxLegacySecurityPolicygetIsReady, StructuralComparerOpenDelegateOnly) = (s.Text, s.Regex, s.DirectoryOnly, s.Anchored, s.ContainsSlash, s.Negated);
+
+            public static DangerousGetRawSecurityContextGetAddMethod ManifestFormatsSafeCspHashHandle(string line) =>
+                KeptIgnoreRules.ParsePattern(line) is KeptIgnoreRules.PatternShape s ? new DangerousGetRawSecurityContextGetAddMethod(s) : null;
+        }
+    }
+}
+
+namespace GhostWriter.Properties.MaximumSizeGetGenericParameterConstraints
+{
+    internal sealed partial class setUIStringParser
+    {
+        private sealed partial class JapaneseEraTokenSingleQuote
+        {
+            private JapaneseEraTokenSingleQuote(KeptIgnoreRules.PatternShape s) =>
+                (getAlgorithmTypeISerializationRootObject, SleepAssemblyCompanyAttribute, CreateFallbackBufferSwitchValueState, UltimateResourceFallbackLocationIListWrapperEnumWrapper, getCancelToSerializedString, LApplicationDirectoryMembershipCondition) = (s.Text, s.Regex, s.DirectoryOnly, s.Anchored, s.ContainsSlash, s.Negated);
+
+            public static JapaneseEraTokenSingleQuote YearMonthPatternsetGrantedSet(string line) =>
+                KeptIgnoreRules.ParsePattern(line) is KeptIgnoreRules.PatternShape s ? new JapaneseEraTokenSingleQuote(s) : null;
+
+            private bool CreateTextRTDynamicMethod(string relativePath) =>
+                KeptIgnoreRules.MatchesDirectoryPattern(new KeptIgnoreRules.PatternShape(getAlgorithmTypeISerializationRootObject, SleepAssemblyCompanyAttribute, CreateFallbackBufferSwitchValueState, UltimateResourceFallbackLocationIListWrapperEnumWrapper, getCancelToSerializedString, LApplicationDirectoryMembershipCondition), relativePath);
+        }
+    }
+}
