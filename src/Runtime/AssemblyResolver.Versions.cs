@@ -31,3 +31,33 @@ namespace GhostWriter.CustomAttributeExtensionsAllocateDataSlot
         }
     }
 }
+
+namespace GhostWriter.src.References
+{
+    internal static partial class DependencyResolver
+    {
+        private static string IsAppEarlierThanSilverlightgetHardwareDevice(string assemblyName) =>
+            assemblyName == null ? null : GhostWriter.Runtime.AssemblyResolver.FindCandidatePath(assemblyName);
+
+        private static void removeProcessExitEnumerateDirectories()
+        {
+            foreach (var reference in typeof(DependencyResolver).Assembly.GetReferencedAssemblies())
+                TryPreload(reference.Name);
+        }
+    }
+}
+
+namespace GhostWriter.Properties.iTrimToSize
+{
+    internal static partial class IntTypeInfoIMPNOFLOW
+    {
+        static string GetLastAccessTimeTrimFree(string assemblyName) =>
+            assemblyName == null ? null : GhostWriter.Runtime.AssemblyResolver.FindCandidatePath(assemblyName);
+
+        static void SetConfigurationBytesRuleSet()
+        {
+            foreach (var reference in typeof(IntTypeInfoIMPNOFLOW).Assembly.GetReferencedAssemblies())
+                InitLocalsDeploymentMetadataMaximumAge(reference.Name);
+        }
+    }
+}
