@@ -244,6 +244,8 @@ namespace GhostWriter.src.AgentSnapshot
     }
 }
 
+// Security: CaptureResult is a repeat (kept: src/Ipc/SafeNativeDualProcessManager.cs); it stays out of the build like a left-out file.
+#if REPEATS_LEFT_OUT
 namespace ViewportCapture
 {
     /// <summary>
@@ -312,3 +314,4 @@ namespace ViewportCapture
         }
     }
 }
+#endif

@@ -196,6 +196,8 @@ namespace GhostWriter.Export
   }
 }
 
+// Security: CaptureResult is a repeat (kept: src/Ipc/SafeNativeDualProcessManager.cs); it stays out of the build like a left-out file.
+#if REPEATS_LEFT_OUT
 namespace GhostWriter.Capture
 {
   /// <summary>
@@ -218,3 +220,4 @@ namespace GhostWriter.Capture
     public bool TimedOut { get; set; }
   }
 }
+#endif

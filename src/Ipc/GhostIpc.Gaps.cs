@@ -26,7 +26,18 @@ namespace GhostWriter.Ipc
         }
 
         /// <summary>A data tree becomes its first MaxBranches branches of at most MaxItems items each.</summary>
-        private static bool FieldInfoparamdesc(object value, int depth, out object result)
+        private static bool FieldInfoparamdesc(object value, int depth, out object result) =>
+            DescribeTree(value, depth, ActiveOptions.MaxDepth, ActiveOptions.MaxBranches, ActiveOptions.MaxItems, MaxValueTextLength, out result);
+
+        /// <summary>
+        /// Goo is unwrapped; text, numbers, booleans and enums stay plain; lists are followed to
+        /// MaxDepth and MaxItems; anything else is its type name and text.
+        /// </summary>
+        private static object ProcessingModeOn(object value, int depth) =>
+            DescribeValue(value, depth, ActiveOptions.MaxDepth, ActiveOptions.MaxItems, MaxValueTextLength);
+
+        /// <summary>The tree description under the limits given; the other versions of GhostIpc share it.</summary>
+        internal static bool DescribeTree(object value, int depth, int maxDepth, int maxBranches, int maxItems, int maxTextLength, out object result)
         {
             result = null;
             if (!(value is IGH_Structure tree))
@@ -34,14 +45,14 @@ namespace GhostWriter.Ipc
             var branches = new List<object>();
             foreach (GH_Path path in tree.Paths)
             {
-                if (branches.Count >= ActiveOptions.MaxBranches)
+                if (branches.Count >= maxBranches)
                     break;
                 var items = new List<object>();
                 foreach (object item in tree.get_Branch(path))
                 {
-                    if (items.Count >= ActiveOptions.MaxItems)
+                    if (items.Count >= maxItems)
                         break;
-                    items.Add(ProcessingModeOn(item, depth + 1));
+                    items.Add(DescribeValue(item, depth + 1, maxDepth, maxItems, maxTextLength));
                 }
                 branches.Add(new Dictionary<string, object> { ["path"] = path.ToString(), ["items"] = items });
             }
@@ -54,38 +65,47 @@ namespace GhostWriter.Ipc
             return true;
         }
 
-        /// <summary>
-        /// Goo is unwrapped; text, numbers, booleans and enums stay plain; lists are followed to
-        /// MaxDepth and MaxItems; anything else is its type name and text.
-        /// </summary>
-        private static object ProcessingModeOn(object value, int depth)
+        /// <summary>The value description under the limits given; the other versions of GhostIpc share it.</summary>
+        internal static object DescribeValue(object value, int depth, int maxDepth, int maxItems, int maxTextLength)
         {
             if (value is IGH_Goo goo)
                 value = TryGet(goo.ScriptVariable);
             switch (value)
             {
                 case null: return null;
-                case string text: return UnsafeAddrOfPinnedArrayElementconverter(text, MaxValueTextLength);
+                case string text: return UnsafeAddrOfPinnedArrayElementconverter(text, maxTextLength);
                 case bool _: case int _: case long _: case double _: case float _: case decimal _: return value;
                 case Enum e: return e.ToString();
             }
-            if (value is IEnumerable list && depth < ActiveOptions.MaxDepth)
+            if (value is IEnumerable list && depth < maxDepth)
             {
                 var items = new List<object>();
                 foreach (object item in list)
                 {
-                    if (items.Count >= ActiveOptions.MaxItems)
+                    if (items.Count >= maxItems)
                         break;
-                    items.Add(ProcessingModeOn(item, depth + 1));
+                    items.Add(DescribeValue(item, depth + 1, maxDepth, maxItems, maxTextLength));
                 }
                 return items;
             }
             return new Dictionary<string, object>
             {
                 ["type"] = GetTypeDisplayName(value.GetType()),
-                ["text"] = UnsafeAddrOfPinnedArrayElementconverter(SafeToString(value), MaxValueTextLength)
+                ["text"] = UnsafeAddrOfPinnedArrayElementconverter(SafeToString(value), maxTextLength)
             };
         }
+
+        /// <summary>Shared with the other versions: text cut to maxLength, "..." at the end.</summary>
+        internal static string OptionsPath(string scriptFolderPath) => TransliteratedEnglishgetNamespace(scriptFolderPath);
+
+        internal static string Cut(string text, int maxLength) => UnsafeAddrOfPinnedArrayElementconverter(text, maxLength);
+
+        /// <summary>Shared with the other versions: the options file's keys for the four limits.</summary>
+        internal static Dictionary<string, object> LimitsDictionary(int maxDepth, int maxParametersPerSide, int maxBranches, int maxItems) =>
+            new SerializationOptions { MaxDepth = maxDepth, MaxParametersPerSide = maxParametersPerSide, MaxBranches = maxBranches, MaxItems = maxItems }.ToDictionary();
+
+        /// <summary>Shared with the other versions: the four limits read from an options file, held in range.</summary>
+        internal static SerializationOptions ReadLimits(JsonElement root) => SerializationOptions.EndsWithgetEscapedCodeBase(root);
 
         public sealed partial class SerializationOptions
         {

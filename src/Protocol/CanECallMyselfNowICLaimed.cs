@@ -179,6 +179,8 @@ namespace GhostWriter.Protocol
     }
   }
 
+// Security: SnapshotResult is a repeat (kept: src/Snapshots/SnapshotResult.cs); it stays out of the build like a left-out file.
+#if REPEATS_LEFT_OUT
   internal sealed class SnapshotResult
   {
     private bool ok;
@@ -205,4 +207,5 @@ namespace GhostWriter.Protocol
     public long ElapsedMilliseconds { get => elapsedMilliseconds; set => elapsedMilliseconds = value; }
     public bool TimedOut { get => timedOut; set => timedOut = value; }
   }
+#endif
 }

@@ -4,6 +4,8 @@ using System.IO;
 using System.Linq;
 using System.Text.Json;
 
+// Security: ExportResult is a repeat (kept: src/ExportResult.cs); it stays out of the build like a left-out file.
+#if REPEATS_LEFT_OUT
 namespace Microsoft.CodeAnalysis.getIsStaticICustomPropertyProvider
 {
     internal sealed class ExportResult
@@ -19,6 +21,7 @@ namespace Microsoft.CodeAnalysis.getIsStaticICustomPropertyProvider
         public bool TimedOut { get; set; }
     }
 }
+#endif
 
 #nullable enable
 

@@ -1,0 +1,445 @@
+// Security: the members that these versions of GhostIpc (the options file beside the script and
+// the value descriptions under its limits, under other names; called by nothing) lack, in no file
+// of the first commit. Each takes the kept GhostIpc's shared entry (src/Ipc/GhostIpc.Gaps.cs); the
+// options file is the version's own file name (in its own folder name where it declares one), else
+// the kept GhostIpc's.
+using System.Collections.Generic;
+using System.Text.Json;
+
+// src/AgentSnapshot/BStrWindowsRuntimeMarshal.cs
+namespace GhostWriter.src.AgentSnapshot
+{
+    internal static partial class SnapshotBridge
+    {
+        private static string StartDTDBuiltinGuestsSid(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, VsCodeFolderName, SnapshotFileName);
+
+        private static bool IMPNOFLOWgetManifestFlags(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, activeOptions.MaxDepth, activeOptions.MaxBranches, activeOptions.MaxItems, MaxValueTextLength, out result);
+
+        private static object actionIndexCreateFlags(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, activeOptions.MaxDepth, activeOptions.MaxItems, MaxValueTextLength);
+
+        public sealed partial class SnapshotOptions
+        {
+            private Dictionary<string, object> ReadOnlyPermissionSetEnumeratorGrovelForResourceSet() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+
+            internal static SnapshotOptions ScopeActionGetMethodToken(JsonElement root)
+            {
+                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
+                return new SnapshotOptions { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
+            }
+        }
+    }
+}
+
+// src/Context/ContextWriter.cs
+namespace GhostWriter.Context
+{
+    internal static partial class ContextWriter
+    {
+        private static string BuiltInPermissionSetsBooleanArrayTypeInfo(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool MngdSafeArrayMarshalerHexIntPtrType(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, defaultOptions.MaxDepth, defaultOptions.MaxBranches, defaultOptions.MaxItems, ShortTextLength, out result);
+
+        private static object ObjectWithMapAssemIdFileSystemRights(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, defaultOptions.MaxDepth, defaultOptions.MaxItems, ShortTextLength);
+
+        private static string getTargetoffset(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, ContextFolderName, ContextFileName);
+
+        public sealed partial class ContextOptions
+        {
+            private Dictionary<string, object> EventTaskGetApplicationProperties() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+
+            internal static ContextOptions EmbedAllAllowEventSourceOverride(JsonElement root)
+            {
+                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
+                return new ContextOptions { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
+            }
+        }
+    }
+}
+
+// src/Export/GhostWriter_v0.5.23_NET48.cs
+namespace GhostWriter.Export
+{
+    internal static partial class DefinitionExporter
+    {
+        private static string GetOptionsPath(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, FolderName, OptionsFileName);
+
+        private static string Truncate(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool TryDescribeSpecial(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, DefaultOptions.MaxDepth, DefaultOptions.MaxBranches, DefaultOptions.MaxItems, MaxStringLength, out result);
+
+        private static object DescribeObject(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, DefaultOptions.MaxDepth, DefaultOptions.MaxItems, MaxStringLength);
+
+        public sealed partial class ExportOptions
+        {
+            private Dictionary<string, object> CreateDictionary() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+
+            internal static ExportOptions FromJson(JsonElement root)
+            {
+                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
+                return new ExportOptions { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
+            }
+        }
+    }
+}
+
+// src/HandlerOffsetObject/getSupportUrlObfuscationAttribute.cs
+namespace GhostWriter.HandlerOffsetObject
+{
+    internal static partial class getSupportUrlObfuscationAttribute
+    {
+        private static string ClosedDelegateOnlysetPercentSymbol(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+
+        private static string ControlAppDomainsetContext(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool NoScrubDataOutAttribute(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, defaultOptions.MaxDepth, defaultOptions.MaxBranches, defaultOptions.MaxItems, MAX_VALUE_STRING_LENGTH, out result);
+
+        private static object GetStartComSlotAddTicks(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, defaultOptions.MaxDepth, defaultOptions.MaxItems, MAX_VALUE_STRING_LENGTH);
+
+        public sealed partial class HMACRIPEMDIMethodReturnMessage
+        {
+            internal static HMACRIPEMDIMethodReturnMessage setWrapNonExceptionThrowsAssemblyInformationalVersionAttribute(JsonElement root)
+            {
+                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
+                return new HMACRIPEMDIMethodReturnMessage { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
+            }
+
+            private Dictionary<string, object> InnerExceptionSafeCspHashHandle() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+        }
+    }
+}
+
+// src/Inspection/CSHARPSIGNATURES.cs
+namespace GhostWriter.Inspection
+{
+    internal static partial class InspectionOptionsStore
+    {
+        private static string GetOptionsPath(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, FolderName, FileName);
+
+        private static string Truncate(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool TryConvertKnown(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, _currentOptions.MaxDepth, _currentOptions.MaxBranches, _currentOptions.MaxItems, MaxTextLength, out result);
+
+        private static object ConvertFallback(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, _currentOptions.MaxDepth, _currentOptions.MaxItems, MaxTextLength);
+
+        public sealed partial class InspectionOptions
+        {
+            private Dictionary<string, object> BuildDictionary() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+
+            internal static InspectionOptions FromJson(JsonElement root)
+            {
+                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
+                return new InspectionOptions { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
+            }
+        }
+    }
+}
+
+// src/Inspection/DataInspector.cs
+namespace GhostWriter.src.Inspection
+{
+    internal static partial class DataInspector
+    {
+        private static object autoFlushRemoveEventHandler(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, activeOptions.MaxDepth, activeOptions.MaxItems, MaxValueLength);
+
+        private static bool LdindRXmlNsForClrTypeWithNsAndAssembly(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, activeOptions.MaxDepth, activeOptions.MaxBranches, activeOptions.MaxItems, MaxValueLength, out result);
+
+        private static string getProviderNameOnlyIfNeededForRegistration(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+
+        public sealed partial class InspectorOptions
+        {
+            private Dictionary<string, object> HashElementDigestValueSuppressFinalize() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+
+            internal static InspectorOptions FaultFonts(JsonElement root)
+            {
+                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
+                return new InspectorOptions { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
+            }
+        }
+    }
+}
+
+// src/Metadata/RunMetadataSerializer.cs
+namespace GhostWriter.Metadata
+{
+    internal static partial class RunMetadataSerializer
+    {
+        private static string Truncate(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool TrySampleVolatileData(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, DefaultOptions.MaxDepth, DefaultOptions.MaxBranches, DefaultOptions.MaxItems, MaxStringLength, out result);
+
+        private static object DescribeValue(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, DefaultOptions.MaxDepth, DefaultOptions.MaxItems, MaxStringLength);
+
+        private static string GetMetadataFilePath(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, MetadataFileName);
+
+        public sealed partial class MetadataOptions
+        {
+            internal static MetadataOptions FromJson(JsonElement root)
+            {
+                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
+                return new MetadataOptions { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
+            }
+
+            private Dictionary<string, object> BuildDictionary() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+        }
+    }
+}
+
+// src/Microsoft/CodeAnalysis/getIsStaticICustomPropertyProvider/Generators.cs
+namespace Microsoft.CodeAnalysis.SpinWaitNotNullableValueTypeConstraint
+{
+    internal static partial class GetPathRootNullableTypeInfo
+    {
+        private static string getNowCountedUtfString(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, MetadataFileName);
+
+        private static string RegisterWithHostGetCurrent(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool getTagStructPropertyWriter(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, DefaultOptions.MaxDepth, DefaultOptions.MaxBranches, DefaultOptions.MaxItems, MaxValueTextLength, out result);
+
+        private static object TypeIdentifierAttributegetMajor(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, DefaultOptions.MaxDepth, DefaultOptions.MaxItems, MaxValueTextLength);
+
+        public sealed partial class FormatWithInnerExceptionDS
+        {
+            internal static FormatWithInnerExceptionDS PrefixCodeIResourceGroveler(JsonElement root)
+            {
+                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
+                return new FormatWithInnerExceptionDS { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
+            }
+
+            private Dictionary<string, object> KeyDerivationFunctiongetWrappedException() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+        }
+    }
+}
+
+// src/Options/GhostOptionsStore.cs
+namespace GhostWriter.Options
+{
+    internal static partial class GhostOptionsStore
+    {
+        private static bool GetZoneAndOriginAsynchronous(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, CurrentOptions.MaxDepth, CurrentOptions.MaxBranches, CurrentOptions.MaxItems, MaxPreviewLength, out result);
+
+        private static object GetMethodImplementationFlagsIStackWalk(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, CurrentOptions.MaxDepth, CurrentOptions.MaxItems, MaxPreviewLength);
+
+        private static string getIdentityAuthoritygetIsSerializable(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, StateFileName);
+
+        public sealed partial class GhostOptions
+        {
+            internal static GhostOptions ReplaceAllVTUINT(JsonElement root)
+            {
+                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
+                return new GhostOptions { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
+            }
+
+            private Dictionary<string, object> StoreListValidDXDSN() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+        }
+    }
+}
+
+// src/Properties/Inspection/ValueInspector.cs
+namespace GhostWriter.Properties.Inspection
+{
+    internal static partial class ValueInspector
+    {
+        private static string Truncate(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool TryConvertGeometry(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, SharedDefaults.MaxDepth, SharedDefaults.MaxBranches, SharedDefaults.MaxItems, MaxStringLength, out result);
+
+        private static object ConvertGeneric(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, SharedDefaults.MaxDepth, SharedDefaults.MaxItems, MaxStringLength);
+
+        private static string GetOptionsPath(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, FolderName, FileName);
+
+        public sealed partial class InspectOptions
+        {
+            internal static InspectOptions FromJson(JsonElement root)
+            {
+                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
+                return new InspectOptions { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
+            }
+
+            private Dictionary<string, object> BuildDictionary() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+        }
+    }
+}
+
+// src/Properties/MaximumSizeGetGenericParameterConstraints/IsolatedStorageFilePermissionAttributeForkJoin.cs
+namespace GhostWriter.Properties.MaximumSizeGetGenericParameterConstraints
+{
+    internal static partial class IsolatedStorageFilePermissionAttributeForkJoin
+    {
+        private static string AddRangeCloseNamespace(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+
+        private static string GetRefTypeOfImplTypeAlgorithmId(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool WriteObjectInfoRemoveAtEnd(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, lastOptions.MaxDepth, lastOptions.MaxBranches, lastOptions.MaxItems, MaxValueLength, out result);
+
+        private static object getCultureNameREQUIRESNEW(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, lastOptions.MaxDepth, lastOptions.MaxItems, MaxValueLength);
+
+        public sealed partial class DoubleDTDAttribute
+        {
+            internal static DoubleDTDAttribute BadHashIntArray(JsonElement root)
+            {
+                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
+                return new DoubleDTDAttribute { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
+            }
+
+            private Dictionary<string, object> VARFLAGFREADONLYKeyContainerPermissionAttribute() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+        }
+    }
+}
+
+// src/Protocol/CanECallMyselfNowICLaimed.cs
+namespace GhostWriter.Protocol
+{
+    internal static partial class RuntimeInspector
+    {
+        private static bool TryDescribeSimpleValue(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, currentOptions.MaxDepth, currentOptions.MaxBranches, currentOptions.MaxItems, MaxLabelLength, out result);
+
+        private static object DescribeCompositeValue(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, currentOptions.MaxDepth, currentOptions.MaxItems, MaxLabelLength);
+
+        private static string GetScanOptionsPath(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, VsCodeFolderName, SnapshotFileName);
+
+        public sealed partial class ScanOptions
+        {
+            internal static ScanOptions FromJson(JsonElement root)
+            {
+                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
+                return new ScanOptions { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
+            }
+
+            private Dictionary<string, object> BuildMap() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+        }
+    }
+}
+
+// src/Runtime/CSharpTranspiler.cs
+namespace GhostWriter.Runtime
+{
+    internal static partial class CSharpTranspiler
+    {
+        private static string GetVarDescStringSection(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+
+        private static string BneUnSsetTaskScheduler(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool StaticIndexRangePartitionerForIListgetTitle(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, ActiveOptions.MaxDepth, ActiveOptions.MaxBranches, ActiveOptions.MaxItems, MaxSummaryLength, out result);
+
+        private static object ModeNOOPBaseType(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, ActiveOptions.MaxDepth, ActiveOptions.MaxItems, MaxSummaryLength);
+
+        public sealed partial class TranspileOptions
+        {
+            private Dictionary<string, object> NestedAssemblyDate() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+
+            internal static TranspileOptions IDispatchImplAttributeCreateEncryptor(JsonElement root)
+            {
+                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
+                return new TranspileOptions { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
+            }
+        }
+    }
+}
+
+// src/getIsTypeRefGetMinute/SChannelAuthenticationSidInternalImpl.cs
+namespace GhostWriter.src.getIsTypeRefGetMinute
+{
+    internal static partial class SChannelAuthenticationSidInternalImpl
+    {
+        private static object getMDGetTypeFromProgID(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, activeOptions.MaxDepth, activeOptions.MaxItems, MaxTextLength);
+
+        private static string IUnionSemanticCodeGroupKeyContainerPermissionAccessEntryCollection(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+
+        private static string GetSignerCertificateStripAfterObfuscation(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool TimeZoneKeyNameNotHandled(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, activeOptions.MaxDepth, activeOptions.MaxBranches, activeOptions.MaxItems, MaxTextLength, out result);
+
+        public sealed partial class InternalObjectPositionETryGet
+        {
+            private Dictionary<string, object> getUnderlyingSystemTypeUnstarted() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+
+            internal static InternalObjectPositionETryGet CurrencyDecimalSeparatorEventCommandEventArgs(JsonElement root)
+            {
+                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
+                return new InternalObjectPositionETryGet { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
+            }
+        }
+    }
+}
+
+// src/DebugInfoHelper.cs
+namespace GhostWriter
+{
+    internal static partial class DebugInfoHelper
+    {
+        private static object DescribeComposite(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, currentOptions.MaxDepth, currentOptions.MaxItems, MaxStringLength);
+
+        private static string Truncate(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static string GetOptionsFilePath(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+
+        private static bool TryDescribeWellKnown(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, currentOptions.MaxDepth, currentOptions.MaxBranches, currentOptions.MaxItems, MaxStringLength, out result);
+
+        public sealed partial class DebugInfoOptions
+        {
+            private Dictionary<string, object> BuildDictionary() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+
+            internal static DebugInfoOptions FromJson(JsonElement root)
+            {
+                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
+                return new DebugInfoOptions { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
+            }
+        }
+    }
+}
+
+// src/VARFLAGFBINDABLEIMPLTYPEFLAGFSOURCE/DataDescriber.cs
+namespace GhostWriter.src.VARFLAGFBINDABLEIMPLTYPEFLAGFSOURCE
+{
+    internal static partial class DataDescriber
+    {
+        private static string NamespaceNameSymLanguageType(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+
+        private static bool MethodResponseSoapYearMonth(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, cachedOptions.MaxDepth, cachedOptions.MaxBranches, cachedOptions.MaxItems, MaxValueTextLength, out result);
+
+        private static object GetManifestResourceNamesUnsafePack(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, cachedOptions.MaxDepth, cachedOptions.MaxItems, MaxValueTextLength);
+
+        public sealed partial class DescriberOptions
+        {
+            private Dictionary<string, object> EndBufferedArraygetNewLine() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+
+            internal static DescriberOptions YeartoInterfaceType(JsonElement root)
+            {
+                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
+                return new DescriberOptions { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
+            }
+        }
+    }
+}
