@@ -24,6 +24,7 @@ namespace GhostWriter
         protected CodeIDEBaseComponent(string name, string nickname, string description, string category, string subCategory)
             : base(name, nickname, description, category, subCategory)
         {
+            Runtime.AssemblyResolver.Register();
         }
 
         private FileSystemWatcher scriptWatcher;
