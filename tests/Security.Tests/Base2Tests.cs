@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using GhostWriter;
 using GH_IO.Serialization;
 using Grasshopper.Kernel;
 using Xunit;
@@ -18,7 +19,7 @@ namespace Security.Tests
         [Fact]
         public void A_gwignore_rule_leaves_a_file_out_of_the_save()
         {
-            var component = new BaseTests.TextScriptComponent();
+            var component = new CodeIDECSharpComponent();
             document.AddObject(component, false);
             string folder = component.GetScriptFolderPath();
             File.WriteAllText(Path.Combine(folder, ".gwignore"), "*.log\n");
