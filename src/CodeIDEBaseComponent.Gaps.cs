@@ -10,9 +10,6 @@ using System.Windows.Forms;
 using GhostWriter.Properties.IdeLaunching;
 using GhostWriter.src.Ignore;
 
-// Security: the example host places a small script component of its own.
-[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Security.Host")]
-
 namespace GhostWriter
 {
     // Members of the base component that its callers (src/CodeIDEBaseComponent.33.cs and the

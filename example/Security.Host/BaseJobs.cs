@@ -1,10 +1,9 @@
 // Example host, "script" verb: the base script component's jobs as Grasshopper would run them,
-// with a small text-script component (lines "in NAME" / "out NAME" declare parameters) standing
-// in for the Python and C# components until they are in the build.
+// through the plug-in's C# script component (its default script declares RunScript(object x, out object a)).
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using GhostWriter;
@@ -17,48 +16,18 @@ using Grasshopper.Kernel.Attributes;
 
 namespace Security.Host
 {
-    internal sealed class TextScriptComponent : CodeIDEBaseComponent
-    {
-        public TextScriptComponent() : base("Text script", "Txt", "A text script", "Security", "Script")
-        {
-        }
-
-        public override Guid ComponentGuid => new Guid("5b0f2f0e-6a59-4a8a-9b8e-4e1c2d6c0a12");
-
-        protected override string LanguageName => "Text";
-
-        protected override string FileDialogFilter => "Text|*.txt";
-
-        protected override string GetDefaultScriptCode() => "in a\nout b\n";
-
-        internal override List<ParamInfo> ParseScriptParams() => File.ReadAllLines(GetScriptFilePath())
-            .Select(line => line.Split(' ')).Where(parts => parts.Length == 2)
-            .Select(parts => new ParamInfo { Name = parts[1], IsOutput = parts[0] == "out", Access = GH_ParamAccess.item }).ToList();
-
-        protected override void RegisterInputParams(GH_InputParamManager pManager)
-        {
-        }
-
-        protected override void RegisterOutputParams(GH_OutputParamManager pManager)
-        {
-        }
-
-        protected override void SolveInstance(IGH_DataAccess DA)
-        {
-        }
-    }
-
     internal static class BaseJobs
     {
-        private static void Show(string step, TextScriptComponent c) =>
+        private static void Show(string step, CodeIDEBaseComponent c) =>
             Console.WriteLine(step + ": " + c.Message + " in " + c.GetScriptFolderPath() + " | in " + string.Join(",", c.Params.Input.Select(p => p.Name)) + " | out " + string.Join(",", c.Params.Output.Select(p => p.Name)));
 
-        public static int Run()
+        public static int Run(Assembly plugin)
         {
+            Type type = plugin.GetType("GhostWriter.CodeIDECSharpComponent");
             Instances.DocumentEditor = new GH_DocumentEditor();
             var document = new GH_Document();
-            var first = new TextScriptComponent();
-            var second = new TextScriptComponent();
+            var first = (CodeIDEBaseComponent)Activator.CreateInstance(type);
+            var second = (CodeIDEBaseComponent)Activator.CreateInstance(type);
             document.AddObject(first, false);
             document.AddObject(second, false);
             Show("placed", first);
@@ -72,7 +41,7 @@ namespace Security.Host
             Console.WriteLine("double-click: opened " + first.GetScriptFilePath() + " with " + (first.SelectedIdeId ?? "the default editor"));
 
             int solutions = document.SolutionCount;
-            File.WriteAllText(first.GetScriptFilePath(), "in a\nin c\nout d\n");
+            File.WriteAllText(first.GetScriptFilePath(), "using GhostWriter;\npublic class Edited : CodeIDEScriptBase\n{\n    public void RunScript(object x, int c, out object d)\n    {\n        d = x;\n    }\n}\n");
             for (int i = 0; i < 50 && first.Params.Input.Count != 2; i++) Thread.Sleep(100);
             Show("edited on disk", first);
             Console.WriteLine("solutions run since: " + (document.SolutionCount - solutions) + ", undo records: " + document.UndoServer.UndoCount);
@@ -84,12 +53,12 @@ namespace Security.Host
             document.SetContext(GH_DocumentContext.Close);
             Console.WriteLine("closed: folders left " + Directory.Exists(first.GetScriptFolderPath()) + "/" + Directory.Exists(second.GetScriptFolderPath()));
 
-            var read = new TextScriptComponent();
+            var read = (CodeIDEBaseComponent)Activator.CreateInstance(type);
             read.Read(GH_LooseChunk.Deserialize_Xml(archive.Serialize_Xml()));
             var other = new GH_Document();
             other.AddObject(read, false);
             Show("read back", read);
-            Console.WriteLine("script: " + File.ReadAllText(read.GetScriptFilePath()).Replace("\n", "\\n"));
+            Console.WriteLine("script: " + File.ReadAllLines(read.GetScriptFilePath()).First(line => line.Contains("RunScript")).Trim());
             other.SetContext(GH_DocumentContext.Close);
             return 0;
         }

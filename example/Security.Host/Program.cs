@@ -33,7 +33,7 @@ namespace Security.Host
                 case "packages":
                     return Packages.Restore(plugin, args[1], args[2]);
                 case "script":
-                    return BaseJobs.Run();
+                    return BaseJobs.Run(plugin);
                 default:
                     Console.Error.WriteLine("usage: Security.Host [info | run COMMAND | solve COMPONENT [INPUT=VALUE ...] | csharp SCRIPT.cs [OPTION ...] [INPUT=VALUE ...] | packages PROJECT SOURCE | script]");
                     return 2;
