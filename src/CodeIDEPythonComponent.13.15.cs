@@ -2,7 +2,6 @@ using Grasshopper.Kernel;
 using Grasshopper.Kernel.Data;
 using Rhino.Geometry;
 using System;
-using Grasshopper.Kernel.Special;
 using GhostWriter.Properties;
 using Python.Runtime;
 using Rhino;
@@ -18,7 +17,7 @@ namespace GhostWriter
     /// The component is sealed, so it cannot be subclassed. Outside code reaches the nested runtime
     /// type as CodeIDEPythonComponent.PyRuntimeInfo.
     /// </summary>
-    public sealed class CodeIDEPythonComponent : CodeIDEBaseComponent
+    public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     {
         /// <summary>
         /// Plain settable holder for one detected Python installation. Nothing here checks or fills
