@@ -19,7 +19,7 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     {
         Py.GILState PythonEnablingGuard = null;
         var PythonInWriterPipe = new List<PyObject>();  // Python objects to dispose
-        var preluded = new PyDict();
+        PyDict preluded;
         string ScriptForInWriterPipe;
         
         // Once initialised, the runtime is reused for the session; a stored executable path skips
@@ -47,7 +47,7 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
                 }
                 // The DLL path must be assigned before InitializePythonNET, because Python.NET
                 // loads the runtime from it.
-                Runtime.PythonDLL = info.PythonDllPath;
+                Python.Runtime.Runtime.PythonDLL = info.PythonDllPath;
                 pyExePath = info.PythonExe;
                 pyRuntimeInfo = info;
                 pythonReady = InitializePythonNET(out string error);
@@ -59,6 +59,7 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
             }
         }
 
+        preluded = new PyDict();
         try
         {
             // Every Python call below needs the GIL. The finally block releases it even when
@@ -78,12 +79,12 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
                 ScriptForInWriterLines[1].ToLower().Contains(@"encoding: utf-8") &&
                 ScriptForInWriterLines[3] == @"#"
                 )
-            { ScriptForInWriterPipe = string.Join("\n",ScriptForInWriterLines[9..ScriptForInWriterLines.Length]); }
+            { ScriptForInWriterPipe = string.Join("\n",ScriptForInWriterLines.Skip(9)); }
 
             // The module is named after the component identifier, and the script must define a
             // callable with that same name, because that attribute is invoked after the inputs are
             // injected.
-            var module = PythonEngine.ModuleFromString(
+            var module = PyModule.FromString(
                 GetComponentIdentifier, ScriptForInWriterPipe
             );
             for (int i = 0; i < Params.Input.Count; i++)
@@ -174,7 +175,7 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
                 // fallback on output 0.
                 if (outputStack.HasAttr("__iter__"))  // provide output data as tuple
                 {
-                    foreach (dynamic pyItem in outputStack)
+                    foreach (dynamic pyItem in new PyIterable(outputStack))
                     {
                         dynamic thisOutput = pyItem;
                         try
@@ -272,7 +273,7 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
                 // output's Name exactly; nicknames are not matched.
                 if (outputDict.HasAttr("items"))
                 {
-                    foreach (PyObject pair in outputDict.InvokeMethod("items"))
+                    foreach (PyObject pair in new PyIterable(outputDict.InvokeMethod("items")))
                     {
                         string paramName = pair[0].ToString();
                         dynamic pyValue = pair[1];
@@ -327,7 +328,7 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
                         if(Params.Output.Count >= outputDict.Length())
                         {
                                 int dataTargetIndex = 0;
-                                foreach(dynamic pyItem in outputDict)
+                                foreach(dynamic pyItem in new PyIterable(outputDict))
                                 {
                                     var thisOutput = pyItem.HasAttr("numpy") ? pyItem.numpy() : pyItem;
 

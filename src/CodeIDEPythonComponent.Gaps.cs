@@ -3,6 +3,10 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Drawing;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using Grasshopper.Kernel.Data;
 using Python.Runtime;
 
 namespace GhostWriter
@@ -153,7 +157,6 @@ namespace GhostWriter
                     if (string.IsNullOrEmpty(Python.Runtime.Runtime.PythonDLL) && !string.IsNullOrEmpty(pyRuntimeInfo?.PythonDllPath))
                         Python.Runtime.Runtime.PythonDLL = pyRuntimeInfo.PythonDllPath;
                     PythonEngine.Initialize();
-                    PythonEngine.BeginAllowThreads();
                 }
                 return true;
             }
@@ -176,5 +179,51 @@ namespace GhostWriter
                 return value.As<PyObject[]>().Select(ConvertPyObjectToDotNet).ToList();
             return value.AsManagedObject(typeof(object));
         }
+
+        /// <summary>Raised with the runtime each time a Python evaluation is scheduled.</summary>
+        private event Func<PyRuntimeInfo, Task> PyEvalTaskScheduler;
+
+        /// <summary>The hash of the component's script file, as its header line names it.</summary>
+        private static class ScriptFileHash
+        {
+            public static int ComputeHash(string folder, string identifier)
+            {
+                string path = Path.Combine(folder ?? string.Empty, identifier + ".py");
+                if (!File.Exists(path)) return 0;
+                unchecked
+                {
+                    int hash = (int)2166136261;
+                    foreach (char c in File.ReadAllText(path)) hash = (hash ^ c) * 16777619;
+                    return hash;
+                }
+            }
+        }
+
+        /// <summary>The component's stop button: a click cancels the current run (AfterSolveInstance resets it).</summary>
+        private sealed class ModeButtonStop
+        {
+            public bool isClicked;
+        }
+
+        /// <summary>The component's standby button.</summary>
+        private sealed class ModeButtonStandby
+        {
+            public bool isClicked;
+        }
+    }
+
+    /// <summary>The window that the component's message boxes belong to: none, so they stand alone.</summary>
+    internal static class Heliotropev2
+    {
+        internal static IWin32Window TheSilential => null;
+    }
+}
+
+namespace PythonIDE.Properties
+{
+    /// <summary>The component's icon: the first commit holds no image for it, so Grasshopper draws its default.</summary>
+    internal static class Resources
+    {
+        internal static Bitmap code_python => null;
     }
 }

@@ -340,7 +340,17 @@ namespace Grasshopper.Kernel
                 value = default(T);
                 return false;
             }
-            return goo.CastTo(out value);
+            if (goo.CastTo(out value))
+            {
+                return true;
+            }
+            // As Grasshopper does, a goo target that the source can't cast to is asked to take the source.
+            if (typeof(IGH_Goo).IsAssignableFrom(typeof(T)) && typeof(T).GetConstructor(Type.EmptyTypes) != null)
+            {
+                value = Activator.CreateInstance<T>();
+                return ((IGH_Goo)value).CastFrom(goo);
+            }
+            return false;
         }
 
         private List<IGH_Goo> Items(int index) => component.Params.Input[index].VolatileData.AllData(false).ToList();
