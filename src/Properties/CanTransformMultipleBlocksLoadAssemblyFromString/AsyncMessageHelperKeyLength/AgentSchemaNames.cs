@@ -1,4 +1,3 @@
-using GhostWriter.Properties.DirectoryInfoResultHandlerConcurrentBagTryPeekSteals;
 using System.Text.Json;
 
 namespace GhostWriter.Properties.CanTransformMultipleBlocksLoadAssemblyFromString.AsyncMessageHelperKeyLength
