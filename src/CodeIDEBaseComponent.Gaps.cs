@@ -81,6 +81,11 @@ namespace GhostWriter
         /// <summary>The parameters that the script declares.</summary>
         internal abstract List<ParamInfo> ParseScriptParams();
 
+        /// <summary>Overridden to provide script content, or reimplemented in the subclass.</summary>
+        protected virtual void RunScript(object[] inputArray, ref object[] outputArray)
+        {
+        }
+
         protected virtual string RuntimeName => LanguageName;
 
         protected virtual object RuntimeInfo => null;

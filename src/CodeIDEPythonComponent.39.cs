@@ -95,8 +95,20 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
                 {
                     var data = new GH_ObjectWrapper();
                     // A failed fetch and a null value both appear to the script as None in
-                    // preluded; only a non-null value is also set on the module.
-                    if(DA.GetData(i, ref data))
+                    // preluded; only a non-null value is also set on the module. A list input
+                    // reaches the script as one Python list of its items.
+                    bool fetched;
+                    if (inputParam.Access == GH_ParamAccess.list)
+                    {
+                        var items = new List<GH_ObjectWrapper>();
+                        fetched = DA.GetDataList(i, items);
+                        data = new GH_ObjectWrapper(new PyList(items.Select(w => w?.Value.ToPython() ?? PyObject.None).ToArray()));
+                    }
+                    else
+                    {
+                        fetched = DA.GetData(i, ref data);
+                    }
+                    if(fetched)
                     {
                         if(data.Value != null)
                         {
@@ -156,7 +168,8 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
             
                 /////////////
             // The magic: execute python payload
-            module.GetAttr(GetComponentIdentifier).Invoke(new PyDict());
+            // The inputs gathered in preluded are passed by name to the function's arguments.
+            module.GetAttr(GetComponentIdentifier).Invoke(Array.Empty<PyObject>(), preluded);
             /////////////
             
             // Try to read the output lists
@@ -375,7 +388,7 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
         }
         catch (Exception ex)
         {
-            AddRuntimeMessage(GH_RuntimeMessageLevel.Error, $"Python execution failed: {ex}");
+            AddRuntimeMessage(GH_RuntimeMessageLevel.Error, $"Python execution failed: {ScriptErrorMessage(ex)}");
         }
         finally
         {

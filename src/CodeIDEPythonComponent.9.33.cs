@@ -45,7 +45,7 @@ namespace GhostWriter
 
         #endregion
 
-        public CodeIDEPythonComponent() : base()
+        public CodeIDEPythonComponent() : base("Python Script", "Py", "Runs a Python script file with pythonnet", "Security", "Script")
         {
             // The check runs on each Python evaluation scheduled through this event, not once at
             // construction.
@@ -92,6 +92,7 @@ namespace GhostWriter
         protected override void AfterSolveInstance()
         {
             base.AfterSolveInstance();
+            ShowPrintedText();
             // Resets the stop button after every solve so one click cancels only the current run.
             if (modeButtonStop.isClicked == true) { modeButtonStop.isClicked = false; }
         }

@@ -29,6 +29,7 @@ using Rhino;
 using Rhino.Geometry;
 using Rhino.DocObjects;
 using Rhino.Commands;
+using Environment = System.Environment;
 
 namespace GhostWriter
 {

@@ -30,12 +30,14 @@ namespace Security.Host
                     return Solve(plugin, args[1], args.Skip(2).ToArray());
                 case "csharp":
                     return CSharpScript.Run(plugin, args.Skip(1).ToArray());
+                case "python":
+                    return PythonScript.Run(plugin, args.Skip(1).ToArray());
                 case "packages":
                     return Packages.Restore(plugin, args[1], args[2]);
                 case "script":
                     return BaseJobs.Run();
                 default:
-                    Console.Error.WriteLine("usage: Security.Host [info | run COMMAND | solve COMPONENT [INPUT=VALUE ...] | csharp SCRIPT.cs [OPTION ...] [INPUT=VALUE ...] | packages PROJECT SOURCE | script]");
+                    Console.Error.WriteLine("usage: Security.Host [info | run COMMAND | solve COMPONENT [INPUT=VALUE ...] | csharp SCRIPT.cs [OPTION ...] [INPUT=VALUE ...] | python SCRIPT.py|- [OPTION ...] [INPUT=VALUE ...] | packages PROJECT SOURCE | script]");
                     return 2;
             }
         }
