@@ -59,12 +59,12 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
             }
         }
 
-        preluded = new PyDict();
         try
         {
             // Every Python call below needs the GIL. The finally block releases it even when
             // execution or output extraction throws.
             PythonEnablingGuard = Py.GIL();
+            preluded = new PyDict();
             
             ScriptForInWriterPipe = ScriptCode;
             // Each line is HTML-decoded before the header test and before execution, so

@@ -157,6 +157,9 @@ namespace GhostWriter
                     if (string.IsNullOrEmpty(Python.Runtime.Runtime.PythonDLL) && !string.IsNullOrEmpty(pyRuntimeInfo?.PythonDllPath))
                         Python.Runtime.Runtime.PythonDLL = pyRuntimeInfo.PythonDllPath;
                     PythonEngine.Initialize();
+                    // The file watcher's reloads run Python on other threads, so the starting
+                    // thread gives the interpreter lock up; each use takes it with Py.GIL().
+                    PythonEngine.BeginAllowThreads();
                 }
                 return true;
             }

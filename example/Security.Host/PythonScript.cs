@@ -35,9 +35,13 @@ namespace Security.Host
             Console.WriteLine("Placed: " + Path.GetFileName(scriptPath) + " in " + Path.GetDirectoryName(scriptPath));
             if (args.Length > 0 && args[0] != "-")
             {
-                // The user's edit of the script file; the file watcher then refreshes the component.
-                File.WriteAllText(scriptPath, File.ReadAllText(args[0]));
-                component.GetType().BaseType.GetMethod("RefreshScript", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(component, new object[] { false });
+                // The user's edit of the script file; the file watcher then reloads the component
+                // (on the editor's thread, which the no-op call below waits for).
+                string text = File.ReadAllText(args[0]);
+                File.WriteAllText(scriptPath, text);
+                PropertyInfo code = type.GetProperty("ScriptCode");
+                for (int i = 0; i < 100 && (string)code.GetValue(component) != text; i++) System.Threading.Thread.Sleep(100);
+                Instances.DocumentEditor.Invoke(new Action(() => { }));
             }
             else
             {
