@@ -55,7 +55,8 @@ namespace Security.Tests
         public void ConfigureNGetSetsProxyFromNuGetConfiguration()
         {
             string home = HostRun.NewHome();
-            string config = Path.Combine(home, ".nuget", "NuGet");
+            // HostRun sets XDG_CONFIG_HOME, where NuGet then looks for the user's configuration.
+            string config = Path.Combine(home, ".config", "NuGet");
             Directory.CreateDirectory(config);
             File.WriteAllText(Path.Combine(config, "NuGet.Config"),
                 "<configuration><config><add key=\"http_proxy\" value=\"http://localhost:3128\" /><add key=\"no_proxy\" value=\"localhost\" /></config></configuration>");
