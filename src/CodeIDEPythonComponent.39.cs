@@ -19,7 +19,7 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     {
         Py.GILState PythonEnablingGuard = null;
         var PythonInWriterPipe = new List<PyObject>();  // Python objects to dispose
-        var preluded = new PyDict();
+        PyDict preluded;
         string ScriptForInWriterPipe;
         
         // Once initialised, the runtime is reused for the session; a stored executable path skips
@@ -47,7 +47,7 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
                 }
                 // The DLL path must be assigned before InitializePythonNET, because Python.NET
                 // loads the runtime from it.
-                Runtime.PythonDLL = info.PythonDllPath;
+                Python.Runtime.Runtime.PythonDLL = info.PythonDllPath;
                 pyExePath = info.PythonExe;
                 pyRuntimeInfo = info;
                 pythonReady = InitializePythonNET(out string error);
@@ -64,6 +64,7 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
             // Every Python call below needs the GIL. The finally block releases it even when
             // execution or output extraction throws.
             PythonEnablingGuard = Py.GIL();
+            preluded = new PyDict();
             
             ScriptForInWriterPipe = ScriptCode;
             // Each line is HTML-decoded before the header test and before execution, so
@@ -78,12 +79,12 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
                 ScriptForInWriterLines[1].ToLower().Contains(@"encoding: utf-8") &&
                 ScriptForInWriterLines[3] == @"#"
                 )
-            { ScriptForInWriterPipe = string.Join("\n",ScriptForInWriterLines[9..ScriptForInWriterLines.Length]); }
+            { ScriptForInWriterPipe = string.Join("\n",ScriptForInWriterLines.Skip(9)); }
 
             // The module is named after the component identifier, and the script must define a
             // callable with that same name, because that attribute is invoked after the inputs are
             // injected.
-            var module = PythonEngine.ModuleFromString(
+            var module = PyModule.FromString(
                 GetComponentIdentifier, ScriptForInWriterPipe
             );
             for (int i = 0; i < Params.Input.Count; i++)
@@ -94,8 +95,20 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
                 {
                     var data = new GH_ObjectWrapper();
                     // A failed fetch and a null value both appear to the script as None in
-                    // preluded; only a non-null value is also set on the module.
-                    if(DA.GetData(i, ref data))
+                    // preluded; only a non-null value is also set on the module. A list input
+                    // reaches the script as one Python list of its items.
+                    bool fetched;
+                    if (inputParam.Access == GH_ParamAccess.list)
+                    {
+                        var items = new List<GH_ObjectWrapper>();
+                        fetched = DA.GetDataList(i, items);
+                        data = new GH_ObjectWrapper(new PyList(items.Select(w => w?.Value.ToPython() ?? PyObject.None).ToArray()));
+                    }
+                    else
+                    {
+                        fetched = DA.GetData(i, ref data);
+                    }
+                    if(fetched)
                     {
                         if(data.Value != null)
                         {
@@ -155,7 +168,8 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
             
                 /////////////
             // The magic: execute python payload
-            module.GetAttr(GetComponentIdentifier).Invoke(new PyDict());
+            // The inputs gathered in preluded are passed by name to the function's arguments.
+            module.GetAttr(GetComponentIdentifier).Invoke(Array.Empty<PyObject>(), preluded);
             /////////////
             
             // Try to read the output lists
@@ -174,7 +188,7 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
                 // fallback on output 0.
                 if (outputStack.HasAttr("__iter__"))  // provide output data as tuple
                 {
-                    foreach (dynamic pyItem in outputStack)
+                    foreach (dynamic pyItem in new PyIterable(outputStack))
                     {
                         dynamic thisOutput = pyItem;
                         try
@@ -272,7 +286,7 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
                 // output's Name exactly; nicknames are not matched.
                 if (outputDict.HasAttr("items"))
                 {
-                    foreach (PyObject pair in outputDict.InvokeMethod("items"))
+                    foreach (PyObject pair in new PyIterable(outputDict.InvokeMethod("items")))
                     {
                         string paramName = pair[0].ToString();
                         dynamic pyValue = pair[1];
@@ -327,7 +341,7 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
                         if(Params.Output.Count >= outputDict.Length())
                         {
                                 int dataTargetIndex = 0;
-                                foreach(dynamic pyItem in outputDict)
+                                foreach(dynamic pyItem in new PyIterable(outputDict))
                                 {
                                     var thisOutput = pyItem.HasAttr("numpy") ? pyItem.numpy() : pyItem;
 
@@ -374,7 +388,7 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
         }
         catch (Exception ex)
         {
-            AddRuntimeMessage(GH_RuntimeMessageLevel.Error, $"Python execution failed: {ex}");
+            AddRuntimeMessage(GH_RuntimeMessageLevel.Error, $"Python execution failed: {ScriptErrorMessage(ex)}");
         }
         finally
         {
