@@ -10,9 +10,6 @@ using System.Windows.Forms;
 using GhostWriter.Properties.IdeLaunching;
 using GhostWriter.src.Ignore;
 
-// Security: the example host places a small script component of its own.
-[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Security.Host")]
-
 namespace GhostWriter
 {
     // Members of the base component that its callers (src/CodeIDEBaseComponent.33.cs and the
@@ -24,6 +21,7 @@ namespace GhostWriter
         protected CodeIDEBaseComponent(string name, string nickname, string description, string category, string subCategory)
             : base(name, nickname, description, category, subCategory)
         {
+            Runtime.AssemblyResolver.Register();
         }
 
         private FileSystemWatcher scriptWatcher;
@@ -81,6 +79,11 @@ namespace GhostWriter
 
         /// <summary>The parameters that the script declares.</summary>
         internal abstract List<ParamInfo> ParseScriptParams();
+
+        /// <summary>Overridden to provide script content, or reimplemented in the subclass.</summary>
+        protected virtual void RunScript(object[] inputArray, ref object[] outputArray)
+        {
+        }
 
         protected virtual string RuntimeName => LanguageName;
 
