@@ -2,7 +2,6 @@ using Grasshopper.GUI;
 using Grasshopper.GUI.Canvas;
 using GH_IO.Serialization;
 using Grasshopper.Kernel;
-using Grasshopper.Kernel.Special;
 using Microsoft.CodeAnalysis;
 using Microsoft.CSharp;
 using NuGet.Common;
@@ -49,7 +48,7 @@ namespace GhostWriter
         /// parameter type: 179 when it matches, 178 when it differs. Precondition: inputIndex is
         /// below Params.Input.Count, or the indexer throws.
         /// </summary>
-        private static void CheckInputParamType(ref int state, ref int branch, ref int step, ref List<ParameterParser.BothParameters> inputs, ref List<ParameterParser.BothParameters> outputs, ref int inputIndex, ref int outputIndex, ref Type expectedInputType, ref IGH_Param inputParam, ref object paramObject, ref IGH_Param newInputParam, ref int inputCount, ref int outputCount, ref Type expectedOutputType, ref IGH_Param outputParam, ref IGH_Param newOutputParam, CodeIDECSharpComponent component)
+        private static void CheckInputParamType(ref int state, ref int branch, ref int step, ref List<ParamInfo> inputs, ref List<ParamInfo> outputs, ref int inputIndex, ref int outputIndex, ref Type expectedInputType, ref IGH_Param inputParam, ref object paramObject, ref IGH_Param newInputParam, ref int inputCount, ref int outputCount, ref Type expectedOutputType, ref IGH_Param outputParam, ref IGH_Param newOutputParam, CodeIDECSharpComponent component)
         {
             int matches = ((object)component.Params.Input[inputIndex]).GetType() != expectedInputType ? 0 : 1;
             state = matches * 1 + 178;
@@ -68,7 +67,7 @@ namespace GhostWriter
         /// Both counters restart at zero so that the input and output passes that follow each begin
         /// with the first parameter slot.
         /// </summary>
-        private static void ResetParamIndices(ref int state, ref int branch, ref int step, ref List<ParameterParser.BothParameters> inputs, ref List<ParameterParser.BothParameters> outputs, ref int inputIndex, ref int outputIndex, ref Type expectedInputType, ref IGH_Param inputParam, ref object paramObject, ref IGH_Param newInputParam, ref int inputCount, ref int outputCount, ref Type expectedOutputType, ref IGH_Param outputParam, ref IGH_Param newOutputParam, CodeIDECSharpComponent component)
+        private static void ResetParamIndices(ref int state, ref int branch, ref int step, ref List<ParamInfo> inputs, ref List<ParamInfo> outputs, ref int inputIndex, ref int outputIndex, ref Type expectedInputType, ref IGH_Param inputParam, ref object paramObject, ref IGH_Param newInputParam, ref int inputCount, ref int outputCount, ref Type expectedOutputType, ref IGH_Param outputParam, ref IGH_Param newOutputParam, CodeIDECSharpComponent component)
         {
             inputIndex = 0;
             outputIndex = 0;
@@ -90,7 +89,7 @@ namespace GhostWriter
         /// state is 360 (365 − 5), and it is 365 once the lines run out. With 3 lines, indices 1
         /// and 2 go to 360 and index 3 goes to 365.
         /// </summary>
-        private static void AdvanceSourceLine(ref int state, ref int branch, ref int step, Exception caught, ref string source, ref Exception error, ref object boxed, ref bool success, ref List<ParameterParser.BothParameters> inputs, ref List<ParameterParser.BothParameters> outputs, ref string header, ref List<ParameterParser.BothParameters>.Enumerator paramEnumerator, ref ParameterParser.BothParameters parameter, ref ParameterParser.BothParameters currentParameter, ref DefaultInterpolatedStringHandler builder1, ref string typeName, ref int paramIndex, ref string paramName, ref string description, ref string nickName, ref string accessText, ref DefaultInterpolatedStringHandler builder2, ref DefaultInterpolatedStringHandler builder3, ref DefaultInterpolatedStringHandler builder4, ref string typeText, ref DefaultInterpolatedStringHandler builder5, ref DefaultInterpolatedStringHandler builder6, ref DefaultInterpolatedStringHandler builder7, ref string declaration, ref int accessIndex, ref GH_ParamAccess access, ref DefaultInterpolatedStringHandler builder8, ref DefaultInterpolatedStringHandler builder9, ref string line, ref int lineNumber, ref DefaultInterpolatedStringHandler builder10, ref string lineText, ref int lineIndex, ref List<string> usings, ref List<string> bodyLines, ref string[] parts, ref int partIndex, ref string part, ref string trimmed, ref string usingName, ref string body, ref (int, int) position, ref DefaultInterpolatedStringHandler builder11, ref string wrapper, ref string code, ref XDocument project, ref IEnumerator<string> packageEnumerator, ref string packageId, ref string packageVersion, ref IEnumerator<(string, string)> referenceEnumerator, ref (string, string) reference, ref string referencePath, ref Exception loadError, ref ScriptOptions options, ref Script<object> script, ref Compilation compilation, ref IEnumerable<Diagnostic> diagnostics, ref string diagnosticText, ref CancellationToken token, ref ScriptState<object> scriptState, ref MethodInfo entryMethod, ref Exception runError, CodeIDECSharpComponent component)
+        private static void AdvanceSourceLine(ref int state, ref int branch, ref int step, Exception caught, ref string source, ref Exception error, ref object boxed, ref bool success, ref List<ParamInfo> inputs, ref List<ParamInfo> outputs, ref string header, ref List<ParamInfo>.Enumerator paramEnumerator, ref ParamInfo parameter, ref ParamInfo currentParameter, ref DefaultInterpolatedStringHandler builder1, ref string typeName, ref int paramIndex, ref string paramName, ref string description, ref string nickName, ref string accessText, ref DefaultInterpolatedStringHandler builder2, ref DefaultInterpolatedStringHandler builder3, ref DefaultInterpolatedStringHandler builder4, ref string typeText, ref DefaultInterpolatedStringHandler builder5, ref DefaultInterpolatedStringHandler builder6, ref DefaultInterpolatedStringHandler builder7, ref string declaration, ref int accessIndex, ref GH_ParamAccess access, ref DefaultInterpolatedStringHandler builder8, ref DefaultInterpolatedStringHandler builder9, ref string line, ref int lineNumber, ref DefaultInterpolatedStringHandler builder10, ref string lineText, ref int lineIndex, ref List<string> usings, ref List<string> bodyLines, ref string[] parts, ref int partIndex, ref string part, ref string trimmed, ref string usingName, ref string body, ref (int, int) position, ref DefaultInterpolatedStringHandler builder11, ref string wrapper, ref string code, ref XDocument project, ref IEnumerator<string> packageEnumerator, ref string packageId, ref string packageVersion, ref IEnumerator<(string, string)> referenceEnumerator, ref (string, string) reference, ref string referencePath, ref Exception loadError, ref ScriptOptions options, ref Script<object> script, ref Compilation compilation, ref IEnumerable<Diagnostic> diagnostics, ref string diagnosticText, ref CancellationToken token, ref ScriptState<object> scriptState, ref MethodInfo entryMethod, ref Exception runError, CodeIDECSharpComponent component)
         {
             lineIndex = lineIndex + 1;
             state = (lineIndex < component.SourceLines.Count ? 1 : 0) * -5 + 365;
@@ -118,7 +117,7 @@ namespace GhostWriter
         /// Chooses 169 when the component has more input params than the parsed inputs, meaning
         /// surplus slots exist. Otherwise it chooses 171.
         /// </summary>
-        private static void CheckInputCount(ref int state, ref int branch, ref int step, ref List<ParameterParser.BothParameters> inputs, ref List<ParameterParser.BothParameters> outputs, ref int inputIndex, ref int outputIndex, ref Type expectedInputType, ref IGH_Param inputParam, ref object paramObject, ref IGH_Param newInputParam, ref int inputCount, ref int outputCount, ref Type expectedOutputType, ref IGH_Param outputParam, ref IGH_Param newOutputParam, CodeIDECSharpComponent component)
+        private static void CheckInputCount(ref int state, ref int branch, ref int step, ref List<ParamInfo> inputs, ref List<ParamInfo> outputs, ref int inputIndex, ref int outputIndex, ref Type expectedInputType, ref IGH_Param inputParam, ref object paramObject, ref IGH_Param newInputParam, ref int inputCount, ref int outputCount, ref Type expectedOutputType, ref IGH_Param outputParam, ref IGH_Param newOutputParam, CodeIDECSharpComponent component)
         {
             state = (component.Params.Input.Count > inputs.Count ? 1 : 0) * -2 + 171;
         }
@@ -126,7 +125,7 @@ namespace GhostWriter
         /// Reads the access mode of the current parameter. Item access goes to 223, and list or
         /// tree access goes to 224. Precondition: paramIndex &lt; parameters.Count.
         /// </summary>
-        private static void CheckParamAccess(ref int state, ref int branch, ref int step, Exception caught, ref object instance, ref object[] arguments, ref object[] outputValues, ref int inputIndex, ref int outputIndex, ref object value, ref Type valueType, ref object converted, ref MethodInfo getMethod, ref object[] getArguments, ref MethodInfo genericGetMethod, ref object listValue, ref Type listType, ref object listInstance, ref MethodInfo setMethod, ref object[] setArguments, ref object[] invokeArguments, ref List<ParameterParser.BothParameters> parameters, ref int paramIndex, ref int paramCount, ref GH_ParamAccess access, ref TargetInvocationException invocationError, ref Exception error, CodeIDECSharpComponent component, IGH_DataAccess dataAccess)
+        private static void CheckParamAccess(ref int state, ref int branch, ref int step, Exception caught, ref object instance, ref object[] arguments, ref object[] outputValues, ref int inputIndex, ref int outputIndex, ref object value, ref Type valueType, ref object converted, ref MethodInfo getMethod, ref object[] getArguments, ref MethodInfo genericGetMethod, ref object listValue, ref Type listType, ref object listInstance, ref MethodInfo setMethod, ref object[] setArguments, ref object[] invokeArguments, ref List<ParamInfo> parameters, ref int paramIndex, ref int paramCount, ref GH_ParamAccess access, ref TargetInvocationException invocationError, ref Exception error, CodeIDECSharpComponent component, IGH_DataAccess dataAccess)
         {
             access = parameters[paramIndex].Access;
             int notItem = access == GH_ParamAccess.item ? 0 : 1;
@@ -136,7 +135,7 @@ namespace GhostWriter
         /// A null path enumerator, meaning there is nothing to scan for this package, goes to 444,
         /// and a present one goes to 443.
         /// </summary>
-        private static bool CheckPackageEnumerator(ref int state, ref int branch, ref int step, Exception caught, ref string folder, ref object boxed, ref HashSet<string> seen, ref PackageResolver.PackageInfo package, ref IEnumerator<string> pathEnumerator, ref string path, ref string fileName, ref bool found, CodeIDECSharpComponent component)
+        private static bool CheckPackageEnumerator(ref int state, ref int branch, ref int step, Exception caught, ref string folder, ref object boxed, ref HashSet<string> seen, ref Packages.ResolvedPackage package, ref IEnumerator<string> pathEnumerator, ref string path, ref string fileName, ref bool found, CodeIDECSharpComponent component)
         {
             int missing = pathEnumerator != null ? 0 : 1;
             state = missing * 1 + 443;
@@ -245,13 +244,13 @@ namespace GhostWriter
             /// parsed parameter list into outputs (IsOutput) and inputs (!IsOutput), so each
             /// parameter lands in exactly one side.
             /// </summary>
-            private static bool IsOutputParameter(ref int state, ref int branch, ref int step, ParameterParser.BothParameters parameter)
+            private static bool IsOutputParameter(ref int state, ref int branch, ref int step, ParamInfo parameter)
             {
                 bool isOutput = parameter.IsOutput;
                 branch = 0;
                 return isOutput;
             }
-            private static bool IsOutputParam(ref int state, ref int branch, ref int step, ParameterParser.BothParameters parameter)
+            private static bool IsOutputParam(ref int state, ref int branch, ref int step, ParamInfo parameter)
             {
                 bool isOutput = parameter.IsOutput;
                 branch = 0;
@@ -305,13 +304,13 @@ namespace GhostWriter
                 Instance = new CodeIDECSharpComponent.LambdaCache();
                 branch = 2;
             }
-            private static bool IsInputParameter(ref int state, ref int branch, ref int step, ParameterParser.BothParameters parameter)
+            private static bool IsInputParameter(ref int state, ref int branch, ref int step, ParamInfo parameter)
             {
                 bool isInput = !parameter.IsOutput;
                 branch = 0;
                 return isInput;
             }
-            private static bool IsInputParam(ref int state, ref int branch, ref int step, ParameterParser.BothParameters parameter)
+            private static bool IsInputParam(ref int state, ref int branch, ref int step, ParamInfo parameter)
             {
                 bool isInput = !parameter.IsOutput;
                 branch = 0;
@@ -323,19 +322,19 @@ namespace GhostWriter
                 branch = 0;
                 return isInt;
             }
-            private static bool SelectOutputs(ref int state, ref int branch, ref int step, ParameterParser.BothParameters parameter)
+            private static bool SelectOutputs(ref int state, ref int branch, ref int step, ParamInfo parameter)
             {
                 bool isOutput = parameter.IsOutput;
                 branch = 0;
                 return isOutput;
             }
-            private static bool SelectInputs(ref int state, ref int branch, ref int step, ParameterParser.BothParameters parameter)
+            private static bool SelectInputs(ref int state, ref int branch, ref int step, ParamInfo parameter)
             {
                 bool isInput = !parameter.IsOutput;
                 branch = 0;
                 return isInput;
             }
-            private static bool IsOutputEntry(ref int state, ref int branch, ref int step, ParameterParser.BothParameters parameter)
+            private static bool IsOutputEntry(ref int state, ref int branch, ref int step, ParamInfo parameter)
             {
                 bool isOutput = parameter.IsOutput;
                 branch = 0;

@@ -1,0 +1,166 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Reflection;
+using GhostWriter.Packages;
+
+namespace GhostWriter
+{
+    // Security: the parts of the C# component's fragment copies that no file holds: the initializers
+    // their static constructors call, the fields their steps read and write, and the loops that run
+    // the steps of their iterators. The copies' component steps are pieces of methods that
+    // src/CodeIDECSharpComponent.Script.cs writes out; no file holds their table, so the component's
+    // initializers fill none and nothing runs those steps. A method's first step (the one that reads
+    // the iterator's state) is called directly; the steps it leads to stand in the table at the
+    // numbers that the steps give. A number that no step of the copy settles stays 0 and a run that
+    // reaches it stops (StepFlow.At).
+    public sealed partial class CodeIDECSharpComponent
+    {
+        private static nint[] StepTable(Type type, int size, params (int index, string step)[] steps)
+        {
+            var table = new nint[size];
+            foreach (var (index, step) in steps)
+            {
+                table[index] = type.GetMethod(step, BindingFlags.NonPublic | BindingFlags.Static).MethodHandle.GetFunctionPointer();
+            }
+            return table;
+        }
+
+        // src/CodeIDECSharpComponent.11.26.cs: the one static constructor of the component.
+        private static void InitializeStaticState()
+        {
+        }
+
+        /// <summary>The script's lines (src/CodeIDECSharpComponent.11.26.cs, AdvanceSourceLine).</summary>
+        private List<string> SourceLines = new List<string>();
+
+        private sealed partial class LambdaCache
+        {
+            public static LambdaCache Instance;
+        }
+
+        private sealed partial class FileNameFilter
+        {
+            public string FileName;
+
+            private static void InitializeFilterState()
+            {
+            }
+        }
+
+        private sealed partial class ClassNameMatcher
+        {
+            public string ClassName;
+
+            private static void InitializeMatcherState()
+            {
+            }
+        }
+
+        private sealed partial class ScriptFileIterator
+        {
+            private static nint[] stepTable;
+
+            public int State;
+
+            public CodeIDECSharpComponent Owner;
+
+            public string[] Files;
+
+            public int Index;
+
+            public string FolderPath;
+
+            public string CurrentFile;
+
+            public int InitialThreadId;
+
+            public ScriptFileIterator(int state)
+            {
+                State = state;
+                InitialThreadId = Environment.CurrentManagedThreadId;
+            }
+
+            // MoveNext: DispatchState sends states 0, 1, 2 to 15, 16, 17, any other to 18. State 1 is
+            // set by YieldFile at 7 (after the 7/10 check), state 2 by YieldFileAtIndex at 11 (after
+            // the 11/14 check); AdvanceToNext (16) and AdvanceIndex (17) resume them. ClearFiles ends
+            // the second loop at 14. The copy's other builds give the checks at 9 and 13
+            // (src/CodeIDECSharpComponent.6.39.cs ListFiles: 6 lists the files and goes to 9). Unsettled:
+            // 6 and 10 (the listings, in no file of this copy), 15 (the start: ResolveFolder or a step
+            // before it), 5 and 18 (StopIteration and FinishIteration both return false; which stands
+            // where is not told).
+            // GetEnumerator: CheckDisposedState gives 23 (CheckOwningThread) or 25 (CreateFreshIterator);
+            // 24 is ReuseSelf, which goes to 26 (ReturnIterator).
+            private static void InitializeIteratorState() => stepTable = StepTable(typeof(ScriptFileIterator), 27,
+                (7, nameof(YieldFile)), (9, nameof(CheckIndexInRange)), (11, nameof(YieldFileAtIndex)), (13, nameof(CheckNextIndex)),
+                (14, nameof(ClearFiles)), (16, nameof(AdvanceToNext)), (17, nameof(AdvanceIndex)),
+                (23, nameof(CheckOwningThread)), (24, nameof(ReuseSelf)), (25, nameof(CreateFreshIterator)), (26, nameof(ReturnIterator)));
+
+            public unsafe bool MoveNext()
+            {
+                int next = 0, branch = -1, step = 0, currentState = 0;
+                CodeIDECSharpComponent owner = null;
+                object boxed = null;
+                string file = null, entry = null;
+                bool result = DispatchState(ref next, ref branch, ref step, ref currentState, ref owner, ref boxed, ref file, ref entry, this);
+                while (branch != 0)
+                {
+                    result = ((delegate*<ref int, ref int, ref int, ref int, ref CodeIDECSharpComponent, ref object, ref string, ref string, ScriptFileIterator, bool>)StepFlow.At(stepTable, next))(
+                        ref next, ref branch, ref step, ref currentState, ref owner, ref boxed, ref file, ref entry, this);
+                }
+                return result;
+            }
+
+            public unsafe IEnumerator<string> GetTypedEnumerator()
+            {
+                int next = 0, branch = -1, step = 0;
+                ScriptFileIterator iterator = null;
+                IEnumerator<string> result = CheckDisposedState(ref next, ref branch, ref step, ref iterator, this);
+                while (branch != 0)
+                {
+                    result = ((delegate*<ref int, ref int, ref int, ref ScriptFileIterator, ScriptFileIterator, IEnumerator<string>>)StepFlow.At(stepTable, next))(
+                        ref next, ref branch, ref step, ref iterator, this);
+                }
+                return result;
+            }
+
+            IEnumerator<string> IEnumerable<string>.GetEnumerator() => GetTypedEnumerator();
+
+            IEnumerator IEnumerable.GetEnumerator()
+            {
+                int next = 0, branch = -1, step = 0;
+                return GetNonGenericEnumerator(ref next, ref branch, ref step, this);
+            }
+
+            string IEnumerator<string>.Current
+            {
+                get
+                {
+                    int next = 0, branch = -1, step = 0;
+                    return GetCurrent(ref next, ref branch, ref step, this);
+                }
+            }
+
+            object IEnumerator.Current
+            {
+                get
+                {
+                    int next = 0, branch = -1, step = 0;
+                    return GetCurrentObject(ref next, ref branch, ref step, this);
+                }
+            }
+
+            void IEnumerator.Reset()
+            {
+                int next = 0, branch = -1, step = 0;
+                Reset(ref next, ref branch, ref step);
+            }
+
+            public void Dispose()
+            {
+                int next = 0, branch = -1, step = 0;
+                DisposeIterator(ref next, ref branch, ref step, this);
+            }
+        }
+    }
+}
