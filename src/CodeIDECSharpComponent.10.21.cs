@@ -19,7 +19,7 @@ namespace GhostWriter
         /// Moves the parameter loop one step by raising index and choosing the next state from it;
         /// every other argument passes through unchanged.
         /// </summary>
-        static void AdvanceParameterLoop(ref int nextState, ref int returnFlag, ref int branch, Exception caughtException, ref string errorMessage, ref Exception exception, ref object lockObject, ref bool lockTaken, ref List<ScriptParameterParser.Parameter> parameters, ref List<ScriptParameterParser.Parameter> parameterCopy, ref string source, ref List<ScriptParameterParser.Parameter>.Enumerator parameterEnumerator, ref ScriptParameterParser.Parameter parameter, ref ScriptParameterParser.Parameter currentParameter, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler messageBuilder, ref string parameterName, ref int index, ref string typeName, ref string inputName, ref string outputName, ref string description, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler declarationBuilder, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler assignmentBuilder, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler outputBuilder, ref string accessName, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler listBuilder, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler treeBuilder, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler itemBuilder, ref string nickName, ref int paramIndex, ref GH_ParamAccess access, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler inputLineBuilder, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler outputLineBuilder, ref string outputCode, ref int outputIndex, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler wrapperBuilder, ref string wrapperCode, ref int lineOffset, ref List<string> usings, ref List<string> references, ref string[] lines, ref int lineIndex, ref string line, ref string trimmedLine, ref string usingName, ref string referenceName, ref (int, int) lineRange, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler scriptBuilder, ref string scriptCode, ref string projectPath, ref XDocument projectDocument, ref IEnumerator<string> packageEnumerator, ref string packageReference, ref string packagePath, ref IEnumerator<(string Name, string Value)> packageEntries, ref (string Name, string Value) packageEntry, ref string assemblyPath, ref Exception loadException, ref ScriptOptions scriptOptions, ref Microsoft.CodeAnalysis.Scripting.Script<object> script, ref Microsoft.CodeAnalysis.Compilation compilation, ref IEnumerable<Diagnostic> diagnostics, ref string errorText, ref CancellationToken cancellationToken, ref ScriptState<object> scriptState, ref MethodInfo method, ref Exception runException, CodeIDECSharpComponent component)
+        static void AdvanceParameterLoop(ref int nextState, ref int returnFlag, ref int branch, Exception caughtException, ref string errorMessage, ref Exception exception, ref object lockObject, ref bool lockTaken, ref List<ParamInfo> parameters, ref List<ParamInfo> parameterCopy, ref string source, ref List<ParamInfo>.Enumerator parameterEnumerator, ref ParamInfo parameter, ref ParamInfo currentParameter, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler messageBuilder, ref string parameterName, ref int index, ref string typeName, ref string inputName, ref string outputName, ref string description, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler declarationBuilder, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler assignmentBuilder, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler outputBuilder, ref string accessName, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler listBuilder, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler treeBuilder, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler itemBuilder, ref string nickName, ref int paramIndex, ref GH_ParamAccess access, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler inputLineBuilder, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler outputLineBuilder, ref string outputCode, ref int outputIndex, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler wrapperBuilder, ref string wrapperCode, ref int lineOffset, ref List<string> usings, ref List<string> references, ref string[] lines, ref int lineIndex, ref string line, ref string trimmedLine, ref string usingName, ref string referenceName, ref (int, int) lineRange, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler scriptBuilder, ref string scriptCode, ref string projectPath, ref XDocument projectDocument, ref IEnumerator<string> packageEnumerator, ref string packageReference, ref string packagePath, ref IEnumerator<(string Name, string Value)> packageEntries, ref (string Name, string Value) packageEntry, ref string assemblyPath, ref Exception loadException, ref ScriptOptions scriptOptions, ref Microsoft.CodeAnalysis.Scripting.Script<object> script, ref Microsoft.CodeAnalysis.Compilation compilation, ref IEnumerable<Diagnostic> diagnostics, ref string errorText, ref CancellationToken cancellationToken, ref ScriptState<object> scriptState, ref MethodInfo method, ref Exception runException, CodeIDECSharpComponent component)
         {
             // The index moves forward before the bound check, so the check always tests the
             // position of the next parameter, not the one just handled.
@@ -31,7 +31,10 @@ namespace GhostWriter
             int state = (index < parameters.Count ? 1 : 0) * -16 + 321;
             nextState = state;
         }
+        // Security: the component's one static constructor is in src/CodeIDECSharpComponent.11.26.cs; it calls InitializeComponentType.
+#if REPEATS_LEFT_OUT
         static CodeIDECSharpComponent() => InitializeComponentType();
+#endif
         [Serializable]
         sealed partial class Lambdas
         {
@@ -43,19 +46,19 @@ namespace GhostWriter
                 returnFlag = 0;
                 return result;
             }
-            static bool IsInputParameter(ref int nextState, ref int returnFlag, ref int branch, ScriptParameterParser.Parameter parameter)
+            static bool IsInputParameter(ref int nextState, ref int returnFlag, ref int branch, ParamInfo parameter)
             {
                 bool result = !parameter.IsOutput;
                 returnFlag = 0;
                 return result;
             }
-            static bool IsOutputParameter(ref int nextState, ref int returnFlag, ref int branch, ScriptParameterParser.Parameter parameter)
+            static bool IsOutputParameter(ref int nextState, ref int returnFlag, ref int branch, ParamInfo parameter)
             {
                 bool result = parameter.IsOutput;
                 returnFlag = 0;
                 return result;
             }
-            static bool SelectOutputParameter(ref int nextState, ref int returnFlag, ref int branch, ScriptParameterParser.Parameter parameter)
+            static bool SelectOutputParameter(ref int nextState, ref int returnFlag, ref int branch, ParamInfo parameter)
             {
                 bool result = parameter.IsOutput;
                 returnFlag = 0;
@@ -119,7 +122,7 @@ namespace GhostWriter
                 returnFlag = 0;
                 return result;
             }
-            static bool FilterInputParameter(ref int nextState, ref int returnFlag, ref int branch, ScriptParameterParser.Parameter parameter)
+            static bool FilterInputParameter(ref int nextState, ref int returnFlag, ref int branch, ParamInfo parameter)
             {
                 bool result = !parameter.IsOutput;
                 returnFlag = 0;
@@ -133,7 +136,7 @@ namespace GhostWriter
                 returnFlag = 0;
                 return result;
             }
-            static bool FilterOutputParameter(ref int nextState, ref int returnFlag, ref int branch, ScriptParameterParser.Parameter parameter)
+            static bool FilterOutputParameter(ref int nextState, ref int returnFlag, ref int branch, ParamInfo parameter)
             {
                 bool result = parameter.IsOutput;
                 returnFlag = 0;
@@ -387,7 +390,7 @@ namespace GhostWriter
                 enumerator.state = -1;
                 // State 6 when the script folder exists and 5 when it does not, so a missing
                 // folder yields nothing and does not fail.
-                int next = (owner.ScriptFolderPathExist() ? 1 : 0) * 1 + 5;
+                int next = (owner.ScriptFolderExists() ? 1 : 0) * 1 + 5;
                 nextState = next;
                 bool result = default;
                 return result;

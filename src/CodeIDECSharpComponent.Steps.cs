@@ -29,6 +29,7 @@ namespace GhostWriter
         // src/CodeIDECSharpComponent.11.26.cs: the one static constructor of the component.
         private static void InitializeStaticState()
         {
+            InitializeComponentType();
         }
 
         /// <summary>The script's lines (src/CodeIDECSharpComponent.11.26.cs, AdvanceSourceLine).</summary>
@@ -160,6 +161,135 @@ namespace GhostWriter
             {
                 int next = 0, branch = -1, step = 0;
                 DisposeIterator(ref next, ref branch, ref step, this);
+            }
+        }
+        // src/CodeIDECSharpComponent.10.21.cs.
+        private static void InitializeComponentType()
+        {
+        }
+
+        private sealed partial class Lambdas
+        {
+            public static Lambdas Instance;
+        }
+
+        private sealed partial class FileNameClosure
+        {
+            public string FileName;
+
+            private static void InitializeFileNameClosure()
+            {
+            }
+        }
+
+        private sealed partial class ClassNameClosure
+        {
+            public string ClassName;
+
+            private static void InitializeClassNameClosure()
+            {
+            }
+        }
+
+        private sealed partial class ScriptFileEnumerator
+        {
+            private static nint[] stepTable;
+
+            public int state;
+
+            public CodeIDECSharpComponent component;
+
+            public string[] files;
+
+            public int index;
+
+            public string source;
+
+            public string current;
+
+            public int initialThreadId;
+
+            public ScriptFileEnumerator(int state)
+            {
+                this.state = state;
+                initialThreadId = Environment.CurrentManagedThreadId;
+            }
+
+            // The same numbers as ScriptFileIterator (src/CodeIDECSharpComponent.11.26.cs): YieldFirstItem
+            // (state 1) at 7, CheckFirstLoop at 9, YieldSecondItem (state 2) at 11, CheckSecondLoop at 13,
+            // EndEnumeration at 14, AdvanceAfterFirstYield at 16, AdvanceAfterSecondYield at 17; 23 to 26
+            // for GetEnumerator. Unsettled as there: 5, 6, 10, 15 and 18 (StartEnumeration, which gives
+            // 5 or 6, may stand at 15 or after a step there; StopEnumeration and StopAtEnd both return
+            // false).
+            private static void InitializeScriptFileEnumerator() => stepTable = StepTable(typeof(ScriptFileEnumerator), 27,
+                (7, nameof(YieldFirstItem)), (9, nameof(CheckFirstLoop)), (11, nameof(YieldSecondItem)), (13, nameof(CheckSecondLoop)),
+                (14, nameof(EndEnumeration)), (16, nameof(AdvanceAfterFirstYield)), (17, nameof(AdvanceAfterSecondYield)),
+                (23, nameof(CheckThreadForReuse)), (24, nameof(ReuseInstance)), (25, nameof(CreateEnumerator)), (26, nameof(ReturnEnumerator)));
+
+            public unsafe bool MoveNext()
+            {
+                int next = 0, returnFlag = -1, branch = 0, currentState = 0;
+                CodeIDECSharpComponent owner = null;
+                object closure = null;
+                string firstItem = null, secondItem = null;
+                bool result = DispatchState(ref next, ref returnFlag, ref branch, ref currentState, ref owner, ref closure, ref firstItem, ref secondItem, this);
+                while (returnFlag != 0)
+                {
+                    result = ((delegate*<ref int, ref int, ref int, ref int, ref CodeIDECSharpComponent, ref object, ref string, ref string, ScriptFileEnumerator, bool>)StepFlow.At(stepTable, next))(
+                        ref next, ref returnFlag, ref branch, ref currentState, ref owner, ref closure, ref firstItem, ref secondItem, this);
+                }
+                return result;
+            }
+
+            public unsafe IEnumerator<string> GetStringEnumerator()
+            {
+                int next = 0, returnFlag = -1, branch = 0;
+                ScriptFileEnumerator created = null;
+                IEnumerator<string> result = CheckDisposedState(ref next, ref returnFlag, ref branch, ref created, this);
+                while (returnFlag != 0)
+                {
+                    result = ((delegate*<ref int, ref int, ref int, ref ScriptFileEnumerator, ScriptFileEnumerator, IEnumerator<string>>)StepFlow.At(stepTable, next))(
+                        ref next, ref returnFlag, ref branch, ref created, this);
+                }
+                return result;
+            }
+
+            IEnumerator<string> IEnumerable<string>.GetEnumerator() => GetStringEnumerator();
+
+            IEnumerator IEnumerable.GetEnumerator()
+            {
+                int next = 0, returnFlag = -1, branch = 0;
+                return GetNonGenericEnumerator(ref next, ref returnFlag, ref branch, this);
+            }
+
+            string IEnumerator<string>.Current
+            {
+                get
+                {
+                    int next = 0, returnFlag = -1, branch = 0;
+                    return GetCurrentString(ref next, ref returnFlag, ref branch, this);
+                }
+            }
+
+            object IEnumerator.Current
+            {
+                get
+                {
+                    int next = 0, returnFlag = -1, branch = 0;
+                    return GetCurrentObject(ref next, ref returnFlag, ref branch, this);
+                }
+            }
+
+            void IEnumerator.Reset()
+            {
+                int next = 0, returnFlag = -1, branch = 0;
+                ThrowResetNotSupported(ref next, ref returnFlag, ref branch);
+            }
+
+            public void Dispose()
+            {
+                int next = 0, returnFlag = -1, branch = 0;
+                ClearFields(ref next, ref returnFlag, ref branch, this);
             }
         }
     }
