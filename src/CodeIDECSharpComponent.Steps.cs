@@ -292,5 +292,28 @@ namespace GhostWriter
                 ClearFields(ref next, ref returnFlag, ref branch, this);
             }
         }
+        // src/ComposedOfNoStaticMembersDouble.cs: the copy's lambdas and two closures.
+        private sealed partial class ComposedOfNoStaticMembersDouble
+        {
+            public static ComposedOfNoStaticMembersDouble WriteToKernelObject;
+        }
+
+        private sealed partial class getSubjectDeleteValue
+        {
+            public string GetExceptionCodeAddResourceData;
+
+            private static void SystemAclAutoInheritRequiredExplicitlySet()
+            {
+            }
+        }
+
+        private sealed partial class CgtremoveEventCommandExecuted
+        {
+            public string GetObjectParamImplementedClsid;
+
+            private static void OpenPunctuationRSASignaturePaddingMode()
+            {
+            }
+        }
     }
 }

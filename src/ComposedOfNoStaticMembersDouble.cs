@@ -14,7 +14,6 @@ using Grasshopper.Kernel;
 using Grasshopper.Kernel.Types;
 using Grasshopper.Kernel.Data;
 using Grasshopper.Kernel.Parameters;
-using Grasshopper.Kernel.Special;
 using Grasshopper.GUI.Canvas;
 using Grasshopper.GUI;
 using GH_IO;
@@ -41,21 +40,21 @@ namespace GhostWriter
 			/// <summary>
 			/// The parameter is an input whenever it is not marked as an output.
 			/// </summary>
-			private static bool LocalFindAndPopgetOpaqueLength(ref int state, ref int action, ref int target, SponsorStateInfoCreateDecryptor.AddConnectAccessgetParamName parameter)
+			private static bool LocalFindAndPopgetOpaqueLength(ref int state, ref int action, ref int target, ParamInfo parameter)
 			{
 				bool result = !parameter.IsOutput;
 				action = 0;
 				return result;
 			}
 
-			private static bool getEventNameFonts(ref int state, ref int action, ref int target, SponsorStateInfoCreateDecryptor.AddConnectAccessgetParamName parameter)
+			private static bool getEventNameFonts(ref int state, ref int action, ref int target, ParamInfo parameter)
 			{
 				bool isOutput = parameter.IsOutput;
 				action = 0;
 				return isOutput;
 			}
 
-			private static bool SetLocalSignatureAlgorithmClass(ref int state, ref int action, ref int target, SponsorStateInfoCreateDecryptor.AddConnectAccessgetParamName parameter)
+			private static bool SetLocalSignatureAlgorithmClass(ref int state, ref int action, ref int target, ParamInfo parameter)
 			{
 				bool isOutput = parameter.IsOutput;
 				action = 0;
@@ -97,7 +96,7 @@ namespace GhostWriter
 				return false;
 			}
 
-			private static bool valsetIsApplicationTrustedToRun(ref int state, ref int action, ref int target, SponsorStateInfoCreateDecryptor.AddConnectAccessgetParamName parameter)
+			private static bool valsetIsApplicationTrustedToRun(ref int state, ref int action, ref int target, ParamInfo parameter)
 			{
 				bool isInput = !parameter.IsOutput;
 				action = 0;
@@ -111,7 +110,7 @@ namespace GhostWriter
 				return result;
 			}
 
-			private static bool ArgRegKeyDelHiveWriteLine(ref int state, ref int action, ref int target, SponsorStateInfoCreateDecryptor.AddConnectAccessgetParamName parameter)
+			private static bool ArgRegKeyDelHiveWriteLine(ref int state, ref int action, ref int target, ParamInfo parameter)
 			{
 				bool isOutput = parameter.IsOutput;
 				action = 0;
