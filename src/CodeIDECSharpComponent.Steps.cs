@@ -26,10 +26,60 @@ namespace GhostWriter
             return table;
         }
 
+        // The script-file iterators of the copies share one layout (ScriptFileIterator above gives
+        // the numbers); these loops run their MoveNext and GetEnumerator from the first step.
+        private static unsafe bool RunMoveNext<T>(nint[] table, T iterator,
+            delegate*<ref int, ref int, ref int, ref int, ref CodeIDECSharpComponent, ref object, ref string, ref string, T, bool> first)
+        {
+            int next = 0, exit = -1, spare = 0, currentState = 0;
+            CodeIDECSharpComponent owner = null;
+            object boxed = null;
+            string first1 = null, second = null;
+            bool result = first(ref next, ref exit, ref spare, ref currentState, ref owner, ref boxed, ref first1, ref second, iterator);
+            while (exit != 0)
+            {
+                result = ((delegate*<ref int, ref int, ref int, ref int, ref CodeIDECSharpComponent, ref object, ref string, ref string, T, bool>)StepFlow.At(table, next))(
+                    ref next, ref exit, ref spare, ref currentState, ref owner, ref boxed, ref first1, ref second, iterator);
+            }
+            return result;
+        }
+
+        private static unsafe IEnumerator<string> RunGetEnumerator<T>(nint[] table, T iterator, delegate*<ref int, ref int, ref int, ref T, T, IEnumerator<string>> first)
+        {
+            int next = 0, exit = -1, spare = 0;
+            T created = default;
+            IEnumerator<string> result = first(ref next, ref exit, ref spare, ref created, iterator);
+            while (exit != 0)
+            {
+                result = ((delegate*<ref int, ref int, ref int, ref T, T, IEnumerator<string>>)StepFlow.At(table, next))(ref next, ref exit, ref spare, ref created, iterator);
+            }
+            return result;
+        }
+
+        /// <summary>Runs a method of one step.</summary>
+        private static unsafe TResult RunStep<T, TResult>(T target, delegate*<ref int, ref int, ref int, T, TResult> step)
+        {
+            int next = 0, exit = -1, spare = 0;
+            return step(ref next, ref exit, ref spare, target);
+        }
+
+        private static unsafe void RunStep(delegate*<ref int, ref int, ref int, void> step)
+        {
+            int next = 0, exit = -1, spare = 0;
+            step(ref next, ref exit, ref spare);
+        }
+
+        private static unsafe void RunStep<T>(T target, delegate*<ref int, ref int, ref int, T, void> step)
+        {
+            int next = 0, exit = -1, spare = 0;
+            step(ref next, ref exit, ref spare, target);
+        }
+
         // src/CodeIDECSharpComponent.11.26.cs: the one static constructor of the component.
         private static void InitializeStaticState()
         {
             InitializeComponentType();
+            OwnerPreAllocatedOverlapped();
         }
 
         /// <summary>The script's lines (src/CodeIDECSharpComponent.11.26.cs, AdvanceSourceLine).</summary>
@@ -314,6 +364,84 @@ namespace GhostWriter
             private static void OpenPunctuationRSASignaturePaddingMode()
             {
             }
+        }
+        // src/GhostWriter.2.cs: the copy's closures and script-file iterator.
+        private static void OwnerPreAllocatedOverlapped()
+        {
+        }
+
+        private sealed partial class VolumeLabelArgMapper
+        {
+            public string SwitchValueStateSerializationBinder;
+
+            private static void getDisallowCodeDownloadStartDocument()
+            {
+            }
+        }
+
+        private sealed partial class ResourceSetTypegetMonth
+        {
+            public string AssemblyTitleAttributeNotEnoughMemory;
+
+            private static void IIDIEnumSTOREASSEMBLYgetTypedValue()
+            {
+            }
+        }
+
+        private sealed partial class IntArrayAssemblyDescriptionAttribute
+        {
+            private static nint[] stepTable;
+
+            public int EnabledForAnyListenergetIsFullTypeNameSetExplicit;
+
+            public CodeIDECSharpComponent RequestedExecutionLevelUIAccesssetFilterLevel;
+
+            public string[] TransformMetadataSizeWriteObjectData;
+
+            public int GetPreambleIntSizedArray;
+
+            public string GetAsyncBeginInfoStoreBounded;
+
+            public string SafeArrayUserDefinedSubTypeType;
+
+            public int IsStoppedRSASignaturePaddingMode;
+
+            public IntArrayAssemblyDescriptionAttribute(int state)
+            {
+                EnabledForAnyListenergetIsFullTypeNameSetExplicit = state;
+                IsStoppedRSASignaturePaddingMode = Environment.CurrentManagedThreadId;
+            }
+
+            // The layout of ScriptFileIterator: KeyCollectionUpnName (state 1) at 7, its check at 9,
+            // WeakgetTokenType (state 2) at 11, its check at 13, SecurityDocumentTicksPerDay at 14,
+            // the two advances at 16 and 17; 23 to 26 for GetEnumerator. Unsettled: 5, 6, 10, 15, 18
+            // (GetUIntArraygetNumberNegativePattern gives 5 or 6; SequentialScanCrSel and
+            // EventChannelAttributectime both return false).
+            private static void InternalPrimitiveTypeEgetIsEvent() => stepTable = StepTable(typeof(IntArrayAssemblyDescriptionAttribute), 27,
+                (7, nameof(KeyCollectionUpnName)), (9, nameof(MajorRevisionVARFLAGFDEFAULTCOLLELEM)), (11, nameof(WeakgetTokenType)),
+                (13, nameof(IResourceWriterDateSeparator)), (14, nameof(SecurityDocumentTicksPerDay)), (16, nameof(ParameterBuilderFNonExtensible)),
+                (17, nameof(TOKENSTATISTICSISecurableChannel)), (23, nameof(actionsCopygetRest)), (24, nameof(NegateAppContextSwitches)),
+                (25, nameof(TimerGregorianEra)), (26, nameof(AsReadOnlyZero)));
+
+            public unsafe bool MoveNext() => RunMoveNext(stepTable, this, &getOffendingNumberRemotingParameterCachedData);
+
+            public unsafe IEnumerator<string> __n323c416ccb3048cb4319b21e() => RunGetEnumerator(stepTable, this, &FPreDeclIdMonitoringSurvivedMemorySize);
+
+            IEnumerator<string> IEnumerable<string>.GetEnumerator() => __n323c416ccb3048cb4319b21e();
+
+            unsafe IEnumerator IEnumerable.GetEnumerator() => RunStep<IntArrayAssemblyDescriptionAttribute, IEnumerator>(this, &CharUnknownLowReadFromUnderlyingStreamAsyncd);
+
+            unsafe string IEnumerator<string>.Current => RunStep<IntArrayAssemblyDescriptionAttribute, string>(this, &EnforceLegacyJapaneseDateParsinggetIsConstructor);
+
+            unsafe object IEnumerator.Current => RunStep<IntArrayAssemblyDescriptionAttribute, object>(this, &EnableCountSetCurrentThreadActivityId);
+
+            unsafe void IEnumerator.Reset() => RunStep(&GetTagObjectDisposedRegKeyClosed);
+
+            public unsafe void Dispose() => RunStep(this, &MvidValueGetILGenerator);
+        }
+        private sealed partial class errremoveEventWritten
+        {
+            public static errremoveEventWritten getFormatFileAssociationDefaultIcon;
         }
     }
 }

@@ -32,7 +32,7 @@ namespace GhostWriter
 /// whether it starts with a fixed six-character prefix. nums must be within scripts2, or the
 /// indexing throws.
 /// </summary>
-private static void getMinorRevisionEVENTACTIVITYCTRLSETID(ref int nextState, ref int exitCode, ref int reserved, System.Exception exception, ref string errorText, ref System.Exception scriptCode, ref object chars, ref bool verificationNotSupported, ref System.Collections.Generic.List<GhostWriter.src.WindowsFoundationEventHandlerNamespaceResolverForIntrospection.DependentOSDataThreadPriority> inputParameters, ref System.Collections.Generic.List<GhostWriter.src.WindowsFoundationEventHandlerNamespaceResolverForIntrospection.DependentOSDataThreadPriority> outputParameters, ref string outputText, ref System.Collections.Generic.List<GhostWriter.src.WindowsFoundationEventHandlerNamespaceResolverForIntrospection.DependentOSDataThreadPriority>.Enumerator entry, ref GhostWriter.src.WindowsFoundationEventHandlerNamespaceResolverForIntrospection.DependentOSDataThreadPriority outParam, ref GhostWriter.src.WindowsFoundationEventHandlerNamespaceResolverForIntrospection.DependentOSDataThreadPriority param, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler DefaultInterpolatedStringHandler, ref string script, ref int i, ref string scriptName, ref string script2, ref string actualScriptName, ref string scriptPath, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler DefaultInterpolatedStringHandler2, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler DefaultInterpolatedStringHandler3, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler DefaultInterpolatedStringHandler4, ref string sourceText, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler DefaultInterpolatedStringHandler5, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler DefaultInterpolatedStringHandler6, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler DefaultInterpolatedStringHandler7, ref string text, ref int i2, ref Grasshopper.Kernel.GH_ParamAccess access, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler DefaultInterpolatedStringHandler8, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler DefaultInterpolatedStringHandler9, ref string description, ref int i3, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler DefaultInterpolatedStringHandler10, ref string methodName, ref int i4, ref System.Collections.Generic.List<string> assemblyLocations, ref System.Collections.Generic.List<string> assemblyNames, ref string[] scripts2, ref int nums, ref string currentScript, ref string currentScriptHash, ref string modifiedScriptClass, ref string scriptClass, ref System.ValueTuple<int, int> valueTuple, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler DefaultInterpolatedStringHandler11, ref string modifiedScriptClassPath, ref string scriptClassPath, ref System.Xml.Linq.XDocument xdoc, ref System.Collections.Generic.IEnumerator<string> locationEnumerator, ref string asmLocation, ref string assemblyLocationAsString, ref System.Collections.Generic.IEnumerator<System.ValueTuple<string, string>> nameTypeEnumerator, ref System.ValueTuple<string, string> nameType, ref string name, ref System.Exception ex, ref Microsoft.CodeAnalysis.Scripting.ScriptOptions scriptOptions, ref Microsoft.CodeAnalysis.Scripting.Script<object> script3, ref Microsoft.CodeAnalysis.Compilation compilation, ref System.Collections.Generic.IEnumerable<Microsoft.CodeAnalysis.Diagnostic> diagnostics, ref string groupID, ref System.Threading.CancellationToken cancellationToken, ref Microsoft.CodeAnalysis.Scripting.ScriptState<object> scriptState, ref System.Reflection.MethodInfo invocationResult, ref System.Exception lastError, CodeIDECSharpComponent component)
+private static void getMinorRevisionEVENTACTIVITYCTRLSETID(ref int nextState, ref int exitCode, ref int reserved, System.Exception exception, ref string errorText, ref System.Exception scriptCode, ref object chars, ref bool verificationNotSupported, ref System.Collections.Generic.List<ParamInfo> inputParameters, ref System.Collections.Generic.List<ParamInfo> outputParameters, ref string outputText, ref System.Collections.Generic.List<ParamInfo>.Enumerator entry, ref ParamInfo outParam, ref ParamInfo param, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler DefaultInterpolatedStringHandler, ref string script, ref int i, ref string scriptName, ref string script2, ref string actualScriptName, ref string scriptPath, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler DefaultInterpolatedStringHandler2, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler DefaultInterpolatedStringHandler3, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler DefaultInterpolatedStringHandler4, ref string sourceText, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler DefaultInterpolatedStringHandler5, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler DefaultInterpolatedStringHandler6, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler DefaultInterpolatedStringHandler7, ref string text, ref int i2, ref Grasshopper.Kernel.GH_ParamAccess access, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler DefaultInterpolatedStringHandler8, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler DefaultInterpolatedStringHandler9, ref string description, ref int i3, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler DefaultInterpolatedStringHandler10, ref string methodName, ref int i4, ref System.Collections.Generic.List<string> assemblyLocations, ref System.Collections.Generic.List<string> assemblyNames, ref string[] scripts2, ref int nums, ref string currentScript, ref string currentScriptHash, ref string modifiedScriptClass, ref string scriptClass, ref System.ValueTuple<int, int> valueTuple, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler DefaultInterpolatedStringHandler11, ref string modifiedScriptClassPath, ref string scriptClassPath, ref System.Xml.Linq.XDocument xdoc, ref System.Collections.Generic.IEnumerator<string> locationEnumerator, ref string asmLocation, ref string assemblyLocationAsString, ref System.Collections.Generic.IEnumerator<System.ValueTuple<string, string>> nameTypeEnumerator, ref System.ValueTuple<string, string> nameType, ref string name, ref System.Exception ex, ref Microsoft.CodeAnalysis.Scripting.ScriptOptions scriptOptions, ref Microsoft.CodeAnalysis.Scripting.Script<object> script3, ref Microsoft.CodeAnalysis.Compilation compilation, ref System.Collections.Generic.IEnumerable<Microsoft.CodeAnalysis.Diagnostic> diagnostics, ref string groupID, ref System.Threading.CancellationToken cancellationToken, ref Microsoft.CodeAnalysis.Scripting.ScriptState<object> scriptState, ref System.Reflection.MethodInfo invocationResult, ref System.Exception lastError, CodeIDECSharpComponent component)
         {
 string line = scripts2[nums];
 currentScript = line;
@@ -103,7 +103,10 @@ System.Collections.Generic.List<string> result = default(System.Collections.Gene
 return result;
 }
 
+// Security: the component's one static constructor is in src/CodeIDECSharpComponent.11.26.cs; it calls OwnerPreAllocatedOverlapped.
+#if REPEATS_LEFT_OUT
 static CodeIDECSharpComponent() => OwnerPreAllocatedOverlapped();
+#endif
 
 private sealed partial class VolumeLabelArgMapper
 {
@@ -247,7 +250,7 @@ private static bool GetUIntArraygetNumberNegativePattern(ref int nextState, ref 
 // -1 marks the body as running, so a reentrant call cannot resume it. An existing script folder
 // gives state 6 and a missing one gives 5.
 iterator.EnabledForAnyListenergetIsFullTypeNameSetExplicit = -1;
-int num3_4 = (owner.ScriptFolderPathExist() ? 1 : 0) * 1 + 5;
+int num3_4 = (owner.ScriptFolderExists() ? 1 : 0) * 1 + 5;
 nextState = num3_4;
 return default(bool);
 }
@@ -356,14 +359,14 @@ static IntArrayAssemblyDescriptionAttribute() => InternalPrimitiveTypeEgetIsEven
 [Serializable]
 private sealed partial class errremoveEventWritten
 {
-private static bool IManagedActivationFactoryGetOrAdd(ref int nextState, ref int exitCode, ref int reserved, WindowsFoundationEventHandlerNamespaceResolverForIntrospection.DependentOSDataThreadPriority outParam)
+private static bool IManagedActivationFactoryGetOrAdd(ref int nextState, ref int exitCode, ref int reserved, ParamInfo outParam)
 {
 bool isOutput = outParam.IsOutput;
 exitCode = 0;
 return isOutput;
 }
 
-private static bool IsVolatileCCMPWPASCAL(ref int nextState, ref int exitCode, ref int reserved, WindowsFoundationEventHandlerNamespaceResolverForIntrospection.DependentOSDataThreadPriority param)
+private static bool IsVolatileCCMPWPASCAL(ref int nextState, ref int exitCode, ref int reserved, ParamInfo param)
 {
 bool flag = !param.IsOutput;
 exitCode = 0;
@@ -437,7 +440,7 @@ exitCode = 0;
 return false;
 }
 
-private static bool TYPEDESCDecodeXmlNamespaceForClrTypeNamespace(ref int nextState, ref int exitCode, ref int reserved, WindowsFoundationEventHandlerNamespaceResolverForIntrospection.DependentOSDataThreadPriority param)
+private static bool TYPEDESCDecodeXmlNamespaceForClrTypeNamespace(ref int nextState, ref int exitCode, ref int reserved, ParamInfo param)
 {
 bool flag = !param.IsOutput;
 exitCode = 0;
@@ -480,7 +483,7 @@ exitCode = 0;
 return flag;
 }
 
-private static bool UTFEncoderUsingNamespace(ref int nextState, ref int exitCode, ref int reserved, WindowsFoundationEventHandlerNamespaceResolverForIntrospection.DependentOSDataThreadPriority param)
+private static bool UTFEncoderUsingNamespace(ref int nextState, ref int exitCode, ref int reserved, ParamInfo param)
 {
 bool isOutput = param.IsOutput;
 exitCode = 0;
@@ -496,7 +499,7 @@ nextState = num;
 return default(bool);
 }
 
-private static bool MicrosoftFromOADate(ref int nextState, ref int exitCode, ref int reserved, WindowsFoundationEventHandlerNamespaceResolverForIntrospection.DependentOSDataThreadPriority param)
+private static bool MicrosoftFromOADate(ref int nextState, ref int exitCode, ref int reserved, ParamInfo param)
 {
 bool isOutput = param.IsOutput;
 exitCode = 0;
