@@ -132,87 +132,35 @@ namespace GhostWriter
                 InitialThreadId = Environment.CurrentManagedThreadId;
             }
 
-            // MoveNext: DispatchState sends states 0, 1, 2 to 15, 16, 17, any other to 18. State 1 is
-            // set by YieldFile at 7 (after the 7/10 check), state 2 by YieldFileAtIndex at 11 (after
-            // the 11/14 check); AdvanceToNext (16) and AdvanceIndex (17) resume them. ClearFiles ends
-            // the second loop at 14. The copy's other builds give the checks at 9 and 13
-            // (src/CodeIDECSharpComponent.6.39.cs ListFiles: 6 lists the files and goes to 9). Unsettled:
-            // 6 and 10 (the listings, in no file of this copy), 15 (the start: ResolveFolder or a step
-            // before it), 5 and 18 (StopIteration and FinishIteration both return false; which stands
-            // where is not told).
-            // GetEnumerator: CheckDisposedState gives 23 (CheckOwningThread) or 25 (CreateFreshIterator);
-            // 24 is ReuseSelf, which goes to 26 (ReturnIterator).
+            // MoveNext: DispatchState sends states 0, 1, 2 to 15, 16, 17 and any other to 18; the
+            // steps give 5 or 6 (folder missing or there), 7 or 10 and 11 or 14 (two loops over Files),
+            // and YieldFile and YieldFileAtIndex leave states 1 and 2. Which steps stand at 15 to 18, at
+            // 5, 6, 10 and at 7, 9, 11, 13 is not settled: ResolveFolder is named by no step, the two
+            // listings are in no file, and the copies' comments disagree on which yield is in which
+            // loop (.6.39 puts state 2 in the first, .10.21 state 1). So the table holds none of
+            // MoveNext's steps and a run stops at 15 to 18.
+            // GetEnumerator: CheckDisposedState gives 23 (disposed: CheckOwningThread, which gives 24
+            // or 25) or 25; ReuseSelf (24) goes to 26 (ReturnIterator); CreateFreshIterator (25) returns.
             private static void InitializeIteratorState() => stepTable = StepTable(typeof(ScriptFileIterator), 27,
-                (7, nameof(YieldFile)), (9, nameof(CheckIndexInRange)), (11, nameof(YieldFileAtIndex)), (13, nameof(CheckNextIndex)),
-                (14, nameof(ClearFiles)), (16, nameof(AdvanceToNext)), (17, nameof(AdvanceIndex)),
                 (23, nameof(CheckOwningThread)), (24, nameof(ReuseSelf)), (25, nameof(CreateFreshIterator)), (26, nameof(ReturnIterator)));
 
-            public unsafe bool MoveNext()
-            {
-                int next = 0, branch = -1, step = 0, currentState = 0;
-                CodeIDECSharpComponent owner = null;
-                object boxed = null;
-                string file = null, entry = null;
-                bool result = DispatchState(ref next, ref branch, ref step, ref currentState, ref owner, ref boxed, ref file, ref entry, this);
-                while (branch != 0)
-                {
-                    result = ((delegate*<ref int, ref int, ref int, ref int, ref CodeIDECSharpComponent, ref object, ref string, ref string, ScriptFileIterator, bool>)StepFlow.At(stepTable, next))(
-                        ref next, ref branch, ref step, ref currentState, ref owner, ref boxed, ref file, ref entry, this);
-                }
-                return result;
-            }
+            public unsafe bool MoveNext() => RunMoveNext(stepTable, this, &DispatchState);
 
-            public unsafe IEnumerator<string> GetTypedEnumerator()
-            {
-                int next = 0, branch = -1, step = 0;
-                ScriptFileIterator iterator = null;
-                IEnumerator<string> result = CheckDisposedState(ref next, ref branch, ref step, ref iterator, this);
-                while (branch != 0)
-                {
-                    result = ((delegate*<ref int, ref int, ref int, ref ScriptFileIterator, ScriptFileIterator, IEnumerator<string>>)StepFlow.At(stepTable, next))(
-                        ref next, ref branch, ref step, ref iterator, this);
-                }
-                return result;
-            }
+            public unsafe IEnumerator<string> GetTypedEnumerator() => RunGetEnumerator(stepTable, this, &CheckDisposedState);
 
             IEnumerator<string> IEnumerable<string>.GetEnumerator() => GetTypedEnumerator();
 
-            IEnumerator IEnumerable.GetEnumerator()
-            {
-                int next = 0, branch = -1, step = 0;
-                return GetNonGenericEnumerator(ref next, ref branch, ref step, this);
-            }
+            unsafe IEnumerator IEnumerable.GetEnumerator() => RunStep<ScriptFileIterator, IEnumerator>(this, &GetNonGenericEnumerator);
 
-            string IEnumerator<string>.Current
-            {
-                get
-                {
-                    int next = 0, branch = -1, step = 0;
-                    return GetCurrent(ref next, ref branch, ref step, this);
-                }
-            }
+            unsafe string IEnumerator<string>.Current => RunStep<ScriptFileIterator, string>(this, &GetCurrent);
 
-            object IEnumerator.Current
-            {
-                get
-                {
-                    int next = 0, branch = -1, step = 0;
-                    return GetCurrentObject(ref next, ref branch, ref step, this);
-                }
-            }
+            unsafe object IEnumerator.Current => RunStep<ScriptFileIterator, object>(this, &GetCurrentObject);
 
-            void IEnumerator.Reset()
-            {
-                int next = 0, branch = -1, step = 0;
-                Reset(ref next, ref branch, ref step);
-            }
+            unsafe void IEnumerator.Reset() => RunStep(&Reset);
 
-            public void Dispose()
-            {
-                int next = 0, branch = -1, step = 0;
-                DisposeIterator(ref next, ref branch, ref step, this);
-            }
+            public unsafe void Dispose() => RunStep(this, &DisposeIterator);
         }
+
         // src/CodeIDECSharpComponent.10.21.cs.
         private static void InitializeComponentType()
         {
@@ -265,83 +213,28 @@ namespace GhostWriter
                 initialThreadId = Environment.CurrentManagedThreadId;
             }
 
-            // The same numbers as ScriptFileIterator (src/CodeIDECSharpComponent.11.26.cs): YieldFirstItem
-            // (state 1) at 7, CheckFirstLoop at 9, YieldSecondItem (state 2) at 11, CheckSecondLoop at 13,
-            // EndEnumeration at 14, AdvanceAfterFirstYield at 16, AdvanceAfterSecondYield at 17; 23 to 26
-            // for GetEnumerator. Unsettled as there: 5, 6, 10, 15 and 18 (StartEnumeration, which gives
-            // 5 or 6, may stand at 15 or after a step there; StopEnumeration and StopAtEnd both return
-            // false).
+            // The numbers of ScriptFileIterator (src/CodeIDECSharpComponent.11.26.cs), unsettled as
+            // there for MoveNext; 23 to 26 for GetEnumerator.
             private static void InitializeScriptFileEnumerator() => stepTable = StepTable(typeof(ScriptFileEnumerator), 27,
-                (7, nameof(YieldFirstItem)), (9, nameof(CheckFirstLoop)), (11, nameof(YieldSecondItem)), (13, nameof(CheckSecondLoop)),
-                (14, nameof(EndEnumeration)), (16, nameof(AdvanceAfterFirstYield)), (17, nameof(AdvanceAfterSecondYield)),
                 (23, nameof(CheckThreadForReuse)), (24, nameof(ReuseInstance)), (25, nameof(CreateEnumerator)), (26, nameof(ReturnEnumerator)));
 
-            public unsafe bool MoveNext()
-            {
-                int next = 0, returnFlag = -1, branch = 0, currentState = 0;
-                CodeIDECSharpComponent owner = null;
-                object closure = null;
-                string firstItem = null, secondItem = null;
-                bool result = DispatchState(ref next, ref returnFlag, ref branch, ref currentState, ref owner, ref closure, ref firstItem, ref secondItem, this);
-                while (returnFlag != 0)
-                {
-                    result = ((delegate*<ref int, ref int, ref int, ref int, ref CodeIDECSharpComponent, ref object, ref string, ref string, ScriptFileEnumerator, bool>)StepFlow.At(stepTable, next))(
-                        ref next, ref returnFlag, ref branch, ref currentState, ref owner, ref closure, ref firstItem, ref secondItem, this);
-                }
-                return result;
-            }
+            public unsafe bool MoveNext() => RunMoveNext(stepTable, this, &DispatchState);
 
-            public unsafe IEnumerator<string> GetStringEnumerator()
-            {
-                int next = 0, returnFlag = -1, branch = 0;
-                ScriptFileEnumerator created = null;
-                IEnumerator<string> result = CheckDisposedState(ref next, ref returnFlag, ref branch, ref created, this);
-                while (returnFlag != 0)
-                {
-                    result = ((delegate*<ref int, ref int, ref int, ref ScriptFileEnumerator, ScriptFileEnumerator, IEnumerator<string>>)StepFlow.At(stepTable, next))(
-                        ref next, ref returnFlag, ref branch, ref created, this);
-                }
-                return result;
-            }
+            public unsafe IEnumerator<string> GetStringEnumerator() => RunGetEnumerator(stepTable, this, &CheckDisposedState);
 
             IEnumerator<string> IEnumerable<string>.GetEnumerator() => GetStringEnumerator();
 
-            IEnumerator IEnumerable.GetEnumerator()
-            {
-                int next = 0, returnFlag = -1, branch = 0;
-                return GetNonGenericEnumerator(ref next, ref returnFlag, ref branch, this);
-            }
+            unsafe IEnumerator IEnumerable.GetEnumerator() => RunStep<ScriptFileEnumerator, IEnumerator>(this, &GetNonGenericEnumerator);
 
-            string IEnumerator<string>.Current
-            {
-                get
-                {
-                    int next = 0, returnFlag = -1, branch = 0;
-                    return GetCurrentString(ref next, ref returnFlag, ref branch, this);
-                }
-            }
+            unsafe string IEnumerator<string>.Current => RunStep<ScriptFileEnumerator, string>(this, &GetCurrentString);
 
-            object IEnumerator.Current
-            {
-                get
-                {
-                    int next = 0, returnFlag = -1, branch = 0;
-                    return GetCurrentObject(ref next, ref returnFlag, ref branch, this);
-                }
-            }
+            unsafe object IEnumerator.Current => RunStep<ScriptFileEnumerator, object>(this, &GetCurrentObject);
 
-            void IEnumerator.Reset()
-            {
-                int next = 0, returnFlag = -1, branch = 0;
-                ThrowResetNotSupported(ref next, ref returnFlag, ref branch);
-            }
+            unsafe void IEnumerator.Reset() => RunStep(&ThrowResetNotSupported);
 
-            public void Dispose()
-            {
-                int next = 0, returnFlag = -1, branch = 0;
-                ClearFields(ref next, ref returnFlag, ref branch, this);
-            }
+            public unsafe void Dispose() => RunStep(this, &ClearFields);
         }
+
         // src/ComposedOfNoStaticMembersDouble.cs: the copy's lambdas and two closures.
         private sealed partial class ComposedOfNoStaticMembersDouble
         {
@@ -412,16 +305,10 @@ namespace GhostWriter
                 IsStoppedRSASignaturePaddingMode = Environment.CurrentManagedThreadId;
             }
 
-            // The layout of ScriptFileIterator: KeyCollectionUpnName (state 1) at 7, its check at 9,
-            // WeakgetTokenType (state 2) at 11, its check at 13, SecurityDocumentTicksPerDay at 14,
-            // the two advances at 16 and 17; 23 to 26 for GetEnumerator. Unsettled: 5, 6, 10, 15, 18
-            // (GetUIntArraygetNumberNegativePattern gives 5 or 6; SequentialScanCrSel and
-            // EventChannelAttributectime both return false).
+            // The numbers of ScriptFileIterator, unsettled as there for MoveNext; 23 to 26 for
+            // GetEnumerator.
             private static void InternalPrimitiveTypeEgetIsEvent() => stepTable = StepTable(typeof(IntArrayAssemblyDescriptionAttribute), 27,
-                (7, nameof(KeyCollectionUpnName)), (9, nameof(MajorRevisionVARFLAGFDEFAULTCOLLELEM)), (11, nameof(WeakgetTokenType)),
-                (13, nameof(IResourceWriterDateSeparator)), (14, nameof(SecurityDocumentTicksPerDay)), (16, nameof(ParameterBuilderFNonExtensible)),
-                (17, nameof(TOKENSTATISTICSISecurableChannel)), (23, nameof(actionsCopygetRest)), (24, nameof(NegateAppContextSwitches)),
-                (25, nameof(TimerGregorianEra)), (26, nameof(AsReadOnlyZero)));
+                (23, nameof(actionsCopygetRest)), (24, nameof(NegateAppContextSwitches)), (25, nameof(TimerGregorianEra)), (26, nameof(AsReadOnlyZero)));
 
             public unsafe bool MoveNext() => RunMoveNext(stepTable, this, &getOffendingNumberRemotingParameterCachedData);
 
