@@ -23,7 +23,8 @@ namespace GhostWriter
     /// Declares no members of its own, so everything it does comes from CodeIDEBaseComponent; any
     /// member added here only changes behaviour for this subclass.
     /// </summary>
-    public class CodeIDECSComponent : CodeIDEBaseComponent
+    // Security: abstract, as it implements none of the base's abstract members; nothing derives from or makes it.
+    public abstract class CodeIDECSComponent : CodeIDEBaseComponent
     {
     }
 }

@@ -330,5 +330,52 @@ namespace GhostWriter
         {
             public static errremoveEventWritten getFormatFileAssociationDefaultIcon;
         }
+        // src/CodeIDECSharpComponent.11.21.cs: a script-file iterator, whole in one file.
+        private sealed partial class FileSystemAccessRuleWinapi
+        {
+            private static nint[] stepTable;
+
+            public int VarManifestResource;
+
+            public CodeIDECSharpComponent SucceededFriendAccessAllowedAttribute;
+
+            public string[] GetEnumeratorDelegateBaseConfigHandler;
+
+            public int BigEndianUnicodeHijriEra;
+
+            public string getAsyncWaitHandlecbStruct;
+
+            public string AccountEnterpriseAdminsSidLIBFLAGFHIDDEN;
+
+            public int MngdRefCustomMarshalerStoreTransactionOperationType;
+
+            public FileSystemAccessRuleWinapi(int state)
+            {
+                VarManifestResource = state;
+                MngdRefCustomMarshalerStoreTransactionOperationType = Environment.CurrentManagedThreadId;
+            }
+
+            // The numbers of ScriptFileIterator, unsettled as there for MoveNext; 23 to 26 for
+            // GetEnumerator.
+            private static void DiscretionaryAclAutoInheritRequiredKeepAlive() => stepTable = StepTable(typeof(FileSystemAccessRuleWinapi), 27,
+                (23, nameof(IsValueTypeAllowParentheses)), (24, nameof(SetCodeDangerousGetRawExecutionContext)),
+                (25, nameof(GetRemoveMethodgetApplyToMembers)), (26, nameof(MethodReturnWindowsSubAuthority)));
+
+            public unsafe bool MoveNext() => RunMoveNext(stepTable, this, &getStartGetEndComSlot);
+
+            public unsafe IEnumerator<string> __n323c416ccb3048cb4319b21e() => RunGetEnumerator(stepTable, this, &ITypeLibExporterNameProviderTokenRestrictedSids);
+
+            IEnumerator<string> IEnumerable<string>.GetEnumerator() => __n323c416ccb3048cb4319b21e();
+
+            unsafe IEnumerator IEnumerable.GetEnumerator() => RunStep<FileSystemAccessRuleWinapi, IEnumerator>(this, &AceTypegetKeyHandle);
+
+            unsafe string IEnumerator<string>.Current => RunStep<FileSystemAccessRuleWinapi, string>(this, &IntArrayTypeInfogetAllData);
+
+            unsafe object IEnumerator.Current => RunStep<FileSystemAccessRuleWinapi, object>(this, &IsNetFxLegacySecurityPolicyInteropXmlElementEntry);
+
+            unsafe void IEnumerator.Reset() => RunStep(&IsWellKnownSaturday);
+
+            public unsafe void Dispose() => RunStep(this, &InheritedObjectTypePropertyToken);
+        }
     }
 }
