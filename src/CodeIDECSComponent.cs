@@ -23,8 +23,7 @@ namespace GhostWriter
     /// Declares no members of its own, so everything it does comes from CodeIDEBaseComponent; any
     /// member added here only changes behaviour for this subclass.
     /// </summary>
-    // Security: abstract, as it implements none of the base's abstract members; nothing derives from or makes it.
-    public abstract class CodeIDECSComponent : CodeIDEBaseComponent
+    public class CodeIDECSComponent : CodeIDEBaseComponent
     {
     }
 }
