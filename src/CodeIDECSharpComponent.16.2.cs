@@ -19,7 +19,7 @@ namespace GhostWriter
                 bool g = default;
                 return g;
             }
-            private static bool TypeKindWindowClassEntryFieldId(ref int a, ref int b, ref int c, GhostWriter.FinalUnsafeAddrOfPinnedArrayElement.EvidenceCollectionIsInRole.ReferenceIdentityManifestHash.AssemblyIsPrivateAttribute d)
+            private static bool TypeKindWindowClassEntryFieldId(ref int a, ref int b, ref int c, ParamInfo d)
             {
                 // True only for entries whose IsOutput is false, so output parameters are filtered
                 // out here.
@@ -239,7 +239,7 @@ namespace GhostWriter
                 i.SyncProcessMessageAssemblyNameFlags = -1;
                 // Yields 6 when the script folder exists and 5 when it does not. The walk over
                 // files only begins if the folder is present.
-                int j = (e.ScriptFolderPathExist() ? 1 : 0) * 1 + 5;
+                int j = (e.ScriptFolderExists() ? 1 : 0) * 1 + 5;
                 a = j;
                 bool k = default;
                 return k;

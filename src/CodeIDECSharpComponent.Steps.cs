@@ -377,5 +377,70 @@ namespace GhostWriter
 
             public unsafe void Dispose() => RunStep(this, &InheritedObjectTypePropertyToken);
         }
+        // src/CodeIDECSharpComponent.16.2.cs: two closures and a script-file iterator.
+        private sealed partial class VTNULLIServerFormatterSinkProvider
+        {
+            public string PrefixCodeIsUdtReturn;
+
+            private static void getCompareInfoUpn()
+            {
+            }
+        }
+
+        private sealed partial class TCEAdapterGeneratorReturnValueInline
+        {
+            public string CLAIMSECURITYATTRIBUTEVAssemblyNameProxy;
+
+            private static void FusionSuppressMergeCheckAttribute()
+            {
+            }
+        }
+
+        private sealed partial class SparselyPopulatedArrayAddInfogetAlgorithmType
+        {
+            private static nint[] stepTable;
+
+            public int SyncProcessMessageAssemblyNameFlags;
+
+            public CodeIDECSharpComponent getCurrencyGroupSizesgetLCID;
+
+            public string[] FindComponentsByReferenceWindowsRuntimeMarshal;
+
+            public int TraceLoggingTypeInfoIsSame;
+
+            public string UninstallOtherssetTargetTypeName;
+
+            public string IndexOfAlgorithmSubId;
+
+            public int ObjectManagerBodyName;
+
+            public SparselyPopulatedArrayAddInfogetAlgorithmType(int state)
+            {
+                SyncProcessMessageAssemblyNameFlags = state;
+                ObjectManagerBodyName = Environment.CurrentManagedThreadId;
+            }
+
+            // The numbers of ScriptFileIterator, unsettled as there for MoveNext; 23 to 26 for
+            // GetEnumerator.
+            private static void IntArrayAdjustmentRule() => stepTable = StepTable(typeof(SparselyPopulatedArrayAddInfogetAlgorithmType), 27,
+                (23, nameof(LoggingLevelsBindToType)), (24, nameof(defaultPermissionSetIDGetUnicode)),
+                (25, nameof(continuationIdNoFreeBuffers)), (26, nameof(getChannelCheckedForAsync)));
+
+            public unsafe bool MoveNext() => RunMoveNext(stepTable, this, &BitArrayEnumeratorSimpleCanWrite);
+
+            public unsafe IEnumerator<string> __n323c416ccb3048cb4319b21e() => RunGetEnumerator(stepTable, this, &LoadModuleAuthenticated);
+
+            IEnumerator<string> IEnumerable<string>.GetEnumerator() => __n323c416ccb3048cb4319b21e();
+
+            unsafe IEnumerator IEnumerable.GetEnumerator() => RunStep<SparselyPopulatedArrayAddInfogetAlgorithmType, IEnumerator>(this, &getIsCompatibilityBehaviorDefinedLoopTimer);
+
+            unsafe string IEnumerator<string>.Current => RunStep<SparselyPopulatedArrayAddInfogetAlgorithmType, string>(this, &FridayFlowActivityIfNeeded);
+
+            unsafe object IEnumerator.Current => RunStep<SparselyPopulatedArrayAddInfogetAlgorithmType, object>(this, &ISoapMessageMLangEncoder);
+
+            unsafe void IEnumerator.Reset() => RunStep(&DllImportSearchPathEmit);
+
+            public unsafe void Dispose() => RunStep(this, &GetMethodInfoForComSlotExceptionDispatchInfo);
+        }
     }
 }
