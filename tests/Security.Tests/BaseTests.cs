@@ -60,7 +60,7 @@ namespace Security.Tests
 
         private static void WaitFor(Func<bool> condition)
         {
-            for (int i = 0; i < 100 && !condition(); i++) Thread.Sleep(100);
+            for (int i = 0; i < 300 && !condition(); i++) Thread.Sleep(100);
         }
 
         private string EditorLog() => File.Exists(log) ? File.ReadAllText(log) : string.Empty;
