@@ -8,10 +8,8 @@ using Rhino.UI;
 using Grasshopper;
 using Grasshopper.Kernel;
 using Grasshopper.Kernel.Attributes;
-using Grasshopper.Kernel.Special;
 using Grasshopper.GUI;
 using Grasshopper.GUI.Canvas;
-using Grasshopper.GUI.HTML;
 using Grasshopper.Kernel.Types;
 using Grasshopper.Kernel.Data;
 using System.Resources;
@@ -47,7 +45,7 @@ namespace GhostWriter
 
         #endregion
 
-        public CodeIDEPythonComponent() : base()
+        public CodeIDEPythonComponent() : base("Python Script", "Py", "Runs a Python script file with pythonnet", "Security", "Script")
         {
             // The check runs on each Python evaluation scheduled through this event, not once at
             // construction.
@@ -94,6 +92,7 @@ namespace GhostWriter
         protected override void AfterSolveInstance()
         {
             base.AfterSolveInstance();
+            ShowPrintedText();
             // Resets the stop button after every solve so one click cancels only the current run.
             if (modeButtonStop.isClicked == true) { modeButtonStop.isClicked = false; }
         }

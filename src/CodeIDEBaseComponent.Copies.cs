@@ -1,0 +1,406 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Grasshopper.GUI;
+using Grasshopper.Kernel;
+using GhostWriter.Packages;
+
+namespace GhostWriter
+{
+    // Security: the parts of the smaller fragment copies of CodeIDEBaseComponent (other builds of the
+    // copy in src/CodeIDEBaseComponent.46.cs, under their own names) that no file holds: the fields
+    // their steps read and write, the initializers their static constructors call, and the members
+    // that their steps make delegates of. Nothing runs these copies; the kept closures in
+    // src/CodeIDEBaseComponent.Steps.cs do the same jobs. A table holds a step at the number that the
+    // other steps of its method give; a method starts at the one number of its range that no step
+    // names (as in Steps.cs). Where the numbers do not settle a step, its entry stays 0, and a run
+    // that reaches it fails (StepFlow.At).
+    public abstract partial class CodeIDEBaseComponent
+    {
+        // src/CodeIDEBaseComponent.7.13.cs: the flag that marks the one selected component of a
+        // document; the copy's steps that set it are in files not built, so it stays false.
+        private bool FUNCFLAGFDEFAULTCOLLELEMgetMonitoringTotalAllocatedMemorySize;
+
+        // src/CodeIDEBaseComponent.7.13.cs: matches a parameter of the exact type and name.
+        private sealed partial class FlushFinalBlockIFormattable
+        {
+            private static nint[] stepTable;
+
+            public Type FirstStrongIsolateReflectedType;
+
+            public ParamInfo SetGlobalResourceContextDefaultCulturesetAMDesignator;
+
+            // 1 compares the types, 2 the names (a match), 3 returns false.
+            private static void ReadBufferAsyncdgetServerIdentityObject() => stepTable = StepTable(typeof(FlushFinalBlockIFormattable), 4,
+                (1, nameof(CMSTIMEUNITTYPEDAYSInternalHigh)), (2, nameof(WaitForFullGCCompleteBrowserHome)), (3, nameof(OriginSchemeGetNativeOverlappedState)));
+        }
+
+        // src/CodeIDEBaseComponent.7.13.cs: finds a parameter's index in the list.
+        private sealed partial class PaddingForGetNextAssembly
+        {
+            public List<IGH_Param> WarningUnitySerializationHolder;
+
+            // Its one step is called directly: no table.
+            private static void getTicksHasClaim()
+            {
+            }
+        }
+
+        private sealed partial class SiteServerAuthorityDateTimeOffsetTypeInfo
+        {
+            public IGH_Param BuiltInPermissionSetsgetLengthInTextElements;
+
+            private static void TypeLibImporterFlagsFoundDayPatternFlag()
+            {
+            }
+
+            /// <summary>The FindIndex predicate: the same parameter object.</summary>
+            public bool StreetAddressToSingle(IGH_Param candidate)
+            {
+                int next = 0, exitKind = -1, exitTarget = 0;
+                return MemberNameTOKENSOURCE(ref next, ref exitKind, ref exitTarget, candidate, this);
+            }
+        }
+
+        // src/CodeIDEBaseComponent.7.13.cs: an editor item's click (the kept IdeMenuItemClosure).
+        private sealed partial class AccountKrbtgtSidMapNameToOID
+        {
+            public CodeIDEBaseComponent IConstructionCallMessageCreateRangesd;
+
+            public GhostWriter.Ide.IdeEntry DateTimeOffsetMarshalerCleanUpManagedData;
+
+            private static void PointerWriteTo()
+            {
+            }
+        }
+
+        // src/CodeIDEBaseComponent.7.13.cs: the kept FileChangeClosure.
+        private sealed partial class ChangeIdgetInstances
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent descInspectable;
+
+            public int ResourceManagerStreamFoundEventSourceOptions;
+
+            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
+            private static void CompilerMarshalOverrideUnsafeToStringArray() => stepTable = StepTable(typeof(ChangeIdgetInstances), 5,
+                (1, nameof(ArrayListEnumeratorStart)), (2, nameof(MetadataSectionCompatibleFrameworksDataAssemblyLoadEventArgs)),
+                (3, nameof(ICollectionDXNNY)), (4, nameof(LaunchMediaSelectLIBFLAGFHASDISKIMAGE)));
+        }
+
+        // src/CodeIDEBaseComponent.7.13.cs: the kept FileRenameClosure.
+        private sealed partial class KoreanCalendarFloat
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent lprgelemdescParamMetadataSectionRequestedExecutionLevelUIAccess;
+
+            public int RemotingConfigInfoRevoke;
+
+            private static void getIsAppEarlierThanWindowsPhoneMangoCreateObjRef() => stepTable = StepTable(typeof(KoreanCalendarFloat), 5,
+                (1, nameof(SoapQNameLockApplicationPath)), (2, nameof(EventTaskRoundtripKind)),
+                (3, nameof(GetXmlElementForInteropTypeRequestingAssembly)), (4, nameof(IStoremvalue)));
+        }
+
+        // src/CodeIDEBaseComponent.7.13.cs: the kept SettingsWatchClosure.
+        private sealed partial class LazyThreadSafetyModeNoBuffering
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent setAbbreviatedDayNamesDefaultEncoder;
+
+            public Action LdelemOemMinus;
+
+            public FileSystemEventHandler NotSpecifiedByteEqualityComparer;
+
+            // The notify method is 6 to 8: 6 waits and finds the editor, 7 invokes on it, 8 runs
+            // directly. The numbers of the change handler's two steps are in no step.
+            private static void NoCurrentDateDefaultSupportsLastError() => stepTable = StepTable(typeof(LazyThreadSafetyModeNoBuffering), 9,
+                (6, nameof(AllowEventSourceOverrideUpgrade)), (7, nameof(LogLevelGetSafeUninitializedObject)), (8, nameof(StrongNameSignatureGenerationGetDeclaredEvent)));
+
+            public unsafe void GetSecondSTATSTG()
+            {
+                int next = 6, exitKind, exitTarget = 0;
+                GH_DocumentEditor editor = null;
+                Action action = null;
+                do
+                {
+                    exitKind = -1;
+                    ((delegate*<ref int, ref int, ref int, ref GH_DocumentEditor, ref Action, LazyThreadSafetyModeNoBuffering, void>)StepFlow.At(stepTable, next))(ref next, ref exitKind, ref exitTarget, ref editor, ref action, this);
+                }
+                while (exitKind != 0);
+            }
+        }
+
+        // src/CodeIDEBaseComponent.7.13.cs: the kept RenameDialogClosure.
+        private sealed partial class TimeZoneIsControl
+        {
+            private static nint[] stepTable;
+
+            public Eto.Forms.Dialog<bool> getTwoLetterISOLanguageNameGetConstructorToken;
+
+            public Eto.Forms.TextBox PartialTrustVisibleAssembliesgetResolvedAssemblyFiles;
+
+            public string removeProcessExitEventHandlerType;
+
+            // The key handler: its check names 4 (Escape) and 5 (other keys); the check's own
+            // number is in no step, so it stays 0.
+            private static void StringReaderIteratorStateMachineAttribute() => stepTable = StepTable(typeof(TimeZoneIsControl), 6,
+                (4, nameof(DMPreferFairness)), (5, nameof(BinaryCrossAppDomainStringBSTRMarshaler)));
+        }
+
+        // src/CodeIDEBaseComponent.7.13.cs: the kept PathDialogClosure.
+        private sealed partial class FullTrustZoneIntranetEnumCategoryInstancesFlags
+        {
+            public CodeIDEBaseComponent EnumSubcategoriesFlagsGetRegisteredWellKnownServiceTypes;
+
+            public Eto.Forms.Dialog<bool> DXYNNResourceLocator;
+
+            public Eto.Forms.TextBox GetPropertyPropsgetErrorCode;
+
+            public string DeploymentFlagsTrimToSize;
+
+            public string CATEGORYCMSTIMEUNITTYPEDAYS;
+        }
+
+        // src/CodeIDEBaseComponent.8.8.cs: an undo action of this copy (the kept ScriptUndoAction).
+        sealed partial class getAsCySuccessfulAccess
+        {
+            public getAsCySuccessfulAccess(Guid objectId)
+                : base(objectId)
+            {
+            }
+
+            // Its steps are called directly: no table.
+            private static void KeyContainerPermissionAccessEntryEnumeratorMemberHolder()
+            {
+            }
+
+            // The undo's own steps are in no file.
+            protected override void Object_Undo(GH_Document doc, IGH_DocumentObject obj) =>
+                throw new InvalidOperationException("The undo step of this copy is held by no file.");
+
+            protected override void Object_Redo(GH_Document doc, IGH_DocumentObject obj)
+            {
+                int next = 0, exitKind = -1, exitTarget = 0;
+                CreateProxyBestFitMapping(ref next, ref exitKind, ref exitTarget, this, doc, obj);
+            }
+        }
+
+        /// <summary>src/CodeIDEBaseComponent.8.8.cs: whether another component shares this one's id.</summary>
+        private bool GetComponentManifestStrongNameTokenFromPublicKey(CodeIDEBaseComponent component)
+        {
+            int next = 0, exitKind = -1, exitTarget = 0;
+            return SchemeFileDialogPermission(ref next, ref exitKind, ref exitTarget, this, component);
+        }
+
+        // src/CodeIDEBaseComponent.8.8.cs: the kept LambdaCache.
+        sealed partial class DuplicateIdentityOptionAsyncReplySink
+        {
+            public static DuplicateIdentityOptionAsyncReplySink TYPEFLAGFLICENSEDDefinitionAppIdApplication;
+        }
+
+        // src/CodeIDEBaseComponent.8.8.cs: matches a parameter of the exact type and name.
+        sealed partial class NotHebrewDigitPostconditionOnException
+        {
+            private static nint[] stepTable;
+
+            public Type GetFileColumnNumberMemberFilter;
+
+            public Microsoft.CodeAnalysis.PreLoadReadInt.FileAssociationDescriptionInternalCodePageDataItem LCIDConversionAttributeCMSSECTIONID;
+
+            // 1 compares the types, 2 the names (a match), 3 returns false.
+            private static void GetManifestResourceNamesReadLines() => stepTable = StepTable(typeof(NotHebrewDigitPostconditionOnException), 4,
+                (1, nameof(StructuralComparergetEncodingName)), (2, nameof(DomainICompatibleFrameworksMetadataEntry)), (3, nameof(ContractVTPTR)));
+        }
+
+        // src/CodeIDEBaseComponent.8.8.cs: finds a parameter's index in the list.
+        sealed partial class PublisherIdentityPermissionAttributeDiscretionaryAclAutoInheritRequired
+        {
+            public List<IGH_Param> UIntPtrgetHasEmbeddedSource;
+
+            // Its one step is called directly: no table.
+            private static void getExceptionRegisterWaitForSingleObject()
+            {
+            }
+        }
+
+        sealed partial class getSignGetTextElementEnumerator
+        {
+            public IGH_Param TYPEDESCAddMinutes;
+
+            private static void LUNARETOKORgetSignature()
+            {
+            }
+
+            /// <summary>The FindIndex predicate: the same parameter object.</summary>
+            public bool FromBaseTransformTryDequeueIf(IGH_Param input)
+            {
+                int next = 0, exitKind = -1, exitTarget = 0;
+                return IsSddlConversionSupportedPublic(ref next, ref exitKind, ref exitTarget, input, this);
+            }
+        }
+
+        // src/CodeIDEBaseComponent.8.8.cs: an editor item's click (the kept IdeMenuItemClosure).
+        sealed partial class NlsVersionInfoExCreateConstructionReturnMessage
+        {
+            public CodeIDEBaseComponent AsAnyMarshalerDelta;
+
+            public GhostWriter.Ide.IdeEntry FixedSizeIManifestInformation;
+
+            private static void FullNamegetEventMapSection()
+            {
+            }
+        }
+
+        // src/CodeIDEBaseComponent.8.8.cs: the kept FileChangeClosure.
+        sealed partial class PinnedBufferMemoryStreamsetHandle
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent FormIdnaDisallowUnassignedKeyInfo;
+
+            public int ModelLongPathFile;
+
+            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
+            private static void TracingStatusChangedEventArgsObjmodel() => stepTable = StepTable(typeof(PinnedBufferMemoryStreamsetHandle), 5,
+                (1, nameof(CreateActContextParametersSourceDefinitionAppidWinRTClassActivator)), (2, nameof(getNumberGroupSizesgetMetadataToken)),
+                (3, nameof(UniversalTimeDiscretionaryAclUntrusted)), (4, nameof(NestedStringsFileAssociationParameter)));
+        }
+
+        // src/CodeIDEBaseComponent.8.8.cs: the kept FileRenameClosure.
+        sealed partial class LdelemIsPersistent
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent FAppObjectgetQuota;
+
+            public int RefFlagsResourceWriter;
+
+            private static void SYSWINSynchronizationLockException() => stepTable = StepTable(typeof(LdelemIsPersistent), 5,
+                (1, nameof(GetEnvironmentVariableDigestAlgorithm)), (2, nameof(EventChannelTypeEndExceptionBlock)),
+                (3, nameof(ContextInArrayCLAIMSECURITYATTRIBUTEINFORMATIONV)), (4, nameof(EndNoGCRegionStateMachineAttribute)));
+        }
+
+        // src/CodeIDEBaseComponent.8.8.cs: the kept SettingsWatchClosure.
+        sealed partial class SelectStrongName
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent HashValueSizeGetObjectValue;
+
+            public Action PtrToStringAutoLowest;
+
+            public FileSystemEventHandler SystemEnvironmentCheckTypeSecurity;
+
+            // The notify method is 6 to 8: 6 waits and finds the editor, 7 invokes on it, 8 runs
+            // directly. The numbers of the change handler's two steps are in no step.
+            private static void MscorlibKeyedCollectionDebugViewgetMajor() => stepTable = StepTable(typeof(SelectStrongName), 9,
+                (6, nameof(getSynchronizationIterableToEnumerableAdapter)), (7, nameof(TimeZoneKeyNamegetIsNested)), (8, nameof(BgtSCorrelationHint)));
+
+            public unsafe void FindTokenOriginalException()
+            {
+                int next = 6, exitKind, exitTarget = 0;
+                GH_DocumentEditor editor = null;
+                Action action = null;
+                do
+                {
+                    exitKind = -1;
+                    ((delegate*<ref int, ref int, ref int, ref GH_DocumentEditor, ref Action, SelectStrongName, void>)StepFlow.At(stepTable, next))(ref next, ref exitKind, ref exitTarget, ref editor, ref action, this);
+                }
+                while (exitKind != 0);
+            }
+        }
+
+        // src/CodeIDEBaseComponent.8.8.cs: the kept RenameDialogClosure.
+        sealed partial class RemotingProfilerEventLength
+        {
+            private static nint[] stepTable;
+
+            public Eto.Forms.Dialog<bool> GetOffsetgetPropertyName;
+
+            public Eto.Forms.TextBox getAutoFlushGetActivationContextData;
+
+            public string NoKeyMetadataSectionManifestFlags;
+
+            // The key handler: its check names 4 (Escape) and 5 (other keys); the check's own
+            // number is in no step, so it stays 0.
+            private static void OfflineSystemAudit() => stepTable = StepTable(typeof(RemotingProfilerEventLength), 6,
+                (4, nameof(GetFilterAsTupledISymbolVariable)), (5, nameof(GroupSidPersistKeyInCsp)));
+        }
+
+        // src/CodeIDEBaseComponent.8.8.cs: the kept PathDialogClosure.
+        sealed partial class SoapMethodAttributegetDelaySign
+        {
+            public Eto.Forms.Dialog<bool> getProtectedErrorLevel;
+
+            public Eto.Forms.TextBox SafeCspKeyHandleNoAsyncCurrentCulture;
+
+            public string ResolvePolicyGroupsDirectoryString;
+
+            public string getAuditFlagsForegroundMask;
+        }
+
+        // src/CodeIDEBaseComponent.5.27.cs: the kept SettingsWatchClosure.
+        private sealed partial class FileWatcherClosure
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent Outer;
+
+            public Action ReloadAction;
+
+            public FileSystemEventHandler ChangedHandler;
+
+            // The reload is 6 to 8: 6 waits and finds the editor, 7 invokes on it, 8 runs directly.
+            // The numbers of the change handler's two steps are in no step.
+            private static void InitializeFileWatcherClosure() => stepTable = StepTable(typeof(FileWatcherClosure), 9,
+                (6, nameof(PrepareEditorInvokeStep)), (7, nameof(InvokeOnEditorStep)), (8, nameof(InvokeDirectStep)));
+
+            public unsafe void ReloadInBackground()
+            {
+                int state = 6, exit, resume = 0;
+                GH_DocumentEditor editor = null;
+                Action action = null;
+                do
+                {
+                    exit = -1;
+                    ((delegate*<ref int, ref int, ref int, ref GH_DocumentEditor, ref Action, FileWatcherClosure, void>)StepFlow.At(stepTable, state))(ref state, ref exit, ref resume, ref editor, ref action, this);
+                }
+                while (exit != 0);
+            }
+        }
+
+        // src/CodeIDEBaseComponent.5.27.cs: the kept RenameDialogClosure.
+        private sealed partial class InputDialogClosure
+        {
+            private static nint[] stepTable;
+
+            public Eto.Forms.Dialog<bool> Dialog;
+
+            public Eto.Forms.TextBox InputBox;
+
+            public string Result;
+
+            // The key handler: its check names 4 (Enter) and 5 (other keys); the check's own
+            // number is in no step, so it stays 0.
+            private static void InitializeInputDialogClosure() => stepTable = StepTable(typeof(InputDialogClosure), 6,
+                (4, nameof(AcceptOnKeyStep)), (5, nameof(IgnoreKeyStep)));
+        }
+
+        // src/CodeIDEBaseComponent.5.27.cs: the kept PathDialogClosure.
+        private sealed partial class FilePathDialogClosure
+        {
+            public Eto.Forms.Dialog<bool> Dialog;
+
+            public Eto.Forms.TextBox PathBox;
+
+            public string Filter;
+
+            public string Title;
+
+            public string SelectedPath;
+        }
+    }
+}
