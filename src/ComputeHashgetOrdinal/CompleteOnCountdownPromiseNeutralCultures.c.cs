@@ -89,11 +89,11 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 		return default;
 	}
 
-	private static Task<IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter>> DumpStackIsOSPlatform(ref int a, ref int b, ref int c, ref MaxChunkSizeProcess machine, string projectXml, string framework, string packagesFolder, CancellationToken cancellationToken)
+	private static Task<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> DumpStackIsOSPlatform(ref int a, ref int b, ref int c, ref MaxChunkSizeProcess machine, string projectXml, string framework, string packagesFolder, CancellationToken cancellationToken)
 	{
 		// This creates the builder and copies the arguments into the machine before Start. Start
 		// runs the first step synchronously, so every input must already be in place.
-		machine.getHelpLinkgetXmlNsForClrTypeWithNs = AsyncTaskMethodBuilder<IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter>>.Create();
+		machine.getHelpLinkgetXmlNsForClrTypeWithNs = AsyncTaskMethodBuilder<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>>.Create();
 		machine.GetGenericMethodDefinitionIsAlive = projectXml;
 		machine.VersionStringPageUp = framework;
 		machine.SetHandleAsInvalidEuropeanNumber = packagesFolder;
@@ -684,7 +684,7 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 	{
 		public int GCLatencyModegetIsGenericPar;
 
-		public AsyncTaskMethodBuilder<IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter>> getHelpLinkgetXmlNsForClrTypeWithNs;
+		public AsyncTaskMethodBuilder<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> getHelpLinkgetXmlNsForClrTypeWithNs;
 
 		public string GetGenericMethodDefinitionIsAlive;
 
@@ -698,7 +698,7 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 
 		private string ThrowOnUnmappableCharDisabledgetStructLayoutAttribute;
 
-		private List<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter> BatchSidInvalidOperationEnumEnded;
+		private List<GhostWriter.Packages.ResolvedPackage> BatchSidInvalidOperationEnumEnded;
 
 		private IEnumerator<(string, string)> WaitForPendingFinalizersNVTraceI;
 
@@ -720,7 +720,7 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 , ref TaskAwaiter set
 , ref IReadOnlyList<string> set2
 , ref IReadOnlyList<string> entry
-, ref IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter> action
+, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> action
 , ref Exception value
 , ref MaxChunkSizeProcess key
 )
@@ -738,7 +738,7 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 , ref TaskAwaiter set
 , ref IReadOnlyList<string> set2
 , ref IReadOnlyList<string> entry
-, ref IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter> action
+, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> action
 , ref Exception value
 , ref MaxChunkSizeProcess key
 )
@@ -762,7 +762,7 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 , ref TaskAwaiter set
 , ref IReadOnlyList<string> set2
 , ref IReadOnlyList<string> entry
-, ref IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter> action
+, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> action
 , ref Exception value
 , ref MaxChunkSizeProcess key
 )
@@ -783,7 +783,7 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 , ref TaskAwaiter set
 , ref IReadOnlyList<string> set2
 , ref IReadOnlyList<string> entry
-, ref IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter> action
+, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> action
 , ref Exception value
 , ref MaxChunkSizeProcess key
 )
@@ -806,7 +806,7 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 , ref TaskAwaiter set
 , ref IReadOnlyList<string> set2
 , ref IReadOnlyList<string> entry
-, ref IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter> action
+, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> action
 , ref Exception value
 , ref MaxChunkSizeProcess key
 )
@@ -822,7 +822,7 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 , ref TaskAwaiter set
 , ref IReadOnlyList<string> set2
 , ref IReadOnlyList<string> entry
-, ref IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter> action
+, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> action
 , ref Exception value
 , ref MaxChunkSizeProcess key
 )
@@ -845,7 +845,7 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 , ref TaskAwaiter set
 , ref IReadOnlyList<string> set2
 , ref IReadOnlyList<string> entry
-, ref IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter> action
+, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> action
 , ref Exception value
 , ref MaxChunkSizeProcess key
 )
@@ -875,11 +875,11 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 , ref TaskAwaiter set
 , ref IReadOnlyList<string> set2
 , ref IReadOnlyList<string> entry
-, ref IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter> action
+, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> action
 , ref Exception value
 , ref MaxChunkSizeProcess key
 )
-				=>throw new Properties.ModuleResolveEventHandlerHasProperties.ComputeHashUnsafeQueueUserWorkItem(key.DefaultContextEvidenceType, key.SetPermissionFavorites, key.ThrowOnUnmappableCharDisabledgetStructLayoutAttribute, set2
+				=>throw new GhostWriter.Packages.PackageResolutionException(key.DefaultContextEvidenceType, key.SetPermissionFavorites, key.ThrowOnUnmappableCharDisabledgetStructLayoutAttribute, set2
 				);
 		private static void TypeNameNativeMissingMemberException
 (ref int a, ref int b, ref int c, Exception d
@@ -890,7 +890,7 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 , ref TaskAwaiter set
 , ref IReadOnlyList<string> set2
 , ref IReadOnlyList<string> entry
-, ref IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter> action
+, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> action
 , ref Exception value
 , ref MaxChunkSizeProcess key
 )
@@ -910,7 +910,7 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 , ref TaskAwaiter set
 , ref IReadOnlyList<string> set2
 , ref IReadOnlyList<string> entry
-, ref IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter> action
+, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> action
 , ref Exception value
 , ref MaxChunkSizeProcess key
 )
@@ -931,7 +931,7 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 , ref TaskAwaiter set
 , ref IReadOnlyList<string> set2
 , ref IReadOnlyList<string> entry
-, ref IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter> action
+, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> action
 , ref Exception value
 , ref MaxChunkSizeProcess key
 )
@@ -965,7 +965,7 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 , ref TaskAwaiter set
 , ref IReadOnlyList<string> set2
 , ref IReadOnlyList<string> entry
-, ref IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter> action
+, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> action
 , ref Exception value
 , ref MaxChunkSizeProcess key
 )
@@ -981,7 +981,7 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 , ref TaskAwaiter set
 , ref IReadOnlyList<string> set2
 , ref IReadOnlyList<string> entry
-, ref IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter> action
+, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> action
 , ref Exception value
 , ref MaxChunkSizeProcess key
 )
@@ -1012,7 +1012,7 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 , ref TaskAwaiter set
 , ref IReadOnlyList<string> set2
 , ref IReadOnlyList<string> entry
-, ref IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter> action
+, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> action
 , ref Exception value
 , ref MaxChunkSizeProcess key
 )
@@ -1038,7 +1038,7 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 , ref TaskAwaiter set
 , ref IReadOnlyList<string> set2
 , ref IReadOnlyList<string> entry
-, ref IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter> action
+, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> action
 , ref Exception value
 , ref MaxChunkSizeProcess key
 )
@@ -1061,7 +1061,7 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 , ref TaskAwaiter set
 , ref IReadOnlyList<string> set2
 , ref IReadOnlyList<string> entry
-, ref IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter> action
+, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> action
 , ref Exception value
 , ref MaxChunkSizeProcess key
 )
@@ -1078,7 +1078,7 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 , ref TaskAwaiter set
 , ref IReadOnlyList<string> set2
 , ref IReadOnlyList<string> entry
-, ref IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter> action
+, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> action
 , ref Exception value
 , ref MaxChunkSizeProcess key
 )
@@ -1102,7 +1102,7 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 , ref TaskAwaiter set
 , ref IReadOnlyList<string> set2
 , ref IReadOnlyList<string> entry
-, ref IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter> action
+, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> action
 , ref Exception value
 , ref MaxChunkSizeProcess key
 )
@@ -1123,7 +1123,7 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 , ref TaskAwaiter set
 , ref IReadOnlyList<string> set2
 , ref IReadOnlyList<string> entry
-, ref IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter> action
+, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> action
 , ref Exception value
 , ref MaxChunkSizeProcess key
 )
@@ -1139,7 +1139,7 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 , ref TaskAwaiter set
 , ref IReadOnlyList<string> set2
 , ref IReadOnlyList<string> entry
-, ref IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter> action
+, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> action
 , ref Exception value
 , ref MaxChunkSizeProcess key
 )
@@ -1156,7 +1156,7 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 , ref TaskAwaiter set
 , ref IReadOnlyList<string> set2
 , ref IReadOnlyList<string> entry
-, ref IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter> action
+, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> action
 , ref Exception value
 , ref MaxChunkSizeProcess key
 )
@@ -1173,7 +1173,7 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 , ref TaskAwaiter set
 , ref IReadOnlyList<string> set2
 , ref IReadOnlyList<string> entry
-, ref IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter> action
+, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> action
 , ref Exception value
 , ref MaxChunkSizeProcess key
 )
@@ -1193,7 +1193,7 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 , ref TaskAwaiter set
 , ref IReadOnlyList<string> set2
 , ref IReadOnlyList<string> entry
-, ref IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter> action
+, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> action
 , ref Exception value
 , ref MaxChunkSizeProcess key
 )
@@ -1217,7 +1217,7 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 , ref TaskAwaiter set
 , ref IReadOnlyList<string> set2
 , ref IReadOnlyList<string> entry
-, ref IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter> action
+, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> action
 , ref Exception value
 , ref MaxChunkSizeProcess key
 )
@@ -2253,7 +2253,7 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 
 		public AsyncTaskMethodBuilder SyncRootThreadPoolGlobals;
 
-		private TaskAwaiter<IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter>> GetObjectDatagetCapacity;
+		private TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> GetObjectDatagetCapacity;
 
 		private static nint[] FromAsyncInlineMethod
 		;
@@ -2264,17 +2264,17 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 , ref object sKey
 , ref string path
 , ref CancellationToken setting
-, ref TaskAwaiter<IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter>> that
-, ref IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter> sentence
+, ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> that
+, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> sentence
 , ref Exception sender
 , ref string settings
-, ref PrePrepareMethodAttributeUrlAttribute.CurrentUserTaskWaitBehavior source
+, ref GhostWriter.Packages.PackageResolutionException source
 , ref Exception sourceText
 , ref string StateValid
-, ref Properties.ModuleResolveEventHandlerHasProperties.ComputeHashUnsafeQueueUserWorkItem tab
+, ref GhostWriter.Packages.PackageResolutionException tab
 , ref Exception table
 , ref string TempDirectory
-, ref TraceSynchronousWorkBeginPercentGroupSeparator.PathDiscoveryBinaryCompatibility test
+, ref GhostWriter.Build.HintPathResolutionException test
 , ref Exception TestPropertyState
 , ref Exception TestUSERTYPE
 , ref getCapacityTickCount thatRefresh
@@ -2289,17 +2289,17 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 , ref object sKey
 , ref string path
 , ref CancellationToken setting
-, ref TaskAwaiter<IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter>> that
-, ref IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter> sentence
+, ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> that
+, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> sentence
 , ref Exception sender
 , ref string settings
-, ref PrePrepareMethodAttributeUrlAttribute.CurrentUserTaskWaitBehavior source
+, ref GhostWriter.Packages.PackageResolutionException source
 , ref Exception sourceText
 , ref string StateValid
-, ref Properties.ModuleResolveEventHandlerHasProperties.ComputeHashUnsafeQueueUserWorkItem tab
+, ref GhostWriter.Packages.PackageResolutionException tab
 , ref Exception table
 , ref string TempDirectory
-, ref TraceSynchronousWorkBeginPercentGroupSeparator.PathDiscoveryBinaryCompatibility test
+, ref GhostWriter.Build.HintPathResolutionException test
 , ref Exception TestPropertyState
 , ref Exception TestUSERTYPE
 , ref getCapacityTickCount thatRefresh
@@ -2313,17 +2313,17 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 , ref object sKey
 , ref string path
 , ref CancellationToken setting
-, ref TaskAwaiter<IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter>> that
-, ref IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter> sentence
+, ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> that
+, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> sentence
 , ref Exception sender
 , ref string settings
-, ref PrePrepareMethodAttributeUrlAttribute.CurrentUserTaskWaitBehavior source
+, ref GhostWriter.Packages.PackageResolutionException source
 , ref Exception sourceText
 , ref string StateValid
-, ref Properties.ModuleResolveEventHandlerHasProperties.ComputeHashUnsafeQueueUserWorkItem tab
+, ref GhostWriter.Packages.PackageResolutionException tab
 , ref Exception table
 , ref string TempDirectory
-, ref TraceSynchronousWorkBeginPercentGroupSeparator.PathDiscoveryBinaryCompatibility test
+, ref GhostWriter.Build.HintPathResolutionException test
 , ref Exception TestPropertyState
 , ref Exception TestUSERTYPE
 , ref getCapacityTickCount thatRefresh
@@ -2337,17 +2337,17 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 , ref object sKey
 , ref string path
 , ref CancellationToken setting
-, ref TaskAwaiter<IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter>> that
-, ref IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter> sentence
+, ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> that
+, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> sentence
 , ref Exception sender
 , ref string settings
-, ref PrePrepareMethodAttributeUrlAttribute.CurrentUserTaskWaitBehavior source
+, ref GhostWriter.Packages.PackageResolutionException source
 , ref Exception sourceText
 , ref string StateValid
-, ref Properties.ModuleResolveEventHandlerHasProperties.ComputeHashUnsafeQueueUserWorkItem tab
+, ref GhostWriter.Packages.PackageResolutionException tab
 , ref Exception table
 , ref string TempDirectory
-, ref TraceSynchronousWorkBeginPercentGroupSeparator.PathDiscoveryBinaryCompatibility test
+, ref GhostWriter.Build.HintPathResolutionException test
 , ref Exception TestPropertyState
 , ref Exception TestUSERTYPE
 , ref getCapacityTickCount thatRefresh
@@ -2361,17 +2361,17 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 , ref object sKey
 , ref string path
 , ref CancellationToken setting
-, ref TaskAwaiter<IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter>> that
-, ref IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter> sentence
+, ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> that
+, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> sentence
 , ref Exception sender
 , ref string settings
-, ref PrePrepareMethodAttributeUrlAttribute.CurrentUserTaskWaitBehavior source
+, ref GhostWriter.Packages.PackageResolutionException source
 , ref Exception sourceText
 , ref string StateValid
-, ref Properties.ModuleResolveEventHandlerHasProperties.ComputeHashUnsafeQueueUserWorkItem tab
+, ref GhostWriter.Packages.PackageResolutionException tab
 , ref Exception table
 , ref string TempDirectory
-, ref TraceSynchronousWorkBeginPercentGroupSeparator.PathDiscoveryBinaryCompatibility test
+, ref GhostWriter.Build.HintPathResolutionException test
 , ref Exception TestPropertyState
 , ref Exception TestUSERTYPE
 , ref getCapacityTickCount thatRefresh
@@ -2392,17 +2392,17 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 , ref object sKey
 , ref string path
 , ref CancellationToken setting
-, ref TaskAwaiter<IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter>> that
-, ref IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter> sentence
+, ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> that
+, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> sentence
 , ref Exception sender
 , ref string settings
-, ref PrePrepareMethodAttributeUrlAttribute.CurrentUserTaskWaitBehavior source
+, ref GhostWriter.Packages.PackageResolutionException source
 , ref Exception sourceText
 , ref string StateValid
-, ref Properties.ModuleResolveEventHandlerHasProperties.ComputeHashUnsafeQueueUserWorkItem tab
+, ref GhostWriter.Packages.PackageResolutionException tab
 , ref Exception table
 , ref string TempDirectory
-, ref TraceSynchronousWorkBeginPercentGroupSeparator.PathDiscoveryBinaryCompatibility test
+, ref GhostWriter.Build.HintPathResolutionException test
 , ref Exception TestPropertyState
 , ref Exception TestUSERTYPE
 , ref getCapacityTickCount thatRefresh
@@ -2424,17 +2424,17 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 , ref object sKey
 , ref string path
 , ref CancellationToken setting
-, ref TaskAwaiter<IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter>> that
-, ref IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter> sentence
+, ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> that
+, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> sentence
 , ref Exception sender
 , ref string settings
-, ref PrePrepareMethodAttributeUrlAttribute.CurrentUserTaskWaitBehavior source
+, ref GhostWriter.Packages.PackageResolutionException source
 , ref Exception sourceText
 , ref string StateValid
-, ref Properties.ModuleResolveEventHandlerHasProperties.ComputeHashUnsafeQueueUserWorkItem tab
+, ref GhostWriter.Packages.PackageResolutionException tab
 , ref Exception table
 , ref string TempDirectory
-, ref TraceSynchronousWorkBeginPercentGroupSeparator.PathDiscoveryBinaryCompatibility test
+, ref GhostWriter.Build.HintPathResolutionException test
 , ref Exception TestPropertyState
 , ref Exception TestUSERTYPE
 , ref getCapacityTickCount thatRefresh
@@ -2450,17 +2450,17 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 , ref object sKey
 , ref string path
 , ref CancellationToken setting
-, ref TaskAwaiter<IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter>> that
-, ref IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter> sentence
+, ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> that
+, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> sentence
 , ref Exception sender
 , ref string settings
-, ref PrePrepareMethodAttributeUrlAttribute.CurrentUserTaskWaitBehavior source
+, ref GhostWriter.Packages.PackageResolutionException source
 , ref Exception sourceText
 , ref string StateValid
-, ref Properties.ModuleResolveEventHandlerHasProperties.ComputeHashUnsafeQueueUserWorkItem tab
+, ref GhostWriter.Packages.PackageResolutionException tab
 , ref Exception table
 , ref string TempDirectory
-, ref TraceSynchronousWorkBeginPercentGroupSeparator.PathDiscoveryBinaryCompatibility test
+, ref GhostWriter.Build.HintPathResolutionException test
 , ref Exception TestPropertyState
 , ref Exception TestUSERTYPE
 , ref getCapacityTickCount thatRefresh
@@ -2484,17 +2484,17 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 , ref object sKey
 , ref string path
 , ref CancellationToken setting
-, ref TaskAwaiter<IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter>> that
-, ref IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter> sentence
+, ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> that
+, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> sentence
 , ref Exception sender
 , ref string settings
-, ref PrePrepareMethodAttributeUrlAttribute.CurrentUserTaskWaitBehavior source
+, ref GhostWriter.Packages.PackageResolutionException source
 , ref Exception sourceText
 , ref string StateValid
-, ref Properties.ModuleResolveEventHandlerHasProperties.ComputeHashUnsafeQueueUserWorkItem tab
+, ref GhostWriter.Packages.PackageResolutionException tab
 , ref Exception table
 , ref string TempDirectory
-, ref TraceSynchronousWorkBeginPercentGroupSeparator.PathDiscoveryBinaryCompatibility test
+, ref GhostWriter.Build.HintPathResolutionException test
 , ref Exception TestPropertyState
 , ref Exception TestUSERTYPE
 , ref getCapacityTickCount thatRefresh
@@ -2512,17 +2512,17 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 , ref object sKey
 , ref string path
 , ref CancellationToken setting
-, ref TaskAwaiter<IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter>> that
-, ref IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter> sentence
+, ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> that
+, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> sentence
 , ref Exception sender
 , ref string settings
-, ref PrePrepareMethodAttributeUrlAttribute.CurrentUserTaskWaitBehavior source
+, ref GhostWriter.Packages.PackageResolutionException source
 , ref Exception sourceText
 , ref string StateValid
-, ref Properties.ModuleResolveEventHandlerHasProperties.ComputeHashUnsafeQueueUserWorkItem tab
+, ref GhostWriter.Packages.PackageResolutionException tab
 , ref Exception table
 , ref string TempDirectory
-, ref TraceSynchronousWorkBeginPercentGroupSeparator.PathDiscoveryBinaryCompatibility test
+, ref GhostWriter.Build.HintPathResolutionException test
 , ref Exception TestPropertyState
 , ref Exception TestUSERTYPE
 , ref getCapacityTickCount thatRefresh
@@ -2538,17 +2538,17 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 , ref object sKey
 , ref string path
 , ref CancellationToken setting
-, ref TaskAwaiter<IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter>> that
-, ref IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter> sentence
+, ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> that
+, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> sentence
 , ref Exception sender
 , ref string settings
-, ref PrePrepareMethodAttributeUrlAttribute.CurrentUserTaskWaitBehavior source
+, ref GhostWriter.Packages.PackageResolutionException source
 , ref Exception sourceText
 , ref string StateValid
-, ref Properties.ModuleResolveEventHandlerHasProperties.ComputeHashUnsafeQueueUserWorkItem tab
+, ref GhostWriter.Packages.PackageResolutionException tab
 , ref Exception table
 , ref string TempDirectory
-, ref TraceSynchronousWorkBeginPercentGroupSeparator.PathDiscoveryBinaryCompatibility test
+, ref GhostWriter.Build.HintPathResolutionException test
 , ref Exception TestPropertyState
 , ref Exception TestUSERTYPE
 , ref getCapacityTickCount thatRefresh
@@ -2566,17 +2566,17 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 , ref object sKey
 , ref string path
 , ref CancellationToken setting
-, ref TaskAwaiter<IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter>> that
-, ref IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter> sentence
+, ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> that
+, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> sentence
 , ref Exception sender
 , ref string settings
-, ref PrePrepareMethodAttributeUrlAttribute.CurrentUserTaskWaitBehavior source
+, ref GhostWriter.Packages.PackageResolutionException source
 , ref Exception sourceText
 , ref string StateValid
-, ref Properties.ModuleResolveEventHandlerHasProperties.ComputeHashUnsafeQueueUserWorkItem tab
+, ref GhostWriter.Packages.PackageResolutionException tab
 , ref Exception table
 , ref string TempDirectory
-, ref TraceSynchronousWorkBeginPercentGroupSeparator.PathDiscoveryBinaryCompatibility test
+, ref GhostWriter.Build.HintPathResolutionException test
 , ref Exception TestPropertyState
 , ref Exception TestUSERTYPE
 , ref getCapacityTickCount thatRefresh
@@ -2592,17 +2592,17 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 , ref object sKey
 , ref string path
 , ref CancellationToken setting
-, ref TaskAwaiter<IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter>> that
-, ref IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter> sentence
+, ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> that
+, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> sentence
 , ref Exception sender
 , ref string settings
-, ref PrePrepareMethodAttributeUrlAttribute.CurrentUserTaskWaitBehavior source
+, ref GhostWriter.Packages.PackageResolutionException source
 , ref Exception sourceText
 , ref string StateValid
-, ref Properties.ModuleResolveEventHandlerHasProperties.ComputeHashUnsafeQueueUserWorkItem tab
+, ref GhostWriter.Packages.PackageResolutionException tab
 , ref Exception table
 , ref string TempDirectory
-, ref TraceSynchronousWorkBeginPercentGroupSeparator.PathDiscoveryBinaryCompatibility test
+, ref GhostWriter.Build.HintPathResolutionException test
 , ref Exception TestPropertyState
 , ref Exception TestUSERTYPE
 , ref getCapacityTickCount thatRefresh
@@ -2623,17 +2623,17 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 , ref object sKey
 , ref string path
 , ref CancellationToken setting
-, ref TaskAwaiter<IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter>> that
-, ref IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter> sentence
+, ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> that
+, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> sentence
 , ref Exception sender
 , ref string settings
-, ref PrePrepareMethodAttributeUrlAttribute.CurrentUserTaskWaitBehavior source
+, ref GhostWriter.Packages.PackageResolutionException source
 , ref Exception sourceText
 , ref string StateValid
-, ref Properties.ModuleResolveEventHandlerHasProperties.ComputeHashUnsafeQueueUserWorkItem tab
+, ref GhostWriter.Packages.PackageResolutionException tab
 , ref Exception table
 , ref string TempDirectory
-, ref TraceSynchronousWorkBeginPercentGroupSeparator.PathDiscoveryBinaryCompatibility test
+, ref GhostWriter.Build.HintPathResolutionException test
 , ref Exception TestPropertyState
 , ref Exception TestUSERTYPE
 , ref getCapacityTickCount thatRefresh
@@ -2656,17 +2656,17 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 , ref object sKey
 , ref string path
 , ref CancellationToken setting
-, ref TaskAwaiter<IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter>> that
-, ref IReadOnlyList<Properties.ModuleResolveEventHandlerHasProperties.IsHeldParameter> sentence
+, ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> that
+, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> sentence
 , ref Exception sender
 , ref string settings
-, ref PrePrepareMethodAttributeUrlAttribute.CurrentUserTaskWaitBehavior source
+, ref GhostWriter.Packages.PackageResolutionException source
 , ref Exception sourceText
 , ref string StateValid
-, ref Properties.ModuleResolveEventHandlerHasProperties.ComputeHashUnsafeQueueUserWorkItem tab
+, ref GhostWriter.Packages.PackageResolutionException tab
 , ref Exception table
 , ref string TempDirectory
-, ref TraceSynchronousWorkBeginPercentGroupSeparator.PathDiscoveryBinaryCompatibility test
+, ref GhostWriter.Build.HintPathResolutionException test
 , ref Exception TestPropertyState
 , ref Exception TestUSERTYPE
 , ref getCapacityTickCount thatRefresh

@@ -8,7 +8,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Xml.Linq;
 
-using GhostWriter.src.XmlStringToSecurityObjectAcquire;
 using NuGet.Common;
 using NuGet.Configuration;
 using NuGet.Packaging;
@@ -16,6 +15,9 @@ using NuGet.Packaging.Core;
 using NuGet.Packaging.Signing;
 using NuGet.Protocol.Core.Types;
 using NuGet.Versioning;
+using mallSystemTimeZonesReadsetAsBool = GhostWriter.Packages.ResolvedPackage;
+using GetWeekOfYeargetIsPrimitive = GhostWriter.Packages.PackageResolutionException;
+using GetActiveObjectgetSkipVerificationInFullTrust = GhostWriter.Packages.PackageResolutionException;
 
 namespace FaultCodeMachineName
 {
@@ -2991,7 +2993,7 @@ namespace FaultCodeMachineName
               ref GetActiveObjectgetSkipVerificationInFullTrust resolveError,
               ref Exception exception2,
               ref string abortMessage,
-              ref PackAborted.LdftnToByte abortError,
+              ref GhostWriter.Build.HintPathResolutionException abortError,
               ref Exception exception3,
               ref Exception exception4,
               ref GetHashFromFileWRead.InitialCountSkipSize stateMachine)
@@ -3019,7 +3021,7 @@ namespace FaultCodeMachineName
               ref GetActiveObjectgetSkipVerificationInFullTrust resolveError,
               ref Exception exception2,
               ref string abortMessage,
-              ref PackAborted.LdftnToByte abortError,
+              ref GhostWriter.Build.HintPathResolutionException abortError,
               ref Exception exception3,
               ref Exception exception4,
               ref GetHashFromFileWRead.InitialCountSkipSize stateMachine)
@@ -3046,7 +3048,7 @@ namespace FaultCodeMachineName
               ref GetActiveObjectgetSkipVerificationInFullTrust resolveError,
               ref Exception exception2,
               ref string abortMessage,
-              ref PackAborted.LdftnToByte abortError,
+              ref GhostWriter.Build.HintPathResolutionException abortError,
               ref Exception exception3,
               ref Exception exception4,
               ref GetHashFromFileWRead.InitialCountSkipSize stateMachine)
@@ -3079,7 +3081,7 @@ namespace FaultCodeMachineName
               ref GetActiveObjectgetSkipVerificationInFullTrust resolveError,
               ref Exception exception2,
               ref string abortMessage,
-              ref PackAborted.LdftnToByte abortError,
+              ref GhostWriter.Build.HintPathResolutionException abortError,
               ref Exception exception3,
               ref Exception exception4,
               ref GetHashFromFileWRead.InitialCountSkipSize stateMachine)
@@ -3112,7 +3114,7 @@ namespace FaultCodeMachineName
               ref GetActiveObjectgetSkipVerificationInFullTrust resolveError,
               ref Exception exception2,
               ref string abortMessage,
-              ref PackAborted.LdftnToByte abortError,
+              ref GhostWriter.Build.HintPathResolutionException abortError,
               ref Exception exception3,
               ref Exception exception4,
               ref GetHashFromFileWRead.InitialCountSkipSize stateMachine)
@@ -3139,7 +3141,7 @@ namespace FaultCodeMachineName
               ref GetActiveObjectgetSkipVerificationInFullTrust resolveError,
               ref Exception exception2,
               ref string abortMessage,
-              ref PackAborted.LdftnToByte abortError,
+              ref GhostWriter.Build.HintPathResolutionException abortError,
               ref Exception exception3,
               ref Exception exception4,
               ref GetHashFromFileWRead.InitialCountSkipSize stateMachine)
@@ -3167,7 +3169,7 @@ namespace FaultCodeMachineName
               ref GetActiveObjectgetSkipVerificationInFullTrust resolveError,
               ref Exception exception2,
               ref string abortMessage,
-              ref PackAborted.LdftnToByte abortError,
+              ref GhostWriter.Build.HintPathResolutionException abortError,
               ref Exception exception3,
               ref Exception exception4,
               ref GetHashFromFileWRead.InitialCountSkipSize stateMachine)
@@ -3196,7 +3198,7 @@ namespace FaultCodeMachineName
               ref GetActiveObjectgetSkipVerificationInFullTrust resolveError,
               ref Exception exception2,
               ref string abortMessage,
-              ref PackAborted.LdftnToByte abortError,
+              ref GhostWriter.Build.HintPathResolutionException abortError,
               ref Exception exception3,
               ref Exception exception4,
               ref GetHashFromFileWRead.InitialCountSkipSize stateMachine)
@@ -3235,7 +3237,7 @@ namespace FaultCodeMachineName
               ref GetActiveObjectgetSkipVerificationInFullTrust resolveError,
               ref Exception exception2,
               ref string abortMessage,
-              ref PackAborted.LdftnToByte abortError,
+              ref GhostWriter.Build.HintPathResolutionException abortError,
               ref Exception exception3,
               ref Exception exception4,
               ref GetHashFromFileWRead.InitialCountSkipSize stateMachine)
@@ -3268,7 +3270,7 @@ namespace FaultCodeMachineName
               ref GetActiveObjectgetSkipVerificationInFullTrust resolveError,
               ref Exception exception2,
               ref string abortMessage,
-              ref PackAborted.LdftnToByte abortError,
+              ref GhostWriter.Build.HintPathResolutionException abortError,
               ref Exception exception3,
               ref Exception exception4,
               ref GetHashFromFileWRead.InitialCountSkipSize stateMachine)
@@ -3296,7 +3298,7 @@ namespace FaultCodeMachineName
               ref GetActiveObjectgetSkipVerificationInFullTrust resolveError,
               ref Exception exception2,
               ref string abortMessage,
-              ref PackAborted.LdftnToByte abortError,
+              ref GhostWriter.Build.HintPathResolutionException abortError,
               ref Exception exception3,
               ref Exception exception4,
               ref GetHashFromFileWRead.InitialCountSkipSize stateMachine)
@@ -3327,7 +3329,7 @@ namespace FaultCodeMachineName
               ref GetActiveObjectgetSkipVerificationInFullTrust resolveError,
               ref Exception exception2,
               ref string abortMessage,
-              ref PackAborted.LdftnToByte abortError,
+              ref GhostWriter.Build.HintPathResolutionException abortError,
               ref Exception exception3,
               ref Exception exception4,
               ref GetHashFromFileWRead.InitialCountSkipSize stateMachine)
@@ -3359,7 +3361,7 @@ namespace FaultCodeMachineName
               ref GetActiveObjectgetSkipVerificationInFullTrust resolveError,
               ref Exception exception2,
               ref string abortMessage,
-              ref PackAborted.LdftnToByte abortError,
+              ref GhostWriter.Build.HintPathResolutionException abortError,
               ref Exception exception3,
               ref Exception exception4,
               ref GetHashFromFileWRead.InitialCountSkipSize stateMachine)
@@ -3387,7 +3389,7 @@ namespace FaultCodeMachineName
               ref GetActiveObjectgetSkipVerificationInFullTrust resolveError,
               ref Exception exception2,
               ref string abortMessage,
-              ref PackAborted.LdftnToByte abortError,
+              ref GhostWriter.Build.HintPathResolutionException abortError,
               ref Exception exception3,
               ref Exception exception4,
               ref GetHashFromFileWRead.InitialCountSkipSize stateMachine)
@@ -3415,7 +3417,7 @@ namespace FaultCodeMachineName
               ref GetActiveObjectgetSkipVerificationInFullTrust resolveError,
               ref Exception exception2,
               ref string abortMessage,
-              ref PackAborted.LdftnToByte abortError,
+              ref GhostWriter.Build.HintPathResolutionException abortError,
               ref Exception exception3,
               ref Exception exception4,
               ref GetHashFromFileWRead.InitialCountSkipSize stateMachine)

@@ -15,9 +15,10 @@ using NuGet.Packaging.Signing;
 using NuGet.Protocol;
 using NuGet.Protocol.Core.Types;
 using NuGet.Versioning;
-using static GhostWriter.src.StaticMethodOnlygetAction;
-using static GhostWriter.src.DiscretionaryAclDefaultedLdelem;
-using static GhostWriter.getFilterOffsetbytesAlreadySatisfied;
+using HandlerOffsetAwaitUnsafeOnCompleted = GhostWriter.Packages.ResolvedPackage;
+using IsStateAvailableSerializationInfo = GhostWriter.Packages.PackageResolutionException;
+using LockTypeSetBaseTypeConstraint = GhostWriter.Packages.PackageResolutionException;
+using NumDatesepDefineDefaultConstructor = GhostWriter.Build.HintPathResolutionException;
 
 namespace GhostWriter.src.InitializationFlagsFullTrustAssemblies;
 
@@ -626,7 +627,7 @@ internal static partial class getMinimumLevelToOADate
     private static string ReadSByteGetGenericParameterConstraints(ref int a, ref int b, ref int c, ref object d,
         ref string e, ref string f)
     {
-        f = SettingsUtility.GetGlobalPackagesFolder(Settings.LoadDefaultSettings(null));
+        f = SettingsUtility.GetGlobalPackagesFolder(NuGet.Configuration.Settings.LoadDefaultSettings(null));
         a = (string.IsNullOrWhiteSpace(f) ? 1 : 0) * 1 + 32;
         return default;
     }
@@ -1353,7 +1354,7 @@ internal static partial class getMinimumLevelToOADate
             ref PackageExtractionContext ak, ref Guid al, ref TaskAwaiter<IEnumerable<string>> am, ref Exception an,
             ref DefaultInterpolatedStringHandler ao, ref Exception ap, ref getIsAutoLayoutBgtS aq)
         {
-            y = Settings.LoadDefaultSettings(null);
+            y = NuGet.Configuration.Settings.LoadDefaultSettings(null);
             aj = new PackagePathResolver(aq.TerminalServerSidgetSoapAction, true);
             ak = new PackageExtractionContext(PackageSaveMode.Defaultv3, XmlDocFileSaveMode.Skip,
                 ClientPolicyContext.GetClientPolicy(y, aq.UpdateFiltersetOpcode), aq.UpdateFiltersetOpcode);

@@ -6,9 +6,6 @@ using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Xml.Linq;
-using GhostWriter.Properties.ComInterfaceTypeGetNumericValue;
-using GhostWriter.Properties.ObjectDisposedRegKeyClosedWindowsImpersonationFlowMode;
-using GhostWriter.Properties.getIsDiscretionaryAclCanonicalManageVolume;
 using NuGet.Common;
 using NuGet.Configuration;
 using NuGet.Packaging;
@@ -16,6 +13,10 @@ using NuGet.Packaging.Core;
 using NuGet.Packaging.Signing;
 using NuGet.Protocol.Core.Types;
 using NuGet.Versioning;
+using STORECATEGORYgetFileName = GhostWriter.Packages.ResolvedPackage;
+using getSubjectEventWaitHandleSecurity = GhostWriter.Packages.PackageResolutionException;
+using KeyInfosetEncoderFallback = GhostWriter.Packages.PackageResolutionException;
+using GenericComparerUnmanagedBit = GhostWriter.Build.HintPathResolutionException;
 namespace GhostWriter.src.TRACEPROVIDERINSTANCEINFOgetAsUi
 {
     internal static partial class CurrentValuesetLocked
@@ -103,7 +104,7 @@ namespace GhostWriter.src.TRACEPROVIDERINSTANCEINFOgetAsUi
         {
             // Reads the global packages folder from the default settings chain. Passing root null
             // means no solution-level config file is included.
-            string globalPackagesFolder = SettingsUtility.GetGlobalPackagesFolder(Settings.LoadDefaultSettings(root: null));
+            string globalPackagesFolder = SettingsUtility.GetGlobalPackagesFolder(NuGet.Configuration.Settings.LoadDefaultSettings(root: null));
             folder = globalPackagesFolder;
             // A blank folder setting leads to 33 and takes the fallback path. A usable one leads
             // to 32.
@@ -968,7 +969,7 @@ namespace GhostWriter.src.TRACEPROVIDERINSTANCEINFOgetAsUi
 
             private static void EncodeHexStringCommonStartup(ref int next, ref int jump, ref int jumpAlt, Exception error, ref int state, ref object boxed, ref NuGetVersion packageVersion, ref DefaultInterpolatedStringHandler message, ref IEnumerable<Lazy<INuGetResourceProvider>> providers, ref TaskAwaiter<DownloadResource> resourceAwaiter, ref PackageDownloadContext downloadContext, ref TaskAwaiter<DownloadResourceResult> downloadAwaiter, ref DownloadResourceResult downloadResult, ref DefaultInterpolatedStringHandler detail, ref ISettings settings, ref PackagePathResolver pathResolver, ref PackageExtractionContext extractionContext, ref Guid parentId, ref TaskAwaiter<IEnumerable<string>> extractAwaiter, ref Exception innerError, ref DefaultInterpolatedStringHandler summary, ref Exception caught, ref GetComponentManifestStoreTransactionOperation machine)
             {
-                settings = Settings.LoadDefaultSettings(root: null);
+                settings = NuGet.Configuration.Settings.LoadDefaultSettings(root: null);
                 // Side-by-side paths put each version in its own folder, so extracting one version
                 // never overwrites another.
                 pathResolver = new PackagePathResolver(machine.WorldSidInitialCount, useSideBySidePaths: true);

@@ -14,6 +14,8 @@ using NuGet.Packaging.Core;
 using NuGet.Packaging.Signing;
 using NuGet.Protocol.Core.Types;
 using NuGet.Versioning;
+using getIsThreadOwnerTrackingEnabledReadLine = GhostWriter.Packages.ResolvedPackage;
+using ExtensibleClassFactoryTKINDENUM = GhostWriter.Build.HintPathResolutionException;
 
 namespace GhostWriter.Properties.EnumAttributesSEPDaySuff
 {
@@ -362,7 +364,7 @@ namespace GhostWriter.Properties.EnumAttributesSEPDaySuff
         /// </summary>
         private static string GlobalFolderLoadFromSettings(ref int next, ref int exit, ref int leave, ref object scratch, ref string fallback, ref string folder)
         {
-            string path = SettingsUtility.GetGlobalPackagesFolder(Settings.LoadDefaultSettings(null));
+            string path = SettingsUtility.GetGlobalPackagesFolder(NuGet.Configuration.Settings.LoadDefaultSettings(null));
             folder = path;
             next = (string.IsNullOrWhiteSpace(folder) ? 1 : 0) * 1 + 32;
             return default;
@@ -1075,7 +1077,7 @@ namespace GhostWriter.Properties.EnumAttributesSEPDaySuff
                 ref XDocument document,
                 ref IReadOnlyList<(string Id, string Version)> references, ref (string Id, string Version) reference,
                 ref TaskAwaiter awaiter, ref IReadOnlyList<string> missing, ref IReadOnlyList<string> assets, ref IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine> resolved,
-                ref Exception error, ref ToBaseTransformIsLittleEndian machine) => throw new EraTokenGetTextElement.IsGenericParRegisterDynamicProperty(machine.packageId, machine.packageVersion,
+                ref Exception error, ref ToBaseTransformIsLittleEndian machine) => throw new GhostWriter.Packages.PackageResolutionException(machine.packageId, machine.packageVersion,
                 machine.framework,
                 missing);
 
@@ -1308,7 +1310,7 @@ namespace GhostWriter.Properties.EnumAttributesSEPDaySuff
             {
                 // Client policy, which includes signature checks, comes from the default settings,
                 // so machine-wide settings affect extraction.
-                ISettings loadDefaultSettings = Settings.LoadDefaultSettings(null);
+                ISettings loadDefaultSettings = NuGet.Configuration.Settings.LoadDefaultSettings(null);
                 settings = loadDefaultSettings;
                 // The second argument requests the id and version layout used by the global
                 // packages folder.
@@ -1679,8 +1681,8 @@ namespace GhostWriter.Properties.EnumAttributesSEPDaySuff
                 ref object scratch, ref string projectXml, ref CancellationToken cancellationToken,
                 ref TaskAwaiter<IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine>> awaiter,
                 ref IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine> resolved,
-                ref Exception firstError, ref string firstMessage, ref getParentWindowHandlegetKeySpec.FormatterConverterMinute conversionError,
-                ref Exception secondError, ref string secondMessage, ref EraTokenGetTextElement.IsGenericParRegisterDynamicProperty resolutionError,
+                ref Exception firstError, ref string firstMessage, ref GhostWriter.Packages.PackageResolutionException conversionError,
+                ref Exception secondError, ref string secondMessage, ref GhostWriter.Packages.PackageResolutionException resolutionError,
                 ref Exception thirdError, ref string thirdMessage, ref ExtensibleClassFactoryTKINDENUM factoryError,
                 ref Exception unexpectedError, ref Exception failure,
                 ref IIdentityAuthorityBaseChannelSinkWithProperties machine)
@@ -1698,8 +1700,8 @@ namespace GhostWriter.Properties.EnumAttributesSEPDaySuff
                 ref object scratch, ref string projectXml, ref CancellationToken cancellationToken,
                 ref TaskAwaiter<IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine>> awaiter,
                 ref IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine> resolved,
-                ref Exception firstError, ref string firstMessage, ref getParentWindowHandlegetKeySpec.FormatterConverterMinute conversionError,
-                ref Exception secondError, ref string secondMessage, ref EraTokenGetTextElement.IsGenericParRegisterDynamicProperty resolutionError,
+                ref Exception firstError, ref string firstMessage, ref GhostWriter.Packages.PackageResolutionException conversionError,
+                ref Exception secondError, ref string secondMessage, ref GhostWriter.Packages.PackageResolutionException resolutionError,
                 ref Exception thirdError, ref string thirdMessage, ref ExtensibleClassFactoryTKINDENUM factoryError,
                 ref Exception unexpectedError, ref Exception failure,
                 ref IIdentityAuthorityBaseChannelSinkWithProperties machine) =>
@@ -1709,8 +1711,8 @@ namespace GhostWriter.Properties.EnumAttributesSEPDaySuff
                 ref object scratch, ref string projectXml, ref CancellationToken cancellationToken,
                 ref TaskAwaiter<IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine>> awaiter,
                 ref IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine> resolved,
-                ref Exception firstError, ref string firstMessage, ref getParentWindowHandlegetKeySpec.FormatterConverterMinute conversionError,
-                ref Exception secondError, ref string secondMessage, ref EraTokenGetTextElement.IsGenericParRegisterDynamicProperty resolutionError,
+                ref Exception firstError, ref string firstMessage, ref GhostWriter.Packages.PackageResolutionException conversionError,
+                ref Exception secondError, ref string secondMessage, ref GhostWriter.Packages.PackageResolutionException resolutionError,
                 ref Exception thirdError, ref string thirdMessage, ref ExtensibleClassFactoryTKINDENUM factoryError,
                 ref Exception unexpectedError, ref Exception failure,
                 ref IIdentityAuthorityBaseChannelSinkWithProperties machine)
@@ -1723,8 +1725,8 @@ namespace GhostWriter.Properties.EnumAttributesSEPDaySuff
                 ref object scratch, ref string projectXml, ref CancellationToken cancellationToken,
                 ref TaskAwaiter<IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine>> awaiter,
                 ref IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine> resolved,
-                ref Exception firstError, ref string firstMessage, ref getParentWindowHandlegetKeySpec.FormatterConverterMinute conversionError,
-                ref Exception secondError, ref string secondMessage, ref EraTokenGetTextElement.IsGenericParRegisterDynamicProperty resolutionError,
+                ref Exception firstError, ref string firstMessage, ref GhostWriter.Packages.PackageResolutionException conversionError,
+                ref Exception secondError, ref string secondMessage, ref GhostWriter.Packages.PackageResolutionException resolutionError,
                 ref Exception thirdError, ref string thirdMessage, ref ExtensibleClassFactoryTKINDENUM factoryError,
                 ref Exception unexpectedError, ref Exception failure,
                 ref IIdentityAuthorityBaseChannelSinkWithProperties machine)
@@ -1747,8 +1749,8 @@ namespace GhostWriter.Properties.EnumAttributesSEPDaySuff
                 ref object scratch, ref string projectXml, ref CancellationToken cancellationToken,
                 ref TaskAwaiter<IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine>> awaiter,
                 ref IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine> resolved,
-                ref Exception firstError, ref string firstMessage, ref getParentWindowHandlegetKeySpec.FormatterConverterMinute conversionError,
-                ref Exception secondError, ref string secondMessage, ref EraTokenGetTextElement.IsGenericParRegisterDynamicProperty resolutionError,
+                ref Exception firstError, ref string firstMessage, ref GhostWriter.Packages.PackageResolutionException conversionError,
+                ref Exception secondError, ref string secondMessage, ref GhostWriter.Packages.PackageResolutionException resolutionError,
                 ref Exception thirdError, ref string thirdMessage, ref ExtensibleClassFactoryTKINDENUM factoryError,
                 ref Exception unexpectedError, ref Exception failure,
                 ref IIdentityAuthorityBaseChannelSinkWithProperties machine) => next = 12;
@@ -1757,8 +1759,8 @@ namespace GhostWriter.Properties.EnumAttributesSEPDaySuff
                 ref object scratch, ref string projectXml, ref CancellationToken cancellationToken,
                 ref TaskAwaiter<IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine>> awaiter,
                 ref IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine> resolved,
-                ref Exception firstError, ref string firstMessage, ref getParentWindowHandlegetKeySpec.FormatterConverterMinute conversionError,
-                ref Exception secondError, ref string secondMessage, ref EraTokenGetTextElement.IsGenericParRegisterDynamicProperty resolutionError,
+                ref Exception firstError, ref string firstMessage, ref GhostWriter.Packages.PackageResolutionException conversionError,
+                ref Exception secondError, ref string secondMessage, ref GhostWriter.Packages.PackageResolutionException resolutionError,
                 ref Exception thirdError, ref string thirdMessage, ref ExtensibleClassFactoryTKINDENUM factoryError,
                 ref Exception unexpectedError, ref Exception failure,
                 ref IIdentityAuthorityBaseChannelSinkWithProperties machine)
@@ -1776,8 +1778,8 @@ namespace GhostWriter.Properties.EnumAttributesSEPDaySuff
                 ref object scratch, ref string projectXml, ref CancellationToken cancellationToken,
                 ref TaskAwaiter<IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine>> awaiter,
                 ref IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine> resolved,
-                ref Exception firstError, ref string firstMessage, ref getParentWindowHandlegetKeySpec.FormatterConverterMinute conversionError,
-                ref Exception secondError, ref string secondMessage, ref EraTokenGetTextElement.IsGenericParRegisterDynamicProperty resolutionError,
+                ref Exception firstError, ref string firstMessage, ref GhostWriter.Packages.PackageResolutionException conversionError,
+                ref Exception secondError, ref string secondMessage, ref GhostWriter.Packages.PackageResolutionException resolutionError,
                 ref Exception thirdError, ref string thirdMessage, ref ExtensibleClassFactoryTKINDENUM factoryError,
                 ref Exception unexpectedError, ref Exception failure,
                 ref IIdentityAuthorityBaseChannelSinkWithProperties machine)
@@ -1792,8 +1794,8 @@ namespace GhostWriter.Properties.EnumAttributesSEPDaySuff
                 ref object scratch, ref string projectXml, ref CancellationToken cancellationToken,
                 ref TaskAwaiter<IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine>> awaiter,
                 ref IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine> resolved,
-                ref Exception firstError, ref string firstMessage, ref getParentWindowHandlegetKeySpec.FormatterConverterMinute conversionError,
-                ref Exception secondError, ref string secondMessage, ref EraTokenGetTextElement.IsGenericParRegisterDynamicProperty resolutionError,
+                ref Exception firstError, ref string firstMessage, ref GhostWriter.Packages.PackageResolutionException conversionError,
+                ref Exception secondError, ref string secondMessage, ref GhostWriter.Packages.PackageResolutionException resolutionError,
                 ref Exception thirdError, ref string thirdMessage, ref ExtensibleClassFactoryTKINDENUM factoryError,
                 ref Exception unexpectedError, ref Exception failure,
                 ref IIdentityAuthorityBaseChannelSinkWithProperties machine)
@@ -1806,8 +1808,8 @@ namespace GhostWriter.Properties.EnumAttributesSEPDaySuff
                 ref object scratch, ref string projectXml, ref CancellationToken cancellationToken,
                 ref TaskAwaiter<IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine>> awaiter,
                 ref IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine> resolved,
-                ref Exception firstError, ref string firstMessage, ref getParentWindowHandlegetKeySpec.FormatterConverterMinute conversionError,
-                ref Exception secondError, ref string secondMessage, ref EraTokenGetTextElement.IsGenericParRegisterDynamicProperty resolutionError,
+                ref Exception firstError, ref string firstMessage, ref GhostWriter.Packages.PackageResolutionException conversionError,
+                ref Exception secondError, ref string secondMessage, ref GhostWriter.Packages.PackageResolutionException resolutionError,
                 ref Exception thirdError, ref string thirdMessage, ref ExtensibleClassFactoryTKINDENUM factoryError,
                 ref Exception unexpectedError, ref Exception failure,
                 ref IIdentityAuthorityBaseChannelSinkWithProperties machine) => next = 21;
@@ -1816,8 +1818,8 @@ namespace GhostWriter.Properties.EnumAttributesSEPDaySuff
                 ref object scratch, ref string projectXml, ref CancellationToken cancellationToken,
                 ref TaskAwaiter<IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine>> awaiter,
                 ref IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine> resolved,
-                ref Exception firstError, ref string firstMessage, ref getParentWindowHandlegetKeySpec.FormatterConverterMinute conversionError,
-                ref Exception secondError, ref string secondMessage, ref EraTokenGetTextElement.IsGenericParRegisterDynamicProperty resolutionError,
+                ref Exception firstError, ref string firstMessage, ref GhostWriter.Packages.PackageResolutionException conversionError,
+                ref Exception secondError, ref string secondMessage, ref GhostWriter.Packages.PackageResolutionException resolutionError,
                 ref Exception thirdError, ref string thirdMessage, ref ExtensibleClassFactoryTKINDENUM factoryError,
                 ref Exception unexpectedError, ref Exception failure,
                 ref IIdentityAuthorityBaseChannelSinkWithProperties machine) => next = 4;
@@ -1826,8 +1828,8 @@ namespace GhostWriter.Properties.EnumAttributesSEPDaySuff
                 ref object scratch, ref string projectXml, ref CancellationToken cancellationToken,
                 ref TaskAwaiter<IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine>> awaiter,
                 ref IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine> resolved,
-                ref Exception firstError, ref string firstMessage, ref getParentWindowHandlegetKeySpec.FormatterConverterMinute conversionError,
-                ref Exception secondError, ref string secondMessage, ref EraTokenGetTextElement.IsGenericParRegisterDynamicProperty resolutionError,
+                ref Exception firstError, ref string firstMessage, ref GhostWriter.Packages.PackageResolutionException conversionError,
+                ref Exception secondError, ref string secondMessage, ref GhostWriter.Packages.PackageResolutionException resolutionError,
                 ref Exception thirdError, ref string thirdMessage, ref ExtensibleClassFactoryTKINDENUM factoryError,
                 ref Exception unexpectedError, ref Exception failure,
                 ref IIdentityAuthorityBaseChannelSinkWithProperties machine)
@@ -1841,8 +1843,8 @@ namespace GhostWriter.Properties.EnumAttributesSEPDaySuff
                 ref object scratch, ref string projectXml, ref CancellationToken cancellationToken,
                 ref TaskAwaiter<IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine>> awaiter,
                 ref IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine> resolved,
-                ref Exception firstError, ref string firstMessage, ref getParentWindowHandlegetKeySpec.FormatterConverterMinute conversionError,
-                ref Exception secondError, ref string secondMessage, ref EraTokenGetTextElement.IsGenericParRegisterDynamicProperty resolutionError,
+                ref Exception firstError, ref string firstMessage, ref GhostWriter.Packages.PackageResolutionException conversionError,
+                ref Exception secondError, ref string secondMessage, ref GhostWriter.Packages.PackageResolutionException resolutionError,
                 ref Exception thirdError, ref string thirdMessage, ref ExtensibleClassFactoryTKINDENUM factoryError,
                 ref Exception unexpectedError, ref Exception failure,
                 ref IIdentityAuthorityBaseChannelSinkWithProperties machine) => exit = 41;
@@ -1851,8 +1853,8 @@ namespace GhostWriter.Properties.EnumAttributesSEPDaySuff
                 ref object scratch, ref string projectXml, ref CancellationToken cancellationToken,
                 ref TaskAwaiter<IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine>> awaiter,
                 ref IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine> resolved,
-                ref Exception firstError, ref string firstMessage, ref getParentWindowHandlegetKeySpec.FormatterConverterMinute conversionError,
-                ref Exception secondError, ref string secondMessage, ref EraTokenGetTextElement.IsGenericParRegisterDynamicProperty resolutionError,
+                ref Exception firstError, ref string firstMessage, ref GhostWriter.Packages.PackageResolutionException conversionError,
+                ref Exception secondError, ref string secondMessage, ref GhostWriter.Packages.PackageResolutionException resolutionError,
                 ref Exception thirdError, ref string thirdMessage, ref ExtensibleClassFactoryTKINDENUM factoryError,
                 ref Exception unexpectedError, ref Exception failure,
                 ref IIdentityAuthorityBaseChannelSinkWithProperties machine)
@@ -1870,8 +1872,8 @@ namespace GhostWriter.Properties.EnumAttributesSEPDaySuff
                 ref object scratch, ref string projectXml, ref CancellationToken cancellationToken,
                 ref TaskAwaiter<IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine>> awaiter,
                 ref IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine> resolved,
-                ref Exception firstError, ref string firstMessage, ref getParentWindowHandlegetKeySpec.FormatterConverterMinute conversionError,
-                ref Exception secondError, ref string secondMessage, ref EraTokenGetTextElement.IsGenericParRegisterDynamicProperty resolutionError,
+                ref Exception firstError, ref string firstMessage, ref GhostWriter.Packages.PackageResolutionException conversionError,
+                ref Exception secondError, ref string secondMessage, ref GhostWriter.Packages.PackageResolutionException resolutionError,
                 ref Exception thirdError, ref string thirdMessage, ref ExtensibleClassFactoryTKINDENUM factoryError,
                 ref Exception unexpectedError, ref Exception failure,
                 ref IIdentityAuthorityBaseChannelSinkWithProperties machine)
@@ -1885,8 +1887,8 @@ namespace GhostWriter.Properties.EnumAttributesSEPDaySuff
                 ref object scratch, ref string projectXml, ref CancellationToken cancellationToken,
                 ref TaskAwaiter<IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine>> awaiter,
                 ref IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine> resolved,
-                ref Exception firstError, ref string firstMessage, ref getParentWindowHandlegetKeySpec.FormatterConverterMinute conversionError,
-                ref Exception secondError, ref string secondMessage, ref EraTokenGetTextElement.IsGenericParRegisterDynamicProperty resolutionError,
+                ref Exception firstError, ref string firstMessage, ref GhostWriter.Packages.PackageResolutionException conversionError,
+                ref Exception secondError, ref string secondMessage, ref GhostWriter.Packages.PackageResolutionException resolutionError,
                 ref Exception thirdError, ref string thirdMessage, ref ExtensibleClassFactoryTKINDENUM factoryError,
                 ref Exception unexpectedError, ref Exception failure,
                 ref IIdentityAuthorityBaseChannelSinkWithProperties machine)

@@ -16,6 +16,8 @@ using NuGet.Packaging.Signing;
 using NuGet.Protocol;
 using NuGet.Protocol.Core.Types;
 using NuGet.Versioning;
+using CallElementDiscretionaryAclPresent = GhostWriter.Packages.ResolvedPackage;
+using ResourceWriterFUNCFLAGFUSESGETLASTERROR = GhostWriter.Packages.PackageResolutionException;
 
 namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible.getUserMessageVectorToCollectionAdapter
 {
@@ -286,7 +288,7 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible.getUserMessageVecto
         {
             // The cache root comes from the default NuGet settings for the current user and
             // machine. A null or blank setting takes the fallback branch.
-            string globalPackagesFolder = SettingsUtility.GetGlobalPackagesFolder(Settings.LoadDefaultSettings(null));
+            string globalPackagesFolder = SettingsUtility.GetGlobalPackagesFolder(NuGet.Configuration.Settings.LoadDefaultSettings(null));
             folder = globalPackagesFolder;
             state = string.IsNullOrWhiteSpace(folder) ? 33 : 32;
             return default(string);
@@ -1326,7 +1328,7 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible.getUserMessageVecto
                 ref PackageExtractionContext extractionContext, ref Guid parentId, ref TaskAwaiter<IEnumerable<string>> extractAwaiter, ref Exception error,
                 ref DefaultInterpolatedStringHandler thirdMessage, ref Exception failure, ref GetIDispatchForObjectInContextISCIIDecoder machine)
             {
-                ISettings loadedSettings = Settings.LoadDefaultSettings(null);
+                ISettings loadedSettings = NuGet.Configuration.Settings.LoadDefaultSettings(null);
                 settings = loadedSettings;
                 // The resolver is created with useSideBySidePaths set to true, so extracted
                 // packages land in folders named with both id and version.
@@ -1494,9 +1496,9 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible.getUserMessageVecto
             private static void CharSetAutoGetCharArray(ref int state, ref int exit, ref int exitTarget, Exception caught, ref int currentState, ref object scratch,
                 ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<CallElementDiscretionaryAclPresent>> awaiter,
                 ref IReadOnlyList<CallElementDiscretionaryAclPresent> results, ref Exception firstError, ref string firstMessage,
-                ref InstallDeploymentgetOutArgs.CompareToArrayTypeInfo firstException, ref Exception secondError, ref string secondMessage,
+                ref GhostWriter.Packages.PackageResolutionException firstException, ref Exception secondError, ref string secondMessage,
                 ref ResourceWriterFUNCFLAGFUSESGETLASTERROR secondException, ref Exception thirdError, ref string thirdMessage,
-                ref WindowApplicationgetProgID.PARAMFLAGFINlprgelemdescParam thirdException, ref Exception fourthError, ref Exception failure, ref OutOfMemoryHebrewValue machine)
+                ref GhostWriter.Build.HintPathResolutionException thirdException, ref Exception fourthError, ref Exception failure, ref OutOfMemoryHebrewValue machine)
             {
                 currentState = 1;
                 machine.SoapLanguageFileFlags = 1;
@@ -1511,9 +1513,9 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible.getUserMessageVecto
             private static void UCOMIEnumeratorTimeZoneKeyName(ref int state, ref int exit, ref int exitTarget, Exception caught, ref int currentState, ref object scratch,
                 ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<CallElementDiscretionaryAclPresent>> awaiter,
                 ref IReadOnlyList<CallElementDiscretionaryAclPresent> results, ref Exception firstError, ref string firstMessage,
-                ref InstallDeploymentgetOutArgs.CompareToArrayTypeInfo firstException, ref Exception secondError, ref string secondMessage,
+                ref GhostWriter.Packages.PackageResolutionException firstException, ref Exception secondError, ref string secondMessage,
                 ref ResourceWriterFUNCFLAGFUSESGETLASTERROR secondException, ref Exception thirdError, ref string thirdMessage,
-                ref WindowApplicationgetProgID.PARAMFLAGFINlprgelemdescParam thirdException, ref Exception fourthError, ref Exception failure, ref OutOfMemoryHebrewValue machine)
+                ref GhostWriter.Build.HintPathResolutionException thirdException, ref Exception fourthError, ref Exception failure, ref OutOfMemoryHebrewValue machine)
             {
                 int machineState = machine.SoapLanguageFileFlags;
                 currentState = machineState;
@@ -1523,9 +1525,9 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible.getUserMessageVecto
             private static void BuiltInPermissionFlagIgnorableSymbol(ref int state, ref int exit, ref int exitTarget, Exception caught, ref int currentState,
                 ref object scratch, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<CallElementDiscretionaryAclPresent>> awaiter,
                 ref IReadOnlyList<CallElementDiscretionaryAclPresent> results, ref Exception firstError, ref string firstMessage,
-                ref InstallDeploymentgetOutArgs.CompareToArrayTypeInfo firstException, ref Exception secondError, ref string secondMessage,
+                ref GhostWriter.Packages.PackageResolutionException firstException, ref Exception secondError, ref string secondMessage,
                 ref ResourceWriterFUNCFLAGFUSESGETLASTERROR secondException, ref Exception thirdError, ref string thirdMessage,
-                ref WindowApplicationgetProgID.PARAMFLAGFINlprgelemdescParam thirdException, ref Exception fourthError, ref Exception failure, ref OutOfMemoryHebrewValue machine)
+                ref GhostWriter.Build.HintPathResolutionException thirdException, ref Exception fourthError, ref Exception failure, ref OutOfMemoryHebrewValue machine)
             {
                 state = 21;
             }
@@ -1533,9 +1535,9 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible.getUserMessageVecto
             private static void StrongNameIdentityPermissionSystemProfile(ref int state, ref int exit, ref int exitTarget, Exception caught, ref int currentState,
                 ref object scratch, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<CallElementDiscretionaryAclPresent>> awaiter,
                 ref IReadOnlyList<CallElementDiscretionaryAclPresent> results, ref Exception firstError, ref string firstMessage,
-                ref InstallDeploymentgetOutArgs.CompareToArrayTypeInfo firstException, ref Exception secondError, ref string secondMessage,
+                ref GhostWriter.Packages.PackageResolutionException firstException, ref Exception secondError, ref string secondMessage,
                 ref ResourceWriterFUNCFLAGFUSESGETLASTERROR secondException, ref Exception thirdError, ref string thirdMessage,
-                ref WindowApplicationgetProgID.PARAMFLAGFINlprgelemdescParam thirdException, ref Exception fourthError, ref Exception failure, ref OutOfMemoryHebrewValue machine)
+                ref GhostWriter.Build.HintPathResolutionException thirdException, ref Exception fourthError, ref Exception failure, ref OutOfMemoryHebrewValue machine)
             {
                 // Resume state 2 selects the third awaited call; every other state goes on through
                 // the shared dispatch.
@@ -1545,9 +1547,9 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible.getUserMessageVecto
             private static void FixedSizeArrayListToArray(ref int state, ref int exit, ref int exitTarget, Exception caught, ref int currentState, ref object scratch,
                 ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<CallElementDiscretionaryAclPresent>> awaiter,
                 ref IReadOnlyList<CallElementDiscretionaryAclPresent> results, ref Exception firstError, ref string firstMessage,
-                ref InstallDeploymentgetOutArgs.CompareToArrayTypeInfo firstException, ref Exception secondError, ref string secondMessage,
+                ref GhostWriter.Packages.PackageResolutionException firstException, ref Exception secondError, ref string secondMessage,
                 ref ResourceWriterFUNCFLAGFUSESGETLASTERROR secondException, ref Exception thirdError, ref string thirdMessage,
-                ref WindowApplicationgetProgID.PARAMFLAGFINlprgelemdescParam thirdException, ref Exception fourthError, ref Exception failure, ref OutOfMemoryHebrewValue machine)
+                ref GhostWriter.Build.HintPathResolutionException thirdException, ref Exception fourthError, ref Exception failure, ref OutOfMemoryHebrewValue machine)
             {
                 state = 12;
             }
@@ -1555,9 +1557,9 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible.getUserMessageVecto
             private static void SetPublicKeyNil(ref int state, ref int exit, ref int exitTarget, Exception caught, ref int currentState, ref object scratch, ref string text,
                 ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<CallElementDiscretionaryAclPresent>> awaiter,
                 ref IReadOnlyList<CallElementDiscretionaryAclPresent> results, ref Exception firstError, ref string firstMessage,
-                ref InstallDeploymentgetOutArgs.CompareToArrayTypeInfo firstException, ref Exception secondError, ref string secondMessage,
+                ref GhostWriter.Packages.PackageResolutionException firstException, ref Exception secondError, ref string secondMessage,
                 ref ResourceWriterFUNCFLAGFUSESGETLASTERROR secondException, ref Exception thirdError, ref string thirdMessage,
-                ref WindowApplicationgetProgID.PARAMFLAGFINlprgelemdescParam thirdException, ref Exception fourthError, ref Exception failure, ref OutOfMemoryHebrewValue machine)
+                ref GhostWriter.Build.HintPathResolutionException thirdException, ref Exception fourthError, ref Exception failure, ref OutOfMemoryHebrewValue machine)
             {
                 Exception ex = caught;
                 failure = ex;
@@ -1572,9 +1574,9 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible.getUserMessageVecto
             private static void getRevisionNumberContinueWith(ref int state, ref int exit, ref int exitTarget, Exception caught, ref int currentState, ref object scratch,
                 ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<CallElementDiscretionaryAclPresent>> awaiter,
                 ref IReadOnlyList<CallElementDiscretionaryAclPresent> results, ref Exception firstError, ref string firstMessage,
-                ref InstallDeploymentgetOutArgs.CompareToArrayTypeInfo firstException, ref Exception secondError, ref string secondMessage,
+                ref GhostWriter.Packages.PackageResolutionException firstException, ref Exception secondError, ref string secondMessage,
                 ref ResourceWriterFUNCFLAGFUSESGETLASTERROR secondException, ref Exception thirdError, ref string thirdMessage,
-                ref WindowApplicationgetProgID.PARAMFLAGFINlprgelemdescParam thirdException, ref Exception fourthError, ref Exception failure, ref OutOfMemoryHebrewValue machine)
+                ref GhostWriter.Build.HintPathResolutionException thirdException, ref Exception fourthError, ref Exception failure, ref OutOfMemoryHebrewValue machine)
             {
                 exit = 44;
                 exitTarget = 34;
@@ -1583,9 +1585,9 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible.getUserMessageVecto
             private static void DoubleTypeInfoFormatBadDateTimeCalendar(ref int state, ref int exit, ref int exitTarget, Exception caught, ref int currentState,
                 ref object scratch, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<CallElementDiscretionaryAclPresent>> awaiter,
                 ref IReadOnlyList<CallElementDiscretionaryAclPresent> results, ref Exception firstError, ref string firstMessage,
-                ref InstallDeploymentgetOutArgs.CompareToArrayTypeInfo firstException, ref Exception secondError, ref string secondMessage,
+                ref GhostWriter.Packages.PackageResolutionException firstException, ref Exception secondError, ref string secondMessage,
                 ref ResourceWriterFUNCFLAGFUSESGETLASTERROR secondException, ref Exception thirdError, ref string thirdMessage,
-                ref WindowApplicationgetProgID.PARAMFLAGFINlprgelemdescParam thirdException, ref Exception fourthError, ref Exception failure, ref OutOfMemoryHebrewValue machine)
+                ref GhostWriter.Build.HintPathResolutionException thirdException, ref Exception fourthError, ref Exception failure, ref OutOfMemoryHebrewValue machine)
             {
                 exit = 40;
             }
@@ -1593,9 +1595,9 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible.getUserMessageVecto
             private static void DXNNReadToEndAsyncd(ref int state, ref int exit, ref int exitTarget, Exception caught, ref int currentState, ref object scratch, ref string text,
                 ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<CallElementDiscretionaryAclPresent>> awaiter,
                 ref IReadOnlyList<CallElementDiscretionaryAclPresent> results, ref Exception firstError, ref string firstMessage,
-                ref InstallDeploymentgetOutArgs.CompareToArrayTypeInfo firstException, ref Exception secondError, ref string secondMessage,
+                ref GhostWriter.Packages.PackageResolutionException firstException, ref Exception secondError, ref string secondMessage,
                 ref ResourceWriterFUNCFLAGFUSESGETLASTERROR secondException, ref Exception thirdError, ref string thirdMessage,
-                ref WindowApplicationgetProgID.PARAMFLAGFINlprgelemdescParam thirdException, ref Exception fourthError, ref Exception failure, ref OutOfMemoryHebrewValue machine)
+                ref GhostWriter.Build.HintPathResolutionException thirdException, ref Exception fourthError, ref Exception failure, ref OutOfMemoryHebrewValue machine)
             {
                 // This uses the same unsigned fold as the download machine. A fresh run (-1) and
                 // any value above 2 both map to 3, so the step is 36 to 39: -1 goes to 39 and 2
@@ -1606,9 +1608,9 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible.getUserMessageVecto
             private static void CryptoKeyAccessRuleSilent(ref int state, ref int exit, ref int exitTarget, Exception caught, ref int currentState, ref object scratch,
                 ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<CallElementDiscretionaryAclPresent>> awaiter,
                 ref IReadOnlyList<CallElementDiscretionaryAclPresent> results, ref Exception firstError, ref string firstMessage,
-                ref InstallDeploymentgetOutArgs.CompareToArrayTypeInfo firstException, ref Exception secondError, ref string secondMessage,
+                ref GhostWriter.Packages.PackageResolutionException firstException, ref Exception secondError, ref string secondMessage,
                 ref ResourceWriterFUNCFLAGFUSESGETLASTERROR secondException, ref Exception thirdError, ref string thirdMessage,
-                ref WindowApplicationgetProgID.PARAMFLAGFINlprgelemdescParam thirdException, ref Exception fourthError, ref Exception failure, ref OutOfMemoryHebrewValue machine)
+                ref GhostWriter.Build.HintPathResolutionException thirdException, ref Exception fourthError, ref Exception failure, ref OutOfMemoryHebrewValue machine)
             {
                 machine.SoapLanguageFileFlags = -2;
                 machine.getRuntimeImageVersionDoesDefinitionMatchReference.SetResult();
@@ -1618,9 +1620,9 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible.getUserMessageVecto
             private static void setSizeSetSymAttribute(ref int state, ref int exit, ref int exitTarget, Exception caught, ref int currentState, ref object scratch, ref string text,
                 ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<CallElementDiscretionaryAclPresent>> awaiter,
                 ref IReadOnlyList<CallElementDiscretionaryAclPresent> results, ref Exception firstError, ref string firstMessage,
-                ref InstallDeploymentgetOutArgs.CompareToArrayTypeInfo firstException, ref Exception secondError, ref string secondMessage,
+                ref GhostWriter.Packages.PackageResolutionException firstException, ref Exception secondError, ref string secondMessage,
                 ref ResourceWriterFUNCFLAGFUSESGETLASTERROR secondException, ref Exception thirdError, ref string thirdMessage,
-                ref WindowApplicationgetProgID.PARAMFLAGFINlprgelemdescParam thirdException, ref Exception fourthError, ref Exception failure, ref OutOfMemoryHebrewValue machine)
+                ref GhostWriter.Build.HintPathResolutionException thirdException, ref Exception fourthError, ref Exception failure, ref OutOfMemoryHebrewValue machine)
             {
                 // Any state other than 0 goes on checking which await to resume, while 0 goes to
                 // the first await's continuation.
@@ -1630,9 +1632,9 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible.getUserMessageVecto
             private static void getAccessRightTypeCheckDemand(ref int state, ref int exit, ref int exitTarget, Exception caught, ref int currentState, ref object scratch,
                 ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<CallElementDiscretionaryAclPresent>> awaiter,
                 ref IReadOnlyList<CallElementDiscretionaryAclPresent> results, ref Exception firstError, ref string firstMessage,
-                ref InstallDeploymentgetOutArgs.CompareToArrayTypeInfo firstException, ref Exception secondError, ref string secondMessage,
+                ref GhostWriter.Packages.PackageResolutionException firstException, ref Exception secondError, ref string secondMessage,
                 ref ResourceWriterFUNCFLAGFUSESGETLASTERROR secondException, ref Exception thirdError, ref string thirdMessage,
-                ref WindowApplicationgetProgID.PARAMFLAGFINlprgelemdescParam thirdException, ref Exception fourthError, ref Exception failure, ref OutOfMemoryHebrewValue machine)
+                ref GhostWriter.Build.HintPathResolutionException thirdException, ref Exception fourthError, ref Exception failure, ref OutOfMemoryHebrewValue machine)
             {
                 currentState = 2;
                 machine.SoapLanguageFileFlags = 2;
@@ -1645,9 +1647,9 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible.getUserMessageVecto
             private static void GetTypeLibGuidLdftn(ref int state, ref int exit, ref int exitTarget, Exception caught, ref int currentState, ref object scratch, ref string text,
                 ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<CallElementDiscretionaryAclPresent>> awaiter,
                 ref IReadOnlyList<CallElementDiscretionaryAclPresent> results, ref Exception firstError, ref string firstMessage,
-                ref InstallDeploymentgetOutArgs.CompareToArrayTypeInfo firstException, ref Exception secondError, ref string secondMessage,
+                ref GhostWriter.Packages.PackageResolutionException firstException, ref Exception secondError, ref string secondMessage,
                 ref ResourceWriterFUNCFLAGFUSESGETLASTERROR secondException, ref Exception thirdError, ref string thirdMessage,
-                ref WindowApplicationgetProgID.PARAMFLAGFINlprgelemdescParam thirdException, ref Exception fourthError, ref Exception failure, ref OutOfMemoryHebrewValue machine)
+                ref GhostWriter.Build.HintPathResolutionException thirdException, ref Exception fourthError, ref Exception failure, ref OutOfMemoryHebrewValue machine)
             {
                 state = 4;
             }
@@ -1662,9 +1664,9 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible.getUserMessageVecto
             private static void EventNewarr(ref int state, ref int exit, ref int exitTarget, Exception caught, ref int currentState, ref object scratch, ref string text,
                 ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<CallElementDiscretionaryAclPresent>> awaiter,
                 ref IReadOnlyList<CallElementDiscretionaryAclPresent> results, ref Exception firstError, ref string firstMessage,
-                ref InstallDeploymentgetOutArgs.CompareToArrayTypeInfo firstException, ref Exception secondError, ref string secondMessage,
+                ref GhostWriter.Packages.PackageResolutionException firstException, ref Exception secondError, ref string secondMessage,
                 ref ResourceWriterFUNCFLAGFUSESGETLASTERROR secondException, ref Exception thirdError, ref string thirdMessage,
-                ref WindowApplicationgetProgID.PARAMFLAGFINlprgelemdescParam thirdException, ref Exception fourthError, ref Exception failure, ref OutOfMemoryHebrewValue machine)
+                ref GhostWriter.Build.HintPathResolutionException thirdException, ref Exception fourthError, ref Exception failure, ref OutOfMemoryHebrewValue machine)
             {
                 currentState = 0;
                 machine.SoapLanguageFileFlags = 0;
@@ -1677,9 +1679,9 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible.getUserMessageVecto
             private static void CODEBASEURLBinaryArray(ref int state, ref int exit, ref int exitTarget, Exception caught, ref int currentState, ref object scratch, ref string text,
                 ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<CallElementDiscretionaryAclPresent>> awaiter,
                 ref IReadOnlyList<CallElementDiscretionaryAclPresent> results, ref Exception firstError, ref string firstMessage,
-                ref InstallDeploymentgetOutArgs.CompareToArrayTypeInfo firstException, ref Exception secondError, ref string secondMessage,
+                ref GhostWriter.Packages.PackageResolutionException firstException, ref Exception secondError, ref string secondMessage,
                 ref ResourceWriterFUNCFLAGFUSESGETLASTERROR secondException, ref Exception thirdError, ref string thirdMessage,
-                ref WindowApplicationgetProgID.PARAMFLAGFINlprgelemdescParam thirdException, ref Exception fourthError, ref Exception failure, ref OutOfMemoryHebrewValue machine)
+                ref GhostWriter.Build.HintPathResolutionException thirdException, ref Exception fourthError, ref Exception failure, ref OutOfMemoryHebrewValue machine)
             {
                 // Resume state 1 selects the second awaited call.
                 state = (currentState == 1) ? 15 : 13;

@@ -1,0 +1,369 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Xml.Linq;
+using NuGet.Common;
+using NuGet.Configuration;
+using NuGet.Packaging;
+using NuGet.Packaging.Core;
+using NuGet.Packaging.Signing;
+using NuGet.Protocol.Core.Types;
+using NuGet.Versioning;
+using mallSystemTimeZonesReadsetAsBool = GhostWriter.Packages.ResolvedPackage;
+using GetWeekOfYeargetIsPrimitive = GhostWriter.Packages.PackageResolutionException;
+using GetActiveObjectgetSkipVerificationInFullTrust = GhostWriter.Packages.PackageResolutionException;
+using GhostWriter.Packages;
+
+namespace FaultCodeMachineName
+{
+    using unsafe HintStep = delegate*<ref int, ref int, ref int, Exception, ref string, ref Dictionary<string, string>, ref List<XElement>.Enumerator, ref XElement, ref object, ref string, ref XElement, ref string, ref string, ref DefaultInterpolatedStringHandler, string, XDocument, bool, IReadOnlyDictionary<string, string>>;
+    using unsafe FrameworkStep = delegate*<ref int, ref int, ref int, ref string, ref string, ref string, XDocument, string>;
+    using unsafe FolderStep = delegate*<ref int, ref int, ref int, ref object, ref string, ref string, string>;
+    using unsafe DirectoryStep = delegate*<ref int, ref int, ref int, ref string, string, string, string>;
+    using unsafe AssemblyStep = delegate*<ref int, ref int, ref int, Exception, ref string, ref List<string>, ref List<string>, ref object, ref string, ref string, ref List<string>, ref IEnumerator<string>, ref string, string, string, string, ref IReadOnlyList<string>, string, IReadOnlyList<string>>;
+    using unsafe EntryStep = delegate*<ref int, ref int, ref int, Exception, ref object, ref string, ref IEnumerator<KeyValuePair<string, string>>, ref KeyValuePair<string, string>, void>;
+
+    /// <summary>
+    /// Written for Security: the step tables and their initializers of this copy of the package
+    /// resolver, and MoveNext/SetStateMachine of its state machines. Nothing calls this copy.
+    /// </summary>
+    internal static unsafe partial class GetHashFromFileWRead
+    {
+        /// <summary>
+        /// Fills the table with the steps in state order; the numbers are those of the same steps
+        /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
+        /// they stay out of the table (a run that reaches one fails): getPathLeftToRightOverride,
+        /// GenericPrincipalThreadPool.
+        /// </summary>
+        private static void GetPropertyPropsGetDllEntry()
+        {
+            nint[] t = new nint[69];
+            t[0] = (nint)(HintStep)(&TokenRestrictedDeviceGroupsTaskWaitBehavior);
+            t[1] = (nint)(HintStep)(&PacketCharUnknownLow);
+            t[2] = (nint)(HintStep)(&LdsfldaToBaseString);
+            t[3] = (nint)(HintStep)(&CreateMessageSinkJmp);
+            t[4] = (nint)(HintStep)(&SameProcessCOMServerImplementedClsid);
+            t[6] = (nint)(HintStep)(&IPathLockNumberBuffer);
+            t[7] = (nint)(HintStep)(&ConstArrayAttributes);
+            t[8] = (nint)(HintStep)(&DisallowCodeDownloadValueEventRegistrationToken);
+            t[9] = (nint)(HintStep)(&FieldTypeTab);
+            t[11] = (nint)(HintStep)(&PrepareDelegatePrepareMethod);
+            t[13] = (nint)(HintStep)(&lpVarValuePrivateImplementationDetails);
+            t[14] = (nint)(HintStep)(&MergeLogicIsNull);
+            t[16] = (nint)(HintStep)(&getMDStreamVersionSDQ);
+            t[17] = (nint)(HintStep)(&CompoundAcegetRestrictedMemberAccess);
+            t[18] = (nint)(HintStep)(&IdentityReferenceTargetException);
+            t[19] = (nint)(HintStep)(&setRemotingConfigurationgetReflectedType);
+            t[20] = (nint)(HintStep)(&ReadKeyCCMkeys);
+            t[21] = (nint)(delegate*<ref int, ref int, ref int, ref GetHashFromFileWRead.InitialCountSkipSize, Task>)&AptcaPermissionSetXmlSegment;
+            t[22] = (nint)(FrameworkStep)(&IsEqualDomainSidCheckSubTreeReadWritePermission);
+            t[23] = (nint)(FrameworkStep)(&NativeRegisterDayOfYear);
+            t[24] = (nint)(FrameworkStep)(&BitFieldEnumToStringImportAsItanium);
+            t[25] = (nint)(FrameworkStep)(&CharUnknownCCMDictionary);
+            t[26] = (nint)(FrameworkStep)(&getEscapedCodeBaseGetTypeFromCLSID);
+            t[27] = (nint)(FrameworkStep)(&ExactBindingUnknownWrapper);
+            t[28] = (nint)(delegate*<ref int, ref int, ref int, XDocument, IReadOnlyList<System.ValueTuple<string, string>>>)&GetRangesFileSourceName;
+            t[29] = (nint)(delegate*<ref int, ref int, ref int, string, string, string, bool>)&TrustedCredentialManagerAccessAllocateNativeOverlapped;
+            t[31] = (nint)(FolderStep)(&LocalDateTimegetIsNotPublic);
+            t[32] = (nint)(FolderStep)(&CreateTokenSubKeyCount);
+            t[33] = (nint)(FolderStep)(&getLockedAssemblyNameProxy);
+            t[34] = (nint)(DirectoryStep)(&GetUIntArrayFormatInt);
+            t[35] = (nint)(DirectoryStep)(&ReferenceToTextOk);
+            t[36] = (nint)(DirectoryStep)(&ThreadingModelEventSection);
+            t[37] = (nint)(delegate*<ref int, ref int, ref int, ref GetHashFromFileWRead.SelfAffectingThreadingsetCertificate, string, string, string, string, CancellationToken, Task>)&LastCalledTypeError;
+            t[38] = (nint)(delegate*<ref int, ref int, ref int, ref GetHashFromFileWRead.GetPartitionsZoneIdentityPermissionAttribute, string, string, string, CancellationToken, Task<IReadOnlyList<mallSystemTimeZonesReadsetAsBool>>>)&WindowsDeviceGroupReflectedType;
+            t[39] = (nint)(AssemblyStep)(&NegativeInfinitySymbolLoadFile);
+            t[40] = (nint)(AssemblyStep)(&getDeploymentManifestBytesICOMServerEntry);
+            t[41] = (nint)(AssemblyStep)(&getSyncRootCMSHASHDIGESTMETHOD);
+            t[46] = (nint)(AssemblyStep)(&CreateAppDomainLevelgetFailure);
+            t[47] = (nint)(AssemblyStep)(&CORINFOEHCLAUSEOpenDelegateOnly);
+            t[48] = (nint)(AssemblyStep)(&opDecrementWriteAsyncInternald);
+            t[49] = (nint)(AssemblyStep)(&setReadGetOrderableDynamicPartitions);
+            t[51] = (nint)(AssemblyStep)(&AddResourceAllowCurrencySymbol);
+            t[52] = (nint)(AssemblyStep)(&CreateDomainHardwareDevice);
+            t[53] = (nint)(AssemblyStep)(&VARFLAGFRESTRICTEDUnmappedIdentities);
+            t[54] = (nint)(AssemblyStep)(&RemotingCachedDataThrowOnUnmappableCharUseAssem);
+            t[55] = (nint)(AssemblyStep)(&getFormatProviderStore);
+            t[56] = (nint)(AssemblyStep)(&SetLastAccessTimenumberOfElements);
+            t[61] = (nint)(EntryStep)(&NetFrameworkVTLPWSTR);
+            t[63] = (nint)(EntryStep)(&ComCompatibleVersionAttributegetNumberDecimalDigits);
+            t[64] = (nint)(EntryStep)(&KeyContainerPermissionFlagsExtension);
+            t[65] = (nint)(EntryStep)(&setAllInternalsVisibleBackgroundMask);
+            t[66] = (nint)(EntryStep)(&CustomAttributesMuiResourceMapResourceTypeIdIntSize);
+            t[67] = (nint)(EntryStep)(&TotalFreeSpaceEvidenceCollection);
+            t[68] = (nint)(EntryStep)(&LastImmediateValueNotHandled);
+            getEnabledEventOpcode = t;
+        }
+
+        // The state machines' static constructors call these through this class.
+        private static void BuiltinAccountOperatorsSidProcessorArchitectureIA() => GetPartitionsZoneIdentityPermissionAttribute.BuiltinAccountOperatorsSidProcessorArchitectureIA();
+        private static void FaultCodeOemMinus() => SelfAffectingThreadingsetCertificate.FaultCodeOemMinus();
+        private static void PERSIANgetAccessible() => InitialCountSkipSize.PERSIANgetAccessible();
+
+        // Members the steps call, joined to the kept resolver's.
+        internal static string BraceFormatsetAllInternalsVisible(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
+        internal static IReadOnlyList<string> ELEMDESCsetMembershipCondition(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.ApplyToMembersEnableJITcompileTracking(packageId, version, packagesRoot, targetFramework, out searchedPaths);
+        internal static IReadOnlyList<(string, string)> IgnorePortablePDBsInStackTracesImportParameters(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
+        internal static string MaxSizegetArguments() => PackageReferenceResolver.getindexComponent();
+        internal static bool MissingMemberExceptionInterfaceImplementedInVersionAttribute(string packageId, string version, string packagesRoot) => PackageReferenceResolver.RootCodeGroupCanWrite(packageId, version, packagesRoot);
+        internal static Task TryDequeueIfStindR(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.ObjectMarshalergetURL(packageId, version, packagesFolder, sourceUrl, cancellationToken);
+
+        private partial struct GetPartitionsZoneIdentityPermissionAttribute
+        {
+            /// <summary>
+            /// Fills the table with the steps in state order; the numbers are those of the same steps
+            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
+            /// they stay out of the table (a run that reaches one fails):
+            /// AuthorizationRuleCollectiongetLoadedAssembly, HashAlgorithmNameGeoId,
+            /// ClientChannelSinkStackCATEGORYSUBCATEGORY, CurrentCultureIgnoreCaseGetEncodings.
+            /// The static constructor calls it through the outer class, which hands on to this one.
+            /// </summary>
+            internal static void BuiltinAccountOperatorsSidProcessorArchitectureIA()
+            {
+                nint[] t = new nint[25];
+                t[0] = Step(&OnlyReferenceRegisteredRevertAssert);
+                t[1] = Step(&ISponsorResolvePolicyGroups);
+                t[2] = Step(&ApplicationComObject);
+                t[4] = Step(&NegativeSignISerializable);
+                t[6] = Step(&NotifyEventgetNegativeSign);
+                t[7] = Step(&OperationalDeploymentData);
+                t[10] = Step(&SECURITYIMPERSONATIONLEVELNameCache);
+                t[11] = Step(&SeekLastCalledMethodClass);
+                t[13] = Step(&AmdgetSHA);
+                t[14] = Step(&DisallowApplicationBaseProbingMaximumAgeUnit);
+                t[15] = Step(&XmlNamespaceIsLeapDay);
+                t[16] = Step(&FullControlLanguage);
+                t[17] = Step(&TrimEndResolver);
+                t[18] = Step(&CharArrayTypeInfoArabic);
+                t[19] = Step(&getValueTypegetProcessId);
+                t[20] = Step(&GetEqualityComparerForSerializationArgRankMultiDimNotSupported);
+                t[21] = Step(&DecrementReferenceCountRSAPKCSKeyExchangeDeformatter);
+                t[22] = Step(&UCOMIConnectionPointContainergetParentWindowHandle);
+                t[23] = Step(&removeReflectionOnlyAssemblyResolveGetCharArray);
+                t[24] = (nint)(delegate*<ref int, ref int, ref int, ref GetHashFromFileWRead.GetPartitionsZoneIdentityPermissionAttribute, IAsyncStateMachine, void>)&CLRInstanceIDdwCookie;
+                getApplicationNameMemberAccessException = t;
+            }
+
+            private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<System.ValueTuple<string, string>>, ref System.ValueTuple<string, string>, ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<mallSystemTimeZonesReadsetAsBool>, ref Exception, ref GetHashFromFileWRead.GetPartitionsZoneIdentityPermissionAttribute, void> step) => (nint)step;
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
+            {
+                int next = 0, exit = -1, target = 0;
+                System.Exception error = null;
+                int v4 = default;
+                XDocument v5 = default;
+                IReadOnlyList<System.ValueTuple<string, string>> v6 = default;
+                System.ValueTuple<string, string> v7 = default;
+                TaskAwaiter v8 = default;
+                IReadOnlyList<string> v9 = default;
+                IReadOnlyList<string> v10 = default;
+                IReadOnlyList<mallSystemTimeZonesReadsetAsBool> v11 = default;
+                Exception v12 = default;
+                // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
+                StepFlow flow = new StepFlow(27, 25, 1, 20, 21, 0, 4, 15, 16, 1);
+                while (true)
+                {
+                    int step = next;
+                    try
+                    {
+                        ((delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<System.ValueTuple<string, string>>, ref System.ValueTuple<string, string>, ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<mallSystemTimeZonesReadsetAsBool>, ref Exception, ref GetHashFromFileWRead.GetPartitionsZoneIdentityPermissionAttribute, void>)StepFlow.At(getApplicationNameMemberAccessException, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref this);
+                    }
+                    catch (System.Exception ex)
+                    {
+                        error = ex;
+                        next = flow.Throw(step, ex);
+                        continue;
+                    }
+
+                    if (exit == 25)
+                    {
+                        return;
+                    }
+
+                    flow.After(step, ref next, ref exit, target);
+                }
+            }
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
+            {
+                int next = 24, exit = -1, target = 0;
+                ((delegate*<ref int, ref int, ref int, ref GetHashFromFileWRead.GetPartitionsZoneIdentityPermissionAttribute, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(getApplicationNameMemberAccessException, next))(ref next, ref exit, ref target, ref this, stateMachine);
+            }
+        }
+
+        private partial struct SelfAffectingThreadingsetCertificate
+        {
+            /// <summary>
+            /// Fills the table with the steps in state order; the numbers are those of the same steps
+            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
+            /// they stay out of the table (a run that reaches one fails):
+            /// ParamArrayAttributeApplicationPathLock,
+            /// BuiltinAuthorizationAccessSidgetAbbreviatedMonthGenitiveNames,
+            /// IEnumReferenceIdentitysetActor, SafeFileMappingHandleCMSSECTIONIDASSEMBLYREFERENCESECTION,
+            /// BitArrayEnumeratorSimplegetAreAuditRulesCanonical, UnderlyingFieldgetIsField,
+            /// AtImpliedSetContextNameObject, setArgsIsEqualOrSupersetOf,
+            /// ContextAttributeEntryDefineByValArray, MINORVERSIONCurrentDirectory, TrimFlushGetMethods.
+            /// The static constructor calls it through the outer class, which hands on to this one.
+            /// </summary>
+            internal static void FaultCodeOemMinus()
+            {
+                nint[] t = new nint[39];
+                t[0] = Step(&EnumerableTypeInfoFriendlyName);
+                t[2] = Step(&getWrappedExceptionSetActivityId);
+                t[4] = Step(&MLangEncodergetFile);
+                t[5] = Step(&ChangeAccessControlIContributeClientContextSink);
+                t[7] = Step(&IFormatterConverterEventKeywords);
+                t[9] = Step(&GetSizeArrayAlreadyInProgress);
+                t[12] = Step(&getReasonEndBuffered);
+                t[15] = Step(&QueueEnumeratorVolatileRead);
+                t[17] = Step(&GetMethodBodygrfLocksSupported);
+                t[18] = Step(&FormatSingleGetReturnValue);
+                t[20] = Step(&REQUIRESNEWLocalType);
+                t[23] = Step(&PermissionRequestCreateComInstanceFrom);
+                t[24] = Step(&ParsergetMetadataToken);
+                t[25] = Step(&ModeKRMaxDefined);
+                t[26] = Step(&ItemsSetLocalSymInfo);
+                t[28] = Step(&getIsWriterLockHeldStoreOperationPinDeployment);
+                t[30] = Step(&ContractHelperXmlDecl);
+                t[31] = Step(&ParseRecordsetCursorLeft);
+                t[32] = Step(&MaxSizedictionaryCreationThreshold);
+                t[38] = (nint)(delegate*<ref int, ref int, ref int, ref GetHashFromFileWRead.SelfAffectingThreadingsetCertificate, IAsyncStateMachine, void>)&AddAuditGetChars;
+                SetSecurityDescriptorSddlFormFormatGenericParam = t;
+            }
+
+            private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGetVersion, ref DefaultInterpolatedStringHandler, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref DefaultInterpolatedStringHandler, ref ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref DefaultInterpolatedStringHandler, ref Exception, ref GetHashFromFileWRead.SelfAffectingThreadingsetCertificate, void> step) => (nint)step;
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
+            {
+                int next = 0, exit = -1, target = 0;
+                System.Exception error = null;
+                int v4 = default;
+                object v5 = default;
+                NuGetVersion v6 = default;
+                DefaultInterpolatedStringHandler v7 = default;
+                IEnumerable<Lazy<INuGetResourceProvider>> v8 = default;
+                TaskAwaiter<DownloadResource> v9 = default;
+                PackageDownloadContext v10 = default;
+                TaskAwaiter<DownloadResourceResult> v11 = default;
+                DownloadResourceResult v12 = default;
+                DefaultInterpolatedStringHandler v13 = default;
+                ISettings v14 = default;
+                PackagePathResolver v15 = default;
+                PackageExtractionContext v16 = default;
+                Guid v17 = default;
+                TaskAwaiter<IEnumerable<string>> v18 = default;
+                Exception v19 = default;
+                DefaultInterpolatedStringHandler v20 = default;
+                Exception v21 = default;
+                // Outer try 1-30 with its catch at 31; 16-28 with its catch at 29; the using block 17-23 with its finally at 24.
+                StepFlow flow = new StepFlow(43, 42, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
+                while (true)
+                {
+                    int step = next;
+                    try
+                    {
+                        ((delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGetVersion, ref DefaultInterpolatedStringHandler, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref DefaultInterpolatedStringHandler, ref ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref DefaultInterpolatedStringHandler, ref Exception, ref GetHashFromFileWRead.SelfAffectingThreadingsetCertificate, void>)StepFlow.At(SetSecurityDescriptorSddlFormFormatGenericParam, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref v13, ref v14, ref v15, ref v16, ref v17, ref v18, ref v19, ref v20, ref v21, ref this);
+                    }
+                    catch (System.Exception ex)
+                    {
+                        error = ex;
+                        next = flow.Throw(step, ex);
+                        continue;
+                    }
+
+                    if (exit == 38)
+                    {
+                        return;
+                    }
+
+                    flow.After(step, ref next, ref exit, target);
+                }
+            }
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
+            {
+                int next = 38, exit = -1, target = 0;
+                ((delegate*<ref int, ref int, ref int, ref GetHashFromFileWRead.SelfAffectingThreadingsetCertificate, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(SetSecurityDescriptorSddlFormFormatGenericParam, next))(ref next, ref exit, ref target, ref this, stateMachine);
+            }
+        }
+
+        private partial struct InitialCountSkipSize
+        {
+            /// <summary>
+            /// Fills the table with the steps in state order; the numbers are those of the same steps
+            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
+            /// they stay out of the table (a run that reaches one fails):
+            /// StrongNameIdentityPermissiongetIsExplicitLayout, AdjustGroupsBestFitMappingAttribute,
+            /// LocalSigLCIDConversionAttribute, setCheckExecutionRightsGetAllDateTimePatterns,
+            /// IsUdtReturnLastPrimitive, GetGenerationRightToLeft, IsGenericTypeDaylightBias,
+            /// CheckSubKeyCreatePermissiongetClaimsPrincipalSelector,
+            /// DefaultBinderCalculateDelimiterOfDeploymentsBasedOnQuota,
+            /// RuntimeArgumentHandleAdministerIsolatedStorageByUser,
+            /// SetMethodSourceRangeUnobservedTaskExceptionEventArgs,
+            /// IVectorViewToIBindableVectorViewAdapterThreadStart,
+            /// setShortDatePatternAllocateBufferFreeListEmpty, ViewgetTotalSize.
+            /// The static constructor calls it through the outer class, which hands on to this one.
+            /// </summary>
+            internal static void PERSIANgetAccessible()
+            {
+                nint[] t = new nint[45];
+                t[0] = Step(&SyncStackgetIsFinal);
+                t[44] = (nint)(delegate*<ref int, ref int, ref int, ref GetHashFromFileWRead.InitialCountSkipSize, IAsyncStateMachine, void>)&StructLayoutAttributeIsMethodDef;
+                ManifestFlagsObjectHandle = t;
+            }
+
+            private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref string, ref CancellationToken, ref TaskAwaiter<IReadOnlyList<mallSystemTimeZonesReadsetAsBool>>, ref IReadOnlyList<mallSystemTimeZonesReadsetAsBool>, ref Exception, ref string, ref GetWeekOfYeargetIsPrimitive, ref Exception, ref string, ref GetActiveObjectgetSkipVerificationInFullTrust, ref Exception, ref string, ref GhostWriter.Build.HintPathResolutionException, ref Exception, ref Exception, ref GetHashFromFileWRead.InitialCountSkipSize, void> step) => (nint)step;
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
+            {
+                int next = 0, exit = -1, target = 0;
+                System.Exception error = null;
+                int v4 = default;
+                object v5 = default;
+                string v6 = default;
+                CancellationToken v7 = default;
+                TaskAwaiter<IReadOnlyList<mallSystemTimeZonesReadsetAsBool>> v8 = default;
+                IReadOnlyList<mallSystemTimeZonesReadsetAsBool> v9 = default;
+                Exception v10 = default;
+                string v11 = default;
+                GetWeekOfYeargetIsPrimitive v12 = default;
+                Exception v13 = default;
+                string v14 = default;
+                GetActiveObjectgetSkipVerificationInFullTrust v15 = default;
+                Exception v16 = default;
+                string v17 = default;
+                GhostWriter.Build.HintPathResolutionException v18 = default;
+                Exception v19 = default;
+                Exception v20 = default;
+                while (exit != 40)
+                {
+                    int step = next;
+                    ((delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref string, ref CancellationToken, ref TaskAwaiter<IReadOnlyList<mallSystemTimeZonesReadsetAsBool>>, ref IReadOnlyList<mallSystemTimeZonesReadsetAsBool>, ref Exception, ref string, ref GetWeekOfYeargetIsPrimitive, ref Exception, ref string, ref GetActiveObjectgetSkipVerificationInFullTrust, ref Exception, ref string, ref GhostWriter.Build.HintPathResolutionException, ref Exception, ref Exception, ref GetHashFromFileWRead.InitialCountSkipSize, void>)StepFlow.At(ManifestFlagsObjectHandle, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref v13, ref v14, ref v15, ref v16, ref v17, ref v18, ref v19, ref v20, ref this);
+                }
+            }
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
+            {
+                int next = 44, exit = -1, target = 0;
+                ((delegate*<ref int, ref int, ref int, ref GetHashFromFileWRead.InitialCountSkipSize, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(ManifestFlagsObjectHandle, next))(ref next, ref exit, ref target, ref this, stateMachine);
+            }
+        }
+
+        private sealed partial class GetRuntimeEventsCreateMethodBody
+        {
+            internal bool BrSConsoleKey(XElement element) => PackageReferenceResolver.Callbacks.Instance.setPermitOnlySetInstancegetGlobalAssemblyCache(element);
+            internal bool CMSUSAGEPATTERNSCOPEMASKDefaultGrantSet(XElement element) => PackageReferenceResolver.Callbacks.Instance.LASTCALENDARRestoreLock(element);
+            internal bool COREFILELOADCMSENTRYPOINTFLAG(XElement element) => PackageReferenceResolver.Callbacks.Instance.getCurrentCultureTop(element);
+            internal bool CurrentCulturecreationOptionsForReplicas(XElement element) => PackageReferenceResolver.Callbacks.Instance.StackBehaviourStreamWrapper(element);
+            internal (string, string) IsFamilyOrAssemblygetProduceLegacyHmacValues(XElement element) => PackageReferenceResolver.Callbacks.Instance.CollectionCountStartsWith(element);
+            internal string JmpLocalSystemSid(string text) => PackageReferenceResolver.Callbacks.Instance.CurrentUICultureJAPANESELUNISOLAR(text);
+            internal bool POLICYCREATEACCOUNTGetRegisteredWellKnownServiceTypes((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.AssemblyDelaySignAttributeISectionWithStringKey(candidate);
+            internal bool getCancellationPendingNoName(XElement element) => PackageReferenceResolver.Callbacks.Instance.AssemblyDefaultAliasAttributePrecondition(element);
+        }
+    }
+}

@@ -1,0 +1,335 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Xml.Linq;
+using NuGet.Common;
+using NuGet.Configuration;
+using NuGet.Packaging;
+using NuGet.Packaging.Core;
+using NuGet.Packaging.Signing;
+using NuGet.Protocol.Core.Types;
+using NuGet.Versioning;
+using getIsThreadOwnerTrackingEnabledReadLine = GhostWriter.Packages.ResolvedPackage;
+using ExtensibleClassFactoryTKINDENUM = GhostWriter.Build.HintPathResolutionException;
+using GhostWriter.Packages;
+
+namespace GhostWriter.Properties.EnumAttributesSEPDaySuff
+{
+    using unsafe HintStep = delegate*<ref int, ref int, ref int, Exception, ref string, ref Dictionary<string, string>, ref List<XElement>.Enumerator, ref XElement, ref object, ref string, ref XElement, ref string, ref string, ref DefaultInterpolatedStringHandler, string, XDocument, bool, IReadOnlyDictionary<string, string>>;
+    using unsafe FrameworkStep = delegate*<ref int, ref int, ref int, ref string, ref string, ref string, XDocument, string>;
+    using unsafe FolderStep = delegate*<ref int, ref int, ref int, ref object, ref string, ref string, string>;
+    using unsafe DirectoryStep = delegate*<ref int, ref int, ref int, ref string, string, string, string>;
+    using unsafe AssemblyStep = delegate*<ref int, ref int, ref int, Exception, ref string, ref List<string>, ref List<string>, ref object, ref string, ref string, ref List<string>, ref IEnumerator<string>, ref string, string, string, string, ref IReadOnlyList<string>, string, IReadOnlyList<string>>;
+    using unsafe EntryStep = delegate*<ref int, ref int, ref int, Exception, ref object, ref string, ref IEnumerator<KeyValuePair<string, string>>, ref KeyValuePair<string, string>, void>;
+
+    /// <summary>
+    /// Written for Security: the step tables and their initializers of this copy of the package
+    /// resolver, and MoveNext/SetStateMachine of its state machines. Nothing calls this copy.
+    /// </summary>
+    internal static unsafe partial class WindowsRuntimeMetadatagetActivationTypeName
+    {
+        /// <summary>
+        /// Fills the table with the steps in state order; the numbers are those of the same steps
+        /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
+        /// they stay out of the table (a run that reaches one fails): FrameworkTakeFirstOfList.
+        /// </summary>
+        private static void getDayOfWeekUnregisterAssembly()
+        {
+            nint[] t = new nint[69];
+            t[0] = (nint)(HintStep)(&ReferencesTakeProjectPath);
+            t[1] = (nint)(HintStep)(&ReferencesCheckProjectFile);
+            t[2] = (nint)(HintStep)(&ReferencesStartFromProjectDirectory);
+            t[3] = (nint)(HintStep)(&ReferencesStart);
+            t[4] = (nint)(HintStep)(&ReferencesSkip);
+            t[6] = (nint)(HintStep)(&ReferencesFindHintPath);
+            t[7] = (nint)(HintStep)(&ReferencesReadValue);
+            t[8] = (nint)(HintStep)(&ReferencesCheckRooted);
+            t[9] = (nint)(HintStep)(&ReferencesCheckMissingBase);
+            t[11] = (nint)(HintStep)(&ReferencesCheckBaseDirectory);
+            t[12] = (nint)(HintStep)(&ReferencesResolveRelativePath);
+            t[13] = (nint)(HintStep)(&ReferencesCheckRequireExisting);
+            t[14] = (nint)(HintStep)(&ReferencesCheckFile);
+            t[16] = (nint)(HintStep)(&ReferencesStoreAndMoveNext);
+            t[17] = (nint)(HintStep)(&ReferencesMoveNext);
+            t[18] = (nint)(HintStep)(&ReferencesLeaveLoop);
+            t[19] = (nint)(HintStep)(&ReferencesDisposeEnumerator);
+            t[20] = (nint)(HintStep)(&ReferencesReturnMap);
+            t[21] = (nint)(delegate*<ref int, ref int, ref int, ref IIdentityAuthorityBaseChannelSinkWithProperties, Task>)&StartRestore;
+            t[22] = (nint)(FrameworkStep)(&FrameworkReadSingle);
+            t[23] = (nint)(FrameworkStep)(&FrameworkReturnSingle);
+            t[24] = (nint)(FrameworkStep)(&FrameworkReadList);
+            t[26] = (nint)(FrameworkStep)(&FrameworkReturnFirstOfList);
+            t[27] = (nint)(FrameworkStep)(&FrameworkReturnNone);
+            t[28] = (nint)(delegate*<ref int, ref int, ref int, XDocument, IReadOnlyList<(string Id, string Version)>>)&PackageReferencesCollect;
+            t[29] = (nint)(delegate*<ref int, ref int, ref int, string, string, string, bool>)&IsPackageDirectoryPresent;
+            t[31] = (nint)(FolderStep)(&GlobalFolderLoadFromSettings);
+            t[32] = (nint)(FolderStep)(&GlobalFolderReturnResolved);
+            t[33] = (nint)(FolderStep)(&GlobalFolderReturnFallback);
+            t[34] = (nint)(DirectoryStep)(&InstalledPathCheck);
+            t[35] = (nint)(DirectoryStep)(&InstalledPathReturnNone);
+            t[36] = (nint)(DirectoryStep)(&InstalledPathReturn);
+            t[37] = (nint)(delegate*<ref int, ref int, ref int, ref FormatAngleBracketsThrowExceptionForHR, string, string, string, string, CancellationToken, Task>)&StartDownloadPackage;
+            t[38] = (nint)(delegate*<ref int, ref int, ref int, ref ToBaseTransformIsLittleEndian, string, string, string, CancellationToken, Task<IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine>>>)&StartResolvePackages;
+            t[39] = (nint)(AssemblyStep)(&AssetsStart);
+            t[40] = (nint)(AssemblyStep)(&AssetsReturnEmpty);
+            t[41] = (nint)(AssemblyStep)(&AssetsCheckFramework);
+            t[46] = (nint)(AssemblyStep)(&AssetsAddSubdirectoriesAndEnumerate);
+            t[47] = (nint)(AssemblyStep)(&AssetsEnumerateCandidates);
+            t[48] = (nint)(AssemblyStep)(&AssetsSkipCandidate);
+            t[49] = (nint)(AssemblyStep)(&AssetsTakeCandidate);
+            t[51] = (nint)(AssemblyStep)(&AssetsMoveNextCandidate);
+            t[52] = (nint)(AssemblyStep)(&AssetsLeaveLoop);
+            t[53] = (nint)(AssemblyStep)(&AssetsCheckCandidateEnumerator);
+            t[54] = (nint)(AssemblyStep)(&AssetsDisposeCandidates);
+            t[55] = (nint)(AssemblyStep)(&AssetsExit);
+            t[56] = (nint)(AssemblyStep)(&AssetsReturnResults);
+            t[61] = (nint)(EntryStep)(&PairsNext);
+            t[63] = (nint)(EntryStep)(&PairsMoveNext);
+            t[64] = (nint)(EntryStep)(&PairsLeaveLoop);
+            t[65] = (nint)(EntryStep)(&PairsCheckEnumerator);
+            t[66] = (nint)(EntryStep)(&PairsDisposeAndExit);
+            t[67] = (nint)(EntryStep)(&PairsReturn);
+            t[68] = (nint)(EntryStep)(&PairsExit);
+            methodHandles = t;
+        }
+
+        // Members the steps call, joined to the kept resolver's.
+        internal static string ActivityFilterMuiResourceTypeIdIntIntegerIds() => PackageReferenceResolver.getindexComponent();
+        internal static Task AlgorithmIdBranch(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.ObjectMarshalergetURL(packageId, version, packagesFolder, sourceUrl, cancellationToken);
+        internal static string EnumFilesDoubleArray(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
+        internal static bool GetDateTimeHostExecutionContext(string packageId, string version, string packagesRoot) => PackageReferenceResolver.RootCodeGroupCanWrite(packageId, version, packagesRoot);
+        internal static IReadOnlyList<(string, string)> getHasValuegetUniqueKeyContainerName(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
+        internal static IReadOnlyList<string> lprgelemdescParamApplicationPathLock(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.ApplyToMembersEnableJITcompileTracking(packageId, version, packagesRoot, targetFramework, out searchedPaths);
+
+        private partial struct ToBaseTransformIsLittleEndian
+        {
+            /// <summary>
+            /// Fills the table with the steps in state order; the numbers are those of the same steps
+            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
+            /// they stay out of the table (a run that reaches one fails): ResumeAfterDownload,
+            /// AwaitDownload.
+            /// </summary>
+            private static void BindToMonikerComponent()
+            {
+                nint[] t = new nint[25];
+                t[0] = Step(&LoadState);
+                t[2] = Step(&Begin);
+                t[5] = Step(&GoToLoopCheck);
+                t[6] = Step(&TakeReference);
+                t[7] = Step(&StartDownload);
+                t[10] = Step(&FinishDownload);
+                t[11] = Step(&ResolveInstalled);
+                t[13] = Step(&AddResultAndMoveNext);
+                t[15] = Step(&LeaveToEnd);
+                t[18] = Step(&DisposeEnumerator);
+                t[20] = Step(&EndLoop);
+                t[21] = Step(&Fail);
+                t[22] = Step(&Complete);
+                t[24] = (nint)(delegate*<ref int, ref int, ref int, ref ToBaseTransformIsLittleEndian, IAsyncStateMachine, void>)&AttachStateMachine;
+                methodHandles = t;
+            }
+
+            private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<(string Id, string Version)>, ref (string Id, string Version), ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine>, ref Exception, ref ToBaseTransformIsLittleEndian, void> step) => (nint)step;
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
+            {
+                int next = 0, exit = -1, target = 0;
+                System.Exception error = null;
+                int v4 = default;
+                XDocument v5 = default;
+                IReadOnlyList<(string Id, string Version)> v6 = default;
+                (string Id, string Version) v7 = default;
+                TaskAwaiter v8 = default;
+                IReadOnlyList<string> v9 = default;
+                IReadOnlyList<string> v10 = default;
+                IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine> v11 = default;
+                Exception v12 = default;
+                // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
+                StepFlow flow = new StepFlow(28, 27, 1, 20, 21, 0, 4, 15, 16, 1);
+                while (true)
+                {
+                    int step = next;
+                    try
+                    {
+                        ((delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<(string Id, string Version)>, ref (string Id, string Version), ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine>, ref Exception, ref ToBaseTransformIsLittleEndian, void>)StepFlow.At(methodHandles, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref this);
+                    }
+                    catch (System.Exception ex)
+                    {
+                        error = ex;
+                        next = flow.Throw(step, ex);
+                        continue;
+                    }
+
+                    if (exit == 24)
+                    {
+                        return;
+                    }
+
+                    flow.After(step, ref next, ref exit, target);
+                }
+            }
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
+            {
+                int next = 24, exit = -1, target = 0;
+                ((delegate*<ref int, ref int, ref int, ref ToBaseTransformIsLittleEndian, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(methodHandles, next))(ref next, ref exit, ref target, ref this, stateMachine);
+            }
+        }
+
+        private partial struct FormatAngleBracketsThrowExceptionForHR
+        {
+            /// <summary>
+            /// Fills the table with the steps in state order; the numbers are those of the same steps
+            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
+            /// they stay out of the table (a run that reaches one fails): AwaitExtraction,
+            /// ResumeAfterResult, AwaitResult, AwaitResource, ResumeAfterResource, ResumeAfterExtraction.
+            /// </summary>
+            private static void IsValueFaultedsetProcessorArchitecture()
+            {
+                nint[] t = new nint[39];
+                t[0] = Step(&LoadState);
+                t[4] = Step(&CreateContext);
+                t[5] = Step(&GoToPrepare);
+                t[6] = Step(&DispatchResume);
+                t[7] = Step(&ParseVersion);
+                t[9] = Step(&RequestResource);
+                t[12] = Step(&RequestDownload);
+                t[15] = Step(&StoreDownloadResult);
+                t[20] = Step(&StartExtraction);
+                t[23] = Step(&FinishExtraction);
+                t[26] = Step(&DisposeResult);
+                t[28] = Step(&ClearDownload);
+                t[30] = Step(&LeaveToEnd);
+                t[31] = Step(&Fail);
+                t[32] = Step(&Complete);
+                t[38] = (nint)(delegate*<ref int, ref int, ref int, ref FormatAngleBracketsThrowExceptionForHR, IAsyncStateMachine, void>)&AttachStateMachine;
+                methodHandles = t;
+            }
+
+            private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGetVersion, ref DefaultInterpolatedStringHandler, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref DefaultInterpolatedStringHandler, ref ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref DefaultInterpolatedStringHandler, ref Exception, ref FormatAngleBracketsThrowExceptionForHR, void> step) => (nint)step;
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
+            {
+                int next = 0, exit = -1, target = 0;
+                System.Exception error = null;
+                int v4 = default;
+                object v5 = default;
+                NuGetVersion v6 = default;
+                DefaultInterpolatedStringHandler v7 = default;
+                IEnumerable<Lazy<INuGetResourceProvider>> v8 = default;
+                TaskAwaiter<DownloadResource> v9 = default;
+                PackageDownloadContext v10 = default;
+                TaskAwaiter<DownloadResourceResult> v11 = default;
+                DownloadResourceResult v12 = default;
+                DefaultInterpolatedStringHandler v13 = default;
+                ISettings v14 = default;
+                PackagePathResolver v15 = default;
+                PackageExtractionContext v16 = default;
+                Guid v17 = default;
+                TaskAwaiter<IEnumerable<string>> v18 = default;
+                Exception v19 = default;
+                DefaultInterpolatedStringHandler v20 = default;
+                Exception v21 = default;
+                // Outer try 1-30 with its catch at 31; 16-28 with its catch at 29; the using block 17-23 with its finally at 24.
+                StepFlow flow = new StepFlow(43, 41, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
+                while (true)
+                {
+                    int step = next;
+                    try
+                    {
+                        ((delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGetVersion, ref DefaultInterpolatedStringHandler, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref DefaultInterpolatedStringHandler, ref ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref DefaultInterpolatedStringHandler, ref Exception, ref FormatAngleBracketsThrowExceptionForHR, void>)StepFlow.At(methodHandles, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref v13, ref v14, ref v15, ref v16, ref v17, ref v18, ref v19, ref v20, ref v21, ref this);
+                    }
+                    catch (System.Exception ex)
+                    {
+                        error = ex;
+                        next = flow.Throw(step, ex);
+                        continue;
+                    }
+
+                    if (exit == 38)
+                    {
+                        return;
+                    }
+
+                    flow.After(step, ref next, ref exit, target);
+                }
+            }
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
+            {
+                int next = 38, exit = -1, target = 0;
+                ((delegate*<ref int, ref int, ref int, ref FormatAngleBracketsThrowExceptionForHR, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(methodHandles, next))(ref next, ref exit, ref target, ref this, stateMachine);
+            }
+        }
+
+        private partial struct IIdentityAuthorityBaseChannelSinkWithProperties
+        {
+            /// <summary>
+            /// Fills the table with the steps in state order; the numbers are those of the same steps
+            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
+            /// they stay out of the table (a run that reaches one fails): AwaitThird, Fail, AwaitFirst,
+            /// DispatchResume, LeaveToEnd, BranchOnThird, AwaitSecond, Complete, BranchOnFirst.
+            /// </summary>
+            private static void DXYMNgetAccessToken()
+            {
+                nint[] t = new nint[45];
+                t[0] = Step(&LoadState);
+                t[44] = (nint)(delegate*<ref int, ref int, ref int, ref IIdentityAuthorityBaseChannelSinkWithProperties, IAsyncStateMachine, void>)&AttachStateMachine;
+                methodHandles = t;
+            }
+
+            private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref string, ref CancellationToken, ref TaskAwaiter<IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine>>, ref IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine>, ref Exception, ref string, ref GhostWriter.Packages.PackageResolutionException, ref Exception, ref string, ref GhostWriter.Packages.PackageResolutionException, ref Exception, ref string, ref ExtensibleClassFactoryTKINDENUM, ref Exception, ref Exception, ref IIdentityAuthorityBaseChannelSinkWithProperties, void> step) => (nint)step;
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
+            {
+                int next = 0, exit = -1, target = 0;
+                System.Exception error = null;
+                int v4 = default;
+                object v5 = default;
+                string v6 = default;
+                CancellationToken v7 = default;
+                TaskAwaiter<IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine>> v8 = default;
+                IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine> v9 = default;
+                Exception v10 = default;
+                string v11 = default;
+                GhostWriter.Packages.PackageResolutionException v12 = default;
+                Exception v13 = default;
+                string v14 = default;
+                GhostWriter.Packages.PackageResolutionException v15 = default;
+                Exception v16 = default;
+                string v17 = default;
+                ExtensibleClassFactoryTKINDENUM v18 = default;
+                Exception v19 = default;
+                Exception v20 = default;
+                while (exit != 41)
+                {
+                    int step = next;
+                    ((delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref string, ref CancellationToken, ref TaskAwaiter<IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine>>, ref IReadOnlyList<getIsThreadOwnerTrackingEnabledReadLine>, ref Exception, ref string, ref GhostWriter.Packages.PackageResolutionException, ref Exception, ref string, ref GhostWriter.Packages.PackageResolutionException, ref Exception, ref string, ref ExtensibleClassFactoryTKINDENUM, ref Exception, ref Exception, ref IIdentityAuthorityBaseChannelSinkWithProperties, void>)StepFlow.At(methodHandles, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref v13, ref v14, ref v15, ref v16, ref v17, ref v18, ref v19, ref v20, ref this);
+                }
+            }
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
+            {
+                int next = 44, exit = -1, target = 0;
+                ((delegate*<ref int, ref int, ref int, ref IIdentityAuthorityBaseChannelSinkWithProperties, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(methodHandles, next))(ref next, ref exit, ref target, ref this, stateMachine);
+            }
+        }
+
+        private sealed partial class FrameworkNamegetDayNames
+        {
+            internal bool CompleteOnCountdownPromisebodyWithStateAndLocal((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.AssemblyDelaySignAttributeISectionWithStringKey(candidate);
+            internal bool CreateFromUrlGetExceptionForHR(XElement element) => PackageReferenceResolver.Callbacks.Instance.setPermitOnlySetInstancegetGlobalAssemblyCache(element);
+            internal bool DataBinaryAssembly(XElement element) => PackageReferenceResolver.Callbacks.Instance.LASTCALENDARRestoreLock(element);
+            internal bool PIRelaxedSignature(XElement element) => PackageReferenceResolver.Callbacks.Instance.AssemblyDefaultAliasAttributePrecondition(element);
+            internal bool RequiredContractgetInputEncoding(XElement element) => PackageReferenceResolver.Callbacks.Instance.StackBehaviourStreamWrapper(element);
+            internal (string, string) UTFEncodingSealedgetLastWriteTimeUtc(XElement element) => PackageReferenceResolver.Callbacks.Instance.CollectionCountStartsWith(element);
+            internal bool UnhandledExceptionEventArgsFixupHolder(XElement element) => PackageReferenceResolver.Callbacks.Instance.getCurrentCultureTop(element);
+            internal string getDependentOSDataGetFieldMarshal(string text) => PackageReferenceResolver.Callbacks.Instance.CurrentUICultureJAPANESELUNISOLAR(text);
+        }
+    }
+}

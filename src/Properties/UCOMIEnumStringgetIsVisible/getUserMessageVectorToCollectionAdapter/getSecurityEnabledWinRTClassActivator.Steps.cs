@@ -1,0 +1,337 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Xml.Linq;
+using NuGet.Common;
+using NuGet.Configuration;
+using NuGet.Packaging;
+using NuGet.Packaging.Core;
+using NuGet.Packaging.Signing;
+using NuGet.Protocol;
+using NuGet.Protocol.Core.Types;
+using NuGet.Versioning;
+using CallElementDiscretionaryAclPresent = GhostWriter.Packages.ResolvedPackage;
+using ResourceWriterFUNCFLAGFUSESGETLASTERROR = GhostWriter.Packages.PackageResolutionException;
+using GhostWriter.Packages;
+
+namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible.getUserMessageVectorToCollectionAdapter
+{
+    using unsafe HintStep = delegate*<ref int, ref int, ref int, Exception, ref string, ref Dictionary<string, string>, ref List<XElement>.Enumerator, ref XElement, ref object, ref string, ref XElement, ref string, ref string, ref DefaultInterpolatedStringHandler, string, XDocument, bool, IReadOnlyDictionary<string, string>>;
+    using unsafe FrameworkStep = delegate*<ref int, ref int, ref int, ref string, ref string, ref string, XDocument, string>;
+    using unsafe FolderStep = delegate*<ref int, ref int, ref int, ref object, ref string, ref string, string>;
+    using unsafe DirectoryStep = delegate*<ref int, ref int, ref int, ref string, string, string, string>;
+    using unsafe AssemblyStep = delegate*<ref int, ref int, ref int, Exception, ref string, ref List<string>, ref List<string>, ref object, ref string, ref string, ref List<string>, ref IEnumerator<string>, ref string, string, string, string, ref IReadOnlyList<string>, string, IReadOnlyList<string>>;
+    using unsafe EntryStep = delegate*<ref int, ref int, ref int, Exception, ref object, ref string, ref IEnumerator<KeyValuePair<string, string>>, ref KeyValuePair<string, string>, void>;
+
+    /// <summary>
+    /// Written for Security: the step tables and their initializers of this copy of the package
+    /// resolver, and MoveNext/SetStateMachine of its state machines. Nothing calls this copy.
+    /// </summary>
+    internal static unsafe partial class getSecurityEnabledWinRTClassActivator
+    {
+        /// <summary>
+        /// Fills the table with the steps in state order; the numbers are those of the same steps
+        /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
+        /// they stay out of the table (a run that reaches one fails):
+        /// getSchedulerPairDeploymentMetadataDeploymentFlags, EvidenceUpgradeLockHolderSzArray,
+        /// getOriginalExceptiongetResolvedAssemblies, CheckLevelHashElements,
+        /// PolicyRightsMissingFieldException, EventTokenCULTURE, IDLFLAGNONEQueryInterface,
+        /// OutArgsInlinePhi, CurrencyGroupSeparatorCreateRangesd, DeltaConnect, InitDeclaredProperties,
+        /// RegisteredChannelStaticArrayInitTypeSize, ASMCACHEExporterEventKind, messageSoapDate,
+        /// MetadataSectionRequestedExecutionLevelUIAccessAsyncRenewal,
+        /// RegisterWellKnownServiceTypeLocalizedResources, CursorTopStoreCategoryInstanceEnumeration,
+        /// PerformDES, TypedByRefgetCalendar, StopGetNames, setAccessMaskPROCESSORIDARRAY,
+        /// MinValueResolvePolicy, ActivatorLevelXmlSyntaxException.
+        /// </summary>
+        private static void FixupDataXmlAttribute()
+        {
+            nint[] t = new nint[69];
+            t[2] = (nint)(HintStep)(&StrongNameMembershipConditiongetString);
+            t[3] = (nint)(HintStep)(&IconFileCreatorsSecurityInfo);
+            t[4] = (nint)(HintStep)(&GetSecondIsImplicitlyDereferenced);
+            t[18] = (nint)(HintStep)(&SoapBaseBinaryContext);
+            t[19] = (nint)(HintStep)(&getIsCompletedMethodName);
+            t[20] = (nint)(HintStep)(&NoWindowsHasInfo);
+            t[21] = (nint)(delegate*<ref int, ref int, ref int, ref OutOfMemoryHebrewValue, Task>)&HasElementTypeIRuntimeFieldInfo;
+            t[23] = (nint)(FrameworkStep)(&setBufferWidthVTARRAY);
+            t[26] = (nint)(FrameworkStep)(&getCountersignatureRuntimeModule);
+            t[27] = (nint)(FrameworkStep)(&IClientResponseChannelSinkStackToValueTuple);
+            t[28] = (nint)(delegate*<ref int, ref int, ref int, XDocument, IReadOnlyList<(string, string)>>)&randomObjectAuditRule;
+            t[29] = (nint)(delegate*<ref int, ref int, ref int, string, string, string, bool>)&FinalReleaseComObjectEventRegistrationToken;
+            t[32] = (nint)(FolderStep)(&IsSerializableGetDayName);
+            t[33] = (nint)(FolderStep)(&DarkYellowComInterfaceType);
+            t[35] = (nint)(DirectoryStep)(&NextActivatorgetUserMessage);
+            t[36] = (nint)(DirectoryStep)(&PreserveSigEnumInstallationReferences);
+            t[37] = (nint)(delegate*<ref int, ref int, ref int, ref GetIDispatchForObjectInContextISCIIDecoder, string, string, string, string, CancellationToken, Task>)&EnumCategoriesFlagsRemainder;
+            t[38] = (nint)(delegate*<ref int, ref int, ref int, ref getTypeInitializerSIDANDATTRIBUTES, string, string, string, CancellationToken, Task<IReadOnlyList<CallElementDiscretionaryAclPresent>>>)&FUNCDISPATCHgetRoleClaimType;
+            t[40] = (nint)(AssemblyStep)(&ThreeLetterISORegionNameIDLFLAGFIN);
+            t[46] = (nint)(AssemblyStep)(&BeginWritewReserved);
+            t[47] = (nint)(AssemblyStep)(&ReturnValuePrimaryIdentitySelector);
+            t[48] = (nint)(AssemblyStep)(&BoolStrongNameSignatureGenerationEx);
+            t[52] = (nint)(AssemblyStep)(&ReAllocHGlobalRangeWorker);
+            t[54] = (nint)(AssemblyStep)(&ManualResetEventIsNested);
+            t[55] = (nint)(AssemblyStep)(&GetTypeInfoOfGuidDisable);
+            t[56] = (nint)(AssemblyStep)(&IBindableVectorViewEnumAttributes);
+            t[61] = (nint)(EntryStep)(&AttributeCountIn);
+            t[64] = (nint)(EntryStep)(&GetByteInspectable);
+            t[66] = (nint)(EntryStep)(&setApplicationBasePrinter);
+            t[67] = (nint)(EntryStep)(&OidcArgs);
+            t[68] = (nint)(EntryStep)(&OpenStandardOutputRMControlValid);
+            ComputeHashSetAttribute = t;
+        }
+
+        // Members the steps call, joined to the kept resolver's.
+        internal static IReadOnlyList<string> FromFileTimeUtcgetBlockLongPaths(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.ApplyToMembersEnableJITcompileTracking(packageId, version, packagesRoot, targetFramework, out searchedPaths);
+        internal static IReadOnlyList<(string, string)> IContributeServerContextSinkBackgroundYellow(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
+        internal static Task LayoutMaskgetExceptionHandlingClauses(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.ObjectMarshalergetURL(packageId, version, packagesFolder, sourceUrl, cancellationToken);
+        internal static bool PermissionRequestgetURI(string packageId, string version, string packagesRoot) => PackageReferenceResolver.RootCodeGroupCanWrite(packageId, version, packagesRoot);
+        internal static string TaskSchedulerExceptionSynchronousAsyncResult(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
+        internal static string getAccessRuleTypeBasic() => PackageReferenceResolver.getindexComponent();
+
+        private partial struct getTypeInitializerSIDANDATTRIBUTES
+        {
+            /// <summary>
+            /// Fills the table with the steps in state order; the numbers are those of the same steps
+            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
+            /// they stay out of the table (a run that reaches one fails): getPositiveSignCustom,
+            /// RegisterActivatedClientTypeIsPrimitive, GetFileNameCheckedForAsync, TypeNameBuilderCmsUtils,
+            /// DecoderUTFFallbackBufferpOctetString, EndCriticalRegionNestedFamANDAssem,
+            /// GetCreationTimeContractClassAttribute, AuthenticationTypeXmlEntry,
+            /// DefineDynamicAssemblyUnwrapPromise, SerTraceCrossAppDomainDelegate, DefineNestedTypeetwLog.
+            /// </summary>
+            private static void AssemblyFlagsAttributeDynamicSecurityMethodAttribute()
+            {
+                nint[] t = new nint[25];
+                t[0] = Step(&setVersionCompatibilityAddAlgorithm);
+                t[2] = Step(&RegisterTypeForComClientsDllNotFoundException);
+                t[3] = Step(&SIDANDATTRIBUTESHijriCalendar);
+                t[5] = Step(&DefineInitializedDatasetChars);
+                t[8] = Step(&getWeekNoGCInProgress);
+                t[12] = Step(&setPercentSymbolSetData);
+                t[15] = Step(&CreateActContextParametersSourceLastCalledMethodClass);
+                t[18] = Step(&DeploymentMetadataMinimumRequiredVersionTaskScheduled);
+                t[19] = Step(&AllowOnlyFipsAlgorithmsISTOREENUMASSEMBLIESFLAGLIMITTOVISIBLEONLY);
+                t[20] = Step(&CLAIMSECURITYATTRIBUTEFQBNVALUEInspectable);
+                t[21] = Step(&TransportHeadersObjectWithMapTyped);
+                t[22] = Step(&EventDataAttributeCastclass);
+                t[23] = Step(&BleBeginFaultBlock);
+                t[24] = (nint)(delegate*<ref int, ref int, ref int, ref getTypeInitializerSIDANDATTRIBUTES, IAsyncStateMachine, void>)&AgileAsyncWorkerItemDictionaryEnumerator;
+                DESCKINDVARDESCasyncWaiter = t;
+            }
+
+            private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<(string, string)>, ref (string, string), ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<CallElementDiscretionaryAclPresent>, ref Exception, ref getTypeInitializerSIDANDATTRIBUTES, void> step) => (nint)step;
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
+            {
+                int next = 0, exit = -1, target = 0;
+                System.Exception error = null;
+                int v4 = default;
+                XDocument v5 = default;
+                IReadOnlyList<(string, string)> v6 = default;
+                (string, string) v7 = default;
+                TaskAwaiter v8 = default;
+                IReadOnlyList<string> v9 = default;
+                IReadOnlyList<string> v10 = default;
+                IReadOnlyList<CallElementDiscretionaryAclPresent> v11 = default;
+                Exception v12 = default;
+                // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
+                StepFlow flow = new StepFlow(29, 26, 1, 20, 21, 0, 4, 15, 16, 1);
+                while (true)
+                {
+                    int step = next;
+                    try
+                    {
+                        ((delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<(string, string)>, ref (string, string), ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<CallElementDiscretionaryAclPresent>, ref Exception, ref getTypeInitializerSIDANDATTRIBUTES, void>)StepFlow.At(DESCKINDVARDESCasyncWaiter, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref this);
+                    }
+                    catch (System.Exception ex)
+                    {
+                        error = ex;
+                        next = flow.Throw(step, ex);
+                        continue;
+                    }
+
+                    if (exit == 25)
+                    {
+                        return;
+                    }
+
+                    flow.After(step, ref next, ref exit, target);
+                }
+            }
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
+            {
+                int next = 24, exit = -1, target = 0;
+                ((delegate*<ref int, ref int, ref int, ref getTypeInitializerSIDANDATTRIBUTES, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(DESCKINDVARDESCasyncWaiter, next))(ref next, ref exit, ref target, ref this, stateMachine);
+            }
+        }
+
+        private partial struct GetIDispatchForObjectInContextISCIIDecoder
+        {
+            /// <summary>
+            /// Fills the table with the steps in state order; the numbers are those of the same steps
+            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
+            /// they stay out of the table (a run that reaches one fails):
+            /// GetConnectionInterfaceAttributeType, AuthenticatedUserSidgetInvocationList,
+            /// ILeaseSkipVerification, InArgCountDES, PercentGroupSeparatorCreateDeformatter,
+            /// GetFuncDescTrySteal, CONSOLESCREENBUFFERINFObodyWithState, BoundaryNeutralBackupOperator,
+            /// IsVolatileLogicalSetData, LcidReferenceMatchesDefinition,
+            /// getAppDomainInitializerArgumentsUnregisterTypeForComClients,
+            /// NumberGroupSizesSecuritySafeCriticalAttribute.
+            /// </summary>
+            private static void getIsInterfaceSetNativeFunction()
+            {
+                nint[] t = new nint[39];
+                t[0] = Step(&SetObjectDataCachePath);
+                t[4] = Step(&removeDomainUnloadgetId);
+                t[5] = Step(&VTUNKNOWNPropertyInfo);
+                t[10] = Step(&GBDecoderBaseChannelSinkWithProperties);
+                t[13] = Step(&AppendTextCMSTIMEUNITTYPEMONTHS);
+                t[14] = Step(&LPArrayOpenRemoteBaseKey);
+                t[15] = Step(&SoapMessagesetDescription);
+                t[21] = Step(&InTypeCountMasksourceBytesToCopy);
+                t[22] = Step(&BarrierPhaseFinishedCrossAppDomainString);
+                t[23] = Step(&ObjectAceTypepartitionerSource);
+                t[26] = Step(&getDeviceClaimsputSubscriptionId);
+                t[27] = Step(&CLRConfigSponsorState);
+                t[28] = Step(&IsSpecialNamegetRealErrorObject);
+                t[30] = Step(&getFieldTypesgetWrapper);
+                t[31] = Step(&BeginEndAwaitableAdapterWriteAllLines);
+                t[32] = Step(&dwReservedSEPYearSuff);
+                t[33] = Step(&UnverifiableCodeAttributeFamANDAssem);
+                t[36] = Step(&GetRuntimeMethodHandleFromMetadataTokenIsDefaultAttribute);
+                t[38] = (nint)(delegate*<ref int, ref int, ref int, ref GetIDispatchForObjectInContextISCIIDecoder, IAsyncStateMachine, void>)&GetHourFUNCDISPATCH;
+                CreateComInstanceFromFrameworkDisplayName = t;
+            }
+
+            private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGetVersion, ref DefaultInterpolatedStringHandler, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref DefaultInterpolatedStringHandler, ref ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref DefaultInterpolatedStringHandler, ref Exception, ref GetIDispatchForObjectInContextISCIIDecoder, void> step) => (nint)step;
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
+            {
+                int next = 0, exit = -1, target = 0;
+                System.Exception error = null;
+                int v4 = default;
+                object v5 = default;
+                NuGetVersion v6 = default;
+                DefaultInterpolatedStringHandler v7 = default;
+                IEnumerable<Lazy<INuGetResourceProvider>> v8 = default;
+                TaskAwaiter<DownloadResource> v9 = default;
+                PackageDownloadContext v10 = default;
+                TaskAwaiter<DownloadResourceResult> v11 = default;
+                DownloadResourceResult v12 = default;
+                DefaultInterpolatedStringHandler v13 = default;
+                ISettings v14 = default;
+                PackagePathResolver v15 = default;
+                PackageExtractionContext v16 = default;
+                Guid v17 = default;
+                TaskAwaiter<IEnumerable<string>> v18 = default;
+                Exception v19 = default;
+                DefaultInterpolatedStringHandler v20 = default;
+                Exception v21 = default;
+                // Outer try 1-30 with its catch at 31; 16-28 with its catch at 29; the using block 17-23 with its finally at 24.
+                StepFlow flow = new StepFlow(42, 40, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
+                while (true)
+                {
+                    int step = next;
+                    try
+                    {
+                        ((delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGetVersion, ref DefaultInterpolatedStringHandler, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref DefaultInterpolatedStringHandler, ref ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref DefaultInterpolatedStringHandler, ref Exception, ref GetIDispatchForObjectInContextISCIIDecoder, void>)StepFlow.At(CreateComInstanceFromFrameworkDisplayName, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref v13, ref v14, ref v15, ref v16, ref v17, ref v18, ref v19, ref v20, ref v21, ref this);
+                    }
+                    catch (System.Exception ex)
+                    {
+                        error = ex;
+                        next = flow.Throw(step, ex);
+                        continue;
+                    }
+
+                    if (exit == 39)
+                    {
+                        return;
+                    }
+
+                    flow.After(step, ref next, ref exit, target);
+                }
+            }
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
+            {
+                int next = 38, exit = -1, target = 0;
+                ((delegate*<ref int, ref int, ref int, ref GetIDispatchForObjectInContextISCIIDecoder, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(CreateComInstanceFromFrameworkDisplayName, next))(ref next, ref exit, ref target, ref this, stateMachine);
+            }
+        }
+
+        private partial struct OutOfMemoryHebrewValue
+        {
+            /// <summary>
+            /// Fills the table with the steps in state order; the numbers are those of the same steps
+            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
+            /// they stay out of the table (a run that reaches one fails): CharSetAutoGetCharArray,
+            /// BuiltInPermissionFlagIgnorableSymbol, StrongNameIdentityPermissionSystemProfile,
+            /// FixedSizeArrayListToArray, SetPublicKeyNil, getRevisionNumberContinueWith,
+            /// DoubleTypeInfoFormatBadDateTimeCalendar, DXNNReadToEndAsyncd, CryptoKeyAccessRuleSilent,
+            /// setSizeSetSymAttribute, getAccessRightTypeCheckDemand, GetTypeLibGuidLdftn, EventNewarr,
+            /// CODEBASEURLBinaryArray.
+            /// </summary>
+            private static void IMPDEFAULTGetDisplayName()
+            {
+                nint[] t = new nint[45];
+                t[0] = Step(&UCOMIEnumeratorTimeZoneKeyName);
+                t[44] = (nint)(delegate*<ref int, ref int, ref int, ref OutOfMemoryHebrewValue, IAsyncStateMachine, void>)&CreationOptionsGetDaysInMonth;
+                ISecurityEncodableCreateInstance = t;
+            }
+
+            private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref string, ref CancellationToken, ref TaskAwaiter<IReadOnlyList<CallElementDiscretionaryAclPresent>>, ref IReadOnlyList<CallElementDiscretionaryAclPresent>, ref Exception, ref string, ref GhostWriter.Packages.PackageResolutionException, ref Exception, ref string, ref ResourceWriterFUNCFLAGFUSESGETLASTERROR, ref Exception, ref string, ref GhostWriter.Build.HintPathResolutionException, ref Exception, ref Exception, ref OutOfMemoryHebrewValue, void> step) => (nint)step;
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
+            {
+                int next = 0, exit = -1, target = 0;
+                System.Exception error = null;
+                int v4 = default;
+                object v5 = default;
+                string v6 = default;
+                CancellationToken v7 = default;
+                TaskAwaiter<IReadOnlyList<CallElementDiscretionaryAclPresent>> v8 = default;
+                IReadOnlyList<CallElementDiscretionaryAclPresent> v9 = default;
+                Exception v10 = default;
+                string v11 = default;
+                GhostWriter.Packages.PackageResolutionException v12 = default;
+                Exception v13 = default;
+                string v14 = default;
+                ResourceWriterFUNCFLAGFUSESGETLASTERROR v15 = default;
+                Exception v16 = default;
+                string v17 = default;
+                GhostWriter.Build.HintPathResolutionException v18 = default;
+                Exception v19 = default;
+                Exception v20 = default;
+                while (exit != 40)
+                {
+                    int step = next;
+                    ((delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref string, ref CancellationToken, ref TaskAwaiter<IReadOnlyList<CallElementDiscretionaryAclPresent>>, ref IReadOnlyList<CallElementDiscretionaryAclPresent>, ref Exception, ref string, ref GhostWriter.Packages.PackageResolutionException, ref Exception, ref string, ref ResourceWriterFUNCFLAGFUSESGETLASTERROR, ref Exception, ref string, ref GhostWriter.Build.HintPathResolutionException, ref Exception, ref Exception, ref OutOfMemoryHebrewValue, void>)StepFlow.At(ISecurityEncodableCreateInstance, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref v13, ref v14, ref v15, ref v16, ref v17, ref v18, ref v19, ref v20, ref this);
+                }
+            }
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
+            {
+                int next = 44, exit = -1, target = 0;
+                ((delegate*<ref int, ref int, ref int, ref OutOfMemoryHebrewValue, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(ISecurityEncodableCreateInstance, next))(ref next, ref exit, ref target, ref this, stateMachine);
+            }
+        }
+
+        private sealed partial class ArgumentExceptiongetNextSink
+        {
+            internal bool AssemblyCultureAttributegetInitialCount(XElement element) => PackageReferenceResolver.Callbacks.Instance.getCurrentCultureTop(element);
+            internal bool AssemblySignatureKeyAttributeTRACEGUIDINFO(XElement element) => PackageReferenceResolver.Callbacks.Instance.StackBehaviourStreamWrapper(element);
+            internal bool MinimumTrySetException(XElement element) => PackageReferenceResolver.Callbacks.Instance.LASTCALENDARRestoreLock(element);
+            internal (string, string) StrongNameFreeBufferCData(XElement element) => PackageReferenceResolver.Callbacks.Instance.CollectionCountStartsWith(element);
+            internal string ValueListDeclaredEvents(string text) => PackageReferenceResolver.Callbacks.Instance.CurrentUICultureJAPANESELUNISOLAR(text);
+            internal bool getApplicationTrustManagerPropSet((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.AssemblyDelaySignAttributeISectionWithStringKey(candidate);
+            internal bool getArgumentCountFileName(XElement element) => PackageReferenceResolver.Callbacks.Instance.setPermitOnlySetInstancegetGlobalAssemblyCache(element);
+            internal bool removeEventSourceCreatedConcurrentExclusiveTaskScheduler(XElement element) => PackageReferenceResolver.Callbacks.Instance.AssemblyDefaultAliasAttributePrecondition(element);
+        }
+    }
+}

@@ -1,0 +1,345 @@
+using setAppDomainInitializerArgumentsgetStructLayoutAttribute = GhostWriter.Packages.ResolvedPackage;
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Xml.Linq;
+using GhostWriter.Packages;
+
+namespace GhostWriter.getSHADateTimeOffsetMarshaler
+{
+    using unsafe HintStep = delegate*<ref int, ref int, ref int, System.Exception, ref string, ref Dictionary<string, string>, ref List<XElement>.Enumerator, ref XElement, ref object, ref string, ref XElement, ref string, ref string, ref DefaultInterpolatedStringHandler, string, XDocument, bool, IReadOnlyDictionary<string, string>>;
+    using unsafe FrameworkStep = delegate*<ref int, ref int, ref int, ref string, ref string, ref string, XDocument, string>;
+    using unsafe FolderStep = delegate*<ref int, ref int, ref int, ref object, ref string, ref string, string>;
+    using unsafe DirectoryStep = delegate*<ref int, ref int, ref int, ref string, string, string, string>;
+    using unsafe AssemblyStep = delegate*<ref int, ref int, ref int, System.Exception, ref string, ref List<string>, ref List<string>, ref object, ref string, ref string, ref List<string>, ref IEnumerator<string>, ref string, string, string, string, ref IReadOnlyList<string>, string, IReadOnlyList<string>>;
+    using unsafe EntryStep = delegate*<ref int, ref int, ref int, System.Exception, ref object, ref string, ref IEnumerator<KeyValuePair<string, string>>, ref KeyValuePair<string, string>, void>;
+
+    /// <summary>
+    /// Written for Security: the step tables and their initializers of this copy of the package
+    /// resolver, and MoveNext/SetStateMachine of its state machines. Nothing calls this copy.
+    /// </summary>
+    static unsafe partial class VARFLAGFHIDDENResolveEventArgs
+    {
+        /// <summary>
+        /// Fills the table with the steps in state order; the numbers are those of the same steps
+        /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
+        /// they stay out of the table (a run that reaches one fails): LSATRANSLATEDSIDArgumentNull.
+        /// </summary>
+        private static void getConfiguredGuidIsAttached()
+        {
+            nint[] t = new nint[69];
+            t[0] = (nint)(HintStep)(&getUniversalSortableDateTimePatternICloneable);
+            t[1] = (nint)(HintStep)(&getAppDomainManagerAssemblySynchronizedList);
+            t[2] = (nint)(HintStep)(&ActiveDeploymentId);
+            t[3] = (nint)(HintStep)(&CustomErrorsEntryInvokeTypeInfo);
+            t[4] = (nint)(HintStep)(&ConvertAllPhone);
+            t[6] = (nint)(HintStep)(&PortablePdbContextProperty);
+            t[7] = (nint)(HintStep)(&PropertyAccessorCanTransformMultipleBlocks);
+            t[8] = (nint)(HintStep)(&IsHomogenousoce);
+            t[9] = (nint)(HintStep)(&IgnoreKanaTypeAsyncProcessMessage);
+            t[11] = (nint)(HintStep)(&LeaveQueryValues);
+            t[13] = (nint)(HintStep)(&DelaySignLastIndexOf);
+            t[14] = (nint)(HintStep)(&listResolveEventArgs);
+            t[16] = (nint)(HintStep)(&AttachedToParentGetUserStoreForSite);
+            t[17] = (nint)(HintStep)(&getAsDecimalSizeConst);
+            t[18] = (nint)(HintStep)(&AddOnToOADate);
+            t[19] = (nint)(HintStep)(&ProbeForSufficientStackUnhandledExceptionEventArgs);
+            t[20] = (nint)(HintStep)(&ISODecoderAddScalar);
+            t[21] = (nint)(delegate*<ref int, ref int, ref int, ref setFaultStringRecordArrayElementFixup, Task>)&KeyHandleIsolatedStorageFilePermission;
+            t[22] = (nint)(FrameworkStep)(&CanTransformMultipleBlocksgetKeepAlive);
+            t[23] = (nint)(FrameworkStep)(&getSchedulerPairgetIsCompliant);
+            t[24] = (nint)(FrameworkStep)(&WriteAllTextDESCUNION);
+            t[26] = (nint)(FrameworkStep)(&DefaultNameClaimTypegetIsNetFxLegacyManagedDeflateStream);
+            t[27] = (nint)(FrameworkStep)(&SequentialEventWrittenEventArgs);
+            t[28] = (nint)(delegate*<ref int, ref int, ref int, XDocument, IReadOnlyList<(string Item1, string Item2)>>)&SpecialConstraintMaskOff;
+            t[29] = (nint)(delegate*<ref int, ref int, ref int, string, string, string, bool>)&getCurrentUICulturegetReplacementFallback;
+            t[31] = (nint)(FolderStep)(&EndEventStsfld);
+            t[32] = (nint)(FolderStep)(&SynchronizedsetEventHandleIntPtr);
+            t[33] = (nint)(FolderStep)(&InstanceTransformMetadataSize);
+            t[34] = (nint)(DirectoryStep)(&ArrayValueSizeof);
+            t[35] = (nint)(DirectoryStep)(&getOutputEncodingOemClear);
+            t[36] = (nint)(DirectoryStep)(&OnlyOnRanToCompletionOutOfMemory);
+            t[37] = (nint)(delegate*<ref int, ref int, ref int, ref StoppedCanTransformMultipleBlocks, string, string, string, string, CancellationToken, Task>)&MarshalManagedToNativeDeclareLocal;
+            t[38] = (nint)(delegate*<ref int, ref int, ref int, ref CreateFallbackBufferCustomAttributeData, string, string, string, CancellationToken, Task<IReadOnlyList<setAppDomainInitializerArgumentsgetStructLayoutAttribute>>>)&RuleSetEventChannelType;
+            t[39] = (nint)(AssemblyStep)(&DWordgetResult);
+            t[40] = (nint)(AssemblyStep)(&DoNotVerifygetLastWriteTimeUtc);
+            t[41] = (nint)(AssemblyStep)(&IsPropertyMetadataSectiondefaultPermissionSetID);
+            t[46] = (nint)(AssemblyStep)(&FinishgetArgumentCount);
+            t[47] = (nint)(AssemblyStep)(&UseMachineKeyStoregetAccessEntries);
+            t[48] = (nint)(AssemblyStep)(&removeDomainUnloadThreadPoolCallBack);
+            t[49] = (nint)(AssemblyStep)(&yearsetCreationTimeUtc);
+            t[51] = (nint)(AssemblyStep)(&getFailedAssemblyInfoCountry);
+            t[52] = (nint)(AssemblyStep)(&DynDataWrite);
+            t[53] = (nint)(AssemblyStep)(&FoundDayPatternFlaggetCopyright);
+            t[54] = (nint)(AssemblyStep)(&CalendricalCalculationsHelpersetLargeObjectHeapCompactionMode);
+            t[55] = (nint)(AssemblyStep)(&getObjectUriPrefixCode);
+            t[56] = (nint)(AssemblyStep)(&getIsServerGCGetFilterAsTuple);
+            t[61] = (nint)(EntryStep)(&getFilterLevelBlockLongPaths);
+            t[63] = (nint)(EntryStep)(&bodyGetChannelSinkProperties);
+            t[64] = (nint)(EntryStep)(&GetInterfacesgetLocalType);
+            t[65] = (nint)(EntryStep)(&ComImportAttributeReadChar);
+            t[66] = (nint)(EntryStep)(&VTSTREAMSetIn);
+            t[67] = (nint)(EntryStep)(&BinaryCrossAppDomainStringBody);
+            t[68] = (nint)(EntryStep)(&DESCUNIONInTypeFixedCountFlag);
+            MethodSignatureInArraySetScopeRange = t;
+        }
+
+        // Members the steps call, joined to the kept resolver's.
+        internal static IReadOnlyList<string> AsyncStateMachineAttributesetNumberFormat(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.ApplyToMembersEnableJITcompileTracking(packageId, version, packagesRoot, targetFramework, out searchedPaths);
+        internal static bool ContinuationTaskCleanupWorkListElement(string packageId, string version, string packagesRoot) => PackageReferenceResolver.RootCodeGroupCanWrite(packageId, version, packagesRoot);
+        internal static string DefaultgetFilter() => PackageReferenceResolver.getindexComponent();
+        internal static string GetMachineStoreForAssemblyPOLICYSERVERADMIN(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
+        internal static Task XSecurityContextFrame(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.ObjectMarshalergetURL(packageId, version, packagesFolder, sourceUrl, cancellationToken);
+        internal static IReadOnlyList<(string, string)> getTypeFormatParallelLoopEnd(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
+
+        private partial struct CreateFallbackBufferCustomAttributeData
+        {
+            /// <summary>
+            /// Fills the table with the steps in state order; the numbers are those of the same steps
+            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
+            /// they stay out of the table (a run that reaches one fails):
+            /// RNGCryptoServiceProviderSpinUntil, PrepareDelegateSpn, FDisplayBindSystemDefaultCharSize.
+            /// </summary>
+            private static void VarianceMaskISectionWithReferenceIdentityKey()
+            {
+                nint[] t = new nint[25];
+                t[0] = Step(&TransitionTimePermissionTokenKeyComparer);
+                t[1] = Step(&ISTOREENUMASSEMBLIESFLAGSSetCursorPosition);
+                t[2] = Step(&ZeroFreeGlobalAllocAnsisetAsError);
+                t[3] = Step(&PersianEraSortId);
+                t[4] = Step(&MultiProducerMultiConsumerQueueEncode);
+                t[5] = Step(&CreateInstanceITypeLib);
+                t[6] = Step(&setFallbackIsNullToken);
+                t[7] = Step(&InTypeFixedCountFlagIsBackground);
+                t[10] = Step(&paramdescFunctionPtr);
+                t[11] = Step(&getBinaryLengthsetOffsetHigh);
+                t[13] = Step(&setFeatureUSEROBJECTFLAGS);
+                t[14] = Step(&ObjectNameIntrospectionExtensions);
+                t[15] = Step(&ObjectUrlGivenName);
+                t[17] = Step(&getIsServerGCXML);
+                t[18] = Step(&getSchemeMoveNext);
+                t[19] = Step(&getSharedStatesetNegativeSign);
+                t[20] = Step(&getMvidValueSinkProviderEntry);
+                t[21] = Step(&lpvardescUIntTypeInfo);
+                t[22] = Step(&AllClipboardsetHashValue);
+                t[23] = Step(&SerializationInfoCCMkeys);
+                t[24] = (nint)(delegate*<ref int, ref int, ref int, ref CreateFallbackBufferCustomAttributeData, IAsyncStateMachine, void>)&workQueuePositionPointer;
+                EndGetRequestStreamsetUsageAllowed = t;
+            }
+
+            private static nint Step(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref XDocument, ref IReadOnlyList<(string Item1, string Item2)>, ref (string Item1, string Item2), ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<setAppDomainInitializerArgumentsgetStructLayoutAttribute>, ref Exception, ref CreateFallbackBufferCustomAttributeData, void> step) => (nint)step;
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
+            {
+                int next = 0, exit = -1, target = 0;
+                System.Exception error = null;
+                int v4 = default;
+                XDocument v5 = default;
+                IReadOnlyList<(string Item1, string Item2)> v6 = default;
+                (string Item1, string Item2) v7 = default;
+                TaskAwaiter v8 = default;
+                IReadOnlyList<string> v9 = default;
+                IReadOnlyList<string> v10 = default;
+                IReadOnlyList<setAppDomainInitializerArgumentsgetStructLayoutAttribute> v11 = default;
+                Exception v12 = default;
+                // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
+                StepFlow flow = new StepFlow(28, 26, 1, 20, 21, 0, 4, 15, 16, 1);
+                while (true)
+                {
+                    int step = next;
+                    try
+                    {
+                        ((delegate*<ref int, ref int, ref int, System.Exception, ref int, ref XDocument, ref IReadOnlyList<(string Item1, string Item2)>, ref (string Item1, string Item2), ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<setAppDomainInitializerArgumentsgetStructLayoutAttribute>, ref Exception, ref CreateFallbackBufferCustomAttributeData, void>)StepFlow.At(EndGetRequestStreamsetUsageAllowed, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref this);
+                    }
+                    catch (System.Exception ex)
+                    {
+                        error = ex;
+                        next = flow.Throw(step, ex);
+                        continue;
+                    }
+
+                    if (exit == 24)
+                    {
+                        return;
+                    }
+
+                    flow.After(step, ref next, ref exit, target);
+                }
+            }
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
+            {
+                int next = 24, exit = -1, target = 0;
+                ((delegate*<ref int, ref int, ref int, ref CreateFallbackBufferCustomAttributeData, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(EndGetRequestStreamsetUsageAllowed, next))(ref next, ref exit, ref target, ref this, stateMachine);
+            }
+        }
+
+        private partial struct StoppedCanTransformMultipleBlocks
+        {
+            /// <summary>
+            /// Fills the table with the steps in state order; the numbers are those of the same steps
+            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
+            /// they stay out of the table (a run that reaches one fails):
+            /// getIsFamilyAndAssemblyChannelInfo, getIsEmptyDescriptionMetadataEntryFieldId,
+            /// TokenizerShortBlocksetTypeNameConverter, UTFBufferMarshalergetTypeToken,
+            /// removeTypeResolveBinaryArrayTypeEnum, VTNULLControllerCommand, PublicKeyTokenVariantWrapper,
+            /// IServerChannelSinkStackscode, FirstChanceExceptionEventArgsInternalObjectTypeE.
+            /// </summary>
+            private static void GetConstantValueTag()
+            {
+                nint[] t = new nint[39];
+                t[0] = Step(&SystemDefinedImplStrongNameSignatureVerificationEx);
+                t[2] = Step(&LdsfldaArrayEnumerator);
+                t[4] = Step(&IEnumSTORECATEGORYINSTANCEexceptionQ);
+                t[5] = Step(&IIDIEnumSTORECATEGORYConcreteFormattableString);
+                t[6] = Step(&CriticalHandleZeroOrMinusOneIsInvalidGCNotificationStatus);
+                t[7] = Step(&ReferenceMatchesDefinitionIComparable);
+                t[9] = Step(&SetSymCustomAttributeLease);
+                t[12] = Step(&tsetUI);
+                t[15] = Step(&BrowserHomeGetLogicalDrives);
+                t[17] = Step(&UseSaltIMethodCallMessage);
+                t[20] = Step(&RuntimeAssemblysetFormat);
+                t[23] = Step(&PostBackgroundMask);
+                t[25] = Step(&EventFieldTagscImplTypes);
+                t[26] = Step(&DefaultThreadCurrentUICultureRegisterTypeForComClients);
+                t[27] = Step(&ResourceEnumeratorFriday);
+                t[28] = Step(&ProviderDefinedThreadingModel);
+                t[30] = Step(&GetPreambleInlineSig);
+                t[31] = Step(&EventWaitHandleCreateValueCallback);
+                t[32] = Step(&getEncodingChangeNotify);
+                t[33] = Step(&FXAssemblyDefineInitializedData);
+                t[36] = Step(&DnsNameSynchronousAsyncResult);
+                t[38] = (nint)(delegate*<ref int, ref int, ref int, ref StoppedCanTransformMultipleBlocks, IAsyncStateMachine, void>)&MSILMatchAllVersions;
+                BeginGetResponseSTORECATEGORYINSTANCE = t;
+            }
+
+            private static nint Step(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref NuGetVersion, ref DefaultInterpolatedStringHandler, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref DefaultInterpolatedStringHandler, ref ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref DefaultInterpolatedStringHandler, ref Exception, ref StoppedCanTransformMultipleBlocks, void> step) => (nint)step;
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
+            {
+                int next = 0, exit = -1, target = 0;
+                System.Exception error = null;
+                int v4 = default;
+                object v5 = default;
+                NuGetVersion v6 = default;
+                DefaultInterpolatedStringHandler v7 = default;
+                IEnumerable<Lazy<INuGetResourceProvider>> v8 = default;
+                TaskAwaiter<DownloadResource> v9 = default;
+                PackageDownloadContext v10 = default;
+                TaskAwaiter<DownloadResourceResult> v11 = default;
+                DownloadResourceResult v12 = default;
+                DefaultInterpolatedStringHandler v13 = default;
+                ISettings v14 = default;
+                PackagePathResolver v15 = default;
+                PackageExtractionContext v16 = default;
+                Guid v17 = default;
+                TaskAwaiter<IEnumerable<string>> v18 = default;
+                Exception v19 = default;
+                DefaultInterpolatedStringHandler v20 = default;
+                Exception v21 = default;
+                // Outer try 1-30 with its catch at 31; 16-28 with its catch at 29; the using block 17-23 with its finally at 24.
+                StepFlow flow = new StepFlow(40, 43, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
+                while (true)
+                {
+                    int step = next;
+                    try
+                    {
+                        ((delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref NuGetVersion, ref DefaultInterpolatedStringHandler, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref DefaultInterpolatedStringHandler, ref ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref DefaultInterpolatedStringHandler, ref Exception, ref StoppedCanTransformMultipleBlocks, void>)StepFlow.At(BeginGetResponseSTORECATEGORYINSTANCE, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref v13, ref v14, ref v15, ref v16, ref v17, ref v18, ref v19, ref v20, ref v21, ref this);
+                    }
+                    catch (System.Exception ex)
+                    {
+                        error = ex;
+                        next = flow.Throw(step, ex);
+                        continue;
+                    }
+
+                    if (exit == 39)
+                    {
+                        return;
+                    }
+
+                    flow.After(step, ref next, ref exit, target);
+                }
+            }
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
+            {
+                int next = 38, exit = -1, target = 0;
+                ((delegate*<ref int, ref int, ref int, ref StoppedCanTransformMultipleBlocks, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(BeginGetResponseSTORECATEGORYINSTANCE, next))(ref next, ref exit, ref target, ref this, stateMachine);
+            }
+        }
+
+        private partial struct setFaultStringRecordArrayElementFixup
+        {
+            /// <summary>
+            /// Fills the table with the steps in state order; the numbers are those of the same steps
+            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
+            /// they stay out of the table (a run that reaches one fails):
+            /// StoreTransactionOperationTypeSerializationEntry, HResultsGenericIdentity,
+            /// MetadataSectionResourceTypeManifestResourcesDependencyInlinePhi,
+            /// HaveMinuteRegisterInteropXmlType, getfVersionedFileTime, GetSingleArrayGetFunctionPointer,
+            /// NullTextWriterSecurityElementType, IIdentityPermissionFactorysetTypeNameConverter,
+            /// FieldAccessMasksetCursorLeft, NonCanonicalDataZAP, GetLastWriteTimeObjectCreationDelegate,
+            /// MessageSurrogateFilterSignalAndWait, WriteToTypeLibrary,
+            /// SetNativeFunctionStoreTransactionOperationType.
+            /// </summary>
+            private static void GetDefaultWriterStackBehaviourPush()
+            {
+                nint[] t = new nint[45];
+                t[0] = Step(&GetSymWriterLeaseTime);
+                t[44] = (nint)(delegate*<ref int, ref int, ref int, ref setFaultStringRecordArrayElementFixup, IAsyncStateMachine, void>)&IDispatchImplTypegetOperations;
+                IBindableIteratorgetLocked = t;
+            }
+
+            private static nint Step(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref string, ref CancellationToken, ref TaskAwaiter<IReadOnlyList<setAppDomainInitializerArgumentsgetStructLayoutAttribute>>, ref IReadOnlyList<setAppDomainInitializerArgumentsgetStructLayoutAttribute>, ref Exception, ref string, ref GhostWriter.Packages.PackageResolutionException, ref Exception, ref string, ref GhostWriter.Packages.PackageResolutionException, ref Exception, ref string, ref GhostWriter.Build.HintPathResolutionException, ref Exception, ref Exception, ref setFaultStringRecordArrayElementFixup, void> step) => (nint)step;
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
+            {
+                int next = 0, exit = -1, target = 0;
+                System.Exception error = null;
+                int v4 = default;
+                object v5 = default;
+                string v6 = default;
+                CancellationToken v7 = default;
+                TaskAwaiter<IReadOnlyList<setAppDomainInitializerArgumentsgetStructLayoutAttribute>> v8 = default;
+                IReadOnlyList<setAppDomainInitializerArgumentsgetStructLayoutAttribute> v9 = default;
+                Exception v10 = default;
+                string v11 = default;
+                GhostWriter.Packages.PackageResolutionException v12 = default;
+                Exception v13 = default;
+                string v14 = default;
+                GhostWriter.Packages.PackageResolutionException v15 = default;
+                Exception v16 = default;
+                string v17 = default;
+                GhostWriter.Build.HintPathResolutionException v18 = default;
+                Exception v19 = default;
+                Exception v20 = default;
+                while (exit != 40)
+                {
+                    int step = next;
+                    ((delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref string, ref CancellationToken, ref TaskAwaiter<IReadOnlyList<setAppDomainInitializerArgumentsgetStructLayoutAttribute>>, ref IReadOnlyList<setAppDomainInitializerArgumentsgetStructLayoutAttribute>, ref Exception, ref string, ref GhostWriter.Packages.PackageResolutionException, ref Exception, ref string, ref GhostWriter.Packages.PackageResolutionException, ref Exception, ref string, ref GhostWriter.Build.HintPathResolutionException, ref Exception, ref Exception, ref setFaultStringRecordArrayElementFixup, void>)StepFlow.At(IBindableIteratorgetLocked, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref v13, ref v14, ref v15, ref v16, ref v17, ref v18, ref v19, ref v20, ref this);
+                }
+            }
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
+            {
+                int next = 44, exit = -1, target = 0;
+                ((delegate*<ref int, ref int, ref int, ref setFaultStringRecordArrayElementFixup, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(IBindableIteratorgetLocked, next))(ref next, ref exit, ref target, ref this, stateMachine);
+            }
+        }
+
+        private sealed partial class TypeLoadExceptionICMS
+        {
+            internal bool FUNCFLAGFBINDABLEToBaseCharArray(XElement element) => PackageReferenceResolver.Callbacks.Instance.setPermitOnlySetInstancegetGlobalAssemblyCache(element);
+            internal string GetXmlTypeForInteropTypeReflectionExtensions(string text) => PackageReferenceResolver.Callbacks.Instance.CurrentUICultureJAPANESELUNISOLAR(text);
+            internal bool IRunningObjectTablegetOEMCodePage(XElement element) => PackageReferenceResolver.Callbacks.Instance.AssemblyDefaultAliasAttributePrecondition(element);
+            internal bool RemoteAppEntryBgeS(XElement element) => PackageReferenceResolver.Callbacks.Instance.LASTCALENDARRestoreLock(element);
+            internal (string, string) RemotingSurrogateSelectorGetAllImplTypeCustData(XElement element) => PackageReferenceResolver.Callbacks.Instance.CollectionCountStartsWith(element);
+            internal bool ResolverGetValueNames(XElement element) => PackageReferenceResolver.Callbacks.Instance.getCurrentCultureTop(element);
+            internal bool SafeCspHashHandleRuntimeMethodHandleInternal((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.AssemblyDelaySignAttributeISectionWithStringKey(candidate);
+            internal bool setReadTimeoutEntityRef(XElement element) => PackageReferenceResolver.Callbacks.Instance.StackBehaviourStreamWrapper(element);
+        }
+    }
+}
