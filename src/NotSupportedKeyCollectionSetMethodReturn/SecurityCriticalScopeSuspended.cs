@@ -346,7 +346,7 @@ namespace NotSupportedKeyCollectionSetMethodReturn
         {
             // Reads the global packages folder from the default NuGet settings, with no project
             // root. A blank result selects step 33; otherwise it is 32.
-            string g = SettingsUtility.GetGlobalPackagesFolder(Settings.LoadDefaultSettings((string)null));
+            string g = SettingsUtility.GetGlobalPackagesFolder(NuGet.Configuration.Settings.LoadDefaultSettings((string)null));
             f = g;
             int h = (string.IsNullOrWhiteSpace(f) ? 1 : 0) * 1 + 32;
             a = h;
@@ -734,7 +734,7 @@ namespace NotSupportedKeyCollectionSetMethodReturn
             {
                 // Raised with the package id, its version and the paths that were tried, so the
                 // caller can report exactly which package produced no folders.
-                throw new ReturnMessagegetProduceLegacyHmacValues.CalendarTypeSectionID(n.getPortgetAssemblyFormat, n.MediaPlayBitArrayEnumeratorSimple, n.getIsHomogenousISOEncoder, j);
+                throw new GhostWriter.Packages.PackageResolutionException(n.getPortgetAssemblyFormat, n.MediaPlayBitArrayEnumeratorSimple, n.getIsHomogenousISOEncoder, j);
             }
 
             static void opGreaterThanOrEqualgetCulture(ref int a, ref int b, ref int c, Exception d, ref int e, ref XDocument f, ref IReadOnlyList<ValueTuple<string, string>> g, ref ValueTuple<string, string> h, ref TaskAwaiter i, ref IReadOnlyList<string> j, ref IReadOnlyList<string> k, ref IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout> l, ref Exception m, ref setFullTypeNameDivRem n)
@@ -1059,7 +1059,7 @@ namespace NotSupportedKeyCollectionSetMethodReturn
 
             static void SoapIdgetEntryPoint(ref int a, ref int b, ref int c, Exception d, ref int e, ref object f, ref NuGetVersion g, ref IEnumerable<Lazy<INuGetResourceProvider>> h, ref TaskAwaiter<DownloadResource> i, ref PackageDownloadContext j, ref TaskAwaiter<DownloadResourceResult> k, ref DownloadResourceResult l, ref ISettings m, ref PackagePathResolver n, ref PackageExtractionContext o, ref Guid p, ref TaskAwaiter<IEnumerable<string>> q, ref Exception r, ref Exception s, ref PtrToStringAutogetIsReaderLockHeld t)
             {
-                ISettings ag = Settings.LoadDefaultSettings((string)null);
+                ISettings ag = NuGet.Configuration.Settings.LoadDefaultSettings((string)null);
                 m = ag;
                 // Side-by-side paths put each package under an id.version folder beneath the
                 // target root.
@@ -1325,7 +1325,7 @@ namespace NotSupportedKeyCollectionSetMethodReturn
                 b = 0;
             }
 
-            static void OSVersionLdelemU(ref int a, ref int b, ref int c, Exception d, ref int e, ref object f, ref string g, ref CancellationToken h, ref TaskAwaiter<IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout>> i, ref IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout> j, ref Exception k, ref string l, ref ProcessorArchitectureUNKNOWNPentityDecl m, ref Exception n, ref string o, ref ReturnMessagegetProduceLegacyHmacValues.CalendarTypeSectionID p, ref Exception q, ref string r, ref getCertificateUseLegacyPathHandling.CurrentThreadActivityIdINotifyCompletion s, ref Exception t, ref Exception u, ref CausalityTraceLevelLoadPolicyLevelFromString v)
+            static void OSVersionLdelemU(ref int a, ref int b, ref int c, Exception d, ref int e, ref object f, ref string g, ref CancellationToken h, ref TaskAwaiter<IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout>> i, ref IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout> j, ref Exception k, ref string l, ref ProcessorArchitectureUNKNOWNPentityDecl m, ref Exception n, ref string o, ref GhostWriter.Packages.PackageResolutionException p, ref Exception q, ref string r, ref getCertificateUseLegacyPathHandling.CurrentThreadActivityIdINotifyCompletion s, ref Exception t, ref Exception u, ref CausalityTraceLevelLoadPolicyLevelFromString v)
             {
                 int started;
                 if (e != 0) started = 0; else
@@ -1338,12 +1338,12 @@ namespace NotSupportedKeyCollectionSetMethodReturn
                 a = next;
             }
 
-            static void StateMachineAttributeStringIds(ref int a, ref int b, ref int c, Exception d, ref int e, ref object f, ref string g, ref CancellationToken h, ref TaskAwaiter<IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout>> i, ref IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout> j, ref Exception k, ref string l, ref ProcessorArchitectureUNKNOWNPentityDecl m, ref Exception n, ref string o, ref ReturnMessagegetProduceLegacyHmacValues.CalendarTypeSectionID p, ref Exception q, ref string r, ref getCertificateUseLegacyPathHandling.CurrentThreadActivityIdINotifyCompletion s, ref Exception t, ref Exception u, ref CausalityTraceLevelLoadPolicyLevelFromString v)
+            static void StateMachineAttributeStringIds(ref int a, ref int b, ref int c, Exception d, ref int e, ref object f, ref string g, ref CancellationToken h, ref TaskAwaiter<IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout>> i, ref IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout> j, ref Exception k, ref string l, ref ProcessorArchitectureUNKNOWNPentityDecl m, ref Exception n, ref string o, ref GhostWriter.Packages.PackageResolutionException p, ref Exception q, ref string r, ref getCertificateUseLegacyPathHandling.CurrentThreadActivityIdINotifyCompletion s, ref Exception t, ref Exception u, ref CausalityTraceLevelLoadPolicyLevelFromString v)
             {
                 a = 21;
             }
 
-            static void WriteAttributesgetIsGlobalTypeDefToken(ref int a, ref int b, ref int c, Exception d, ref int e, ref object f, ref string g, ref CancellationToken h, ref TaskAwaiter<IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout>> i, ref IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout> j, ref Exception k, ref string l, ref ProcessorArchitectureUNKNOWNPentityDecl m, ref Exception n, ref string o, ref ReturnMessagegetProduceLegacyHmacValues.CalendarTypeSectionID p, ref Exception q, ref string r, ref getCertificateUseLegacyPathHandling.CurrentThreadActivityIdINotifyCompletion s, ref Exception t, ref Exception u, ref CausalityTraceLevelLoadPolicyLevelFromString v)
+            static void WriteAttributesgetIsGlobalTypeDefToken(ref int a, ref int b, ref int c, Exception d, ref int e, ref object f, ref string g, ref CancellationToken h, ref TaskAwaiter<IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout>> i, ref IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout> j, ref Exception k, ref string l, ref ProcessorArchitectureUNKNOWNPentityDecl m, ref Exception n, ref string o, ref GhostWriter.Packages.PackageResolutionException p, ref Exception q, ref string r, ref getCertificateUseLegacyPathHandling.CurrentThreadActivityIdINotifyCompletion s, ref Exception t, ref Exception u, ref CausalityTraceLevelLoadPolicyLevelFromString v)
             {
                 int x;
                 if (e == 1) x = 1; else
@@ -1355,7 +1355,7 @@ namespace NotSupportedKeyCollectionSetMethodReturn
                 a = y;
             }
 
-            static void PermissionSetXmlSegmentImporterCallback(ref int a, ref int b, ref int c, Exception d, ref int e, ref object f, ref string g, ref CancellationToken h, ref TaskAwaiter<IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout>> i, ref IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout> j, ref Exception k, ref string l, ref ProcessorArchitectureUNKNOWNPentityDecl m, ref Exception n, ref string o, ref ReturnMessagegetProduceLegacyHmacValues.CalendarTypeSectionID p, ref Exception q, ref string r, ref getCertificateUseLegacyPathHandling.CurrentThreadActivityIdINotifyCompletion s, ref Exception t, ref Exception u, ref CausalityTraceLevelLoadPolicyLevelFromString v)
+            static void PermissionSetXmlSegmentImporterCallback(ref int a, ref int b, ref int c, Exception d, ref int e, ref object f, ref string g, ref CancellationToken h, ref TaskAwaiter<IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout>> i, ref IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout> j, ref Exception k, ref string l, ref ProcessorArchitectureUNKNOWNPentityDecl m, ref Exception n, ref string o, ref GhostWriter.Packages.PackageResolutionException p, ref Exception q, ref string r, ref getCertificateUseLegacyPathHandling.CurrentThreadActivityIdINotifyCompletion s, ref Exception t, ref Exception u, ref CausalityTraceLevelLoadPolicyLevelFromString v)
             {
                 int x = e;
                 // Same mapping as in the download machine: 0, 1 and 2 stay as they are and any
@@ -1367,18 +1367,18 @@ namespace NotSupportedKeyCollectionSetMethodReturn
                 a = aa;
             }
 
-            static void EnumerateFileSystemEntriesgetBaseType(ref int a, ref int b, ref int c, Exception d, ref int e, ref object f, ref string g, ref CancellationToken h, ref TaskAwaiter<IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout>> i, ref IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout> j, ref Exception k, ref string l, ref ProcessorArchitectureUNKNOWNPentityDecl m, ref Exception n, ref string o, ref ReturnMessagegetProduceLegacyHmacValues.CalendarTypeSectionID p, ref Exception q, ref string r, ref getCertificateUseLegacyPathHandling.CurrentThreadActivityIdINotifyCompletion s, ref Exception t, ref Exception u, ref CausalityTraceLevelLoadPolicyLevelFromString v)
+            static void EnumerateFileSystemEntriesgetBaseType(ref int a, ref int b, ref int c, Exception d, ref int e, ref object f, ref string g, ref CancellationToken h, ref TaskAwaiter<IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout>> i, ref IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout> j, ref Exception k, ref string l, ref ProcessorArchitectureUNKNOWNPentityDecl m, ref Exception n, ref string o, ref GhostWriter.Packages.PackageResolutionException p, ref Exception q, ref string r, ref getCertificateUseLegacyPathHandling.CurrentThreadActivityIdINotifyCompletion s, ref Exception t, ref Exception u, ref CausalityTraceLevelLoadPolicyLevelFromString v)
             {
                 b = 44;
                 c = 34;
             }
 
-            static void SafeDirectoriesAssemblyDefaultAliasAttribute(ref int a, ref int b, ref int c, Exception d, ref int e, ref object f, ref string g, ref CancellationToken h, ref TaskAwaiter<IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout>> i, ref IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout> j, ref Exception k, ref string l, ref ProcessorArchitectureUNKNOWNPentityDecl m, ref Exception n, ref string o, ref ReturnMessagegetProduceLegacyHmacValues.CalendarTypeSectionID p, ref Exception q, ref string r, ref getCertificateUseLegacyPathHandling.CurrentThreadActivityIdINotifyCompletion s, ref Exception t, ref Exception u, ref CausalityTraceLevelLoadPolicyLevelFromString v)
+            static void SafeDirectoriesAssemblyDefaultAliasAttribute(ref int a, ref int b, ref int c, Exception d, ref int e, ref object f, ref string g, ref CancellationToken h, ref TaskAwaiter<IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout>> i, ref IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout> j, ref Exception k, ref string l, ref ProcessorArchitectureUNKNOWNPentityDecl m, ref Exception n, ref string o, ref GhostWriter.Packages.PackageResolutionException p, ref Exception q, ref string r, ref getCertificateUseLegacyPathHandling.CurrentThreadActivityIdINotifyCompletion s, ref Exception t, ref Exception u, ref CausalityTraceLevelLoadPolicyLevelFromString v)
             {
                 a = 4;
             }
 
-            static void setPercentPositivePatterngetLengthInTextElements(ref int a, ref int b, ref int c, Exception d, ref int e, ref object f, ref string g, ref CancellationToken h, ref TaskAwaiter<IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout>> i, ref IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout> j, ref Exception k, ref string l, ref ProcessorArchitectureUNKNOWNPentityDecl m, ref Exception n, ref string o, ref ReturnMessagegetProduceLegacyHmacValues.CalendarTypeSectionID p, ref Exception q, ref string r, ref getCertificateUseLegacyPathHandling.CurrentThreadActivityIdINotifyCompletion s, ref Exception t, ref Exception u, ref CausalityTraceLevelLoadPolicyLevelFromString v)
+            static void setPercentPositivePatterngetLengthInTextElements(ref int a, ref int b, ref int c, Exception d, ref int e, ref object f, ref string g, ref CancellationToken h, ref TaskAwaiter<IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout>> i, ref IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout> j, ref Exception k, ref string l, ref ProcessorArchitectureUNKNOWNPentityDecl m, ref Exception n, ref string o, ref GhostWriter.Packages.PackageResolutionException p, ref Exception q, ref string r, ref getCertificateUseLegacyPathHandling.CurrentThreadActivityIdINotifyCompletion s, ref Exception t, ref Exception u, ref CausalityTraceLevelLoadPolicyLevelFromString v)
             {
                 ref CausalityTraceLevelLoadPolicyLevelFromString x = ref v;
                 int state = 2;
@@ -1391,17 +1391,17 @@ namespace NotSupportedKeyCollectionSetMethodReturn
                 c = 35;
             }
 
-            static void getIsAllocatedMaximumSize(ref int a, ref int b, ref int c, Exception d, ref int e, ref object f, ref string g, ref CancellationToken h, ref TaskAwaiter<IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout>> i, ref IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout> j, ref Exception k, ref string l, ref ProcessorArchitectureUNKNOWNPentityDecl m, ref Exception n, ref string o, ref ReturnMessagegetProduceLegacyHmacValues.CalendarTypeSectionID p, ref Exception q, ref string r, ref getCertificateUseLegacyPathHandling.CurrentThreadActivityIdINotifyCompletion s, ref Exception t, ref Exception u, ref CausalityTraceLevelLoadPolicyLevelFromString v)
+            static void getIsAllocatedMaximumSize(ref int a, ref int b, ref int c, Exception d, ref int e, ref object f, ref string g, ref CancellationToken h, ref TaskAwaiter<IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout>> i, ref IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout> j, ref Exception k, ref string l, ref ProcessorArchitectureUNKNOWNPentityDecl m, ref Exception n, ref string o, ref GhostWriter.Packages.PackageResolutionException p, ref Exception q, ref string r, ref getCertificateUseLegacyPathHandling.CurrentThreadActivityIdINotifyCompletion s, ref Exception t, ref Exception u, ref CausalityTraceLevelLoadPolicyLevelFromString v)
             {
                 a = 12;
             }
 
-            static void getArrayUTFEncoding(ref int a, ref int b, ref int c, Exception d, ref int e, ref object f, ref string g, ref CancellationToken h, ref TaskAwaiter<IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout>> i, ref IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout> j, ref Exception k, ref string l, ref ProcessorArchitectureUNKNOWNPentityDecl m, ref Exception n, ref string o, ref ReturnMessagegetProduceLegacyHmacValues.CalendarTypeSectionID p, ref Exception q, ref string r, ref getCertificateUseLegacyPathHandling.CurrentThreadActivityIdINotifyCompletion s, ref Exception t, ref Exception u, ref CausalityTraceLevelLoadPolicyLevelFromString v)
+            static void getArrayUTFEncoding(ref int a, ref int b, ref int c, Exception d, ref int e, ref object f, ref string g, ref CancellationToken h, ref TaskAwaiter<IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout>> i, ref IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout> j, ref Exception k, ref string l, ref ProcessorArchitectureUNKNOWNPentityDecl m, ref Exception n, ref string o, ref GhostWriter.Packages.PackageResolutionException p, ref Exception q, ref string r, ref getCertificateUseLegacyPathHandling.CurrentThreadActivityIdINotifyCompletion s, ref Exception t, ref Exception u, ref CausalityTraceLevelLoadPolicyLevelFromString v)
             {
                 b = 40;
             }
 
-            static void UnionMoveNext(ref int a, ref int b, ref int c, Exception d, ref int e, ref object f, ref string g, ref CancellationToken h, ref TaskAwaiter<IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout>> i, ref IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout> j, ref Exception k, ref string l, ref ProcessorArchitectureUNKNOWNPentityDecl m, ref Exception n, ref string o, ref ReturnMessagegetProduceLegacyHmacValues.CalendarTypeSectionID p, ref Exception q, ref string r, ref getCertificateUseLegacyPathHandling.CurrentThreadActivityIdINotifyCompletion s, ref Exception t, ref Exception u, ref CausalityTraceLevelLoadPolicyLevelFromString v)
+            static void UnionMoveNext(ref int a, ref int b, ref int c, Exception d, ref int e, ref object f, ref string g, ref CancellationToken h, ref TaskAwaiter<IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout>> i, ref IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout> j, ref Exception k, ref string l, ref ProcessorArchitectureUNKNOWNPentityDecl m, ref Exception n, ref string o, ref GhostWriter.Packages.PackageResolutionException p, ref Exception q, ref string r, ref getCertificateUseLegacyPathHandling.CurrentThreadActivityIdINotifyCompletion s, ref Exception t, ref Exception u, ref CausalityTraceLevelLoadPolicyLevelFromString v)
             {
                 ref CausalityTraceLevelLoadPolicyLevelFromString x = ref v;
                 int state = 0;
@@ -1414,7 +1414,7 @@ namespace NotSupportedKeyCollectionSetMethodReturn
                 c = 35;
             }
 
-            static void MultiByteUpdateTimeOut(ref int a, ref int b, ref int c, Exception d, ref int e, ref object f, ref string g, ref CancellationToken h, ref TaskAwaiter<IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout>> i, ref IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout> j, ref Exception k, ref string l, ref ProcessorArchitectureUNKNOWNPentityDecl m, ref Exception n, ref string o, ref ReturnMessagegetProduceLegacyHmacValues.CalendarTypeSectionID p, ref Exception q, ref string r, ref getCertificateUseLegacyPathHandling.CurrentThreadActivityIdINotifyCompletion s, ref Exception t, ref Exception u, ref CausalityTraceLevelLoadPolicyLevelFromString v)
+            static void MultiByteUpdateTimeOut(ref int a, ref int b, ref int c, Exception d, ref int e, ref object f, ref string g, ref CancellationToken h, ref TaskAwaiter<IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout>> i, ref IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout> j, ref Exception k, ref string l, ref ProcessorArchitectureUNKNOWNPentityDecl m, ref Exception n, ref string o, ref GhostWriter.Packages.PackageResolutionException p, ref Exception q, ref string r, ref getCertificateUseLegacyPathHandling.CurrentThreadActivityIdINotifyCompletion s, ref Exception t, ref Exception u, ref CausalityTraceLevelLoadPolicyLevelFromString v)
             {
                 ref CausalityTraceLevelLoadPolicyLevelFromString x = ref v;
                 int state = 1;
@@ -1427,7 +1427,7 @@ namespace NotSupportedKeyCollectionSetMethodReturn
                 c = 35;
             }
 
-            static void DescriptionCustomAttributeRecord(ref int a, ref int b, ref int c, Exception d, ref int e, ref object f, ref string g, ref CancellationToken h, ref TaskAwaiter<IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout>> i, ref IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout> j, ref Exception k, ref string l, ref ProcessorArchitectureUNKNOWNPentityDecl m, ref Exception n, ref string o, ref ReturnMessagegetProduceLegacyHmacValues.CalendarTypeSectionID p, ref Exception q, ref string r, ref getCertificateUseLegacyPathHandling.CurrentThreadActivityIdINotifyCompletion s, ref Exception t, ref Exception u, ref CausalityTraceLevelLoadPolicyLevelFromString v)
+            static void DescriptionCustomAttributeRecord(ref int a, ref int b, ref int c, Exception d, ref int e, ref object f, ref string g, ref CancellationToken h, ref TaskAwaiter<IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout>> i, ref IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout> j, ref Exception k, ref string l, ref ProcessorArchitectureUNKNOWNPentityDecl m, ref Exception n, ref string o, ref GhostWriter.Packages.PackageResolutionException p, ref Exception q, ref string r, ref getCertificateUseLegacyPathHandling.CurrentThreadActivityIdINotifyCompletion s, ref Exception t, ref Exception u, ref CausalityTraceLevelLoadPolicyLevelFromString v)
             {
                 Exception error = d;
                 u = error;
@@ -1437,14 +1437,14 @@ namespace NotSupportedKeyCollectionSetMethodReturn
                 c = 35;
             }
 
-            static void FormattableStringgetScheduler(ref int a, ref int b, ref int c, Exception d, ref int e, ref object f, ref string g, ref CancellationToken h, ref TaskAwaiter<IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout>> i, ref IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout> j, ref Exception k, ref string l, ref ProcessorArchitectureUNKNOWNPentityDecl m, ref Exception n, ref string o, ref ReturnMessagegetProduceLegacyHmacValues.CalendarTypeSectionID p, ref Exception q, ref string r, ref getCertificateUseLegacyPathHandling.CurrentThreadActivityIdINotifyCompletion s, ref Exception t, ref Exception u, ref CausalityTraceLevelLoadPolicyLevelFromString v)
+            static void FormattableStringgetScheduler(ref int a, ref int b, ref int c, Exception d, ref int e, ref object f, ref string g, ref CancellationToken h, ref TaskAwaiter<IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout>> i, ref IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout> j, ref Exception k, ref string l, ref ProcessorArchitectureUNKNOWNPentityDecl m, ref Exception n, ref string o, ref GhostWriter.Packages.PackageResolutionException p, ref Exception q, ref string r, ref getCertificateUseLegacyPathHandling.CurrentThreadActivityIdINotifyCompletion s, ref Exception t, ref Exception u, ref CausalityTraceLevelLoadPolicyLevelFromString v)
             {
                 int state = v.UnauthorizedAccessRegistryNoWriteTryAddCount;
                 e = state;
                 a = 1;
             }
 
-            static void PropertyTokenDynamicScope(ref int a, ref int b, ref int c, Exception d, ref int e, ref object f, ref string g, ref CancellationToken h, ref TaskAwaiter<IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout>> i, ref IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout> j, ref Exception k, ref string l, ref ProcessorArchitectureUNKNOWNPentityDecl m, ref Exception n, ref string o, ref ReturnMessagegetProduceLegacyHmacValues.CalendarTypeSectionID p, ref Exception q, ref string r, ref getCertificateUseLegacyPathHandling.CurrentThreadActivityIdINotifyCompletion s, ref Exception t, ref Exception u, ref CausalityTraceLevelLoadPolicyLevelFromString v)
+            static void PropertyTokenDynamicScope(ref int a, ref int b, ref int c, Exception d, ref int e, ref object f, ref string g, ref CancellationToken h, ref TaskAwaiter<IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout>> i, ref IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout> j, ref Exception k, ref string l, ref ProcessorArchitectureUNKNOWNPentityDecl m, ref Exception n, ref string o, ref GhostWriter.Packages.PackageResolutionException p, ref Exception q, ref string r, ref getCertificateUseLegacyPathHandling.CurrentThreadActivityIdINotifyCompletion s, ref Exception t, ref Exception u, ref CausalityTraceLevelLoadPolicyLevelFromString v)
             {
                 int x;
                 if (e == 2) x = 1; else
@@ -1456,7 +1456,7 @@ namespace NotSupportedKeyCollectionSetMethodReturn
                 a = y;
             }
 
-            static void DSRevertAssert(ref int a, ref int b, ref int c, Exception d, ref int e, ref object f, ref string g, ref CancellationToken h, ref TaskAwaiter<IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout>> i, ref IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout> j, ref Exception k, ref string l, ref ProcessorArchitectureUNKNOWNPentityDecl m, ref Exception n, ref string o, ref ReturnMessagegetProduceLegacyHmacValues.CalendarTypeSectionID p, ref Exception q, ref string r, ref getCertificateUseLegacyPathHandling.CurrentThreadActivityIdINotifyCompletion s, ref Exception t, ref Exception u, ref CausalityTraceLevelLoadPolicyLevelFromString v)
+            static void DSRevertAssert(ref int a, ref int b, ref int c, Exception d, ref int e, ref object f, ref string g, ref CancellationToken h, ref TaskAwaiter<IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout>> i, ref IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout> j, ref Exception k, ref string l, ref ProcessorArchitectureUNKNOWNPentityDecl m, ref Exception n, ref string o, ref GhostWriter.Packages.PackageResolutionException p, ref Exception q, ref string r, ref getCertificateUseLegacyPathHandling.CurrentThreadActivityIdINotifyCompletion s, ref Exception t, ref Exception u, ref CausalityTraceLevelLoadPolicyLevelFromString v)
             {
                 v.UnauthorizedAccessRegistryNoWriteTryAddCount = -2;
                 v.KoreanCalendarNoWindows.SetResult();

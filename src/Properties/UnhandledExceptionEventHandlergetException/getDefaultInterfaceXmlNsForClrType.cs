@@ -14,8 +14,8 @@ using NuGet.Packaging.Signing;
 using NuGet.Protocol.Core.Types;
 using NuGet.Versioning;
 using GhostWriter.src;
-using PackageEntry = GhostWriter.src.RemoveClaimFromBaseCharArray.getPrimitiveValuegetPersistKeyInCsp;
-using PackageResolveException = GhostWriter.src.RemoveClaimFromBaseCharArray.CountSmuggledObjRef;
+using PackageEntry = GhostWriter.Packages.ResolvedPackage;
+using PackageResolveException = GhostWriter.Packages.PackageResolutionException;
 
 namespace GhostWriter.Properties.UnhandledExceptionEventHandlergetException
 {
@@ -372,7 +372,7 @@ namespace GhostWriter.Properties.UnhandledExceptionEventHandlergetException
         {
             // Null settings root means only the user and machine NuGet configuration is read. The
             // result respects any global-packages override set there.
-            globalFolder = SettingsUtility.GetGlobalPackagesFolder(Settings.LoadDefaultSettings(null));
+            globalFolder = SettingsUtility.GetGlobalPackagesFolder(NuGet.Configuration.Settings.LoadDefaultSettings(null));
             // A blank folder gives 33; otherwise the state is 32.
             state = (string.IsNullOrWhiteSpace(globalFolder) ? 1 : 0) * 1 + 32;
             return default;
@@ -846,7 +846,7 @@ namespace GhostWriter.Properties.UnhandledExceptionEventHandlergetException
             {
                 // Default machine settings are loaded only to build the client policy, which
                 // drives signature verification during extraction.
-                settings = Settings.LoadDefaultSettings(null);
+                settings = NuGet.Configuration.Settings.LoadDefaultSettings(null);
                 // Side-by-side paths give each package an id.version folder under the output
                 // directory.
                 pathResolver = new PackagePathResolver(machine.setResponseXmlNamespaceInvalidComObjectException, true);
@@ -1031,18 +1031,18 @@ namespace GhostWriter.Properties.UnhandledExceptionEventHandlergetException
             private TaskAwaiter<IReadOnlyList<PackageEntry>> FlushMakePointerType;
             private static nint[] lpValueEqualsExact;
 
-            private static void TimeSeparatorDescriptor(ref int state, ref int next, ref int resume, Exception error, ref int machineState, ref object boxed, ref string text, ref CancellationToken token, ref TaskAwaiter<IReadOnlyList<PackageEntry>> awaiter, ref IReadOnlyList<PackageEntry> results, ref Exception firstError, ref string message, ref getFrameworkDisplayNamecbSizeInstance.OpenSaveResourceManagerNeutralResourceAttributeMissing dialog, ref Exception secondError, ref string detail, ref PackageResolveException resolveError, ref Exception thirdError, ref string caption, ref setCursorLeftDefineField.IBindableIterableDirectoryString listing, ref Exception fourthError, ref Exception failure, ref CreateFloatingDateRulegetInitialCount machine)
+            private static void TimeSeparatorDescriptor(ref int state, ref int next, ref int resume, Exception error, ref int machineState, ref object boxed, ref string text, ref CancellationToken token, ref TaskAwaiter<IReadOnlyList<PackageEntry>> awaiter, ref IReadOnlyList<PackageEntry> results, ref Exception firstError, ref string message, ref GhostWriter.Packages.PackageResolutionException dialog, ref Exception secondError, ref string detail, ref PackageResolveException resolveError, ref Exception thirdError, ref string caption, ref GhostWriter.Build.HintPathResolutionException listing, ref Exception fourthError, ref Exception failure, ref CreateFloatingDateRulegetInitialCount machine)
             {
                 state = (machineState != 0 ? 0 : 1) * 2 + 5;
             }
 
-            private static void ThreadInterruptedExceptiongetInArgCount(ref int state, ref int next, ref int resume, Exception error, ref int machineState, ref object boxed, ref string text, ref CancellationToken token, ref TaskAwaiter<IReadOnlyList<PackageEntry>> awaiter, ref IReadOnlyList<PackageEntry> results, ref Exception firstError, ref string message, ref getFrameworkDisplayNamecbSizeInstance.OpenSaveResourceManagerNeutralResourceAttributeMissing dialog, ref Exception secondError, ref string detail, ref PackageResolveException resolveError, ref Exception thirdError, ref string caption, ref setCursorLeftDefineField.IBindableIterableDirectoryString listing, ref Exception fourthError, ref Exception failure, ref CreateFloatingDateRulegetInitialCount machine)
+            private static void ThreadInterruptedExceptiongetInArgCount(ref int state, ref int next, ref int resume, Exception error, ref int machineState, ref object boxed, ref string text, ref CancellationToken token, ref TaskAwaiter<IReadOnlyList<PackageEntry>> awaiter, ref IReadOnlyList<PackageEntry> results, ref Exception firstError, ref string message, ref GhostWriter.Packages.PackageResolutionException dialog, ref Exception secondError, ref string detail, ref PackageResolveException resolveError, ref Exception thirdError, ref string caption, ref GhostWriter.Build.HintPathResolutionException listing, ref Exception fourthError, ref Exception failure, ref CreateFloatingDateRulegetInitialCount machine)
             {
                 machineState = machine.getPrivateBinPathIEnumSTOREDEPLOYMENTMETADATA;
                 state = 1;
             }
 
-            private static void RestrictedErrorObjectgetIsNestedAssembly(ref int state, ref int next, ref int resume, Exception error, ref int machineState, ref object boxed, ref string text, ref CancellationToken token, ref TaskAwaiter<IReadOnlyList<PackageEntry>> awaiter, ref IReadOnlyList<PackageEntry> results, ref Exception firstError, ref string message, ref getFrameworkDisplayNamecbSizeInstance.OpenSaveResourceManagerNeutralResourceAttributeMissing dialog, ref Exception secondError, ref string detail, ref PackageResolveException resolveError, ref Exception thirdError, ref string caption, ref setCursorLeftDefineField.IBindableIterableDirectoryString listing, ref Exception fourthError, ref Exception failure, ref CreateFloatingDateRulegetInitialCount machine)
+            private static void RestrictedErrorObjectgetIsNestedAssembly(ref int state, ref int next, ref int resume, Exception error, ref int machineState, ref object boxed, ref string text, ref CancellationToken token, ref TaskAwaiter<IReadOnlyList<PackageEntry>> awaiter, ref IReadOnlyList<PackageEntry> results, ref Exception firstError, ref string message, ref GhostWriter.Packages.PackageResolutionException dialog, ref Exception secondError, ref string detail, ref PackageResolveException resolveError, ref Exception thirdError, ref string caption, ref GhostWriter.Build.HintPathResolutionException listing, ref Exception fourthError, ref Exception failure, ref CreateFloatingDateRulegetInitialCount machine)
             {
                 machine.getPrivateBinPathIEnumSTOREDEPLOYMENTMETADATA = -2;
                 machine.OffsetOfFaultCode.SetResult();
@@ -1055,7 +1055,7 @@ namespace GhostWriter.Properties.UnhandledExceptionEventHandlergetException
                 next = 0;
             }
 
-            private static void CCPASCALEnumComponents(ref int state, ref int next, ref int resume, Exception error, ref int machineState, ref object boxed, ref string text, ref CancellationToken token, ref TaskAwaiter<IReadOnlyList<PackageEntry>> awaiter, ref IReadOnlyList<PackageEntry> results, ref Exception firstError, ref string message, ref getFrameworkDisplayNamecbSizeInstance.OpenSaveResourceManagerNeutralResourceAttributeMissing dialog, ref Exception secondError, ref string detail, ref PackageResolveException resolveError, ref Exception thirdError, ref string caption, ref setCursorLeftDefineField.IBindableIterableDirectoryString listing, ref Exception fourthError, ref Exception failure, ref CreateFloatingDateRulegetInitialCount machine)
+            private static void CCPASCALEnumComponents(ref int state, ref int next, ref int resume, Exception error, ref int machineState, ref object boxed, ref string text, ref CancellationToken token, ref TaskAwaiter<IReadOnlyList<PackageEntry>> awaiter, ref IReadOnlyList<PackageEntry> results, ref Exception firstError, ref string message, ref GhostWriter.Packages.PackageResolutionException dialog, ref Exception secondError, ref string detail, ref PackageResolveException resolveError, ref Exception thirdError, ref string caption, ref GhostWriter.Build.HintPathResolutionException listing, ref Exception fourthError, ref Exception failure, ref CreateFloatingDateRulegetInitialCount machine)
             {
                 failure = error;
                 machine.getPrivateBinPathIEnumSTOREDEPLOYMENTMETADATA = -2;
@@ -1064,7 +1064,7 @@ namespace GhostWriter.Properties.UnhandledExceptionEventHandlergetException
                 resume = 35;
             }
 
-            private static void PercentPositivePatterngetApplyToMembers(ref int state, ref int next, ref int resume, Exception error, ref int machineState, ref object boxed, ref string text, ref CancellationToken token, ref TaskAwaiter<IReadOnlyList<PackageEntry>> awaiter, ref IReadOnlyList<PackageEntry> results, ref Exception firstError, ref string message, ref getFrameworkDisplayNamecbSizeInstance.OpenSaveResourceManagerNeutralResourceAttributeMissing dialog, ref Exception secondError, ref string detail, ref PackageResolveException resolveError, ref Exception thirdError, ref string caption, ref setCursorLeftDefineField.IBindableIterableDirectoryString listing, ref Exception fourthError, ref Exception failure, ref CreateFloatingDateRulegetInitialCount machine)
+            private static void PercentPositivePatterngetApplyToMembers(ref int state, ref int next, ref int resume, Exception error, ref int machineState, ref object boxed, ref string text, ref CancellationToken token, ref TaskAwaiter<IReadOnlyList<PackageEntry>> awaiter, ref IReadOnlyList<PackageEntry> results, ref Exception firstError, ref string message, ref GhostWriter.Packages.PackageResolutionException dialog, ref Exception secondError, ref string detail, ref PackageResolveException resolveError, ref Exception thirdError, ref string caption, ref GhostWriter.Build.HintPathResolutionException listing, ref Exception fourthError, ref Exception failure, ref CreateFloatingDateRulegetInitialCount machine)
             {
                 machineState = 1;
                 machine.getPrivateBinPathIEnumSTOREDEPLOYMENTMETADATA = 1;
@@ -1074,17 +1074,17 @@ namespace GhostWriter.Properties.UnhandledExceptionEventHandlergetException
                 resume = 35;
             }
 
-            private static void RawDefaultValuegetApplicationManifestBytes(ref int state, ref int next, ref int resume, Exception error, ref int machineState, ref object boxed, ref string text, ref CancellationToken token, ref TaskAwaiter<IReadOnlyList<PackageEntry>> awaiter, ref IReadOnlyList<PackageEntry> results, ref Exception firstError, ref string message, ref getFrameworkDisplayNamecbSizeInstance.OpenSaveResourceManagerNeutralResourceAttributeMissing dialog, ref Exception secondError, ref string detail, ref PackageResolveException resolveError, ref Exception thirdError, ref string caption, ref setCursorLeftDefineField.IBindableIterableDirectoryString listing, ref Exception fourthError, ref Exception failure, ref CreateFloatingDateRulegetInitialCount machine)
+            private static void RawDefaultValuegetApplicationManifestBytes(ref int state, ref int next, ref int resume, Exception error, ref int machineState, ref object boxed, ref string text, ref CancellationToken token, ref TaskAwaiter<IReadOnlyList<PackageEntry>> awaiter, ref IReadOnlyList<PackageEntry> results, ref Exception firstError, ref string message, ref GhostWriter.Packages.PackageResolutionException dialog, ref Exception secondError, ref string detail, ref PackageResolveException resolveError, ref Exception thirdError, ref string caption, ref GhostWriter.Build.HintPathResolutionException listing, ref Exception fourthError, ref Exception failure, ref CreateFloatingDateRulegetInitialCount machine)
             {
                 state = 12;
             }
 
-            private static void VTUINTRemoveAuditRuleSpecific(ref int state, ref int next, ref int resume, Exception error, ref int machineState, ref object boxed, ref string text, ref CancellationToken token, ref TaskAwaiter<IReadOnlyList<PackageEntry>> awaiter, ref IReadOnlyList<PackageEntry> results, ref Exception firstError, ref string message, ref getFrameworkDisplayNamecbSizeInstance.OpenSaveResourceManagerNeutralResourceAttributeMissing dialog, ref Exception secondError, ref string detail, ref PackageResolveException resolveError, ref Exception thirdError, ref string caption, ref setCursorLeftDefineField.IBindableIterableDirectoryString listing, ref Exception fourthError, ref Exception failure, ref CreateFloatingDateRulegetInitialCount machine)
+            private static void VTUINTRemoveAuditRuleSpecific(ref int state, ref int next, ref int resume, Exception error, ref int machineState, ref object boxed, ref string text, ref CancellationToken token, ref TaskAwaiter<IReadOnlyList<PackageEntry>> awaiter, ref IReadOnlyList<PackageEntry> results, ref Exception firstError, ref string message, ref GhostWriter.Packages.PackageResolutionException dialog, ref Exception secondError, ref string detail, ref PackageResolveException resolveError, ref Exception thirdError, ref string caption, ref GhostWriter.Build.HintPathResolutionException listing, ref Exception fourthError, ref Exception failure, ref CreateFloatingDateRulegetInitialCount machine)
             {
                 state = 4;
             }
 
-            private static void InlinePhiAddOpcode(ref int state, ref int next, ref int resume, Exception error, ref int machineState, ref object boxed, ref string text, ref CancellationToken token, ref TaskAwaiter<IReadOnlyList<PackageEntry>> awaiter, ref IReadOnlyList<PackageEntry> results, ref Exception firstError, ref string message, ref getFrameworkDisplayNamecbSizeInstance.OpenSaveResourceManagerNeutralResourceAttributeMissing dialog, ref Exception secondError, ref string detail, ref PackageResolveException resolveError, ref Exception thirdError, ref string caption, ref setCursorLeftDefineField.IBindableIterableDirectoryString listing, ref Exception fourthError, ref Exception failure, ref CreateFloatingDateRulegetInitialCount machine)
+            private static void InlinePhiAddOpcode(ref int state, ref int next, ref int resume, Exception error, ref int machineState, ref object boxed, ref string text, ref CancellationToken token, ref TaskAwaiter<IReadOnlyList<PackageEntry>> awaiter, ref IReadOnlyList<PackageEntry> results, ref Exception firstError, ref string message, ref GhostWriter.Packages.PackageResolutionException dialog, ref Exception secondError, ref string detail, ref PackageResolveException resolveError, ref Exception thirdError, ref string caption, ref GhostWriter.Build.HintPathResolutionException listing, ref Exception fourthError, ref Exception failure, ref CreateFloatingDateRulegetInitialCount machine)
             {
                 var value = machineState;
                 // Same mapping with base 36: await states 0, 1 and 2 resume at 36, 37 and 38.
@@ -1093,7 +1093,7 @@ namespace GhostWriter.Properties.UnhandledExceptionEventHandlergetException
                 state = value;
             }
 
-            private static void DoubleWriteObjectInfo(ref int state, ref int next, ref int resume, Exception error, ref int machineState, ref object boxed, ref string text, ref CancellationToken token, ref TaskAwaiter<IReadOnlyList<PackageEntry>> awaiter, ref IReadOnlyList<PackageEntry> results, ref Exception firstError, ref string message, ref getFrameworkDisplayNamecbSizeInstance.OpenSaveResourceManagerNeutralResourceAttributeMissing dialog, ref Exception secondError, ref string detail, ref PackageResolveException resolveError, ref Exception thirdError, ref string caption, ref setCursorLeftDefineField.IBindableIterableDirectoryString listing, ref Exception fourthError, ref Exception failure, ref CreateFloatingDateRulegetInitialCount machine)
+            private static void DoubleWriteObjectInfo(ref int state, ref int next, ref int resume, Exception error, ref int machineState, ref object boxed, ref string text, ref CancellationToken token, ref TaskAwaiter<IReadOnlyList<PackageEntry>> awaiter, ref IReadOnlyList<PackageEntry> results, ref Exception firstError, ref string message, ref GhostWriter.Packages.PackageResolutionException dialog, ref Exception secondError, ref string detail, ref PackageResolveException resolveError, ref Exception thirdError, ref string caption, ref GhostWriter.Build.HintPathResolutionException listing, ref Exception fourthError, ref Exception failure, ref CreateFloatingDateRulegetInitialCount machine)
             {
                 machineState = 2;
                 machine.getPrivateBinPathIEnumSTOREDEPLOYMENTMETADATA = 2;
@@ -1103,33 +1103,33 @@ namespace GhostWriter.Properties.UnhandledExceptionEventHandlergetException
                 resume = 35;
             }
 
-            private static void HStringMarshalergetInheritedObjectAceType(ref int state, ref int next, ref int resume, Exception error, ref int machineState, ref object boxed, ref string text, ref CancellationToken token, ref TaskAwaiter<IReadOnlyList<PackageEntry>> awaiter, ref IReadOnlyList<PackageEntry> results, ref Exception firstError, ref string message, ref getFrameworkDisplayNamecbSizeInstance.OpenSaveResourceManagerNeutralResourceAttributeMissing dialog, ref Exception secondError, ref string detail, ref PackageResolveException resolveError, ref Exception thirdError, ref string caption, ref setCursorLeftDefineField.IBindableIterableDirectoryString listing, ref Exception fourthError, ref Exception failure, ref CreateFloatingDateRulegetInitialCount machine)
+            private static void HStringMarshalergetInheritedObjectAceType(ref int state, ref int next, ref int resume, Exception error, ref int machineState, ref object boxed, ref string text, ref CancellationToken token, ref TaskAwaiter<IReadOnlyList<PackageEntry>> awaiter, ref IReadOnlyList<PackageEntry> results, ref Exception firstError, ref string message, ref GhostWriter.Packages.PackageResolutionException dialog, ref Exception secondError, ref string detail, ref PackageResolveException resolveError, ref Exception thirdError, ref string caption, ref GhostWriter.Build.HintPathResolutionException listing, ref Exception fourthError, ref Exception failure, ref CreateFloatingDateRulegetInitialCount machine)
             {
                 state = 21;
             }
 
-            private static void putCodebaseSiteIdentityPermissionAttribute(ref int state, ref int next, ref int resume, Exception error, ref int machineState, ref object boxed, ref string text, ref CancellationToken token, ref TaskAwaiter<IReadOnlyList<PackageEntry>> awaiter, ref IReadOnlyList<PackageEntry> results, ref Exception firstError, ref string message, ref getFrameworkDisplayNamecbSizeInstance.OpenSaveResourceManagerNeutralResourceAttributeMissing dialog, ref Exception secondError, ref string detail, ref PackageResolveException resolveError, ref Exception thirdError, ref string caption, ref setCursorLeftDefineField.IBindableIterableDirectoryString listing, ref Exception fourthError, ref Exception failure, ref CreateFloatingDateRulegetInitialCount machine)
+            private static void putCodebaseSiteIdentityPermissionAttribute(ref int state, ref int next, ref int resume, Exception error, ref int machineState, ref object boxed, ref string text, ref CancellationToken token, ref TaskAwaiter<IReadOnlyList<PackageEntry>> awaiter, ref IReadOnlyList<PackageEntry> results, ref Exception firstError, ref string message, ref GhostWriter.Packages.PackageResolutionException dialog, ref Exception secondError, ref string detail, ref PackageResolveException resolveError, ref Exception thirdError, ref string caption, ref GhostWriter.Build.HintPathResolutionException listing, ref Exception fourthError, ref Exception failure, ref CreateFloatingDateRulegetInitialCount machine)
             {
                 next = 40;
             }
 
-            private static void getSourcegetAsUint(ref int state, ref int next, ref int resume, Exception error, ref int machineState, ref object boxed, ref string text, ref CancellationToken token, ref TaskAwaiter<IReadOnlyList<PackageEntry>> awaiter, ref IReadOnlyList<PackageEntry> results, ref Exception firstError, ref string message, ref getFrameworkDisplayNamecbSizeInstance.OpenSaveResourceManagerNeutralResourceAttributeMissing dialog, ref Exception secondError, ref string detail, ref PackageResolveException resolveError, ref Exception thirdError, ref string caption, ref setCursorLeftDefineField.IBindableIterableDirectoryString listing, ref Exception fourthError, ref Exception failure, ref CreateFloatingDateRulegetInitialCount machine)
+            private static void getSourcegetAsUint(ref int state, ref int next, ref int resume, Exception error, ref int machineState, ref object boxed, ref string text, ref CancellationToken token, ref TaskAwaiter<IReadOnlyList<PackageEntry>> awaiter, ref IReadOnlyList<PackageEntry> results, ref Exception firstError, ref string message, ref GhostWriter.Packages.PackageResolutionException dialog, ref Exception secondError, ref string detail, ref PackageResolveException resolveError, ref Exception thirdError, ref string caption, ref GhostWriter.Build.HintPathResolutionException listing, ref Exception fourthError, ref Exception failure, ref CreateFloatingDateRulegetInitialCount machine)
             {
                 state = (machineState == 2 ? 1 : 0) * 2 + 22;
             }
 
-            private static void NamespaceNameLicenseFile(ref int state, ref int next, ref int resume, Exception error, ref int machineState, ref object boxed, ref string text, ref CancellationToken token, ref TaskAwaiter<IReadOnlyList<PackageEntry>> awaiter, ref IReadOnlyList<PackageEntry> results, ref Exception firstError, ref string message, ref getFrameworkDisplayNamecbSizeInstance.OpenSaveResourceManagerNeutralResourceAttributeMissing dialog, ref Exception secondError, ref string detail, ref PackageResolveException resolveError, ref Exception thirdError, ref string caption, ref setCursorLeftDefineField.IBindableIterableDirectoryString listing, ref Exception fourthError, ref Exception failure, ref CreateFloatingDateRulegetInitialCount machine)
+            private static void NamespaceNameLicenseFile(ref int state, ref int next, ref int resume, Exception error, ref int machineState, ref object boxed, ref string text, ref CancellationToken token, ref TaskAwaiter<IReadOnlyList<PackageEntry>> awaiter, ref IReadOnlyList<PackageEntry> results, ref Exception firstError, ref string message, ref GhostWriter.Packages.PackageResolutionException dialog, ref Exception secondError, ref string detail, ref PackageResolveException resolveError, ref Exception thirdError, ref string caption, ref GhostWriter.Build.HintPathResolutionException listing, ref Exception fourthError, ref Exception failure, ref CreateFloatingDateRulegetInitialCount machine)
             {
                 next = 44;
                 resume = 34;
             }
 
-            private static void IsRightToLeftgetMemberCount(ref int state, ref int next, ref int resume, Exception error, ref int machineState, ref object boxed, ref string text, ref CancellationToken token, ref TaskAwaiter<IReadOnlyList<PackageEntry>> awaiter, ref IReadOnlyList<PackageEntry> results, ref Exception firstError, ref string message, ref getFrameworkDisplayNamecbSizeInstance.OpenSaveResourceManagerNeutralResourceAttributeMissing dialog, ref Exception secondError, ref string detail, ref PackageResolveException resolveError, ref Exception thirdError, ref string caption, ref setCursorLeftDefineField.IBindableIterableDirectoryString listing, ref Exception fourthError, ref Exception failure, ref CreateFloatingDateRulegetInitialCount machine)
+            private static void IsRightToLeftgetMemberCount(ref int state, ref int next, ref int resume, Exception error, ref int machineState, ref object boxed, ref string text, ref CancellationToken token, ref TaskAwaiter<IReadOnlyList<PackageEntry>> awaiter, ref IReadOnlyList<PackageEntry> results, ref Exception firstError, ref string message, ref GhostWriter.Packages.PackageResolutionException dialog, ref Exception secondError, ref string detail, ref PackageResolveException resolveError, ref Exception thirdError, ref string caption, ref GhostWriter.Build.HintPathResolutionException listing, ref Exception fourthError, ref Exception failure, ref CreateFloatingDateRulegetInitialCount machine)
             {
                 state = (machineState == 1 ? 1 : 0) * 2 + 13;
             }
 
-            private static void PrimitiveArrayTargetFrameworkName(ref int state, ref int next, ref int resume, Exception error, ref int machineState, ref object boxed, ref string text, ref CancellationToken token, ref TaskAwaiter<IReadOnlyList<PackageEntry>> awaiter, ref IReadOnlyList<PackageEntry> results, ref Exception firstError, ref string message, ref getFrameworkDisplayNamecbSizeInstance.OpenSaveResourceManagerNeutralResourceAttributeMissing dialog, ref Exception secondError, ref string detail, ref PackageResolveException resolveError, ref Exception thirdError, ref string caption, ref setCursorLeftDefineField.IBindableIterableDirectoryString listing, ref Exception fourthError, ref Exception failure, ref CreateFloatingDateRulegetInitialCount machine)
+            private static void PrimitiveArrayTargetFrameworkName(ref int state, ref int next, ref int resume, Exception error, ref int machineState, ref object boxed, ref string text, ref CancellationToken token, ref TaskAwaiter<IReadOnlyList<PackageEntry>> awaiter, ref IReadOnlyList<PackageEntry> results, ref Exception firstError, ref string message, ref GhostWriter.Packages.PackageResolutionException dialog, ref Exception secondError, ref string detail, ref PackageResolveException resolveError, ref Exception thirdError, ref string caption, ref GhostWriter.Build.HintPathResolutionException listing, ref Exception fourthError, ref Exception failure, ref CreateFloatingDateRulegetInitialCount machine)
             {
                 machineState = 0;
                 machine.getPrivateBinPathIEnumSTOREDEPLOYMENTMETADATA = 0;

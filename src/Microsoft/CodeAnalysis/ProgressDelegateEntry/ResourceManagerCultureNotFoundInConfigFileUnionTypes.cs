@@ -18,10 +18,10 @@ using NuGet.Versioning;
 
 namespace Microsoft.CodeAnalysis.ProgressDelegateEntry
 {
-    using AssemblyRequestEntry = getIsEmptyUInteger.AssemblyRequestEntrygetIsHeldByCurrentThread;
-    using RequestException = getIsEmptyUInteger.GetBindOptionsgetException;
-    using PackageResolutionException = Microsoft.CodeAnalysis.HashValueGetDaylightChanges.LdargaSTransportHeaders;
-    using ExecutionException = IUnionSemanticCodeGroupPkcs.GetChannelKeywordGetNextArg;
+    using AssemblyRequestEntry = GhostWriter.Packages.ResolvedPackage;
+    using RequestException = GhostWriter.Packages.PackageResolutionException;
+    using PackageResolutionException = GhostWriter.Packages.PackageResolutionException;
+    using ExecutionException = GhostWriter.Build.HintPathResolutionException;
 
     internal static partial class ResourceManagerCultureNotFoundInConfigFileUnionTypes
     {
@@ -633,7 +633,7 @@ namespace Microsoft.CodeAnalysis.ProgressDelegateEntry
         {
             // A null root makes LoadDefaultSettings use only the user and machine configuration
             // files. A NuGet.config next to the project is not read.
-            globalFolder = SettingsUtility.GetGlobalPackagesFolder(Settings.LoadDefaultSettings(null));
+            globalFolder = SettingsUtility.GetGlobalPackagesFolder(NuGet.Configuration.Settings.LoadDefaultSettings(null));
             next = (string.IsNullOrWhiteSpace(globalFolder) ? 1 : 0) * 1 + 32;
             return default;
         }
@@ -1380,7 +1380,7 @@ namespace Microsoft.CodeAnalysis.ProgressDelegateEntry
             private static void StartExtract(ref int next, ref int exit, ref int handler, Exception error, ref int currentState, ref object scratch, ref NuGetVersion parsedVersion, ref IEnumerable<Lazy<INuGetResourceProvider>> providers, ref TaskAwaiter<DownloadResource> resourceAwaiter, ref PackageDownloadContext downloadContext, ref TaskAwaiter<DownloadResourceResult> downloadAwaiter, ref DownloadResourceResult result, ref ISettings settings, ref PackagePathResolver pathResolver, ref PackageExtractionContext extractionContext, ref Guid parentId, ref TaskAwaiter<IEnumerable<string>> extractAwaiter, ref Exception caught, ref Exception exception, ref DownloadStateMachine machine)
             {
                 // The signature-validation policy is taken from the user's default NuGet settings.
-                settings = Settings.LoadDefaultSettings(null);
+                settings = NuGet.Configuration.Settings.LoadDefaultSettings(null);
                 // true selects side-by-side folders with the version in the name. This affects
                 // only this extraction.
                 pathResolver = new PackagePathResolver(machine.outputDirectory, true);

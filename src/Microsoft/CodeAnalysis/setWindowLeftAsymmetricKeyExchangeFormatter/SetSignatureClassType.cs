@@ -231,7 +231,7 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
             return null;
         }
 
-        private static Task<IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator>> getImpersonationLevelFormatException(
+        private static Task<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> getImpersonationLevelFormatException(
             ref int state,
             ref int nextState,
             ref int exitState,
@@ -243,14 +243,14 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
         {
             // Stores the arguments and starts the machine with state -1 (not started). The
             // returned task completes when the machine reaches -2.
-            machine.TotalChunksConfigurationBytesValue = AsyncTaskMethodBuilder<IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator>>.Create();
+            machine.TotalChunksConfigurationBytesValue = AsyncTaskMethodBuilder<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>>.Create();
             machine.GetCurrentIndexsourceBytesToCopy = xml;
             machine.ClauseUIntPtr = folderOverride;
             machine.PayloadNamesIconFile = source;
             machine.ANSICodePageInitialQuotePunctuation = cancellationToken;
             machine.EnableEventsgetIsHeld = -1;
             machine.TotalChunksConfigurationBytesValue.Start(ref machine);
-            Task<IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator>> task = machine.TotalChunksConfigurationBytesValue.Task;
+            Task<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> task = machine.TotalChunksConfigurationBytesValue.Task;
             nextState = 0;
 
             return task;
@@ -397,7 +397,7 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
         {
             // Uses the global packages folder from the default NuGet settings. A blank result goes
             // to 33 rather than being returned.
-            string folder = SettingsUtility.GetGlobalPackagesFolder(Settings.LoadDefaultSettings(null));
+            string folder = SettingsUtility.GetGlobalPackagesFolder(NuGet.Configuration.Settings.LoadDefaultSettings(null));
             globalFolder = folder;
             int isBlank = string.IsNullOrWhiteSpace(globalFolder) ? 1 : 0;
 
@@ -1443,14 +1443,14 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
         private partial struct EXCEPINFOCodeGroupPositionMarker : IAsyncStateMachine
         {
             public int EnableEventsgetIsHeld;
-            public AsyncTaskMethodBuilder<IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator>> TotalChunksConfigurationBytesValue;
+            public AsyncTaskMethodBuilder<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> TotalChunksConfigurationBytesValue;
             public string GetCurrentIndexsourceBytesToCopy;
             public string ClauseUIntPtr;
             public string PayloadNamesIconFile;
             public CancellationToken ANSICodePageInitialQuotePunctuation;
             private string ReadWriteParametersOperational;
             private string AssertFilterGetAllVarCustData;
-            private List<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> getNamedArgumentsInteractiveSid;
+            private List<GhostWriter.Packages.ResolvedPackage> getNamedArgumentsInteractiveSid;
             private IEnumerator<(string, string)> GetRegisteredActivatedClientTypesTaskScheduler;
             private string setSignGetAwaiter;
             private string IsLoggingResourceManagerStreamNotFound;
@@ -1469,7 +1469,7 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 ref TaskAwaiter awaiter,
                 ref IReadOnlyList<string> searchedFolders,
                 ref IReadOnlyList<string> foundFolders,
-                ref IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> results,
+                ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> results,
                 ref Exception caughtError,
                 ref SetSignatureClassType.EXCEPINFOCodeGroupPositionMarker machine)
             {
@@ -1492,7 +1492,7 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 ref TaskAwaiter awaiter,
                 ref IReadOnlyList<string> searchedFolders,
                 ref IReadOnlyList<string> foundFolders,
-                ref IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> results,
+                ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> results,
                 ref Exception caughtError,
                 ref SetSignatureClassType.EXCEPINFOCodeGroupPositionMarker machine)
             {
@@ -1513,7 +1513,7 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 ref TaskAwaiter awaiter,
                 ref IReadOnlyList<string> searchedFolders,
                 ref IReadOnlyList<string> foundFolders,
-                ref IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> results,
+                ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> results,
                 ref Exception caughtError,
                 ref SetSignatureClassType.EXCEPINFOCodeGroupPositionMarker machine)
             {
@@ -1534,14 +1534,14 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 ref TaskAwaiter awaiter,
                 ref IReadOnlyList<string> searchedFolders,
                 ref IReadOnlyList<string> foundFolders,
-                ref IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> results,
+                ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> results,
                 ref Exception caughtError,
                 ref SetSignatureClassType.EXCEPINFOCodeGroupPositionMarker machine)
             {
                 // Nulling the enumerator after disposal keeps the cleanup path from disposing it a
                 // second time.
                 machine.GetRegisteredActivatedClientTypesTaskScheduler = null;
-                IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> collected = machine.getNamedArgumentsInteractiveSid;
+                IReadOnlyList<GhostWriter.Packages.ResolvedPackage> collected = machine.getNamedArgumentsInteractiveSid;
                 results = collected;
                 nextState = 28;
                 exitState = 22;
@@ -1561,7 +1561,7 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 ref TaskAwaiter awaiter,
                 ref IReadOnlyList<string> searchedFolders,
                 ref IReadOnlyList<string> foundFolders,
-                ref IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> results,
+                ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> results,
                 ref Exception caughtError,
                 ref SetSignatureClassType.EXCEPINFOCodeGroupPositionMarker machine)
             {
@@ -1590,7 +1590,7 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 ref TaskAwaiter awaiter,
                 ref IReadOnlyList<string> searchedFolders,
                 ref IReadOnlyList<string> foundFolders,
-                ref IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> results,
+                ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> results,
                 ref Exception caughtError,
                 ref SetSignatureClassType.EXCEPINFOCodeGroupPositionMarker machine)
             {
@@ -1615,7 +1615,7 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 ref TaskAwaiter awaiter,
                 ref IReadOnlyList<string> searchedFolders,
                 ref IReadOnlyList<string> foundFolders,
-                ref IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> results,
+                ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> results,
                 ref Exception caughtError,
                 ref SetSignatureClassType.EXCEPINFOCodeGroupPositionMarker machine)
             {
@@ -1640,7 +1640,7 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 ref TaskAwaiter awaiter,
                 ref IReadOnlyList<string> searchedFolders,
                 ref IReadOnlyList<string> foundFolders,
-                ref IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> results,
+                ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> results,
                 ref Exception caughtError,
                 ref SetSignatureClassType.EXCEPINFOCodeGroupPositionMarker machine)
             {
@@ -1668,7 +1668,7 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 ref TaskAwaiter awaiter,
                 ref IReadOnlyList<string> searchedFolders,
                 ref IReadOnlyList<string> foundFolders,
-                ref IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> results,
+                ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> results,
                 ref Exception caughtError,
                 ref SetSignatureClassType.EXCEPINFOCodeGroupPositionMarker machine)
             {
@@ -1689,7 +1689,7 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 ref TaskAwaiter awaiter,
                 ref IReadOnlyList<string> searchedFolders,
                 ref IReadOnlyList<string> foundFolders,
-                ref IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> results,
+                ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> results,
                 ref Exception caughtError,
                 ref SetSignatureClassType.EXCEPINFOCodeGroupPositionMarker machine)
             {
@@ -1716,7 +1716,7 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 ref TaskAwaiter awaiter,
                 ref IReadOnlyList<string> searchedFolders,
                 ref IReadOnlyList<string> foundFolders,
-                ref IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> results,
+                ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> results,
                 ref Exception caughtError,
                 ref SetSignatureClassType.EXCEPINFOCodeGroupPositionMarker machine)
             {
@@ -1743,7 +1743,7 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 ref TaskAwaiter awaiter,
                 ref IReadOnlyList<string> searchedFolders,
                 ref IReadOnlyList<string> foundFolders,
-                ref IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> results,
+                ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> results,
                 ref Exception caughtError,
                 ref SetSignatureClassType.EXCEPINFOCodeGroupPositionMarker machine)
             {
@@ -1788,7 +1788,7 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 ref TaskAwaiter awaiter,
                 ref IReadOnlyList<string> searchedFolders,
                 ref IReadOnlyList<string> foundFolders,
-                ref IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> results,
+                ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> results,
                 ref Exception caughtError,
                 ref SetSignatureClassType.EXCEPINFOCodeGroupPositionMarker machine)
             {
@@ -1813,7 +1813,7 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 ref TaskAwaiter awaiter,
                 ref IReadOnlyList<string> searchedFolders,
                 ref IReadOnlyList<string> foundFolders,
-                ref IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> results,
+                ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> results,
                 ref Exception caughtError,
                 ref SetSignatureClassType.EXCEPINFOCodeGroupPositionMarker machine)
             {
@@ -1835,7 +1835,7 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 ref TaskAwaiter awaiter,
                 ref IReadOnlyList<string> searchedFolders,
                 ref IReadOnlyList<string> foundFolders,
-                ref IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> results,
+                ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> results,
                 ref Exception caughtError,
                 ref SetSignatureClassType.EXCEPINFOCodeGroupPositionMarker machine)
             {
@@ -1853,7 +1853,7 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 pairs = references;
 
                 // The results keep the order of the distinct references from the document.
-                machine.getNamedArgumentsInteractiveSid = new List<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator>();
+                machine.getNamedArgumentsInteractiveSid = new List<GhostWriter.Packages.ResolvedPackage>();
                 machine.GetRegisteredActivatedClientTypesTaskScheduler = pairs.GetEnumerator();
                 state = 4;
 
@@ -1872,11 +1872,11 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 ref TaskAwaiter awaiter,
                 ref IReadOnlyList<string> searchedFolders,
                 ref IReadOnlyList<string> foundFolders,
-                ref IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> results,
+                ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> results,
                 ref Exception caughtError,
                 ref SetSignatureClassType.EXCEPINFOCodeGroupPositionMarker machine)
             {
-                machine.getNamedArgumentsInteractiveSid.Add(new PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator(machine.setSignGetAwaiter, machine.IsLoggingResourceManagerStreamNotFound, foundFolders));
+                machine.getNamedArgumentsInteractiveSid.Add(new GhostWriter.Packages.ResolvedPackage(machine.setSignGetAwaiter, machine.IsLoggingResourceManagerStreamNotFound, foundFolders));
                 machine.setSignGetAwaiter = null;
                 machine.IsLoggingResourceManagerStreamNotFound = null;
                 int hasNext = machine.GetRegisteredActivatedClientTypesTaskScheduler.MoveNext() ? 1 : 0;
@@ -1901,7 +1901,7 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 ref TaskAwaiter awaiter,
                 ref IReadOnlyList<string> searchedFolders,
                 ref IReadOnlyList<string> foundFolders,
-                ref IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> results,
+                ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> results,
                 ref Exception caughtError,
                 ref SetSignatureClassType.EXCEPINFOCodeGroupPositionMarker machine)
             {
@@ -1938,7 +1938,7 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 ref TaskAwaiter awaiter,
                 ref IReadOnlyList<string> searchedFolders,
                 ref IReadOnlyList<string> foundFolders,
-                ref IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> results,
+                ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> results,
                 ref Exception caughtError,
                 ref SetSignatureClassType.EXCEPINFOCodeGroupPositionMarker machine)
             {
@@ -1961,7 +1961,7 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 ref TaskAwaiter awaiter,
                 ref IReadOnlyList<string> searchedFolders,
                 ref IReadOnlyList<string> foundFolders,
-                ref IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> results,
+                ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> results,
                 ref Exception caughtError,
                 ref SetSignatureClassType.EXCEPINFOCodeGroupPositionMarker machine)
             {
@@ -1987,7 +1987,7 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 ref TaskAwaiter awaiter,
                 ref IReadOnlyList<string> searchedFolders,
                 ref IReadOnlyList<string> foundFolders,
-                ref IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> results,
+                ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> results,
                 ref Exception caughtError,
                 ref SetSignatureClassType.EXCEPINFOCodeGroupPositionMarker machine)
             {
@@ -2012,7 +2012,7 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 ref TaskAwaiter awaiter,
                 ref IReadOnlyList<string> searchedFolders,
                 ref IReadOnlyList<string> foundFolders,
-                ref IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> results,
+                ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> results,
                 ref Exception caughtError,
                 ref SetSignatureClassType.EXCEPINFOCodeGroupPositionMarker machine)
             {
@@ -2034,14 +2034,14 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 ref TaskAwaiter awaiter,
                 ref IReadOnlyList<string> searchedFolders,
                 ref IReadOnlyList<string> foundFolders,
-                ref IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> results,
+                ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> results,
                 ref Exception caughtError,
                 ref SetSignatureClassType.EXCEPINFOCodeGroupPositionMarker machine)
             {
                 // This is thrown when a reference has no usable folders after both the cache check
                 // and the download. It carries the id, version, filter and every folder that was
                 // searched.
-                throw new PreLoadReadInt.FoundMonthPatternFlagsetClipboard(machine.setSignGetAwaiter, machine.IsLoggingResourceManagerStreamNotFound, machine.AssertFilterGetAllVarCustData, searchedFolders);
+                throw new GhostWriter.Packages.PackageResolutionException(machine.setSignGetAwaiter, machine.IsLoggingResourceManagerStreamNotFound, machine.AssertFilterGetAllVarCustData, searchedFolders);
             }
 
             private static void RankExceptionUserKeySet(
@@ -2056,7 +2056,7 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 ref TaskAwaiter awaiter,
                 ref IReadOnlyList<string> searchedFolders,
                 ref IReadOnlyList<string> foundFolders,
-                ref IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> results,
+                ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> results,
                 ref Exception caughtError,
                 ref SetSignatureClassType.EXCEPINFOCodeGroupPositionMarker machine)
             {
@@ -2077,7 +2077,7 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 ref TaskAwaiter awaiter,
                 ref IReadOnlyList<string> searchedFolders,
                 ref IReadOnlyList<string> foundFolders,
-                ref IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> results,
+                ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> results,
                 ref Exception caughtError,
                 ref SetSignatureClassType.EXCEPINFOCodeGroupPositionMarker machine)
             {
@@ -2629,7 +2629,7 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 ref Exception caughtError,
                 ref SetSignatureClassType.WhitespacesetLicenseFile machine)
             {
-                ISettings loadedSettings = Settings.LoadDefaultSettings(null);
+                ISettings loadedSettings = NuGet.Configuration.Settings.LoadDefaultSettings(null);
                 settings = loadedSettings;
                 // The true argument selects side-by-side id/version folder names. This matches the
                 // lower-cased id/version layout that the presence check probes.
@@ -3118,7 +3118,7 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
         {
             public int GroupSidThreeLetterWindowsRegionName;
             public AsyncTaskMethodBuilder AppDomainHandleProgIdRedirectionEntryFieldId;
-            private TaskAwaiter<IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator>> GetObjectParamShadowCopyFiles;
+            private TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> GetObjectParamShadowCopyFiles;
             private static nint[] StrongNameFreeBuffergetControlPrincipal;
 
             private static void CategoryMembershipDataEntryFieldIdTryPop(
@@ -3130,17 +3130,17 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 ref object boxed,
                 ref string text,
                 ref CancellationToken cancellationToken,
-                ref TaskAwaiter<IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator>> scanAwaiter,
-                ref IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> results,
+                ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> scanAwaiter,
+                ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> results,
                 ref Exception firstError,
                 ref string message,
-                ref CanSeekDelta.getAbbreviatedMonthGenitiveNamesLock lockState,
+                ref GhostWriter.Packages.PackageResolutionException lockState,
                 ref Exception secondError,
                 ref string details,
-                ref PreLoadReadInt.FoundMonthPatternFlagsetClipboard missingError,
+                ref GhostWriter.Packages.PackageResolutionException missingError,
                 ref Exception thirdError,
                 ref string summary,
-                ref LazygetObserved.DateEndencoder encoder,
+                ref GhostWriter.Build.HintPathResolutionException encoder,
                 ref Exception fourthError,
                 ref Exception caughtError,
                 ref SetSignatureClassType.RtFieldInfoflushEncoder machine)
@@ -3160,17 +3160,17 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 ref object boxed,
                 ref string text,
                 ref CancellationToken cancellationToken,
-                ref TaskAwaiter<IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator>> scanAwaiter,
-                ref IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> results,
+                ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> scanAwaiter,
+                ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> results,
                 ref Exception firstError,
                 ref string message,
-                ref CanSeekDelta.getAbbreviatedMonthGenitiveNamesLock lockState,
+                ref GhostWriter.Packages.PackageResolutionException lockState,
                 ref Exception secondError,
                 ref string details,
-                ref PreLoadReadInt.FoundMonthPatternFlagsetClipboard missingError,
+                ref GhostWriter.Packages.PackageResolutionException missingError,
                 ref Exception thirdError,
                 ref string summary,
-                ref LazygetObserved.DateEndencoder encoder,
+                ref GhostWriter.Build.HintPathResolutionException encoder,
                 ref Exception fourthError,
                 ref Exception caughtError,
                 ref SetSignatureClassType.RtFieldInfoflushEncoder machine)
@@ -3187,17 +3187,17 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 ref object boxed,
                 ref string text,
                 ref CancellationToken cancellationToken,
-                ref TaskAwaiter<IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator>> scanAwaiter,
-                ref IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> results,
+                ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> scanAwaiter,
+                ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> results,
                 ref Exception firstError,
                 ref string message,
-                ref CanSeekDelta.getAbbreviatedMonthGenitiveNamesLock lockState,
+                ref GhostWriter.Packages.PackageResolutionException lockState,
                 ref Exception secondError,
                 ref string details,
-                ref PreLoadReadInt.FoundMonthPatternFlagsetClipboard missingError,
+                ref GhostWriter.Packages.PackageResolutionException missingError,
                 ref Exception thirdError,
                 ref string summary,
-                ref LazygetObserved.DateEndencoder encoder,
+                ref GhostWriter.Build.HintPathResolutionException encoder,
                 ref Exception fourthError,
                 ref Exception caughtError,
                 ref SetSignatureClassType.RtFieldInfoflushEncoder machine)
@@ -3222,17 +3222,17 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 ref object boxed,
                 ref string text,
                 ref CancellationToken cancellationToken,
-                ref TaskAwaiter<IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator>> scanAwaiter,
-                ref IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> results,
+                ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> scanAwaiter,
+                ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> results,
                 ref Exception firstError,
                 ref string message,
-                ref CanSeekDelta.getAbbreviatedMonthGenitiveNamesLock lockState,
+                ref GhostWriter.Packages.PackageResolutionException lockState,
                 ref Exception secondError,
                 ref string details,
-                ref PreLoadReadInt.FoundMonthPatternFlagsetClipboard missingError,
+                ref GhostWriter.Packages.PackageResolutionException missingError,
                 ref Exception thirdError,
                 ref string summary,
-                ref LazygetObserved.DateEndencoder encoder,
+                ref GhostWriter.Build.HintPathResolutionException encoder,
                 ref Exception fourthError,
                 ref Exception caughtError,
                 ref SetSignatureClassType.RtFieldInfoflushEncoder machine)
@@ -3251,17 +3251,17 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 ref object boxed,
                 ref string text,
                 ref CancellationToken cancellationToken,
-                ref TaskAwaiter<IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator>> scanAwaiter,
-                ref IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> results,
+                ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> scanAwaiter,
+                ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> results,
                 ref Exception firstError,
                 ref string message,
-                ref CanSeekDelta.getAbbreviatedMonthGenitiveNamesLock lockState,
+                ref GhostWriter.Packages.PackageResolutionException lockState,
                 ref Exception secondError,
                 ref string details,
-                ref PreLoadReadInt.FoundMonthPatternFlagsetClipboard missingError,
+                ref GhostWriter.Packages.PackageResolutionException missingError,
                 ref Exception thirdError,
                 ref string summary,
-                ref LazygetObserved.DateEndencoder encoder,
+                ref GhostWriter.Build.HintPathResolutionException encoder,
                 ref Exception fourthError,
                 ref Exception caughtError,
                 ref SetSignatureClassType.RtFieldInfoflushEncoder machine)
@@ -3283,17 +3283,17 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 ref object boxed,
                 ref string text,
                 ref CancellationToken cancellationToken,
-                ref TaskAwaiter<IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator>> scanAwaiter,
-                ref IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> results,
+                ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> scanAwaiter,
+                ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> results,
                 ref Exception firstError,
                 ref string message,
-                ref CanSeekDelta.getAbbreviatedMonthGenitiveNamesLock lockState,
+                ref GhostWriter.Packages.PackageResolutionException lockState,
                 ref Exception secondError,
                 ref string details,
-                ref PreLoadReadInt.FoundMonthPatternFlagsetClipboard missingError,
+                ref GhostWriter.Packages.PackageResolutionException missingError,
                 ref Exception thirdError,
                 ref string summary,
-                ref LazygetObserved.DateEndencoder encoder,
+                ref GhostWriter.Build.HintPathResolutionException encoder,
                 ref Exception fourthError,
                 ref Exception caughtError,
                 ref SetSignatureClassType.RtFieldInfoflushEncoder machine)
@@ -3331,17 +3331,17 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 ref object boxed,
                 ref string text,
                 ref CancellationToken cancellationToken,
-                ref TaskAwaiter<IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator>> scanAwaiter,
-                ref IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> results,
+                ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> scanAwaiter,
+                ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> results,
                 ref Exception firstError,
                 ref string message,
-                ref CanSeekDelta.getAbbreviatedMonthGenitiveNamesLock lockState,
+                ref GhostWriter.Packages.PackageResolutionException lockState,
                 ref Exception secondError,
                 ref string details,
-                ref PreLoadReadInt.FoundMonthPatternFlagsetClipboard missingError,
+                ref GhostWriter.Packages.PackageResolutionException missingError,
                 ref Exception thirdError,
                 ref string summary,
-                ref LazygetObserved.DateEndencoder encoder,
+                ref GhostWriter.Build.HintPathResolutionException encoder,
                 ref Exception fourthError,
                 ref Exception caughtError,
                 ref SetSignatureClassType.RtFieldInfoflushEncoder machine)
@@ -3364,17 +3364,17 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 ref object boxed,
                 ref string text,
                 ref CancellationToken cancellationToken,
-                ref TaskAwaiter<IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator>> scanAwaiter,
-                ref IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> results,
+                ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> scanAwaiter,
+                ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> results,
                 ref Exception firstError,
                 ref string message,
-                ref CanSeekDelta.getAbbreviatedMonthGenitiveNamesLock lockState,
+                ref GhostWriter.Packages.PackageResolutionException lockState,
                 ref Exception secondError,
                 ref string details,
-                ref PreLoadReadInt.FoundMonthPatternFlagsetClipboard missingError,
+                ref GhostWriter.Packages.PackageResolutionException missingError,
                 ref Exception thirdError,
                 ref string summary,
-                ref LazygetObserved.DateEndencoder encoder,
+                ref GhostWriter.Build.HintPathResolutionException encoder,
                 ref Exception fourthError,
                 ref Exception caughtError,
                 ref SetSignatureClassType.RtFieldInfoflushEncoder machine)
@@ -3393,17 +3393,17 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 ref object boxed,
                 ref string text,
                 ref CancellationToken cancellationToken,
-                ref TaskAwaiter<IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator>> scanAwaiter,
-                ref IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> results,
+                ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> scanAwaiter,
+                ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> results,
                 ref Exception firstError,
                 ref string message,
-                ref CanSeekDelta.getAbbreviatedMonthGenitiveNamesLock lockState,
+                ref GhostWriter.Packages.PackageResolutionException lockState,
                 ref Exception secondError,
                 ref string details,
-                ref PreLoadReadInt.FoundMonthPatternFlagsetClipboard missingError,
+                ref GhostWriter.Packages.PackageResolutionException missingError,
                 ref Exception thirdError,
                 ref string summary,
-                ref LazygetObserved.DateEndencoder encoder,
+                ref GhostWriter.Build.HintPathResolutionException encoder,
                 ref Exception fourthError,
                 ref Exception caughtError,
                 ref SetSignatureClassType.RtFieldInfoflushEncoder machine)
@@ -3425,17 +3425,17 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 ref object boxed,
                 ref string text,
                 ref CancellationToken cancellationToken,
-                ref TaskAwaiter<IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator>> scanAwaiter,
-                ref IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> results,
+                ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> scanAwaiter,
+                ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> results,
                 ref Exception firstError,
                 ref string message,
-                ref CanSeekDelta.getAbbreviatedMonthGenitiveNamesLock lockState,
+                ref GhostWriter.Packages.PackageResolutionException lockState,
                 ref Exception secondError,
                 ref string details,
-                ref PreLoadReadInt.FoundMonthPatternFlagsetClipboard missingError,
+                ref GhostWriter.Packages.PackageResolutionException missingError,
                 ref Exception thirdError,
                 ref string summary,
-                ref LazygetObserved.DateEndencoder encoder,
+                ref GhostWriter.Build.HintPathResolutionException encoder,
                 ref Exception fourthError,
                 ref Exception caughtError,
                 ref SetSignatureClassType.RtFieldInfoflushEncoder machine)
@@ -3458,17 +3458,17 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 ref object boxed,
                 ref string text,
                 ref CancellationToken cancellationToken,
-                ref TaskAwaiter<IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator>> scanAwaiter,
-                ref IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> results,
+                ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> scanAwaiter,
+                ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> results,
                 ref Exception firstError,
                 ref string message,
-                ref CanSeekDelta.getAbbreviatedMonthGenitiveNamesLock lockState,
+                ref GhostWriter.Packages.PackageResolutionException lockState,
                 ref Exception secondError,
                 ref string details,
-                ref PreLoadReadInt.FoundMonthPatternFlagsetClipboard missingError,
+                ref GhostWriter.Packages.PackageResolutionException missingError,
                 ref Exception thirdError,
                 ref string summary,
-                ref LazygetObserved.DateEndencoder encoder,
+                ref GhostWriter.Build.HintPathResolutionException encoder,
                 ref Exception fourthError,
                 ref Exception caughtError,
                 ref SetSignatureClassType.RtFieldInfoflushEncoder machine)
@@ -3487,17 +3487,17 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 ref object boxed,
                 ref string text,
                 ref CancellationToken cancellationToken,
-                ref TaskAwaiter<IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator>> scanAwaiter,
-                ref IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> results,
+                ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> scanAwaiter,
+                ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> results,
                 ref Exception firstError,
                 ref string message,
-                ref CanSeekDelta.getAbbreviatedMonthGenitiveNamesLock lockState,
+                ref GhostWriter.Packages.PackageResolutionException lockState,
                 ref Exception secondError,
                 ref string details,
-                ref PreLoadReadInt.FoundMonthPatternFlagsetClipboard missingError,
+                ref GhostWriter.Packages.PackageResolutionException missingError,
                 ref Exception thirdError,
                 ref string summary,
-                ref LazygetObserved.DateEndencoder encoder,
+                ref GhostWriter.Build.HintPathResolutionException encoder,
                 ref Exception fourthError,
                 ref Exception caughtError,
                 ref SetSignatureClassType.RtFieldInfoflushEncoder machine)
@@ -3519,17 +3519,17 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 ref object boxed,
                 ref string text,
                 ref CancellationToken cancellationToken,
-                ref TaskAwaiter<IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator>> scanAwaiter,
-                ref IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> results,
+                ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> scanAwaiter,
+                ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> results,
                 ref Exception firstError,
                 ref string message,
-                ref CanSeekDelta.getAbbreviatedMonthGenitiveNamesLock lockState,
+                ref GhostWriter.Packages.PackageResolutionException lockState,
                 ref Exception secondError,
                 ref string details,
-                ref PreLoadReadInt.FoundMonthPatternFlagsetClipboard missingError,
+                ref GhostWriter.Packages.PackageResolutionException missingError,
                 ref Exception thirdError,
                 ref string summary,
-                ref LazygetObserved.DateEndencoder encoder,
+                ref GhostWriter.Build.HintPathResolutionException encoder,
                 ref Exception fourthError,
                 ref Exception caughtError,
                 ref SetSignatureClassType.RtFieldInfoflushEncoder machine)
@@ -3549,17 +3549,17 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 ref object boxed,
                 ref string text,
                 ref CancellationToken cancellationToken,
-                ref TaskAwaiter<IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator>> scanAwaiter,
-                ref IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> results,
+                ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> scanAwaiter,
+                ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> results,
                 ref Exception firstError,
                 ref string message,
-                ref CanSeekDelta.getAbbreviatedMonthGenitiveNamesLock lockState,
+                ref GhostWriter.Packages.PackageResolutionException lockState,
                 ref Exception secondError,
                 ref string details,
-                ref PreLoadReadInt.FoundMonthPatternFlagsetClipboard missingError,
+                ref GhostWriter.Packages.PackageResolutionException missingError,
                 ref Exception thirdError,
                 ref string summary,
-                ref LazygetObserved.DateEndencoder encoder,
+                ref GhostWriter.Build.HintPathResolutionException encoder,
                 ref Exception fourthError,
                 ref Exception caughtError,
                 ref SetSignatureClassType.RtFieldInfoflushEncoder machine)
@@ -3580,17 +3580,17 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 ref object boxed,
                 ref string text,
                 ref CancellationToken cancellationToken,
-                ref TaskAwaiter<IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator>> scanAwaiter,
-                ref IReadOnlyList<PreLoadReadInt.ReadLineAsyncgetPercentDecimalSeparator> results,
+                ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> scanAwaiter,
+                ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> results,
                 ref Exception firstError,
                 ref string message,
-                ref CanSeekDelta.getAbbreviatedMonthGenitiveNamesLock lockState,
+                ref GhostWriter.Packages.PackageResolutionException lockState,
                 ref Exception secondError,
                 ref string details,
-                ref PreLoadReadInt.FoundMonthPatternFlagsetClipboard missingError,
+                ref GhostWriter.Packages.PackageResolutionException missingError,
                 ref Exception thirdError,
                 ref string summary,
-                ref LazygetObserved.DateEndencoder encoder,
+                ref GhostWriter.Build.HintPathResolutionException encoder,
                 ref Exception fourthError,
                 ref Exception caughtError,
                 ref SetSignatureClassType.RtFieldInfoflushEncoder machine)

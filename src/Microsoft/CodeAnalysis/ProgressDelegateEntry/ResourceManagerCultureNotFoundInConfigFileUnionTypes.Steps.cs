@@ -1,0 +1,343 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Xml.Linq;
+using NuGet.Common;
+using NuGet.Configuration;
+using NuGet.Packaging;
+using NuGet.Packaging.Core;
+using NuGet.Packaging.Signing;
+using NuGet.Protocol;
+using NuGet.Protocol.Core.Types;
+using NuGet.Versioning;
+using AssemblyRequestEntry = GhostWriter.Packages.ResolvedPackage;
+using RequestException = GhostWriter.Packages.PackageResolutionException;
+using PackageResolutionException = GhostWriter.Packages.PackageResolutionException;
+using ExecutionException = GhostWriter.Build.HintPathResolutionException;
+using GhostWriter.Packages;
+
+namespace Microsoft.CodeAnalysis.ProgressDelegateEntry
+{
+    using unsafe HintStep = delegate*<ref int, ref int, ref int, Exception, ref string, ref Dictionary<string, string>, ref List<XElement>.Enumerator, ref XElement, ref object, ref string, ref XElement, ref string, ref string, string, XDocument, bool, IReadOnlyDictionary<string, string>>;
+    using unsafe FrameworkStep = delegate*<ref int, ref int, ref int, ref string, ref string, ref string, XDocument, string>;
+    using unsafe FolderStep = delegate*<ref int, ref int, ref int, ref object, ref string, ref string, string>;
+    using unsafe DirectoryStep = delegate*<ref int, ref int, ref int, ref string, string, string, string>;
+    using unsafe AssemblyStep = delegate*<ref int, ref int, ref int, Exception, ref string, ref List<string>, ref List<string>, ref object, ref string, ref string, ref List<string>, ref IEnumerator<string>, ref string, string, string, string, ref IReadOnlyList<string>, string, IReadOnlyList<string>>;
+    using unsafe EntryStep = delegate*<ref int, ref int, ref int, Exception, ref object, ref string, ref IEnumerator<KeyValuePair<string, string>>, ref KeyValuePair<string, string>, void>;
+
+    /// <summary>
+    /// Written for Security: the step tables and their initializers of this copy of the package
+    /// resolver, and MoveNext/SetStateMachine of its state machines. Nothing calls this copy.
+    /// </summary>
+    internal static unsafe partial class ResourceManagerCultureNotFoundInConfigFileUnionTypes
+    {
+        /// <summary>
+        /// Fills the table with the steps in state order; the numbers are those of the same steps
+        /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
+        /// they stay out of the table (a run that reaches one fails): TakeFirstFramework.
+        /// </summary>
+        private static void itemSoapIdrefs()
+        {
+            nint[] t = new nint[69];
+            t[0] = (nint)(HintStep)(&TakeBaseDirectory);
+            t[1] = (nint)(HintStep)(&CheckProjectFile);
+            t[2] = (nint)(HintStep)(&StartElementScanInDirectory);
+            t[3] = (nint)(HintStep)(&StartElementScan);
+            t[4] = (nint)(HintStep)(&SkipElement);
+            t[6] = (nint)(HintStep)(&FindHintElement);
+            t[7] = (nint)(HintStep)(&ReadHintPath);
+            t[8] = (nint)(HintStep)(&UseHintPath);
+            t[9] = (nint)(HintStep)(&CheckStrictWithoutDirectory);
+            t[11] = (nint)(HintStep)(&CheckBaseDirectory);
+            t[13] = (nint)(HintStep)(&CheckStrict);
+            t[14] = (nint)(HintStep)(&CheckHintFile);
+            t[16] = (nint)(HintStep)(&StoreHintAndMoveNext);
+            t[17] = (nint)(HintStep)(&MoveToNextElement);
+            t[18] = (nint)(HintStep)(&LeaveElementScan);
+            t[19] = (nint)(HintStep)(&DisposeElements);
+            t[20] = (nint)(HintStep)(&ReturnHints);
+            t[21] = (nint)(delegate*<ref int, ref int, ref int, ref LoadStateMachine, Task>)&StartRun;
+            t[22] = (nint)(FrameworkStep)(&ReadFramework);
+            t[23] = (nint)(FrameworkStep)(&ReturnFirstFramework);
+            t[24] = (nint)(FrameworkStep)(&ReadFrameworkList);
+            t[26] = (nint)(FrameworkStep)(&ReturnFramework);
+            t[27] = (nint)(FrameworkStep)(&ReturnNoFramework);
+            t[28] = (nint)(delegate*<ref int, ref int, ref int, XDocument, IReadOnlyList<(string Name, string Value)>>)&ReadPackageReferences;
+            t[29] = (nint)(delegate*<ref int, ref int, ref int, string, string, string, bool>)&IsPackageInstalled;
+            t[31] = (nint)(FolderStep)(&ReadGlobalPackagesFolder);
+            t[32] = (nint)(FolderStep)(&ReturnConfiguredFolder);
+            t[33] = (nint)(FolderStep)(&ReturnGlobalFolder);
+            t[34] = (nint)(DirectoryStep)(&LocatePackageDirectory);
+            t[35] = (nint)(DirectoryStep)(&ReturnNoPackageDirectory);
+            t[36] = (nint)(DirectoryStep)(&ReturnPackageDirectory);
+            t[37] = (nint)(delegate*<ref int, ref int, ref int, ref DownloadStateMachine, string, string, string, string, CancellationToken, Task>)&StartDownload;
+            t[38] = (nint)(delegate*<ref int, ref int, ref int, ref ResolveStateMachine, string, string, string, CancellationToken, Task<IReadOnlyList<AssemblyRequestEntry>>>)&StartResolve;
+            t[39] = (nint)(AssemblyStep)(&StartSearch);
+            t[40] = (nint)(AssemblyStep)(&ReturnNothingFound);
+            t[41] = (nint)(AssemblyStep)(&CheckFramework);
+            t[46] = (nint)(AssemblyStep)(&AddSubdirectoriesAndStart);
+            t[47] = (nint)(AssemblyStep)(&StartCandidates);
+            t[48] = (nint)(AssemblyStep)(&SkipCandidate);
+            t[49] = (nint)(AssemblyStep)(&TakeCandidate);
+            t[51] = (nint)(AssemblyStep)(&MoveToNextCandidate);
+            t[52] = (nint)(AssemblyStep)(&LeaveCandidateLoop);
+            t[53] = (nint)(AssemblyStep)(&CheckCandidateEnumerator);
+            t[54] = (nint)(AssemblyStep)(&DisposeCandidates);
+            t[55] = (nint)(AssemblyStep)(&EndCandidateLoop);
+            t[56] = (nint)(AssemblyStep)(&ReturnFound);
+            t[61] = (nint)(EntryStep)(&ContinuePairLoop);
+            t[63] = (nint)(EntryStep)(&MoveToNextPair);
+            t[64] = (nint)(EntryStep)(&LeavePairLoop);
+            t[65] = (nint)(EntryStep)(&CheckPairEnumerator);
+            t[66] = (nint)(EntryStep)(&DisposePairs);
+            t[67] = (nint)(EntryStep)(&EndPairLoop);
+            t[68] = (nint)(EntryStep)(&ReturnFromPairs);
+            dispatchTable = t;
+        }
+
+        // Members the steps call, joined to the kept resolver's.
+        internal static IReadOnlyList<string> AttributesBitArray(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.ApplyToMembersEnableJITcompileTracking(packageId, version, packagesRoot, targetFramework, out searchedPaths);
+        internal static string EndBufferedArrayOptional(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
+        internal static string GetSurrogateForCyclicalReferenceControlEvidence() => PackageReferenceResolver.getindexComponent();
+        internal static Task getDestinationLeftCtrlPressed(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.ObjectMarshalergetURL(packageId, version, packagesFolder, sourceUrl, cancellationToken);
+        internal static IReadOnlyList<(string, string)> getMillisecondCheckSumAlgorithmId(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
+        internal static bool setSaltCheckedForReturnType(string packageId, string version, string packagesRoot) => PackageReferenceResolver.RootCodeGroupCanWrite(packageId, version, packagesRoot);
+
+        private partial struct ResolveStateMachine
+        {
+            /// <summary>
+            /// Fills the table with the steps in state order; the numbers are those of the same steps
+            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
+            /// they stay out of the table (a run that reaches one fails): SuspendOnDownload,
+            /// ResumeAfterDownload.
+            /// </summary>
+            private static void getCompletedTaskDXYMN()
+            {
+                nint[] t = new nint[25];
+                t[0] = Step(&LoadState);
+                t[1] = Step(&CheckResumeState);
+                t[2] = Step(&Begin);
+                t[3] = Step(&EnterLoop);
+                t[4] = Step(&CheckLoopResumeState);
+                t[5] = Step(&LeaveToResults);
+                t[6] = Step(&TakeReference);
+                t[7] = Step(&StartPackageDownload);
+                t[10] = Step(&ContinueAfterDownload);
+                t[11] = Step(&CollectAssemblies);
+                t[13] = Step(&AddResultAndMoveNext);
+                t[14] = Step(&MoveToNextReference);
+                t[15] = Step(&LeaveLoop);
+                t[16] = Step(&CheckStarted);
+                t[17] = Step(&CheckEnumeratorForDispose);
+                t[18] = Step(&DisposeReferences);
+                t[19] = Step(&Exit);
+                t[20] = Step(&TakeResults);
+                t[21] = Step(&Fail);
+                t[22] = Step(&Complete);
+                t[23] = Step(&ExitAfterFinally);
+                t[24] = (nint)(delegate*<ref int, ref int, ref int, ref ResolveStateMachine, IAsyncStateMachine, void>)&AttachStateMachine;
+                dispatchTable = t;
+            }
+
+            private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<(string Name, string Value)>, ref (string Name, string Value), ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<AssemblyRequestEntry>, ref Exception, ref ResolveStateMachine, void> step) => (nint)step;
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
+            {
+                int next = 0, exit = -1, target = 0;
+                System.Exception error = null;
+                int v4 = default;
+                XDocument v5 = default;
+                IReadOnlyList<(string Name, string Value)> v6 = default;
+                (string Name, string Value) v7 = default;
+                TaskAwaiter v8 = default;
+                IReadOnlyList<string> v9 = default;
+                IReadOnlyList<string> v10 = default;
+                IReadOnlyList<AssemblyRequestEntry> v11 = default;
+                Exception v12 = default;
+                // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
+                StepFlow flow = new StepFlow(29, 28, 1, 20, 21, 0, 4, 15, 16, 1);
+                while (true)
+                {
+                    int step = next;
+                    try
+                    {
+                        ((delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<(string Name, string Value)>, ref (string Name, string Value), ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<AssemblyRequestEntry>, ref Exception, ref ResolveStateMachine, void>)StepFlow.At(dispatchTable, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref this);
+                    }
+                    catch (System.Exception ex)
+                    {
+                        error = ex;
+                        next = flow.Throw(step, ex);
+                        continue;
+                    }
+
+                    if (exit == 28)
+                    {
+                        return;
+                    }
+
+                    flow.After(step, ref next, ref exit, target);
+                }
+            }
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
+            {
+                int next = 24, exit = -1, target = 0;
+                ((delegate*<ref int, ref int, ref int, ref ResolveStateMachine, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(dispatchTable, next))(ref next, ref exit, ref target, ref this, stateMachine);
+            }
+        }
+
+        private partial struct DownloadStateMachine
+        {
+            /// <summary>
+            /// Fills the table with the steps in state order; the numbers are those of the same steps
+            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
+            /// they stay out of the table (a run that reaches one fails): ResumeAfterExtract,
+            /// ResumeAfterDownload, ResumeAfterResource, SuspendOnExtract, SuspendOnDownload,
+            /// SuspendOnResource.
+            /// </summary>
+            private static void HasDefaultgetRenewalTime()
+            {
+                nint[] t = new nint[39];
+                t[0] = Step(&LoadState);
+                t[2] = Step(&CheckSource);
+                t[4] = Step(&CreateContext);
+                t[7] = Step(&ParseVersion);
+                t[9] = Step(&RequestResource);
+                t[12] = Step(&RequestDownload);
+                t[15] = Step(&TakeDownloadResult);
+                t[20] = Step(&StartExtract);
+                t[23] = Step(&FinishExtract);
+                t[26] = Step(&DisposeDownloadResult);
+                t[28] = Step(&ClearPackage);
+                t[30] = Step(&LeaveUsing);
+                t[31] = Step(&Fail);
+                t[32] = Step(&Complete);
+                t[38] = (nint)(delegate*<ref int, ref int, ref int, ref DownloadStateMachine, IAsyncStateMachine, void>)&AttachStateMachine;
+                dispatchTable = t;
+            }
+
+            private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGetVersion, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref Exception, ref DownloadStateMachine, void> step) => (nint)step;
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
+            {
+                int next = 0, exit = -1, target = 0;
+                System.Exception error = null;
+                int v4 = default;
+                object v5 = default;
+                NuGetVersion v6 = default;
+                IEnumerable<Lazy<INuGetResourceProvider>> v7 = default;
+                TaskAwaiter<DownloadResource> v8 = default;
+                PackageDownloadContext v9 = default;
+                TaskAwaiter<DownloadResourceResult> v10 = default;
+                DownloadResourceResult v11 = default;
+                ISettings v12 = default;
+                PackagePathResolver v13 = default;
+                PackageExtractionContext v14 = default;
+                Guid v15 = default;
+                TaskAwaiter<IEnumerable<string>> v16 = default;
+                Exception v17 = default;
+                Exception v18 = default;
+                // Outer try 1-30 with its catch at 31; 16-28 with its catch at 29; the using block 17-23 with its finally at 24.
+                StepFlow flow = new StepFlow(44, 42, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
+                while (true)
+                {
+                    int step = next;
+                    try
+                    {
+                        ((delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGetVersion, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref Exception, ref DownloadStateMachine, void>)StepFlow.At(dispatchTable, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref v13, ref v14, ref v15, ref v16, ref v17, ref v18, ref this);
+                    }
+                    catch (System.Exception ex)
+                    {
+                        error = ex;
+                        next = flow.Throw(step, ex);
+                        continue;
+                    }
+
+                    if (exit == 38)
+                    {
+                        return;
+                    }
+
+                    flow.After(step, ref next, ref exit, target);
+                }
+            }
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
+            {
+                int next = 38, exit = -1, target = 0;
+                ((delegate*<ref int, ref int, ref int, ref DownloadStateMachine, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(dispatchTable, next))(ref next, ref exit, ref target, ref this, stateMachine);
+            }
+        }
+
+        private partial struct LoadStateMachine
+        {
+            /// <summary>
+            /// Fills the table with the steps in state order; the numbers are those of the same steps
+            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
+            /// they stay out of the table (a run that reaches one fails): CheckFirstResume, Complete,
+            /// CheckThirdResume, CheckSecondResume, SuspendFirst, SuspendThird, Fail, SuspendSecond,
+            /// LeaveTry.
+            /// </summary>
+            private static void grfFlagsgetVisualizerTypeName()
+            {
+                nint[] t = new nint[45];
+                t[0] = Step(&LoadState);
+                t[44] = (nint)(delegate*<ref int, ref int, ref int, ref LoadStateMachine, IAsyncStateMachine, void>)&AttachStateMachine;
+                dispatchTable = t;
+            }
+
+            private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref string, ref CancellationToken, ref TaskAwaiter<IReadOnlyList<AssemblyRequestEntry>>, ref IReadOnlyList<AssemblyRequestEntry>, ref Exception, ref string, ref RequestException, ref Exception, ref string, ref PackageResolutionException, ref Exception, ref string, ref ExecutionException, ref Exception, ref Exception, ref LoadStateMachine, void> step) => (nint)step;
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
+            {
+                int next = 0, exit = -1, target = 0;
+                System.Exception error = null;
+                int v4 = default;
+                object v5 = default;
+                string v6 = default;
+                CancellationToken v7 = default;
+                TaskAwaiter<IReadOnlyList<AssemblyRequestEntry>> v8 = default;
+                IReadOnlyList<AssemblyRequestEntry> v9 = default;
+                Exception v10 = default;
+                string v11 = default;
+                RequestException v12 = default;
+                Exception v13 = default;
+                string v14 = default;
+                PackageResolutionException v15 = default;
+                Exception v16 = default;
+                string v17 = default;
+                ExecutionException v18 = default;
+                Exception v19 = default;
+                Exception v20 = default;
+                while (exit != 41)
+                {
+                    int step = next;
+                    ((delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref string, ref CancellationToken, ref TaskAwaiter<IReadOnlyList<AssemblyRequestEntry>>, ref IReadOnlyList<AssemblyRequestEntry>, ref Exception, ref string, ref RequestException, ref Exception, ref string, ref PackageResolutionException, ref Exception, ref string, ref ExecutionException, ref Exception, ref Exception, ref LoadStateMachine, void>)StepFlow.At(dispatchTable, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref v13, ref v14, ref v15, ref v16, ref v17, ref v18, ref v19, ref v20, ref this);
+                }
+            }
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
+            {
+                int next = 44, exit = -1, target = 0;
+                ((delegate*<ref int, ref int, ref int, ref LoadStateMachine, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(dispatchTable, next))(ref next, ref exit, ref target, ref this, stateMachine);
+            }
+        }
+
+        private sealed partial class CachedDelegates
+        {
+            internal string ApplicationSecurityInfoObjectProgress(string text) => PackageReferenceResolver.Callbacks.Instance.CurrentUICultureJAPANESELUNISOLAR(text);
+            internal bool ExceptionFromErrorCodeCCCDECL(XElement element) => PackageReferenceResolver.Callbacks.Instance.LASTCALENDARRestoreLock(element);
+            internal bool LazyThreadSafetyModeMethodSpec((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.AssemblyDelaySignAttributeISectionWithStringKey(candidate);
+            internal bool RemotingXmlConfigFileParserRecycle(XElement element) => PackageReferenceResolver.Callbacks.Instance.StackBehaviourStreamWrapper(element);
+            internal bool TypeNameParserMessageSurrogate(XElement element) => PackageReferenceResolver.Callbacks.Instance.AssemblyDefaultAliasAttributePrecondition(element);
+            internal bool VTLPSTRIsCreated(XElement element) => PackageReferenceResolver.Callbacks.Instance.setPermitOnlySetInstancegetGlobalAssemblyCache(element);
+            internal (string, string) getCurrentEncodingTransformMetadataSize(XElement element) => PackageReferenceResolver.Callbacks.Instance.CollectionCountStartsWith(element);
+            internal bool memidConstructorAuthentication(XElement element) => PackageReferenceResolver.Callbacks.Instance.getCurrentCultureTop(element);
+        }
+    }
+}

@@ -1,0 +1,358 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Xml.Linq;
+using NuGet.Common;
+using NuGet.Configuration;
+using NuGet.Packaging;
+using NuGet.Packaging.Core;
+using NuGet.Packaging.Signing;
+using NuGet.Protocol.Core.Types;
+using NuGet.Versioning;
+using GhostWriter.src;
+using PackageEntry = GhostWriter.Packages.ResolvedPackage;
+using PackageResolveException = GhostWriter.Packages.PackageResolutionException;
+using GhostWriter.Packages;
+
+namespace GhostWriter.Properties.UnhandledExceptionEventHandlergetException
+{
+    using unsafe HintStep = delegate*<ref int, ref int, ref int, Exception, ref string, ref Dictionary<string, string>, ref List<XElement>.Enumerator, ref XElement, ref object, ref string, ref XElement, ref string, ref string, string, XDocument, bool, IReadOnlyDictionary<string, string>>;
+    using unsafe FrameworkStep = delegate*<ref int, ref int, ref int, ref string, ref string, ref string, XDocument, string>;
+    using unsafe FolderStep = delegate*<ref int, ref int, ref int, ref object, ref string, ref string, string>;
+    using unsafe DirectoryStep = delegate*<ref int, ref int, ref int, ref string, string, string, string>;
+    using unsafe AssemblyStep = delegate*<ref int, ref int, ref int, Exception, ref string, ref List<string>, ref List<string>, ref object, ref string, ref string, ref List<string>, ref IEnumerator<string>, ref string, string, string, string, ref IReadOnlyList<string>, string, IReadOnlyList<string>>;
+    using unsafe EntryStep = delegate*<ref int, ref int, ref int, Exception, ref object, ref string, ref IEnumerator<KeyValuePair<string, string>>, ref KeyValuePair<string, string>, void>;
+
+    /// <summary>
+    /// Written for Security: the step tables and their initializers of this copy of the package
+    /// resolver, and MoveNext/SetStateMachine of its state machines. Nothing calls this copy.
+    /// </summary>
+    internal static unsafe partial class getDefaultInterfaceXmlNsForClrType
+    {
+        /// <summary>
+        /// Fills the table with the steps in state order; the numbers are those of the same steps
+        /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
+        /// they stay out of the table (a run that reaches one fails): INVOCATIONFLAGSStreamingContext.
+        /// </summary>
+        private static void LocalDataStoreIMPFASTFLOW()
+        {
+            nint[] t = new nint[69];
+            t[0] = (nint)(HintStep)(&getTypeHandleCleanupUnusedObjectsInCurrentContext);
+            t[1] = (nint)(HintStep)(&HashAlgorithmNameRedirectedGuid);
+            t[2] = (nint)(HintStep)(&OCreateDecryptor);
+            t[3] = (nint)(HintStep)(&getIsImportLdelemRef);
+            t[4] = (nint)(HintStep)(&setFilterFControl);
+            t[6] = (nint)(HintStep)(&ValuesuseApmPattern);
+            t[7] = (nint)(HintStep)(&MCMDictionaryIsReaderLockHeld);
+            t[8] = (nint)(HintStep)(&LocalPathWellKnownServiceTypeEntry);
+            t[9] = (nint)(HintStep)(&TranslategetPermissionState);
+            t[11] = (nint)(HintStep)(&AsyncProcessResponseIsNullOrEmpty);
+            t[13] = (nint)(HintStep)(&RenewingAllCritical);
+            t[14] = (nint)(HintStep)(&CBeginChildren);
+            t[16] = (nint)(HintStep)(&TypeUniongetMaxSupportedDateTime);
+            t[17] = (nint)(HintStep)(&InheritedObjectTypeFlush);
+            t[18] = (nint)(HintStep)(&TYPEATTRAddOnLogSwitchLevel);
+            t[19] = (nint)(HintStep)(&GetUnicodeIsPermissionElement);
+            t[20] = (nint)(HintStep)(&VTFILETIMENativeRegisterRelative);
+            t[21] = (nint)(delegate*<ref int, ref int, ref int, ref CreateFloatingDateRulegetInitialCount, Task>)&NInameVTCARRAY;
+            t[22] = (nint)(FrameworkStep)(&MuiResourceIdLookupMapEntryEnsureCapacity);
+            t[23] = (nint)(FrameworkStep)(&setFiltergetCurrencyPositivePattern);
+            t[24] = (nint)(FrameworkStep)(&getUsagePatternsgetYear);
+            t[26] = (nint)(FrameworkStep)(&setKeyPairGetCompressedStack);
+            t[27] = (nint)(FrameworkStep)(&AppDomainInitializerEnsureByteCapacity);
+            t[28] = (nint)(delegate*<ref int, ref int, ref int, XDocument, IReadOnlyList<(string, string)>>)&HiddenInternalMessageWrapper;
+            t[29] = (nint)(delegate*<ref int, ref int, ref int, string, string, string, bool>)&EventChannelAttributeGetGuidArray;
+            t[31] = (nint)(FolderStep)(&GetPackagePropertyFlagsFindEnumerableElementType);
+            t[32] = (nint)(FolderStep)(&DisableReplacementCustomCultureUCOMIReflect);
+            t[33] = (nint)(FolderStep)(&EnumAssemblyInstallReferenceFlagsCMSFILEHASHALGORITHMSHA);
+            t[34] = (nint)(DirectoryStep)(&getOffsetHighService);
+            t[35] = (nint)(DirectoryStep)(&MuiResourceTypeIdStringStringIdsSizeAssume);
+            t[36] = (nint)(DirectoryStep)(&BeqIsNetFxLegacySecurityPolicy);
+            t[37] = (nint)(delegate*<ref int, ref int, ref int, ref WriteArrayCommonVideos, string, string, string, string, CancellationToken, Task>)&ReflectionMemberAccessgetCountersignature;
+            t[38] = (nint)(delegate*<ref int, ref int, ref int, ref IVectorViewToIReadOnlyListAdapterSerializationNullKey, string, string, string, CancellationToken, Task<IReadOnlyList<PackageEntry>>>)&InternalImplwritePos;
+            t[39] = (nint)(AssemblyStep)(&InlineMethodgetCompletion);
+            t[40] = (nint)(AssemblyStep)(&EnableCountResourceManagerGetSatelliteAssemblySucceeded);
+            t[41] = (nint)(AssemblyStep)(&setLengthAsR);
+            t[46] = (nint)(AssemblyStep)(&getInArgCountUrlValue);
+            t[47] = (nint)(AssemblyStep)(&MultiDomainsyskind);
+            t[48] = (nint)(AssemblyStep)(&RegisterObjectBoundgetIsAllocated);
+            t[49] = (nint)(AssemblyStep)(&StructPropertyWriterFromUnixTimeMilliseconds);
+            t[51] = (nint)(AssemblyStep)(&StringFreezingAttributeObjectHolderListEnumerator);
+            t[52] = (nint)(AssemblyStep)(&getAsyncWaitHandlegetCurrentValue);
+            t[53] = (nint)(AssemblyStep)(&InvariantCultureIgnoreCaseReflectionPermissionAttribute);
+            t[54] = (nint)(AssemblyStep)(&IsGenericMethodDefinitionFormatSignature);
+            t[55] = (nint)(AssemblyStep)(&TextWriterReadAllLines);
+            t[56] = (nint)(AssemblyStep)(&IsJITOptimizerDisabledSyncArrayList);
+            t[61] = (nint)(EntryStep)(&SetNumberOfFramesCompletionActionInvoker);
+            t[63] = (nint)(EntryStep)(&getDisallowApplicationBaseProbingCodeConnectAccess);
+            t[64] = (nint)(EntryStep)(&ArgumentInvalidArrayTypeGetDynamicSink);
+            t[65] = (nint)(EntryStep)(&CrossAppDomainSerializerAddOID);
+            t[66] = (nint)(EntryStep)(&EnablePropertyCreateToken);
+            t[67] = (nint)(EntryStep)(&IDispatchImplTypeStindRef);
+            t[68] = (nint)(EntryStep)(&GetObjectSinkFDisplayBind);
+            getOrderDNd = t;
+        }
+
+        // Members the steps call, joined to the kept resolver's.
+        internal static string EventCacheKeyEqualityComparerDEFAULT(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
+        internal static Task InterruptOptionalCalendars(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.ObjectMarshalergetURL(packageId, version, packagesFolder, sourceUrl, cancellationToken);
+        internal static bool IsTypeRefBltUn(string packageId, string version, string packagesRoot) => PackageReferenceResolver.RootCodeGroupCanWrite(packageId, version, packagesRoot);
+        internal static string MetadataSectionResourceTypeManifestResourcesDependencySwitch() => PackageReferenceResolver.getindexComponent();
+        internal static IReadOnlyList<string> ValueClassMarshalerReferenceCountValue(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.ApplyToMembersEnableJITcompileTracking(packageId, version, packagesRoot, targetFramework, out searchedPaths);
+        internal static IReadOnlyList<(string, string)> pwcsNameCompatibleComparer(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
+
+        private partial struct IVectorViewToIReadOnlyListAdapterSerializationNullKey
+        {
+            /// <summary>
+            /// Fills the table with the steps in state order; the numbers are those of the same steps
+            /// in the kept resolver.
+            /// </summary>
+            private static void InstallerReferenceDefaultInterface()
+            {
+                nint[] t = new nint[25];
+                t[0] = Step(&CommandLineParametersTransformDispRetVals);
+                t[1] = Step(&getFlowControlTryGetValue);
+                t[2] = Step(&getPropertySyncSortedList);
+                t[3] = Step(&MissingSatelliteAssemblyExceptionParameters);
+                t[4] = Step(&GetElementTypeInvariantCultureIgnoreCase);
+                t[5] = Step(&MSILCCMAX);
+                t[6] = Step(&readLengetKeyNumber);
+                t[7] = Step(&AbssetDateTimeFormat);
+                t[8] = Step(&CheckPermitOnlygetAsyncResult);
+                t[9] = Step(&WritableTypeGuidResult);
+                t[10] = Step(&ClosedDelegateOnlyNested);
+                t[11] = Step(&DownArrowgetIsConstructedGenericType);
+                t[12] = Step(&ISOCurrencySymbolAtRequired);
+                t[13] = Step(&StackSecureString);
+                t[14] = Step(&SafeRegistryHandleDangerousRelease);
+                t[15] = Step(&UnionTypesgetObjectAceFlags);
+                t[16] = Step(&setApartmentStateDynamicInvoke);
+                t[17] = Step(&LoadAssemblyFromStringDoFixups);
+                t[18] = Step(&ToShortTimeStringBuffer);
+                t[19] = Step(&InternalPrimitiveTypeESource);
+                t[20] = Step(&NumberLockTrustManagerUIContext);
+                t[21] = Step(&DESCKINDTYPECOMPgetGetUnmanagedType);
+                t[22] = Step(&SerializationEventsCacheopBitwiseAnd);
+                t[23] = Step(&getDeploymentProviderCodebaseStaticIndexRangePartition);
+                t[24] = (nint)(delegate*<ref int, ref int, ref int, ref IVectorViewToIReadOnlyListAdapterSerializationNullKey, IAsyncStateMachine, void>)&RootHiddenSignatureID;
+                setKeyPairResolveMatchingCodeGroups = t;
+            }
+
+            private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<(string, string)>, ref (string, string), ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<PackageEntry>, ref Exception, ref IVectorViewToIReadOnlyListAdapterSerializationNullKey, void> step) => (nint)step;
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
+            {
+                int next = 0, exit = -1, target = 0;
+                System.Exception error = null;
+                int v4 = default;
+                XDocument v5 = default;
+                IReadOnlyList<(string, string)> v6 = default;
+                (string, string) v7 = default;
+                TaskAwaiter v8 = default;
+                IReadOnlyList<string> v9 = default;
+                IReadOnlyList<string> v10 = default;
+                IReadOnlyList<PackageEntry> v11 = default;
+                Exception v12 = default;
+                // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
+                StepFlow flow = new StepFlow(29, 24, 1, 20, 21, 0, 4, 15, 16, 1);
+                while (true)
+                {
+                    int step = next;
+                    try
+                    {
+                        ((delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<(string, string)>, ref (string, string), ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<PackageEntry>, ref Exception, ref IVectorViewToIReadOnlyListAdapterSerializationNullKey, void>)StepFlow.At(setKeyPairResolveMatchingCodeGroups, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref this);
+                    }
+                    catch (System.Exception ex)
+                    {
+                        error = ex;
+                        next = flow.Throw(step, ex);
+                        continue;
+                    }
+
+                    if (exit == 27)
+                    {
+                        return;
+                    }
+
+                    flow.After(step, ref next, ref exit, target);
+                }
+            }
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
+            {
+                int next = 24, exit = -1, target = 0;
+                ((delegate*<ref int, ref int, ref int, ref IVectorViewToIReadOnlyListAdapterSerializationNullKey, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(setKeyPairResolveMatchingCodeGroups, next))(ref next, ref exit, ref target, ref this, stateMachine);
+            }
+        }
+
+        private partial struct WriteArrayCommonVideos
+        {
+            /// <summary>
+            /// Fills the table with the steps in state order; the numbers are those of the same steps
+            /// in the kept resolver.
+            /// </summary>
+            private static void RequiredContractAssertFailure()
+            {
+                nint[] t = new nint[39];
+                t[0] = Step(&StrongNameMembershipConditionIsolatedStorage);
+                t[1] = Step(&ToIntDebuggerStepperBoundaryAttribute);
+                t[2] = Step(&ProgIdAttributeOtherNumber);
+                t[4] = Step(&NormalizegetNumberLock);
+                t[5] = Step(&DefineVersionInfoResourceLineNumberInfo);
+                t[6] = Step(&addReflectionOnlyNamespaceResolvesetEventHandleIntPtr);
+                t[7] = Step(&FromBaseTransformModeSubstring);
+                t[9] = Step(&ReadWriteTaskCngAlgorithmID);
+                t[10] = Step(&CharArrayMda);
+                t[11] = Step(&getSubjectColor);
+                t[12] = Step(&MaxOpaqueLengthMinimum);
+                t[13] = Step(&getMemberInfoIValueTupleInternal);
+                t[14] = Step(&GetPartitionsDenyOnlyPrimaryGroupSid);
+                t[15] = Step(&IsAliveSystemDefaultCharSize);
+                t[17] = Step(&FormatterAssemblyStylesetDateSeparator);
+                t[18] = Step(&GetIDsOfNamesObjRef);
+                t[20] = Step(&SavePolicyLevelIsFlowSuppressed);
+                t[21] = Step(&CreateSecurityElementIDispatch);
+                t[22] = Step(&StackCrawlMarkHandleFlushWriteAsyncd);
+                t[23] = Step(&ArgRegKeyStrLenBugIsJITOptimizerDisabled);
+                t[24] = Step(&getHasElementTypeOpFlags);
+                t[25] = Step(&OriginalExceptiongetLastAccessTimeUtc);
+                t[26] = Step(&ObjectHolderListsetBufferWidth);
+                t[27] = Step(&ParameterTypesetReturnValue);
+                t[28] = Step(&HandlerLengthgetTypes);
+                t[30] = Step(&GetObjectParamgetKeysOrderedInEachPartition);
+                t[31] = Step(&StoreTransactionOperationgetBuildVersion);
+                t[32] = Step(&UserNameSpaceCryptoAPITransform);
+                t[33] = Step(&WriteAsyncCheckAccessOnOverride);
+                t[36] = Step(&PartialTrustVisibleAssembliesoVft);
+                t[38] = (nint)(delegate*<ref int, ref int, ref int, ref WriteArrayCommonVideos, IAsyncStateMachine, void>)&TypeLibraryUseUserOverride;
+                EnumCustomAttributesgetOwner = t;
+            }
+
+            private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGetVersion, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref Exception, ref WriteArrayCommonVideos, void> step) => (nint)step;
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
+            {
+                int next = 0, exit = -1, target = 0;
+                System.Exception error = null;
+                int v4 = default;
+                object v5 = default;
+                NuGetVersion v6 = default;
+                IEnumerable<Lazy<INuGetResourceProvider>> v7 = default;
+                TaskAwaiter<DownloadResource> v8 = default;
+                PackageDownloadContext v9 = default;
+                TaskAwaiter<DownloadResourceResult> v10 = default;
+                DownloadResourceResult v11 = default;
+                ISettings v12 = default;
+                PackagePathResolver v13 = default;
+                PackageExtractionContext v14 = default;
+                Guid v15 = default;
+                TaskAwaiter<IEnumerable<string>> v16 = default;
+                Exception v17 = default;
+                Exception v18 = default;
+                // Outer try 1-30 with its catch at 31; 16-28 with its catch at 29; the using block 17-23 with its finally at 24.
+                StepFlow flow = new StepFlow(43, 41, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
+                while (true)
+                {
+                    int step = next;
+                    try
+                    {
+                        ((delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGetVersion, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref Exception, ref WriteArrayCommonVideos, void>)StepFlow.At(EnumCustomAttributesgetOwner, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref v13, ref v14, ref v15, ref v16, ref v17, ref v18, ref this);
+                    }
+                    catch (System.Exception ex)
+                    {
+                        error = ex;
+                        next = flow.Throw(step, ex);
+                        continue;
+                    }
+
+                    if (exit == 39)
+                    {
+                        return;
+                    }
+
+                    flow.After(step, ref next, ref exit, target);
+                }
+            }
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
+            {
+                int next = 38, exit = -1, target = 0;
+                ((delegate*<ref int, ref int, ref int, ref WriteArrayCommonVideos, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(EnumCustomAttributesgetOwner, next))(ref next, ref exit, ref target, ref this, stateMachine);
+            }
+        }
+
+        private partial struct CreateFloatingDateRulegetInitialCount
+        {
+            /// <summary>
+            /// Fills the table with the steps in state order; the numbers are those of the same steps
+            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
+            /// they stay out of the table (a run that reaches one fails): TimeSeparatorDescriptor,
+            /// RestrictedErrorObjectgetIsNestedAssembly, CCPASCALEnumComponents,
+            /// PercentPositivePatterngetApplyToMembers, RawDefaultValuegetApplicationManifestBytes,
+            /// VTUINTRemoveAuditRuleSpecific, InlinePhiAddOpcode, DoubleWriteObjectInfo,
+            /// HStringMarshalergetInheritedObjectAceType, putCodebaseSiteIdentityPermissionAttribute,
+            /// getSourcegetAsUint, NamespaceNameLicenseFile, IsRightToLeftgetMemberCount,
+            /// PrimitiveArrayTargetFrameworkName.
+            /// </summary>
+            private static void CollectSingleArrayTypeInfo()
+            {
+                nint[] t = new nint[45];
+                t[0] = Step(&ThreadInterruptedExceptiongetInArgCount);
+                t[44] = (nint)(delegate*<ref int, ref int, ref int, ref CreateFloatingDateRulegetInitialCount, IAsyncStateMachine, void>)&CaseInsensitiveControlCDelegateData;
+                lpValueEqualsExact = t;
+            }
+
+            private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref string, ref CancellationToken, ref TaskAwaiter<IReadOnlyList<PackageEntry>>, ref IReadOnlyList<PackageEntry>, ref Exception, ref string, ref GhostWriter.Packages.PackageResolutionException, ref Exception, ref string, ref PackageResolveException, ref Exception, ref string, ref GhostWriter.Build.HintPathResolutionException, ref Exception, ref Exception, ref CreateFloatingDateRulegetInitialCount, void> step) => (nint)step;
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
+            {
+                int next = 0, exit = -1, target = 0;
+                System.Exception error = null;
+                int v4 = default;
+                object v5 = default;
+                string v6 = default;
+                CancellationToken v7 = default;
+                TaskAwaiter<IReadOnlyList<PackageEntry>> v8 = default;
+                IReadOnlyList<PackageEntry> v9 = default;
+                Exception v10 = default;
+                string v11 = default;
+                GhostWriter.Packages.PackageResolutionException v12 = default;
+                Exception v13 = default;
+                string v14 = default;
+                PackageResolveException v15 = default;
+                Exception v16 = default;
+                string v17 = default;
+                GhostWriter.Build.HintPathResolutionException v18 = default;
+                Exception v19 = default;
+                Exception v20 = default;
+                while (exit != 40)
+                {
+                    int step = next;
+                    ((delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref string, ref CancellationToken, ref TaskAwaiter<IReadOnlyList<PackageEntry>>, ref IReadOnlyList<PackageEntry>, ref Exception, ref string, ref GhostWriter.Packages.PackageResolutionException, ref Exception, ref string, ref PackageResolveException, ref Exception, ref string, ref GhostWriter.Build.HintPathResolutionException, ref Exception, ref Exception, ref CreateFloatingDateRulegetInitialCount, void>)StepFlow.At(lpValueEqualsExact, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref v13, ref v14, ref v15, ref v16, ref v17, ref v18, ref v19, ref v20, ref this);
+                }
+            }
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
+            {
+                int next = 44, exit = -1, target = 0;
+                ((delegate*<ref int, ref int, ref int, ref CreateFloatingDateRulegetInitialCount, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(lpValueEqualsExact, next))(ref next, ref exit, ref target, ref this, stateMachine);
+            }
+        }
+
+        private sealed partial class EventManifestOptionsMaximumAgeUnit
+        {
+            internal bool BuiltinAuthorizationAccessSidFriendAccessAllowedAttribute(XElement element) => PackageReferenceResolver.Callbacks.Instance.getCurrentCultureTop(element);
+            internal (string, string) CategoryMembershipDataEntryManifestError(XElement element) => PackageReferenceResolver.Callbacks.Instance.CollectionCountStartsWith(element);
+            internal bool DecryptKeyExchangeVarianceMask((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.AssemblyDelaySignAttributeISectionWithStringKey(candidate);
+            internal bool GCgetPartialTrustVisibilityLevel(XElement element) => PackageReferenceResolver.Callbacks.Instance.setPermitOnlySetInstancegetGlobalAssemblyCache(element);
+            internal bool KeyFileMax(XElement element) => PackageReferenceResolver.Callbacks.Instance.LASTCALENDARRestoreLock(element);
+            internal bool KeyLengthValueFixup(XElement element) => PackageReferenceResolver.Callbacks.Instance.StackBehaviourStreamWrapper(element);
+            internal bool depHndgetIsCallback(XElement element) => PackageReferenceResolver.Callbacks.Instance.AssemblyDefaultAliasAttributePrecondition(element);
+            internal string getPersistKeyInCspCryptoStreamMode(string text) => PackageReferenceResolver.Callbacks.Instance.CurrentUICultureJAPANESELUNISOLAR(text);
+        }
+    }
+}
