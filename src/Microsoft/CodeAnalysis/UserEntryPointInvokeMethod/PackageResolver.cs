@@ -219,11 +219,11 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
             return exists;
         }
 
-        private static Task<IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue>> StartRestore(ref int next, ref int leave, ref int leaveTarget, ref PackageResolver.RestoreStateMachine machine, string projectXml, string targetFramework, string packageSource, CancellationToken cancellationToken)
+        private static Task<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> StartRestore(ref int next, ref int leave, ref int leaveTarget, ref PackageResolver.RestoreStateMachine machine, string projectXml, string targetFramework, string packageSource, CancellationToken cancellationToken)
         {
             // The builder is created before any field is set, and the state -1 marks a fresh run.
             // Start then runs the first steps synchronously on the calling thread.
-            machine.builder = AsyncTaskMethodBuilder<IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue>>.Create();
+            machine.builder = AsyncTaskMethodBuilder<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>>.Create();
             machine.projectXml = projectXml;
             machine.targetFramework = targetFramework;
             machine.packageSource = packageSource;
@@ -232,7 +232,7 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
             machine.builder.Start(ref machine);
             // The task is read after Start. A restore that completes without any await is already
             // finished when returned.
-            Task<IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue>> task = machine.builder.Task;
+            Task<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> task = machine.builder.Task;
             leave = 0;
             return task;
         }
@@ -289,7 +289,7 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
 
         private static string GetGlobalFolderFromSettings(ref int next, ref int leave, ref int leaveTarget, ref object boxed, ref string configuredFolder, ref string settingsFolder)
         {
-            string folder = SettingsUtility.GetGlobalPackagesFolder(Settings.LoadDefaultSettings(null));
+            string folder = SettingsUtility.GetGlobalPackagesFolder(NuGet.Configuration.Settings.LoadDefaultSettings(null));
             settingsFolder = folder;
             // A blank configured folder falls through to step 33 and the other source. A non-blank
             // one is returned at step 32.
@@ -693,7 +693,7 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
         {
             public int state;
 
-            public AsyncTaskMethodBuilder<IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue>> builder;
+            public AsyncTaskMethodBuilder<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> builder;
 
             public string projectXml;
 
@@ -707,7 +707,7 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
 
             private string framework;
 
-            private List<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> packages;
+            private List<GhostWriter.Packages.ResolvedPackage> packages;
 
             private IEnumerator<ValueTuple<string, string>> referenceEnumerator;
 
@@ -719,7 +719,7 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
 
             private static IntPtr[] blockTable;
 
-            private static void SkipInstall(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
+            private static void SkipInstall(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
             {
                 next = 14;
             }
@@ -728,9 +728,9 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
             /// The error carries the id, version, framework and every directory searched, so the
             /// caller can report where the scan looked.
             /// </summary>
-            private static void ThrowMissingAssemblies(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine) => throw new GhostWriter.RandomizedObjectEqualityComparergetObjectAceFlags.ISTOREENUMASSEMBLIESFLAGFORCELIBRARYSEMANTICSMemberTypes(machine.packageId, machine.version, machine.framework, searchedDirs);
+            private static void ThrowMissingAssemblies(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine) => throw new GhostWriter.Packages.PackageResolutionException(machine.packageId, machine.version, machine.framework, searchedDirs);
 
-            private static void ResumeFindAssemblies(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
+            private static void ResumeFindAssemblies(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
             {
                 awaiter.GetResult();
                 IReadOnlyList<string> found = PackageResolver.SetBaseTypeConstraintSetMethodBody(machine.packageId, machine.version, machine.packagesFolder, machine.framework, out searchedDirs);
@@ -746,20 +746,20 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
                 next = step;
             }
 
-            private static void LoadState(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
+            private static void LoadState(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
             {
                 int loaded = machine.state;
                 currentState = loaded;
                 next = 1;
             }
 
-            private static void LeaveLoop(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
+            private static void LeaveLoop(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
             {
                 leave = 27;
                 leaveTarget = 20;
             }
 
-            private static void Complete(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
+            private static void Complete(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
             {
                 // The state -2 marks the machine as finished. The cleared fields drop the folder,
                 // framework and package list so the completed task does not keep them reachable.
@@ -774,7 +774,7 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
                 leave = 25;
             }
 
-            private static void ReadCurrentReference(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
+            private static void ReadCurrentReference(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
             {
                 ValueTuple<string, string> current = machine.referenceEnumerator.Current;
                 reference = current;
@@ -786,7 +786,7 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
                 next = step;
             }
 
-            private static void CheckEnumerator(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
+            private static void CheckEnumerator(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
             {
                 int branch;
                 if (machine.referenceEnumerator != null) branch = 0; else
@@ -797,7 +797,7 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
                 next = step;
             }
 
-            private static void Exit(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
+            private static void Exit(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
             {
                 leave = 25;
             }
@@ -808,7 +808,7 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
                 leave = 0;
             }
 
-            private static void CheckResumeState(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
+            private static void CheckResumeState(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
             {
                 int branch;
                 if (currentState != 0) branch = 0; else
@@ -819,11 +819,11 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
                 next = step;
             }
 
-            private static void AddPackage(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
+            private static void AddPackage(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
             {
                 // Each package is recorded with the assemblies found for the resolved framework. A
                 // package only reaches this point when at least one assembly was found.
-                machine.packages.Add(new ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue(machine.packageId, machine.version, assemblies));
+                machine.packages.Add(new GhostWriter.Packages.ResolvedPackage(machine.packageId, machine.version, assemblies));
                 machine.packageId = null;
                 machine.version = null;
                 // Advances to the next reference: step 6 while more remain, step 15 when done. The
@@ -832,7 +832,7 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
                 next = step;
             }
 
-            private static void SuspendOnInstall(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
+            private static void SuspendOnInstall(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
             {
                 // Records state 0 both in the local copy and in the machine before the awaiter is
                 // handed to the builder. If the continuation runs at once, it must already see the
@@ -852,18 +852,18 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
                 leaveTarget = 23;
             }
 
-            private static void MoveNextReference(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
+            private static void MoveNextReference(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
             {
                 int step = (machine.referenceEnumerator.MoveNext() ? 1 : 0) * -9 + 15;
                 next = step;
             }
 
-            private static void LeaveFinally(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
+            private static void LeaveFinally(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
             {
                 leave = 28;
             }
 
-            private static void FindAssemblies(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
+            private static void FindAssemblies(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
             {
                 IReadOnlyList<string> found = PackageResolver.SetBaseTypeConstraintSetMethodBody(machine.packageId, machine.version, machine.packagesFolder, machine.framework, out searchedDirs);
                 assemblies = found;
@@ -876,7 +876,7 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
                 next = step;
             }
 
-            private static void CheckFirstEntry(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
+            private static void CheckFirstEntry(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
             {
                 int branch;
                 if (currentState != 0) branch = 0; else
@@ -887,7 +887,7 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
                 next = step;
             }
 
-            private static void Fail(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
+            private static void Fail(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
             {
                 Exception thrown = caught;
                 error = thrown;
@@ -902,23 +902,23 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
                 leaveTarget = 23;
             }
 
-            private static void ContinueLoop(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
+            private static void ContinueLoop(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
             {
                 next = 4;
             }
 
-            private static void FinishLoop(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
+            private static void FinishLoop(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
             {
                 // The enumerator field is cleared before the result is taken, so the finished
                 // machine no longer holds the reference sequence.
                 machine.referenceEnumerator = null;
-                IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> collected = machine.packages;
+                IReadOnlyList<GhostWriter.Packages.ResolvedPackage> collected = machine.packages;
                 result = collected;
                 leave = 27;
                 leaveTarget = 22;
             }
 
-            private static void ResumeAfterInstall(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
+            private static void ResumeAfterInstall(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
             {
                 // The saved awaiter is copied back and the field reset to default. This ensures a
                 // finished task is not kept alive by the machine.
@@ -946,7 +946,7 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
                 next = step;
             }
 
-            private static void CheckDisposeNeeded(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
+            private static void CheckDisposeNeeded(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
             {
                 // Step is 17 while the state is negative (running or finished) and 19 while an
                 // await is pending. The reference enumerator must only be disposed when the method
@@ -955,7 +955,7 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
                 next = step;
             }
 
-            private static void Begin(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
+            private static void Begin(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
             {
                 // The global packages folder is resolved once per call, and the install, the
                 // installed check and the scan all use this same value.
@@ -967,14 +967,14 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
                 machine.framework = (machine.targetFramework ?? PackageResolver.getUseNewMaxArraySizegetThreeLetterISOLanguageName(document));
                 IReadOnlyList<ValueTuple<string, string>> found = PackageResolver.ToShortTimeStringStringSection(document);
                 references = found;
-                machine.packages = new List<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue>();
+                machine.packages = new List<GhostWriter.Packages.ResolvedPackage>();
                 // The enumerator is kept in a field, not a local, because the loop spans awaits
                 // and must keep its position across suspensions.
                 machine.referenceEnumerator = references.GetEnumerator();
                 next = 4;
             }
 
-            private static void BeginInstall(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
+            private static void BeginInstall(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
             {
                 TaskAwaiter started = PackageResolver.RuntimeModuleObjectManager(machine.packageId, machine.version, machine.packagesFolder, machine.packageSource, machine.cancellationToken).GetAwaiter();
                 awaiter = started;
@@ -982,7 +982,7 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
                 next = step;
             }
 
-            private static void DisposeEnumerator(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
+            private static void DisposeEnumerator(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref XDocument document, ref IReadOnlyList<ValueTuple<string, string>> references, ref ValueTuple<string, string> reference, ref TaskAwaiter awaiter, ref IReadOnlyList<string> searchedDirs, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> result, ref Exception error, ref PackageResolver.RestoreStateMachine machine)
             {
                 machine.referenceEnumerator.Dispose();
                 leave = 28;
@@ -1057,7 +1057,7 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
 
             private static void BeginExtract(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref object boxed, ref NuGetVersion nugetVersion, ref IEnumerable<Lazy<INuGetResourceProvider>> providers, ref TaskAwaiter<DownloadResource> resourceAwaiter, ref PackageDownloadContext downloadContext, ref TaskAwaiter<DownloadResourceResult> downloadAwaiter, ref DownloadResourceResult result, ref ISettings settings, ref PackagePathResolver pathResolver, ref PackageExtractionContext extractionContext, ref Guid parentId, ref TaskAwaiter<IEnumerable<string>> extractAwaiter, ref Exception innerError, ref Exception error, ref PackageResolver.InstallStateMachine machine)
             {
-                ISettings loaded = Settings.LoadDefaultSettings(null);
+                ISettings loaded = NuGet.Configuration.Settings.LoadDefaultSettings(null);
                 settings = loaded;
                 // Side-by-side paths are enabled so packages extract into id/version folders, the
                 // layout the scan looks in.
@@ -1363,11 +1363,11 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
 
             public AsyncTaskMethodBuilder builder;
 
-            private TaskAwaiter<IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue>> restoreAwaiter;
+            private TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> restoreAwaiter;
 
             private static IntPtr[] blockTable;
 
-            private static void DispatchResumeState(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue>> awaiter, ref IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> packages, ref Exception firstCaught, ref string firstMessage, ref ReferenceTypeConstraintTokenizer.MatchResourceReader restoreException, ref Exception secondCaught, ref string secondMessage, ref GhostWriter.RandomizedObjectEqualityComparergetObjectAceFlags.ISTOREENUMASSEMBLIESFLAGFORCELIBRARYSEMANTICSMemberTypes packageException, ref Exception thirdCaught, ref string thirdMessage, ref VirtualFromId.IDisposableForEach otherException, ref Exception lastCaught, ref Exception error, ref PackageResolver.RunStateMachine machine)
+            private static void DispatchResumeState(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> awaiter, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> packages, ref Exception firstCaught, ref string firstMessage, ref GhostWriter.Packages.PackageResolutionException restoreException, ref Exception secondCaught, ref string secondMessage, ref GhostWriter.Packages.PackageResolutionException packageException, ref Exception thirdCaught, ref string thirdMessage, ref GhostWriter.Build.HintPathResolutionException otherException, ref Exception lastCaught, ref Exception error, ref PackageResolver.RunStateMachine machine)
             {
                 int step = currentState;
                 // Same dispatch as the install machine, offset by 36. States 0, 1 and 2 resume at
@@ -1376,7 +1376,7 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
                 next = step;
             }
 
-            private static void SuspendThird(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue>> awaiter, ref IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> packages, ref Exception firstCaught, ref string firstMessage, ref ReferenceTypeConstraintTokenizer.MatchResourceReader restoreException, ref Exception secondCaught, ref string secondMessage, ref GhostWriter.RandomizedObjectEqualityComparergetObjectAceFlags.ISTOREENUMASSEMBLIESFLAGFORCELIBRARYSEMANTICSMemberTypes packageException, ref Exception thirdCaught, ref string thirdMessage, ref VirtualFromId.IDisposableForEach otherException, ref Exception lastCaught, ref Exception error, ref PackageResolver.RunStateMachine machine)
+            private static void SuspendThird(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> awaiter, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> packages, ref Exception firstCaught, ref string firstMessage, ref GhostWriter.Packages.PackageResolutionException restoreException, ref Exception secondCaught, ref string secondMessage, ref GhostWriter.Packages.PackageResolutionException packageException, ref Exception thirdCaught, ref string thirdMessage, ref GhostWriter.Build.HintPathResolutionException otherException, ref Exception lastCaught, ref Exception error, ref PackageResolver.RunStateMachine machine)
             {
                 ref PackageResolver.RunStateMachine target = ref machine;
                 int newState = 2;
@@ -1384,12 +1384,12 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
                 currentState = stored;
                 target.state = newState;
                 machine.restoreAwaiter = awaiter;
-                machine.builder.AwaitUnsafeOnCompleted<TaskAwaiter<IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue>>, PackageResolver.RunStateMachine>(ref awaiter, ref machine);
+                machine.builder.AwaitUnsafeOnCompleted<TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>>, PackageResolver.RunStateMachine>(ref awaiter, ref machine);
                 leave = 43;
                 leaveTarget = 35;
             }
 
-            private static void SuspendSecond(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue>> awaiter, ref IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> packages, ref Exception firstCaught, ref string firstMessage, ref ReferenceTypeConstraintTokenizer.MatchResourceReader restoreException, ref Exception secondCaught, ref string secondMessage, ref GhostWriter.RandomizedObjectEqualityComparergetObjectAceFlags.ISTOREENUMASSEMBLIESFLAGFORCELIBRARYSEMANTICSMemberTypes packageException, ref Exception thirdCaught, ref string thirdMessage, ref VirtualFromId.IDisposableForEach otherException, ref Exception lastCaught, ref Exception error, ref PackageResolver.RunStateMachine machine)
+            private static void SuspendSecond(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> awaiter, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> packages, ref Exception firstCaught, ref string firstMessage, ref GhostWriter.Packages.PackageResolutionException restoreException, ref Exception secondCaught, ref string secondMessage, ref GhostWriter.Packages.PackageResolutionException packageException, ref Exception thirdCaught, ref string thirdMessage, ref GhostWriter.Build.HintPathResolutionException otherException, ref Exception lastCaught, ref Exception error, ref PackageResolver.RunStateMachine machine)
             {
                 ref PackageResolver.RunStateMachine target = ref machine;
                 int newState = 1;
@@ -1397,34 +1397,34 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
                 currentState = stored;
                 target.state = newState;
                 machine.restoreAwaiter = awaiter;
-                machine.builder.AwaitUnsafeOnCompleted<TaskAwaiter<IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue>>, PackageResolver.RunStateMachine>(ref awaiter, ref machine);
+                machine.builder.AwaitUnsafeOnCompleted<TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>>, PackageResolver.RunStateMachine>(ref awaiter, ref machine);
                 leave = 43;
                 leaveTarget = 35;
             }
 
-            private static void Exit(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue>> awaiter, ref IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> packages, ref Exception firstCaught, ref string firstMessage, ref ReferenceTypeConstraintTokenizer.MatchResourceReader restoreException, ref Exception secondCaught, ref string secondMessage, ref GhostWriter.RandomizedObjectEqualityComparergetObjectAceFlags.ISTOREENUMASSEMBLIESFLAGFORCELIBRARYSEMANTICSMemberTypes packageException, ref Exception thirdCaught, ref string thirdMessage, ref VirtualFromId.IDisposableForEach otherException, ref Exception lastCaught, ref Exception error, ref PackageResolver.RunStateMachine machine)
+            private static void Exit(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> awaiter, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> packages, ref Exception firstCaught, ref string firstMessage, ref GhostWriter.Packages.PackageResolutionException restoreException, ref Exception secondCaught, ref string secondMessage, ref GhostWriter.Packages.PackageResolutionException packageException, ref Exception thirdCaught, ref string thirdMessage, ref GhostWriter.Build.HintPathResolutionException otherException, ref Exception lastCaught, ref Exception error, ref PackageResolver.RunStateMachine machine)
             {
                 leave = 41;
             }
 
-            private static void ContinueFirst(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue>> awaiter, ref IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> packages, ref Exception firstCaught, ref string firstMessage, ref ReferenceTypeConstraintTokenizer.MatchResourceReader restoreException, ref Exception secondCaught, ref string secondMessage, ref GhostWriter.RandomizedObjectEqualityComparergetObjectAceFlags.ISTOREENUMASSEMBLIESFLAGFORCELIBRARYSEMANTICSMemberTypes packageException, ref Exception thirdCaught, ref string thirdMessage, ref VirtualFromId.IDisposableForEach otherException, ref Exception lastCaught, ref Exception error, ref PackageResolver.RunStateMachine machine)
+            private static void ContinueFirst(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> awaiter, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> packages, ref Exception firstCaught, ref string firstMessage, ref GhostWriter.Packages.PackageResolutionException restoreException, ref Exception secondCaught, ref string secondMessage, ref GhostWriter.Packages.PackageResolutionException packageException, ref Exception thirdCaught, ref string thirdMessage, ref GhostWriter.Build.HintPathResolutionException otherException, ref Exception lastCaught, ref Exception error, ref PackageResolver.RunStateMachine machine)
             {
                 next = 4;
             }
 
-            private static void ContinueSecond(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue>> awaiter, ref IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> packages, ref Exception firstCaught, ref string firstMessage, ref ReferenceTypeConstraintTokenizer.MatchResourceReader restoreException, ref Exception secondCaught, ref string secondMessage, ref GhostWriter.RandomizedObjectEqualityComparergetObjectAceFlags.ISTOREENUMASSEMBLIESFLAGFORCELIBRARYSEMANTICSMemberTypes packageException, ref Exception thirdCaught, ref string thirdMessage, ref VirtualFromId.IDisposableForEach otherException, ref Exception lastCaught, ref Exception error, ref PackageResolver.RunStateMachine machine)
+            private static void ContinueSecond(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> awaiter, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> packages, ref Exception firstCaught, ref string firstMessage, ref GhostWriter.Packages.PackageResolutionException restoreException, ref Exception secondCaught, ref string secondMessage, ref GhostWriter.Packages.PackageResolutionException packageException, ref Exception thirdCaught, ref string thirdMessage, ref GhostWriter.Build.HintPathResolutionException otherException, ref Exception lastCaught, ref Exception error, ref PackageResolver.RunStateMachine machine)
             {
                 next = 12;
             }
 
-            private static void CheckThirdState(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue>> awaiter, ref IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> packages, ref Exception firstCaught, ref string firstMessage, ref ReferenceTypeConstraintTokenizer.MatchResourceReader restoreException, ref Exception secondCaught, ref string secondMessage, ref GhostWriter.RandomizedObjectEqualityComparergetObjectAceFlags.ISTOREENUMASSEMBLIESFLAGFORCELIBRARYSEMANTICSMemberTypes packageException, ref Exception thirdCaught, ref string thirdMessage, ref VirtualFromId.IDisposableForEach otherException, ref Exception lastCaught, ref Exception error, ref PackageResolver.RunStateMachine machine)
+            private static void CheckThirdState(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> awaiter, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> packages, ref Exception firstCaught, ref string firstMessage, ref GhostWriter.Packages.PackageResolutionException restoreException, ref Exception secondCaught, ref string secondMessage, ref GhostWriter.Packages.PackageResolutionException packageException, ref Exception thirdCaught, ref string thirdMessage, ref GhostWriter.Build.HintPathResolutionException otherException, ref Exception lastCaught, ref Exception error, ref PackageResolver.RunStateMachine machine)
             {
                 // State 2 resumes at step 24, and any other value goes to step 22.
                 int step = (currentState == 2 ? 1 : 0) * 2 + 22;
                 next = step;
             }
 
-            private static void SuspendFirst(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue>> awaiter, ref IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> packages, ref Exception firstCaught, ref string firstMessage, ref ReferenceTypeConstraintTokenizer.MatchResourceReader restoreException, ref Exception secondCaught, ref string secondMessage, ref GhostWriter.RandomizedObjectEqualityComparergetObjectAceFlags.ISTOREENUMASSEMBLIESFLAGFORCELIBRARYSEMANTICSMemberTypes packageException, ref Exception thirdCaught, ref string thirdMessage, ref VirtualFromId.IDisposableForEach otherException, ref Exception lastCaught, ref Exception error, ref PackageResolver.RunStateMachine machine)
+            private static void SuspendFirst(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> awaiter, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> packages, ref Exception firstCaught, ref string firstMessage, ref GhostWriter.Packages.PackageResolutionException restoreException, ref Exception secondCaught, ref string secondMessage, ref GhostWriter.Packages.PackageResolutionException packageException, ref Exception thirdCaught, ref string thirdMessage, ref GhostWriter.Build.HintPathResolutionException otherException, ref Exception lastCaught, ref Exception error, ref PackageResolver.RunStateMachine machine)
             {
                 ref PackageResolver.RunStateMachine target = ref machine;
                 int newState = 0;
@@ -1432,12 +1432,12 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
                 currentState = stored;
                 target.state = newState;
                 machine.restoreAwaiter = awaiter;
-                machine.builder.AwaitUnsafeOnCompleted<TaskAwaiter<IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue>>, PackageResolver.RunStateMachine>(ref awaiter, ref machine);
+                machine.builder.AwaitUnsafeOnCompleted<TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>>, PackageResolver.RunStateMachine>(ref awaiter, ref machine);
                 leave = 43;
                 leaveTarget = 35;
             }
 
-            private static void ContinueThird(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue>> awaiter, ref IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> packages, ref Exception firstCaught, ref string firstMessage, ref ReferenceTypeConstraintTokenizer.MatchResourceReader restoreException, ref Exception secondCaught, ref string secondMessage, ref GhostWriter.RandomizedObjectEqualityComparergetObjectAceFlags.ISTOREENUMASSEMBLIESFLAGFORCELIBRARYSEMANTICSMemberTypes packageException, ref Exception thirdCaught, ref string thirdMessage, ref VirtualFromId.IDisposableForEach otherException, ref Exception lastCaught, ref Exception error, ref PackageResolver.RunStateMachine machine)
+            private static void ContinueThird(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> awaiter, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> packages, ref Exception firstCaught, ref string firstMessage, ref GhostWriter.Packages.PackageResolutionException restoreException, ref Exception secondCaught, ref string secondMessage, ref GhostWriter.Packages.PackageResolutionException packageException, ref Exception thirdCaught, ref string thirdMessage, ref GhostWriter.Build.HintPathResolutionException otherException, ref Exception lastCaught, ref Exception error, ref PackageResolver.RunStateMachine machine)
             {
                 next = 21;
             }
@@ -1448,13 +1448,13 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
                 leave = 0;
             }
 
-            private static void LeaveTry(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue>> awaiter, ref IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> packages, ref Exception firstCaught, ref string firstMessage, ref ReferenceTypeConstraintTokenizer.MatchResourceReader restoreException, ref Exception secondCaught, ref string secondMessage, ref GhostWriter.RandomizedObjectEqualityComparergetObjectAceFlags.ISTOREENUMASSEMBLIESFLAGFORCELIBRARYSEMANTICSMemberTypes packageException, ref Exception thirdCaught, ref string thirdMessage, ref VirtualFromId.IDisposableForEach otherException, ref Exception lastCaught, ref Exception error, ref PackageResolver.RunStateMachine machine)
+            private static void LeaveTry(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> awaiter, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> packages, ref Exception firstCaught, ref string firstMessage, ref GhostWriter.Packages.PackageResolutionException restoreException, ref Exception secondCaught, ref string secondMessage, ref GhostWriter.Packages.PackageResolutionException packageException, ref Exception thirdCaught, ref string thirdMessage, ref GhostWriter.Build.HintPathResolutionException otherException, ref Exception lastCaught, ref Exception error, ref PackageResolver.RunStateMachine machine)
             {
                 leave = 43;
                 leaveTarget = 34;
             }
 
-            private static void Fail(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue>> awaiter, ref IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> packages, ref Exception firstCaught, ref string firstMessage, ref ReferenceTypeConstraintTokenizer.MatchResourceReader restoreException, ref Exception secondCaught, ref string secondMessage, ref GhostWriter.RandomizedObjectEqualityComparergetObjectAceFlags.ISTOREENUMASSEMBLIESFLAGFORCELIBRARYSEMANTICSMemberTypes packageException, ref Exception thirdCaught, ref string thirdMessage, ref VirtualFromId.IDisposableForEach otherException, ref Exception lastCaught, ref Exception error, ref PackageResolver.RunStateMachine machine)
+            private static void Fail(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> awaiter, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> packages, ref Exception firstCaught, ref string firstMessage, ref GhostWriter.Packages.PackageResolutionException restoreException, ref Exception secondCaught, ref string secondMessage, ref GhostWriter.Packages.PackageResolutionException packageException, ref Exception thirdCaught, ref string thirdMessage, ref GhostWriter.Build.HintPathResolutionException otherException, ref Exception lastCaught, ref Exception error, ref PackageResolver.RunStateMachine machine)
             {
                 Exception thrown = caught;
                 error = thrown;
@@ -1466,28 +1466,28 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
                 leaveTarget = 35;
             }
 
-            private static void CheckSecondState(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue>> awaiter, ref IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> packages, ref Exception firstCaught, ref string firstMessage, ref ReferenceTypeConstraintTokenizer.MatchResourceReader restoreException, ref Exception secondCaught, ref string secondMessage, ref GhostWriter.RandomizedObjectEqualityComparergetObjectAceFlags.ISTOREENUMASSEMBLIESFLAGFORCELIBRARYSEMANTICSMemberTypes packageException, ref Exception thirdCaught, ref string thirdMessage, ref VirtualFromId.IDisposableForEach otherException, ref Exception lastCaught, ref Exception error, ref PackageResolver.RunStateMachine machine)
+            private static void CheckSecondState(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> awaiter, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> packages, ref Exception firstCaught, ref string firstMessage, ref GhostWriter.Packages.PackageResolutionException restoreException, ref Exception secondCaught, ref string secondMessage, ref GhostWriter.Packages.PackageResolutionException packageException, ref Exception thirdCaught, ref string thirdMessage, ref GhostWriter.Build.HintPathResolutionException otherException, ref Exception lastCaught, ref Exception error, ref PackageResolver.RunStateMachine machine)
             {
                 // State 1 resumes at step 15, and any other value goes to step 13.
                 int step = (currentState == 1 ? 1 : 0) * 2 + 13;
                 next = step;
             }
 
-            private static void LoadState(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue>> awaiter, ref IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> packages, ref Exception firstCaught, ref string firstMessage, ref ReferenceTypeConstraintTokenizer.MatchResourceReader restoreException, ref Exception secondCaught, ref string secondMessage, ref GhostWriter.RandomizedObjectEqualityComparergetObjectAceFlags.ISTOREENUMASSEMBLIESFLAGFORCELIBRARYSEMANTICSMemberTypes packageException, ref Exception thirdCaught, ref string thirdMessage, ref VirtualFromId.IDisposableForEach otherException, ref Exception lastCaught, ref Exception error, ref PackageResolver.RunStateMachine machine)
+            private static void LoadState(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> awaiter, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> packages, ref Exception firstCaught, ref string firstMessage, ref GhostWriter.Packages.PackageResolutionException restoreException, ref Exception secondCaught, ref string secondMessage, ref GhostWriter.Packages.PackageResolutionException packageException, ref Exception thirdCaught, ref string thirdMessage, ref GhostWriter.Build.HintPathResolutionException otherException, ref Exception lastCaught, ref Exception error, ref PackageResolver.RunStateMachine machine)
             {
                 int loaded = machine.state;
                 currentState = loaded;
                 next = 1;
             }
 
-            private static void Complete(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue>> awaiter, ref IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> packages, ref Exception firstCaught, ref string firstMessage, ref ReferenceTypeConstraintTokenizer.MatchResourceReader restoreException, ref Exception secondCaught, ref string secondMessage, ref GhostWriter.RandomizedObjectEqualityComparergetObjectAceFlags.ISTOREENUMASSEMBLIESFLAGFORCELIBRARYSEMANTICSMemberTypes packageException, ref Exception thirdCaught, ref string thirdMessage, ref VirtualFromId.IDisposableForEach otherException, ref Exception lastCaught, ref Exception error, ref PackageResolver.RunStateMachine machine)
+            private static void Complete(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> awaiter, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> packages, ref Exception firstCaught, ref string firstMessage, ref GhostWriter.Packages.PackageResolutionException restoreException, ref Exception secondCaught, ref string secondMessage, ref GhostWriter.Packages.PackageResolutionException packageException, ref Exception thirdCaught, ref string thirdMessage, ref GhostWriter.Build.HintPathResolutionException otherException, ref Exception lastCaught, ref Exception error, ref PackageResolver.RunStateMachine machine)
             {
                 machine.state = -2;
                 machine.builder.SetResult();
                 leave = 41;
             }
 
-            private static void CheckFirstState(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue>> awaiter, ref IReadOnlyList<ReferenceTypeConstraintTokenizer.TRACEENABLEINFOConfigurationBytesValue> packages, ref Exception firstCaught, ref string firstMessage, ref ReferenceTypeConstraintTokenizer.MatchResourceReader restoreException, ref Exception secondCaught, ref string secondMessage, ref GhostWriter.RandomizedObjectEqualityComparergetObjectAceFlags.ISTOREENUMASSEMBLIESFLAGFORCELIBRARYSEMANTICSMemberTypes packageException, ref Exception thirdCaught, ref string thirdMessage, ref VirtualFromId.IDisposableForEach otherException, ref Exception lastCaught, ref Exception error, ref PackageResolver.RunStateMachine machine)
+            private static void CheckFirstState(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> awaiter, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage> packages, ref Exception firstCaught, ref string firstMessage, ref GhostWriter.Packages.PackageResolutionException restoreException, ref Exception secondCaught, ref string secondMessage, ref GhostWriter.Packages.PackageResolutionException packageException, ref Exception thirdCaught, ref string thirdMessage, ref GhostWriter.Build.HintPathResolutionException otherException, ref Exception lastCaught, ref Exception error, ref PackageResolver.RunStateMachine machine)
             {
                 int branch;
                 if (currentState != 0) branch = 0; else

@@ -1,0 +1,347 @@
+using System;
+using System.IO;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Xml.Linq;
+using NuGet.Common;
+using NuGet.Configuration;
+using NuGet.Versioning;
+using NuGet.Packaging;
+using NuGet.Packaging.Core;
+using NuGet.Packaging.Signing;
+using NuGet.Protocol.Core.Types;
+using GhostWriter.Packages;
+
+namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
+{
+    using unsafe HintStep = delegate*<ref int, ref int, ref int, Exception, ref string, ref Dictionary<string, string>, ref List<XElement>.Enumerator, ref XElement, ref object, ref string, ref XElement, ref string, ref string, string, XDocument, bool, IReadOnlyDictionary<string, string>>;
+    using unsafe FrameworkStep = delegate*<ref int, ref int, ref int, ref string, ref string, ref string, XDocument, string>;
+    using unsafe FolderStep = delegate*<ref int, ref int, ref int, ref object, ref string, ref string, string>;
+    using unsafe DirectoryStep = delegate*<ref int, ref int, ref int, ref string, string, string, string>;
+    using unsafe AssemblyStep = delegate*<ref int, ref int, ref int, Exception, ref string, ref List<string>, ref List<string>, ref object, ref string, ref string, ref List<string>, ref IEnumerator<string>, ref string, string, string, string, ref IReadOnlyList<string>, string, IReadOnlyList<string>>;
+    using unsafe EntryStep = delegate*<ref int, ref int, ref int, Exception, ref object, ref string, ref IEnumerator<KeyValuePair<string, string>>, ref KeyValuePair<string, string>, void>;
+
+    /// <summary>
+    /// Written for Security: the step tables and their initializers of this copy of the package
+    /// resolver, and MoveNext/SetStateMachine of its state machines. Nothing calls this copy.
+    /// </summary>
+    internal static unsafe partial class PackageResolver
+    {
+        /// <summary>
+        /// Fills the table with the steps in state order; the numbers are those of the same steps
+        /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
+        /// they stay out of the table (a run that reaches one fails): GetTargetFrameworkFirstOfList,
+        /// ReadPathsCheckFlag.
+        /// </summary>
+        private static void KerbSmartCardUnlockLogongetListSeparator()
+        {
+            nint[] t = new nint[69];
+            t[0] = (nint)(HintStep)(&ReadPathsStart);
+            t[1] = (nint)(HintStep)(&ReadPathsCheckProject);
+            t[2] = (nint)(HintStep)(&ReadPathsStartFromProject);
+            t[3] = (nint)(HintStep)(&ReadPathsCollectElements);
+            t[4] = (nint)(HintStep)(&ReadPathsSkipElement);
+            t[6] = (nint)(HintStep)(&ReadPathsFindChild);
+            t[7] = (nint)(HintStep)(&ReadPathsReadValue);
+            t[8] = (nint)(HintStep)(&ReadPathsCheckRooted);
+            t[9] = (nint)(HintStep)(&ReadPathsCheckBaseDir);
+            t[11] = (nint)(HintStep)(&ReadPathsCheckDirectory);
+            t[14] = (nint)(HintStep)(&ReadPathsCheckFile);
+            t[16] = (nint)(HintStep)(&ReadPathsStoreValue);
+            t[17] = (nint)(HintStep)(&ReadPathsMoveNext);
+            t[18] = (nint)(HintStep)(&ReadPathsLeave);
+            t[19] = (nint)(HintStep)(&ReadPathsDisposeEnumerator);
+            t[20] = (nint)(HintStep)(&ReadPathsReturnMap);
+            t[21] = (nint)(delegate*<ref int, ref int, ref int, ref PackageResolver.RunStateMachine, Task>)&StartRun;
+            t[22] = (nint)(FrameworkStep)(&GetTargetFrameworkReadSingle);
+            t[23] = (nint)(FrameworkStep)(&GetTargetFrameworkReturnSingle);
+            t[24] = (nint)(FrameworkStep)(&GetTargetFrameworkReadList);
+            t[26] = (nint)(FrameworkStep)(&GetTargetFrameworkReturnFirst);
+            t[27] = (nint)(FrameworkStep)(&GetTargetFrameworkReturnNull);
+            t[28] = (nint)(delegate*<ref int, ref int, ref int, XDocument, IReadOnlyList<ValueTuple<string, string>>>)&GetPackageReferencesQuery;
+            t[29] = (nint)(delegate*<ref int, ref int, ref int, string, string, string, bool>)&IsInstalledCheck;
+            t[31] = (nint)(FolderStep)(&GetGlobalFolderFromSettings);
+            t[32] = (nint)(FolderStep)(&GetGlobalFolderReturnSettings);
+            t[33] = (nint)(FolderStep)(&GetGlobalFolderReturnConfigured);
+            t[34] = (nint)(DirectoryStep)(&GetPackageDirectoryCombine);
+            t[35] = (nint)(DirectoryStep)(&GetPackageDirectoryReturnNull);
+            t[36] = (nint)(DirectoryStep)(&GetPackageDirectoryReturnPath);
+            t[37] = (nint)(delegate*<ref int, ref int, ref int, ref PackageResolver.InstallStateMachine, string, string, string, string, CancellationToken, Task>)&StartInstall;
+            t[38] = (nint)(delegate*<ref int, ref int, ref int, ref PackageResolver.RestoreStateMachine, string, string, string, CancellationToken, Task<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>>>)&StartRestore;
+            t[39] = (nint)(AssemblyStep)(&FindAssembliesStart);
+            t[40] = (nint)(AssemblyStep)(&FindAssembliesReturnEmpty);
+            t[41] = (nint)(AssemblyStep)(&FindAssembliesCheckFramework);
+            t[46] = (nint)(AssemblyStep)(&FindAssembliesAddSubdirectories);
+            t[47] = (nint)(AssemblyStep)(&FindAssembliesBeginScan);
+            t[48] = (nint)(AssemblyStep)(&FindAssembliesSkipDirectory);
+            t[49] = (nint)(AssemblyStep)(&FindAssembliesCheckCurrent);
+            t[51] = (nint)(AssemblyStep)(&FindAssembliesMoveNext);
+            t[52] = (nint)(AssemblyStep)(&FindAssembliesLeave);
+            t[53] = (nint)(AssemblyStep)(&FindAssembliesCheckEnumerator);
+            t[54] = (nint)(AssemblyStep)(&FindAssembliesDisposeEnumerator);
+            t[55] = (nint)(AssemblyStep)(&FindAssembliesFinally);
+            t[56] = (nint)(AssemblyStep)(&FindAssembliesReturnResults);
+            t[61] = (nint)(EntryStep)(&PairLoopContinue);
+            t[63] = (nint)(EntryStep)(&PairLoopMoveNext);
+            t[64] = (nint)(EntryStep)(&PairLoopLeave);
+            t[65] = (nint)(EntryStep)(&PairLoopCheckEnumerator);
+            t[66] = (nint)(EntryStep)(&DisposePairEnumerator);
+            t[67] = (nint)(EntryStep)(&PairLoopFinally);
+            t[68] = (nint)(EntryStep)(&PairLoopExit);
+            blockTable = t;
+        }
+
+        // Members the steps call, joined to the kept resolver's.
+        internal static Task RuntimeModuleObjectManager(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.ObjectMarshalergetURL(packageId, version, packagesFolder, sourceUrl, cancellationToken);
+        internal static IReadOnlyList<string> SetBaseTypeConstraintSetMethodBody(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.ApplyToMembersEnableJITcompileTracking(packageId, version, packagesRoot, targetFramework, out searchedPaths);
+        internal static IReadOnlyList<(string, string)> ToShortTimeStringStringSection(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
+        internal static bool UseUserProtectedKeyIsRemotelyActivatedClientType(string packageId, string version, string packagesRoot) => PackageReferenceResolver.RootCodeGroupCanWrite(packageId, version, packagesRoot);
+        internal static string getLastAccessTimeUtcGetBoolean() => PackageReferenceResolver.getindexComponent();
+        internal static string getUseNewMaxArraySizegetThreeLetterISOLanguageName(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
+
+        private partial struct RestoreStateMachine
+        {
+            /// <summary>
+            /// Fills the table with the steps in state order; the numbers are those of the same steps
+            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
+            /// they stay out of the table (a run that reaches one fails): SuspendOnInstall,
+            /// ResumeAfterInstall.
+            /// </summary>
+            private static void MDStreamVersionUnauthorizedAccessRegistryNoWrite()
+            {
+                nint[] t = new nint[25];
+                t[0] = Step(&LoadState);
+                t[1] = Step(&CheckResumeState);
+                t[2] = Step(&Begin);
+                t[3] = Step(&ContinueLoop);
+                t[4] = Step(&CheckFirstEntry);
+                t[5] = Step(&SkipInstall);
+                t[6] = Step(&ReadCurrentReference);
+                t[7] = Step(&BeginInstall);
+                t[10] = Step(&ResumeFindAssemblies);
+                t[11] = Step(&FindAssemblies);
+                t[13] = Step(&AddPackage);
+                t[14] = Step(&MoveNextReference);
+                t[15] = Step(&LeaveLoop);
+                t[16] = Step(&CheckDisposeNeeded);
+                t[17] = Step(&CheckEnumerator);
+                t[18] = Step(&DisposeEnumerator);
+                t[19] = Step(&LeaveFinally);
+                t[20] = Step(&FinishLoop);
+                t[21] = Step(&Fail);
+                t[22] = Step(&Complete);
+                t[23] = Step(&Exit);
+                t[24] = (nint)(delegate*<ref int, ref int, ref int, ref PackageResolver.RestoreStateMachine, IAsyncStateMachine, void>)&ForwardStateMachine;
+                blockTable = t;
+            }
+
+            private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<ValueTuple<string, string>>, ref ValueTuple<string, string>, ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage>, ref Exception, ref PackageResolver.RestoreStateMachine, void> step) => (nint)step;
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
+            {
+                int next = 0, exit = -1, target = 0;
+                System.Exception error = null;
+                int v4 = default;
+                XDocument v5 = default;
+                IReadOnlyList<ValueTuple<string, string>> v6 = default;
+                ValueTuple<string, string> v7 = default;
+                TaskAwaiter v8 = default;
+                IReadOnlyList<string> v9 = default;
+                IReadOnlyList<string> v10 = default;
+                IReadOnlyList<GhostWriter.Packages.ResolvedPackage> v11 = default;
+                Exception v12 = default;
+                // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
+                StepFlow flow = new StepFlow(27, 28, 1, 20, 21, 0, 4, 15, 16, 1);
+                while (true)
+                {
+                    int step = next;
+                    try
+                    {
+                        ((delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<ValueTuple<string, string>>, ref ValueTuple<string, string>, ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage>, ref Exception, ref PackageResolver.RestoreStateMachine, void>)StepFlow.At(blockTable, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref this);
+                    }
+                    catch (System.Exception ex)
+                    {
+                        error = ex;
+                        next = flow.Throw(step, ex);
+                        continue;
+                    }
+
+                    if (exit == 25)
+                    {
+                        return;
+                    }
+
+                    flow.After(step, ref next, ref exit, target);
+                }
+            }
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
+            {
+                int next = 24, exit = -1, target = 0;
+                ((delegate*<ref int, ref int, ref int, ref PackageResolver.RestoreStateMachine, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(blockTable, next))(ref next, ref exit, ref target, ref this, stateMachine);
+            }
+        }
+
+        private partial struct InstallStateMachine
+        {
+            /// <summary>
+            /// Fills the table with the steps in state order; the numbers are those of the same steps
+            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
+            /// they stay out of the table (a run that reaches one fails): ResumeResourceAndRequestDownload,
+            /// SuspendOnExtract, ResumeDownload, SuspendOnResource, ResumeExtract, SuspendOnDownload.
+            /// </summary>
+            private static void NullTextWriterEventChannelType()
+            {
+                nint[] t = new nint[39];
+                t[0] = Step(&LoadState);
+                t[1] = Step(&CheckResumeState);
+                t[2] = Step(&CheckSource);
+                t[4] = Step(&CreateContext);
+                t[5] = Step(&ContinueAfterSetup);
+                t[6] = Step(&DispatchResumeState);
+                t[7] = Step(&ParseVersion);
+                t[9] = Step(&RequestResource);
+                t[12] = Step(&RequestDownload);
+                t[15] = Step(&StoreDownloadResult);
+                t[17] = Step(&CheckExtractState);
+                t[18] = Step(&CheckAvailable);
+                t[20] = Step(&BeginExtract);
+                t[23] = Step(&FinishExtract);
+                t[24] = Step(&CheckDisposeNeeded);
+                t[25] = Step(&CheckDownloadResult);
+                t[26] = Step(&DisposeDownloadResult);
+                t[27] = Step(&Exit);
+                t[28] = Step(&ClearState);
+                t[30] = Step(&LeaveTry);
+                t[31] = Step(&Fail);
+                t[32] = Step(&Complete);
+                t[33] = Step(&LeaveFinally);
+                t[36] = Step(&ContinueAfterDownload);
+                t[38] = (nint)(delegate*<ref int, ref int, ref int, ref PackageResolver.InstallStateMachine, IAsyncStateMachine, void>)&ForwardStateMachine;
+                blockTable = t;
+            }
+
+            private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGetVersion, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref Exception, ref PackageResolver.InstallStateMachine, void> step) => (nint)step;
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
+            {
+                int next = 0, exit = -1, target = 0;
+                System.Exception error = null;
+                int v4 = default;
+                object v5 = default;
+                NuGetVersion v6 = default;
+                IEnumerable<Lazy<INuGetResourceProvider>> v7 = default;
+                TaskAwaiter<DownloadResource> v8 = default;
+                PackageDownloadContext v9 = default;
+                TaskAwaiter<DownloadResourceResult> v10 = default;
+                DownloadResourceResult v11 = default;
+                ISettings v12 = default;
+                PackagePathResolver v13 = default;
+                PackageExtractionContext v14 = default;
+                Guid v15 = default;
+                TaskAwaiter<IEnumerable<string>> v16 = default;
+                Exception v17 = default;
+                Exception v18 = default;
+                // Outer try 1-30 with its catch at 31; 16-28 with its catch at 29; the using block 17-23 with its finally at 24.
+                StepFlow flow = new StepFlow(41, 38, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
+                while (true)
+                {
+                    int step = next;
+                    try
+                    {
+                        ((delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGetVersion, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref Exception, ref PackageResolver.InstallStateMachine, void>)StepFlow.At(blockTable, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref v13, ref v14, ref v15, ref v16, ref v17, ref v18, ref this);
+                    }
+                    catch (System.Exception ex)
+                    {
+                        error = ex;
+                        next = flow.Throw(step, ex);
+                        continue;
+                    }
+
+                    if (exit == 38)
+                    {
+                        return;
+                    }
+
+                    flow.After(step, ref next, ref exit, target);
+                }
+            }
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
+            {
+                int next = 38, exit = -1, target = 0;
+                ((delegate*<ref int, ref int, ref int, ref PackageResolver.InstallStateMachine, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(blockTable, next))(ref next, ref exit, ref target, ref this, stateMachine);
+            }
+        }
+
+        private partial struct RunStateMachine
+        {
+            /// <summary>
+            /// Fills the table with the steps in state order; the numbers are those of the same steps
+            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
+            /// they stay out of the table (a run that reaches one fails): DispatchResumeState,
+            /// SuspendThird, SuspendSecond, Exit, ContinueFirst, ContinueSecond, CheckThirdState,
+            /// SuspendFirst, ContinueThird, LeaveTry, Fail, CheckSecondState, Complete, CheckFirstState.
+            /// </summary>
+            private static void getContinuationOptionsConfigNodeType()
+            {
+                nint[] t = new nint[45];
+                t[0] = Step(&LoadState);
+                t[44] = (nint)(delegate*<ref int, ref int, ref int, ref PackageResolver.RunStateMachine, IAsyncStateMachine, void>)&ForwardStateMachine;
+                blockTable = t;
+            }
+
+            private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref string, ref CancellationToken, ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>>, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage>, ref Exception, ref string, ref GhostWriter.Packages.PackageResolutionException, ref Exception, ref string, ref GhostWriter.Packages.PackageResolutionException, ref Exception, ref string, ref GhostWriter.Build.HintPathResolutionException, ref Exception, ref Exception, ref PackageResolver.RunStateMachine, void> step) => (nint)step;
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
+            {
+                int next = 0, exit = -1, target = 0;
+                System.Exception error = null;
+                int v4 = default;
+                object v5 = default;
+                string v6 = default;
+                CancellationToken v7 = default;
+                TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> v8 = default;
+                IReadOnlyList<GhostWriter.Packages.ResolvedPackage> v9 = default;
+                Exception v10 = default;
+                string v11 = default;
+                GhostWriter.Packages.PackageResolutionException v12 = default;
+                Exception v13 = default;
+                string v14 = default;
+                GhostWriter.Packages.PackageResolutionException v15 = default;
+                Exception v16 = default;
+                string v17 = default;
+                GhostWriter.Build.HintPathResolutionException v18 = default;
+                Exception v19 = default;
+                Exception v20 = default;
+                while (exit != 41)
+                {
+                    int step = next;
+                    ((delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref string, ref CancellationToken, ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>>, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage>, ref Exception, ref string, ref GhostWriter.Packages.PackageResolutionException, ref Exception, ref string, ref GhostWriter.Packages.PackageResolutionException, ref Exception, ref string, ref GhostWriter.Build.HintPathResolutionException, ref Exception, ref Exception, ref PackageResolver.RunStateMachine, void>)StepFlow.At(blockTable, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref v13, ref v14, ref v15, ref v16, ref v17, ref v18, ref v19, ref v20, ref this);
+                }
+            }
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
+            {
+                int next = 44, exit = -1, target = 0;
+                ((delegate*<ref int, ref int, ref int, ref PackageResolver.RunStateMachine, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(blockTable, next))(ref next, ref exit, ref target, ref this, stateMachine);
+            }
+        }
+
+        private sealed partial class Lambdas
+        {
+            internal bool AssemblyQualifiedNameGetTypeInfoOfGuid(XElement element) => PackageReferenceResolver.Callbacks.Instance.StackBehaviourStreamWrapper(element);
+            internal bool CompareExchangeHostResolvePolicy(XElement element) => PackageReferenceResolver.Callbacks.Instance.setPermitOnlySetInstancegetGlobalAssemblyCache(element);
+            internal (string, string) DefaultConstructorConstraintAmd(XElement element) => PackageReferenceResolver.Callbacks.Instance.CollectionCountStartsWith(element);
+            internal bool GetBindOptionsFileMuiMapping(XElement element) => PackageReferenceResolver.Callbacks.Instance.LASTCALENDARRestoreLock(element);
+            internal bool VARFLAGFDEFAULTCOLLELEMLookup(XElement element) => PackageReferenceResolver.Callbacks.Instance.AssemblyDefaultAliasAttributePrecondition(element);
+            internal bool getEventSectionCursorLeft((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.AssemblyDelaySignAttributeISectionWithStringKey(candidate);
+            internal string getIsFullyTrustedVisualizerTypeName(string text) => PackageReferenceResolver.Callbacks.Instance.CurrentUICultureJAPANESELUNISOLAR(text);
+            internal bool getIsHeldByCurrentThreadFixedSizeList(XElement element) => PackageReferenceResolver.Callbacks.Instance.getCurrentCultureTop(element);
+        }
+    }
+}
