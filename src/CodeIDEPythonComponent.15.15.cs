@@ -64,6 +64,7 @@ namespace GhostWriter
             }
         }
 
+#if REPEATS_LEFT_OUT
         public class PyRuntimeInfo
         {
             public string PythonExe { get; set; }
@@ -86,6 +87,7 @@ namespace GhostWriter
 
             public bool IsValid { get; set; }
         }
+#endif
 
         private sealed class PersistedRuntime
         {

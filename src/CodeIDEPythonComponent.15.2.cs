@@ -16,14 +16,14 @@ namespace GhostWriter
                 return passed;
             }
 
-            private static Version SelectVersion(ref int state, ref int result, ref int reserved, getObservedGetAuditRules.LocalIndexResourceManagerCreatingResourceSet<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> candidate)
+            private static Version SelectVersion(ref int state, ref int result, ref int reserved, RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> candidate)
             {
                 Version version = candidate.Version;
                 result = 0;
                 return version;
             }
 
-            private static bool IsOutputParameter(ref int state, ref int result, ref int reserved, GhostWriter.getRemotingIdentityIDGuidsetPercentGroupSizes.CompatibilitySwitchesDoesTextualDefinitionMatchTextualReference parameter)
+            private static bool IsOutputParameter(ref int state, ref int result, ref int reserved, ParamInfo parameter)
             {
                 bool isOutput = parameter.IsOutput;
                 result = 0;
@@ -59,7 +59,7 @@ namespace GhostWriter
                 // A matching executable gives offset 0 and state 2; any mismatch gives state 3.
                 // The return value is a default and carries nothing; the decision travels only
                 // through state.
-                int offset = (CodeIDEPythonComponent.OneWayAllocateBufferAged(closure.GetEtwSessionFieldHandle.PythonExe, runtime.PythonExe) ? 0 : 1);
+                int offset = (CodeIDEPythonComponent.PathsEqual(closure.GetEtwSessionFieldHandle.PythonExe, runtime.PythonExe) ? 0 : 1);
                 int nextState = offset * 1 + 2;
                 state = nextState;
                 return default;
@@ -74,7 +74,7 @@ namespace GhostWriter
                 return matches;
             }
 
-            private static bool RejectCandidate(ref int state, ref int result, ref int reserved, getObservedGetAuditRules.LocalIndexResourceManagerCreatingResourceSet<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> candidate, CodeIDEPythonComponent.RuntimeSelectionClosure closure)
+            private static bool RejectCandidate(ref int state, ref int result, ref int reserved, RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> candidate, CodeIDEPythonComponent.RuntimeSelectionClosure closure)
             {
                 // Always false regardless of inputs, so this filter excludes every candidate it is
                 // applied to.
@@ -90,7 +90,7 @@ namespace GhostWriter
                 return matches;
             }
 
-            private static bool BranchOnVersionPresent(ref int state, ref int result, ref int reserved, getObservedGetAuditRules.LocalIndexResourceManagerCreatingResourceSet<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> candidate, CodeIDEPythonComponent.RuntimeSelectionClosure closure)
+            private static bool BranchOnVersionPresent(ref int state, ref int result, ref int reserved, RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> candidate, CodeIDEPythonComponent.RuntimeSelectionClosure closure)
             {
                 // A candidate with a version moves to state 6, one without moves to state 7, so a
                 // null version is routed away before IsNewerVersion dereferences it.
@@ -107,7 +107,7 @@ namespace GhostWriter
                 return matches;
             }
 
-            private static bool IsNewerVersion(ref int state, ref int result, ref int reserved, getObservedGetAuditRules.LocalIndexResourceManagerCreatingResourceSet<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> candidate, CodeIDEPythonComponent.RuntimeSelectionClosure closure)
+            private static bool IsNewerVersion(ref int state, ref int result, ref int reserved, RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> candidate, CodeIDEPythonComponent.RuntimeSelectionClosure closure)
             {
                 // Only strictly greater counts as newer, so of two equal versions the one seen
                 // first is kept. Candidate.Version must be non-null here, or this throws.

@@ -1,13 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
-using RuntimeWithVersion = GhostWriter.Properties.GetTargetTypesetRenewalTime.AtEntitiesTable.CspParametersBarrierPhaseFinished<GhostWriter.CodeIDEPythonComponent.PyRuntimeInfo, System.Version>;
-using ScriptParameter = GhostWriter.Properties.ConsoleCtrlHandlerRoutinePtrToStringUni.StructuralComparerMkrefany;
+using RuntimeWithVersion = GhostWriter.RuntimeCandidate<GhostWriter.CodeIDEPythonComponent.PyRuntimeInfo, System.Version>;
+using ScriptParameter = GhostWriter.ParamInfo;
 
 namespace GhostWriter
 {
     public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     {
+#if REPEATS_LEFT_OUT
         public partial class PyRuntimeInfo
         {
             /// <summary>
@@ -65,6 +66,7 @@ namespace GhostWriter
             /// </summary>
             static PyRuntimeInfo() => NegSystemThreadingTasksFutureDebugView();
         }
+#endif
 
 
         private sealed partial class RootDirectoryFromMilliseconds
@@ -412,7 +414,7 @@ namespace GhostWriter
             (ref int state, ref int flag, ref int spare, IApplicationTrustManagerReflectionExtensions instance, PyRuntimeInfo runtime)
             {
                 var ret =
-        CodeIDEPythonComponent.HelpLinkNever
+        CodeIDEPythonComponent.PathsEqual
         (instance.OpenOrCreateAddCustom.PythonExe,
         runtime.PythonExe)
         ? 0 : 1;

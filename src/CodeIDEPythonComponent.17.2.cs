@@ -6,13 +6,12 @@ using System.Text.Json;
 using GhostWriter;
 using Rhino.Display;
 using Rhino.Geometry;
-using GhostWriter.CodeGrid;
-using ObveLin.BoqExtension;
 using Grasshopper.Kernel.Types;
 using Microsoft.CodeAnalysis.CSharp.Scripting;
 using Microsoft.CodeAnalysis.Scripting;
 using System.Collections.Concurrent;
 using Microsoft.CodeAnalysis;
+using ScriptParameter = GhostWriter.ParamInfo;
 
 namespace GhostWriter
 {

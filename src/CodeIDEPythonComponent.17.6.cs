@@ -24,7 +24,7 @@ namespace GhostWriter
                 return result;
             }
 
-            private static bool getWindowWidthCreateProxy(ref int javaScriptSmallImages, ref int vsOnlyTheFirstImageTimers, ref int publicSystemProcess, src.mallSystemTimeZonesReadIsAnonymous.RestAreAccessRulesCanonical<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> systemProcessRuleNow, CodeIDEPythonComponent.InsertAtDBCSCodePageEncoding preDetectionDoesNotSafetyAppDomain)
+            private static bool getWindowWidthCreateProxy(ref int javaScriptSmallImages, ref int vsOnlyTheFirstImageTimers, ref int publicSystemProcess, RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> systemProcessRuleNow, CodeIDEPythonComponent.InsertAtDBCSCodePageEncoding preDetectionDoesNotSafetyAppDomain)
             {
                 // The status is 6 when systemProcessRuleNow.Version is set and 7 when it is null;
                 // the multiply by 1 leaves the 0 or 1 unchanged.

@@ -18,10 +18,8 @@ using Rhino.Commands;
 using Rhino.Display;
 using Rhino.DocObjects;
 using Rhino.DocObjects.Custom;
-using Rhino.DocObjects.Tables;
 using Rhino.Geometry;
 using Rhino.Input;
-using Rhino.Input.Custom;
 using Rhino.UI;
 
 using Eto.Drawing;
@@ -33,14 +31,9 @@ using Grasshopper.GUI.Canvas;
 using Grasshopper.Kernel;
 using Grasshopper.Kernel.Attributes;
 using Grasshopper.Kernel.Data;
-using Grasshopper.Kernel.Expressions;
-using Grasshopper.Kernel.Geometry;
 using Grasshopper.Kernel.Parameters;
-using Grasshopper.Kernel.Special;
 using Grasshopper.Kernel.Types;
 
-using LEO = Grasshopper.Kernel.GH_LinkedParamOrder;
-using DIR = Grasshopper.Kernel.GH_ParamDirection;
 
 namespace GhostWriter
 {
@@ -50,7 +43,7 @@ namespace GhostWriter
         /// Step-state holder whose single step hands its stored value to the helper object it
         /// carries.
         /// </summary>
-        private sealed class GBEncodingEndExceptionBlock
+        private sealed partial class GBEncodingEndExceptionBlock
         {
             /// <summary>
             /// Each step takes three shared ref counters; this one leaves the first and third

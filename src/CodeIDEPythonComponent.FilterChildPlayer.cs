@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Grasshopper;
 using Grasshopper.GUI;
 using Grasshopper.GUI.Canvas;
-using Grasshopper.GUI.Editor;
 using Grasshopper.Kernel;
 using Grasshopper.Kernel.Types;
 using Microsoft.CodeAnalysis;
@@ -19,10 +18,8 @@ using NuGet.Protocol.Core.Types;
 using Python.Runtime;
 using Rhino;
 using Rhino.Geometry;
-using Rhino.Input.Custom;
 using Rhino.PlugIns;
 using static System.Net.Mime.MediaTypeNames;
-using static System.Runtime.InteropServices.JavaScript.JSType;
 
 namespace GhostWriter
 {
@@ -40,14 +37,14 @@ namespace GhostWriter
             /// Puts the standard component bounds back, then continues at step 3.
             /// </summary>
             private static void RestoreBaseBounds(ref int state, ref int exitState, ref int resumeState, System.Exception error, CodeIDEPythonComponent.PythonComponentAttributes attributes, Grasshopper.GUI.Canvas.GH_Canvas canvas, System.Drawing.Graphics graphics, Grasshopper.GUI.Canvas.GH_CanvasChannel channel)
-            { attributes.Bounds = attributes.baseBounds;
+            { attributes.Bounds = attributes._baseBounds;
                 state = 3; }
 
             /// <summary>
             /// Switches to the taller bounds and exits with code 7.
             /// </summary>
             private static void ApplyExtendedBounds(ref int state, ref int exitState, ref int resumeState, System.Exception error, CodeIDEPythonComponent.PythonComponentAttributes attributes, Grasshopper.GUI.Canvas.GH_Canvas canvas, System.Drawing.Graphics graphics, Grasshopper.GUI.Canvas.GH_CanvasChannel channel)
-            { attributes.Bounds = attributes.extendedBounds;
+            { attributes.Bounds = attributes._extendedBounds;
                 exitState = 7; }
 
             /// <summary>
@@ -59,9 +56,9 @@ namespace GhostWriter
                 attributes.Layout();
                 // The base bounds are saved before they are extended, so rendering can switch back
                 // to them.
-                attributes.baseBounds = attributes.Bounds;
-                attributes.extendedBounds = System.Drawing.RectangleF.FromLTRB(attributes.baseBounds.Left, attributes.baseBounds.Top, attributes.baseBounds.Right, attributes.baseBounds.Bottom + ExtraHeight);
-                attributes.Bounds = attributes.extendedBounds;
+                attributes._baseBounds = attributes.Bounds;
+                attributes._extendedBounds = System.Drawing.RectangleF.FromLTRB(attributes._baseBounds.Left, attributes._baseBounds.Top, attributes._baseBounds.Right, attributes._baseBounds.Bottom + ExtraHeight);
+                attributes.Bounds = attributes._extendedBounds;
                 exitState = 0;
             }
 

@@ -1,5 +1,4 @@
 using Grasshopper.GUI.Canvas;
-using Grasshopper.Kernel.Special;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 

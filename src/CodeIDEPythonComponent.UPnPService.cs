@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Grasshopper;
 using Grasshopper.GUI;
 using Grasshopper.GUI.Canvas;
-using Grasshopper.GUI.Editor;
 using Grasshopper.Kernel;
 using Grasshopper.Kernel.Types;
 using Microsoft.CodeAnalysis;
@@ -17,10 +16,8 @@ using NuGet.Protocol.Core.Types;
 using Python.Runtime;
 using Rhino;
 using Rhino.Geometry;
-using Rhino.Input.Custom;
 using Rhino.PlugIns;
 using static System.Net.Mime.MediaTypeNames;
-using static System.Runtime.InteropServices.JavaScript.JSType;
 
 namespace GhostWriter
 {

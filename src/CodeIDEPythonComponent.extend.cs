@@ -1,5 +1,6 @@
 using Grasshopper;
 using Grasshopper.GUI;
+using Canvas = Grasshopper.GUI.Canvas;
 using Grasshopper.Kernel;
 using Python.Runtime;
 using System;
@@ -83,7 +84,7 @@ namespace GhostWriter
                 return matches;
             }
 
-            private static bool NativeCalendarNameReturnMessage(ref int state, ref int step, ref int jump, Microsoft.CodeAnalysis.HashValueGetDaylightChanges.LdelemIAlgorithmType<PyRuntimeInfo, Version> pyVersion, GetRootObjectFilterOffset filter)
+            private static bool NativeCalendarNameReturnMessage(ref int state, ref int step, ref int jump, RuntimeCandidate<PyRuntimeInfo, Version> pyVersion, GetRootObjectFilterOffset filter)
             {
                 // Throws when the parsed version is null; a null TypeAnalysisCloseMethod counts as
                 // older, so any parsed version is newer than it.

@@ -9,6 +9,7 @@ namespace GhostWriter
 {
     public sealed partial class CodeIDEPythonComponent
     {
+#if REPEATS_LEFT_OUT
         /// <summary>
         /// Describes one Python runtime found on the machine: its paths, version and readiness,
         /// plus a set of string settings kept alongside.
@@ -207,6 +208,7 @@ namespace GhostWriter
             /// </summary>
             static PyRuntimeInfo() => rangeSizeExecuteKey();
         }
+#endif
 
         /// <summary>
         /// All parameters are optional; string ones default to "", the package list to null.

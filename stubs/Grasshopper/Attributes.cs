@@ -43,6 +43,16 @@ namespace Grasshopper.Kernel.Attributes
 
         public virtual void PerformLayout()
         {
+            Layout();
+        }
+
+        // The stand-in keeps the bounds it has and draws nothing.
+        protected virtual void Layout()
+        {
+        }
+
+        protected virtual void Render(GH_Canvas canvas, Graphics graphics, GH_CanvasChannel channel)
+        {
         }
 
         public virtual GH_ObjectResponse RespondToMouseDoubleClick(GH_Canvas sender, GH_CanvasMouseEvent e) => GH_ObjectResponse.Ignore;

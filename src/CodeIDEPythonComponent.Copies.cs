@@ -1,0 +1,281 @@
+using System;
+using System.Drawing;
+using System.Reflection;
+
+namespace GhostWriter
+{
+    /// <summary>
+    /// Security: a runtime found by the interpreter search paired with its parsed version (the
+    /// fragment copies' candidates, which they name under several names and namespaces, each as a
+    /// pair of the runtime and its version).
+    /// </summary>
+    internal sealed class RuntimeCandidate<TRuntime, TVersion>
+    {
+        public RuntimeCandidate(TRuntime runtime, TVersion version)
+        {
+            Runtime = runtime;
+            Version = version;
+        }
+
+        public TRuntime Runtime { get; }
+
+        public TVersion Version { get; }
+    }
+
+    /// <summary>
+    /// Security: the argument type of the delegate ParseProtocolTypeList
+    /// (src/CodeIDEPythonComponent.extend.cs); nothing uses it, and no file tells more of it.
+    /// </summary>
+    public sealed class ParseRequestHandlerType
+    {
+    }
+
+    // Security: the parts of the Python component's fragment copies that no file holds: the fields
+    // their steps read and write and the initializers their static constructors call. Nothing
+    // creates these types or runs their steps (the copies' methods that would do it are in no file or
+    // hidden); they compile beside the kept component, uncalled. A table holds a step at the number
+    // that the other steps of its method give; a method's first step (which no step names) and
+    // methods of one step stand in no table. A number that no step settles stays 0.
+    public sealed partial class CodeIDEPythonComponent
+    {
+        private static nint[] StepTable(Type type, int size, params (int index, string step)[] steps)
+        {
+            var table = new nint[size];
+            foreach (var (index, step) in steps)
+            {
+                table[index] = type.GetMethod(step, BindingFlags.NonPublic | BindingFlags.Static).MethodHandle.GetFunctionPointer();
+            }
+            return table;
+        }
+
+        // The extra strip below the attributes' box: its height is held by no file.
+        private static float ExtraHeight;
+
+        // src/CodeIDEPythonComponent.15.15.cs and .FilterChildPlayer.cs.
+        private sealed partial class PythonComponentAttributes
+        {
+            private static nint[] stepTable;
+
+            public PythonComponentAttributes(CodeIDEPythonComponent owner) : base(owner)
+            {
+            }
+
+            // Render (.FilterChildPlayer.cs): RestoreBaseBounds goes on at 3 (RenderBase), which leaves
+            // to 5 (FinishRender, the return) through the finally handler ApplyExtendedBounds; the
+            // handler's number is told by no step.
+            private static void InitializeAttributes() => stepTable = StepTable(typeof(PythonComponentAttributes), 6,
+                (3, nameof(RenderBase)), (5, nameof(FinishRender)));
+        }
+
+        // src/CodeIDEPythonComponent.17.2.cs.
+        private sealed partial class ApplyClosure
+        {
+            // The captured object and argument; what the object is is told by no file.
+            public dynamic Target;
+
+            public object Argument;
+
+            private static void InitializeApplyClosure()
+            {
+            }
+        }
+
+        private sealed partial class RuntimeMatchClosure
+        {
+            private static nint[] stepTable;
+
+            public PyRuntimeInfo Current;
+
+            public Version MinimumVersion;
+
+            // BranchOnExecutable gives 2 (same executable) or 3 (RejectRuntime); BranchOnVersion gives
+            // 6 (IsNewerThanMinimum) or 7 (RejectVersionCandidate). 2 is SameVersion or MatchesVersion
+            // (the same code; which one is not told), so it stays 0.
+            private static void InitializeRuntimeMatchClosure() => stepTable = StepTable(typeof(RuntimeMatchClosure), 8,
+                (3, nameof(RejectRuntime)), (6, nameof(IsNewerThanMinimum)), (7, nameof(RejectVersionCandidate)));
+        }
+
+        // src/CodeIDEPythonComponent.15.2.cs.
+        private sealed partial class LambdaCache
+        {
+            public static LambdaCache NullInputConstructorCall;
+        }
+
+        private sealed partial class ContextClosure
+        {
+            // The captured object and argument; what the object is is told by no file.
+            public dynamic getEventMapSectiongetHostDll;
+
+            public object getDigestValuegrfStateBits;
+
+            private static void GetCorrespondingKindDataCollectionStart()
+            {
+            }
+        }
+
+        private sealed partial class RuntimeSelectionClosure
+        {
+            private static nint[] stepTable;
+
+            public PyRuntimeInfo GetEtwSessionFieldHandle;
+
+            public Version getDateSeparatorgetIsSignature;
+
+            // BranchOnSameExecutable gives 2 (same executable) or 3 (RejectRuntime);
+            // BranchOnVersionPresent gives 6 (IsNewerVersion) or 7 (RejectCandidate). 2 is MatchesVersion
+            // or IsSameVersion (the same code; which one is not told), so it stays 0.
+            private static void ReadOnlyDictionarygetArgs() => stepTable = StepTable(typeof(RuntimeSelectionClosure), 8,
+                (3, nameof(RejectRuntime)), (6, nameof(IsNewerVersion)), (7, nameof(RejectCandidate)));
+        }
+
+        // src/CodeIDEPythonComponent.17.6.cs.
+        private sealed partial class InsertAtDBCSCodePageEncoding
+        {
+            public PyRuntimeInfo SYSWINBytesUnknown;
+
+            private static void ClearNothing()
+            {
+            }
+        }
+
+        // src/CodeIDEPythonComponent.CursorPositionGetPortNamesGetDevices.cs.
+        private sealed partial class GBEncodingEndExceptionBlock
+        {
+            // The captured object and argument; what the object is is told by no file.
+            public dynamic InlineStringDefineUnmanagedMarshal;
+
+            public object CustomAttributesGetItem;
+
+            private static void CultureNameResourceSetPairAuditSuccess()
+            {
+            }
+        }
+
+        // src/CodeIDEPythonComponent.InterfaceName.g.cs: the extra strip's height is held by no file.
+        private static float DefineEventDynamicMethod;
+
+        private sealed partial class CLAIMVALUESATTRIBUTEVAssemblyEvidenceFactory
+        {
+            public RectangleF ReadToEndAsyncdIInternalMessage;
+
+            public RectangleF VTIActor;
+
+            public CLAIMVALUESATTRIBUTEVAssemblyEvidenceFactory(CodeIDEPythonComponent owner) : base(owner)
+            {
+            }
+        }
+
+        // src/CodeIDEPythonComponent.UPnPService.cs.
+        private sealed partial class MenuEntry
+        {
+            public string label;
+        }
+
+        // src/CodeIDEPythonComponent.extend.cs, .extend.Network.cs, .init.cs, .util.Action.cs.
+        private sealed partial class setCurrencyDecimalDigitsSECURITYIMPERSONATIONLEVEL
+        {
+            // The captured object and argument; what the object is is told by no file.
+            public dynamic getDeviceClaimsgetEnd;
+
+            public object ActivationContextgetSynchronization;
+
+            private static void CurrentCountgetEBCDICCodePage()
+            {
+            }
+        }
+
+        // The extra strip's height is held by no file.
+        private static float ToTitleCasegetUrlValue;
+
+        private sealed partial class CreateAttributeCallbackgetDeclaredMethods
+        {
+            private static nint[] stepTable;
+
+            public RectangleF ISOModesPackingSize;
+
+            public RectangleF NetCoreRemoveMethod;
+
+            public CreateAttributeCallbackgetDeclaredMethods(CodeIDEPythonComponent owner) : base(owner)
+            {
+            }
+
+            // Render: ClientSendgetInstalledUICulture goes on at 3 (LocalTypeEnum, the base render),
+            // which leaves to 5 (BadDataIsUsedUp, the return) through the finally handler
+            // getIdentityTAIWANLUNISOLAR; the handler's number is told by no step.
+            private static void NamedPermissionSetgetSortableDateTimePattern() => stepTable = StepTable(typeof(CreateAttributeCallbackgetDeclaredMethods), 6,
+                (3, nameof(LocalTypeEnum)), (5, nameof(BadDataIsUsedUp)));
+        }
+
+        private sealed partial class GetRootObjectFilterOffset
+        {
+            private static nint[] stepTable;
+
+            public PyRuntimeInfo CategorySubstringEquals;
+
+            public Version TypeAnalysisCloseMethod;
+
+            // setXmlNamespaceApplicationTrust gives 2 (same executable) or 3 (UnrecognizedNumEnd);
+            // CallConvWinapiMonitoringSurvivedProcessMemorySize gives 6 (NativeCalendarNameReturnMessage)
+            // or 7 (setObjectAceTypeCCMSCPASCAL). 2 is EndfinallygetSubKeyCount or
+            // AnglegetAppDomainInitializerArguments (the same code; which one is not told), so it stays 0.
+            private static void InlineTokCrossContextDelegate() => stepTable = StepTable(typeof(GetRootObjectFilterOffset), 8,
+                (3, nameof(UnrecognizedNumEnd)), (6, nameof(NativeCalendarNameReturnMessage)), (7, nameof(setObjectAceTypeCCMSCPASCAL)));
+        }
+
+        // src/CodeIDEPythonComponent.15.9.cs.
+        private sealed partial class RootDirectoryFromMilliseconds
+        {
+            public string StoreOperationStageComponentgetMillisecond;
+
+            public string getFrameCountSystemAlarmCallback;
+
+            private static void CATEGORYINSTANCEGregorianEra()
+            {
+            }
+        }
+
+        private sealed partial class SerializationFieldInfoCMSASSEMBLYDEPLOYMENTFLAGMAPFILEEXTENSIONS
+        {
+            public PyRuntimeInfo setPercentDecimalSeparatorBinaryAssemblyInfo;
+
+            public Tuple<Grasshopper.Kernel.GH_RuntimeMessageLevel, string> DSASignatureDescriptionGrantedSet;
+
+            private static void getWeekMainAssembly()
+            {
+            }
+        }
+
+        private sealed partial class ReadAllTextUtils
+        {
+            public static ReadAllTextUtils OaepSHABias;
+        }
+
+        private sealed partial class ReadToEndAsyncCustomQueryInterfaceResult
+        {
+            // The captured object and argument; what the object is is told by no file.
+            public dynamic ToTuplegetPropagationFlags;
+
+            public object PostconditionNativeStackRegister;
+
+            private static void IBindableVectorViewGetClassID()
+            {
+            }
+        }
+
+        private sealed partial class IApplicationTrustManagerReflectionExtensions
+        {
+            private static nint[] stepTable;
+
+            public PyRuntimeInfo OpenOrCreateAddCustom;
+
+            public Version setSandboxInteropflushEncoder;
+
+            // GacInstalledGetEncodings gives 2 (same executable) or 3 (getConfigurationMemberInfo);
+            // COMServerEntryFieldIdgetOutArgCount gives 6 (NoteChangeTimeIdentityReferenceCollection) or
+            // 7 (GrayResources). 2 is LocalizedUserNameSpace or ReasonHandlerLength (the same code;
+            // which one is not told), so it stays 0.
+            private static void FamORAssemGetComSlotForMethodInfo() => stepTable = StepTable(typeof(IApplicationTrustManagerReflectionExtensions), 8,
+                (3, nameof(getConfigurationMemberInfo)), (6, nameof(NoteChangeTimeIdentityReferenceCollection)), (7, nameof(GrayResources)));
+        }
+    }
+}
