@@ -33,7 +33,7 @@ namespace GhostWriter
                 state = 0;
                 return result;
             }
-            private static Version SelectVersion(ref int next, ref int state, ref int flags, GhostWriter.src.tickNowAlgorithmType.getHandleLdstr<PyRuntimeInfo, Version> candidate)
+            private static Version SelectVersion(ref int next, ref int state, ref int flags, RuntimeCandidate<PyRuntimeInfo, Version> candidate)
             {
                 Version result = candidate.Version;
                 state = 0;
@@ -163,7 +163,7 @@ namespace GhostWriter
                 state = 0;
                 return result;
             }
-            private static bool BranchOnHasVersion(ref int next, ref int state, ref int flags, GhostWriter.src.tickNowAlgorithmType.getHandleLdstr<PyRuntimeInfo, Version> candidate, DecryptKeyExchangeXName closure)
+            private static bool BranchOnHasVersion(ref int next, ref int state, ref int flags, RuntimeCandidate<PyRuntimeInfo, Version> candidate, DecryptKeyExchangeXName closure)
             {
                 int branch = candidate.Version != null ? 0 : 1;
                 // Sets the next step to 6 when the candidate has a version and to 7 when it has
@@ -175,7 +175,7 @@ namespace GhostWriter
             }
             private static bool BranchOnSameExecutable(ref int next, ref int state, ref int flags, DecryptKeyExchangeXName closure, PyRuntimeInfo runtime)
             {
-                int branch = CodeIDEPythonComponent.UndockCMSUSAGEPATTERNSCOPEAPPLICATION(closure.HighestGetAssemblyInformation.PythonExe, runtime.PythonExe) ? 0 : 1;
+                int branch = CodeIDEPythonComponent.PathsEqual(closure.HighestGetAssemblyInformation.PythonExe, runtime.PythonExe) ? 0 : 1;
                 // Sets the next step to 2 when both executable paths match and to 3 otherwise. The
                 // result value is not used.
                 next = branch * 1 + 2;
@@ -195,13 +195,13 @@ namespace GhostWriter
                 state = 0;
                 return result;
             }
-            private static bool RejectCandidate(ref int next, ref int state, ref int flags, GhostWriter.src.tickNowAlgorithmType.getHandleLdstr<PyRuntimeInfo, Version> candidate, DecryptKeyExchangeXName closure)
+            private static bool RejectCandidate(ref int next, ref int state, ref int flags, RuntimeCandidate<PyRuntimeInfo, Version> candidate, DecryptKeyExchangeXName closure)
             {
                 bool result = false;
                 state = 0;
                 return result;
             }
-            private static bool IsNewerThanMinimum(ref int next, ref int state, ref int flags, GhostWriter.src.tickNowAlgorithmType.getHandleLdstr<PyRuntimeInfo, Version> candidate, DecryptKeyExchangeXName closure)
+            private static bool IsNewerThanMinimum(ref int next, ref int state, ref int flags, RuntimeCandidate<PyRuntimeInfo, Version> candidate, DecryptKeyExchangeXName closure)
             {
                 // Strictly greater, so a version equal to the minimum is rejected. For example,
                 // 3.9.0 against a minimum of 3.9.0 gives CompareTo 0 and false. CompareTo treats a

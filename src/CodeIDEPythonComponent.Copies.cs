@@ -277,5 +277,61 @@ namespace GhostWriter
             private static void FamORAssemGetComSlotForMethodInfo() => stepTable = StepTable(typeof(IApplicationTrustManagerReflectionExtensions), 8,
                 (3, nameof(getConfigurationMemberInfo)), (6, nameof(NoteChangeTimeIdentityReferenceCollection)), (7, nameof(GrayResources)));
         }
+
+        // src/CodeIDEPythonComponentAcessBuilder.cs.
+        private sealed partial class SingleArrayZeros
+        {
+            // The captured object and argument; what the object is is told by no file.
+            public dynamic SettingBindableVectorToListAdapter;
+
+            public object PtrToStructuregetKeyboardLayoutId;
+
+            private static void IsErrorFileDialogPermissionAttribute()
+            {
+            }
+        }
+
+        private sealed partial class CustomAttributeFormatExceptionsetDemanded
+        {
+            private static nint[] stepTable;
+
+            public PyRuntimeInfo SafeArrayRankMismatchExceptionTristate;
+
+            public Version XdrStringGlobalizationExtensions;
+
+            // CheckSameExecutable gives 2 (same executable) or 3 (RejectRuntime); CheckVersionPresent
+            // gives 6 (IsNewerVersion) or 7 (RejectEntry). 2 is MatchesVersion or
+            // MatchesVersionIgnoringCase (the same code; which one is not told), so it stays 0.
+            private static void CustomAttributeDatasourceGuid() => stepTable = StepTable(typeof(CustomAttributeFormatExceptionsetDemanded), 8,
+                (3, nameof(RejectRuntime)), (6, nameof(IsNewerVersion)), (7, nameof(RejectEntry)));
+        }
+
+        // src/CodeIDEPythonComponent.15.3.cs.
+        private sealed partial class DynamicTypeUsageDictionaryNode
+        {
+            // The captured object and argument; what the object is is told by no file.
+            public dynamic InvalidOperationEnumOpCantHappengetWriteTimeout;
+
+            public object DMNdTan;
+
+            private static void getOriginalStringgetKeysOrderedAcrossPartitions()
+            {
+            }
+        }
+
+        private sealed partial class DecryptKeyExchangeXName
+        {
+            private static nint[] stepTable;
+
+            public PyRuntimeInfo HighestGetAssemblyInformation;
+
+            public Version getNamedPermissionSetsgetCurrentSize;
+
+            // BranchOnSameExecutable gives 2 (same executable) or 3 (RejectRuntime); BranchOnHasVersion
+            // gives 6 (IsNewerThanMinimum) or 7 (RejectCandidate). 2 is MatchesVersion or HasSameVersion
+            // (the same code; which one is not told), so it stays 0.
+            private static void ActivatorCacheEntryMinor() => stepTable = StepTable(typeof(DecryptKeyExchangeXName), 8,
+                (3, nameof(RejectRuntime)), (6, nameof(IsNewerThanMinimum)), (7, nameof(RejectCandidate)));
+        }
     }
 }

@@ -45,7 +45,7 @@ namespace GhostWriter
                 step = 0;
                 return result;
             }
-            private static bool CheckVersionPresent(ref int state, ref int step, ref int flag, UnregisterDynamicPropertyMidday.DataPtrEventRegistrationToken<PyRuntimeInfo, Version> entry, CustomAttributeFormatExceptionsetDemanded closure)
+            private static bool CheckVersionPresent(ref int state, ref int step, ref int flag, RuntimeCandidate<PyRuntimeInfo, Version> entry, CustomAttributeFormatExceptionsetDemanded closure)
             {
                 int branch;
                 // An entry with a non-null Version jumps to state 6 and one without jumps to state
@@ -61,7 +61,7 @@ namespace GhostWriter
             /// Only a strictly greater version passes. An equal one is rejected, so the runtime
             /// found first is kept when two versions tie.
             /// </summary>
-            private static bool IsNewerVersion(ref int state, ref int step, ref int flag, UnregisterDynamicPropertyMidday.DataPtrEventRegistrationToken<PyRuntimeInfo, Version> entry, CustomAttributeFormatExceptionsetDemanded closure)
+            private static bool IsNewerVersion(ref int state, ref int step, ref int flag, RuntimeCandidate<PyRuntimeInfo, Version> entry, CustomAttributeFormatExceptionsetDemanded closure)
             {
                 // CompareTo treats a null argument as smaller than any version. Entry.Version has
                 // to be non-null here, or this line throws.
@@ -87,7 +87,7 @@ namespace GhostWriter
             /// <summary>
             /// Always returns false, so the entry is dropped from the selection.
             /// </summary>
-            private static bool RejectEntry(ref int state, ref int step, ref int flag, UnregisterDynamicPropertyMidday.DataPtrEventRegistrationToken<PyRuntimeInfo, Version> entry, CustomAttributeFormatExceptionsetDemanded closure)
+            private static bool RejectEntry(ref int state, ref int step, ref int flag, RuntimeCandidate<PyRuntimeInfo, Version> entry, CustomAttributeFormatExceptionsetDemanded closure)
             {
                 bool result = false;
                 step = 0;
@@ -98,7 +98,7 @@ namespace GhostWriter
                 int branch;
                 // A matching executable path moves to state 2, and any other path moves to state
                 // 3. The placeholder result is ignored in the same way as in CheckVersionPresent.
-                if (LPWStrCreateFixedDateRule(closure.SafeArrayRankMismatchExceptionTristate.PythonExe, candidate.PythonExe)) branch = 0; else { branch = 1; }
+                if (PathsEqual(closure.SafeArrayRankMismatchExceptionTristate.PythonExe, candidate.PythonExe)) branch = 0; else { branch = 1; }
                 int next = branch * 1 + 2;
                 state = next;
                 bool result = default;
