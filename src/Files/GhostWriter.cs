@@ -110,6 +110,8 @@ namespace GhostWriter.Files {
   }
 }
 
+// Security: GooConverter, GhostWriterException, PackageAssemblyNotFoundException, ReferenceResolutionException and PackageInfo repeat the kept ones (src/System/Runtime/CompilerServices/CheckLevelAttention/GooConverter.cs, src/Common/GhostWriterException.cs, src/Properties/ProvidedSecurityInfoGetIndexParameters/PackageAssemblyNotFoundException.cs, src/Interop/ReferenceResolutionException.cs, src/getCanReuseTransformgetImplementedInterfaces/PackageInfo.cs): out of the build.
+#if REPEATS_LEFT_OUT
 namespace GhostWriter.Conversion {
   /// <summary>
   /// A static class that contains a method to convert a GH_Goo variable to its corresponding Grasshopper script variable.
@@ -224,3 +226,4 @@ namespace GhostWriter.Packages {
     }
   }
 }
+#endif

@@ -252,3 +252,24 @@ namespace GhostWriter.Properties.MaximumSizeGetGenericParameterConstraints
         }
     }
 }
+
+namespace GhostWriter.Files
+{
+    // Its IsMatch runs as the kept pattern's: the full match where the kept one takes its
+    // directory match, the per-segment test skipped where the kept one skips it for a slash.
+    internal sealed partial class GitIgnore
+    {
+        private sealed partial class Pattern
+        {
+            private readonly KeptIgnoreRules.PatternShape Shape;
+
+            private Pattern(KeptIgnoreRules.PatternShape s) =>
+                (Shape, Text, Expression, UseFullMatch, IsDirectoryOnly, MatchFullPathOnly, Negated) = (s, s.Text, s.Regex, s.DirectoryOnly, s.DirectoryOnly, s.ContainsSlash, s.Negated);
+
+            public static Pattern Parse(string line) =>
+                KeptIgnoreRules.ParsePattern(line) is KeptIgnoreRules.PatternShape s ? new Pattern(s) : null;
+
+            private bool FullMatch(string relativePath) => KeptIgnoreRules.MatchesDirectoryPattern(Shape, relativePath);
+        }
+    }
+}
