@@ -17,14 +17,11 @@ using Rhino;
 using Rhino.Geometry;
 using Rhino.Runtime;
 using static Eto.Forms.TextArea;
-using GhostWriter.MCP.Core;
 using Microsoft.CodeAnalysis;
 using Microsoft.CSharp;
 using NuGet.Packaging;
 using NuGet.Versioning;
 using Python.Runtime;
-using Rhino.Input.Custom;
-using static GhostWriter.MCP.Core.TimeoutTools;
 using Grasshopper.Kernel.Types;
 using Grasshopper.Kernel.Parameters;
 using System.Windows.Forms;
@@ -35,6 +32,7 @@ using System.Text.Json;
 using Rhino.Commands;
 
 using SearchOption = System.IO.SearchOption;
+using WorkspacePaths = GhostWriter.Utilities.PathHelper;
 
 
 
@@ -42,6 +40,8 @@ using SearchOption = System.IO.SearchOption;
 
 namespace Ghostwriter_for_Grasshopper
 {
+// Security: GooConverter and GhostWriterException repeat the kept ones (src/System/Runtime/CompilerServices/CheckLevelAttention/GooConverter.cs, src/Common/GhostWriterException.cs): out of the build.
+#if REPEATS_LEFT_OUT
         /// <summary>
         /// Unwraps Grasshopper goo into the RhinoCommon or CLR value a script expects, one case per
         /// goo type.
@@ -151,6 +151,7 @@ namespace Ghostwriter_for_Grasshopper
 
 
 
+#endif
           internal class NuGetPackageNotFoundException : Exception
           {
             readonly string _packageId;
@@ -167,6 +168,8 @@ namespace Ghostwriter_for_Grasshopper
 
         
 
+// Security: ReferenceResolutionException and AssemblyResolver repeat the kept ones (src/Interop/ReferenceResolutionException.cs, src/Runtime/AssemblyResolver.2.cs): out of the build.
+#if REPEATS_LEFT_OUT
         /// <summary>
         /// Carries the reference name, hint path, resolved path and project location so a failed
         /// project reference can be reported in full.
@@ -297,6 +300,7 @@ namespace Ghostwriter_for_Grasshopper
 
 
 
+#endif
         sealed partial class WorkspaceFilter
         {
             public static string IgnoreFileName;

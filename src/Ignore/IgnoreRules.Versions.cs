@@ -273,3 +273,18 @@ namespace GhostWriter.Files
         }
     }
 }
+
+namespace Ghostwriter_for_Grasshopper
+{
+    internal sealed partial class WorkspaceFilter
+    {
+        private sealed partial class Pattern
+        {
+            private Pattern(KeptIgnoreRules.PatternShape s) =>
+                (_body, _regex, _dirOnly, _anchoredRoot, _hasSlash, _negated) = (s.Text, s.Regex, s.DirectoryOnly, s.Anchored, s.ContainsSlash, s.Negated);
+
+            public static Pattern FromLine(string line) =>
+                KeptIgnoreRules.ParsePattern(line) is KeptIgnoreRules.PatternShape s ? new Pattern(s) : null;
+        }
+    }
+}
