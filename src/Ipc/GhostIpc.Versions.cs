@@ -443,3 +443,68 @@ namespace GhostWriter.src.VARFLAGFBINDABLEIMPLTYPEFLAGFSOURCE
         }
     }
 }
+
+// src/AssemblyAttributesGoHereSMSystemAclProtected/PreferredBitStringBuilderAnsi.cs: its own key
+// names, defaults and upper limits, from its starter text and constants (declared in the kept
+// limits' order, with their values); the file under its folder path, as writing creates that folder.
+namespace GhostWriter.src.AssemblyAttributesGoHereSMSystemAclProtected
+{
+    internal static partial class PreferredBitStringBuilderAnsi
+    {
+        private static string UserPolicyLevelIClientFormatterSink(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, AssemblyReferenceEntryFieldIdApplicationDirectory);
+
+        private static string NumEndRestore(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool LibraryTimeZoneInfoResult(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, DeploymentProviderCodebaseTokenDefaultDacl.MaxDepth, DeploymentProviderCodebaseTokenDefaultDacl.MaxBranches, DeploymentProviderCodebaseTokenDefaultDacl.MaxItems, getIsInvalidCompatibleFrameworksMetadataSupportUrl, out result);
+
+        private static object ModeGBAddClaims(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, DeploymentProviderCodebaseTokenDefaultDacl.MaxDepth, DeploymentProviderCodebaseTokenDefaultDacl.MaxItems, getIsInvalidCompatibleFrameworksMetadataSupportUrl);
+
+        public sealed partial class EUCJPEncodingFileIOPermissionAccess
+        {
+            private Dictionary<string, object> StreamRun() => new Dictionary<string, object>
+            {
+                ["max_depth"] = MaxDepth, ["max_parameters_per_side"] = MaxParametersPerSide, ["max_branches"] = MaxBranches, ["max_items"] = MaxItems
+            };
+
+            internal static EUCJPEncodingFileIOPermissionAccess getApplyToMembersgetIdentity(JsonElement root) => new EUCJPEncodingFileIOPermissionAccess
+            {
+                MaxDepth = QuerySourceIsSddlConversionSupported(root, "max_depth", TaskStartedChannelPriority, 1, EqualToRegistryOptions),
+                MaxParametersPerSide = QuerySourceIsSddlConversionSupported(root, "max_parameters_per_side", ActivityIdLdftn, 1, LocalPathPrimaryIdentitySelector),
+                MaxBranches = QuerySourceIsSddlConversionSupported(root, "max_branches", AppDomainInitializerUri, 1, CreateSubKeyReflectionOnlyType),
+                MaxItems = QuerySourceIsSddlConversionSupported(root, "max_items", IidParameterIndexLicenseFile, 1, DigestValueSizeIDynamicProperty)
+            };
+        }
+    }
+}
+
+// src/System/Runtime/CompilerServices/NodeAllowDecimalPoint/GoopSnapshotManager.cs: its own names
+// are hidden (which of its three texts names the options file is not settled without reading
+// them), so the options file is the kept GhostIpc's, as for DataDescriber's same three texts.
+namespace System.Runtime.CompilerServices.NodeAllowDecimalPoint
+{
+    internal static partial class SetWindowPositiongetApplicationBase
+    {
+        private static string RegistryPermissiongetRootScope(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+
+        private static string getIsFieldDefTplEtwProvider(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool ApplicationBasePathAssemblyDefaultAliasAttribute(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, GetArrayRankCustomQueryInterfaceResult.MaxDepth, GetArrayRankCustomQueryInterfaceResult.MaxBranches, GetArrayRankCustomQueryInterfaceResult.MaxItems, SetLengthToFirstNullHaveHour, out result);
+
+        private static object TooManyArgsSucceeded(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, GetArrayRankCustomQueryInterfaceResult.MaxDepth, GetArrayRankCustomQueryInterfaceResult.MaxItems, SetLengthToFirstNullHaveHour);
+
+        public sealed partial class getStackTracesetKeyPair
+        {
+            private Dictionary<string, object> AddKeywordNoPropagateInherit() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+
+            internal static getStackTracesetKeyPair SpecifyKindsetLongDatePattern(JsonElement root)
+            {
+                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
+                return new getStackTracesetKeyPair { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
+            }
+        }
+    }
+}
