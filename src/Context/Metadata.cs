@@ -438,6 +438,8 @@ namespace GhostWriter.Context
     }
 }
 
+// Security: CaptureResult repeats the kept one (src/Ipc/SafeNativeDualProcessManager.cs): out of the build.
+#if REPEATS_LEFT_OUT
 namespace GhostWriter.Models
 {
     /// <summary>
@@ -478,3 +480,4 @@ namespace GhostWriter.Models
         public bool TimedOut { get; set; }
     }
 }
+#endif

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text.Json;
 using Grasshopper;
 using Grasshopper.Kernel;
-using Grasshopper.Kernel.Special;
 using Grasshopper.Kernel.Types;
 using Rhino;
 using Rhino.Geometry;

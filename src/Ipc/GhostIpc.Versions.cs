@@ -11,7 +11,7 @@ namespace GhostWriter.src.AgentSnapshot
 {
     internal static partial class SnapshotBridge
     {
-        private static string StartDTDBuiltinGuestsSid(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, VsCodeFolderName, SnapshotFileName);
+        private static string StartDTDBuiltinGuestsSid(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, VsCodeFolderName, RequestFileName);
 
         private static bool IMPNOFLOWgetManifestFlags(object value, int depth, out object result) =>
             global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, activeOptions.MaxDepth, activeOptions.MaxBranches, activeOptions.MaxItems, MaxValueTextLength, out result);
@@ -504,6 +504,94 @@ namespace System.Runtime.CompilerServices.NodeAllowDecimalPoint
             {
                 var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
                 return new getStackTracesetKeyPair { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
+            }
+        }
+    }
+}
+
+// src/DiscretionaryAclDefaultedLdelem/CanTimeoutPartialTrustVisibleAssemblies.cs and .2.cs: its
+// options file by its own file name in the script folder (its two folder names are not said to
+// hold it: one names snapshots, the other a fixed folder of another machine).
+namespace GhostWriter.src.DiscretionaryAclDefaultedLdelem
+{
+    internal static partial class CanTimeoutPartialTrustVisibleAssemblies
+    {
+        private static string ModuleBuilderDataNullableEqualityComparer(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, getHeadersgetGetUnmanagedType);
+
+        private static string CreateNewDefaultDecoder(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool EnumStream(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, CurrentOptions.MaxDepth, CurrentOptions.MaxBranches, CurrentOptions.MaxItems, MaxTextLength, out result);
+
+        private static object FixedSizeArrayListNotSupportedInComparableType(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, CurrentOptions.MaxDepth, CurrentOptions.MaxItems, MaxTextLength);
+
+        public sealed partial class IMembershipConditionMetadataSectionDescriptionData
+        {
+            private Dictionary<string, object> GetPEKindgetCurrentCultureIgnoreCase() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+
+            internal static IMembershipConditionMetadataSectionDescriptionData RegisterInteropXmlTypeDontKnow(JsonElement root)
+            {
+                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
+                return new IMembershipConditionMetadataSectionDescriptionData { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
+            }
+        }
+    }
+}
+
+// src/Context/Metadata.cs: its options file in its store folder.
+namespace GhostWriter.Context
+{
+    internal static partial class ScriptContext
+    {
+        private static string KeyNotFoundExceptionFileAssociationEntryFieldId(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, StoreFolderName, OptionsFileName);
+
+        private static string StobjComplete(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool getMDGetCharArray(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, cachedOptions.MaxDepth, cachedOptions.MaxBranches, cachedOptions.MaxItems, MaxStringLength, out result);
+
+        private static object SetApplicationRunningStateUseMachineKeyStore(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, cachedOptions.MaxDepth, cachedOptions.MaxItems, MaxStringLength);
+
+        public sealed partial class CaptureOptions
+        {
+            private Dictionary<string, object> AccessAllowedCallbackObjectCreateGlobal() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+
+            internal static CaptureOptions IStoreBindingResultIncrementStructFieldCount(JsonElement root)
+            {
+                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
+                return new CaptureOptions { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
+            }
+        }
+    }
+}
+
+// src/Agent/DisallowApplicationBaseProbing.cs: its request file (read, written and deleted by its
+// Request methods) in its folder; its constants stand in the kept GhostIpc's order with its values
+// (8 messages, 500, 300 for text), though named otherwise, and its limits are the kept ones'.
+namespace GhostWriter.Agent
+{
+    internal static partial class AgentSnapshot
+    {
+        private static string DivPropertyToken(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, VsCodeFolderName, SnapshotRequestFileName);
+
+        private static string LdelemURemotingConfiguration(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool getTrackResurrectionSuppressIldasmAttribute(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, activeOptions.MaxDepth, activeOptions.MaxBranches, activeOptions.MaxItems, MaxParametersLimit, out result);
+
+        private static object setRemotingConfigurationFileTime(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, activeOptions.MaxDepth, activeOptions.MaxItems, MaxParametersLimit);
+
+        public sealed partial class SnapshotOptions
+        {
+            private Dictionary<string, object> GenericInstBeginCriticalRegion() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+
+            internal static SnapshotOptions HeaderJulianCenturies(JsonElement root)
+            {
+                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
+                return new SnapshotOptions { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
             }
         }
     }
