@@ -288,3 +288,20 @@ namespace Ghostwriter_for_Grasshopper
         }
     }
 }
+
+// Its flags set as their reads settle them: the directory match where the kept one takes it, the
+// slash flag where the per-segment test is skipped, the anchor beside it in the directory match.
+namespace GhostWriter.src.MDPOLICYCREATESECRET.ConfigurationFilegetUserDomainName
+{
+    internal sealed partial class ProcessorArchitectureChars
+    {
+        private sealed partial class CgtUnPropSet
+        {
+            private CgtUnPropSet(string value, bool negated)
+            {
+                var s = KeptIgnoreRules.ShapePattern(value, negated);
+                (ANSIXgetPrivateBinPathProbe, IdentityHolderFormKCDisallowUnassigned, PhonesetCertificate, VTRECORDGetNativeOffset, SequentialmallSystemTimeZonesRead, getUserApplicationTrustsOldNames) = (s.Text, s.Regex, s.DirectoryOnly, s.Anchored, s.ContainsSlash, s.Negated);
+            }
+        }
+    }
+}

@@ -596,3 +596,32 @@ namespace GhostWriter.Agent
         }
     }
 }
+
+// src/MDPOLICYCREATESECRET/LockSize.cs and .2.cs: its three names are hidden, like
+// SetWindowPositiongetApplicationBase's, so the options file is the kept GhostIpc's.
+namespace GhostWriter.src.MDPOLICYCREATESECRET
+{
+    internal static partial class LockSize
+    {
+        private static string ArraySingleObjectBeginFaultBlock(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+
+        private static string TYPEFLAGFLICENSEDStrongNameKeyPair(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool DynamicDirectoryIsBrowserSave(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, RightToLeftIsolateManualResetEventSlim.MaxDepth, RightToLeftIsolateManualResetEventSlim.MaxBranches, RightToLeftIsolateManualResetEventSlim.MaxItems, TwoLetterISOLanguageNameMuiResourceMapResourceTypeIdInt, out result);
+
+        private static object getCreationOptionsReadBufferAsyncd(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, RightToLeftIsolateManualResetEventSlim.MaxDepth, RightToLeftIsolateManualResetEventSlim.MaxItems, TwoLetterISOLanguageNameMuiResourceMapResourceTypeIdInt);
+
+        public sealed partial class SyncRootVARFLAGFREPLACEABLE
+        {
+            private Dictionary<string, object> EncoderReplacementFallbacksetAMDesignator() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+
+            internal static SyncRootVARFLAGFREPLACEABLE DemandedDivRem(JsonElement root)
+            {
+                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
+                return new SyncRootVARFLAGFREPLACEABLE { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
+            }
+        }
+    }
+}

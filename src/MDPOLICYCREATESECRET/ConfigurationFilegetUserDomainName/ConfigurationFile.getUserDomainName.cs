@@ -19,7 +19,7 @@ namespace GhostWriter.src.MDPOLICYCREATESECRET.ConfigurationFilegetUserDomainNam
         {
             // Separators are normalised to '/' so the same patterns work on any platform's
             // relative path.
-            var relativePath = src.wMajorVerNumTransportHeaders.ClipboardFixupHolderList.getCodeBaseIPermissionSetEntry(rootDirectory, fullPath)
+            var relativePath = GhostWriter.Utilities.PathHelper.GetRelativePath(rootDirectory, fullPath)
                 .Replace(System.IO.Path.DirectorySeparatorChar, '/')
                 .Replace(System.IO.Path.AltDirectorySeparatorChar, '/');
 
