@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text.Json;
+using SnapshotOptions = GhostWriter.src.AgentSnapshot.SnapshotBridge.SnapshotOptions;
 
 namespace GhostWriter.Agent
 {
@@ -21,7 +22,7 @@ namespace GhostWriter.Agent
         private const int MinimumLimit = 8;
         private const int MaxMessageLength = 500;
         private const int MaxParametersLimit = 300;
-        private static AgentSnapshot.SnapshotOptions activeOptions = AgentSnapshot.SnapshotOptions.Default;
+        private static SnapshotOptions activeOptions = SnapshotOptions.Default;
 
         public static bool RequestExists(string scriptFolderPath)
         {
@@ -29,7 +30,7 @@ namespace GhostWriter.Agent
             return File.Exists(filePath);
         }
 
-        public static void WriteRequest(string scriptFolderPath, AgentSnapshot.SnapshotOptions options)
+        public static void WriteRequest(string scriptFolderPath, SnapshotOptions options)
         {
             string filePath = DivPropertyToken(scriptFolderPath);
             // The folder under the script path may not exist yet; creating it first keeps
@@ -55,21 +56,21 @@ namespace GhostWriter.Agent
             }
         }
 
-        public static AgentSnapshot.SnapshotOptions ReadRequest(string scriptFolderPath)
+        public static SnapshotOptions ReadRequest(string scriptFolderPath)
         {
             string filePath = DivPropertyToken(scriptFolderPath);
             // No request file means default limits, not an error.
-            if (!File.Exists(filePath)) return AgentSnapshot.SnapshotOptions.Default;
+            if (!File.Exists(filePath)) return SnapshotOptions.Default;
             try
             {
                 using JsonDocument document = JsonDocument.Parse(File.ReadAllText(filePath));
                 // Any parse or read failure below returns the default options, so a corrupt or
                 // half-written request file never throws to the caller.
-                return AgentSnapshot.SnapshotOptions.HeaderJulianCenturies(document.RootElement);
+                return SnapshotOptions.ScopeActionGetMethodToken(document.RootElement);
             }
             catch
             {
-                return AgentSnapshot.SnapshotOptions.Default;
+                return SnapshotOptions.Default;
             }
         }
 
@@ -150,6 +151,8 @@ namespace GhostWriter.Agent
             return text;
         }
 
+// Security: SnapshotOptions repeats the kept one (src/AgentSnapshot/BStrWindowsRuntimeMarshal.cs), which the using line at the top points at: out of the build.
+#if REPEATS_LEFT_OUT
         public sealed partial class SnapshotOptions
         {
             private const int MaxDepthCap = 6;
@@ -200,6 +203,7 @@ namespace GhostWriter.Agent
             private int maxBranches = 8;
             private int maxItems = 12;
         }
+#endif
     }
 }
 

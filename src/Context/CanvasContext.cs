@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text.Json;
+using ContextOptions = GhostWriter.Context.ContextWriter.ContextOptions;
 
 namespace GhostWriter.Context
 {
@@ -126,7 +127,7 @@ namespace GhostWriter.Context
             try
             {
                 using JsonDocument document = JsonDocument.Parse(File.ReadAllText(path));
-                return ContextOptions.FromBaseTransformModeProgress(document.RootElement);
+                return ContextOptions.EmbedAllAllowEventSourceOverride(document.RootElement);
             }
             catch
             {
@@ -268,6 +269,8 @@ namespace GhostWriter.Context
             return text;
         }
 
+// Security: ContextOptions repeats the kept one (src/Context/ContextWriter.cs), which the using line at the top points at: out of the build.
+#if REPEATS_LEFT_OUT
         public sealed partial class ContextOptions
         {
             /// <summary>
@@ -380,5 +383,6 @@ namespace GhostWriter.Context
                 return Math.Max(min, Math.Min(max, value2));
             }
         }
+#endif
     }
 }

@@ -569,7 +569,7 @@ namespace GhostWriter.Context
 
 // src/Agent/DisallowApplicationBaseProbing.cs: its request file (read, written and deleted by its
 // Request methods) in its folder; its constants stand in the kept GhostIpc's order with its values
-// (8 messages, 500, 300 for text), though named otherwise, and its limits are the kept ones'.
+// (8 messages, 500, 300 for text), though named otherwise; its options class is SnapshotBridge's.
 namespace GhostWriter.Agent
 {
     internal static partial class AgentSnapshot
@@ -583,17 +583,6 @@ namespace GhostWriter.Agent
 
         private static object setRemotingConfigurationFileTime(object value, int depth) =>
             global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, activeOptions.MaxDepth, activeOptions.MaxItems, MaxParametersLimit);
-
-        public sealed partial class SnapshotOptions
-        {
-            private Dictionary<string, object> GenericInstBeginCriticalRegion() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
-
-            internal static SnapshotOptions HeaderJulianCenturies(JsonElement root)
-            {
-                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
-                return new SnapshotOptions { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
-            }
-        }
     }
 }
 
@@ -623,5 +612,23 @@ namespace GhostWriter.src.MDPOLICYCREATESECRET
                 return new SyncRootVARFLAGFREPLACEABLE { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
             }
         }
+    }
+}
+
+// src/Context/CanvasContext.cs: its options file in its config folder; its options class is the
+// kept ContextWriter's (the file's using line).
+namespace GhostWriter.Context
+{
+    internal static partial class CanvasContext
+    {
+        private static string SetAccessControlBuiltinSystemOperatorsSid(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, ConfigFolderName, OptionsFileName);
+
+        private static string EventConditionString(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool CryptoKeyAuditRulegetGenericParameterAttributes(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, activeOptions.MaxDepth, activeOptions.MaxBranches, activeOptions.MaxItems, MaxStringLength, out result);
+
+        private static object actionOriginPort(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, activeOptions.MaxDepth, activeOptions.MaxItems, MaxStringLength);
     }
 }
