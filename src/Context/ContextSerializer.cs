@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Linq;
 
 using System.Text.Json;
+using ContextOptions = GhostWriter.Context.ContextWriter.ContextOptions;
 
 namespace GhostWriter.Context
 {
@@ -27,6 +28,8 @@ namespace GhostWriter.Context
     private const int MaxMessageLength = 500;
     private const int MaxTextLength = 300;
     private static ContextOptions activeOptions = ContextOptions.Default;
+// Security: ContextOptions repeats the kept one (src/Context/ContextWriter.cs), which the using line at the top points at: out of the build.
+#if REPEATS_LEFT_OUT
     public sealed partial class ContextOptions
     {
       private const int MaxDepthLimit = 6;
@@ -78,6 +81,7 @@ namespace GhostWriter.Context
         return Math.Max(min, Math.Min(max, v));
       }
     }
+#endif
     public static bool SettingsExist(string scriptFolderPath)
     {
       var path = getAuditFlagsMuiResourceTypeIdIntIntegerIds(scriptFolderPath);
@@ -132,7 +136,7 @@ namespace GhostWriter.Context
         using JsonDocument doc = JsonDocument.Parse(json);
 
         return
-          ContextOptions.DriveFormatHashtableDebugView(doc.RootElement);
+          ContextOptions.EmbedAllAllowEventSourceOverride(doc.RootElement);
       }
       catch
       {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text.Json;
+using ContextOptions = GhostWriter.Context.ContextWriter.ContextOptions;
 namespace GhostWriter.Context;
 internal static partial class ScriptContextBuilder
 {
@@ -37,7 +38,7 @@ internal static partial class ScriptContextBuilder
         // exist yet.
         Directory.CreateDirectory(Path.GetDirectoryName(configPath)!);
 
-        var payload = options.ToJsonDictionary();
+        var payload = options.ToDictionary();
         var json = JsonSerializer.Serialize(payload, new JsonSerializerOptions { WriteIndented = false });
         File.WriteAllText(configPath, json);
     }
@@ -76,7 +77,7 @@ internal static partial class ScriptContextBuilder
             // The document is disposed before the options are returned, so the reader must copy
             // the values out rather than keep JsonElement references.
             using var doc = JsonDocument.Parse(File.ReadAllText(configPath));
-            return ContextOptions.IncrementStructFieldCountFileWritableType(doc.RootElement);
+            return ContextOptions.EmbedAllAllowEventSourceOverride(doc.RootElement);
         }
         catch
         {
@@ -86,6 +87,8 @@ internal static partial class ScriptContextBuilder
 
     #endregion
 
+// Security: ContextOptions repeats the kept one (src/Context/ContextWriter.cs), which the using line at the top points at: out of the build.
+#if REPEATS_LEFT_OUT
     #region Options model
 
     public sealed partial class ContextOptions
@@ -135,6 +138,7 @@ internal static partial class ScriptContextBuilder
         }
         #endregion
     }
+#endif
 
     #region Private helpers
 

@@ -632,3 +632,37 @@ namespace GhostWriter.Context
             global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, activeOptions.MaxDepth, activeOptions.MaxItems, MaxStringLength);
     }
 }
+
+// src/Context/ContextSerializer.cs: its three names are hidden, so the options file is the kept GhostIpc's; its options class is ContextWriter's (the file's using line).
+namespace GhostWriter.Context
+{
+    internal static partial class ContextSerializer
+    {
+        private static string getAuditFlagsMuiResourceTypeIdIntIntegerIds(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+
+        private static string UIPermissionPrincipalPermissionAttribute(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool SetMethodIsJITTrackingEnabled(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, activeOptions.MaxDepth, activeOptions.MaxBranches, activeOptions.MaxItems, MaxTextLength, out result);
+
+        private static object LoadPolicyLevelFromFilegetStructuralComparer(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, activeOptions.MaxDepth, activeOptions.MaxItems, MaxTextLength);
+    }
+}
+
+// src/Context/ScriptContextBuilder.cs: it names no options file (its three names are never set), so the file is the kept GhostIpc's; its options class is ContextWriter's (the file's using line).
+namespace GhostWriter.Context
+{
+    internal static partial class ScriptContextBuilder
+    {
+        private static string IsValueCreatedDaylightTimeStruct(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+
+        private static string SetAppPathFinish(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool CommonVideosEmptyHandle(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, CurrentOptions.MaxDepth, CurrentOptions.MaxBranches, CurrentOptions.MaxItems, MaxTextLength, out result);
+
+        private static object ProcessIDIConnectionPoint(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, CurrentOptions.MaxDepth, CurrentOptions.MaxItems, MaxTextLength);
+    }
+}
