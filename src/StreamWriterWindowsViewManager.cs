@@ -3,10 +3,10 @@ using System.IO;
 using System.Text.Json;
 using System.Collections.Generic;
 using System.Linq;
+using SnapshotOptions = GhostWriter.src.AgentSnapshot.SnapshotBridge.SnapshotOptions;
 
 using Grasshopper;
 using Grasshopper.Kernel;
-using Grasshopper.Kernel.Special;
 
 namespace GhostWriter
 {
@@ -25,6 +25,8 @@ namespace GhostWriter
         private const int MaxMessageLength            = 500;
         private const int MaxStringLength             = 300;
 
+// Security: SnapshotOptions repeats the kept one (src/AgentSnapshot/BStrWindowsRuntimeMarshal.cs), which the using line at the top points at: out of the build.
+#if REPEATS_LEFT_OUT
         public sealed partial class SnapshotOptions
         {
             /// <summary>
@@ -67,6 +69,7 @@ namespace GhostWriter
                 return Math.Max(min, Math.Min(max, val));
             }
         }
+#endif
 
         public static bool RequestExists(string scriptFolderPath)
             => File.Exists(NotPublicHasFlushedFinalBlock(scriptFolderPath));
@@ -78,7 +81,7 @@ namespace GhostWriter
             // The state folder may not exist yet in a fresh script folder, so it is created before
             // writing.
             Directory.CreateDirectory(Path.GetDirectoryName(path)!);
-            string json = JsonSerializer.Serialize(options.ToJsonDictionary(), new JsonSerializerOptions { WriteIndented = false });
+            string json = JsonSerializer.Serialize(options.ToDictionary(), new JsonSerializerOptions { WriteIndented = false });
             File.WriteAllText(path, json);
         }
 
@@ -105,7 +108,7 @@ namespace GhostWriter
                 // Any read or parse failure below, including malformed JSON or a file locked
                 // mid-write, is swallowed and treated as a request for default options.
                 using var doc = JsonDocument.Parse(File.ReadAllText(path));
-                return SnapshotOptions.CurrencyGroupSeparatorGetLocalVarSigHelper(doc.RootElement);
+                return SnapshotOptions.ScopeActionGetMethodToken(doc.RootElement);
             }
             catch
             {
@@ -192,6 +195,8 @@ namespace GhostWriter
     }
 }
 
+// Security: CaptureResult repeats the kept one (src/Ipc/SafeNativeDualProcessManager.cs): out of the build.
+#if REPEATS_LEFT_OUT
 namespace GhostWriter.Capture
 {
     internal sealed class CaptureResult
@@ -210,3 +215,4 @@ namespace GhostWriter.Capture
         public bool TimedOut { get; set; }
     }
 }
+#endif

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text.Json;
+using SnapshotOptions = GhostWriter.src.AgentSnapshot.SnapshotBridge.SnapshotOptions;
 
 #nullable enable
 namespace GhostWriter.Context
@@ -20,7 +21,7 @@ namespace GhostWriter.Context
     private const int MaxMessages = 8;
     private const int MaxMessageLength = 500;
     private const int MaxStringLength = 300;
-    private static ContextSnapshot.SnapshotOptions currentOptions;
+    private static SnapshotOptions currentOptions;
 
     public static bool HasSavedOptions(string scriptFolderPath)
     {
@@ -31,7 +32,7 @@ namespace GhostWriter.Context
 
     public static void SaveOptions(
       string scriptFolderPath,
-      ContextSnapshot.SnapshotOptions options)
+      SnapshotOptions options)
     {
       string optionsPath = ContextSnapshot.GetBindOptionsDXYMN(scriptFolderPath);
       // The folder may not exist yet, and WriteAllText does not create it. Any existing file is
@@ -64,20 +65,20 @@ namespace GhostWriter.Context
     /// Never throws on a bad file. A missing file, unreadable JSON or any other failure all give a
     /// fresh Default.
     /// </summary>
-    public static ContextSnapshot.SnapshotOptions LoadOptions(
+    public static SnapshotOptions LoadOptions(
       string scriptFolderPath)
     {
       string optionsPath = ContextSnapshot.GetBindOptionsDXYMN(scriptFolderPath);
       if (!File.Exists(optionsPath))
-        return ContextSnapshot.SnapshotOptions.Default;
+        return SnapshotOptions.Default;
       try
       {
         using (JsonDocument jsonDocument = JsonDocument.Parse(File.ReadAllText(optionsPath)))
-          return ContextSnapshot.SnapshotOptions.TraceOperationCompletionReflectionPermissionFlag(jsonDocument.RootElement);
+          return SnapshotOptions.ScopeActionGetMethodToken(jsonDocument.RootElement);
       }
       catch
       {
-        return ContextSnapshot.SnapshotOptions.Default;
+        return SnapshotOptions.Default;
       }
     }
 
@@ -331,9 +332,11 @@ namespace GhostWriter.Context
       };
       ContextSnapshot.LongText = new string(chars3);
       // Starts from the same values as Default until something else is assigned.
-      ContextSnapshot.currentOptions = ContextSnapshot.SnapshotOptions.Default;
+      ContextSnapshot.currentOptions = SnapshotOptions.Default;
     }
 
+// Security: SnapshotOptions repeats the kept one (src/AgentSnapshot/BStrWindowsRuntimeMarshal.cs), which the using line at the top points at: out of the build.
+#if REPEATS_LEFT_OUT
     public sealed partial class SnapshotOptions
     {
       /// <summary>
@@ -377,11 +380,11 @@ namespace GhostWriter.Context
       /// Builds a new instance on every call, so a caller can change it without affecting anyone
       /// else.
       /// </summary>
-      public static ContextSnapshot.SnapshotOptions Default
+      public static SnapshotOptions Default
       {
         get
         {
-          return new ContextSnapshot.SnapshotOptions();
+          return new SnapshotOptions();
         }
       }
 
@@ -389,11 +392,11 @@ namespace GhostWriter.Context
       /// Every value stays within the load limits (4 ≤ 6, 48 ≤ 128, 32 ≤ 128, 128 ≤ 512), so it
       /// survives a save and reload unchanged.
       /// </summary>
-      public static ContextSnapshot.SnapshotOptions ExpandedDefault
+      public static SnapshotOptions ExpandedDefault
       {
         get
         {
-          return new ContextSnapshot.SnapshotOptions()
+          return new SnapshotOptions()
           {
             MaxDepth = 4,
             MaxParametersPerSide = 48,
@@ -426,5 +429,6 @@ namespace GhostWriter.Context
         return Math.Max(min, Math.Min(max, number));
       }
     }
+#endif
   }
 }

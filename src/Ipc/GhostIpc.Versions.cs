@@ -666,3 +666,55 @@ namespace GhostWriter.Context
             global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, CurrentOptions.MaxDepth, CurrentOptions.MaxItems, MaxTextLength);
     }
 }
+
+// src/Context/ContextSnapshot.cs: its three names are hidden, so the options file is the kept GhostIpc's; its options class is SnapshotBridge's (the file's using line).
+namespace GhostWriter.Context
+{
+    internal static partial class ContextSnapshot
+    {
+        private static string GetBindOptionsDXYMN(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+
+        private static string WriteOnlyArrayAttributeApplicationUrl(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool HostProtectionPermissionHasProperties(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, currentOptions.MaxDepth, currentOptions.MaxBranches, currentOptions.MaxItems, MaxStringLength, out result);
+
+        private static object GetBooleanValueAtReturn(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, currentOptions.MaxDepth, currentOptions.MaxItems, MaxStringLength);
+    }
+}
+
+// src/Properties/ConsoleCtrlHandlerRoutinePtrToStringUni/InputSnapshot.cs: its three names are hidden, so the options file is the kept GhostIpc's; its options class is SnapshotBridge's (the file's using line).
+namespace GhostWriter.Properties.ConsoleCtrlHandlerRoutinePtrToStringUni
+{
+    internal static partial class InputSnapshot
+    {
+        private static string DebuggerNonUserCodeAttributeXmlNsForClrTypeWithNsAndAssembly(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+
+        private static string PersistGet(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool getEvidenceObjectVARFLAGFRESTRICTED(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, activeOptions.MaxDepth, activeOptions.MaxBranches, activeOptions.MaxItems, MaxStringLength, out result);
+
+        private static object ExportStrongNameKeyPair(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, activeOptions.MaxDepth, activeOptions.MaxItems, MaxStringLength);
+    }
+}
+
+// src/StreamWriterWindowsViewManager.cs: its request file (read, written and deleted by its Request
+// methods) in its state folder; its options class is SnapshotBridge's (the file's using line).
+namespace GhostWriter
+{
+    internal static partial class CanvasSnapshot
+    {
+        private static string NotPublicHasFlushedFinalBlock(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, StateFolderName, SnapshotRequestFileName);
+
+        private static string STOREASSEMBLYFILESTATUSFLAGSTokenDeviceClaimAttributes(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool DefaultGetTrait(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, LastOptions.MaxDepth, LastOptions.MaxBranches, LastOptions.MaxItems, MaxStringLength, out result);
+
+        private static object getOpcodeInitializeServerObject(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, LastOptions.MaxDepth, LastOptions.MaxItems, MaxStringLength);
+    }
+}

@@ -3,11 +3,14 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text.Json;
+using SnapshotOptions = GhostWriter.src.AgentSnapshot.SnapshotBridge.SnapshotOptions;
 
 namespace GhostWriter.Properties.ConsoleCtrlHandlerRoutinePtrToStringUni;
 
 internal static partial class InputSnapshot
 {
+// Security: SnapshotOptions repeats the kept one (src/AgentSnapshot/BStrWindowsRuntimeMarshal.cs), which the using line at the top points at: out of the build.
+#if REPEATS_LEFT_OUT
 	public sealed partial class SnapshotOptions
 	{
 		/// <summary>
@@ -124,6 +127,7 @@ internal static partial class InputSnapshot
 			return Math.Max(min, Math.Min(max, value2));
 		}
 	}
+#endif
 
 	public static string SectionTag;
 
@@ -157,9 +161,9 @@ internal static partial class InputSnapshot
 		string text = DebuggerNonUserCodeAttributeXmlNsForClrTypeWithNsAndAssembly(scriptFolderPath);
 		// Creates the folder first, because WriteAllText throws if the folder does not exist.
 		Directory.CreateDirectory(Path.GetDirectoryName(text));
-		// Writes the key/value map from ToJsonMap rather than the object, so the file holds only
+		// Writes the key/value map from ToDictionary rather than the object, so the file holds only
 		// the keys that map chooses.
-		string contents = JsonSerializer.Serialize(options.ToJsonMap(), new JsonSerializerOptions
+		string contents = JsonSerializer.Serialize(options.ToDictionary(), new JsonSerializerOptions
 		{
 			WriteIndented = false
 		});
@@ -200,7 +204,7 @@ internal static partial class InputSnapshot
 			using JsonDocument jsonDocument = JsonDocument.Parse(File.ReadAllText(text));
 			// The options are built before the using block disposes the document, so no
 			// JsonElement is read after disposal.
-			return SnapshotOptions.CrossContextDelegateInternalResolve(jsonDocument.RootElement);
+			return SnapshotOptions.ScopeActionGetMethodToken(jsonDocument.RootElement);
 		}
 		catch
 		{
