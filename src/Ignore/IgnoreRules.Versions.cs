@@ -252,3 +252,56 @@ namespace GhostWriter.Properties.MaximumSizeGetGenericParameterConstraints
         }
     }
 }
+
+namespace GhostWriter.Files
+{
+    // Its IsMatch runs as the kept pattern's: the full match where the kept one takes its
+    // directory match, the per-segment test skipped where the kept one skips it for a slash.
+    internal sealed partial class GitIgnore
+    {
+        private sealed partial class Pattern
+        {
+            private readonly KeptIgnoreRules.PatternShape Shape;
+
+            private Pattern(KeptIgnoreRules.PatternShape s) =>
+                (Shape, Text, Expression, UseFullMatch, IsDirectoryOnly, MatchFullPathOnly, Negated) = (s, s.Text, s.Regex, s.DirectoryOnly, s.DirectoryOnly, s.ContainsSlash, s.Negated);
+
+            public static Pattern Parse(string line) =>
+                KeptIgnoreRules.ParsePattern(line) is KeptIgnoreRules.PatternShape s ? new Pattern(s) : null;
+
+            private bool FullMatch(string relativePath) => KeptIgnoreRules.MatchesDirectoryPattern(Shape, relativePath);
+        }
+    }
+}
+
+namespace Ghostwriter_for_Grasshopper
+{
+    internal sealed partial class WorkspaceFilter
+    {
+        private sealed partial class Pattern
+        {
+            private Pattern(KeptIgnoreRules.PatternShape s) =>
+                (_body, _regex, _dirOnly, _anchoredRoot, _hasSlash, _negated) = (s.Text, s.Regex, s.DirectoryOnly, s.Anchored, s.ContainsSlash, s.Negated);
+
+            public static Pattern FromLine(string line) =>
+                KeptIgnoreRules.ParsePattern(line) is KeptIgnoreRules.PatternShape s ? new Pattern(s) : null;
+        }
+    }
+}
+
+// Its flags set as their reads settle them: the directory match where the kept one takes it, the
+// slash flag where the per-segment test is skipped, the anchor beside it in the directory match.
+namespace GhostWriter.src.MDPOLICYCREATESECRET.ConfigurationFilegetUserDomainName
+{
+    internal sealed partial class ProcessorArchitectureChars
+    {
+        private sealed partial class CgtUnPropSet
+        {
+            private CgtUnPropSet(string value, bool negated)
+            {
+                var s = KeptIgnoreRules.ShapePattern(value, negated);
+                (ANSIXgetPrivateBinPathProbe, IdentityHolderFormKCDisallowUnassigned, PhonesetCertificate, VTRECORDGetNativeOffset, SequentialmallSystemTimeZonesRead, getUserApplicationTrustsOldNames) = (s.Text, s.Regex, s.DirectoryOnly, s.Anchored, s.ContainsSlash, s.Negated);
+            }
+        }
+    }
+}
