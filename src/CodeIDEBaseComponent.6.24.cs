@@ -73,10 +73,13 @@ namespace GhostWriter {
             status = 0;
         }
 
+        // Security: a step of this copy's update-menu method; its menu-data type is declared in no file.
+#if SCRIPT_SESSIONS
         private static void AssemblyReferenceDependentAssemblyGroupHMACMD(ref int next, ref int status, ref int flag, ref UnmarshalGenericSecurityDescriptor.getCanReuseTransformBody state, ref object tag, CodeIDEBaseComponent component) {
             // Next state is 324 when the script file path exists on disk and 322 when it does not.
-            next = (File.Exists(component.RecordThrowExceptionIfDisposedCancellationTokenSource) ? 1 : 0) * 2 + 322;
+            next = (File.Exists(component.LinkedFilePath) ? 1 : 0) * 2 + 322;
         }
+#endif
 
         private static void getRegistryKeySectiongetRegistryRights(ref int next, ref int status, ref int flag,
             Exception error, ref string componentId, ref List<FileContentInfo>.Enumerator fileEnumerator, ref FileContentInfo fileInfo, ref object tag, ref string placeholder,
@@ -128,7 +131,7 @@ namespace GhostWriter {
 
             // Keeps the node's id and script path so the undo record refers to this node and file.
             componentGuid = component.RuntimeGuid;
-            scriptPath = component.RecordThrowExceptionIfDisposedCancellationTokenSource;
+            scriptPath = component.LinkedFilePath;
 
             // Created here so the next step can record an undo step for this node.
             undoAction = new setAssemblyFormatGetSize(component);
@@ -139,7 +142,7 @@ namespace GhostWriter {
         private static bool FileEntryFieldIdAcquireWriterLock(ref int next, ref int status, ref int flag, ref string key, CodeIDEBaseComponent component) {
 
             // Stores the key on the node and always reports success.
-            component.ProvideAppDomainEvidencekey = key;
+            component.lastScriptSnapshot = key;
             bool result = true;
 
 
@@ -153,11 +156,14 @@ namespace GhostWriter {
             status = 0;
         }
 
+        // Security: a step of this copy's script-session method; its session type is declared in no file.
+#if SCRIPT_SESSIONS
         private static void ReadExtendedAttributesModuleResolveEventHandler(ref int next, ref int status, ref int flag,
             ref string path, ref EtwManifestEventFormatBinaryMethodCallMessage.SystemAuditObjectT.IsVirtualgetKeyStore state, CodeIDEBaseComponent component) {
 
             status = 0;
         }
+#endif
 
         private static void CachePathValueDynamicPropertyHolder(ref int next, ref int status, ref int flag,
             ref EnumFilesSystemAuditObject changeState, CodeIDEBaseComponent component, FileSystemEventArgs eventArgs) {
@@ -166,7 +172,7 @@ namespace GhostWriter {
             // keeps the numbers distinct when file events arrive on several threads at once, which
             // a later step relies on to spot the newest change.
             changeState.setEndInvokeCalledMuiResourceTypeIdIntIntegerIdsSize =
-                Interlocked.Increment(ref component.BuiltinAccountOperatorsSidSEPMonthSuff);
+                Interlocked.Increment(ref component.fileChangeVersion);
 
             // Handles the change off the event thread so the file watcher is not blocked by the
             // wait that follows.
@@ -175,6 +181,7 @@ namespace GhostWriter {
             status = 0;
         }
 
+#if REPEATS_LEFT_OUT
         protected partial class FileContentInfo {
 
 
@@ -283,6 +290,7 @@ namespace GhostWriter {
 
 
         }
+#endif
 
         private sealed partial class setAssemblyFormatGetSize : GH_ObjectUndoAction {
 
@@ -317,6 +325,7 @@ namespace GhostWriter {
             }
         }
 
+#if REPEATS_LEFT_OUT
         public partial class GHVScodeCSComponentAttribute : GH_ComponentAttributes {
 
             /// <summary>
@@ -335,8 +344,8 @@ namespace GhostWriter {
                 ownerComponent = component;
                 // Recomputes the node's value from its current key and script file path, so the
                 // result follows a changed path.
-                ownerComponent.PrePrepareMethodAttributeGetUtcOffset = ownerComponent.HostExecutionContextStobj(
-                    ownerComponent.AddStringEndDTD, ownerComponent.GetScriptFilePath());
+                ownerComponent.ideProcess = ownerComponent.LaunchIde(
+                    ownerComponent.SelectedIdeId, ownerComponent.GetScriptFilePath());
 
                 // Reports the event as handled so the canvas does not process it any further.
                 GH_ObjectResponse response = GH_ObjectResponse.Handled;
@@ -345,6 +354,7 @@ namespace GhostWriter {
                 return response;
             }
         }
+#endif
 
         [Serializable]
         private sealed partial class UnrestrictedIsolatedStorageIgnoreSymbolStoreSequencePoints {
@@ -402,16 +412,20 @@ namespace GhostWriter {
             private static void getGuaranteesIllogicalCallContext(ref int next, ref int status, ref int flag,
                 CodeIDEBaseComponent.CreateValueCallbackDecoderNLS closure) {
 
-                TargetModuleHandle.AreAuditRulesCanonicalVARFLAGFDISPLAYBIND.EventInfoMethodAccessException(closure.ThreadPoolVARFLAGFSOURCE);
+                GhostWriter.Properties.IdeLaunching.IdeLauncher.Default.ShowOptions(closure.ThreadPoolVARFLAGFSOURCE);
                 status = 0;
             }
 
+            // Security: the menu step that calls a component method declared in no file; no kept
+            // step settles which member it is (the kept reset item does two calls), so it is not built.
+#if MEMBERS_IN_NO_FILE
             private static void PtrToStructuregetIsAbstract(ref int next, ref int status, ref int flag,
                 CodeIDEBaseComponent.CreateValueCallbackDecoderNLS closure) {
 
                 closure.ThreadPoolVARFLAGFSOURCE.IReadOnlyDictionaryISTOREENUMFILESFLAGS();
                 status = 0;
             }
+#endif
         }
 
         private sealed partial class CCMkeysAddMethod {
@@ -422,9 +436,9 @@ namespace GhostWriter {
 
                 // Copies the id into the node, then recomputes the node's value from that id and
                 // the path, so the value matches the new id.
-                closure.PopipoprLocalApplicationData.ThreadPoolVARFLAGFSOURCE.AddStringEndDTD = closure.BinaryMethodReturnMessageGetUpperBound.Id;
-                closure.PopipoprLocalApplicationData.ThreadPoolVARFLAGFSOURCE.PrePrepareMethodAttributeGetUtcOffset = closure.PopipoprLocalApplicationData.ThreadPoolVARFLAGFSOURCE.HostExecutionContextStobj(
-                    closure.PopipoprLocalApplicationData.ThreadPoolVARFLAGFSOURCE.AddStringEndDTD, closure.PopipoprLocalApplicationData.BinaryLengthFreeHGlobal);
+                closure.PopipoprLocalApplicationData.ThreadPoolVARFLAGFSOURCE.SelectedIdeId = closure.BinaryMethodReturnMessageGetUpperBound.Id;
+                closure.PopipoprLocalApplicationData.ThreadPoolVARFLAGFSOURCE.ideProcess = closure.PopipoprLocalApplicationData.ThreadPoolVARFLAGFSOURCE.LaunchIde(
+                    closure.PopipoprLocalApplicationData.ThreadPoolVARFLAGFSOURCE.SelectedIdeId, closure.PopipoprLocalApplicationData.BinaryLengthFreeHGlobal);
 
                 status = 0;
             }
@@ -440,7 +454,7 @@ namespace GhostWriter {
                 CodeIDEBaseComponent.EnumFilesSystemAuditObject changeState) {
 
                 // Next state is 4 when the node's check returns true and 3 when it returns false.
-                next = (changeState.ReturnValueInArrayZeroFreeCoTaskMemUnicode.CompareByteTokens() ? 1 : 0) * 1 + 3;
+                next = (changeState.ReturnValueInArrayZeroFreeCoTaskMemUnicode.WaitForScriptFilesReady() ? 1 : 0) * 1 + 3;
             }
 
 
@@ -462,7 +476,7 @@ namespace GhostWriter {
                 // in. Only the newest of a burst goes on.
                 next =
                     (changeState.setEndInvokeCalledMuiResourceTypeIdIntIntegerIdsSize ==
-                    changeState.ReturnValueInArrayZeroFreeCoTaskMemUnicode.BuiltinAccountOperatorsSidSEPMonthSuff ? 0 : 1)
+                    changeState.ReturnValueInArrayZeroFreeCoTaskMemUnicode.fileChangeVersion ? 0 : 1)
                     * 1 + 2;
 
             }
@@ -481,7 +495,7 @@ namespace GhostWriter {
 
                 // Invoke runs the node's update on the editor's UI thread and waits for it to
                 // finish.
-                editor.Invoke(new Action(changeState.ReturnValueInArrayZeroFreeCoTaskMemUnicode.SerializationFormatterGetCountSafe));
+                editor.Invoke(new Action(changeState.ReturnValueInArrayZeroFreeCoTaskMemUnicode.ReloadChangedScript));
 
                 status = 0;
             }
@@ -500,7 +514,7 @@ namespace GhostWriter {
                CodeIDEBaseComponent.PositiveInfinityArabic changeState) {
 
                 // Next state is 4 when the node's check returns true and 3 when it returns false.
-                next = (changeState.EnableCodeDownloadWindowsRuntimeImportAttribute.CompareByteTokens() ? 1 : 0) * 1 + 3;
+                next = (changeState.EnableCodeDownloadWindowsRuntimeImportAttribute.WaitForScriptFilesReady() ? 1 : 0) * 1 + 3;
             }
 
             private static void getInvariantCultureIgnoreCaseSmuggledObjRef(ref int next, ref int status, ref int flag,
@@ -514,7 +528,7 @@ namespace GhostWriter {
                     return;
                 }
 
-                editor.Invoke(new Action(changeState.EnableCodeDownloadWindowsRuntimeImportAttribute.PrePrepareMethodAttributesetChildren));
+                editor.Invoke(new Action(changeState.EnableCodeDownloadWindowsRuntimeImportAttribute.ReloadRenamedScript));
 
                 status = 0;
             }
@@ -534,7 +548,7 @@ namespace GhostWriter {
                 // Next state is 2 when the stored number still matches the node's counter and 3
                 // when a later change came in.
                 next = (changeState.getCookiegetInArgCount ==
-                    changeState.EnableCodeDownloadWindowsRuntimeImportAttribute.BuiltinAccountOperatorsSidSEPMonthSuff ?
+                    changeState.EnableCodeDownloadWindowsRuntimeImportAttribute.fileChangeVersion ?
                     0 : 1) * 1 + 2;
             }
 
@@ -558,7 +572,7 @@ namespace GhostWriter {
                 editor = currentEditor;
 
 
-                Action action = closure.ReaderWriterLockUri.getPercentSymbolGetEnumerator;
+                Action action = closure.ReaderWriterLockUri.OnSettingsChanged;
                 callback = action;
 
                 // Next state is 8 when no editor exists and 7 when one does.
@@ -783,7 +797,7 @@ namespace GhostWriter {
 
                 // The extension is taken from the dialog filter, not from the name typed by the
                 // user.
-                string defaultExtension = HostProtectionPermissionMuiResourceIdLookupMapEntryFieldId(closure.AddResourcesetAttributes);
+                string defaultExtension = GetDefaultExtension(closure.AddResourcesetAttributes);
                 extension = defaultExtension;
                 // Joins the parts, so "scripts", "main" and ".cs" give "scripts" + separator +
                 // "main.cs".

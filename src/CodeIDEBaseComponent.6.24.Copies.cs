@@ -1,0 +1,223 @@
+using System;
+using System.IO;
+using Grasshopper.GUI;
+using Grasshopper.Kernel;
+using GhostWriter.Packages;
+
+namespace GhostWriter
+{
+    // Security: the parts of the fragment copy src/CodeIDEBaseComponent.6.24.cs (another build of the
+    // copy in src/CodeIDEBaseComponent.46.cs, under its own names) that no file holds: the fields its
+    // steps read and write, the initializers its static constructors call, and the members that its
+    // steps make delegates of. Nothing runs this copy; the kept closures in
+    // src/CodeIDEBaseComponent.Steps.cs do the same jobs. Method as in CodeIDEBaseComponent.Copies.cs:
+    // a table holds a step at the number that the other steps of its method give; a method starts at
+    // the one number of its range that no step names; an entry the numbers do not settle stays 0,
+    // and a run that reaches it fails (StepFlow.At).
+    public abstract partial class CodeIDEBaseComponent
+    {
+        // An undo action of this copy (the kept ScriptUndoAction).
+        private sealed partial class setAssemblyFormatGetSize
+        {
+            public setAssemblyFormatGetSize(CodeIDEBaseComponent owner)
+                : base(owner.InstanceGuid)
+            {
+            }
+
+            // Its steps are called directly: no table.
+            private static void SyncTextReadergetApplicationTrustManager()
+            {
+            }
+
+            public override bool ExpiresSolution
+            {
+                get
+                {
+                    int next = 0, exitKind = -1, exitTarget = 0;
+                    return InsertRangegetMonitoringTotalAllocatedMemorySize(ref next, ref exitKind, ref exitTarget);
+                }
+            }
+
+            public override bool ExpiresDisplay
+            {
+                get
+                {
+                    int next = 0, exitKind = -1, exitTarget = 0;
+                    return GetUnderlyingTypegetValue(ref next, ref exitKind, ref exitTarget);
+                }
+            }
+
+            // The undo's own steps are in no file.
+            protected override void Object_Undo(GH_Document doc, IGH_DocumentObject obj) =>
+                throw new InvalidOperationException("The undo step of this copy is held by no file.");
+
+            protected override void Object_Redo(GH_Document doc, IGH_DocumentObject obj)
+            {
+                int next = 0, exitKind = -1, exitTarget = 0;
+                SectionIDAlphaBool(ref next, ref exitKind, ref exitTarget, this, doc, obj);
+            }
+        }
+        // The cached File.Exists delegate of the watched-files list (as in the kept list, which
+        // makes it in place).
+        private static class CMSSECTIONIDWINDOWCLASSSECTIONJapaneseLunisolarCalendar
+        {
+            public static Func<string, bool> BasicCOMServerHostFile;
+        }
+
+        // The kept LambdaCache: the one instance and the list's two delegates.
+        private sealed partial class UnrestrictedIsolatedStorageIgnoreSymbolStoreSequencePoints
+        {
+            public static UnrestrictedIsolatedStorageIgnoreSymbolStoreSequencePoints CrossAppDomainDelegateGetDayOfMonth;
+
+            public static Func<string, string> BindHandleBlockSize;
+
+            public static Func<string, string> FriendAccessAllowedAttributegetTwoLetterISORegionName;
+
+            static UnrestrictedIsolatedStorageIgnoreSymbolStoreSequencePoints()
+            {
+                int next = 0, exitKind = -1, exitTarget = 0;
+                XMLUtilSafeBSTRHandle(ref next, ref exitKind, ref exitTarget);
+            }
+
+            // The list's select key: no step of this copy settles it.
+            public string GetTypeLibVersionForAssemblyPOLICYCREATEPRIVILEGE(string value) =>
+                throw new InvalidOperationException("The select step of this copy is held by no file.");
+
+            // The list's order key: the step that gives the value back (as the kept OrderKey).
+            public string getSecurityIdentifierUnionCodeGroup(string value)
+            {
+                int next = 0, exitKind = -1, exitTarget = 0;
+                return getStackBehaviourPushSHA(ref next, ref exitKind, ref exitTarget, value);
+            }
+        }
+
+        // The kept MenuClosure.
+        private sealed partial class CreateValueCallbackDecoderNLS
+        {
+            public CodeIDEBaseComponent ThreadPoolVARFLAGFSOURCE;
+
+            // The script path that the editor items open.
+            public string BinaryLengthFreeHGlobal;
+
+            // Its steps are called directly: no table.
+            private static void TimerCallbackGetTypeFromProgID()
+            {
+            }
+        }
+
+        // An editor item's click (the kept IdeMenuItemClosure).
+        private sealed partial class CCMkeysAddMethod
+        {
+            public CreateValueCallbackDecoderNLS PopipoprLocalApplicationData;
+
+            public GhostWriter.Ide.IdeEntry BinaryMethodReturnMessageGetUpperBound;
+
+            private static void DisposeDisableEvents()
+            {
+            }
+        }
+
+        // The kept FileChangeClosure.
+        private sealed partial class EnumFilesSystemAuditObject
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent ReturnValueInArrayZeroFreeCoTaskMemUnicode;
+
+            public int setEndInvokeCalledMuiResourceTypeIdIntIntegerIdsSize;
+
+            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
+            private static void AccountDomainUsersSidgetLargestWindowHeight() => stepTable = StepTable(typeof(EnumFilesSystemAuditObject), 5,
+                (1, nameof(AnySchemeConstructorCall)), (2, nameof(ObjectSecurityTHAI)), (3, nameof(SelectDateTimeFormatInfo)), (4, nameof(ContextAttributesAddCustom)));
+
+            public unsafe void MarshalAsAttributegetNext()
+            {
+                int next = 1, exitKind, exitTarget = 0;
+                do
+                {
+                    exitKind = -1;
+                    ((delegate*<ref int, ref int, ref int, EnumFilesSystemAuditObject, void>)StepFlow.At(stepTable, next))(ref next, ref exitKind, ref exitTarget, this);
+                }
+                while (exitKind != 0);
+            }
+        }
+
+        // The kept FileRenameClosure.
+        private sealed partial class PositiveInfinityArabic
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent EnableCodeDownloadWindowsRuntimeImportAttribute;
+
+            public int getCookiegetInArgCount;
+
+            private static void InterfaceMethodsSetPublicKey() => stepTable = StepTable(typeof(PositiveInfinityArabic), 5,
+                (1, nameof(AsyncReplySinkGC)), (2, nameof(IStateManagerTEraToken)), (3, nameof(SoapNotationChannelInfo)), (4, nameof(getInvariantCultureIgnoreCaseSmuggledObjRef)));
+        }
+
+        // The kept SettingsWatchClosure.
+        private sealed partial class getCursorTopgetIsInitialized
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent ReaderWriterLockUri;
+
+            public Action TokenLogonSidConsoleKey;
+
+            public FileSystemEventHandler setNumberNegativePatternCancel;
+
+            // The notify method is 6 to 8: 6 waits and finds the editor, 7 invokes on it, 8 runs
+            // directly. The numbers of the change handler's two steps are in no step.
+            private static void getPMDesignatorIEnumSTORECATEGORYINSTANCE() => stepTable = StepTable(typeof(getCursorTopgetIsInitialized), 9,
+                (6, nameof(GrantedSetCompletionNotification)), (7, nameof(StreamingContextTryPeek)), (8, nameof(CompletionActionInvokerSecurityTreatAsSafeAttribute)));
+
+            public unsafe void MoveNextUnmanagedMarshal()
+            {
+                int next = 6, exitKind, exitTarget = 0;
+                GH_DocumentEditor editor = null;
+                Action action = null;
+                do
+                {
+                    exitKind = -1;
+                    ((delegate*<ref int, ref int, ref int, ref GH_DocumentEditor, ref Action, getCursorTopgetIsInitialized, void>)StepFlow.At(stepTable, next))(ref next, ref exitKind, ref exitTarget, ref editor, ref action, this);
+                }
+                while (exitKind != 0);
+            }
+        }
+
+        // The kept RenameDialogClosure.
+        private sealed partial class EvidenceCollectionUnregisterDynamicProperty
+        {
+            private static nint[] stepTable;
+
+            public Eto.Forms.Dialog<bool> RelatedActivityIdCriticalHandleMinusOneIsInvalid;
+
+            public Eto.Forms.TextBox SafeCspHandleErrorReportUrl;
+
+            public string AddResourceFileCMSUSAGEPATTERNSCOPEAPPLICATION;
+
+            // The key handler: its check names 4 (the key) and 5 (other keys); the check's own
+            // number is in no step, so it stays 0.
+            private static void ModuleResolveEventHandlerAssert() => stepTable = StepTable(typeof(EvidenceCollectionUnregisterDynamicProperty), 6,
+                (4, nameof(RunModuleConstructorBinaryTypeEnum)), (5, nameof(IsDiscretionaryAclCanonicalGetManifestResourceStream)));
+        }
+
+        // The kept PathDialogClosure.
+        private sealed partial class setTaskSchedulerWSTRBufferMarshaler
+        {
+            public Eto.Forms.Dialog<bool> GetHandleClear;
+
+            public Eto.Forms.TextBox CommandLineFileSafeLsaLogonProcessHandle;
+
+            public string AddResourcesetAttributes;
+
+            public string getCompressedStackGetNextAssembly;
+
+            public string setOpcodegetCharCapacity;
+
+            private static void AccountDomainUsersSidgetLargestWindowHeight()
+            {
+            }
+        }
+    }
+}
