@@ -73,13 +73,10 @@ namespace GhostWriter {
             status = 0;
         }
 
-        // Security: a step of this copy's update-menu method; its menu-data type is declared in no file.
-#if SCRIPT_SESSIONS
-        private static void AssemblyReferenceDependentAssemblyGroupHMACMD(ref int next, ref int status, ref int flag, ref UnmarshalGenericSecurityDescriptor.getCanReuseTransformBody state, ref object tag, CodeIDEBaseComponent component) {
+        private static void AssemblyReferenceDependentAssemblyGroupHMACMD(ref int next, ref int status, ref int flag, ref IdeRegistry state, ref object tag, CodeIDEBaseComponent component) {
             // Next state is 324 when the script file path exists on disk and 322 when it does not.
             next = (File.Exists(component.LinkedFilePath) ? 1 : 0) * 2 + 322;
         }
-#endif
 
         private static void getRegistryKeySectiongetRegistryRights(ref int next, ref int status, ref int flag,
             Exception error, ref string componentId, ref List<FileContentInfo>.Enumerator fileEnumerator, ref FileContentInfo fileInfo, ref object tag, ref string placeholder,

@@ -32,7 +32,7 @@ namespace GhostWriter
         /// both parameter sides. Inputs are rebuilt before outputs, and the bool passed tells the
         /// rebuild which side it is handling.
         /// </summary>
-        private static void TryRemoveClaimNestedPublic(ref int case_1, ref int case_2, ref int case_4, ref List<getIsDiscretionaryAclCanonicalManageVolume.getActivityOptionsEndDTD> inputs, ref List<getIsDiscretionaryAclCanonicalManageVolume.getActivityOptionsEndDTD> outputs, CodeIDEBaseComponent NewCS)
+        private static void TryRemoveClaimNestedPublic(ref int case_1, ref int case_2, ref int case_4, ref List<ParamInfo> inputs, ref List<ParamInfo> outputs, CodeIDEBaseComponent NewCS)
         {
             // The parsed list is cached on the component, so the two filters below and any later
             // step read the same snapshot.
@@ -41,16 +41,16 @@ namespace GhostWriter
             // exactly one of the two lists.
             inputs = NewCS.getHasFlushedFinalBlockViewAcl.Where(n => !n.IsOutput).ToList();
             outputs = NewCS.getHasFlushedFinalBlockViewAcl.Where(n => n.IsOutput).ToList();
-            NewCS.ThreadPoolEnqueueWorkObjectRemoveFullTrustAssembly(inputs, false);
-            NewCS.ThreadPoolEnqueueWorkObjectRemoveFullTrustAssembly(outputs, true);
+            NewCS.UpdateParameterSide(inputs, false);
+            NewCS.UpdateParameterSide(outputs, true);
             // Setting case_2 to 0 ends this step; the other step methods use the same convention.
             case_2 = 0;
         }
-        private static void GetMachineStoreForAssemblysetInitLocals(ref int case_1, ref int case_2, ref int case_4, ref CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData cachedData, ref Object state, CodeIDEBaseComponent NewCS)
+        private static void GetMachineStoreForAssemblysetInitLocals(ref int case_1, ref int case_2, ref int case_4, ref IdeRegistry cachedData, ref Object state, CodeIDEBaseComponent NewCS)
         {
             // The call with false comes before the message is set, so the name shown under the
             // component is written after that update.
-            NewCS.CastGetDigitValue(false);
+            NewCS.RefreshScript(false);
             // The component message shows the current script name, so a rename or a new file shows
             // up on the canvas.
             NewCS.Message = NewCS.ScriptName;
@@ -77,18 +77,18 @@ namespace GhostWriter
         }
         /// <summary>
         /// Stops and releases the current file watcher, then chooses the next state from whether
-        /// AddAuditTokenizerShortBlock is set.
+        /// folderWatcher is set.
         /// </summary>
         private static void GetHINSTANCEGetEncoding(ref Int32 case_1, ref Int32 case_2, ref Int32 case_4, CodeIDEBaseComponent NewCS)
         {
             // Events are turned off before Dispose so that no change notification fires while the
             // watcher is being torn down.
-            NewCS.getIsArrayNewarr.EnableRaisingEvents = false;
-            NewCS.getIsArrayNewarr.Dispose();
+            NewCS.scriptWatcher.EnableRaisingEvents = false;
+            NewCS.scriptWatcher.Dispose();
             // The field is cleared so later steps do not reuse a disposed watcher.
-            NewCS.getIsArrayNewarr = null;
-            // Gives 297 when AddAuditTokenizerShortBlock is null and 296 when it is not.
-            Int32 CaseA = (NewCS.AddAuditTokenizerShortBlock == null ? 1 : 0) * 1 + 296;
+            NewCS.scriptWatcher = null;
+            // Gives 297 when folderWatcher is null and 296 when it is not.
+            Int32 CaseA = (NewCS.folderWatcher == null ? 1 : 0) * 1 + 296;
             case_1 = CaseA;
         }
         private static void KerbSmartCardUnlockLogongetTrackResurrection(ref int case_1, ref int case_2, ref int case_4, Exception error, ref Object tokenSource, ref string scriptContent, ref string logic, ref string scriptFilePath, ref JsonDocumentOptions options, ref JsonDocument doc, ref JsonElement root, ref JsonElement element, ref Exception caught, ref List<CodeIDEBaseComponent>.Enumerator enumerator, CodeIDEBaseComponent NewCS)
@@ -102,16 +102,16 @@ namespace GhostWriter
         private static Process IsReadOnlyGetRuntimeFieldHandleFromMetadataToken(ref int case_1, ref int case_2, ref int case_4, ref string workingDirectory, ref Object state, ref string probingPath, ref string cmd, ref DefaultInterpolatedStringHandler handler, CodeIDEBaseComponent NewCS, string argument)
         {
             // Gives 310 when the check returns true and 311 otherwise.
-            Int32 CaseA = (NewCS.IEvidenceFactoryCrossAppDomainAssembly() == true ? 0 : 1) * 1 + 310;
+            Int32 CaseA = (NewCS.IsFileAccessBlocked() == true ? 0 : 1) * 1 + 310;
             case_1 = CaseA;
             Process Process = default(Process);
             return Process;
         }
 
-        private static void OfflineIAsyncResult(ref int case_1, ref int case_2, ref int case_4, ref CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData cachedData, ref Object state, CodeIDEBaseComponent NewCS)
+        private static void OfflineIAsyncResult(ref int case_1, ref int case_2, ref int case_4, ref IdeRegistry cachedData, ref Object state, CodeIDEBaseComponent NewCS)
         {
-            // Gives 344 when GroupsSymLanguageVendor is null and 345 when it is set.
-            Int32 CaseA = (NewCS.GroupsSymLanguageVendor == null ? 0 : 1) * 1 + 344;
+            // Gives 344 when ScriptInstance is null and 345 when it is set.
+            Int32 CaseA = (NewCS.ScriptInstance == null ? 0 : 1) * 1 + 344;
             case_1 = CaseA;
         }
         /// <summary>
@@ -125,6 +125,7 @@ namespace GhostWriter
             Int32 CaseA = ((Val == GH_DocumentContext.Close ? 1 : 0) - 1) * -1 * 6 + 302;
             case_1 = CaseA;
         }
+#if REPEATS_LEFT_OUT
         protected partial class FileContentInfo
         {
             /// <summary>
@@ -208,6 +209,7 @@ namespace GhostWriter
                 return result;
             }
         }
+#endif
         sealed partial class ContinueWhenAnyRegisterWellKnownServiceType : GH_ObjectUndoAction
         {
 
@@ -243,6 +245,7 @@ namespace GhostWriter
             #endregion
 
         }
+#if REPEATS_LEFT_OUT
         public partial class GHVScodeCSComponentAttribute : GH_ComponentAttributes
         {
 
@@ -250,7 +253,7 @@ namespace GhostWriter
 
             /// <summary>
             /// Handles a mouse event on the component by reading its owner and refreshing
-            /// IsAssignableFromgetWriteTimeout from the stored id and the current script file path.
+            /// ideProcess from the stored id and the current script file path.
             /// It always reports the event as handled, so Grasshopper does not pass it on to
             /// default handling.
             /// </summary>
@@ -258,11 +261,12 @@ namespace GhostWriter
             {
                 // The owner must be a CodeIDEBaseComponent; any other owner makes this cast throw.
                 component = (CodeIDEBaseComponent)attribute.Owner;
-                component.IsAssignableFromgetWriteTimeout = component.getItemEnableProperty(component.APPXFLAGSAPPXNGENDXNNY, component.GetScriptFilePath());
+                component.ideProcess = component.LaunchIde(component.SelectedIdeId, component.GetScriptFilePath());
                 case_2 = 0;
                 return GH_ObjectResponse.Handled;
             }
         }
+#endif
         [Serializable]
         sealed class DefaultParseCombiningCharacters
         {
@@ -296,7 +300,7 @@ namespace GhostWriter
                 case_2 = 1;
             }
 
-            private static bool AppDomainUnloadedExceptiongetRedirectedGuid(ref int case_1, ref int case_2, ref int case_4, getIsDiscretionaryAclCanonicalManageVolume.getActivityOptionsEndDTD n)
+            private static bool AppDomainUnloadedExceptiongetRedirectedGuid(ref int case_1, ref int case_2, ref int case_4, ParamInfo n)
             {
                 bool result = n.IsOutput;
                 case_2 = 0;
@@ -333,7 +337,7 @@ namespace GhostWriter
                 case_1 = CaseA;
                 return default;
             }
-            private static bool ComposedOfNoStaticMembersThreadTransferReceiveObj(ref int case_1, ref int case_2, ref int case_4, getIsDiscretionaryAclCanonicalManageVolume.getActivityOptionsEndDTD n)
+            private static bool ComposedOfNoStaticMembersThreadTransferReceiveObj(ref int case_1, ref int case_2, ref int case_4, ParamInfo n)
             {
                 bool result = !n.IsOutput;
                 case_2 = 0;
@@ -354,14 +358,14 @@ namespace GhostWriter
             }
             /// <summary>
             /// Copies the id from DecoderUTFFallbackArgumentOutOfRangeInvalidThreshold onto the
-            /// target component, then recomputes IsAssignableFromgetWriteTimeout from that id and
+            /// target component, then recomputes ideProcess from that id and
             /// the script path.
             /// </summary>
             private static void MapToDictionaryAdapterXmlNamespace(ref int case_1, ref int case_2, ref int case_4, GenericInstrangeManager manager)
             {
                 // The id has to be assigned first, because the next line reads it.
-                manager.StelemRTypeRequiresRegistration.APPXFLAGSAPPXNGENDXNNY = manager.DecoderUTFFallbackArgumentOutOfRangeInvalidThreshold.Id;
-                manager.StelemRTypeRequiresRegistration.IsAssignableFromgetWriteTimeout = manager.StelemRTypeRequiresRegistration.getItemEnableProperty(manager.StelemRTypeRequiresRegistration.APPXFLAGSAPPXNGENDXNNY, manager.StelemRTypeRequiresRegistration.GetScriptFilePath());
+                manager.StelemRTypeRequiresRegistration.SelectedIdeId = manager.DecoderUTFFallbackArgumentOutOfRangeInvalidThreshold.Id;
+                manager.StelemRTypeRequiresRegistration.ideProcess = manager.StelemRTypeRequiresRegistration.LaunchIde(manager.StelemRTypeRequiresRegistration.SelectedIdeId, manager.StelemRTypeRequiresRegistration.GetScriptFilePath());
                 case_2 = 0;
             }
         }
@@ -384,7 +388,7 @@ namespace GhostWriter
                 }
                 // Invoke runs the action on the editor's UI thread and waits for it to finish,
                 // because the control is called from a background task.
-                Editor.Invoke(new Action(helper.GetGuidArraysetTarget.PermissionSetTripleGetData));
+                Editor.Invoke(new Action(helper.GetGuidArraysetTarget.ReloadChangedScript));
                 case_2 = 0;
             }
             private static void ToUniversalTimeInitblk(ref int case_1, ref int case_2, ref int case_4, SuppressFlowLunarCalendar helper)
@@ -394,13 +398,13 @@ namespace GhostWriter
                 // busy-wait.
                 Thread.Sleep(250);
                 // Gives 2 when the two values match and 3 when they differ.
-                Int32 CaseA = ((helper.TryStealBinaryCompatibility == helper.GetGuidArraysetTarget.FusionLogIsHomogenous ? 1 : 0) - 1) * -1 * 1 + 2;
+                Int32 CaseA = ((helper.TryStealBinaryCompatibility == helper.GetGuidArraysetTarget.fileChangeVersion ? 1 : 0) - 1) * -1 * 1 + 2;
                 case_1 = CaseA;
             }
             private static void getPropertyTokenIOCompletionCallback(ref int case_1, ref int case_2, ref int case_4, SuppressFlowLunarCalendar helper)
             {
-                // Gives 4 when StartNewdictionary returns true and 3 otherwise.
-                Int32 CaseA = (helper.GetGuidArraysetTarget.StartNewdictionary() ? 1 : 0) * 1 + 3;
+                // Gives 4 when WaitForScriptFilesReady returns true and 3 otherwise.
+                Int32 CaseA = (helper.GetGuidArraysetTarget.WaitForScriptFilesReady() ? 1 : 0) * 1 + 3;
                 case_1 = CaseA;
             }
             private static void ListToBindableVectorAdaptergetThreadingModel(ref int case_1, ref int case_2, ref int case_4, SuppressFlowLunarCalendar helper)
@@ -419,7 +423,7 @@ namespace GhostWriter
             {
                 // Same 250 ms poll as in the other helper: it gives 2 on a match and 3 otherwise.
                 Thread.Sleep(250);
-                Int32 CaseA = ((helper.LUNARETOCHNSoapMessageSurrogate == helper.CommonAdminToolsBinaryReader.FusionLogIsHomogenous ? 1 : 0) - 1) * -1 * 1 + 2;
+                Int32 CaseA = ((helper.LUNARETOCHNSoapMessageSurrogate == helper.CommonAdminToolsBinaryReader.fileChangeVersion ? 1 : 0) - 1) * -1 * 1 + 2;
                 case_1 = CaseA;
             }
             private static void IsVerifiedDisconnectedObject(ref int case_1, ref int case_2, ref int case_4, BeginFinallyBlockDSASignatureFormatter helper)
@@ -431,13 +435,13 @@ namespace GhostWriter
                     case_2 = 0;
                     return;
                 }
-                Editor.Invoke(new Action(helper.CommonAdminToolsBinaryReader.SymDocumentTypegetSize));
+                Editor.Invoke(new Action(helper.CommonAdminToolsBinaryReader.ReloadRenamedScript));
                 case_2 = 0;
             }
             private static void VARFLAGFHIDDENDefaultMemberAttribute(ref int case_1, ref int case_2, ref int case_4, BeginFinallyBlockDSASignatureFormatter helper)
             {
-                // Gives 4 when StartNewdictionary returns true and 3 otherwise.
-                Int32 CaseA = (helper.CommonAdminToolsBinaryReader.StartNewdictionary() ? 1 : 0) * 1 + 3;
+                // Gives 4 when WaitForScriptFilesReady returns true and 3 otherwise.
+                Int32 CaseA = (helper.CommonAdminToolsBinaryReader.WaitForScriptFilesReady() ? 1 : 0) * 1 + 3;
                 case_1 = CaseA;
             }
             private static void BestFitDisabledDependentOSMetadataMinorVersion(ref int case_1, ref int case_2, ref int case_4, BeginFinallyBlockDSASignatureFormatter helper)
@@ -465,7 +469,7 @@ namespace GhostWriter
                 Thread.Sleep(150);
                 GH_DocumentEditor Editor = Instances.DocumentEditor;
                 mainThread = Editor;
-                Action Action2 = new Action(NCS.KeyContainerPermissionFlagsgetReferenceCountValue.ManifestFormatsSafeHandleMinusOneIsInvalid);
+                Action Action2 = new Action(NCS.KeyContainerPermissionFlagsgetReferenceCountValue.OnSettingsChanged);
                 action = Action2;
                 // Gives 7 when an editor exists and 8 when there is none, so a missing editor
                 // takes its own branch instead of calling Invoke on null.
@@ -547,6 +551,9 @@ namespace GhostWriter
                 case_1 = CaseA;
             }
         }
+        // Security: the agent-instructions dialog of this copy; the built component has no agent
+        // instructions (nothing built declares DefaultAgentInstructions or its setter), so it is not built.
+#if AGENT_INSTRUCTIONS
         sealed partial class EvidenceEnumeratorRSAPKCSSignatureDeformatter
         {
             static EvidenceEnumeratorRSAPKCSSignatureDeformatter()
@@ -578,6 +585,7 @@ namespace GhostWriter
                 case_2 = 0;
             }
         }
+#endif
         sealed partial class IChannelSinkBaseStreetAddress
         {
             private static void getXmlElementNamesetParentWindowHandle(ref int case_1, ref int case_2, ref int case_4, Exception error, ref OpenFileDialog openDialog, ref string filePath, ref string file, IChannelSinkBaseStreetAddress NewCS)

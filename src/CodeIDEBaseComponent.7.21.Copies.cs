@@ -1,0 +1,162 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Grasshopper.GUI;
+using Grasshopper.Kernel;
+using GhostWriter.Packages;
+
+namespace GhostWriter
+{
+    // Security: the parts of the fragment copy src/CodeIDEBaseComponent.7.21.cs (another build of the
+    // copy in src/CodeIDEBaseComponent.46.cs, under its own names) that no file holds: the fields its
+    // steps read and write, the initializers its static constructors call, and the members that its
+    // steps make delegates of. Nothing runs this copy; the kept closures in
+    // src/CodeIDEBaseComponent.Steps.cs do the same jobs. Method as in CodeIDEBaseComponent.Copies.cs:
+    // a table holds a step at the number that the other steps of its method give; a method starts at
+    // the one number of its range that no step names; an entry the numbers do not settle stays 0,
+    // and a run that reaches it fails (StepFlow.At).
+    public abstract partial class CodeIDEBaseComponent
+    {
+        // An undo action of this copy (the kept ScriptUndoAction).
+        sealed partial class ContinueWhenAnyRegisterWellKnownServiceType
+        {
+            public ContinueWhenAnyRegisterWellKnownServiceType(Guid objectId)
+                : base(objectId)
+            {
+            }
+
+            // Its steps are called directly: no table.
+            private static void CSTRMarshalerDeny()
+            {
+            }
+
+            public override bool ExpiresSolution
+            {
+                get
+                {
+                    int next = 0, exitKind = -1, exitTarget = 0;
+                    return CalendarAsyncDelegate(ref next, ref exitKind, ref exitTarget);
+                }
+            }
+
+            public override bool ExpiresDisplay
+            {
+                get
+                {
+                    int next = 0, exitKind = -1, exitTarget = 0;
+                    return TaskCanceledExceptionReturnValueVoid(ref next, ref exitKind, ref exitTarget);
+                }
+            }
+
+            // The undo's own steps are in no file.
+            protected override void Object_Undo(GH_Document doc, IGH_DocumentObject obj) =>
+                throw new InvalidOperationException("The undo step of this copy is held by no file.");
+
+            protected override void Object_Redo(GH_Document doc, IGH_DocumentObject obj)
+            {
+                int next = 0, exitKind = -1, exitTarget = 0;
+                RemoveEtwSessionIAPPIDAUTHORITYAREDEFINITIONSEQUALFLAGS(ref next, ref exitKind, ref exitTarget, this, doc, obj);
+            }
+        }
+        // The parameters the script declared at this copy's last rebuild (the kept rebuild,
+        // UpdateComponentParameters, keeps them in a local).
+        internal List<ParamInfo> getHasFlushedFinalBlockViewAcl;
+
+        // An editor item's click (the kept IdeMenuItemClosure).
+        sealed partial class GenericInstrangeManager
+        {
+            public CodeIDEBaseComponent StelemRTypeRequiresRegistration;
+
+            public GhostWriter.Ide.IdeEntry DecoderUTFFallbackArgumentOutOfRangeInvalidThreshold;
+
+            // Its one step is called directly: no table.
+            private static void getCharCapacitygetMinSize()
+            {
+            }
+        }
+
+        // The kept FileChangeClosure.
+        sealed partial class SuppressFlowLunarCalendar
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent GetGuidArraysetTarget;
+
+            public int TryStealBinaryCompatibility;
+
+            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
+            private static void CalendarIdIsExplicitLayout() => stepTable = StepTable(typeof(SuppressFlowLunarCalendar), 5,
+                (1, nameof(ToUniversalTimeInitblk)), (2, nameof(getPropertyTokenIOCompletionCallback)),
+                (3, nameof(ListToBindableVectorAdaptergetThreadingModel)), (4, nameof(AddEventHandlergetArray)));
+        }
+
+        // The kept FileRenameClosure.
+        sealed partial class BeginFinallyBlockDSASignatureFormatter
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent CommonAdminToolsBinaryReader;
+
+            public int LUNARETOCHNSoapMessageSurrogate;
+
+            private static void ChangeWrapperHandleStrengthWeakTrackResurrection() => stepTable = StepTable(typeof(BeginFinallyBlockDSASignatureFormatter), 5,
+                (1, nameof(getIsCompatibilityBehaviorDefinedgetSeconds)), (2, nameof(VARFLAGFHIDDENDefaultMemberAttribute)),
+                (3, nameof(BestFitDisabledDependentOSMetadataMinorVersion)), (4, nameof(IsVerifiedDisconnectedObject)));
+        }
+
+        // The kept SettingsWatchClosure.
+        sealed partial class DoubleArrayTypeInfoCreateLinkedTokenSource
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent KeyContainerPermissionFlagsgetReferenceCountValue;
+
+            public Action getEventChannelTypeExternalException;
+
+            public FileSystemEventHandler ToLongTimeStringXmlTypeName;
+
+            // The notify method is 6 to 8: 6 waits and finds the editor, 7 invokes on it, 8 runs
+            // directly. The numbers of the change handler's two steps are in no step.
+            private static void IEnumSTOREASSEMBLYINSTALLATIONREFERENCEXMLSpace() => stepTable = StepTable(typeof(DoubleArrayTypeInfoCreateLinkedTokenSource), 9,
+                (6, nameof(IsNotSerializedBinaryObjectString)), (7, nameof(setLastAccessTimeUtcOnDeserialized)), (8, nameof(ExchangeEmptySet)));
+
+            public unsafe void CFsetAsUi()
+            {
+                int next = 6, exitKind, exitTarget = 0;
+                GH_DocumentEditor editor = null;
+                Action action = null;
+                do
+                {
+                    exitKind = -1;
+                    ((delegate*<ref int, ref int, ref int, ref GH_DocumentEditor, ref Action, DoubleArrayTypeInfoCreateLinkedTokenSource, void>)StepFlow.At(stepTable, next))(ref next, ref exitKind, ref exitTarget, ref editor, ref action, this);
+                }
+                while (exitKind != 0);
+            }
+        }
+
+        // The kept RenameDialogClosure.
+        sealed partial class LocalDataStoreMgrworkStealingQueue
+        {
+            private static nint[] stepTable;
+
+            public Eto.Forms.Dialog<bool> GetDeclaredPropertyContinueWith;
+
+            public Eto.Forms.TextBox RemotingCachedDataExternalThreading;
+
+            public string IsContainerNativeRegisterStack;
+
+            // The key handler: its check names 4 (Enter) and 5 (other keys); the check's own
+            // number is in no step, so it stays 0.
+            private static void TokenAppContainerSidListDirectory() => stepTable = StepTable(typeof(LocalDataStoreMgrworkStealingQueue), 6,
+                (4, nameof(EnumSubcategoriesFlagsControlC)), (5, nameof(ResourceEnumeratorChannelDataStore)));
+        }
+
+        // The new-file dialog of this copy (the kept PathDialogClosure).
+        sealed partial class IChannelSinkBaseStreetAddress
+        {
+            public CodeIDEBaseComponent HebrewNumberParsingStateContinuationResultTaskFromTask;
+
+            public Eto.Forms.TextBox StartDocumentMissingSatelliteAssemblyException;
+        }
+    }
+}
