@@ -32,13 +32,13 @@ namespace GhostWriter
         }
 
         /// <summary>
-        /// Chooses the watcher path from VerboseTaskScheduled. It sets state 222 when that call
+        /// Chooses the watcher path from IsFileAccessBlocked. It sets state 222 when that call
         /// returns true and 223 otherwise. It returns nothing and has no other effects.
         /// </summary>
         private static void SelectWatcherBranch(ref int nextState, ref int exitState, ref int leaveState, ref CodeIDEBaseComponent.AttributeMarshalByRefObject closure, ref object sender, ref string path, CodeIDEBaseComponent component)
         {
             int branch;
-            if (component.VerboseTaskScheduled())
+            if (component.IsFileAccessBlocked())
             {
                 branch = 0;
             }
@@ -51,13 +51,13 @@ namespace GhostWriter
         }
 
         /// <summary>
-        /// Chooses the process path in the same way, with state 286 when VerboseTaskScheduled is
+        /// Chooses the process path in the same way, with state 286 when IsFileAccessBlocked is
         /// true and 287 otherwise. It always returns null and never starts a process itself.
         /// </summary>
         private static Process SelectProcessBranch(ref int nextState, ref int exitState, ref int leaveState, CodeIDEBaseComponent component, string fileName, string arguments)
         {
             int branch;
-            if (component.VerboseTaskScheduled())
+            if (component.IsFileAccessBlocked())
             {
                 branch = 0;
             }
@@ -87,10 +87,11 @@ namespace GhostWriter
         /// </summary>
         private static void AssignGuid(ref int nextState, ref int exitState, ref int leaveState, CodeIDEBaseComponent component, Guid id)
         {
-            component.SetSymCustomAttributeISOEncoder = id;
+            component.RuntimeGuid = id;
             exitState = 0;
         }
 
+#if REPEATS_LEFT_OUT
         /// <summary>
         /// Holds one tracked script file: its path, name, raw bytes, last write time, a binary flag
         /// and the text content. No rules tie these together, so a caller that changes Data also
@@ -220,6 +221,7 @@ namespace GhostWriter
 
             static FileContentInfo() => SetWindowSizeServerIdentity();
         }
+#endif
         private sealed partial class IIDIStoregetRaiseMethod : GH_ObjectUndoAction
         {
             private static bool CanUndo(ref int nextState, ref int exitState, ref int leaveState)
@@ -243,12 +245,13 @@ namespace GhostWriter
 
             static IIDIStoregetRaiseMethod() => SecureStringSX();
         }
+#if REPEATS_LEFT_OUT
         public partial class GHVScodeCSComponentAttribute : GH_ComponentAttributes
         {
             /// <summary>
             /// Handles an action on the component's attributes. It casts Owner to
             /// CodeIDEBaseComponent, which throws InvalidCastException for any other owner type. It
-            /// then recomputes a stored value from the component's InternalNameSpaceEOther and its
+            /// then recomputes a stored value from the component's SelectedIdeId and its
             /// current script file path, and reports the event as handled so the canvas stops
             /// processing it.
             /// </summary>
@@ -258,7 +261,7 @@ namespace GhostWriter
                 // the caller.
                 CodeIDEBaseComponent ownerComponent = (CodeIDEBaseComponent)attributes.Owner;
                 component = ownerComponent;
-                component.NoPropagateInheritgetFullVersion = component.NamespaceNameBuiltinGuestsSid(component.InternalNameSpaceEOther, component.GetScriptFilePath());
+                component.ideProcess = component.LaunchIde(component.SelectedIdeId, component.GetScriptFilePath());
                 global::Grasshopper.GUI.Canvas.GH_ObjectResponse response = GH_ObjectResponse.Handled;
                 exitState = 0;
                 return response;
@@ -266,6 +269,7 @@ namespace GhostWriter
 
             static GHVScodeCSComponentAttribute() => dwTickCountDeadlineFreeBuffer();
         }
+#endif
         [System.Serializable]
         private sealed partial class getCurrencyNativeNameFileGroup
         {
@@ -332,6 +336,9 @@ namespace GhostWriter
         }
         private sealed partial class FaultCodeCMSSECTIONIDFILESECTION
         {
+            // Security: the menu step that calls a component method declared in no file; no kept
+            // step settles which member it is (the kept reset item does two calls), so it is not built.
+#if MEMBERS_IN_NO_FILE
             /// <summary>
             /// Calls a method on the component held by this closure. It throws if that field is
             /// null.
@@ -341,9 +348,10 @@ namespace GhostWriter
                 closure.RemoveAuditRuleSpecificsetChangeAccessControl.InlineBrTargetFromCanceled();
                 exitState = 0;
             }
+#endif
             private static void PassComponent(ref int nextState, ref int exitState, ref int leaveState, global::GhostWriter.CodeIDEBaseComponent.FaultCodeCMSSECTIONIDFILESECTION closure)
             {
-                System.Runtime.CompilerServices.EscapedDefineEnum.getExceptionTypesetAppDomainManagerAssembly.VTUINTSafeCspKeyHandle(closure.RemoveAuditRuleSpecificsetChangeAccessControl);
+                GhostWriter.Properties.IdeLaunching.IdeLauncher.Default.ShowOptions(closure.RemoveAuditRuleSpecificsetChangeAccessControl);
                 exitState = 0;
             }
 
@@ -358,8 +366,8 @@ namespace GhostWriter
             /// </summary>
             private static void RefreshScriptPath(ref int nextState, ref int exitState, ref int leaveState, global::GhostWriter.CodeIDEBaseComponent.ManifestEnvelopeLPWStr closure)
             {
-                closure.DynDataConstants.RemoveAuditRuleSpecificsetChangeAccessControl.InternalNameSpaceEOther = closure.VARSTATICBitField.Id;
-                closure.DynDataConstants.RemoveAuditRuleSpecificsetChangeAccessControl.NoPropagateInheritgetFullVersion = closure.DynDataConstants.RemoveAuditRuleSpecificsetChangeAccessControl.NamespaceNameBuiltinGuestsSid(closure.DynDataConstants.RemoveAuditRuleSpecificsetChangeAccessControl.InternalNameSpaceEOther, closure.DynDataConstants.GetMemberRefPropsCreateText);
+                closure.DynDataConstants.RemoveAuditRuleSpecificsetChangeAccessControl.SelectedIdeId = closure.VARSTATICBitField.Id;
+                closure.DynDataConstants.RemoveAuditRuleSpecificsetChangeAccessControl.ideProcess = closure.DynDataConstants.RemoveAuditRuleSpecificsetChangeAccessControl.LaunchIde(closure.DynDataConstants.RemoveAuditRuleSpecificsetChangeAccessControl.SelectedIdeId, closure.DynDataConstants.GetMemberRefPropsCreateText);
                 exitState = 0;
             }
 
@@ -373,7 +381,7 @@ namespace GhostWriter
             /// </summary>
             private static void CheckComponentState(ref int nextState, ref int exitState, ref int leaveState, global::GhostWriter.CodeIDEBaseComponent.MayFailKeyValuePairComparator closure)
             {
-                int switchValue = (closure.CreateFromBinaryFormgetIsImpersonating.MngdSafeArrayMarshalerRelativePathTo() ? 1 : 0) * 1 + 3;
+                int switchValue = (closure.CreateFromBinaryFormgetIsImpersonating.WaitForScriptFilesReady() ? 1 : 0) * 1 + 3;
                 nextState = switchValue;
             }
             /// <summary>
@@ -388,7 +396,7 @@ namespace GhostWriter
                 Thread.Sleep(250);
                 // For example, equal gives ((1 - 1) * -1) + 2 = 2 and unequal gives ((0 - 1) * -1)
                 // + 2 = 3.
-                int switchValue = ((closure.FieldInfoTCEAdapterGenerator == closure.CreateFromBinaryFormgetIsImpersonating.TraceGuidQueryInfoMVID ? 1 : 0) + -1) * -1 * 1 + 2;
+                int switchValue = ((closure.FieldInfoTCEAdapterGenerator == closure.CreateFromBinaryFormgetIsImpersonating.fileChangeVersion ? 1 : 0) + -1) * -1 * 1 + 2;
                 nextState = switchValue;
             }
             private static void Finish(ref int nextState, ref int exitState, ref int leaveState, global::GhostWriter.CodeIDEBaseComponent.MayFailKeyValuePairComparator closure)
@@ -410,7 +418,7 @@ namespace GhostWriter
                     exitState = 0;
                     return;
                 }
-                ((Control)documentEditor).Invoke(new Action(closure.CreateFromBinaryFormgetIsImpersonating.StrongNameSignatureGenerationGetEra));
+                ((Control)documentEditor).Invoke(new Action(closure.CreateFromBinaryFormgetIsImpersonating.ReloadChangedScript));
                 exitState = 0;
             }
 
@@ -424,7 +432,7 @@ namespace GhostWriter
             /// </summary>
             private static void CheckComponentState(ref int nextState, ref int exitState, ref int leaveState, global::GhostWriter.CodeIDEBaseComponent.TokenGroupsAndPrivilegesIPermission closure)
             {
-                int switchValue = (closure.setPrimaryIdentitySelectorUnicodeDataHeader.MngdSafeArrayMarshalerRelativePathTo() ? 1 : 0) * 1 + 3;
+                int switchValue = (closure.setPrimaryIdentitySelectorUnicodeDataHeader.WaitForScriptFilesReady() ? 1 : 0) * 1 + 3;
                 nextState = switchValue;
             }
             /// <summary>
@@ -439,7 +447,7 @@ namespace GhostWriter
                     exitState = 0;
                     return;
                 }
-                ((Control)docEditor).Invoke(new Action(closure.setPrimaryIdentitySelectorUnicodeDataHeader.IsComObjectNumDatesuff));
+                ((Control)docEditor).Invoke(new Action(closure.setPrimaryIdentitySelectorUnicodeDataHeader.ReloadRenamedScript));
                 exitState = 0;
             }
 
@@ -454,7 +462,7 @@ namespace GhostWriter
             private static void WaitAndCompare(ref int nextState, ref int exitState, ref int leaveState, global::GhostWriter.CodeIDEBaseComponent.TokenGroupsAndPrivilegesIPermission closure)
             {
                 Thread.Sleep(250);
-                int switchValue = ((closure.STOREASSEMBLYSTATUSFLAGSNotContentIndexed == closure.setPrimaryIdentitySelectorUnicodeDataHeader.TraceGuidQueryInfoMVID ? 1 : 0) + -1) * -1 * 1 + 2;
+                int switchValue = ((closure.STOREASSEMBLYSTATUSFLAGSNotContentIndexed == closure.setPrimaryIdentitySelectorUnicodeDataHeader.fileChangeVersion ? 1 : 0) + -1) * -1 * 1 + 2;
                 nextState = switchValue;
             }
 
@@ -526,7 +534,7 @@ namespace GhostWriter
                 // that time.
                 GH_DocumentEditor editor = Instances.DocumentEditor;
                 documentEditor = editor;
-                action = new Action(closure.EncoderNLSGetMonth.BuiltinAuthorizationAccessSidsetDemanded);
+                action = new Action(closure.EncoderNLSGetMonth.OnSettingsChanged);
                 int branch;
                 if ((object)documentEditor != null)
                 {

@@ -1,0 +1,179 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Grasshopper.GUI;
+using Grasshopper.Kernel;
+using GhostWriter.Packages;
+
+namespace GhostWriter
+{
+    // Security: the parts of the fragment copy src/CodeIDEBaseComponent.6.26.cs (another build of the
+    // copy in src/CodeIDEBaseComponent.46.cs, under its own names) that no file holds: the fields its
+    // steps read and write, the initializers its static constructors call, and the members that its
+    // steps make delegates of. Nothing runs this copy; the kept closures in
+    // src/CodeIDEBaseComponent.Steps.cs do the same jobs. Method as in CodeIDEBaseComponent.Copies.cs:
+    // a table holds a step at the number that the other steps of its method give; a method starts at
+    // the one number of its range that no step names; an entry the numbers do not settle stays 0,
+    // and a run that reaches it fails (StepFlow.At).
+    public abstract partial class CodeIDEBaseComponent
+    {
+        // An undo action of this copy (the kept ScriptUndoAction).
+        private sealed partial class IIDIStoregetRaiseMethod
+        {
+            public IIDIStoregetRaiseMethod(Guid objectId)
+                : base(objectId)
+            {
+            }
+
+            // Its steps are called directly: no table.
+            private static void SecureStringSX()
+            {
+            }
+
+            public override bool ExpiresSolution
+            {
+                get
+                {
+                    int next = 0, exitKind = -1, exitTarget = 0;
+                    return CanUndo(ref next, ref exitKind, ref exitTarget);
+                }
+            }
+
+            public override bool ExpiresDisplay
+            {
+                get
+                {
+                    int next = 0, exitKind = -1, exitTarget = 0;
+                    return CanRedo(ref next, ref exitKind, ref exitTarget);
+                }
+            }
+
+            // The undo's own steps are in no file.
+            protected override void Object_Undo(GH_Document doc, IGH_DocumentObject obj) =>
+                throw new InvalidOperationException("The undo step of this copy is held by no file.");
+
+            protected override void Object_Redo(GH_Document doc, IGH_DocumentObject obj)
+            {
+                int next = 0, exitKind = -1, exitTarget = 0;
+                InvokeObjectUndo(ref next, ref exitKind, ref exitTarget, this, doc, obj);
+            }
+        }
+        // The kept LambdaCache: its one instance.
+        private sealed partial class getCurrencyNativeNameFileGroup
+        {
+            public static getCurrencyNativeNameFileGroup AdministerIsolatedStorageByUserLog;
+        }
+
+        // The kept MenuClosure.
+        private sealed partial class FaultCodeCMSSECTIONIDFILESECTION
+        {
+            public CodeIDEBaseComponent RemoveAuditRuleSpecificsetChangeAccessControl;
+
+            // The script path that the editor items open.
+            public string GetMemberRefPropsCreateText;
+
+            // Its steps are called directly: no table.
+            private static void getCurrentUICultureStartDTDSubset()
+            {
+            }
+        }
+
+        // An editor item's click (the kept IdeMenuItemClosure).
+        private sealed partial class ManifestEnvelopeLPWStr
+        {
+            public FaultCodeCMSSECTIONIDFILESECTION DynDataConstants;
+
+            public GhostWriter.Ide.IdeEntry VARSTATICBitField;
+
+            private static void RightToLeftEmbeddingSEPMinuteSuff()
+            {
+            }
+        }
+
+        // The kept FileChangeClosure.
+        private sealed partial class MayFailKeyValuePairComparator
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent CreateFromBinaryFormgetIsImpersonating;
+
+            public int FieldInfoTCEAdapterGenerator;
+
+            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
+            private static void mnamegetIsClass() => stepTable = StepTable(typeof(MayFailKeyValuePairComparator), 5,
+                (1, nameof(WaitAndCompare)), (2, nameof(CheckComponentState)), (3, nameof(Finish)), (4, nameof(InvokeOnEditor)));
+        }
+
+        // The kept FileRenameClosure.
+        private sealed partial class TokenGroupsAndPrivilegesIPermission
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent setPrimaryIdentitySelectorUnicodeDataHeader;
+
+            public int STOREASSEMBLYSTATUSFLAGSNotContentIndexed;
+
+            private static void DeliverServerContextToClientContextExclusiveScheduler() => stepTable = StepTable(typeof(TokenGroupsAndPrivilegesIPermission), 5,
+                (1, nameof(WaitAndCompare)), (2, nameof(CheckComponentState)), (3, nameof(Finish)), (4, nameof(InvokeOnEditor)));
+        }
+
+        // The kept SettingsWatchClosure.
+        private sealed partial class AttributeMarshalByRefObject
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent EncoderNLSGetMonth;
+
+            public Action CngSignatureIDRunningFirstTime;
+
+            public FileSystemEventHandler NumberLockUpn;
+
+            // The notify method is 6 to 8: 6 waits and finds the editor, 7 invokes on it, 8 runs
+            // directly. The numbers of the change handler's two steps are in no step.
+            private static void ScopeObjectHandleOnStack() => stepTable = StepTable(typeof(AttributeMarshalByRefObject), 9,
+                (6, nameof(PrepareEditorAction)), (7, nameof(InvokeOnEditor)), (8, nameof(InvokeAction)));
+
+            public unsafe void GetSoapActionFromMethodBaseConnectorPunctuation()
+            {
+                int next = 6, exitKind, exitTarget = 0;
+                GH_DocumentEditor editor = null;
+                Action action = null;
+                do
+                {
+                    exitKind = -1;
+                    ((delegate*<ref int, ref int, ref int, ref GH_DocumentEditor, ref Action, AttributeMarshalByRefObject, void>)StepFlow.At(stepTable, next))(ref next, ref exitKind, ref exitTarget, ref editor, ref action, this);
+                }
+                while (exitKind != 0);
+            }
+        }
+
+        // The kept RenameDialogClosure.
+        private sealed partial class DXYNSTOREASSEMBLYFILESTATUSFLAGPRESENT
+        {
+            private static nint[] stepTable;
+
+            public Eto.Forms.Dialog<bool> EnumerableTypeInfoCustomAttributeNamedArgument;
+
+            public Eto.Forms.TextBox InsufficientExecutionStackExceptiontpwItems;
+
+            public string CreateSinkHSTRINGHEADER;
+
+            // The key handler: its check (CheckKey) names 4 (the key) and 5 (other keys); the
+            // check's own number is in no step, so it stays 0.
+            private static void EndNoGCRegionStatusIClientChannelSinkProvider() => stepTable = StepTable(typeof(DXYNSTOREASSEMBLYFILESTATUSFLAGPRESENT), 6,
+                (4, nameof(AcceptDialogOnKey)), (5, nameof(IgnoreKey)));
+        }
+
+        // The new-file dialog of this copy (the kept PathDialogClosure).
+        private sealed partial class FileIOPermissionAttributeMakeArrayType
+        {
+            public CodeIDEBaseComponent EnumCategoriesFlagsgetViewAccessControl;
+
+            public Eto.Forms.Dialog<bool> SerializedArgUserApplicationTrusts;
+
+            public Eto.Forms.TextBox StandardDateCharCapacity;
+
+            public string AuditFlagsFromOACurrency;
+        }
+    }
+}
