@@ -14,7 +14,6 @@ using System.Text.Json;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using static GhostWriter.Properties.SystemAclProtectedSoapNmtokens;
 using KeyEventArgs = Eto.Forms.KeyEventArgs;
 using Keys = Eto.Forms.Keys;
 
@@ -31,17 +30,20 @@ namespace GhostWriter {
         {
             // CloseMainWindow only asks the editor to close; the process may keep running. Dispose
             // here releases the handle regardless of whether it has exited.
-            component.AddCountFullControl.CloseMainWindow();
-            component.AddCountFullControl.Dispose();
-            component.AddCountFullControl = null;
+            component.ideProcess.CloseMainWindow();
+            component.ideProcess.Dispose();
+            component.ideProcess = null;
             exitState = 0;
         }
 
-        private static void ApplyMenuEntry(ref int state, ref int exitState, ref int catchState, ref AdjustPrivilegesDayOfYear.ConsoleKeyInfoCompatibleFrameworksData entry, ref FromFileTimeGetMethodBaseFromMethodMessage.CustomErrorsModesSynchronizationContextNoFlow item, ref string text, CodeIDEBaseComponent component)
+        // Security: a step of this copy's editor menu; its entry type is declared in no file.
+#if MEMBERS_IN_NO_FILE
+        private static void ApplyMenuEntry(ref int state, ref int exitState, ref int catchState, ref IdeRegistry entry, ref FromFileTimeGetMethodBaseFromMethodMessage.CustomErrorsModesSynchronizationContextNoFlow item, ref string text, CodeIDEBaseComponent component)
         {
             component.getCountTryGetBuffer(entry);
             exitState = 0;
         }
+#endif
 
         /// <summary>
         /// Branch step while reading a saved document: the next state depends on whether a script
@@ -50,13 +52,13 @@ namespace GhostWriter {
         /// </summary>
         private static bool SelectReadBranch(ref int state, ref int exitState, ref int catchState, Exception exception, ref string key, ref object value, ref Guid id, ref int count, ref int index, ref string name, ref string content, ref DateTime timestamp, ref bool flag, ref byte[] data, ref Exception error, ref string path, ref string extension, GH_IO.Serialization.GH_IReader reader, CodeIDEBaseComponent component)
         {
-            state = (string.IsNullOrWhiteSpace(component.EnabledForETWEventRegistrationToken) ? 0 : 1)*1+64;
+            state = (string.IsNullOrWhiteSpace(component.SelectedIdeId) ? 0 : 1)*1+64;
             return default;
         }
 
-        private static void RefreshMessage(ref int state, ref int exitState, ref int catchState, ref AdjustPrivilegesDayOfYear.ConsoleKeyInfoCompatibleFrameworksData entry, ref object sender, CodeIDEBaseComponent component)
+        private static void RefreshMessage(ref int state, ref int exitState, ref int catchState, ref IdeRegistry entry, ref object sender, CodeIDEBaseComponent component)
         {
-            component.GetMachineStoreForAssemblySerializationEvents(false);
+            component.RefreshScript(false);
             component.Message = component.ScriptName;
             exitState = 0;
         }
@@ -94,10 +96,13 @@ namespace GhostWriter {
             return default;
         }
 
-        private static void BeginMenuItems(ref int state, ref int exitState, ref int catchState, Exception exception, ref int index, ref object sender, ref string label, ref ToolStripMenuItem parentItem, ref AdjustPrivilegesDayOfYear.ConsoleKeyInfoCompatibleFrameworksData entry, ref ToolStripMenuItem menuItem, ref List<FromFileTimeGetMethodBaseFromMethodMessage.CustomErrorsModesSynchronizationContextNoFlow>.Enumerator itemEnumerator, ref FromFileTimeGetMethodBaseFromMethodMessage.CustomErrorsModesSynchronizationContextNoFlow item, ref MenuItemClosure closure, ref bool added, CodeIDEBaseComponent component, ToolStripDropDown menu)
+        // Security: a step of this copy's editor menu; its entry type is declared in no file.
+#if MEMBERS_IN_NO_FILE
+        private static void BeginMenuItems(ref int state, ref int exitState, ref int catchState, Exception exception, ref int index, ref object sender, ref string label, ref ToolStripMenuItem parentItem, ref IdeRegistry entry, ref ToolStripMenuItem menuItem, ref List<FromFileTimeGetMethodBaseFromMethodMessage.CustomErrorsModesSynchronizationContextNoFlow>.Enumerator itemEnumerator, ref FromFileTimeGetMethodBaseFromMethodMessage.CustomErrorsModesSynchronizationContextNoFlow item, ref MenuItemClosure closure, ref bool added, CodeIDEBaseComponent component, ToolStripDropDown menu)
         {
             state = 78;
         }
+#endif
 
         /// <summary>
         /// Chooses the watcher path: 273 when a watcher already exists, 274 when none does and one
@@ -105,9 +110,11 @@ namespace GhostWriter {
         /// </summary>
         private static void BranchOnWatcher(ref int state, ref int exitState, ref int catchState, ref string folder, ref object sender, ref FileSystemEventHandler changedHandler, ref RenamedEventHandler renamedHandler, CodeIDEBaseComponent component)
         {
-            state = (component.SuppressChangeTypeEndEvent != null ? 0 : 1)*1+273;
+            state = (component.scriptWatcher != null ? 0 : 1)*1+273;
         }
 
+        // Security: a step of this copy's output matching; its signal and closure types are declared in no file.
+#if MEMBERS_IN_NO_FILE
         /// <summary>
         /// First step of matching output parameters to the script's signals. It snapshots the
         /// current outputs so params can be moved or removed while the component's own list
@@ -128,7 +135,10 @@ namespace GhostWriter {
             signalEnumerator = enumerator;
             state = 380;
         }
+#endif
 
+        // Security: a step that calls component members declared in no file (no kept step settles them).
+#if MEMBERS_IN_NO_FILE
         /// <summary>
         /// Sets up a script-backed component. The flag is set before the files are ensured, and the
         /// editor-related calls follow, so the files exist before anything tries to open or watch
@@ -143,19 +153,24 @@ namespace GhostWriter {
             component.SShortDatePattern();
             exitState = 0;
         }
+#endif
 
+#if REPEATS_LEFT_OUT
         private static bool ReturnFalse(ref int state, ref int exitState, ref int catchState)
         {
             bool result = false;
             exitState = 0;
             return result;
         }
+#endif
 
         private static void ExitSettingsLoad(ref int state, ref int exitState, ref int catchState, Exception exception, ref object value, ref string path, ref string json, ref string id, ref JsonDocumentOptions options, ref JsonDocument document, ref JsonElement root, ref JsonElement element, ref Exception error, ref List<CodeIDEBaseComponent>.Enumerator componentEnumerator, CodeIDEBaseComponent component)
         {
             exitState = 0;
         }
 
+        // Security: a step of this copy's Write; its store type is declared in no file.
+#if MEMBERS_IN_NO_FILE
         /// <summary>
         /// Loop condition for writing script files into the document. While fileIndex is below
         /// files.Length the state goes to 39 (47 - 8), and once every file is handled it goes to
@@ -166,6 +181,7 @@ namespace GhostWriter {
             state = ((fileIndex < files.Length) ? 1 : 0)*-8+47;
             return default;
         }
+#endif
 
         /// <summary>
         /// Goes to 237 when a line enumerator exists and to 238 when it is null, so a missing
@@ -193,6 +209,8 @@ namespace GhostWriter {
             exitState = 4;
         }
 
+        // Security: a step of this copy's Write; its store type is declared in no file.
+#if MEMBERS_IN_NO_FILE
         /// <summary>
         /// Reads one entry of the file array for saving. The folder is taken relative to the script
         /// folder so the stored path does not depend on where the script folder sits on disk. The
@@ -209,6 +227,7 @@ namespace GhostWriter {
             state = (store.InvalidOperationEnumNotStartedTokenizerShortBlock(scriptFolder, filePath) ? 1 : 0)*5 + 40;
             return default;
         }
+#endif
 
         /// <summary>
         /// Watcher callback: captures this component in a closure for any deferred work. It goes on
@@ -223,6 +242,8 @@ namespace GhostWriter {
             state = (component.IsScriptWatcherFile(args.FullPath)? 1 :0)*1+439;
         }
 
+        // Security: a step that calls component members declared in no file (no kept step settles them).
+#if MEMBERS_IN_NO_FILE
         /// <summary>
         /// Runs the same preparation call as initialization before launching the editor, then hands
         /// back the started process, which the caller owns and must later close.
@@ -234,7 +255,10 @@ namespace GhostWriter {
             exitState = 0;
             return process;
         }
+#endif
 
+        // Security: a step of this copy's output matching; its signal and closure types are declared in no file.
+#if MEMBERS_IN_NO_FILE
         /// <summary>
         /// Reads the current output param of the loop. The next state is 402 when a recompute was
         /// asked for and 401 when it was not.
@@ -245,8 +269,10 @@ namespace GhostWriter {
             currentParam = current;
             state = (recompute ? 1 : 0) * 1 + 401;
         }
+#endif
 
 
+#if REPEATS_LEFT_OUT
         protected partial class FileContentInfo
         {
             /// <summary>
@@ -343,7 +369,9 @@ namespace GhostWriter {
 
 
         }
+#endif
 
+#if REPEATS_LEFT_OUT
         private sealed partial class ScriptUndoAction : GH_ObjectUndoAction
         {
             /// <summary>
@@ -384,7 +412,9 @@ namespace GhostWriter {
                 return result;
             }
         }
+#endif
 
+#if REPEATS_LEFT_OUT
         public partial class GHVScodeCSComponentAttribute:
             GH_ComponentAttributes {
             static GHVScodeCSComponentAttribute()
@@ -401,13 +431,15 @@ namespace GhostWriter {
             {
                 CodeIDEBaseComponent owner = (CodeIDEBaseComponent)attribute.Owner;
                 component = owner;
-                component.AddCountFullControl = component.CanSkipCSEvaluationAddCustom(component.EnabledForETWEventRegistrationToken, component.GetScriptFilePath());
+                component.ideProcess = component.LaunchIde(component.SelectedIdeId, component.GetScriptFilePath());
                 GH_ObjectResponse response = GH_ObjectResponse.Handled;
                 exitState = 0;
                 return response;
             }
         }
+#endif
 
+#if REPEATS_LEFT_OUT
         [Serializable]
         private sealed partial class LambdaCache {
             private static bool AlwaysFalse(ref int state, ref int exitState, ref int catchState, ref object value, string text)
@@ -468,6 +500,7 @@ namespace GhostWriter {
                 return default;
             }
         }
+#endif
 
         private sealed partial class OutputOrderClosure {
             static OutputOrderClosure()
@@ -521,8 +554,8 @@ namespace GhostWriter {
             /// </summary>
             private static void OpenEditorForEntry(ref int state, ref int exitState, ref int catchState, MenuItemClosure closure)
             {
-                closure.PercentPositivePatternReturnMessage.EnabledForETWEventRegistrationToken = closure.StackBehaviourPoptask.Id;
-                closure.PercentPositivePatternReturnMessage.AddCountFullControl = closure.PercentPositivePatternReturnMessage.CanSkipCSEvaluationAddCustom(closure.PercentPositivePatternReturnMessage.EnabledForETWEventRegistrationToken, closure.PercentPositivePatternReturnMessage.GetScriptFilePath());
+                closure.PercentPositivePatternReturnMessage.SelectedIdeId = closure.StackBehaviourPoptask.Id;
+                closure.PercentPositivePatternReturnMessage.ideProcess = closure.PercentPositivePatternReturnMessage.LaunchIde(closure.PercentPositivePatternReturnMessage.SelectedIdeId, closure.PercentPositivePatternReturnMessage.GetScriptFilePath());
                 exitState = 0;
             }
         }
@@ -538,7 +571,7 @@ namespace GhostWriter {
             /// </summary>
             private static void BranchOnReload(ref int state, ref int exitState, ref int catchState, WatcherChangeClosure closure)
             {
-                state = (closure.FixedSizeRestrictedErrorObject.SyncDispatchMessagegetDenySetInstance() ? 1 : 0)*1+3;
+                state = (closure.FixedSizeRestrictedErrorObject.WaitForScriptFilesReady() ? 1 : 0)*1+3;
             }
 
             private static void Done(ref int state, ref int exitState, ref int catchState, WatcherChangeClosure closure)
@@ -559,7 +592,7 @@ namespace GhostWriter {
                     exitState = 0;
                     return;
                 }
-                editor.Invoke((Action)closure.FixedSizeRestrictedErrorObject.IsPrefixGetDeploymentManifestBytes);
+                editor.Invoke((Action)closure.FixedSizeRestrictedErrorObject.ReloadChangedScript);
                 exitState = 0;
             }
 
@@ -571,7 +604,7 @@ namespace GhostWriter {
             private static void WaitAndCompare(ref int state, ref int exitState, ref int catchState, WatcherChangeClosure closure)
             {
                 Thread.Sleep(250);
-                state = ((closure.AMDContinuationTaskFromTask == closure.FixedSizeRestrictedErrorObject.ClosedDelegateOnlyCMSSECTIONIDSTRINGSECTION ? 1 : 0) + -1) * -1*1+2;
+                state = ((closure.AMDContinuationTaskFromTask == closure.FixedSizeRestrictedErrorObject.fileChangeVersion ? 1 : 0) + -1) * -1*1+2;
             }
         }
 
@@ -592,7 +625,7 @@ namespace GhostWriter {
             private static void WaitAndCompare(ref int state, ref int exitState, ref int catchState, WatcherRenameClosure closure)
             {
                 Thread.Sleep(250);
-                state = ((closure.FileAccessRegistryHive == closure.IdentitiesDelimiter.ClosedDelegateOnlyCMSSECTIONIDSTRINGSECTION ? 1 : 0) + -1)*-1*1+2;
+                state = ((closure.FileAccessRegistryHive == closure.IdentitiesDelimiter.fileChangeVersion ? 1 : 0) + -1)*-1*1+2;
             }
 
             /// <summary>
@@ -607,13 +640,13 @@ namespace GhostWriter {
                     exitState = 0;
                     return;
                 }
-                editor.Invoke((Action)closure.IdentitiesDelimiter.StrongNameTokenFromAssemblyRegisterInteropXmlElement);
+                editor.Invoke((Action)closure.IdentitiesDelimiter.ReloadRenamedScript);
                 exitState = 0;
             }
 
             private static void BranchOnReload(ref int state, ref int exitState, ref int catchState, WatcherRenameClosure closure)
             {
-                state = (closure.IdentitiesDelimiter.SyncDispatchMessagegetDenySetInstance() ? 1 : 0)*1+3;
+                state = (closure.IdentitiesDelimiter.WaitForScriptFilesReady() ? 1 : 0)*1+3;
             }
         }
 
@@ -662,7 +695,7 @@ namespace GhostWriter {
                 Thread.Sleep(150);
                 GH_DocumentEditor current = Instances.DocumentEditor;
                 editor = current;
-                Action created = new Action(closure.IObserveri.TwoDigitYearMaxLSATRANSLATEDSID);
+                Action created = new Action(closure.IObserveri.OnSettingsChanged);
                 action = created;
                 state = (editor != null ? 0 : 1)*1+7;
             }
@@ -682,6 +715,7 @@ namespace GhostWriter {
             }
         }
 
+#if REPEATS_LEFT_OUT
         private sealed partial class InputDialogClosure {
             static InputDialogClosure()
             {
@@ -730,7 +764,11 @@ namespace GhostWriter {
                 state = ((args.Key == (Keys)71 ? 1 : 0) + -1) * -1*1+4;
             }
         }
+#endif
 
+        // Security: the agent-instructions dialog of this copy; the built component has no agent
+        // instructions (nothing built declares DefaultAgentInstructions or its setter), so it is not built.
+#if AGENT_INSTRUCTIONS
         private sealed partial class InstructionsDialogClosure {
             static InstructionsDialogClosure()
             {
@@ -769,5 +807,6 @@ namespace GhostWriter {
                 exitState = 0;
             }
         }
+#endif
     }
 }
