@@ -10,11 +10,9 @@ using Grasshopper.Kernel;
 using Grasshopper.Kernel.Types;
 using Grasshopper.Kernel.Attributes;
 using Grasshopper.Kernel.Undo;
-using Grasshopper.Kernel.Undo.Actions;
 using Grasshopper.Kernel.Parameters;
 using Grasshopper.Kernel.Data;
 using Grasshopper.GUI.Canvas;
-using Grasshopper.GUI.Gradient;
 using Grasshopper.GUI;
 using GH_IO.Serialization;
 using GhostWriter.src;
@@ -35,11 +33,14 @@ namespace GhostWriter
 
         private static void DocumentContextCatchFragment(ref int next, ref int exit, ref int target, Exception error, GH_DocumentContext context, CodeIDEBaseComponent component, GH_Document document) { exit = 3; target = 332;}
 
+        // Security: a step that calls a component member declared in no file (no kept step settles it).
+#if MEMBERS_IN_NO_FILE
         /// <summary>
         /// Next is 219 when the component has no working directory (null) and 220 when it has one.
         /// </summary>
         private static bool GetWorkingDirectoryFragment(ref int next, ref int exit, ref int target, ref string directory, CodeIDEBaseComponent component) {directory = component.GetWorkingDirectory();    int isSet; if(directory == null) isSet = 0; else {isSet=1;}    int state = isSet * 1 + 219;
     next = state;    return default;}
+#endif
 
         private static Rhino.Geometry.BoundingBox UnionBoundsFragment(ref int next, ref int exit, ref int target, ref Rhino.Geometry.BoundingBox first, ref Rhino.Geometry.BoundingBox second, CodeIDEBaseComponent component)
         { Rhino.Geometry.BoundingBox union = Rhino.Geometry.BoundingBox.Union(first, second);
@@ -58,7 +59,7 @@ namespace GhostWriter
         /// Resets component state before the base Read, so values from an earlier load do not mix
         /// into the new one.
         /// </summary>
-        private static bool ReadFragment(ref int next, ref int exit, ref int target, Exception error, ref string scriptName, ref object lockObject, ref Guid runtimeId, ref int fileCount, ref int index, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler countKeyBuilder, ref string relativePath, ref string fileName, ref DateTime lastModified, ref bool isBinary, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler pathKeyBuilder, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler nameKeyBuilder, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler timeKeyBuilder, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler binaryKeyBuilder, ref byte[] data, ref Exception readError, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler contentKeyBuilder, ref string content, ref string scriptFolder, GH_IReader reader, CodeIDEBaseComponent component) {component.PrepareForRead();    bool read = component.Read(reader);
+        private static bool ReadFragment(ref int next, ref int exit, ref int target, Exception error, ref string scriptName, ref object lockObject, ref Guid runtimeId, ref int fileCount, ref int index, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler countKeyBuilder, ref string relativePath, ref string fileName, ref DateTime lastModified, ref bool isBinary, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler pathKeyBuilder, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler nameKeyBuilder, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler timeKeyBuilder, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler binaryKeyBuilder, ref byte[] data, ref Exception readError, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler contentKeyBuilder, ref string content, ref string scriptFolder, GH_IReader reader, CodeIDEBaseComponent component) {component.StartWatchers();    bool read = component.Read(reader);
     exit = 0;    return read;}
 
         /// <summary>
@@ -72,7 +73,7 @@ namespace GhostWriter
         /// <summary>
         /// A header with no entries sets next to 21, and one with entries sets it to 22.
         /// </summary>
-        private static void CheckEntriesFragment(ref int next, ref int exit, ref int target, ref object lockObject, ScriptHeaderParser.ParsedHeader header, CodeIDEBaseComponent component)
+        private static void CheckEntriesFragment(ref int next, ref int exit, ref int target, ref object lockObject, IdeRegistry header, CodeIDEBaseComponent component)
         { int hasEntries; if(header.Entries.Count == 0) hasEntries = 0; else {hasEntries=1;}    int state = hasEntries * 1 + 21;
     next = state;}
 
@@ -86,11 +87,13 @@ namespace GhostWriter
         /// later open starts a new process.
         /// </summary>
         private static void CloseEditorProcessFragment(ref int next, ref int exit, ref int target, CodeIDEBaseComponent component)
-        { component.editorProcess.CloseMainWindow();
-    component.editorProcess.Dispose();
-    component.editorProcess = null;
+        { component.ideProcess.CloseMainWindow();
+    component.ideProcess.Dispose();
+    component.ideProcess = null;
     exit = 0;}
 
+        // Security: a step of this copy's Write; its entry type is declared in no file.
+#if MEMBERS_IN_NO_FILE
         /// <summary>
         /// Advances pathIndex, then sets next to 39 while entries remain and to 47 once pathIndex
         /// reaches paths.Length. For example, 3 paths and pathIndex 2 give 39, and pathIndex 3
@@ -99,11 +102,12 @@ namespace GhostWriter
         private static bool WriteLoopFragment(ref int next, ref int exit, ref int target, Exception error, ref object lockObject, ref Guid runtimeId, ref string[] lines, ref string text, ref int count, ref FileContentInfo file, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler countKeyBuilder, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler pathKeyBuilder, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler nameKeyBuilder, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler timeKeyBuilder, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler binaryKeyBuilder, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler contentKeyBuilder, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler idKeyBuilder, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler entryKeyBuilder, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler sizeKeyBuilder, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler typeKeyBuilder, ref Exception writeError, ref int fileIndex, ref getCanReuseTransformgetImplementedInterfaces.SqrtSoapTime entry, ref string[] paths, ref int pathIndex, ref string relativePath, ref string fileName, ref string fullPath, ref string extension, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler folderKeyBuilder, ref string content, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler fileKeyBuilder, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler dataKeyBuilder, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler hashKeyBuilder, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler flagKeyBuilder, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler lengthKeyBuilder, ref byte[] bytes, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler archiveKeyBuilder, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler chunkKeyBuilder, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler indexKeyBuilder, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler extraKeyBuilder, ref Exception archiveError, GH_IWriter writer, CodeIDEBaseComponent component) {int nextIndex = pathIndex + 1;
     pathIndex = nextIndex;    int state = (pathIndex < paths.Length ? 1 : 0) * -8 + 47;
     next = state;    return default;}
+#endif
 
         /// <summary>
         /// Next is 77 while the editor enumerator yields another item and 79 once it is exhausted.
         /// </summary>
-        private static void EditorMenuLoopFragment(ref int next, ref int exit, ref int target, Exception error, ref int itemIndex, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler labelBuilder, ref object lockObject, ref string label, ref ToolStripMenuItem editorsItem, ref ScriptHeaderParser.ParsedHeader header, ref ToolStripMenuItem editorItem, ref List<EditorRegistry.EditorInfo>.Enumerator editors, ref EditorRegistry.EditorInfo editor, ref EditorMenuClosure closure, ref bool isCurrent, CodeIDEBaseComponent component, ToolStripDropDown menu) {int state = (editors.MoveNext() ? 1 : 0) * -2 + 79;
+        private static void EditorMenuLoopFragment(ref int next, ref int exit, ref int target, Exception error, ref int itemIndex, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler labelBuilder, ref object lockObject, ref string label, ref ToolStripMenuItem editorsItem, ref IdeRegistry header, ref ToolStripMenuItem editorItem, ref List<IdeAvailability>.Enumerator editors, ref IdeAvailability editor, ref EditorMenuClosure closure, ref bool isCurrent, CodeIDEBaseComponent component, ToolStripDropDown menu) {int state = (editors.MoveNext() ? 1 : 0) * -2 + 79;
     next = state;}
 
         /// <summary>
@@ -113,7 +117,7 @@ namespace GhostWriter
         private static void RemovedFromDocumentFragment(ref int next, ref int exit, ref int target, CodeIDEBaseComponent component, GH_Document document) { component.EndAllProcess();    component.RemovedFromDocument(document);
     exit = 0;}
 
-        private static void EditorMenuEmptyFragment(ref int next, ref int exit, ref int target, ref ScriptHeaderParser.ParsedHeader header, ref EditorRegistry.EditorInfo editor, ref string label, CodeIDEBaseComponent component) {exit = 0;}
+        private static void EditorMenuEmptyFragment(ref int next, ref int exit, ref int target, ref IdeRegistry header, ref IdeAvailability editor, ref string label, CodeIDEBaseComponent component) {exit = 0;}
 
         private static void WatcherSetupEmptyFragment(ref int next, ref int exit, ref int target, ref string directory, ref object lockObject, ref FileSystemEventHandler changedHandler, ref RenamedEventHandler renamedHandler, CodeIDEBaseComponent component)
         {
@@ -133,16 +137,19 @@ namespace GhostWriter
         /// </summary>
         private static void AddedToDocumentFragment(ref int next, ref int exit, ref int target, CodeIDEBaseComponent component, GH_Document document)
         { component.RuntimeGuid = Guid.NewGuid();
-    // The base add runs before SetupScriptWorkspace, so the workspace is prepared only once the
+    // The base add runs before InitializeAfterAdd, so the workspace is prepared only once the
     // component is in the document.
-    component.Message = component.ScriptName;    component.AddedToDocument(document);    component.SetupScriptWorkspace();
+    component.Message = component.ScriptName;    component.AddedToDocument(document);    component.InitializeAfterAdd();
     exit = 0;}
 
+        // Security: a step that calls a component member declared in no file (no kept step settles it).
+#if MEMBERS_IN_NO_FILE
         /// <summary>
         /// Next is 194 when a cached script path was found and 195 when it was not.
         /// </summary>
         private static bool TryGetScriptPathFragment(ref int next, ref int exit, ref int target, ref string path, CodeIDEBaseComponent component) {int found; if(component.TryGetCachedScriptPath(out path)) found = 0; else {found=1;}    int state = found * 1 + 194;
     next = state;    return default;}
+#endif
 
         /// <summary>
         /// Compares with ordinal, culture-independent rules and ignores case.
@@ -172,11 +179,17 @@ namespace GhostWriter
         private static void DrawWiresFragment(ref int next, ref int exit, ref int target, CodeIDEBaseComponent component, IGH_PreviewArgs args) {int state = (component.TryDrawScriptViewportWires(args) ? 1 : 0) * 1 + 140;
     next = state;}
 
+        // Security: the built component has no agent instructions (nothing built declares DefaultAgentInstructions).
+#if AGENT_INSTRUCTIONS
         private static string DefaultInstructionsFragment(ref int next, ref int exit, ref int target, Exception error, ref string path, ref string text, ref Exception readError, ref object lockObject, CodeIDEBaseComponent component) {string instructions = component.DefaultAgentInstructions;
     exit = 0;    return instructions;}
+#endif
 
+        // Security: a step that calls a component member declared in no file (no kept step settles it).
+#if MEMBERS_IN_NO_FILE
         private static void RefreshFragment(ref int next, ref int exit, ref int target, CodeIDEBaseComponent component) { component.RefreshFromScript();
     exit = 0;}
+#endif
 
         /// <summary>
         /// Next is 450 while index is inside lines and 454 once it reaches lines.Length, so an
@@ -192,6 +205,8 @@ namespace GhostWriter
         private static void ExpireSolutionFragment(ref int next, ref int exit, ref int target, CodeIDEBaseComponent component, bool recompute) { component.ExpireSolution(true);
     exit = 0;}
 
+        // Security: a step of this copy's compile; its result type is declared in no file.
+#if MEMBERS_IN_NO_FILE
         /// <summary>
         /// Clears any earlier compile result before branching, so a failed compile never leaves a
         /// stale result behind. Success gives 313 and failure gives 314.
@@ -200,9 +215,11 @@ namespace GhostWriter
         { src.ScriptCompiler.CompileResult empty = null;
     result = empty;    int failed; if(success) failed = 0; else {failed=1;}    int state = failed * 1 + 313;
     next = state;}
+#endif
 
         private static void EmptyExpireFragment(ref int next, ref int exit, ref int target, CodeIDEBaseComponent component, bool recompute) {exit = 0;}
 
+#if REPEATS_LEFT_OUT
         protected partial class FileContentInfo
         {
             private static void SetIsBinary(ref int next, ref int exit, ref int target, FileContentInfo info, bool value) { info.isBinary = value;    exit = 0;}
@@ -240,7 +257,9 @@ namespace GhostWriter
                 InitializeFileContentInfo();
             }
         }
+#endif
 
+#if REPEATS_LEFT_OUT
         private sealed partial class ScriptUndoAction : GH_ObjectUndoAction
         {
             private static void UndoFragment(ref int next, ref int exit, ref int target, ScriptUndoAction action, GH_Document document, IGH_DocumentObject target2) { action.Object_Undo(document, target2);
@@ -261,14 +280,16 @@ namespace GhostWriter
                 InitializeUndoAction();
             }
         }
+#endif
 
+#if REPEATS_LEFT_OUT
         public partial class GHVScodeCSComponentAttribute : GH_ComponentAttributes
         {
             private static GH_ObjectResponse DoubleClickFragment(ref int next, ref int exit, ref int target, ref CodeIDEBaseComponent component, GHVScodeCSComponentAttribute attributes)
             { CodeIDEBaseComponent owner = (CodeIDEBaseComponent)attributes.Owner;
     // Opens the script with the current editor, keeps the process so it can be closed later, and
     // marks the double-click handled so the canvas does not process it.
-    component = owner;    component.editorProcess = component.OpenInEditor(component.EditorId, component.GetScriptFilePath());    GH_ObjectResponse response = GH_ObjectResponse.Handled;
+    component = owner;    component.ideProcess = component.LaunchIde(component.SelectedIdeId, component.GetScriptFilePath());    GH_ObjectResponse response = GH_ObjectResponse.Handled;
     exit = 0;    return response;}
 
             static GHVScodeCSComponentAttribute()
@@ -276,7 +297,9 @@ namespace GhostWriter
                 InitializeAttributes();
             }
         }
+#endif
 
+#if REPEATS_LEFT_OUT
         [Serializable]
         private sealed partial class LambdaCache
         {
@@ -316,6 +339,7 @@ namespace GhostWriter
             private static bool ReturnFalseFragment(ref int next, ref int exit, ref int target, ref object lockObject, string value) {bool result = false;
     exit = 0;    return result;}
         }
+#endif
 
         private sealed partial class ParamIndexClosure
         {
@@ -325,7 +349,7 @@ namespace GhostWriter
             /// </summary>
             private static int FindParamIndexFragment(ref int next, ref int exit, ref int target, ref ParamMatchClosure match, IGH_Param param, ParamIndexClosure closure)
             { ParamMatchClosure created = new ParamMatchClosure();
-    match = created;    match.param = param;    int index = closure.oldParams.FindIndex(match.Matches);
+    match = created;    match.VARFLAGFDEFAULTBINDgetTransform = param;    int index = closure.oldParams.FindIndex(match.TextToReferenceConfigurationFile);
     exit = 0;    return index;}
 
             static ParamIndexClosure()
@@ -334,6 +358,7 @@ namespace GhostWriter
             }
         }
 
+#if REPEATS_LEFT_OUT
         private sealed partial class ParamMatchClosure
         {
             /// <summary>
@@ -348,6 +373,7 @@ namespace GhostWriter
                 InitializeParamMatchClosure();
             }
         }
+#endif
 
         private sealed partial class EditorMenuClosure
         {
@@ -356,7 +382,7 @@ namespace GhostWriter
             /// double-clicks use the same editor.
             /// </summary>
             private static void OpenWithEditorFragment(ref int next, ref int exit, ref int target, EditorMenuClosure closure)
-            { closure.owner.EditorId = closure.editor.Id;    closure.owner.editorProcess = closure.owner.OpenInEditor(closure.owner.EditorId, closure.owner.GetScriptFilePath());
+            { closure.owner.SelectedIdeId = closure.editor.Id;    closure.owner.ideProcess = closure.owner.LaunchIde(closure.owner.SelectedIdeId, closure.owner.GetScriptFilePath());
     exit = 0;}
 
             static EditorMenuClosure()
@@ -368,9 +394,9 @@ namespace GhostWriter
         private sealed partial class ReloadClosure
         {
             /// <summary>
-            /// Next is 4 when TryReloadScript succeeds and 3 when it fails.
+            /// Next is 4 when WaitForScriptFilesReady succeeds and 3 when it fails.
             /// </summary>
-            private static void TryReloadFragment(ref int next, ref int exit, ref int target, ReloadClosure closure) {int state = (closure.owner.TryReloadScript() ? 1 : 0) * 1 + 3;
+            private static void TryReloadFragment(ref int next, ref int exit, ref int target, ReloadClosure closure) {int state = (closure.owner.WaitForScriptFilesReady() ? 1 : 0) * 1 + 3;
     next = state;}
 
             private static void InvokeOnUiFragment(ref int next, ref int exit, ref int target, ReloadClosure closure)
@@ -381,7 +407,7 @@ namespace GhostWriter
     exit = 0;                return;
             }
 
-    editor.Invoke(closure.owner.ApplyReload);
+    editor.Invoke(closure.owner.ReloadChangedScript);
     exit = 0;}
         
             private static void EmptyFragment(ref int next, ref int exit, ref int target, ReloadClosure closure) { exit = 0;}
@@ -411,9 +437,9 @@ namespace GhostWriter
     next = state;}
 
             /// <summary>
-            /// Next is 4 when TryReloadScript succeeds and 3 when it fails.
+            /// Next is 4 when WaitForScriptFilesReady succeeds and 3 when it fails.
             /// </summary>
-            private static void TryReloadFragment(ref int next, ref int exit, ref int target, DeferredReloadClosure closure) {int state = (closure.owner.TryReloadScript() ? 1 : 0) * 1 + 3;
+            private static void TryReloadFragment(ref int next, ref int exit, ref int target, DeferredReloadClosure closure) {int state = (closure.owner.WaitForScriptFilesReady() ? 1 : 0) * 1 + 3;
     next = state;}
 
             private static void EmptyFragment(ref int next, ref int exit, ref int target, DeferredReloadClosure closure) {exit = 0;}
@@ -426,7 +452,7 @@ namespace GhostWriter
     exit = 0;                return;
             }
 
-    editor.Invoke(closure.owner.ApplyDeferredReload);
+    editor.Invoke(closure.owner.ReloadRenamedScript);
     exit = 0;}
         
             static DeferredReloadClosure()
@@ -469,7 +495,7 @@ namespace GhostWriter
     GH_DocumentEditor currentEditor = Grasshopper.Instances.DocumentEditor;
 
     editor = currentEditor;
-    Action refresh = closure.owner.RefreshFromFileSystem;
+    Action refresh = closure.owner.OnSettingsChanged;
     action = refresh;    int missing; if(editor != null) missing = 0; else {missing=1;}    int state = missing * 1 + 7;
     next = state;}
 
@@ -493,6 +519,7 @@ namespace GhostWriter
             }
         }
 
+#if REPEATS_LEFT_OUT
         private sealed partial class InputDialogClosure
         {
             private static void IgnoreKeyFragment(ref int next, ref int exit, ref int target, Eto.Forms.KeyEventArgs args, InputDialogClosure closure) {exit = 0;}
@@ -532,6 +559,7 @@ namespace GhostWriter
                 InitializeInputDialogClosure();
             }
         }
+#endif
 
         private sealed partial class ErrorDialogClosure
         {

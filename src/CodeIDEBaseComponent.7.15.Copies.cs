@@ -1,0 +1,106 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Grasshopper.GUI;
+using Grasshopper.Kernel;
+using GhostWriter.Packages;
+
+namespace GhostWriter
+{
+    // Security: the parts of the fragment copy src/CodeIDEBaseComponent.7.15.cs (another build of the
+    // copy in src/CodeIDEBaseComponent.46.cs, under its own names) that no file holds: the fields its
+    // steps read and write, the initializers its static constructors call, and the members that its
+    // steps make delegates of. Nothing runs this copy; the kept closures in
+    // src/CodeIDEBaseComponent.Steps.cs do the same jobs. Method as in CodeIDEBaseComponent.Copies.cs:
+    // a table holds a step at the number that the other steps of its method give; a method starts at
+    // the one number of its range that no step names; an entry the numbers do not settle stays 0,
+    // and a run that reaches it fails (StepFlow.At).
+    public abstract partial class CodeIDEBaseComponent
+    {
+        // Finds a parameter's index in the old list of one side.
+        private sealed partial class ParamIndexClosure
+        {
+            public List<IGH_Param> oldParams;
+
+            // Its one step is called directly: no table.
+            private static void InitializeParamIndexClosure()
+            {
+            }
+        }
+
+        // An editor item's click (the kept IdeMenuItemClosure).
+        private sealed partial class EditorMenuClosure
+        {
+            public CodeIDEBaseComponent owner;
+
+            public GhostWriter.Ide.IdeEntry editor;
+
+            private static void InitializeEditorMenuClosure()
+            {
+            }
+        }
+
+        // The kept FileChangeClosure.
+        private sealed partial class ReloadClosure
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent owner;
+
+            public int changeVersion;
+
+            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
+            private static void InitializeReloadClosure() => stepTable = StepTable(typeof(ReloadClosure), 5,
+                (1, nameof(DebounceFragment)), (2, nameof(TryReloadFragment)), (3, nameof(EmptyFragment)), (4, nameof(InvokeOnUiFragment)));
+        }
+
+        // The kept FileRenameClosure.
+        private sealed partial class DeferredReloadClosure
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent owner;
+
+            public int changeVersion;
+
+            private static void InitializeDeferredReloadClosure() => stepTable = StepTable(typeof(DeferredReloadClosure), 5,
+                (1, nameof(DebounceFragment)), (2, nameof(TryReloadFragment)), (3, nameof(EmptyFragment)), (4, nameof(InvokeOnUiFragment)));
+        }
+
+        // The kept SettingsWatchClosure.
+        private sealed partial class WatcherClosure
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent owner;
+
+            public Action cachedReload;
+
+            public FileSystemEventHandler changedHandler;
+
+            // The notify method is 6 to 8: 6 waits and finds the editor, 7 invokes on it, 8 runs
+            // directly. The numbers of the change handler's two steps are in no step.
+            private static void InitializeWatcherClosure() => stepTable = StepTable(typeof(WatcherClosure), 9,
+                (6, nameof(PrepareUiInvokeFragment)), (7, nameof(InvokeOnEditorFragment)), (8, nameof(InvokeDirectFragment)));
+
+            public unsafe void ReloadOnChange()
+            {
+                int next = 6, exitKind, exitTarget = 0;
+                GH_DocumentEditor editor = null;
+                Action action = null;
+                do
+                {
+                    exitKind = -1;
+                    ((delegate*<ref int, ref int, ref int, ref GH_DocumentEditor, ref Action, WatcherClosure, void>)StepFlow.At(stepTable, next))(ref next, ref exitKind, ref exitTarget, ref editor, ref action, this);
+                }
+                while (exitKind != 0);
+            }
+        }
+
+        // A dialog that shows an error; its close step.
+        private sealed partial class ErrorDialogClosure
+        {
+            public Eto.Forms.Dialog<bool> dialog;
+        }
+    }
+}
