@@ -1,6 +1,5 @@
 using Grasshopper;
 using Grasshopper.Kernel;
-using GhostWriter.src.AssemblyAttributesGoHereSMSystemAclProtected;
 using GhostWriter.src.mallSystemTimeZonesReadIsAnonymous;
 using System;
 using System.Collections.Generic;
@@ -17,9 +16,9 @@ namespace GhostWriter
     {
         private static bool StoreStringValue(ref int a, ref int b, ref int c, ref string d, CodeIDEBaseComponent e)
         {
-            // Stores d as the component's LPArraySingle and reports success. b = 0 marks the step
+            // Stores d as the component's lastScriptSnapshot and reports success. b = 0 marks the step
             // as complete.
-            e.LPArraySingle = d;
+            e.lastScriptSnapshot = d;
             bool f = true;
             b = 0;
             return f;
@@ -95,7 +94,7 @@ namespace GhostWriter
         {
             // Starting the editor process is delegated to a helper that receives the component and
             // both path strings.
-            Process g = setShadowCopyDirectoriesgetHasCurrent.getXmlHString(d, e, f);
+            Process g = Properties.IdeLaunching.IdeLauncher.Default.Launch(d, e, f);
             b = 0;
             return g;
         }
@@ -107,11 +106,11 @@ namespace GhostWriter
             d.RemovedFromDocument(e);
             b = 0;
         }
-        private static void CheckEditorState(ref int a, ref int b, ref int c, ref setSaveAccessControlActions.getEncodingVariantType d, ref object e, CodeIDEBaseComponent f)
+        private static void CheckEditorState(ref int a, ref int b, ref int c, ref IdeRegistry d, ref object e, CodeIDEBaseComponent f)
         {
-            // Step 326 follows when GetLifetimeServiceELEMDESC returns true and 327 when it
+            // Step 326 follows when HasScriptFile returns true and 327 when it
             // returns false.
-            int h; if (f.GetLifetimeServiceELEMDESC()){h = 0;} else {h = 1;}
+            int h; if (f.HasScriptFile()){h = 0;} else {h = 1;}
             int g = h * 1 + 326;
             a = g;
         }
@@ -173,6 +172,7 @@ namespace GhostWriter
             a = o;
         }
 
+#if REPEATS_LEFT_OUT
         protected partial class FileContentInfo
         {
             private static void SetFirstText(ref int a, ref int b, ref int c, CodeIDEBaseComponent.FileContentInfo d, string e)
@@ -243,6 +243,7 @@ namespace GhostWriter
             }
             static FileContentInfo() => UtcTicksguid();
         }
+#endif
 
         private sealed partial class ComponentUndoAction : Grasshopper.Kernel.Undo.GH_ObjectUndoAction
         {
@@ -270,6 +271,7 @@ namespace GhostWriter
             }
             static ComponentUndoAction() => IsCopyConstructedVARKIND();
         }
+#if REPEATS_LEFT_OUT
         public partial class GHVScodeCSComponentAttribute : Grasshopper.Kernel.Attributes.GH_ComponentAttributes
         {
             private static GUI.Canvas.GH_ObjectResponse HandleDoubleClick(ref int a, ref int b, ref int c, ref CodeIDEBaseComponent d, CodeIDEBaseComponent.GHVScodeCSComponentAttribute e)
@@ -277,9 +279,9 @@ namespace GhostWriter
                 CodeIDEBaseComponent f = (CodeIDEBaseComponent)e.Owner;
                 d = f;
                 // A double-click reopens the script in the editor process tracked by
-                // StringFreezingAttributeAddNamedPermissionSet. The result is stored so later
+                // SelectedIdeId. The result is stored so later
                 // calls can see which process is in use.
-                d.GetPrimaryInteropAssemblyVersionString = d.KeyFileHEBREW(d.StringFreezingAttributeAddNamedPermissionSet, d.GetScriptFilePath());
+                d.ideProcess = d.LaunchIde(d.SelectedIdeId, d.GetScriptFilePath());
                 // Reporting Handled stops Grasshopper from also running its default double-click
                 // behaviour on the component.
                 GUI.Canvas.GH_ObjectResponse g = GUI.Canvas.GH_ObjectResponse.Handled;
@@ -288,6 +290,7 @@ namespace GhostWriter
             }
             static GHVScodeCSComponentAttribute() => WaitAsyncIsValidAttributeValue();
         }
+#endif
 
         [Serializable]
         private sealed partial class CachedLambdas
@@ -329,15 +332,19 @@ namespace GhostWriter
 
         private sealed partial class ProcessClosure
         {
+            // Security: the menu step that calls a component method declared in no file; no kept
+            // step settles which member it is (the kept reset item does two calls), so it is not built.
+#if MEMBERS_IN_NO_FILE
             private static void RunOnComponent(ref int a, ref int b, ref int c, CodeIDEBaseComponent.ProcessClosure d)
             {
                 // Runs the component-side callback before the process helper is notified.
                 d.EnumRunningIsDiscretionaryAclCanonical.AppContextDefaultValuesLdlocaS();
                 b = 0;
             }
+#endif
             private static void NotifyProcessHelper(ref int a, ref int b, ref int c, CodeIDEBaseComponent.ProcessClosure d)
             {
-                setShadowCopyDirectoriesgetHasCurrent.MayLeakOnAbortGetNextChar(d.EnumRunningIsDiscretionaryAclCanonical);
+                Properties.IdeLaunching.IdeLauncher.Default.ShowOptions(d.EnumRunningIsDiscretionaryAclCanonical);
                 b = 0;
             }
             static ProcessClosure() => SecurityDocumentRanToCompletion();
@@ -346,10 +353,10 @@ namespace GhostWriter
         {
             private static void StoreProcessId(ref int a, ref int b, ref int c, CodeIDEBaseComponent.ProcessIdClosure d)
             {
-                // Stores the new process Id first, because the KeyFileHEBREW call on the next line
+                // Stores the new process Id first, because the LaunchIde call on the next line
                 // reads it.
-                d.NegNextBytes.EnumRunningIsDiscretionaryAclCanonical.StringFreezingAttributeAddNamedPermissionSet = d.ParallelgetBindingRedirects.Id;
-                d.NegNextBytes.EnumRunningIsDiscretionaryAclCanonical.GetPrimaryInteropAssemblyVersionString = d.NegNextBytes.EnumRunningIsDiscretionaryAclCanonical.KeyFileHEBREW(d.NegNextBytes.EnumRunningIsDiscretionaryAclCanonical.StringFreezingAttributeAddNamedPermissionSet, d.NegNextBytes.AllocateBufferFromNotGenWindowLeft);
+                d.NegNextBytes.EnumRunningIsDiscretionaryAclCanonical.SelectedIdeId = d.ParallelgetBindingRedirects.Id;
+                d.NegNextBytes.EnumRunningIsDiscretionaryAclCanonical.ideProcess = d.NegNextBytes.EnumRunningIsDiscretionaryAclCanonical.LaunchIde(d.NegNextBytes.EnumRunningIsDiscretionaryAclCanonical.SelectedIdeId, d.NegNextBytes.AllocateBufferFromNotGenWindowLeft);
                 b = 0;
             }
             static ProcessIdClosure() => rangeManagerTraceSynchronousWorkStart();
@@ -359,10 +366,10 @@ namespace GhostWriter
             private static void SleepAndCompare(ref int a, ref int b, ref int c, CodeIDEBaseComponent.WaitClosure d)
             {
                 // Polls every 250 ms. When the observed value still equals
-                // GetTypeInfoNameMatchServicing, the next step is 2, which waits again. Once the
+                // fileChangeVersion, the next step is 2, which waits again. Once the
                 // values differ, the next step is 3.
                 Thread.Sleep(250);
-                int e = ((d.getUnicodeExceptionDispatchInfo == d.ViewAndModifygetHashValue.GetTypeInfoNameMatchServicing ? 1 : 0) + -1) * -1 * 1 + 2;
+                int e = ((d.getUnicodeExceptionDispatchInfo == d.ViewAndModifygetHashValue.fileChangeVersion ? 1 : 0) + -1) * -1 * 1 + 2;
                 a = e;
             }
             private static void InvokeOnEditor(ref int a, ref int b, ref int c, CodeIDEBaseComponent.WaitClosure d)
@@ -373,7 +380,7 @@ namespace GhostWriter
                 if (e == null) {b = 0; return;}
                 // Invoke runs the action on the editor's UI thread, because the component and
                 // canvas must not be touched from this worker thread.
-                e.Invoke(new Action(d.ViewAndModifygetHashValue.BoxLeaseManagerPollTime));
+                e.Invoke(new Action(d.ViewAndModifygetHashValue.ReloadChangedScript));
                 b = 0;
             }
             private static void Finish(ref int a, ref int b, ref int c, CodeIDEBaseComponent.WaitClosure d)
@@ -382,9 +389,9 @@ namespace GhostWriter
             }
             private static void CheckFilesCreated(ref int a, ref int b, ref int c, CodeIDEBaseComponent.WaitClosure d)
             {
-                // Step 4 follows when CMSSCHEMAVERSIONCreateFiles returns true and step 3 when it
+                // Step 4 follows when WaitForScriptFilesReady returns true and step 3 when it
                 // returns false.
-                int e = (d.ViewAndModifygetHashValue.CMSSCHEMAVERSIONCreateFiles() ? 1 : 0) * 1 + 3;
+                int e = (d.ViewAndModifygetHashValue.WaitForScriptFilesReady() ? 1 : 0) * 1 + 3;
                 a = e;
             }
             static WaitClosure() => getUsagePatternsVTSTREAM();
@@ -396,12 +403,12 @@ namespace GhostWriter
                 GUI.GH_DocumentEditor e = Instances.DocumentEditor;
                 if (e == null) {b = 0; return;}
                 // Marshals the refresh onto the editor's UI thread.
-                e.Invoke(new Action(d.SetIterationContextgetKeysOrderedAcrossPartitions.INVOCATIONFLAGSCONSTRUCTORINVOKEOI));
+                e.Invoke(new Action(d.SetIterationContextgetKeysOrderedAcrossPartitions.ReloadRenamedScript));
                 b = 0;
             }
             private static void CheckFilesCreated(ref int a, ref int b, ref int c, CodeIDEBaseComponent.RefreshClosure d)
             {
-                int e = (d.SetIterationContextgetKeysOrderedAcrossPartitions.CMSSCHEMAVERSIONCreateFiles() ? 1 : 0) * 1 + 3;
+                int e = (d.SetIterationContextgetKeysOrderedAcrossPartitions.WaitForScriptFilesReady() ? 1 : 0) * 1 + 3;
                 a = e;
             }
             private static void SleepAndCompare(ref int a, ref int b, ref int c, CodeIDEBaseComponent.RefreshClosure d)
@@ -409,7 +416,7 @@ namespace GhostWriter
                 // Uses the same 250 ms polling rule as WaitClosure. Equal values lead to step 2
                 // and keep waiting, and differing values lead to step 3.
                 Thread.Sleep(250);
-                int e = ((d.IDynamicMessageSinkManifestResourceInfo == d.SetIterationContextgetKeysOrderedAcrossPartitions.GetTypeInfoNameMatchServicing ? 1 : 0) + -1) * -1 * 1 + 2;
+                int e = ((d.IDynamicMessageSinkManifestResourceInfo == d.SetIterationContextgetKeysOrderedAcrossPartitions.fileChangeVersion ? 1 : 0) + -1) * -1 * 1 + 2;
                 a = e;
             }
             private static void Finish(ref int a, ref int b, ref int c, CodeIDEBaseComponent.RefreshClosure d)
@@ -418,6 +425,7 @@ namespace GhostWriter
             }
             static RefreshClosure() => MbcsXmlSyncStream();
         }
+#if REPEATS_LEFT_OUT
         private sealed partial class WatcherClosure
         {
             private static void InvokeAction(ref int a, ref int b, ref int c, ref GUI.GH_DocumentEditor d, ref Action e, CodeIDEBaseComponent.WatcherClosure f)
@@ -471,6 +479,7 @@ namespace GhostWriter
             }
             static WatcherClosure() => FastResourceComparerInvalidOperationEmptyStack();
         }
+#endif
         private sealed partial class DialogClosure
         {
             private static void Cancel(ref int a, ref int b, ref int c, CodeIDEBaseComponent.DialogClosure d)

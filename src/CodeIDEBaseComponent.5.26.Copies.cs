@@ -1,0 +1,138 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Grasshopper.GUI;
+using Grasshopper.Kernel;
+using GhostWriter.Packages;
+
+namespace GhostWriter
+{
+    // Security: the parts of the fragment copy src/CodeIDEBaseComponent.5.26.cs (another build of the
+    // copy in src/CodeIDEBaseComponent.46.cs, under its own names) that no file holds: the fields its
+    // steps read and write, the initializers its static constructors call, and the members that its
+    // steps make delegates of. Nothing runs this copy; the kept closures in
+    // src/CodeIDEBaseComponent.Steps.cs do the same jobs. Method as in CodeIDEBaseComponent.Copies.cs:
+    // a table holds a step at the number that the other steps of its method give; a method starts at
+    // the one number of its range that no step names; an entry the numbers do not settle stays 0,
+    // and a run that reaches it fails (StepFlow.At).
+    public abstract partial class CodeIDEBaseComponent
+    {
+        // An undo action of this copy (the kept ScriptUndoAction).
+        private sealed partial class ComponentUndoAction
+        {
+            public ComponentUndoAction(Guid objectId)
+                : base(objectId)
+            {
+            }
+
+            // Its steps are called directly: no table.
+            private static void IsCopyConstructedVARKIND()
+            {
+            }
+
+            public override bool ExpiresSolution
+            {
+                get
+                {
+                    int next = 0, exitKind = -1, exitTarget = 0;
+                    return ReportExpireOnUndo(ref next, ref exitKind, ref exitTarget);
+                }
+            }
+
+            public override bool ExpiresDisplay
+            {
+                get
+                {
+                    int next = 0, exitKind = -1, exitTarget = 0;
+                    return ReportExpireOnRedo(ref next, ref exitKind, ref exitTarget);
+                }
+            }
+
+            // The undo's own steps are in no file.
+            protected override void Object_Undo(GH_Document doc, IGH_DocumentObject obj) =>
+                throw new InvalidOperationException("The undo step of this copy is held by no file.");
+
+            protected override void Object_Redo(GH_Document doc, IGH_DocumentObject obj)
+            {
+                int next = 0, exitKind = -1, exitTarget = 0;
+                RestoreObject(ref next, ref exitKind, ref exitTarget, this, doc, obj);
+            }
+        }
+
+        // The kept LambdaCache: its one instance.
+        private sealed partial class CachedLambdas
+        {
+            public static CachedLambdas LeftAltPressedOpenStandardInput;
+        }
+
+        // The kept MenuClosure.
+        private sealed partial class ProcessClosure
+        {
+            public CodeIDEBaseComponent EnumRunningIsDiscretionaryAclCanonical;
+
+            // The script path that the editor items open.
+            public string AllocateBufferFromNotGenWindowLeft;
+
+            // Its steps are called directly: no table.
+            private static void SecurityDocumentRanToCompletion()
+            {
+            }
+        }
+
+        // An editor item's click (the kept IdeMenuItemClosure).
+        private sealed partial class ProcessIdClosure
+        {
+            public ProcessClosure NegNextBytes;
+
+            public GhostWriter.Ide.IdeEntry ParallelgetBindingRedirects;
+
+            private static void rangeManagerTraceSynchronousWorkStart()
+            {
+            }
+        }
+
+        // The kept FileChangeClosure.
+        private sealed partial class WaitClosure
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent ViewAndModifygetHashValue;
+
+            public int getUnicodeExceptionDispatchInfo;
+
+            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
+            private static void getUsagePatternsVTSTREAM() => stepTable = StepTable(typeof(WaitClosure), 5,
+                (1, nameof(SleepAndCompare)), (2, nameof(CheckFilesCreated)), (3, nameof(Finish)), (4, nameof(InvokeOnEditor)));
+        }
+
+        // The kept FileRenameClosure.
+        private sealed partial class RefreshClosure
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent SetIterationContextgetKeysOrderedAcrossPartitions;
+
+            public int IDynamicMessageSinkManifestResourceInfo;
+
+            private static void MbcsXmlSyncStream() => stepTable = StepTable(typeof(RefreshClosure), 5,
+                (1, nameof(SleepAndCompare)), (2, nameof(CheckFilesCreated)), (3, nameof(Finish)), (4, nameof(InvokeOnEditor)));
+        }
+
+        // The kept RenameDialogClosure.
+        private sealed partial class DialogClosure
+        {
+            private static nint[] stepTable;
+
+            public Eto.Forms.Dialog<bool> FromXmlStringIsPersistent;
+
+            public Eto.Forms.TextBox GetAddMethodDateTimeTypeInfo;
+
+            public string GetEnumeratordGetSerialNumber;
+
+            // The key handler: its check names 4 (Enter) and 5 (other keys); the check's own
+            // number is in no step, so it stays 0.
+            private static void pUintStandardTaskContinuation() => stepTable = StepTable(typeof(DialogClosure), 6,
+                (4, nameof(ConfirmOnKey)), (5, nameof(FinishKey)));
+        }
+    }
+}
