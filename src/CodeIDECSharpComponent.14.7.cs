@@ -14,8 +14,8 @@ using System.Xml.Linq;
 using Microsoft.CodeAnalysis;
 using Microsoft.CodeAnalysis.CSharp.Syntax;
 using Microsoft.CodeAnalysis.Scripting;
-using static GhostWriter.getCanReuseTransformgetImplementedInterfaces;
-using static GhostWriter.src.VARFLAGFBINDABLEIMPLTYPEFLAGFSOURCE;
+using ReplacementCulturesEmitCalli = GhostWriter.ParamInfo;
+using SqrtSoapTime = GhostWriter.Packages.ResolvedPackage;
 
 #pragma warning disable CS0169
 #pragma warning disable SA1513
@@ -133,8 +133,8 @@ namespace GhostWriter
             // selectedParams and the array built on the next line use different cached filters, so
             // inputValues and outputValues each get a length that matches their own parameter
             // subset. If a subset is empty, its array has length zero.
-            List<ReplacementCulturesEmitCalli> selectedParams = Enumerable.ToList(Enumerable.Where(component.FileSourceNameLocked, BrowserForwardGetPublicKeyString.KeyboardLayoutIdExecuteSynchronously ??= BrowserForwardGetPublicKeyString.ArabicGetFieldFromHandle.IsNestedPrivateScopeName));
-            Object[] firstArray = new Object[Enumerable.ToList(Enumerable.Where(component.FileSourceNameLocked, BrowserForwardGetPublicKeyString.ThreadAbortExceptionCurrentContext ??= BrowserForwardGetPublicKeyString.ArabicGetFieldFromHandle.getEBCDICCodePageTaskAwaiter)).Count];
+            List<ReplacementCulturesEmitCalli> selectedParams = Enumerable.ToList(Enumerable.Where(component.ScriptParameters, BrowserForwardGetPublicKeyString.KeyboardLayoutIdExecuteSynchronously ??= BrowserForwardGetPublicKeyString.ArabicGetFieldFromHandle.IsNestedPrivateScopeName));
+            Object[] firstArray = new Object[Enumerable.ToList(Enumerable.Where(component.ScriptParameters, BrowserForwardGetPublicKeyString.ThreadAbortExceptionCurrentContext ??= BrowserForwardGetPublicKeyString.ArabicGetFieldFromHandle.getEBCDICCodePageTaskAwaiter)).Count];
             inputValues = firstArray;
             Object[] secondArray = new Object[selectedParams.Count];
             outputValues = secondArray;
@@ -206,7 +206,7 @@ namespace GhostWriter
         /// </summary>
         private static Boolean opSubtractionnumberOfElements(ref Int32 stateA, ref Int32 stateB, ref Int32 stateC, ref CodeIDEScriptBase script, CodeIDECSharpComponent component, IGH_PreviewArgs args)
         {
-            script = component.ApplicationWriteLineAsync as CodeIDEScriptBase;
+            script = component.ScriptInstance as CodeIDEScriptBase;
             stateA = (script is not null ? 0 : 1) * 1 + 224;
             return default;
         }
@@ -227,7 +227,7 @@ namespace GhostWriter
         /// </summary>
         private static void GenerateIVFullTrustAssemblies(ref Int32 stateA, ref Int32 stateB, ref Int32 stateC, Exception caughtException, ref Object syncRoot, ref Object[] inputValues, ref Object[] outputValues, ref Int32 inputIndex, ref Int32 outputIndex, ref Object script, ref Type scriptType, ref Object inputValue, ref MethodInfo getDataMethod, ref Object[] getDataArguments, ref MethodInfo runMethod, ref Object runResult, ref Type outputType, ref Object outputValue, ref MethodInfo setDataMethod, ref Object[] setDataArguments, ref Object[] runArguments, ref List<ReplacementCulturesEmitCalli> outputParams, ref Int32 paramIndex, ref Int32 argumentIndex, ref GH_ParamAccess access, ref TargetInvocationException invocationException, ref Exception lastException, CodeIDECSharpComponent component, IGH_DataAccess dataAccess)
         {
-            ((GH_ActiveObject)component).AddRuntimeMessage(GH_RuntimeMessageLevel.Error, component.GetCreationTimeRemotingConfigHandler);
+            ((GH_ActiveObject)component).AddRuntimeMessage(GH_RuntimeMessageLevel.Error, component.LastErrorMessage);
             stateB = 4;
             stateC = 214;
         }
@@ -293,7 +293,7 @@ namespace GhostWriter
         private static Boolean SearchDatagetWindowHeight(ref Int32 stateA, ref Int32 stateB, ref Int32 stateC, ref CodeIDEScriptBase script, ref BoundingBox bounds, CodeIDECSharpComponent component)
         {
             bounds = BoundingBox.Empty;
-            script = component.ApplicationWriteLineAsync as CodeIDEScriptBase;
+            script = component.ScriptInstance as CodeIDEScriptBase;
             stateA = (script is not null ? 0 : 1) * 1 + 216;
             return default;
         }
@@ -302,7 +302,10 @@ namespace GhostWriter
         /// The static constructor runs the one-time setup of shared tables before the first
         /// instance of the component is used.
         /// </summary>
+        // Security: the component's one static constructor is in src/CodeIDECSharpComponent.11.26.cs.
+#if REPEATS_LEFT_OUT
         static CodeIDECSharpComponent() => WaitOrTimerCallbackPermissionTokenKeyComparer();
+#endif
 
         [Serializable]
         private sealed partial class BrowserForwardGetPublicKeyString
