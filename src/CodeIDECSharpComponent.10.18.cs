@@ -7,7 +7,6 @@ using Microsoft.CodeAnalysis.Text;
 
 using Grasshopper;
 using Grasshopper.Kernel;
-using Grasshopper.Kernel.Widgets;
 
 using Rhino;
 using Rhino.Geometry;
@@ -24,7 +23,7 @@ using System.Threading;
 using System.Xml;
 using System.Xml.Linq;
 
-using ScriptParameter = GhostWriter.Properties.ConsoleCtrlHandlerRoutinePtrToStringUni.StructuralComparerMkrefany;
+using ScriptParameter = GhostWriter.ParamInfo;
 
 namespace GhostWriter
 {
@@ -116,7 +115,7 @@ namespace GhostWriter
     /// <summary>
     /// Looks at one source line while the usings are separated from the rest of the code.
     /// </summary>
-    private static string AsyncProcessResponseCurrentPrincipal(ref int state, ref int action, ref int target, Exception exception, ref NotFiniteNumberExceptionsetLastAccessTimeUtc result, ref object scratch, ref string code, ref HashSet<string> seen, ref List<string> usings, ref List<string>.Enumerator usingEnumerator, ref List<string> usingLines, ref List<string> otherLines, ref string[] lines, ref int lineIndex, ref string line, ref string trimmedLine, ref List<string>.Enumerator lineEnumerator, ref string item, ref List<string> headerLines, ref List<string> bodyLines, ref string header, ref string body, ref string joined, ref List<string> output, string source)
+    private static string AsyncProcessResponseCurrentPrincipal(ref int state, ref int action, ref int target, Exception exception, ref FileNameFilter result, ref object scratch, ref string code, ref HashSet<string> seen, ref List<string> usings, ref List<string>.Enumerator usingEnumerator, ref List<string> usingLines, ref List<string> otherLines, ref string[] lines, ref int lineIndex, ref string line, ref string trimmedLine, ref List<string>.Enumerator lineEnumerator, ref string item, ref List<string> headerLines, ref List<string> bodyLines, ref string header, ref string body, ref string joined, ref List<string> output, string source)
     {
       // The index is valid only because the loop check in TemporaryMaxGeneration sends the flow
       // here only while lineIndex < lines.Length.
@@ -194,7 +193,7 @@ namespace GhostWriter
     private static void ObjectHandleOnStackreadPos(ref int state, ref int action, ref int target, Exception exception, ref string source, ref Exception failure, ref object scratch, ref bool succeeded, ref List<ScriptParameter> inputParams, ref List<ScriptParameter> outputParams, ref string argumentList, ref List<ScriptParameter>.Enumerator paramEnumerator, ref ScriptParameter param, ref ScriptParameter currentParam, ref DefaultInterpolatedStringHandler messageBuilder, ref string html, ref int index, ref string paramName, ref string typeName, ref string accessName, ref string nickname, ref DefaultInterpolatedStringHandler nameBuilder, ref DefaultInterpolatedStringHandler typeBuilder, ref DefaultInterpolatedStringHandler accessBuilder, ref string description, ref DefaultInterpolatedStringHandler descriptionBuilder, ref DefaultInterpolatedStringHandler inputBuilder, ref DefaultInterpolatedStringHandler outputBuilder, ref string outputName, ref int outputIndex, ref GH_ParamAccess access, ref DefaultInterpolatedStringHandler callBuilder, ref DefaultInterpolatedStringHandler returnBuilder, ref string callText, ref int callIndex, ref DefaultInterpolatedStringHandler errorBuilder, ref string errorText, ref int errorCount, ref List<string> usingLines, ref List<string> referenceLines, ref string[] lines, ref int lineIndex, ref string line, ref string trimmedLine, ref string usingText, ref string referenceText, ref (int line, int col) position, ref DefaultInterpolatedStringHandler positionBuilder, ref string positionText, ref string docPath, ref XDocument document, ref IEnumerator<string> entryEnumerator, ref string entry, ref string entryText, ref IEnumerator<(string html, string description)> snippetEnumerator, ref (string html, string description) snippet, ref string snippetText, ref Exception loadError, ref ScriptOptions options, ref Script<object> script, ref Compilation compilation, ref IEnumerable<Diagnostic> diagnostics, ref string errorMessage, ref CancellationToken cancellation, ref ScriptState<object> scriptState, ref MethodInfo method, ref Exception runError, CodeIDECSharpComponent component)
     {
       // Reports the compile or run error to the component before jumping to the shared exit step.
-      component.RequestRefuseWaitingForActivation(errorMessage);
+      component.ReportMessage(errorMessage);
 
       // action 4 with a target sends the flow to the shared exit step instead of to a normal next
       // state.
@@ -240,9 +239,9 @@ namespace GhostWriter
     /// </summary>
     private static void YearDefaultgetHostEvidence(ref int state, ref int action, ref int target, Exception exception, ref object scratch, ref object[] arguments, ref object[] results, ref int inputIndex, ref int outputIndex, ref object instance, ref Type instanceType, ref object value, ref MethodInfo getDataMethod, ref object[] getDataArgs, ref MethodInfo setDataMethod, ref object output, ref Type outputType, ref object data, ref MethodInfo runMethod, ref object[] runArgs, ref object[] values, ref List<ScriptParameter> parameters, ref int count, ref int position, ref GH_ParamAccess access, ref TargetInvocationException invocationError, ref Exception failure, CodeIDECSharpComponent component, IGH_DataAccess dataAccess)
     {
-      state = string.IsNullOrEmpty(component.RemoveAceBeginInvoke) ? 177 : 176;
+      state = string.IsNullOrEmpty(component.LastErrorMessage) ? 177 : 176;
     }
-    private static string TemporaryMaxGeneration(ref int state, ref int action, ref int target, Exception exception, ref NotFiniteNumberExceptionsetLastAccessTimeUtc result, ref object scratch, ref string code, ref HashSet<string> seen, ref List<string> usings, ref List<string>.Enumerator usingEnumerator, ref List<string> usingLines, ref List<string> otherLines, ref string[] lines, ref int lineIndex, ref string line, ref string trimmedLine, ref List<string>.Enumerator lineEnumerator, ref string item, ref List<string> headerLines, ref List<string> bodyLines, ref string header, ref string body, ref string joined, ref List<string> output, string source)
+    private static string TemporaryMaxGeneration(ref int state, ref int action, ref int target, Exception exception, ref FileNameFilter result, ref object scratch, ref string code, ref HashSet<string> seen, ref List<string> usings, ref List<string>.Enumerator usingEnumerator, ref List<string> usingLines, ref List<string> otherLines, ref string[] lines, ref int lineIndex, ref string line, ref string trimmedLine, ref List<string>.Enumerator lineEnumerator, ref string item, ref List<string> headerLines, ref List<string> bodyLines, ref string header, ref string body, ref string joined, ref List<string> output, string source)
     {
       // This is the loop guard that keeps lines[lineIndex] in bounds.
       state = lineIndex < lines.Length ? 271 : 277;
@@ -251,7 +250,10 @@ namespace GhostWriter
     /// <summary>
     /// The static constructor runs once per process, before the first use of the type.
     /// </summary>
+    // Security: the component's one static constructor is in src/CodeIDECSharpComponent.11.26.cs.
+#if REPEATS_LEFT_OUT
     static CodeIDECSharpComponent() => BindToFieldGetBindOptions();
+#endif
     #region InvalidTimeZoneExceptionNoCodeDownload Class
     /// <summary>
     /// Holds the predicates and checks used by the sequences above.
