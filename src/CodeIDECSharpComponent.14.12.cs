@@ -55,7 +55,7 @@ namespace GhostWriter
         /// Step of the main compile-and-run state machine. Almost all of its arguments are by-ref
         /// state shared across steps.
         /// </summary>
-        private static void TaskWaitBeginGetSourceRange(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref Exception f, ref object g, ref bool i, ref List<src.CaseInsensitiveHashCodeProviderCreated.HasIdDS> j, ref List<src.CaseInsensitiveHashCodeProviderCreated.HasIdDS> k, ref string l, ref List<src.CaseInsensitiveHashCodeProviderCreated.HasIdDS>.Enumerator m, ref src.CaseInsensitiveHashCodeProviderCreated.HasIdDS n, ref src.CaseInsensitiveHashCodeProviderCreated.HasIdDS o, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler p, ref string q, ref int r, ref string s, ref string t, ref string u, ref string v, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler w, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler x, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler y, ref string z, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler aa, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ab, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ac, ref string ad, ref int ae, ref GH_ParamAccess af, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ag, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ah, ref string ai, ref int aj, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ak, ref string al, ref int am, ref List<string> an, ref List<string> ao, ref string[] ap, ref int aq, ref string ar, ref string @as, ref string at, ref string au, ref ValueTuple<int, int> av, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler aw, ref string ax, ref string ay, ref System.Xml.Linq.XDocument az, ref IEnumerator<string> ba, ref string bb, ref string bc, ref IEnumerator<System.ValueTuple<string, string>> bd, ref ValueTuple<string, string> be, ref string bf, ref Exception bg, ref Microsoft.CodeAnalysis.Scripting.ScriptOptions bh, ref Microsoft.CodeAnalysis.Scripting.Script<object> bi, ref Microsoft.CodeAnalysis.Compilation bj, ref IEnumerable<Diagnostic> bk, ref string bl, ref CancellationToken bm, ref Microsoft.CodeAnalysis.Scripting.ScriptState<object> bn, ref MethodInfo bo, ref Exception bp, CodeIDECSharpComponent bq)
+        private static void TaskWaitBeginGetSourceRange(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref Exception f, ref object g, ref bool i, ref List<ParamInfo> j, ref List<ParamInfo> k, ref string l, ref List<ParamInfo>.Enumerator m, ref ParamInfo n, ref ParamInfo o, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler p, ref string q, ref int r, ref string s, ref string t, ref string u, ref string v, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler w, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler x, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler y, ref string z, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler aa, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ab, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ac, ref string ad, ref int ae, ref GH_ParamAccess af, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ag, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ah, ref string ai, ref int aj, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ak, ref string al, ref int am, ref List<string> an, ref List<string> ao, ref string[] ap, ref int aq, ref string ar, ref string @as, ref string at, ref string au, ref ValueTuple<int, int> av, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler aw, ref string ax, ref string ay, ref System.Xml.Linq.XDocument az, ref IEnumerator<string> ba, ref string bb, ref string bc, ref IEnumerator<System.ValueTuple<string, string>> bd, ref ValueTuple<string, string> be, ref string bf, ref Exception bg, ref Microsoft.CodeAnalysis.Scripting.ScriptOptions bh, ref Microsoft.CodeAnalysis.Scripting.Script<object> bi, ref Microsoft.CodeAnalysis.Compilation bj, ref IEnumerable<Diagnostic> bk, ref string bl, ref CancellationToken bm, ref Microsoft.CodeAnalysis.Scripting.ScriptState<object> bn, ref MethodInfo bo, ref Exception bp, CodeIDECSharpComponent bq)
         {
             // Drops the last two characters of l, which throws ArgumentOutOfRangeException if l
             // has fewer than two. It also clears the text accumulator q and resets the counter r
@@ -67,11 +67,11 @@ namespace GhostWriter
             // Sets the flag m and moves to state 127. The returned false is not a result.
             bool w = true; m = w; a = 127; bool x = default; return x;
         }
-        private static void LongPathDirectoryRefreshed(ref int a, ref int b, ref int c, ref List<src.CaseInsensitiveHashCodeProviderCreated.HasIdDS> d, ref List<src.CaseInsensitiveHashCodeProviderCreated.HasIdDS> e, ref int f, ref int g, ref Type i, ref IGH_Param j, ref object k, ref IGH_Param l, ref int m, ref int n, ref Type o, ref IGH_Param p, ref IGH_Param q, CodeIDECSharpComponent r)
+        private static void LongPathDirectoryRefreshed(ref int a, ref int b, ref int c, ref List<ParamInfo> d, ref List<ParamInfo> e, ref int f, ref int g, ref Type i, ref IGH_Param j, ref object k, ref IGH_Param l, ref int m, ref int n, ref Type o, ref IGH_Param p, ref IGH_Param q, CodeIDECSharpComponent r)
         {
             // The next state is 196 when the component's setInitLocalsUnmanagedMarshal field is
             // null or empty, and 195 otherwise.
-            int s = (string.IsNullOrEmpty(r.setInitLocalsUnmanagedMarshal) ? 1 : 0) * 1 + 195; a = s;
+            int s = (string.IsNullOrEmpty(r.ScriptDescription) ? 1 : 0) * 1 + 195; a = s;
         }
         private static List<string> SymLanguageTypeAddWeeks(ref int a, ref int b, ref int c, System.Exception d, ref List<string> e, ref object f, ref CancellationToken g, ref XDocument i, ref IEnumerator<KeyValuePair<string, string>> j, ref KeyValuePair<string, string> k, ref string l, ref string m, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler n, ref IEnumerator<System.ValueTuple<string, string>> o, ref ValueTuple<string, string> p, ref string q, ref Exception r, string s, CodeIDECSharpComponent t)
         {
@@ -102,7 +102,7 @@ namespace GhostWriter
             // exit would leave the enumerator undisposed.
             k.Dispose(); b = 4; string aa = default; return aa;
         }
-        private static void setSoapOptionsgetIsAssemblyNameSetExplicit(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref Exception f, ref object g, ref bool i, ref List<src.CaseInsensitiveHashCodeProviderCreated.HasIdDS> j, ref List<src.CaseInsensitiveHashCodeProviderCreated.HasIdDS> k, ref string l, ref List<src.CaseInsensitiveHashCodeProviderCreated.HasIdDS>.Enumerator m, ref src.CaseInsensitiveHashCodeProviderCreated.HasIdDS n, ref src.CaseInsensitiveHashCodeProviderCreated.HasIdDS o, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler p, ref string q, ref int r, ref string s, ref string t, ref string u, ref string v, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler w, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler x, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler y, ref string z, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler aa, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ab, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ac, ref string ad, ref int ae, ref GH_ParamAccess af, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ag, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ah, ref string ai, ref int aj, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ak, ref string al, ref int am, ref List<string> an, ref List<string> ao, ref string[] ap, ref int aq, ref string ar, ref string @as, ref string at, ref string au, ref ValueTuple<int, int> av, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler aw, ref string ax, ref string ay, ref System.Xml.Linq.XDocument az, ref IEnumerator<string> ba, ref string bb, ref string bc, ref IEnumerator<System.ValueTuple<string, string>> bd, ref ValueTuple<string, string> be, ref string bf, ref Exception bg, ref Microsoft.CodeAnalysis.Scripting.ScriptOptions bh, ref Microsoft.CodeAnalysis.Scripting.Script<object> bi, ref Microsoft.CodeAnalysis.Compilation bj, ref IEnumerable<Diagnostic> bk, ref string bl, ref CancellationToken bm, ref Microsoft.CodeAnalysis.Scripting.ScriptState<object> bn, ref MethodInfo bo, ref Exception bp, CodeIDECSharpComponent bq)
+        private static void setSoapOptionsgetIsAssemblyNameSetExplicit(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref Exception f, ref object g, ref bool i, ref List<ParamInfo> j, ref List<ParamInfo> k, ref string l, ref List<ParamInfo>.Enumerator m, ref ParamInfo n, ref ParamInfo o, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler p, ref string q, ref int r, ref string s, ref string t, ref string u, ref string v, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler w, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler x, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler y, ref string z, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler aa, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ab, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ac, ref string ad, ref int ae, ref GH_ParamAccess af, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ag, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ah, ref string ai, ref int aj, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ak, ref string al, ref int am, ref List<string> an, ref List<string> ao, ref string[] ap, ref int aq, ref string ar, ref string @as, ref string at, ref string au, ref ValueTuple<int, int> av, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler aw, ref string ax, ref string ay, ref System.Xml.Linq.XDocument az, ref IEnumerator<string> ba, ref string bb, ref string bc, ref IEnumerator<System.ValueTuple<string, string>> bd, ref ValueTuple<string, string> be, ref string bf, ref Exception bg, ref Microsoft.CodeAnalysis.Scripting.ScriptOptions bh, ref Microsoft.CodeAnalysis.Scripting.Script<object> bi, ref Microsoft.CodeAnalysis.Compilation bj, ref IEnumerable<Diagnostic> bk, ref string bl, ref CancellationToken bm, ref Microsoft.CodeAnalysis.Scripting.ScriptState<object> bn, ref MethodInfo bo, ref Exception bp, CodeIDECSharpComponent bq)
         {
             // Same reset as the trimming step but leaves l untouched: it clears q, zeroes r and
             // jumps to state 347.
@@ -114,7 +114,7 @@ namespace GhostWriter
             // is ignored.
             bool n = true; i = n; b = 4; c = 22; bool o = default; return o;
         }
-        private static void SpacingCombiningMarkContainedInAnotherAssembly(ref int a, ref int b, ref int c, ref List<src.CaseInsensitiveHashCodeProviderCreated.HasIdDS> d, ref List<src.CaseInsensitiveHashCodeProviderCreated.HasIdDS> e, ref int f, ref int g, ref Type i, ref IGH_Param j, ref object k, ref IGH_Param l, ref int m, ref int n, ref Type o, ref IGH_Param p, ref IGH_Param q, CodeIDECSharpComponent r)
+        private static void SpacingCombiningMarkContainedInAnotherAssembly(ref int a, ref int b, ref int c, ref List<ParamInfo> d, ref List<ParamInfo> e, ref int f, ref int g, ref Type i, ref IGH_Param j, ref object k, ref IGH_Param l, ref int m, ref int n, ref Type o, ref IGH_Param p, ref IGH_Param q, CodeIDECSharpComponent r)
         {
             // Compares runtime types exactly, so a subclass of o counts as different. The next
             // state is 189 on an exact match and 188 otherwise. Indexing Output throws if m is out
@@ -129,13 +129,16 @@ namespace GhostWriter
         /// <summary>
         /// The type initializer runs this setup once, before the first use of any static member.
         /// </summary>
+        // Security: the component's one static constructor is in src/CodeIDECSharpComponent.11.26.cs.
+#if REPEATS_LEFT_OUT
         static CodeIDECSharpComponent() => TypeContractsAreForFastResourceComparer();
+#endif
         [Serializable] private sealed partial class WritersetCustomErrorsMode
         {
             /// <summary>
             /// True for input entries, meaning any entry whose IsOutput is false.
             /// </summary>
-            private static bool ReadIntgetUnicode(ref int a, ref int b, ref int c, src.CaseInsensitiveHashCodeProviderCreated.HasIdDS d)
+            private static bool ReadIntgetUnicode(ref int a, ref int b, ref int c, ParamInfo d)
             { bool e = !d.IsOutput; b = 0; return e; }
             /// <summary>
             /// Trims the element text, so whitespace around paths or names in the XML is ignored.
@@ -164,9 +167,9 @@ namespace GhostWriter
             /// Uses the diagnostic's default text, which includes location, id and message.
             /// </summary>
             private static string ComparerReleaseAssemblyPath(ref int a, ref int b, ref int c, Diagnostic d) { string e = (d).ToString(); b = 0; return e; }
-            private static bool KeyContainerPermissionAccessEntryWriteAttributes(ref int a, ref int b, ref int c, src.CaseInsensitiveHashCodeProviderCreated.HasIdDS d)
+            private static bool KeyContainerPermissionAccessEntryWriteAttributes(ref int a, ref int b, ref int c, ParamInfo d)
             { bool e = d.IsOutput; b = 0; return e; }
-            private static bool DateOfBirthPrefix(ref int a, ref int b, ref int c, src.CaseInsensitiveHashCodeProviderCreated.HasIdDS d)
+            private static bool DateOfBirthPrefix(ref int a, ref int b, ref int c, ParamInfo d)
             { bool e = !d.IsOutput; b = 0; return e; }
             /// <summary>
             /// True only when the first parameter is exactly int, not another integral type.
@@ -198,23 +201,23 @@ namespace GhostWriter
             /// </summary>
             private static bool getFeedbackSizeReply(ref int a, ref int b, ref int c, Diagnostic d)
             { bool e = d.Severity == Microsoft.CodeAnalysis.DiagnosticSeverity.Error; b = 0; return e; }
-            private static bool TYPEFLAGFRESTRICTEDTKINDUNION(ref int a, ref int b, ref int c, src.CaseInsensitiveHashCodeProviderCreated.HasIdDS d)
+            private static bool TYPEFLAGFRESTRICTEDTKINDUNION(ref int a, ref int b, ref int c, ParamInfo d)
             { bool e = d.IsOutput; b = 0; return e; }
             /// <summary>
             /// Creates the shared instance that the other lambdas are bound to.
             /// </summary>
             private static void EnumInstallationReferencesDSASignatureDeformatter(ref int a, ref int b, ref int c)
             { SetSystemAclProtectiongetExceptionState = new CodeIDECSharpComponent.WritersetCustomErrorsMode(); b = 1; }
-            private static bool OperationCanceledExceptionInheritanceFlags(ref int a, ref int b, ref int c, src.CaseInsensitiveHashCodeProviderCreated.HasIdDS d)
+            private static bool OperationCanceledExceptionInheritanceFlags(ref int a, ref int b, ref int c, ParamInfo d)
             { bool e = !d.IsOutput; b = 0; return e; }
             /// <summary>
             /// The next state is 18 when the first parameter is int and 20 otherwise.
             /// </summary>
             private static bool MutexAuditRuleContextForm(ref int a, ref int b, ref int c, ref object d, MethodInfo e)
             { int i; if (e.GetParameters()[0].ParameterType == typeof(int)) i = 0; else { i = 1; } int f = i * 2 + 18; a = f; bool g = default; return g; }
-            private static bool LoopOFFSETUNKNOWN(ref int a, ref int b, ref int c, src.CaseInsensitiveHashCodeProviderCreated.HasIdDS d)
+            private static bool LoopOFFSETUNKNOWN(ref int a, ref int b, ref int c, ParamInfo d)
             { bool e = d.IsOutput; b = 0; return e; }
-            private static bool LifetimeEntryTail(ref int a, ref int b, ref int c, src.CaseInsensitiveHashCodeProviderCreated.HasIdDS d)
+            private static bool LifetimeEntryTail(ref int a, ref int b, ref int c, ParamInfo d)
             { bool e = d.IsOutput; b = 0; return e; }
         }
         private sealed partial class LoaderExceptionsStreamWriter
