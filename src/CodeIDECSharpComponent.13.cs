@@ -13,7 +13,7 @@ using Microsoft.CodeAnalysis.CSharp.Syntax;
 using Microsoft.CodeAnalysis.Scripting;
 using Grasshopper.Kernel;
 using Rhino.Geometry;
-using GhostWriter.DateOfBirthcFuncs;
+using AssemblyDelaySignAttributeMessageEnum = GhostWriter.src.Ignore.IgnoreRules;
 
 namespace GhostWriter
 {
@@ -378,10 +378,13 @@ namespace GhostWriter
          }
       }
 
+      // Security: the component's one static constructor is in src/CodeIDECSharpComponent.11.26.cs.
+#if REPEATS_LEFT_OUT
       static CodeIDECSharpComponent()
       {
          BrSControlC();
       }
+#endif
 
       private static void TraceLoggingDataCollectorsetDateSeparator(scoped ref int a, scoped ref int b, scoped ref int c)
       {
@@ -493,7 +496,7 @@ namespace GhostWriter
       {
          // The box starts empty, so a missing script instance leaves nothing to draw.
          e = BoundingBox.Empty;
-         d = f.MemoryStreamGetAssemblyEvidence as CodeIDEScriptBase;
+         d = f.ScriptInstance as CodeIDEScriptBase;
          // A script instance of the expected base type gives 224. Null, or a different type, gives
          // 225.
          a = 224 + ((d != null) ? 0 : 1);
@@ -506,7 +509,7 @@ namespace GhostWriter
          p = m.Current;
          // A match from the comparer gives 426; a mismatch gives 424 and continues with the next
          // entry.
-         a = (i.RandomComparison(e, p) ? 1 : 0) * 2 + 424;
+         a = (i.IsIgnored(e, p) ? 1 : 0) * 2 + 424;
          bool result = default(bool);
          return result;
       }

@@ -15,7 +15,7 @@ using Microsoft.CodeAnalysis;
 using Microsoft.CodeAnalysis.CSharp.Syntax;
 using Microsoft.CodeAnalysis.Scripting;
 using ReplacementCulturesEmitCalli = GhostWriter.ParamInfo;
-using SqrtSoapTime = GhostWriter.Packages.ResolvedPackage;
+using SqrtSoapTime = GhostWriter.src.Ignore.IgnoreRules;
 
 #pragma warning disable CS0169
 #pragma warning disable SA1513
