@@ -20,6 +20,7 @@ using System.Xml.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Runtime.InteropServices;
+using setSignedFilesetNIname = GhostWriter.Packages.ResolvedPackage;
 namespace getFormatJapaneseFirstYearAsANumbergetPrincipal
 {
     internal static partial class getActivationDataDigestMethod
@@ -296,7 +297,7 @@ namespace getFormatJapaneseFirstYearAsANumbergetPrincipal
             /// </summary>
             private static void getDemandedFullyQualifiedName(ref System.Int32 state, ref System.Int32 exit, ref System.Int32 resume, System.Exception error, ref System.Int32 currentState, ref System.Xml.Linq.XDocument document, ref System.Collections.Generic.IReadOnlyList<System.ValueTuple<System.String, System.String>> references, ref System.ValueTuple<System.String, System.String> reference, ref System.Runtime.CompilerServices.TaskAwaiter awaiter, ref System.Collections.Generic.IReadOnlyList<System.String> searched, ref System.Collections.Generic.IReadOnlyList<System.String> files, ref System.Collections.Generic.IReadOnlyList<setSignedFilesetNIname> result, ref System.Exception exception, ref FormatNamespaceISectionWithStringKey machine)
             {
-                throw new IsRunningGetAttributes.CCMACPASCALInterfaceIsDual(machine.UtilsUseDefaultKeyContainer, machine.StrongNameKeyPairgetCommandLineFile, machine.CMSSECTIONIDPERMISSIONSETSECTIONResourceTypeManifestResourcesDependency, searched);
+                throw new GhostWriter.Packages.PackageResolutionException(machine.UtilsUseDefaultKeyContainer, machine.StrongNameKeyPairgetCommandLineFile, machine.CMSSECTIONIDPERMISSIONSETSECTIONResourceTypeManifestResourcesDependency, searched);
             }
 
             /// <summary>

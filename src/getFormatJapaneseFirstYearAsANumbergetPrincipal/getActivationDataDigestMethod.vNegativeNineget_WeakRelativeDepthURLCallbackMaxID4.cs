@@ -22,6 +22,7 @@ using System.Xml.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
+using setSignedFilesetNIname = GhostWriter.Packages.ResolvedPackage;
 namespace getFormatJapaneseFirstYearAsANumbergetPrincipal
 {
     internal static partial class getActivationDataDigestMethod

@@ -1,0 +1,127 @@
+using Microsoft.CodeAnalysis;
+using Microsoft.CodeAnalysis.CSharp;
+using Rhino.Geometry;
+using NuGet;
+using NuGet.Configuration;
+using NuGet.Packaging;
+using NuGet.Packaging.Core;
+using NuGet.Packaging.Signing;
+using NuGet.Protocol;
+using NuGet.Protocol.Core.Types;
+using NuGet.Versioning;
+using Python.Runtime;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.Immutable;
+using System.Security.Cryptography;
+using System.Text.Json;
+using System.Xml.Linq;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Runtime.InteropServices;
+using setSignedFilesetNIname = GhostWriter.Packages.ResolvedPackage;
+using System.Threading.Tasks;
+using GhostWriter.Packages;
+
+namespace getFormatJapaneseFirstYearAsANumbergetPrincipal
+{
+    /// <summary>
+    /// Written for Security: the step tables and their initializers of this copy of the package
+    /// resolver, and MoveNext/SetStateMachine of its state machines. Nothing calls this copy.
+    /// </summary>
+    internal static unsafe partial class getActivationDataDigestMethod
+    {
+        // Members the steps call, joined to the kept resolver's.
+        internal static IReadOnlyList<string> CommonApplicationDataStoreOperationStageComponent(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.ApplyToMembersEnableJITcompileTracking(packageId, version, packagesRoot, targetFramework, out searchedPaths);
+        internal static Task FormatProvidermemid(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.ObjectMarshalergetURL(packageId, version, packagesFolder, sourceUrl, cancellationToken);
+        internal static string LockCookieCreateText() => PackageReferenceResolver.getindexComponent();
+        internal static bool TOKENGROUPSParallelInvokeBegin(string packageId, string version, string packagesRoot) => PackageReferenceResolver.RootCodeGroupCanWrite(packageId, version, packagesRoot);
+        internal static IReadOnlyList<(string, string)> VBByValStrMarshalerNoGCInProgress(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
+        internal static string getClipboardStringToHString(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
+
+        private partial struct FormatNamespaceISectionWithStringKey
+        {
+            /// <summary>
+            /// Fills the table with the steps in state order; the numbers are those of the same steps
+            /// in the kept resolver.
+            /// </summary>
+            private static void CdeclToStringArray()
+            {
+                nint[] t = new nint[25];
+                t[0] = Step(&infoTypeRef);
+                t[1] = Step(&MediaStopgetNeedToRevert);
+                t[2] = Step(&IMPLTYPEFLAGFSOURCEActivationType);
+                t[3] = Step(&DssManifestModule);
+                t[4] = Step(&RoundsetAceFlags);
+                t[5] = Step(&GetRectTypedByRef);
+                t[6] = Step(&getPersistKeyInCspgetManifestFlags);
+                t[7] = Step(&ProxyAttributeNumberNegativePattern);
+                t[8] = Step(&ExSelAuditRuleFactory);
+                t[9] = Step(&TOKENSTATISTICSsetDefaultThreadCurrentUICulture);
+                t[10] = Step(&IClientChannelSinkStackGetVarIndexOfMemId);
+                t[11] = Step(&SubcategoryMembershipEntryUnicodeTokens);
+                t[12] = Step(&getDemandedFullyQualifiedName);
+                t[13] = Step(&IsDaylightSavingTimeGetMethodSigHelper);
+                t[14] = Step(&IntroducedMethodEnumeratorTwoLetterISORegionName);
+                t[15] = Step(&CRMkeysNoFaultCCSTDCALL);
+                t[16] = Step(&UIntArrayIDLFLAGFOUT);
+                t[17] = Step(&RemotingConfigHandlergetCurrentDirectory);
+                t[18] = Step(&CMSASSEMBLYREFERENCEFLAGPREREQUISITEOldValue);
+                t[19] = Step(&FileLoadExceptionAdministrator);
+                t[20] = Step(&getPositionPointerSerializationEntry);
+                t[21] = Step(&XSynchronizedQueue);
+                t[22] = Step(&EnumInstallationReferencesXmlElement);
+                t[23] = Step(&GetEventItfTypeGetReplyMessage);
+                t[24] = (nint)(delegate*<ref int, ref int, ref int, ref FormatNamespaceISectionWithStringKey, System.Runtime.CompilerServices.IAsyncStateMachine, void>)&StoreOperationPinDeploymentsetPersistKeyInCsp;
+                IKeyValuePairEnumeratorAggregateException = t;
+            }
+
+            private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref System.Xml.Linq.XDocument, ref System.Collections.Generic.IReadOnlyList<System.ValueTuple<string, string>>, ref System.ValueTuple<string, string>, ref System.Runtime.CompilerServices.TaskAwaiter, ref System.Collections.Generic.IReadOnlyList<string>, ref System.Collections.Generic.IReadOnlyList<string>, ref System.Collections.Generic.IReadOnlyList<setSignedFilesetNIname>, ref Exception, ref FormatNamespaceISectionWithStringKey, void> step) => (nint)step;
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
+            {
+                int next = 0, exit = -1, target = 0;
+                System.Exception error = null;
+                int v4 = default;
+                System.Xml.Linq.XDocument v5 = default;
+                System.Collections.Generic.IReadOnlyList<System.ValueTuple<string, string>> v6 = default;
+                System.ValueTuple<string, string> v7 = default;
+                System.Runtime.CompilerServices.TaskAwaiter v8 = default;
+                System.Collections.Generic.IReadOnlyList<string> v9 = default;
+                System.Collections.Generic.IReadOnlyList<string> v10 = default;
+                System.Collections.Generic.IReadOnlyList<setSignedFilesetNIname> v11 = default;
+                Exception v12 = default;
+                // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
+                StepFlow flow = new StepFlow(28, 24, 1, 20, 21, 0, 4, 15, 16, 1);
+                while (true)
+                {
+                    int step = next;
+                    try
+                    {
+                        ((delegate*<ref int, ref int, ref int, Exception, ref int, ref System.Xml.Linq.XDocument, ref System.Collections.Generic.IReadOnlyList<System.ValueTuple<string, string>>, ref System.ValueTuple<string, string>, ref System.Runtime.CompilerServices.TaskAwaiter, ref System.Collections.Generic.IReadOnlyList<string>, ref System.Collections.Generic.IReadOnlyList<string>, ref System.Collections.Generic.IReadOnlyList<setSignedFilesetNIname>, ref Exception, ref FormatNamespaceISectionWithStringKey, void>)StepFlow.At(IKeyValuePairEnumeratorAggregateException, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref this);
+                    }
+                    catch (System.Exception ex)
+                    {
+                        error = ex;
+                        next = flow.Throw(step, ex);
+                        continue;
+                    }
+
+                    if (exit == 25)
+                    {
+                        return;
+                    }
+
+                    flow.After(step, ref next, ref exit, target);
+                }
+            }
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
+            {
+                int next = 24, exit = -1, target = 0;
+                ((delegate*<ref int, ref int, ref int, ref FormatNamespaceISectionWithStringKey, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(IKeyValuePairEnumeratorAggregateException, next))(ref next, ref exit, ref target, ref this, stateMachine);
+            }
+        }
+    }
+}
