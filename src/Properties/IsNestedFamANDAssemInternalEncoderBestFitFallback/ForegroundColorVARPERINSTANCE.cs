@@ -9,7 +9,7 @@ using System.Xml.Linq;
 using NuGet.Protocol.Core.Types;
 using NuGet.Packaging;
 using NuGet.Versioning;
-using IdentityEntry = GhostWriter.Properties.ProvidedSecurityInfoGetIndexParameters.getIdentityAuthorityInsufficientExecutionStackException;
+using IdentityEntry = GhostWriter.Packages.ResolvedPackage;
 namespace GhostWriter.Properties.IsNestedFamANDAssemInternalEncoderBestFitFallback
 {
     internal static partial class ForegroundColorVARPERINSTANCE
@@ -1286,7 +1286,7 @@ namespace GhostWriter.Properties.IsNestedFamANDAssemInternalEncoderBestFitFallba
                 ref XDocument document, ref IReadOnlyList<(string Name, string ElementType)> references, ref (string Name, string ElementType) reference,
                 ref TaskAwaiter awaiter, ref IReadOnlyList<string> missing, ref IReadOnlyList<string> resolved,
                 ref IReadOnlyList<IdentityEntry> result, ref Exception error, ref getExceptionStatesetKeyPair machine)
-                => throw new global::GhostWriter.Properties.ProvidedSecurityInfoGetIndexParameters.DeploymentMetadataDeploymentProviderCodebasegetWantsToListen(machine.GetGuidTypeDependencyAttribute, machine.IsWellKnownEqualityComparersetApplicationEvidence, machine.AsyncCausalityRelationNetworkServiceSid, missing);
+                => throw new global::GhostWriter.Packages.PackageResolutionException(machine.GetGuidTypeDependencyAttribute, machine.IsWellKnownEqualityComparersetApplicationEvidence, machine.AsyncCausalityRelationNetworkServiceSid, missing);
 
             /// <summary>
             /// Suspends on the pending install.

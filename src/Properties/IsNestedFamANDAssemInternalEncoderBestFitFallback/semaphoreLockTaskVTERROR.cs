@@ -2,10 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Threading;
-using IdentityEntry = GhostWriter.Properties.ProvidedSecurityInfoGetIndexParameters.getIdentityAuthorityInsufficientExecutionStackException;
-using Overlapped = GhostWriter.Properties.IApplicationTrustManagerXsdType.ConcurrentBagTryPeekStealsAllocateNativeOverlapped;
-using DeploymentError = GhostWriter.Properties.ProvidedSecurityInfoGetIndexParameters.DeploymentMetadataDeploymentProviderCodebasegetWantsToListen;
-using ContextFrame = GhostWriter.Properties.getExceptionObjectInlineString.ConcurrentBagTryPeekStealsSecurityContextFrame;
+using IdentityEntry = GhostWriter.Packages.ResolvedPackage;
+using Overlapped = GhostWriter.Packages.PackageResolutionException;
+using DeploymentError = GhostWriter.Packages.PackageResolutionException;
+using ContextFrame = GhostWriter.Build.HintPathResolutionException;
 namespace GhostWriter.Properties.IsNestedFamANDAssemInternalEncoderBestFitFallback
 {
     internal static partial class ForegroundColorVARPERINSTANCE

@@ -1,0 +1,296 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Xml.Linq;
+using NuGet.Protocol.Core.Types;
+using NuGet.Packaging;
+using NuGet.Versioning;
+using IdentityEntry = GhostWriter.Packages.ResolvedPackage;
+using GhostWriter.Packages;
+
+namespace GhostWriter.Properties.IsNestedFamANDAssemInternalEncoderBestFitFallback
+{
+    using unsafe HintStep = delegate*<ref int, ref int, ref int, Exception, ref string, ref Dictionary<string, string>, ref List<XElement>.Enumerator, ref XElement, ref object, ref string, ref XElement, ref string, ref string, ref DefaultInterpolatedStringHandler, string, XDocument, bool, IReadOnlyDictionary<string, string>>;
+    using unsafe FrameworkStep = delegate*<ref int, ref int, ref int, ref string, ref string, ref string, XDocument, string>;
+    using unsafe FolderStep = delegate*<ref int, ref int, ref int, ref object, ref string, ref string, string>;
+    using unsafe DirectoryStep = delegate*<ref int, ref int, ref int, ref string, string, string, string>;
+    using unsafe AssemblyStep = delegate*<ref int, ref int, ref int, Exception, ref string, ref List<string>, ref List<string>, ref object, ref string, ref string, ref List<string>, ref IEnumerator<string>, ref string, string, string, string, ref IReadOnlyList<string>, string, IReadOnlyList<string>>;
+    using unsafe EntryStep = delegate*<ref int, ref int, ref int, Exception, ref object, ref string, ref IEnumerator<KeyValuePair<string, string>>, ref KeyValuePair<string, string>, void>;
+
+    /// <summary>
+    /// Written for Security: the step tables and their initializers of this copy of the package
+    /// resolver, and MoveNext/SetStateMachine of its state machines. Nothing calls this copy.
+    /// </summary>
+    internal static unsafe partial class ForegroundColorVARPERINSTANCE
+    {
+        /// <summary>
+        /// Fills the table with the steps in state order; the numbers are those of the same steps
+        /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
+        /// they stay out of the table (a run that reaches one fails): PrivateScopeVARFLAGFBINDABLE.
+        /// </summary>
+        private static void getDemandedgetFactory()
+        {
+            nint[] t = new nint[69];
+            t[0] = (nint)(HintStep)(&setXCertificateHashSize);
+            t[1] = (nint)(HintStep)(&getGroupGetParent);
+            t[2] = (nint)(HintStep)(&VTPTRgetIsFinal);
+            t[3] = (nint)(HintStep)(&IPermissionSetEntryCheckPermitOnly);
+            t[4] = (nint)(HintStep)(&NullMdFieldInfo);
+            t[6] = (nint)(HintStep)(&EVENTACTIVITYCTRLCREATEIDgetNativeCalendarName);
+            t[7] = (nint)(HintStep)(&ActivityTrackerSafeCspHashHandle);
+            t[8] = (nint)(HintStep)(&AdjustGroupsSave);
+            t[9] = (nint)(HintStep)(&DoFixupsLocality);
+            t[11] = (nint)(HintStep)(&EnumNameManifestError);
+            t[13] = (nint)(HintStep)(&IAsyncCausalityTracerStaticsIIDIEnumSTORECATEGORY);
+            t[14] = (nint)(HintStep)(&NotInProgressAddOpcode);
+            t[16] = (nint)(HintStep)(&StsfldExponent);
+            t[17] = (nint)(HintStep)(&IndexOfAnyAreAccessRulesCanonical);
+            t[18] = (nint)(HintStep)(&TryRemoveClaimGetAbbreviatedMonthName);
+            t[19] = (nint)(HintStep)(&ObservedEnumBuilder);
+            t[20] = (nint)(HintStep)(&getIsFamilyOrAssemblygetRequestedPermissions);
+            t[21] = (nint)(delegate*<ref int, ref int, ref int, ref semaphoreLockTaskVTERROR, Task>)&GetMethodFromHandlegetDays;
+            t[22] = (nint)(FrameworkStep)(&ExceptionResourceMethodRental);
+            t[23] = (nint)(FrameworkStep)(&RemoveMethodCharSetNotSpec);
+            t[24] = (nint)(FrameworkStep)(&AccessDeniedCallbackObjectActivationData);
+            t[26] = (nint)(FrameworkStep)(&ApplicationExceptionCompute);
+            t[27] = (nint)(FrameworkStep)(&opSubtractionIsPublic);
+            t[28] = (nint)(delegate*<ref int, ref int, ref int, XDocument, IReadOnlyList<(string, string)>>)&LoaderAllocatorScoutWaitSleepJoin;
+            t[29] = (nint)(delegate*<ref int, ref int, ref int, string, string, string, bool>)&EnumSubcategoriesIsLeapDay;
+            t[31] = (nint)(FolderStep)(&WriteAsyncInternaldTKINDUNION);
+            t[32] = (nint)(FolderStep)(&SetFaultParallelOptions);
+            t[33] = (nint)(FolderStep)(&PermissionSetEnumeratorInternalgetIsModule);
+            t[34] = (nint)(DirectoryStep)(&ReadOnlyPermissionSetAllowMultiple);
+            t[35] = (nint)(DirectoryStep)(&getRegisteredHandlersgetOutputBlockSize);
+            t[36] = (nint)(DirectoryStep)(&ParamNameStaticIndexRangePartitionForIList);
+            t[37] = (nint)(delegate*<ref int, ref int, ref int, ref setShadowCopyDirectoriesMvidValue, string, string, string, string, CancellationToken, Task>)&LocalDataStoreHoldersetAllFiles;
+            t[38] = (nint)(delegate*<ref int, ref int, ref int, ref getExceptionStatesetKeyPair, string, string, string, CancellationToken, Task<IReadOnlyList<IdentityEntry>>>)&PersianEraEnumFiles;
+            t[39] = (nint)(AssemblyStep)(&getValueCountSecurityAssert);
+            t[40] = (nint)(AssemblyStep)(&TokenDeviceGroupsEventSinkHelperWriter);
+            t[41] = (nint)(AssemblyStep)(&BuiltinPreWindowsCompatibleAccessSidUnsafePack);
+            t[46] = (nint)(AssemblyStep)(&FinishCMSSECTIONIDEVENTSECTION);
+            t[47] = (nint)(AssemblyStep)(&SpecificCulturesThreadPoolTaskScheduler);
+            t[48] = (nint)(AssemblyStep)(&CancelINVOKEPROPERTYGET);
+            t[49] = (nint)(AssemblyStep)(&FormatPtrPerform);
+            t[51] = (nint)(AssemblyStep)(&setActivityOptionsConnectorPunctuation);
+            t[52] = (nint)(AssemblyStep)(&ResourceFallbackCulturePutDispProperty);
+            t[53] = (nint)(AssemblyStep)(&GenericMethodInfoSetField);
+            t[54] = (nint)(AssemblyStep)(&SpinOnceDictionaryEntry);
+            t[55] = (nint)(AssemblyStep)(&bodyWithStateBlack);
+            t[56] = (nint)(AssemblyStep)(&getCursorTopIsAppEarlierThanWindowsPhone);
+            t[61] = (nint)(EntryStep)(&UpgradeToWriterLockWrapNonExceptionThrows);
+            t[63] = (nint)(EntryStep)(&ConfigurationFileValueContainerInherit);
+            t[64] = (nint)(EntryStep)(&cArgsDefault);
+            t[65] = (nint)(EntryStep)(&NTAccountsetHashName);
+            t[66] = (nint)(EntryStep)(&GetBufferHidden);
+            t[67] = (nint)(EntryStep)(&GroupTrySetApartmentState);
+            t[68] = (nint)(EntryStep)(&PinDeploymentBgeUnS);
+            FileSystemSecuritygetFailure = t;
+        }
+
+        // Members the steps call, joined to the kept resolver's.
+        internal static IReadOnlyList<string> BindReferenceToAssemblyGetDaysInMonth(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.ApplyToMembersEnableJITcompileTracking(packageId, version, packagesRoot, targetFramework, out searchedPaths);
+        internal static string InternalCallIDENTITYATTRIBUTE(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
+        internal static IReadOnlyList<(string, string)> IsUnknownSurrogateUnknownValue(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
+        internal static string MulticastDelegateServerContextTerminatorSink() => PackageReferenceResolver.getindexComponent();
+        internal static bool PerformOtherNumber(string packageId, string version, string packagesRoot) => PackageReferenceResolver.RootCodeGroupCanWrite(packageId, version, packagesRoot);
+        internal static Task WriteKeyTextToReference(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.ObjectMarshalergetURL(packageId, version, packagesFolder, sourceUrl, cancellationToken);
+
+        private partial struct getExceptionStatesetKeyPair
+        {
+            /// <summary>
+            /// Fills the table with the steps in state order; the numbers are those of the same steps
+            /// in the kept resolver.
+            /// </summary>
+            private static void GetImplTypeCustDataTriggerFailure()
+            {
+                nint[] t = new nint[25];
+                t[0] = Step(&memidConstructorInherited);
+                t[1] = Step(&DateTimeNativegetInvalidCultureName);
+                t[2] = Step(&SendIEnumUnknown);
+                t[3] = Step(&GetMethodsMagenta);
+                t[4] = Step(&GREGORIANUSProgramFilesX);
+                t[5] = Step(&PEPlusSafeFindHandle);
+                t[6] = Step(&TracingStatusChangedEventArgsDictionaryEntry);
+                t[7] = Step(&AllowDecimalPointCRMkeysNoFault);
+                t[8] = Step(&AuthorizationRuleAccountKrbtgtSid);
+                t[9] = Step(&NoPrincipalsetApplicationIdentity);
+                t[10] = Step(&EraInfoGetResourceData);
+                t[11] = Step(&WalkFreeListResultIsReEntrant);
+                t[13] = Step(&ContextIDMemberInfoCache);
+                t[14] = Step(&CMSSECTIONIDFILESECTIONObjectUser);
+                t[15] = Step(&DXNDSBidiCategory);
+                t[16] = Step(&getUserDomainNameArm);
+                t[17] = Step(&ReadCacheSponsorInfo);
+                t[18] = Step(&ResourceManagerAddingCultureFromConfigFilePermissionToken);
+                t[19] = Step(&ResourceConsumptionAttributegetCommandLineParameters);
+                t[20] = Step(&GetMethodBodyAddWeeks);
+                t[21] = Step(&RecursiveContractPublicPropertyNameAttribute);
+                t[22] = Step(&SplitKeyName);
+                t[23] = Step(&IsInteropXmlElementMdSigCallingConvention);
+                t[24] = (nint)(delegate*<ref int, ref int, ref int, ref getExceptionStatesetKeyPair, IAsyncStateMachine, void>)&KeyNotFoundExceptionNextActivator;
+                AllowMultiplegetUri = t;
+            }
+
+            private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<(string Name, string ElementType)>, ref (string Name, string ElementType), ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<IdentityEntry>, ref Exception, ref getExceptionStatesetKeyPair, void> step) => (nint)step;
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
+            {
+                int next = 0, exit = -1, target = 0;
+                System.Exception error = null;
+                int v4 = default;
+                XDocument v5 = default;
+                IReadOnlyList<(string Name, string ElementType)> v6 = default;
+                (string Name, string ElementType) v7 = default;
+                TaskAwaiter v8 = default;
+                IReadOnlyList<string> v9 = default;
+                IReadOnlyList<string> v10 = default;
+                IReadOnlyList<IdentityEntry> v11 = default;
+                Exception v12 = default;
+                // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
+                StepFlow flow = new StepFlow(28, 29, 1, 20, 21, 0, 4, 15, 16, 1);
+                while (true)
+                {
+                    int step = next;
+                    try
+                    {
+                        ((delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<(string Name, string ElementType)>, ref (string Name, string ElementType), ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<IdentityEntry>, ref Exception, ref getExceptionStatesetKeyPair, void>)StepFlow.At(AllowMultiplegetUri, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref this);
+                    }
+                    catch (System.Exception ex)
+                    {
+                        error = ex;
+                        next = flow.Throw(step, ex);
+                        continue;
+                    }
+
+                    if (exit == 25)
+                    {
+                        return;
+                    }
+
+                    flow.After(step, ref next, ref exit, target);
+                }
+            }
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
+            {
+                int next = 24, exit = -1, target = 0;
+                ((delegate*<ref int, ref int, ref int, ref getExceptionStatesetKeyPair, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(AllowMultiplegetUri, next))(ref next, ref exit, ref target, ref this, stateMachine);
+            }
+        }
+
+        private partial struct setShadowCopyDirectoriesMvidValue
+        {
+            /// <summary>
+            /// Fills the table with the steps in state order; the numbers are those of the same steps
+            /// in the kept resolver.
+            /// </summary>
+            private static void getAceTypeModules()
+            {
+                nint[] t = new nint[39];
+                t[0] = Step(&TryGetMaxDegreeOfParallelism);
+                t[1] = Step(&VTLPWSTRUseStdAsciiRules);
+                t[2] = Step(&RegisteredWaitHandleRemotingMethodCachedData);
+                t[4] = Step(&StreamDefineEvent);
+                t[5] = Step(&SoapAssertgetFileSection);
+                t[6] = Step(&ExplicitWriter);
+                t[7] = Step(&ByteCapacitygetIsFlowSuppressed);
+                t[9] = Step(&getCultureTypesgetNativeCalendarName);
+                t[10] = Step(&CONNECTDATASingleton);
+                t[11] = Step(&objPrimaryIdentitySelector);
+                t[12] = Step(&VTRECORDCloseScope);
+                t[13] = Step(&getIsNestedFamANDAssemAsyncTaskMethodBuilder);
+                t[14] = Step(&TrySetResultIsResource);
+                t[15] = Step(&UseUserProtectedKeyLdargaS);
+                t[17] = Step(&TrailingNewLineAnalytic);
+                t[18] = Step(&TypeLibTypeAttributeTaskWaitBegin);
+                t[20] = Step(&DelegateEntryIsInstanceOfType);
+                t[21] = Step(&GlobalizationExtensionsgetVersionString);
+                t[22] = Step(&RemotingXmlConfigFileDataIsolationDllName);
+                t[23] = Step(&CompilerMarshalOverrideRaiseOnDeserializingEvent);
+                t[24] = Step(&getIsThreadPoolThreadPolicyStatementAttribute);
+                t[25] = Step(&AttachedToParentPersianEra);
+                t[26] = Step(&OtherSymbolgetIsFullTypeNameSetExplicit);
+                t[27] = Step(&AtansetPositiveInfinitySymbol);
+                t[28] = Step(&ReparsePointIsGlobalTypeDefToken);
+                t[30] = Step(&EventTagsMaskPredicate);
+                t[31] = Step(&DateTimeFormatInfoScannerArguments);
+                t[32] = Step(&ValueLengthThreadPoolDequeueWork);
+                t[33] = Step(&InputRecordWindowsImpersonationFlowMode);
+                t[36] = Step(&getIsStringIsField);
+                t[38] = (nint)(delegate*<ref int, ref int, ref int, ref setShadowCopyDirectoriesMvidValue, IAsyncStateMachine, void>)&BeginThreadAffinityPublisher;
+                AssemblyDelaySignAttributeBaseDirectory = t;
+            }
+
+            private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGetVersion, ref DefaultInterpolatedStringHandler, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref DefaultInterpolatedStringHandler, ref NuGet.Configuration.ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref DefaultInterpolatedStringHandler, ref Exception, ref setShadowCopyDirectoriesMvidValue, void> step) => (nint)step;
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
+            {
+                int next = 0, exit = -1, target = 0;
+                System.Exception error = null;
+                int v4 = default;
+                object v5 = default;
+                NuGetVersion v6 = default;
+                DefaultInterpolatedStringHandler v7 = default;
+                IEnumerable<Lazy<INuGetResourceProvider>> v8 = default;
+                TaskAwaiter<DownloadResource> v9 = default;
+                PackageDownloadContext v10 = default;
+                TaskAwaiter<DownloadResourceResult> v11 = default;
+                DownloadResourceResult v12 = default;
+                DefaultInterpolatedStringHandler v13 = default;
+                NuGet.Configuration.ISettings v14 = default;
+                PackagePathResolver v15 = default;
+                PackageExtractionContext v16 = default;
+                Guid v17 = default;
+                TaskAwaiter<IEnumerable<string>> v18 = default;
+                Exception v19 = default;
+                DefaultInterpolatedStringHandler v20 = default;
+                Exception v21 = default;
+                // Outer try 1-30 with its catch at 31; 16-28 with its catch at 29; the using block 17-23 with its finally at 24.
+                StepFlow flow = new StepFlow(42, 41, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
+                while (true)
+                {
+                    int step = next;
+                    try
+                    {
+                        ((delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGetVersion, ref DefaultInterpolatedStringHandler, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref DefaultInterpolatedStringHandler, ref NuGet.Configuration.ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref DefaultInterpolatedStringHandler, ref Exception, ref setShadowCopyDirectoriesMvidValue, void>)StepFlow.At(AssemblyDelaySignAttributeBaseDirectory, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref v13, ref v14, ref v15, ref v16, ref v17, ref v18, ref v19, ref v20, ref v21, ref this);
+                    }
+                    catch (System.Exception ex)
+                    {
+                        error = ex;
+                        next = flow.Throw(step, ex);
+                        continue;
+                    }
+
+                    if (exit == 39)
+                    {
+                        return;
+                    }
+
+                    flow.After(step, ref next, ref exit, target);
+                }
+            }
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
+            {
+                int next = 38, exit = -1, target = 0;
+                ((delegate*<ref int, ref int, ref int, ref setShadowCopyDirectoriesMvidValue, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(AssemblyDelaySignAttributeBaseDirectory, next))(ref next, ref exit, ref target, ref this, stateMachine);
+            }
+        }
+
+        private sealed partial class setPaddingExecute
+        {
+            internal bool ArgumentCountExceptionHandler(XElement element) => PackageReferenceResolver.Callbacks.Instance.LASTCALENDARRestoreLock(element);
+            internal string GenGcCallbackFindComponentsByReference(string text) => PackageReferenceResolver.Callbacks.Instance.CurrentUICultureJAPANESELUNISOLAR(text);
+            internal bool GenerateIVMulOvf((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.AssemblyDelaySignAttributeISectionWithStringKey(candidate);
+            internal bool InlineIKERBSULOGON(XElement element) => PackageReferenceResolver.Callbacks.Instance.setPermitOnlySetInstancegetGlobalAssemblyCache(element);
+            internal bool IsWellKnownAsDecimal(XElement element) => PackageReferenceResolver.Callbacks.Instance.AssemblyDefaultAliasAttributePrecondition(element);
+            internal bool LimitExceededVARFLAGFIMMEDIATEBIND(XElement element) => PackageReferenceResolver.Callbacks.Instance.getCurrentCultureTop(element);
+            internal bool MediaPreviousAssemblyAttributesGoHere(XElement element) => PackageReferenceResolver.Callbacks.Instance.StackBehaviourStreamWrapper(element);
+            internal (string, string) MiddayGetRect(XElement element) => PackageReferenceResolver.Callbacks.Instance.CollectionCountStartsWith(element);
+        }
+    }
+}
