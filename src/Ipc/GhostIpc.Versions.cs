@@ -718,3 +718,39 @@ namespace GhostWriter
             global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, LastOptions.MaxDepth, LastOptions.MaxItems, MaxStringLength);
     }
 }
+
+// src/Properties/Inspection/VolatileDataInspector.cs: its settings file in its settings folder; its options
+// class is InspectionOptionsStore's (the file's using line).
+namespace GhostWriter.Properties.Inspection
+{
+    internal static partial class VolatileDataInspector
+    {
+        private static string TrySetExceptionGetDaylightChanges(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, SettingsFolderName, SettingsFileName);
+
+        private static string ConsoleIClientFormatterSink(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool EventCommandgetKey(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, currentOptions.MaxDepth, currentOptions.MaxBranches, currentOptions.MaxItems, MaxValueTextLength, out result);
+
+        private static object APPXFLAGSAPICHECKDescriptionMetadataProduct(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, currentOptions.MaxDepth, currentOptions.MaxItems, MaxValueTextLength);
+    }
+}
+
+// src/CoreGhost/Inspection/ValueTupleHelper.cs: its three names are hidden, so the options file is the kept GhostIpc's;
+// its options class is InspectionOptionsStore's (the file's using line).
+namespace GhostWriter.CoreGhost.Inspection
+{
+    internal static partial class GraphInspector
+    {
+        private static string GetOptionsPath(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+
+        private static string Truncate(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool TryConvertKnownValue(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, DefaultOptions.MaxDepth, DefaultOptions.MaxBranches, DefaultOptions.MaxItems, MaxTextLength, out result);
+
+        private static object ConvertGenericValue(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, DefaultOptions.MaxDepth, DefaultOptions.MaxItems, MaxTextLength);
+    }
+}

@@ -3,6 +3,7 @@ using System.Text.Json;
 using System.IO;
 using System.Collections.Generic;
 using System.Linq;
+using InspectionOptions = GhostWriter.Inspection.InspectionOptionsStore.InspectionOptions;
 
 namespace GhostWriter.CoreGhost.Inspection
 {
@@ -144,6 +145,8 @@ namespace GhostWriter.CoreGhost.Inspection
             return name;
         }
 
+// Security: InspectionOptions repeats the kept one (src/Inspection/CSHARPSIGNATURES.cs), which the using line at the top points at: out of the build.
+#if REPEATS_LEFT_OUT
         public sealed partial class InspectionOptions
         {
             /// <summary>
@@ -180,8 +183,11 @@ namespace GhostWriter.CoreGhost.Inspection
                 return Math.Max(min, Math.Min(max, value));
             }
         }
+#endif
     }
 }
+// Security: ExportResult repeats the kept one (src/ExportResult.cs): out of the build.
+#if REPEATS_LEFT_OUT
 namespace GhostWriter.CoreGhost.Export
 {
     sealed class ExportResult
@@ -242,3 +248,4 @@ namespace GhostWriter.CoreGhost.Export
         }
     }
 }
+#endif

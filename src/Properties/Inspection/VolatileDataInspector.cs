@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Text.Json;
 using Rhino.Geometry;
+using InspectionOptions = GhostWriter.Inspection.InspectionOptionsStore.InspectionOptions;
 
 namespace GhostWriter.Properties.Inspection
 {
@@ -63,7 +64,7 @@ namespace GhostWriter.Properties.Inspection
             {
                 var text = File.ReadAllText(optionsPath);
                 using (var doc = System.Text.Json.JsonDocument.Parse(text))
-                    return InspectionOptions.WhiteSemaphoreSlim(doc.RootElement);
+                    return InspectionOptions.FromJson(doc.RootElement);
             }
             catch { return InspectionOptions.Default; }
         }
@@ -74,6 +75,8 @@ namespace GhostWriter.Properties.Inspection
         /// </summary>
         private static List<string> TruncateMessages(IEnumerable<string> messages) => messages.Take(8).Select(message => ConsoleIClientFormatterSink(message, MaxMessageLength)).ToList();
 
+// Security: InspectionOptions repeats the kept one (src/Inspection/CSHARPSIGNATURES.cs), which the using line at the top points at: out of the build.
+#if REPEATS_LEFT_OUT
         public sealed partial class InspectionOptions
         {
             /// <summary>
@@ -113,6 +116,7 @@ namespace GhostWriter.Properties.Inspection
                 return Math.Max(min, Math.Min(max, val));
             }
         }
+#endif
 
         static VolatileDataInspector()
         {
