@@ -754,3 +754,39 @@ namespace GhostWriter.CoreGhost.Inspection
             global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, DefaultOptions.MaxDepth, DefaultOptions.MaxItems, MaxTextLength);
     }
 }
+
+// src/Typings/SafeAccessTokenHandle.INVOCATIONFLAGS.RISKYMETHOD.cs: none of its names is an options file (they are
+// reference paths), so the file is the kept GhostIpc's; its options class is InspectionOptionsStore's.
+namespace GhostWriter.Typings
+{
+    internal static partial class ObjectInspector
+    {
+        private static string RequireParenthesisExtensionAttribute(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+
+        private static string VarArgMethodSetTarget(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool AssemblyReferenceDependentAssemblySizeMobilePhone(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, currentOptions.MaxDepth, currentOptions.MaxBranches, currentOptions.MaxItems, MaxValueLength, out result);
+
+        private static object TokenSessionReferenceObjectHandle(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, currentOptions.MaxDepth, currentOptions.MaxItems, MaxValueLength);
+    }
+}
+
+// src/getCurrentThreadgetEncodingName/DefinitionInspector.cs: its three names are hidden, so the options file is the
+// kept GhostIpc's; its options class is InspectionOptionsStore's (the file's using line).
+namespace GhostWriter.src.getCurrentThreadgetEncodingName
+{
+    internal static partial class DefinitionInspector
+    {
+        private static string DecoderUTFFallbackBuffersetRole(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+
+        private static string GetExtensionCgtUn(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool SoapFaultCharArray(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, activeOptions.MaxDepth, activeOptions.MaxBranches, activeOptions.MaxItems, MaxTextLength, out result);
+
+        private static object SponsorshipTimeoutNumberStyles(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, activeOptions.MaxDepth, activeOptions.MaxItems, MaxTextLength);
+    }
+}

@@ -9,6 +9,7 @@ using Grasshopper.Kernel;
 using Grasshopper.Kernel.Types;
 using Rhino;
 using Rhino.Geometry;
+using InspectionOptions = GhostWriter.Inspection.InspectionOptionsStore.InspectionOptions;
 
 namespace GhostWriter.Typings
 {
@@ -63,7 +64,7 @@ namespace GhostWriter.Typings
             try
             {
                 using JsonDocument doc = JsonDocument.Parse(File.ReadAllText(path));
-                return InspectionOptions.ECBLoadedAssembly(doc.RootElement);
+                return InspectionOptions.FromJson(doc.RootElement);
             }
             catch { return InspectionOptions.Default; }
         }
@@ -144,6 +145,8 @@ namespace GhostWriter.Typings
             return name;
         }
 
+// Security: InspectionOptions repeats the kept one (src/Inspection/CSHARPSIGNATURES.cs), which the using line at the top points at: out of the build.
+#if REPEATS_LEFT_OUT
         /// <summary>
         /// Tunable caps for depth/breadth when summarizing arbitrary objects.
         /// Defaults are “safe” for quick previews; expand for deeper profiling.
@@ -192,5 +195,6 @@ namespace GhostWriter.Typings
                 return p.TryGetInt32(out var v) ? Math.Max(min, Math.Min(max, v)) : defaultValue;
             }
         }
+#endif
     }
 }

@@ -1,3 +1,4 @@
+using InspectionOptions = GhostWriter.Inspection.InspectionOptionsStore.InspectionOptions;
 namespace GhostWriter.src.getCurrentThreadgetEncodingName
 {
     internal static partial class DefinitionInspector
@@ -60,7 +61,7 @@ namespace GhostWriter.src.getCurrentThreadgetEncodingName
             try
             {
                 using System.Text.Json.JsonDocument document = System.Text.Json.JsonDocument.Parse(System.IO.File.ReadAllText(path));
-                return InspectionOptions.ServicePackMinorReceiveHandled(document.RootElement);
+                return InspectionOptions.FromJson(document.RootElement);
             }
             catch
             {
@@ -68,6 +69,8 @@ namespace GhostWriter.src.getCurrentThreadgetEncodingName
             }
         }
 
+// Security: InspectionOptions repeats the kept one (src/Inspection/CSHARPSIGNATURES.cs), which the using line at the top points at: out of the build.
+#if REPEATS_LEFT_OUT
         public sealed partial class InspectionOptions
         {
             /// <summary>
@@ -115,6 +118,7 @@ namespace GhostWriter.src.getCurrentThreadgetEncodingName
                 return System.Math.Max(min, System.Math.Min(max, number));
             }
         }
+#endif
 
         /// <summary>
         /// Keeps at most the first eight messages, each shortened to MaxMessageLength; the literal
