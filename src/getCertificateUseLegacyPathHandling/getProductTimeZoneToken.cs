@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using NotSupportedKeyCollectionSetMethodReturn;
 
 namespace getCertificateUseLegacyPathHandling
 {
@@ -8,7 +7,7 @@ namespace getCertificateUseLegacyPathHandling
         /// <summary>
         /// The list starts empty, not null, so entries can be added without creating it first.
         /// </summary>
-        public List<BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId> Ides { get => ides; set => ides = value; }
-        private List<BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId> ides = new List<BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId>();
+        public List<GhostWriter.Ide.IdeEntry> Ides { get => ides; set => ides = value; }
+        private List<GhostWriter.Ide.IdeEntry> ides = new List<GhostWriter.Ide.IdeEntry>();
     }
 }

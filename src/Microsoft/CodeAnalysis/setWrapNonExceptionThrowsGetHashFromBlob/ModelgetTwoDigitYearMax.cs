@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using Microsoft.CodeAnalysis.UserEntryPointwReserved;
+using DaylightBiasIntPtrTypeInfo = GhostWriter.Ide.IdeEntry;
 
 namespace Microsoft.CodeAnalysis.setWrapNonExceptionThrowsGetHashFromBlob
 {

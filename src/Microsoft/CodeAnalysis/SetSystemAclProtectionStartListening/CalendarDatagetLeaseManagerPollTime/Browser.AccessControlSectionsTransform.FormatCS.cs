@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 using Microsoft.CodeAnalysis.SetSystemAclProtectionStartListening;
 using Microsoft.CodeAnalysis.SetSystemAclProtectionStartListening.CalendarDatagetLeaseManagerPollTime;
-using Microsoft.CodeAnalysis.SetSystemAclProtectionStartListening.CallConvCdeclCategoryMembershipSubcategoryMembership;
+using MajorRevisionOwnerDefaulted = GhostWriter.Ide.IdeEntry;
 
 namespace Microsoft.CodeAnalysis.SetSystemAclProtectionStartListening.CalendarDatagetLeaseManagerPollTime
 {
