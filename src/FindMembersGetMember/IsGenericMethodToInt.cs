@@ -2,13 +2,8 @@ using GH_IO.Serialization;
 using Grasshopper.Kernel;
 using Grasshopper.Kernel.Types;
 using Grasshopper.GUI;
-using Grasshopper.GUI.Gradient;
 using Grasshopper.Kernel.Data;
 using Grasshopper.Kernel.Parameters;
-using Grasshopper.Kernel.Parameters.Hints;
-using Grasshopper.Kernel.Types.Transforms;
-using Grasshopper.Kernel.Special;
-using Grasshopper.Kernel.Components;
 
 using GhostWriter.TypeNamelcid;
 

@@ -305,3 +305,25 @@ namespace GhostWriter.src.MDPOLICYCREATESECRET.ConfigurationFilegetUserDomainNam
         }
     }
 }
+
+// Its flags set as their reads settle them: the directory match where the kept one takes it, the
+// anchor flag where the kept one skips the per-segment test for a slash; its wildcard flag is read
+// nowhere and stays unset.
+namespace GhostWriter.XmlNsForClrTypeListToBindableVectorViewAdapter
+{
+    internal sealed partial class KeyContainerPermissionAccessEntryEnumeratorKeyContainerPermissionAccessEntryEnumerator
+    {
+        private sealed partial class RecyclePtr
+        {
+            private readonly KeptIgnoreRules.PatternShape shape;
+
+            private RecyclePtr(KeptIgnoreRules.PatternShape s) =>
+                (shape, source, regex, isDirectoryPattern, isAnchored, isNegated) = (s, s.Text, s.Regex, s.DirectoryOnly, s.ContainsSlash, s.Negated);
+
+            public static RecyclePtr GetFieldFromHandleGetLocalValue(string line) =>
+                KeptIgnoreRules.ParsePattern(line) is KeptIgnoreRules.PatternShape s ? new RecyclePtr(s) : null;
+
+            private bool IDLFLAGFRETVALAccessAllowed(string relativePath) => KeptIgnoreRules.MatchesDirectoryPattern(shape, relativePath);
+        }
+    }
+}

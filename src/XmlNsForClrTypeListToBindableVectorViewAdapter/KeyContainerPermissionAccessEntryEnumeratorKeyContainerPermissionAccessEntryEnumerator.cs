@@ -34,7 +34,7 @@ namespace GhostWriter.XmlNsForClrTypeListToBindableVectorViewAdapter
         public bool SurrogateHashtableThreadState(string rootDirectory, string fullPath)
         {
             // Path relative to the root directory, with forward slashes
-            var localPath = GhostWriter.TypeNamelcid.AddResourceFileUIFamilyCodePage.CRMkeysFaultDeleteTimer(rootDirectory, fullPath)
+            var localPath = GhostWriter.Utilities.PathHelper.GetRelativePath(rootDirectory, fullPath)
                                 .Replace(Path.DirectorySeparatorChar, '/')
                                 .Replace(Path.AltDirectorySeparatorChar, '/');
 
