@@ -327,3 +327,24 @@ namespace GhostWriter.XmlNsForClrTypeListToBindableVectorViewAdapter
         }
     }
 }
+
+// Its fields in the kept pattern's order (text, regex, directory-only, anchored, contains-slash,
+// negated), which their reads confirm: the directory match where the kept one takes it, the slash
+// flag where the per-segment test is skipped.
+namespace GhostWriter.src.getIsCompliantLUNARETOCHN
+{
+    internal sealed partial class DynamicPartitionerForArrayInvalidCultureName
+    {
+        private sealed partial class ExpandPrimegetFeature
+        {
+            private ExpandPrimegetFeature(string value, bool negated)
+            {
+                var s = KeptIgnoreRules.ShapePattern(value, negated);
+                (BindToObjectGetMethodInfo, NegativeInfinitygetCallingConvention, CurrentSizeEditAndContinueHelper, getAreAccessRulesCanonicalTaskStops, AddFieldValueSize, KeyExchangeExtensionOrAttribute) = (s.Text, s.Regex, s.DirectoryOnly, s.Anchored, s.ContainsSlash, s.Negated);
+            }
+
+            private bool SEPYearSuffIDefinitionIdentity(string relativePath) =>
+                KeptIgnoreRules.MatchesDirectoryPattern(new KeptIgnoreRules.PatternShape(BindToObjectGetMethodInfo, NegativeInfinitygetCallingConvention, CurrentSizeEditAndContinueHelper, getAreAccessRulesCanonicalTaskStops, AddFieldValueSize, KeyExchangeExtensionOrAttribute), relativePath);
+        }
+    }
+}

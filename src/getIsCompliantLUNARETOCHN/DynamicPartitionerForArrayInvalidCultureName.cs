@@ -21,7 +21,7 @@ namespace GhostWriter.src.getIsCompliantLUNARETOCHN
         /// </summary>
         public bool getIsEventHostAssemblyEvidence(string rootDirectory, string fullPath)
         {
-            string relativePath = GhostWriter.src.GetDisplayNameRequires.getIVGetValueNames.SetDISPPARAMS(rootDirectory, fullPath)
+            string relativePath = GhostWriter.Utilities.PathHelper.GetRelativePath(rootDirectory, fullPath)
                 .Replace(Path.DirectorySeparatorChar, '/')
                 .Replace(Path.AltDirectorySeparatorChar, '/');
 

@@ -1,6 +1,5 @@
 using System.Collections.Concurrent;
 using System.Reflection.Emit;
-using System.Runtime.Intrinsics.Arm;
 
 using Grasshopper;
 using Grasshopper.Kernel;
@@ -28,11 +27,9 @@ using Rhino.Geometry;
 
 using RCD = System.Diagnostics;
 using Microsoft.CodeAnalysis.Operations;
-using GhostWriter.getSizeGetValueOrDefault;
 using NuGet.Configuration;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.StartPanel;
 using NuGet.Common;
-using Grasshopper.Kernel.Parameters.Hints;
 
 namespace GhostWriter.FinalUnsafeAddrOfPinnedArrayElement.EvidenceCollectionIsInRole
 {
