@@ -14,6 +14,8 @@ namespace GhostWriter
 
 	public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableParameterComponent
 	{
+		// Security: a repeat of FileContentInfo (kept: src/CodeIDEBaseComponent.33.cs).
+#if REPEATS_LEFT_OUT
 		protected class FileContentInfo
 		{
 			public bool IsEmbedded { get; set; }
@@ -23,6 +25,7 @@ namespace GhostWriter
 			public byte[] Data { get; set; }
 			public DateTime LastWriteTime { get; set; }
 		}
+#endif
 
 		// -------- Nested Classes ----------
 		private sealed partial class ToggleUndoAction : GH_ObjectUndoAction
@@ -46,6 +49,8 @@ namespace GhostWriter
 			}
 		}
 
+		// Security: a repeat of GHVScodeCSComponentAttribute (kept: src/CodeIDEBaseComponent.33.cs).
+#if REPEATS_LEFT_OUT
 		public class GHVScodeCSComponentAttribute : GH_ComponentAttributes
 		{
 			public GHVScodeCSComponentAttribute(CodeIDEBaseComponent owner) : base(owner)
@@ -62,5 +67,6 @@ namespace GhostWriter
 				return GH_ObjectResponse.Handled;
 			}
 		}
+#endif
 	}
 }

@@ -1,6 +1,7 @@
 using System.Text.Json;
 using System.Drawing;
 using Grasshopper.Kernel;
+using Grasshopper.Kernel.Attributes;
 using RH = Rhino; // Alias for RhinoCommon
 
 
@@ -22,6 +23,9 @@ GhostWriter Typing IDE (GW-IDE) is a Grasshopper component that serves as a scri
 ";
         string psString = "\x8509";
 
+        // Security: a repeat of CreateAttributes (kept: src/CodeIDEBaseComponent.33.cs); its
+        // attribute type is declared by no file.
+#if REPEATS_LEFT_OUT
         /// <summary>
         /// The attributes are replaced only when they are not already
         /// CodeIDEBaseComponentAttributes, so repeated calls keep the existing instance.
@@ -32,6 +36,7 @@ GhostWriter Typing IDE (GW-IDE) is a Grasshopper component that serves as a scri
             if (!(m_attributes is CodeIDEBaseComponentAttributes))
                 m_attributes = new CodeIDEBaseComponentAttributes(this);
         }
+#endif
 
         /// <summary>
         /// Extends the default GH component attributes with buttons and tooltips.

@@ -33,7 +33,7 @@ namespace GhostWriter
             /// </summary>
             private static bool FreeBufferStillTooYoungEntryPointEntryFieldId(ref int a, ref int b, ref int c, CodeIDEBaseComponent d)
             {
-                bool result = d.getEvidenceDeleteOnClose;
+                bool result = d.FUNCFLAGFDEFAULTCOLLELEMgetMonitoringTotalAllocatedMemorySize;
                 b = 0;
                 return result;
             }
@@ -52,7 +52,7 @@ namespace GhostWriter
             /// Input and output tests are exact opposites, so each parameter passes exactly one of
             /// them.
             /// </summary>
-            private static bool IsLcidGetCustomAttributesData(ref int a, ref int b, ref int c, FaultCodeMachineName.viewgetDetail d)
+            private static bool IsLcidGetCustomAttributesData(ref int a, ref int b, ref int c, ParamInfo d)
             {
                 bool result = !d.IsOutput;
                 b = 0;
@@ -69,7 +69,7 @@ namespace GhostWriter
                 return result;
             }
 
-            private static bool UnsafeOnCompletedgetFullTypeName(ref int a, ref int b, ref int c, FaultCodeMachineName.viewgetDetail d)
+            private static bool UnsafeOnCompletedgetFullTypeName(ref int a, ref int b, ref int c, ParamInfo d)
             {
                 bool result = d.IsOutput;
                 b = 0;

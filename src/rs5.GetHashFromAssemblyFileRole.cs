@@ -12,7 +12,7 @@ namespace GhostWriter
                 // This work runs on the UI thread through the document editor, and does nothing if
                 // there is no editor.
                 var doc = Instances.DocumentEditor;
-                doc?.Invoke(new Action(d.NewKeysetCallType.MuiResourceMapResourceTypeIdIntPackingSize));
+                doc?.Invoke(new Action(d.NewKeysetCallType.ReloadRenamedScript));
                 b = 0;
             }
 

@@ -16,14 +16,14 @@ namespace GhostWriter
                 // pause can catch a half-written file.
                 Thread.Sleep(250);
                 // Equal values lead to state 2 and unequal ones to state 3.
-                int value = ((d.ClaimsPrincipalSelectorDTSubStringType == d.getDisallowPublisherPolicySetLastWriteTime.LdargaDefineLocalVariable) ? 0 : 1) * 1 + 2;
+                int value = ((d.ClaimsPrincipalSelectorDTSubStringType == d.getDisallowPublisherPolicySetLastWriteTime.fileChangeVersion) ? 0 : 1) * 1 + 2;
                 a = value;
             }
 
             private static void StringToIntToXml(ref int a, ref int b, ref int c, GetVariablesIsolationInterop d)
             {
                 // A true result leads to state 4 and false to state 3.
-                int value = (d.getDisallowPublisherPolicySetLastWriteTime.setNegativeInfinitySymbolgetApproximateSize() ? 1 : 0) * 1 + 3;
+                int value = (d.getDisallowPublisherPolicySetLastWriteTime.WaitForScriptFilesReady() ? 1 : 0) * 1 + 3;
                 a = value;
             }
 
@@ -37,7 +37,7 @@ namespace GhostWriter
                 // The refresh is marshalled onto the editor's UI thread; when no editor is open it
                 // is skipped.
                 var doc = Instances.DocumentEditor;
-                doc?.Invoke(new Action(d.getDisallowPublisherPolicySetLastWriteTime.HasVarArgsContractRuntimeIgnoredAttribute));
+                doc?.Invoke(new Action(d.getDisallowPublisherPolicySetLastWriteTime.ReloadChangedScript));
                 b = 0;
             }
         }

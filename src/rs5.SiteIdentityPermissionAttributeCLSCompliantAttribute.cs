@@ -12,8 +12,8 @@ namespace GhostWriter
             /// </summary>
             private static void CreateServerChannelSinkChainRemoveEventHandler(ref int a, ref int b, ref int c, SiteIdentityPermissionAttributeCLSCompliantAttribute d)
             {
-                d.ReadTimeoutResumed.PEFileKindsGetDateTime = d.FORMATFLAGSgetLicenseFile.Id;
-                d.ReadTimeoutResumed.IMPLTYPEFLAGFSOURCEGetFuncIndexOfMemId = d.ReadTimeoutResumed.getLocalVariablesFileStream(d.ReadTimeoutResumed.PEFileKindsGetDateTime, d.ReadTimeoutResumed.GetScriptFilePath());
+                d.ReadTimeoutResumed.SelectedIdeId = d.FORMATFLAGSgetLicenseFile.Id;
+                d.ReadTimeoutResumed.ideProcess = d.ReadTimeoutResumed.LaunchIde(d.ReadTimeoutResumed.SelectedIdeId, d.ReadTimeoutResumed.GetScriptFilePath());
                 b = 0;
             }
         }

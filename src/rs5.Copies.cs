@@ -1,0 +1,142 @@
+using System;
+using System.Collections.Generic;
+using Grasshopper.Kernel;
+
+namespace GhostWriter
+{
+    // Security: the parts of the step types in src/rs5.*.cs and src/rs3.userPath.cs (nested types of
+    // fragment copies of CodeIDEBaseComponent that are not built) that no file holds: the fields
+    // their steps read and write, the initializers their static constructors call, and the members
+    // their steps make delegates of. Nothing runs them; the kept closures in
+    // src/CodeIDEBaseComponent.Steps.cs do the same jobs. As in CodeIDEBaseComponent.Copies.cs, a
+    // method starts at the one number of its range that no step names.
+    public abstract partial class CodeIDEBaseComponent
+    {
+        // src/rs5.AnnotationgetChannelInfo.cs: the copy's lambda cache (the kept LambdaCache).
+        private sealed partial class AnnotationgetChannelInfo
+        {
+            public static AnnotationgetChannelInfo DeclaredNestedTypesAttachedToParent;
+        }
+
+        // src/rs5.FixedgetHasVarArgs.cs: finds a parameter's index in the list.
+        private sealed partial class FixedgetHasVarArgs
+        {
+            public List<IGH_Param> getReferenceCountValueGetResourceString;
+
+            // Its one step is called directly: no table.
+            private static void getAttributeTypegetInstance()
+            {
+            }
+        }
+
+        // src/rs5.TUserClaims.cs: the FindIndex predicate of FixedgetHasVarArgs.
+        private sealed partial class TUserClaims
+        {
+            public IGH_Param CreatedgetTag;
+
+            private static void TitleERROR()
+            {
+            }
+
+            /// <summary>The FindIndex predicate: the same parameter object.</summary>
+            public bool setEffectiveKeySizeINVOCATIONFLAGSNEEDSECURITY(IGH_Param candidate)
+            {
+                int next = 0, exitKind = -1, exitTarget = 0;
+                return ReadObjectInfoRelaxedSignature(ref next, ref exitKind, ref exitTarget, candidate, this);
+            }
+        }
+
+        // src/rs5.GetHashFromAssemblyFileRole.cs: the kept FileRenameClosure; its steps 1 and 2
+        // are in no file, so it has no static constructor here.
+        private sealed partial class GetHashFromAssemblyFileRole
+        {
+            public CodeIDEBaseComponent NewKeysetCallType;
+        }
+
+        // src/rs5.GetVariablesIsolationInterop.cs: the kept FileChangeClosure.
+        private sealed partial class GetVariablesIsolationInterop
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent getDisallowPublisherPolicySetLastWriteTime;
+
+            public int ClaimsPrincipalSelectorDTSubStringType;
+
+            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
+            private static void ListToBindableVectorAdaptergetTypeInfo() => stepTable = StepTable(typeof(GetVariablesIsolationInterop), 5,
+                (1, nameof(GetRuntimeFieldgetExportable)), (2, nameof(StringToIntToXml)), (3, nameof(ThreadingModelFullName)), (4, nameof(EventListenerICMS)));
+        }
+
+        // src/rs5.HMACSHAAddAlgorithm.cs: matches a parameter of the exact type and name.
+        private sealed partial class HMACSHAAddAlgorithm
+        {
+            private static nint[] stepTable;
+
+            public Type GetAnonymousShouldExitCurrentIteration;
+
+            public ParamInfo GetComSlotForMethodInfoProcessorFallbackListValid;
+
+            // 1 compares the types, 2 the names (a match), 3 returns false.
+            private static void AssemblyTargetedPatchBandAttributeMetadataSectionResourceTypeResourcesDependency() => stepTable = StepTable(typeof(HMACSHAAddAlgorithm), 4,
+                (1, nameof(LifetimeServicesArgumentImplementIComparable)), (2, nameof(MethodReturnsetSelfAffectingThreading)), (3, nameof(GetMaxCharCountNothing)));
+        }
+
+        // src/rs5.SiteIdentityPermissionAttributeCLSCompliantAttribute.cs: an editor item's click
+        // (the kept IdeMenuItemClosure).
+        private sealed partial class SiteIdentityPermissionAttributeCLSCompliantAttribute
+        {
+            public CodeIDEBaseComponent ReadTimeoutResumed;
+
+            public GhostWriter.Ide.IdeEntry FORMATFLAGSgetLicenseFile;
+
+            // Its one step is called directly: no table.
+            private static void TryUpdatesetTargetTypeName()
+            {
+            }
+        }
+
+        // src/rs3.userPath.cs: an undo action of a copy (the kept ScriptUndoAction).
+        private sealed partial class userPathgetIsDiscretionaryAclCanonical
+        {
+            public userPathgetIsDiscretionaryAclCanonical(Guid objectId)
+                : base(objectId)
+            {
+            }
+
+            // Its steps are called directly: no table.
+            private static void GetCelestialStemsign()
+            {
+            }
+
+            // Both steps return true, as both flags of the kept undo actions do, so which step
+            // serves which flag does not change a result.
+            public override bool ExpiresSolution
+            {
+                get
+                {
+                    int next = 0, exitKind = -1, exitTarget = 0;
+                    return LookForMyCallergetPadding(ref next, ref exitKind, ref exitTarget);
+                }
+            }
+
+            public override bool ExpiresDisplay
+            {
+                get
+                {
+                    int next = 0, exitKind = -1, exitTarget = 0;
+                    return IsHomogenousIHashCodeProvider(ref next, ref exitKind, ref exitTarget);
+                }
+            }
+
+            // The undo's own steps are in no file.
+            protected override void Object_Undo(GH_Document doc, IGH_DocumentObject obj) =>
+                throw new InvalidOperationException("The undo step of this copy is held by no file.");
+
+            protected override void Object_Redo(GH_Document doc, IGH_DocumentObject obj)
+            {
+                int next = 0, exitKind = -1, exitTarget = 0;
+                StrongNameIdentityPermissionCurrentIntoBuffer(ref next, ref exitKind, ref exitTarget, this, doc, obj);
+            }
+        }
+    }
+}
