@@ -4,6 +4,9 @@ using Grasshopper.Kernel;
 
 public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableParameterComponent
 {
+  // Security: ScriptFileIterator is a name the build already has (kept for this component:
+  // ScriptFileEnumerable in src/CodeIDEBaseComponent.Steps.cs), so it is not built.
+#if REPEATS_LEFT_OUT
   private sealed partial class ScriptFileIterator : System.Collections.Generic.IEnumerable<string>, System.Collections.IEnumerable, System.Collections.Generic.IEnumerator<string>, System.Collections.IEnumerator, System.IDisposable
   {
     private static System.Collections.Generic.IEnumerator<string> CreateFreshEnumerator(ref int next, ref int leave, ref int after, ref ScriptFileIterator result, ScriptFileIterator source)
@@ -184,6 +187,7 @@ public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableP
     static ScriptFileIterator() => InitializeIteratorStatics();
   }
 
+#endif
   private sealed partial class ScriptPathDialog
   {
     private static void SplitChosenSavePath(ref int next, ref int leave, ref int after, System.Exception error, ref System.Windows.Forms.SaveFileDialog saveDialog, ref object sender, ref string text, ref string currentPath, ref string directory, ref string fileName, ref string chosenDirectory, ref string chosenName, ref string chosenExtension, ref string combinedPath, ref System.Exception failure, ScriptPathDialog closure)

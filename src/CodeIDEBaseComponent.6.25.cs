@@ -102,6 +102,9 @@ namespace GhostWriter
       }
     }
 
+    // Security: ScriptFileEnumerator is a name the build already has (kept for this component:
+    // ScriptFileEnumerable in src/CodeIDEBaseComponent.Steps.cs), so it is not built.
+#if REPEATS_LEFT_OUT
     private sealed partial class ScriptFileEnumerator : IEnumerable<string>, IEnumerable, IEnumerator<string>, IEnumerator, IDisposable
     {
       /// <summary>
@@ -235,5 +238,6 @@ namespace GhostWriter
         InitializeStatics();
       }
     }
+#endif
   }
 }

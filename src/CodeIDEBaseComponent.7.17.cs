@@ -85,6 +85,9 @@ namespace GhostWriter
                 }
             }
 
+            // Security: needs GetScriptExtension (a language's script extension), which no file
+            // declares and no file settles, so it is not built.
+#if LANGUAGE_EXTENSION
             public void BrowseSave(object sender, EventArgs e)
             {
                 using (var dialog = new WinForms.SaveFileDialog())
@@ -142,6 +145,7 @@ namespace GhostWriter
                         : Color.FromArgb(255, 0, 0, 255);
                 }
             }
+#endif
         }
     }
 }

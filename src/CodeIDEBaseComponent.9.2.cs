@@ -159,7 +159,7 @@ namespace GhostWriter
                             // by Filter, so the saved path always has one when the filter supplies
                             // it.
                             if (string.IsNullOrWhiteSpace(extension))
-                                extension = GetExtensionFromFilter(Filter);
+                                extension = GetDefaultExtension(Filter);
 
                             // Combine inserts a separator only when directory lacks one, so
                             // "C:\scripts" and "run" with ".py" give "C:\scripts\run.py";
