@@ -294,7 +294,7 @@ namespace GhostWriter
             {
                 // Overwrites the empty extension taken from the dialog. The combined path below
                 // therefore always carries a filter-derived extension on this branch.
-                string ext = CodeIDEBaseComponent.GetExtensionFromFilter(scope.filter);
+                string ext = CodeIDEBaseComponent.GetDefaultExtension(scope.filter);
                 extension = ext;
                 string combined = Path.Combine(directory, baseName + extension);
                 fullPath = combined;
@@ -553,7 +553,7 @@ namespace GhostWriter
             {
                 // The non-generic enumerator goes through the same creation path, so it obeys the
                 // same reuse and thread rules.
-                IEnumerator<string> enumerator = iterator.CreateEnumerator();
+                IEnumerator<string> enumerator = iterator.GetEnumerator();
                 exit = 0;
                 return enumerator;
             }

@@ -1,0 +1,127 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using GhostWriter.Packages;
+
+namespace GhostWriter
+{
+    // Security: the parts of the nested types in src/CodeIDEBaseComponent.7.9.cs (the kept
+    // PathDialogClosure and ScriptFileEnumerable, in an older copy) that no file holds: the fields
+    // their steps read and write, the initializers their static constructors call, and the members
+    // that run the iterator's steps. Nothing creates them.
+    public abstract partial class CodeIDEBaseComponent
+    {
+        private sealed partial class ScriptPathDialogScope
+        {
+            public CodeIDEBaseComponent owner;
+
+            public Eto.Forms.Dialog<bool> pathDialog;
+
+            public Eto.Forms.TextBox pathBox;
+
+            public string filter;
+
+            public string title;
+
+            public string selectedPath;
+
+            // No table, as for the kept PathDialogClosure: nothing runs its steps.
+            private static void InitializeScope()
+            {
+            }
+        }
+
+        private sealed partial class ScriptPathIterator
+        {
+            private static nint[] stepTable;
+
+            private int iteratorState;
+
+            private string current;
+
+            public CodeIDEBaseComponent owner;
+
+            private int initialThreadId;
+
+            public ScriptPathIterator(int state)
+            {
+                iteratorState = state;
+                initialThreadId = Environment.CurrentManagedThreadId;
+            }
+
+            // MoveNext is 2 to 8, GetEnumerator 12 to 16 (each starts at the one number of its
+            // range that no step names); the one-step members stand outside.
+            private static void InitializeIterator() => stepTable = StepTable(typeof(ScriptPathIterator), 17,
+                (2, nameof(MoveNextReadState)), (3, nameof(MoveNextCheckResumed)), (4, nameof(MoveNextFinished)),
+                (5, nameof(MoveNextCheckFolder)), (6, nameof(MoveNextNoFolder)), (7, nameof(MoveNextYieldPath)),
+                (8, nameof(MoveNextAfterYield)), (12, nameof(GetEnumeratorCheckState)), (13, nameof(GetEnumeratorCheckThread)),
+                (14, nameof(GetEnumeratorReuse)), (15, nameof(GetEnumeratorCreate)), (16, nameof(GetEnumeratorReturn)));
+
+            public unsafe bool MoveNext()
+            {
+                int next = 2, exitKind, resumeAt = 0, savedState = 0;
+                CodeIDEBaseComponent component = null;
+                bool result;
+                do
+                {
+                    exitKind = -1;
+                    result = ((delegate*<ref int, ref int, ref int, ref int, ref CodeIDEBaseComponent, ScriptPathIterator, bool>)StepFlow.At(stepTable, next))(
+                        ref next, ref exitKind, ref resumeAt, ref savedState, ref component, this);
+                }
+                while (exitKind != 0);
+                return result;
+            }
+
+            public unsafe IEnumerator<string> GetEnumerator()
+            {
+                int next = 12, exitKind, resumeAt = 0;
+                ScriptPathIterator created = null;
+                IEnumerator<string> result;
+                do
+                {
+                    exitKind = -1;
+                    result = ((delegate*<ref int, ref int, ref int, ref ScriptPathIterator, ScriptPathIterator, IEnumerator<string>>)StepFlow.At(stepTable, next))(
+                        ref next, ref exitKind, ref resumeAt, ref created, this);
+                }
+                while (exitKind != 0);
+                return result;
+            }
+
+            IEnumerator IEnumerable.GetEnumerator()
+            {
+                int next = 0, exitKind = -1, resumeAt = 0;
+                return GetNonGenericEnumerator(ref next, ref exitKind, ref resumeAt, this);
+            }
+
+            public string Current
+            {
+                get
+                {
+                    int next = 0, exitKind = -1, resumeAt = 0;
+                    return GetCurrent(ref next, ref exitKind, ref resumeAt, this);
+                }
+            }
+
+            object IEnumerator.Current
+            {
+                get
+                {
+                    int next = 0, exitKind = -1, resumeAt = 0;
+                    return GetCurrentObject(ref next, ref exitKind, ref resumeAt, this);
+                }
+            }
+
+            public void Reset()
+            {
+                int next = 0, exitKind = -1, resumeAt = 0;
+                ResetIterator(ref next, ref exitKind, ref resumeAt);
+            }
+
+            public void Dispose()
+            {
+                int next = 0, exitKind = -1, resumeAt = 0;
+                DisposeIterator(ref next, ref exitKind, ref resumeAt, this);
+            }
+        }
+    }
+}
