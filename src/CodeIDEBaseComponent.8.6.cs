@@ -256,7 +256,7 @@ namespace GhostWriter
             /// </summary>
             private static void ApplySavedFile(ref int next, ref int exit, ref int resume, Exception error, ref SaveFileDialog dialog, ref object boxedResult, ref string defaultExtension, ref string currentPath, ref string initialDirectory, ref string fileName, ref string directory, ref string baseName, ref string extension, ref string fullPath, ref Exception caughtError, CodeIDEBaseComponent.ScriptFileDialogState state)
             {
-                string text = GetExtensionFromFilter(state.Filter);
+                string text = GetDefaultExtension(state.Filter);
                 extension = text;
                 string text2 = Path.Combine(directory, baseName + extension);
                 fullPath = text2;
@@ -467,7 +467,7 @@ namespace GhostWriter
             /// </summary>
             private static IEnumerator GetNonGenericEnumerator(ref int next, ref int exit, ref int resume, CodeIDEBaseComponent.ScriptFilePathEnumerator iterator)
             {
-                IEnumerator<string> result = iterator.GetTypedEnumerator();
+                IEnumerator<string> result = iterator.GetEnumerator();
                 exit = 0;
                 return result;
             }

@@ -1,0 +1,129 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using GhostWriter.Packages;
+
+namespace GhostWriter
+{
+    // Security: the parts of the nested types in src/CodeIDEBaseComponent.8.6.cs (the kept
+    // PathDialogClosure and ScriptFileEnumerable, in an older copy) that no file holds: the fields
+    // their steps read and write, the initializers their static constructors call, and the members
+    // that run the enumerator's steps. Nothing creates them.
+    public abstract partial class CodeIDEBaseComponent
+    {
+        private sealed partial class ScriptFileDialogState
+        {
+            public CodeIDEBaseComponent Component;
+
+            public Eto.Forms.Dialog<bool> Dialog;
+
+            public Eto.Forms.TextBox PathTextBox;
+
+            public string Filter;
+
+            public string Title;
+
+            // The chosen path (the kept PathDialogClosure's result); the cancel step clears it.
+            public string Callback;
+
+            // No table, as for the kept PathDialogClosure: nothing runs its steps.
+            private static void InitializeDialogStateStatics()
+            {
+            }
+        }
+
+        private sealed partial class ScriptFilePathEnumerator
+        {
+            private static nint[] stepTable;
+
+            public int State;
+
+            public string CurrentPath;
+
+            public CodeIDEBaseComponent Owner;
+
+            public int InitialThreadId;
+
+            public ScriptFilePathEnumerator(int state)
+            {
+                State = state;
+                InitialThreadId = Environment.CurrentManagedThreadId;
+            }
+
+            // MoveNext is 2 to 8, GetEnumerator 12 to 16 (each starts at the one number of its
+            // range that no step names); the one-step members stand outside. 4 and 6 both end the
+            // sequence with false; the numbers do not settle which is which, and it changes no result.
+            private static void InitializeEnumeratorStatics() => stepTable = StepTable(typeof(ScriptFilePathEnumerator), 17,
+                (2, nameof(ReadMoveNextState)), (3, nameof(CheckResumedState)), (4, nameof(MoveNextDone)),
+                (5, nameof(StartMoveNext)), (6, nameof(MoveNextNoResult)), (7, nameof(YieldScriptFilePath)),
+                (8, nameof(FinishMoveNext)), (12, nameof(CheckEnumeratorUnused)), (13, nameof(CheckGetEnumeratorThread)),
+                (14, nameof(ReuseEnumerator)), (15, nameof(CreateFreshEnumerator)), (16, nameof(ReturnEnumerator)));
+
+            public unsafe bool MoveNext()
+            {
+                int next = 2, exitKind, resumeAt = 0, savedState = 0;
+                CodeIDEBaseComponent component = null;
+                bool result;
+                do
+                {
+                    exitKind = -1;
+                    result = ((delegate*<ref int, ref int, ref int, ref int, ref CodeIDEBaseComponent, ScriptFilePathEnumerator, bool>)StepFlow.At(stepTable, next))(
+                        ref next, ref exitKind, ref resumeAt, ref savedState, ref component, this);
+                }
+                while (exitKind != 0);
+                return result;
+            }
+
+            public unsafe IEnumerator<string> GetEnumerator()
+            {
+                int next = 12, exitKind, resumeAt = 0;
+                ScriptFilePathEnumerator created = null;
+                IEnumerator<string> result;
+                do
+                {
+                    exitKind = -1;
+                    result = ((delegate*<ref int, ref int, ref int, ref ScriptFilePathEnumerator, ScriptFilePathEnumerator, IEnumerator<string>>)StepFlow.At(stepTable, next))(
+                        ref next, ref exitKind, ref resumeAt, ref created, this);
+                }
+                while (exitKind != 0);
+                return result;
+            }
+
+            IEnumerator IEnumerable.GetEnumerator()
+            {
+                int next = 0, exitKind = -1, resumeAt = 0;
+                return GetNonGenericEnumerator(ref next, ref exitKind, ref resumeAt, this);
+            }
+
+            public string Current
+            {
+                get
+                {
+                    int next = 0, exitKind = -1, resumeAt = 0;
+                    return GetCurrent(ref next, ref exitKind, ref resumeAt, this);
+                }
+            }
+
+            object IEnumerator.Current
+            {
+                get
+                {
+                    int next = 0, exitKind = -1, resumeAt = 0;
+                    return GetCurrentObject(ref next, ref exitKind, ref resumeAt, this);
+                }
+            }
+
+            public void Reset()
+            {
+                int next = 0, exitKind = -1, resumeAt = 0;
+                ResetUnsupported(ref next, ref exitKind, ref resumeAt);
+            }
+
+            public void Dispose()
+            {
+                int next = 0, exitKind = -1, resumeAt = 0;
+                DisposeIterator(ref next, ref exitKind, ref resumeAt, this);
+            }
+        }
+    }
+}
