@@ -10,13 +10,11 @@ using Grasshopper.GUI;
 using Grasshopper.GUI.Canvas;
 using Grasshopper.Kernel;
 using Grasshopper.Kernel.Attributes;
-using Grasshopper.Kernel.Special;
 using Rhino;
 using Rhino.Display;
 using Button = Eto.Forms.Button;
 using GhostWriter.src;
 using System.Threading.Tasks;
-using Grasshopper.Kernel.Undo.Actions;
 using System.Diagnostics;
 using System.Text.Json;
 
@@ -27,6 +25,10 @@ namespace GhostWriter
     /// </summary>
     public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableParameterComponent
     {
+        // Security: the steps of this copy's component methods name closure types and members that
+        // no file declares (the kept component methods are in src/CodeIDEBaseComponent.33.cs), so they
+        // are not built.
+#if COPY_COMPONENT_STEPS
         #region attributes
         
         private static void DeliverClientContextToServerContextSerializationInfoEnumerator(ref int a, ref int b, ref int c, Exception d, ref string e, ref List<CodeIDEBaseComponent.FileContentInfo>.Enumerator f, ref CodeIDEBaseComponent.FileContentInfo g, ref object i, ref string m, ref string p, ref string r, ref string s, ref string t, CodeIDEBaseComponent x)
@@ -496,7 +498,10 @@ namespace GhostWriter
             b = 0;
         }
         #endregion
+#endif
 
+        // Security: a repeat of FileContentInfo (kept: src/CodeIDEBaseComponent.33.cs).
+#if REPEATS_LEFT_OUT
         /// <summary>
         /// Represents the content and state information of a file stored in memory, including its path, last modification
         /// time, and file type.
@@ -600,6 +605,7 @@ namespace GhostWriter
             static FileContentInfo() => GetSrcItfTypeShadowCopyFiles();
             #endregion
         }
+#endif
         #region attributes
         private sealed partial class getTypeNameConverterIsControl : Grasshopper.Kernel.Undo.GH_ObjectUndoAction
         {
@@ -630,6 +636,8 @@ namespace GhostWriter
 
         }
 
+        // Security: a repeat of GHVScodeCSComponentAttribute (kept: src/CodeIDEBaseComponent.33.cs).
+#if REPEATS_LEFT_OUT
         public partial class GHVScodeCSComponentAttribute : GH_ComponentAttributes
         {
             #region attributes
@@ -650,6 +658,7 @@ namespace GhostWriter
                 return g;
             }
         }
+#endif
         #endregion
     }
 }

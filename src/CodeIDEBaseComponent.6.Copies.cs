@@ -1,0 +1,55 @@
+using System;
+using Grasshopper.Kernel;
+
+namespace GhostWriter
+{
+    // Security: the parts of the undo action in src/CodeIDEBaseComponent.6.cs (the kept
+    // ScriptUndoAction, in an older copy) that no file holds: the constructor its base needs, the
+    // initializer its static constructor calls and the members that start its steps. Nothing
+    // creates it.
+    public abstract partial class CodeIDEBaseComponent
+    {
+        private sealed partial class getTypeNameConverterIsControl
+        {
+            public getTypeNameConverterIsControl(Guid objectId)
+                : base(objectId)
+            {
+            }
+
+            // Its steps are called directly: no table.
+            private static void MathNewGuid()
+            {
+            }
+
+            // Both steps return true, as both flags of the kept undo actions do, so which step
+            // serves which flag does not change a result.
+            public override bool ExpiresSolution
+            {
+                get
+                {
+                    int next = 0, exitKind = -1, exitTarget = 0;
+                    return ReadDatasetProviderType(ref next, ref exitKind, ref exitTarget);
+                }
+            }
+
+            public override bool ExpiresDisplay
+            {
+                get
+                {
+                    int next = 0, exitKind = -1, exitTarget = 0;
+                    return NativeNameLeftToRightEmbedding(ref next, ref exitKind, ref exitTarget);
+                }
+            }
+
+            // The undo's own steps are in no file.
+            protected override void Object_Undo(GH_Document doc, IGH_DocumentObject obj) =>
+                throw new InvalidOperationException("The undo step of this copy is held by no file.");
+
+            protected override void Object_Redo(GH_Document doc, IGH_DocumentObject obj)
+            {
+                int next = 0, exitKind = -1, exitTarget = 0;
+                CreateAdjustmentRulegetCurrentThreadActivityId(ref next, ref exitKind, ref exitTarget, this, doc, obj);
+            }
+        }
+    }
+}
