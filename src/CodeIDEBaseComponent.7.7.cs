@@ -22,6 +22,11 @@ namespace GhostWriter
     /// </summary>
     public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableParameterComponent
     {
+        // Security: the steps of this copy's component methods, and its FileContentInfo, ScriptUndoAction
+        // and GHVScodeCSComponentAttribute, repeat kept ones (src/CodeIDEBaseComponent.33.cs,
+        // src/CodeIDEBaseComponent.Steps.cs) under names and types that no file declares, so they are
+        // not built.
+#if REPEATS_LEFT_OUT
         private static void EndScriptStep(ref int state, ref int next, ref int resume, CodeIDEBaseComponent component)
         {
             next = 0;
@@ -546,12 +551,14 @@ namespace GhostWriter
             }
         }
 
+#endif
+
         [Serializable]
         private sealed partial class ComponentLambdas
         {
             private static bool IsLinked(ref int state, ref int next, ref int resume, CodeIDEBaseComponent component)
             {
-                bool result = component.IsScriptLinked;
+                bool result = component.FUNCFLAGFDEFAULTCOLLELEMgetMonitoringTotalAllocatedMemorySize;
                 next = 0;
                 return result;
             }
@@ -572,7 +579,7 @@ namespace GhostWriter
                 return result;
             }
 
-            private static bool IsInput(ref int state, ref int next, ref int resume, ScriptParameter parameter)
+            private static bool IsInput(ref int state, ref int next, ref int resume, ParamInfo parameter)
             {
                 // Anything that is not an output counts as an input.
                 bool result = !parameter.IsOutput;
