@@ -10,13 +10,16 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
-using static GhostWriter.Properties.DirectoryInfoResultHandlerConcurrentBagTryPeekSteals;
 
 namespace GhostWriter
 {
     public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableParameterComponent
     {
 
+        // Security: this copy's component step (it names members that no file declares) and its
+        // FileContentInfo, ScriptUndoAction, GHVScodeCSComponentAttribute and LambdaCache repeat kept
+        // ones (src/CodeIDEBaseComponent.33.cs, src/CodeIDEBaseComponent.Steps.cs), so they are not built.
+#if REPEATS_LEFT_OUT
         /// <summary>
         /// Splits the parsed script parameters by direction and rebuilds outputs before inputs.
         /// Both lists come from the same parse, so every parameter lands in exactly one of them. An
@@ -93,6 +96,8 @@ namespace GhostWriter
             private static void CreateInstance(ref int state, ref int exitCode, ref int handler) { getOSDescriptionObjectMode = new LambdaCache(); exitCode = 1; }
         }
 
+#endif
+
         private sealed partial class ParamMatchClosure
         {
             /// <summary>
@@ -134,7 +139,7 @@ namespace GhostWriter
             /// Copies the document's Id into the component before reloading. The reload call reads
             /// that field, so the assignment has to come first.
             /// </summary>
-            private static void ApplyDocumentId(ref int state, ref int exitCode, ref int handler, ScriptIdClosure closure) { closure.SubcategoryMembershipEntryFieldIdremoveContractFailed.getPercentPositivePatternDependentOSMetadataEntryFieldId = closure.AuditRulegetAssemblyFormat.Id; closure.SubcategoryMembershipEntryFieldIdremoveContractFailed.WinNTHasExtension = closure.SubcategoryMembershipEntryFieldIdremoveContractFailed.InteractiveFromString(closure.SubcategoryMembershipEntryFieldIdremoveContractFailed.getPercentPositivePatternDependentOSMetadataEntryFieldId, closure.SubcategoryMembershipEntryFieldIdremoveContractFailed.GetScriptFilePath()); exitCode = 0; }
+            private static void ApplyDocumentId(ref int state, ref int exitCode, ref int handler, ScriptIdClosure closure) { closure.SubcategoryMembershipEntryFieldIdremoveContractFailed.SelectedIdeId = closure.AuditRulegetAssemblyFormat.Id; closure.SubcategoryMembershipEntryFieldIdremoveContractFailed.ideProcess = closure.SubcategoryMembershipEntryFieldIdremoveContractFailed.LaunchIde(closure.SubcategoryMembershipEntryFieldIdremoveContractFailed.SelectedIdeId, closure.SubcategoryMembershipEntryFieldIdremoveContractFailed.GetScriptFilePath()); exitCode = 0; }
             static ScriptIdClosure() => InvariantCultureAsI();
         }
 
@@ -146,19 +151,19 @@ namespace GhostWriter
             /// settle. Equal values go to state 2 and different values to state 3; the formula is
             /// B*1 + 2.
             /// </summary>
-            private static void WaitAndCompare(ref int state, ref int exitCode, ref int handler, ScriptWaitClosure closure) { Thread.Sleep(250); int B; if (closure.INVOCATIONFLAGSFIELDSPECIALCASTMissingMethodException == closure.ClassInterfaceAttributeHostProtectionAttribute.RightToLeftKeyPair) B = 0; else { B = 1; }; int A = B*1 + 2; state = A; }
+            private static void WaitAndCompare(ref int state, ref int exitCode, ref int handler, ScriptWaitClosure closure) { Thread.Sleep(250); int B; if (closure.INVOCATIONFLAGSFIELDSPECIALCASTMissingMethodException == closure.ClassInterfaceAttributeHostProtectionAttribute.fileChangeVersion) B = 0; else { B = 1; }; int A = B*1 + 2; state = A; }
             /// <summary>
             /// The call is marshalled onto the document editor's UI thread, because the refresh
             /// touches the canvas. When no editor exists the call is skipped without error and
             /// nothing runs.
             /// </summary>
-            private static void InvokeOnEditor(ref int state, ref int exitCode, ref int handler, ScriptWaitClosure closure) { GH_DocumentEditor u = Instances.DocumentEditor; if (u is null) { exitCode = 0; return; } u.Invoke(new Action(closure.ClassInterfaceAttributeHostProtectionAttribute.streamRunModuleConstructor)); exitCode = 0; }
+            private static void InvokeOnEditor(ref int state, ref int exitCode, ref int handler, ScriptWaitClosure closure) { GH_DocumentEditor u = Instances.DocumentEditor; if (u is null) { exitCode = 0; return; } u.Invoke(new Action(closure.ClassInterfaceAttributeHostProtectionAttribute.ReloadChangedScript)); exitCode = 0; }
             /// <summary>
             /// When the check returns true the next state is 4, otherwise 3; the formula is A*1 +
             /// 3. The false case therefore lands on the same state a mismatch reaches in the wait
             /// step.
             /// </summary>
-            private static void BranchOnCheck(ref int state, ref int exitCode, ref int handler, ScriptWaitClosure closure) { int A; if (closure.ClassInterfaceAttributeHostProtectionAttribute.SubcategoryMembershipEntryFieldIdLocalBool()) A = 1; else { A = 0; }; int B = A*1 + 3; state = B; }
+            private static void BranchOnCheck(ref int state, ref int exitCode, ref int handler, ScriptWaitClosure closure) { int A; if (closure.ClassInterfaceAttributeHostProtectionAttribute.WaitForScriptFilesReady()) A = 1; else { A = 0; }; int B = A*1 + 3; state = B; }
             static ScriptWaitClosure() => LdargaSgetDisallowCodeDownload();
         }
 
@@ -168,20 +173,24 @@ namespace GhostWriter
             /// Same 250 ms wait and compare as the wait step above. A match sets state 2 and a
             /// mismatch sets state 3.
             /// </summary>
-            private static void WaitAndCompare(ref int state, ref int exitCode, ref int handler, ScriptRefreshClosure closure) { Thread.Sleep(250); int B; if (closure.WriteToIMPFASTFLOW == closure.AppContextDefaultValuesAllowUnassigned.RightToLeftKeyPair) B = 0; else { B = 1; }; int A = B*1 + 2; state = A; }
+            private static void WaitAndCompare(ref int state, ref int exitCode, ref int handler, ScriptRefreshClosure closure) { Thread.Sleep(250); int B; if (closure.WriteToIMPFASTFLOW == closure.AppContextDefaultValuesAllowUnassigned.fileChangeVersion) B = 0; else { B = 1; }; int A = B*1 + 2; state = A; }
             private static void Finish(ref int state, ref int exitCode, ref int handler, ScriptRefreshClosure closure) { exitCode = 0; }
             /// <summary>
             /// Uses the same mapping as the other check step: true goes to state 4 and false to
             /// state 3.
             /// </summary>
-            private static void BranchOnCheck(ref int state, ref int exitCode, ref int handler, ScriptRefreshClosure closure) { int A; if (closure.AppContextDefaultValuesAllowUnassigned.SubcategoryMembershipEntryFieldIdLocalBool()) A = 1; else { A = 0; }; int B = A*1 + 3; state = B; }
+            private static void BranchOnCheck(ref int state, ref int exitCode, ref int handler, ScriptRefreshClosure closure) { int A; if (closure.AppContextDefaultValuesAllowUnassigned.WaitForScriptFilesReady()) A = 1; else { A = 0; }; int B = A*1 + 3; state = B; }
             /// <summary>
             /// If no editor is open, the refresh is dropped rather than run off the UI thread.
             /// </summary>
-            private static void InvokeOnEditor(ref int state, ref int exitCode, ref int handler, ScriptRefreshClosure closure) { GH_DocumentEditor u = Instances.DocumentEditor; if (u is null) { exitCode = 0; return; } u.Invoke(new Action(closure.AppContextDefaultValuesAllowUnassigned.ThrowOnEventWriteErrorsRegistrationConnectionType)); exitCode = 0; }
+            private static void InvokeOnEditor(ref int state, ref int exitCode, ref int handler, ScriptRefreshClosure closure) { GH_DocumentEditor u = Instances.DocumentEditor; if (u is null) { exitCode = 0; return; } u.Invoke(new Action(closure.AppContextDefaultValuesAllowUnassigned.ReloadRenamedScript)); exitCode = 0; }
             static ScriptRefreshClosure() => GetExecutingAssemblyDYM();
         }
 
+        // Security: FileWatcherClosure and InputDialogClosure are names the build has (from
+        // src/CodeIDEBaseComponent.5.27.cs, the kept SettingsWatchClosure and RenameDialogClosure), so
+        // these repeats are not built.
+#if REPEATS_LEFT_OUT
         private sealed partial class FileWatcherClosure
         {
             /// <summary>
@@ -233,6 +242,11 @@ namespace GhostWriter
             static InputDialogClosure() => BindToNameProviderDefined();
         }
 
+#endif
+
+        // Security: the agent-instructions dialog of this copy; the built component has no agent
+        // instructions (nothing built declares DefaultAgentInstructions or its setter), so it is not built.
+#if AGENT_INSTRUCTIONS
         private sealed partial class InstructionsDialogClosure
         {
             /// <summary>
@@ -248,6 +262,8 @@ namespace GhostWriter
             private static void Cancel(ref int state, ref int exitCode, ref int handler, InstructionsDialogClosure closure) { closure.PropSetAppendLine.Close(false); exitCode = 0; }
             static InstructionsDialogClosure() => WindowsImpersonationFlowModeDeployment();
         }
+
+#endif
 
         private sealed partial class FileDialogClosure
         {

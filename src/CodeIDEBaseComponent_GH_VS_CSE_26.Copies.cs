@@ -1,0 +1,107 @@
+using System;
+using System.Collections.Generic;
+using Grasshopper.Kernel;
+
+namespace GhostWriter
+{
+    // Security: the parts of the closures in src/CodeIDEBaseComponent_GH_VS_CSE_26.cs (a fragment
+    // copy of CodeIDEBaseComponent; the kept closures are in src/CodeIDEBaseComponent.Steps.cs) that
+    // no file holds: the fields their steps read and write, the initializers their static
+    // constructors call, and the members their steps make delegates of. Nothing runs them. As in
+    // CodeIDEBaseComponent.Copies.cs, a method starts at the one number of its range that no step
+    // names.
+    public abstract partial class CodeIDEBaseComponent
+    {
+        // Matches a parameter of the exact type and name.
+        private sealed partial class ParamMatchClosure
+        {
+            private static nint[] stepTable;
+
+            public Type IsUnicodeClassGetFuncDesc;
+
+            public ParamInfo MethodSemanticsAttributesWin;
+
+            // 1 compares the types, 2 the names (a match), 3 returns false.
+            private static void BuiltinUsersSidSequentialScan() => stepTable = StepTable(typeof(ParamMatchClosure), 4,
+                (1, nameof(BranchOnParamType)), (2, nameof(NameMatches)), (3, nameof(NoMatch)));
+        }
+
+        // Finds a parameter's index in the list.
+        private sealed partial class ParamIndexClosure
+        {
+            public List<IGH_Param> GetDaysInMonthwsQueues;
+
+            // Its one step is called directly: no table.
+            private static void ForegroundYellowEncodingProvider()
+            {
+            }
+        }
+
+        private sealed partial class ParamEqualityClosure
+        {
+            public IGH_Param setAttributesSyncRoot;
+
+            private static void AddFullTrustAssemblyKeyName()
+            {
+            }
+
+            /// <summary>The FindIndex predicate: the same parameter object.</summary>
+            public bool RemoteShutdownExists(IGH_Param candidate)
+            {
+                int next = 0, exitKind = -1, exitTarget = 0;
+                return IsSameParam(ref next, ref exitKind, ref exitTarget, candidate, this);
+            }
+        }
+
+        // An editor item's click (the kept IdeMenuItemClosure).
+        private sealed partial class ScriptIdClosure
+        {
+            public CodeIDEBaseComponent SubcategoryMembershipEntryFieldIdremoveContractFailed;
+
+            public GhostWriter.Ide.IdeEntry AuditRulegetAssemblyFormat;
+
+            // Its one step is called directly: no table.
+            private static void InvariantCultureAsI()
+            {
+            }
+        }
+
+        // The kept FileChangeClosure and FileRenameClosure. Which of the two reloads this copy calls
+        // on change and which on rename is settled by no file; the kept ReloadRenamedScript runs
+        // ReloadChangedScript, so either choice gives the same result.
+        private sealed partial class ScriptWaitClosure
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent ClassInterfaceAttributeHostProtectionAttribute;
+
+            public int INVOCATIONFLAGSFIELDSPECIALCASTMissingMethodException;
+
+            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
+            private static void LdargaSgetDisallowCodeDownload() => stepTable = StepTable(typeof(ScriptWaitClosure), 5,
+                (1, nameof(WaitAndCompare)), (2, nameof(BranchOnCheck)), (3, nameof(Finish)), (4, nameof(InvokeOnEditor)));
+        }
+
+        private sealed partial class ScriptRefreshClosure
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent AppContextDefaultValuesAllowUnassigned;
+
+            public int WriteToIMPFASTFLOW;
+
+            private static void GetExecutingAssemblyDYM() => stepTable = StepTable(typeof(ScriptRefreshClosure), 5,
+                (1, nameof(WaitAndCompare)), (2, nameof(BranchOnCheck)), (3, nameof(Finish)), (4, nameof(InvokeOnEditor)));
+        }
+
+        // The kept PathDialogClosure; it has no static constructor, and nothing runs its steps.
+        private sealed partial class FileDialogClosure
+        {
+            public Eto.Forms.Dialog<bool> TimeoutHelperRsaAny;
+
+            public Eto.Forms.TextBox DispatchChannelSinkRSAOAEPKeyExchangeFormatter;
+
+            public string setTypeInformationgetDelaySign;
+        }
+    }
+}
