@@ -85,14 +85,11 @@ namespace GhostWriter
                 }
             }
 
-            // Security: needs GetScriptExtension (a language's script extension), which no file
-            // declares and no file settles, so it is not built.
-#if LANGUAGE_EXTENSION
             public void BrowseSave(object sender, EventArgs e)
             {
                 using (var dialog = new WinForms.SaveFileDialog())
                 {
-                    string extension = GetScriptExtension(Language);
+                    string extension = GetDefaultExtension(Language);
                     // SaveFileDialog expects DefaultExt without the leading dot.
                     dialog.DefaultExt = extension.TrimStart('.');
 
@@ -134,7 +131,7 @@ namespace GhostWriter
                     // If the user typed a name without an extension, the language's default
                     // extension is appended, so "foo" becomes "foo" plus that extension.
                     if (string.IsNullOrWhiteSpace(chosenExtension))
-                        chosenExtension = GetScriptExtension(Language);
+                        chosenExtension = GetDefaultExtension(Language);
 
                     string fullPath = Path.Combine(folder, name + chosenExtension);
                     PathBox.Text = fullPath;
@@ -145,7 +142,6 @@ namespace GhostWriter
                         : Color.FromArgb(255, 0, 0, 255);
                 }
             }
-#endif
         }
     }
 }

@@ -33,6 +33,10 @@ namespace GhostWriter
     // ---------------------------------------------------
     public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableParameterComponent
 {
+    // Security: the steps of this copy's component methods (they name members and types that no file
+    // declares) and its FileContentInfo, ScriptUndoAction and GHVScodeCSComponentAttribute repeat kept
+    // ones (src/CodeIDEBaseComponent.33.cs, src/CodeIDEBaseComponent.Steps.cs), so they are not built.
+#if REPEATS_LEFT_OUT
     private static void SyncOutputsExit(ref int next, ref int mode, ref int target, Exception error, ref List<IGH_Param> oldOutputs, ref List<IGH_Param> newOutputs, ref List<IGH_Param> removedOutputs, ref List<ParameterSchema.ParameterDefinition>.Enumerator definitionEnumerator, ref OutputMatchClosure match, ref IGH_Param output, ref List<IGH_Param>.Enumerator outputEnumerator, ref IGH_Param existing, ref IGH_Param created, ref object scratch, bool recordUndo, CodeIDEBaseComponent component, List<ParameterSchema.ParameterDefinition> definitions) {
         mode = 4;
         target = 398;
@@ -230,6 +234,8 @@ namespace GhostWriter
         static GHVScodeCSComponentAttribute() => InitializeAttributes();
     }
 
+#endif
+
     [Serializable]
     private sealed partial class CachedLambdas
     {
@@ -272,7 +278,7 @@ namespace GhostWriter
             return result;
         }
 
-        private static bool IsInput(ref int next, ref int mode, ref int target, ParameterSchema.ParameterDefinition definition) {
+        private static bool IsInput(ref int next, ref int mode, ref int target, ParamInfo definition) {
             // This is the complement of IsOutput, so every definition lands in exactly one of the
             // two filters.
             bool result = !definition.IsOutput;
@@ -286,7 +292,7 @@ namespace GhostWriter
             return result;
         }
 
-        private static bool IsOutput(ref int next, ref int mode, ref int target, ParameterSchema.ParameterDefinition definition) {
+        private static bool IsOutput(ref int next, ref int mode, ref int target, ParamInfo definition) {
             bool result = definition.IsOutput;
             mode = 0;
             return result;
@@ -301,13 +307,13 @@ namespace GhostWriter
 
     private sealed partial class ParamListClosure
     {
-        private static int IndexOfParam(ref int next, ref int mode, ref int target, ref ParamMatchClosure match, IGH_Param param, ParamListClosure closure) {
-            ParamMatchClosure created = new ParamMatchClosure();
+        private static int IndexOfParam(ref int next, ref int mode, ref int target, ref ParamEqualityClosure match, IGH_Param param, ParamListClosure closure) {
+            ParamEqualityClosure created = new ParamEqualityClosure();
             match = created;
-            match.target = param;
+            match.setAttributesSyncRoot = param;
             // Matching is by reference, not by name. The result is -1 when the parameter is not in
             // the list.
-            int index = closure.parameters.FindIndex(new Predicate<IGH_Param>(match.Matches));
+            int index = closure.parameters.FindIndex(new Predicate<IGH_Param>(match.RemoteShutdownExists));
             mode = 0;
             return index;
         }
@@ -315,6 +321,9 @@ namespace GhostWriter
         static ParamListClosure() => InitializeParamListClosure();
     }
 
+    // Security: ParamMatchClosure is a name the build has (src/CodeIDEBaseComponent_GH_VS_CSE_26.cs);
+    // this one is the kept ParamEqualityClosure's job, so ParamListClosure is pointed at that.
+#if REPEATS_LEFT_OUT
     private sealed partial class ParamMatchClosure
     {
         private static bool IsTarget(ref int next, ref int mode, ref int target, IGH_Param param, ParamMatchClosure closure) {
@@ -326,12 +335,14 @@ namespace GhostWriter
 
         static ParamMatchClosure() => InitializeParamMatchClosure();
     }
+#endif
+
     private sealed partial class EditorSelectionClosure
     {
         private static void SelectEditor(ref int next, ref int mode, ref int target, CodeIDEBaseComponent.EditorSelectionClosure closure) {
             // The choice is stored before opening, so later double-clicks reuse this editor.
-            closure.component.selectedEditorId = closure.editor.Id;
-            closure.component.editorSession = closure.component.OpenInEditor(closure.component.selectedEditorId, closure.component.GetScriptFilePath());
+            closure.component.SelectedIdeId = closure.editor.Id;
+            closure.component.ideProcess = closure.component.LaunchIde(closure.component.SelectedIdeId, closure.component.GetScriptFilePath());
             mode = 0;
         }
 
@@ -344,7 +355,7 @@ namespace GhostWriter
         private static void TryReload(ref int next, ref int mode, ref int target, CodeIDEBaseComponent.ScriptReloadClosure closure) {
             // ReloadScriptFile returning true selects step 4, false selects step 3. The expire on
             // the editor thread only follows a successful read.
-            int branch = (closure.component.ReloadScriptFile() ? 1 : 0) * 1 + 3;
+            int branch = (closure.component.WaitForScriptFilesReady() ? 1 : 0) * 1 + 3;
             next = branch;
         }
 
@@ -354,7 +365,7 @@ namespace GhostWriter
             // component's current changeVersion. If they are equal, no newer change arrived during
             // the wait and the next step is 2. If they differ, the next step is 3. A burst of
             // saves therefore lets only the last queued task go on to reload.
-            int branch = ((closure.expectedVersion == closure.component.changeVersion ? 1 : 0) + -1) * -1 * 1 + 2;
+            int branch = ((closure.expectedVersion == closure.component.fileChangeVersion ? 1 : 0) + -1) * -1 * 1 + 2;
             next = branch;
         }
 
@@ -370,7 +381,7 @@ namespace GhostWriter
             }
             // The expire is marshalled through the document editor, because this runs on a
             // Task.Run worker. With no editor open nothing is expired.
-            editor.Invoke(new Action(closure.component.ExpireAfterReload));
+            editor.Invoke(new Action(closure.component.ReloadChangedScript));
             mode = 0;
         }
 
@@ -388,14 +399,14 @@ namespace GhostWriter
             // This uses the same 250 ms debounce as the script reload. Equal versions go to step 2
             // and a newer pending change goes to step 3, so only the latest change updates
             // parameters.
-            int branch = ((closure.expectedVersion == closure.component.changeVersion ? 1 : 0) + -1) * -1 * 1 + 2;
+            int branch = ((closure.expectedVersion == closure.component.fileChangeVersion ? 1 : 0) + -1) * -1 * 1 + 2;
             next = branch;
         }
 
         private static void TryReload(ref int next, ref int mode, ref int target, CodeIDEBaseComponent.ParameterReloadClosure closure) {
             // Success selects step 4, failure selects step 3. Parameters are only rebuilt from a
             // file that was read successfully.
-            int branch = (closure.component.ReloadScriptFile() ? 1 : 0) * 1 + 3;
+            int branch = (closure.component.WaitForScriptFilesReady() ? 1 : 0) * 1 + 3;
             next = branch;
         }
 
@@ -407,12 +418,15 @@ namespace GhostWriter
             }
             // Parameter changes touch the canvas, so they are marshalled to the editor thread.
             // They are skipped when no document editor exists.
-            editor.Invoke(new Action(closure.component.UpdateParametersAfterReload));
+            editor.Invoke(new Action(closure.component.ReloadRenamedScript));
             mode = 0;
         }
 
         static ParameterReloadClosure() => InitializeParameterReloadClosure();
     }
+    // Security: FileWatcherClosure and InputDialogClosure are names the build has (from
+    // src/CodeIDEBaseComponent.5.27.cs), so these repeats are not built.
+#if REPEATS_LEFT_OUT
     private sealed partial class FileWatcherClosure
     {
         private static void OnRenamed(ref int next, ref int mode, ref int target, CodeIDEBaseComponent.FileWatcherClosure closure, object sender, RenamedEventArgs args) {
@@ -509,6 +523,11 @@ namespace GhostWriter
         static InputDialogClosure() => InitializeInputDialogClosure();
     }
 
+#endif
+
+    // Security: the agent-instructions dialog of this copy; the built component has no agent
+    // instructions (nothing built declares DefaultAgentInstructions or its setter), so it is not built.
+#if AGENT_INSTRUCTIONS
     private sealed partial class InstructionsDialogClosure
     {
         private static void LoadDefaults(ref int next, ref int mode, ref int target, CodeIDEBaseComponent.InstructionsDialogClosure closure) {
@@ -538,6 +557,8 @@ namespace GhostWriter
         static InstructionsDialogClosure() => InitializeInstructionsDialogClosure();
     }
 
+#endif
+
     private sealed partial class FilePathClosure
     {
         private static void CheckOpenDialog(ref int next, ref int mode, ref int target, Exception error, ref OpenFileDialog dialog, ref string path, ref string extension, CodeIDEBaseComponent.FilePathClosure closure) {
@@ -566,7 +587,7 @@ namespace GhostWriter
         }
 
         private static void ApplyDefaultPath(ref int next, ref int mode, ref int target, Exception error, ref SaveFileDialog dialog, ref object scratch, ref string extension, ref string currentPath, ref string filter, ref string title, ref string directory, ref string baseName, ref string suffix, ref string fullPath, ref Exception caught, CodeIDEBaseComponent.FilePathClosure closure) {
-            string fileName = CodeIDEBaseComponent.GetDefaultFileName(closure.language);
+            string fileName = CodeIDEBaseComponent.GetDefaultExtension(closure.language);
             suffix = fileName;
             // The file name is the base name plus the language-specific default suffix, for
             // example directory "C:\s" and base "a" with suffix ".cs" gives "C:\s\a.cs".

@@ -1,0 +1,81 @@
+using System.Collections.Generic;
+using Grasshopper.Kernel;
+
+namespace GhostWriter
+{
+    // Security: the parts of the closures in src/GhostWriter.cs (a fragment copy of
+    // CodeIDEBaseComponent; the kept closures are in src/CodeIDEBaseComponent.Steps.cs) that no file
+    // holds: the fields their steps read and write, the initializers their static constructors
+    // call, and the shared instance of its lambda cache. Nothing runs them. As in
+    // CodeIDEBaseComponent.Copies.cs, a method starts at the one number of its range that no step
+    // names.
+    public abstract partial class CodeIDEBaseComponent
+    {
+        // The kept LambdaCache.
+        private sealed partial class CachedLambdas
+        {
+            public static CachedLambdas Instance;
+        }
+
+        // Finds a parameter's index in the list.
+        private sealed partial class ParamListClosure
+        {
+            public List<IGH_Param> parameters;
+
+            // Its one step is called directly: no table.
+            private static void InitializeParamListClosure()
+            {
+            }
+        }
+
+        // An editor item's click (the kept IdeMenuItemClosure).
+        private sealed partial class EditorSelectionClosure
+        {
+            public CodeIDEBaseComponent component;
+
+            public GhostWriter.Ide.IdeEntry editor;
+
+            // Its one step is called directly: no table.
+            private static void InitializeEditorSelectionClosure()
+            {
+            }
+        }
+
+        // The kept FileChangeClosure and FileRenameClosure. Which reload each of the two runs is
+        // settled by no file; the kept ReloadRenamedScript runs ReloadChangedScript, so either
+        // choice gives the same result.
+        private sealed partial class ScriptReloadClosure
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent component;
+
+            public int expectedVersion;
+
+            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
+            private static void InitializeScriptReloadClosure() => stepTable = StepTable(typeof(ScriptReloadClosure), 5,
+                (1, nameof(WaitForLatestChange)), (2, nameof(TryReload)), (3, nameof(Exit)), (4, nameof(ExpireOnEditor)));
+        }
+
+        private sealed partial class ParameterReloadClosure
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent component;
+
+            public int expectedVersion;
+
+            private static void InitializeParameterReloadClosure() => stepTable = StepTable(typeof(ParameterReloadClosure), 5,
+                (1, nameof(WaitForLatestChange)), (2, nameof(TryReload)), (3, nameof(Exit)), (4, nameof(UpdateOnEditor)));
+        }
+
+        // The kept PathDialogClosure; it has no static constructor, and nothing runs its steps.
+        // Its steps pass language where the kept closure's steps pass the dialog's filter.
+        private sealed partial class FilePathClosure
+        {
+            public Eto.Forms.TextBox pathBox;
+
+            public string language;
+        }
+    }
+}
