@@ -18,6 +18,10 @@ namespace GhostWriter
 {
 	public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableParameterComponent
 	{
+		// Security: the steps of this copy's component methods (they name members that no file
+		// declares) and its FileContentInfo repeat kept ones (src/CodeIDEBaseComponent.33.cs,
+		// src/CodeIDEBaseComponent.Steps.cs), so they are not built.
+#if REPEATS_LEFT_OUT
 		/// <summary>
 		/// Releases the list enumerator once the walk over the file list ends. Exit step 2 hands
 		/// control back to the caller's step loop.
@@ -170,6 +174,8 @@ namespace GhostWriter
 		#endregion // FileContentInfo // class //
 
 
+#endif
+
 		private sealed partial class ResourceTypeManifestResourcesDependencyremoveAssemblyLoad : GH_ObjectUndoAction
 		{
 			private static void UndoObject(ref int nextStep, ref int exitStep, ref int resumeStep, ResourceTypeManifestResourcesDependencyremoveAssemblyLoad action, GH_Document document, IGH_DocumentObject target)
@@ -196,6 +202,8 @@ namespace GhostWriter
 			static ResourceTypeManifestResourcesDependencyremoveAssemblyLoad() => HandlerLengthTokenizerStream();
 		}
 
+		// Security: a repeat of GHVScodeCSComponentAttribute (kept: src/CodeIDEBaseComponent.33.cs).
+#if REPEATS_LEFT_OUT
 		public partial class GHVScodeCSComponentAttribute : GH_ComponentAttributes
 		{
 			/// <summary>
@@ -207,7 +215,7 @@ namespace GhostWriter
 				// Owner must be a CodeIDEBaseComponent, or the cast throws.
 				CodeIDEBaseComponent codeIDEBaseComponent = (CodeIDEBaseComponent)attributes.Owner;
 				component = codeIDEBaseComponent;
-				component.getRealErrorObjectTypeConstructorName = component.ActivationTypeNameMoveDirectory(component.ConstructionCallAllow, component.GetScriptFilePath());
+				component.ideProcess = component.LaunchIde(component.SelectedIdeId, component.GetScriptFilePath());
 				GH_ObjectResponse result = GH_ObjectResponse.Handled;
 				exitStep = 0;
 				return result;
@@ -215,6 +223,8 @@ namespace GhostWriter
 
 			static GHVScodeCSComponentAttribute() => ISTOREENUMASSEMBLIESFLAGLIMITTOVISIBLEONLYSpecialNameAttribute();
 		}
+
+#endif
 
 		[Serializable]
 		private sealed partial class CreateMethodBodyCheckedOneWay
@@ -259,7 +269,7 @@ namespace GhostWriter
 				return default(bool);
 			}
 
-			private static bool IsOutputParameter(ref int nextStep, ref int exitStep, ref int resumeStep, HostProtectionAttributeDangerousGetHandle parameter)
+			private static bool IsOutputParameter(ref int nextStep, ref int exitStep, ref int resumeStep, ParamInfo parameter)
 			{
 				bool isOutput = parameter.IsOutput;
 				exitStep = 0;
@@ -275,7 +285,7 @@ namespace GhostWriter
 				return result;
 			}
 
-			private static bool IsInputParameter(ref int nextStep, ref int exitStep, ref int resumeStep, HostProtectionAttributeDangerousGetHandle parameter)
+			private static bool IsInputParameter(ref int nextStep, ref int exitStep, ref int resumeStep, ParamInfo parameter)
 			{
 				// Any parameter that is not an output counts as an input. There is no third state.
 				bool result = !parameter.IsOutput;
@@ -291,8 +301,8 @@ namespace GhostWriter
 				// The id must be stored first. The path recomputed on the next line reads it back
 				// as its first argument, so swapping the two lines would build the path from the
 				// old id.
-				closure.GetArraygetMaximumAge.ConstructionCallAllow = closure.AddChannelRemoveAt.Id;
-				closure.GetArraygetMaximumAge.getRealErrorObjectTypeConstructorName = closure.GetArraygetMaximumAge.ActivationTypeNameMoveDirectory(closure.GetArraygetMaximumAge.ConstructionCallAllow, closure.GetArraygetMaximumAge.GetScriptFilePath());
+				closure.GetArraygetMaximumAge.SelectedIdeId = closure.AddChannelRemoveAt.Id;
+				closure.GetArraygetMaximumAge.ideProcess = closure.GetArraygetMaximumAge.LaunchIde(closure.GetArraygetMaximumAge.SelectedIdeId, closure.GetArraygetMaximumAge.GetScriptFilePath());
 				exitStep = 0;
 			}
 
@@ -310,7 +320,7 @@ namespace GhostWriter
 				Thread.Sleep(250);
 				// Matching values go to step 2 and differing values go to step 3, which loops back
 				// through the readiness check.
-				int num = ((closure.wsQueuesgetOutArgCount == closure.getRootScopeResourceReader.encodergetEncoderFallback) ? 1 : 0);
+				int num = ((closure.wsQueuesgetOutArgCount == closure.getRootScopeResourceReader.fileChangeVersion) ? 1 : 0);
 				// (1 - 1) * -1 + 2 = 2 when equal, and (0 - 1) * -1 + 2 = 3 otherwise.
 				int num2 = (num + -1) * -1 * 1 + 2;
 				nextStep = num2;
@@ -319,7 +329,7 @@ namespace GhostWriter
 			private static void CheckReady(ref int nextStep, ref int exitStep, ref int resumeStep, IsParamDefgetClipboard closure)
 			{
 				// A true readiness check goes to step 4 and a false one to step 3.
-				int num = ((closure.getRootScopeResourceReader.TKINDENUMNewarr() ? 1 : 0) * 1 + 3);
+				int num = ((closure.getRootScopeResourceReader.WaitForScriptFilesReady() ? 1 : 0) * 1 + 3);
 				nextStep = num;
 			}
 
@@ -341,7 +351,7 @@ namespace GhostWriter
 				// Invoke runs the follow-up on the editor's UI thread and blocks until it returns.
 				// The follow-up touches canvas and control state, which must not be changed from a
 				// worker thread.
-				documentEditor.Invoke(new global::System.Action(closure.getRootScopeResourceReader.EventProviderOwnerDefaulted));
+				documentEditor.Invoke(new global::System.Action(closure.getRootScopeResourceReader.ReloadChangedScript));
 				exitStep = 0;
 			}
 
@@ -363,7 +373,7 @@ namespace GhostWriter
 					exitStep = 0;
 					return;
 				}
-				documentEditor.Invoke(new global::System.Action(closure.setOwnerPropertyAttributes.SetParentSetLastWriteTimeUtc));
+				documentEditor.Invoke(new global::System.Action(closure.setOwnerPropertyAttributes.ReloadRenamedScript));
 				exitStep = 0;
 			}
 
@@ -374,7 +384,7 @@ namespace GhostWriter
 			private static void WaitForChange(ref int nextStep, ref int exitStep, ref int resumeStep, IsLiteralgetAuditFlags closure)
 			{
 				Thread.Sleep(250);
-				int num = ((closure.ICryptoTransformGetDeclaredEvent == closure.setOwnerPropertyAttributes.encodergetEncoderFallback) ? 1 : 0);
+				int num = ((closure.ICryptoTransformGetDeclaredEvent == closure.setOwnerPropertyAttributes.fileChangeVersion) ? 1 : 0);
 				// Equal gives (1 - 1) * -1 + 2 = 2. Unequal gives 3.
 				int num2 = (num + -1) * -1 * 1 + 2;
 				nextStep = num2;
@@ -383,7 +393,7 @@ namespace GhostWriter
 			private static void CheckReady(ref int nextStep, ref int exitStep, ref int resumeStep, IsLiteralgetAuditFlags closure)
 			{
 				// A ready state goes to step 4 and a not-ready state to step 3.
-				int num = ((closure.setOwnerPropertyAttributes.TKINDENUMNewarr() ? 1 : 0) * 1 + 3);
+				int num = ((closure.setOwnerPropertyAttributes.WaitForScriptFilesReady() ? 1 : 0) * 1 + 3);
 				nextStep = num;
 			}
 
@@ -413,7 +423,7 @@ namespace GhostWriter
 				Thread.Sleep(150);
 				GH_DocumentEditor documentEditor = Instances.DocumentEditor;
 				editor = documentEditor;
-				global::System.Action editorAction = new global::System.Action(closure.MinusOneTokenCapabilities.GetTypedObjectForIUnknownFlush);
+				global::System.Action editorAction = new global::System.Action(closure.MinusOneTokenCapabilities.OnSettingsChanged);
 				action = editorAction;
 				// A present editor goes to step 7, which invokes the action on the UI thread. A
 				// missing editor goes to step 8, which skips it.
@@ -515,6 +525,9 @@ namespace GhostWriter
 			static RegisterInteropXmlElementToPointer() => UnicodeRuntimeMethodHandle();
 		}
 
+		// Security: the agent-instructions dialog of this copy; the built component has no agent
+		// instructions (nothing built declares DefaultAgentInstructions or its setter), so it is not built.
+#if AGENT_INSTRUCTIONS
 		private sealed partial class TokenBasedSetgetLocalSignatureMetadataToken
 		{
 			private static void IgnoreError(ref int nextStep, ref int exitStep, ref int resumeStep, Exception error, ref Exception caughtError, ref object state, TokenBasedSetgetLocalSignatureMetadataToken closure)
@@ -548,6 +561,8 @@ namespace GhostWriter
 
 			static TokenBasedSetgetLocalSignatureMetadataToken() => getOffendingNumberFormatInt();
 		}
+
+#endif
 
 		#region // SaveFileBrowser // Anonymous // OpenFileBrowser // FileBrowser // Method // 
 		private sealed partial class AddTaskArchivable
@@ -615,7 +630,7 @@ namespace GhostWriter
 			{
 				// Used when the chosen name has no extension. The default extension is appended,
 				// so "a" in "C:\s" becomes "C:\s\a" plus that extension.
-				string text = putSubscriptionIdOrdinalRandomizedComparer(closure.BestFitUseAssemsetInputEncoding);
+				string text = GetDefaultExtension(closure.BestFitUseAssemsetInputEncoding);
 				extension = text;
 				string text2 = Path.Combine(directory, baseName + extension);
 				fullPath = text2;
