@@ -17,6 +17,10 @@ namespace GhostWriter
 {
     public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableParameterComponent
     {
+        // Security: the steps of this copy's component methods (they name members and types that no
+        // file declares) and its FileContentInfo and GHVScodeCSComponentAttribute repeat kept ones
+        // (src/CodeIDEBaseComponent.33.cs, src/CodeIDEBaseComponent.Steps.cs), so they are not built.
+#if REPEATS_LEFT_OUT
         private static bool CheckIdArgumentNullException(
             ref int num1,
             ref int num2,
@@ -406,6 +410,8 @@ namespace GhostWriter
             static GHVScodeCSComponentAttribute() => getCalendarTypeWriteTimeout();
         }
 
+#endif
+
         private sealed partial class BeginCriticalRegionUseHebrewParsing : GH_ObjectUndoAction
         {
             private static bool GACDecimal(
@@ -509,6 +515,10 @@ namespace GhostWriter
 
         private sealed partial class CreateSpecificCultureYearEnd
         {
+            // Security: the reset item's click; the kept one clears the cached state and then resets
+            // the component, this one calls one component method that no file declares and no file
+            // settles, so it is not built.
+#if COPY_RESET_STEP
             private static void IStringableGenericFieldInfo(
                 ref int num1,
                 ref int num2,
@@ -519,13 +529,15 @@ namespace GhostWriter
                 num2 = 0;
             }
 
+#endif
+
             private static void UtcgetLinux(
                 ref int num1,
                 ref int num2,
                 ref int num3,
                 CreateSpecificCultureYearEnd cBC)
             {
-                UCOMIEnumeratorSetEntryPoint.getPriorityOnCompleted.RightCtrlPressedlastResourceSet(cBC.RegistryPermissionAccessReadSingle);
+                Properties.IdeLaunching.IdeLauncher.Default.ShowOptions(cBC.RegistryPermissionAccessReadSingle);
                 num2 = 0;
             }
 
@@ -542,8 +554,8 @@ namespace GhostWriter
             {
                 // The identifier is copied first, because the call on the next line reads it
                 // together with the stored path.
-                closure.TargetParameterCountExceptiongetEnd.RegistryPermissionAccessReadSingle.FinalQuotePunctuationSegmentState = closure.LdlocSsetPercentGroupSizes.Id;
-                closure.TargetParameterCountExceptiongetEnd.RegistryPermissionAccessReadSingle.getIsGenericParameterCertificate = closure.TargetParameterCountExceptiongetEnd.RegistryPermissionAccessReadSingle.CLRIKeyValuePairImplBuiltinDomainSid(closure.TargetParameterCountExceptiongetEnd.RegistryPermissionAccessReadSingle.FinalQuotePunctuationSegmentState, closure.TargetParameterCountExceptiongetEnd.TypeUnionCAPTCASearcher);
+                closure.TargetParameterCountExceptiongetEnd.RegistryPermissionAccessReadSingle.SelectedIdeId = closure.LdlocSsetPercentGroupSizes.Id;
+                closure.TargetParameterCountExceptiongetEnd.RegistryPermissionAccessReadSingle.ideProcess = closure.TargetParameterCountExceptiongetEnd.RegistryPermissionAccessReadSingle.LaunchIde(closure.TargetParameterCountExceptiongetEnd.RegistryPermissionAccessReadSingle.SelectedIdeId, closure.TargetParameterCountExceptiongetEnd.TypeUnionCAPTCASearcher);
                 num2 = 0;
             }
 
@@ -561,7 +573,7 @@ namespace GhostWriter
                 System.Threading.Thread.Sleep(250);
                 // Waits 250 ms before each comparison, so the check does not spin while the
                 // watched value catches up. Equal values lead to state 2 and unequal ones to 3.
-                num1 = ((cBC.getResolverDefaultPort == cBC.setAssemblyNameHandleRef.GetContainingTypeLibLSAREFERENCEDDOMAINLIST ? 1 : 0) + -1) * -1 * 1 + 2;
+                num1 = ((cBC.getResolverDefaultPort == cBC.setAssemblyNameHandleRef.fileChangeVersion ? 1 : 0) + -1) * -1 * 1 + 2;
             }
 
             private static void GetKeyAlgorithmParametersgetWebName(
@@ -571,7 +583,7 @@ namespace GhostWriter
                 ExternalProcessMgmtGregorianCalendarTypes cBC)
             {
                 // A true result leads to state 4 and false to 3.
-                num1 = (cBC.setAssemblyNameHandleRef.PtrToStringAutoCopyTo() ? 1 : 0) * 1 + 3;
+                num1 = (cBC.setAssemblyNameHandleRef.WaitForScriptFilesReady() ? 1 : 0) * 1 + 3;
             }
 
             private static void getFieldHandleTYPEFLAGFLICENSED(
@@ -590,7 +602,7 @@ namespace GhostWriter
                 }
                 // Control.Invoke runs the action on the editor's UI thread, which is required for
                 // touching Windows Forms controls from a watcher or worker thread.
-                docEditor.Invoke(new Action(cBC.setAssemblyNameHandleRef.SerObjectInfoCacheGetAbbreviatedMonthName));
+                docEditor.Invoke(new Action(cBC.setAssemblyNameHandleRef.ReloadChangedScript));
                 num2 = 0;
             }
 
@@ -623,7 +635,7 @@ namespace GhostWriter
                     return;
                 }
                 // The action is marshalled onto the editor's UI thread through Control.Invoke.
-                docEditor.Invoke(new Action(cBC.EditAndContinueHelperMetadataSectionSchemaVersion.VTDISPATCHAssemblyIsolationByMachine));
+                docEditor.Invoke(new Action(cBC.EditAndContinueHelperMetadataSectionSchemaVersion.ReloadRenamedScript));
                 num2 = 0;
             }
 
@@ -636,7 +648,7 @@ namespace GhostWriter
                 // Same 250 ms wait-and-compare as the other watcher. Equal values give state 2 and
                 // unequal ones give 3.
                 System.Threading.Thread.Sleep(250);
-                num1 = ((cBC.MemberInfoCacheTimeSpan == cBC.EditAndContinueHelperMetadataSectionSchemaVersion.GetContainingTypeLibLSAREFERENCEDDOMAINLIST ? 1 : 0) + -1) * -1 * 1 + 2;
+                num1 = ((cBC.MemberInfoCacheTimeSpan == cBC.EditAndContinueHelperMetadataSectionSchemaVersion.fileChangeVersion ? 1 : 0) + -1) * -1 * 1 + 2;
             }
 
             private static void GreaterThanResourceManagerCultureFoundInConfigFile(
@@ -646,7 +658,7 @@ namespace GhostWriter
                 ExtensibleClassFactoryNotInProgress cBC)
             {
                 // A true result leads to state 4 and false to 3.
-                num1 = (cBC.EditAndContinueHelperMetadataSectionSchemaVersion.PtrToStringAutoCopyTo() ? 1 : 0) * 1 + 3;
+                num1 = (cBC.EditAndContinueHelperMetadataSectionSchemaVersion.WaitForScriptFilesReady() ? 1 : 0) * 1 + 3;
             }
 
             private static void ContextPropertygetDynamicDirectory(
@@ -742,7 +754,7 @@ namespace GhostWriter
                 System.Threading.Thread.Sleep(150);
                 GH_DocumentEditor editor = Instances.DocumentEditor;
                 docEditor = editor;
-                Action refresh = new(closure.InlineTypeVariantBool.VTSAFEARRAYDynamicILInfo);
+                Action refresh = new(closure.InlineTypeVariantBool.OnSettingsChanged);
                 action = refresh;
                 // A present editor leads to state 7, where the refresh is invoked on it. A null
                 // editor leads to state 8, where the action runs directly.
@@ -893,7 +905,7 @@ namespace GhostWriter
             {
                 // The extension is derived from the component's configured value, then stored for
                 // the path built below.
-                string result = SingleProducerSingleConsumerQueueDebugViewNativeObjectSecurity(cBC.PrivateBinPathValueXmlStringToSecurityObject);
+                string result = GetDefaultExtension(cBC.PrivateBinPathValueXmlStringToSecurityObject);
                 text7 = result;
                 // The file name and extension are joined before combining. For example "C:\s",
                 // "main" and ".cs" give "C:\s\main.cs".

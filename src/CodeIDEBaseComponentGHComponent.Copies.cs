@@ -1,0 +1,181 @@
+using System;
+using System.IO;
+using Grasshopper.GUI;
+using Grasshopper.Kernel;
+using GhostWriter.Packages;
+
+namespace GhostWriter
+{
+    // Security: the parts of the nested types in src/CodeIDEBaseComponentGHComponent.cs (a fragment
+    // copy of CodeIDEBaseComponent; the kept ones are in src/CodeIDEBaseComponent.Steps.cs) that no
+    // file holds: the fields their steps read and write, the initializers their static constructors
+    // call, and the members their steps make delegates of. Nothing runs them. As in
+    // CodeIDEBaseComponent.Copies.cs, a method starts at the one number of its range that no step
+    // names.
+    public abstract partial class CodeIDEBaseComponent
+    {
+        // An undo action of this copy (the kept ScriptUndoAction).
+        private sealed partial class BeginCriticalRegionUseHebrewParsing
+        {
+            public BeginCriticalRegionUseHebrewParsing(Guid objectId)
+                : base(objectId)
+            {
+            }
+
+            // Its steps are called directly: no table.
+            private static void AddressOfMemberFamANDAssem()
+            {
+            }
+
+            // Both steps return true, as both flags of the kept undo actions do, so which step
+            // serves which flag does not change a result.
+            public override bool ExpiresSolution
+            {
+                get
+                {
+                    int next = 0, exitKind = -1, exitTarget = 0;
+                    return GACDecimal(ref next, ref exitKind, ref exitTarget);
+                }
+            }
+
+            public override bool ExpiresDisplay
+            {
+                get
+                {
+                    int next = 0, exitKind = -1, exitTarget = 0;
+                    return getFieldNamesTokenHasRestrictions(ref next, ref exitKind, ref exitTarget);
+                }
+            }
+
+            // The undo's own steps are in no file.
+            protected override void Object_Undo(GH_Document doc, IGH_DocumentObject obj) =>
+                throw new InvalidOperationException("The undo step of this copy is held by no file.");
+
+            protected override void Object_Redo(GH_Document doc, IGH_DocumentObject obj)
+            {
+                int next = 0, exitKind = -1, exitTarget = 0;
+                UnicodeTokensGetCultureInfo(ref next, ref exitKind, ref exitTarget, this, doc, obj);
+            }
+        }
+
+        // The kept LambdaCache.
+        private sealed partial class WindowsImpersonationContextISCIIEncoding
+        {
+            public static WindowsImpersonationContextISCIIEncoding GetAssemblyInformationNumberGroupSeparator;
+        }
+
+        // The kept MenuClosure.
+        private sealed partial class CreateSpecificCultureYearEnd
+        {
+            public CodeIDEBaseComponent RegistryPermissionAccessReadSingle;
+
+            public string TypeUnionCAPTCASearcher;
+
+            // Its steps are called directly: no table.
+            private static void ToShortTimeStringPARAMFLAGFLCID()
+            {
+            }
+        }
+
+        // An editor item's click (the kept IdeMenuItemClosure).
+        private sealed partial class EmitgetControlDomainPolicy
+        {
+            public CreateSpecificCultureYearEnd TargetParameterCountExceptiongetEnd;
+
+            public GhostWriter.Ide.IdeEntry LdlocSsetPercentGroupSizes;
+
+            // Its one step is called directly: no table.
+            private static void DeclaredMembersRegisterWithHost()
+            {
+            }
+        }
+
+        // The kept FileChangeClosure and FileRenameClosure. Which reload each of the two runs is
+        // settled by no file; the kept ReloadRenamedScript runs ReloadChangedScript, so either
+        // choice gives the same result.
+        private sealed partial class ExternalProcessMgmtGregorianCalendarTypes
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent setAssemblyNameHandleRef;
+
+            public int getResolverDefaultPort;
+
+            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
+            private static void setApartmentStateGetCertHash() => stepTable = StepTable(typeof(ExternalProcessMgmtGregorianCalendarTypes), 5,
+                (1, nameof(getActivationContextprocessorCount)), (2, nameof(GetKeyAlgorithmParametersgetWebName)),
+                (3, nameof(HeaderfVersioned)), (4, nameof(getFieldHandleTYPEFLAGFLICENSED)));
+        }
+
+        private sealed partial class ExtensibleClassFactoryNotInProgress
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent EditAndContinueHelperMetadataSectionSchemaVersion;
+
+            public int MemberInfoCacheTimeSpan;
+
+            private static void removeReflectionOnlyNamespaceResolvegetTypeName() => stepTable = StepTable(typeof(ExtensibleClassFactoryNotInProgress), 5,
+                (1, nameof(setEffectiveKeySizegetException)), (2, nameof(GreaterThanResourceManagerCultureFoundInConfigFile)),
+                (3, nameof(ContextPropertygetDynamicDirectory)), (4, nameof(SpecialFoldercallback)));
+        }
+
+        // The kept SettingsWatchClosure.
+        private sealed partial class UIntPtrHOSTED
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent InlineTypeVariantBool;
+
+            public Action getURIIsEmpty;
+
+            public FileSystemEventHandler GetComInterfaceForObjectStsfld;
+
+            // The notify method is 6 to 8: 6 waits and finds the editor, 7 invokes on it, 8 runs
+            // directly. The numbers of the change handler's two steps are in no step.
+            private static void ShortInlineVarAngle() => stepTable = StepTable(typeof(UIntPtrHOSTED), 9,
+                (6, nameof(getCompoundAceTypeCategoryMembershipDataEntryFieldId)), (7, nameof(getAlgorithmTypeFlushAsyncInternald)),
+                (8, nameof(FreeBufferStillTooYoungFallback)));
+
+            public unsafe void TimeSpanParseLocalDataStoreHolder()
+            {
+                int next = 6, exitKind, exitTarget = 0;
+                GH_DocumentEditor editor = null;
+                Action action = null;
+                do
+                {
+                    exitKind = -1;
+                    ((delegate*<ref int, ref int, ref int, ref GH_DocumentEditor, ref Action, UIntPtrHOSTED, void>)StepFlow.At(stepTable, next))(ref next, ref exitKind, ref exitTarget, ref editor, ref action, this);
+                }
+                while (exitKind != 0);
+            }
+        }
+
+        // The kept RenameDialogClosure.
+        private sealed partial class CerHashtablegetIsAllocated
+        {
+            private static nint[] stepTable;
+
+            public Eto.Forms.Dialog<bool> AllocationExceededSetEntryPoint;
+
+            public Eto.Forms.TextBox ResolveFieldStartup;
+
+            public string FieldputCodebase;
+
+            // The key handler: its check names 4 (Escape) and 5 (other keys); the check's own
+            // number is in no step, so it stays 0.
+            private static void PathSeparatorTrySteal() => stepTable = StepTable(typeof(CerHashtablegetIsAllocated), 6,
+                (4, nameof(FullyQualifiedNamegetCustomErrorsMode)), (5, nameof(SoapQNameIBindableIterator)));
+        }
+
+        // The kept PathDialogClosure; it has no static constructor, and nothing runs its steps.
+        private sealed partial class ViewAccessControlDarkRed
+        {
+            public CodeIDEBaseComponent DarkMagentaUnsafeInterfaces;
+
+            public Eto.Forms.TextBox ChannelDataStoreTaskWait;
+
+            public string PrivateBinPathValueXmlStringToSecurityObject;
+        }
+    }
+}
