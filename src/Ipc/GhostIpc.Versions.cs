@@ -11,7 +11,7 @@ namespace GhostWriter.src.AgentSnapshot
 {
     internal static partial class SnapshotBridge
     {
-        private static string StartDTDBuiltinGuestsSid(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, VsCodeFolderName, SnapshotFileName);
+        private static string StartDTDBuiltinGuestsSid(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, VsCodeFolderName, RequestFileName);
 
         private static bool IMPNOFLOWgetManifestFlags(object value, int depth, out object result) =>
             global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, activeOptions.MaxDepth, activeOptions.MaxBranches, activeOptions.MaxItems, MaxValueTextLength, out result);
@@ -441,5 +441,280 @@ namespace GhostWriter.src.VARFLAGFBINDABLEIMPLTYPEFLAGFSOURCE
                 return new DescriberOptions { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
             }
         }
+    }
+}
+
+// src/AssemblyAttributesGoHereSMSystemAclProtected/PreferredBitStringBuilderAnsi.cs: its own key
+// names, defaults and upper limits, from its starter text and constants (declared in the kept
+// limits' order, with their values); the file under its folder path, as writing creates that folder.
+namespace GhostWriter.src.AssemblyAttributesGoHereSMSystemAclProtected
+{
+    internal static partial class PreferredBitStringBuilderAnsi
+    {
+        private static string UserPolicyLevelIClientFormatterSink(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, AssemblyReferenceEntryFieldIdApplicationDirectory);
+
+        private static string NumEndRestore(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool LibraryTimeZoneInfoResult(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, DeploymentProviderCodebaseTokenDefaultDacl.MaxDepth, DeploymentProviderCodebaseTokenDefaultDacl.MaxBranches, DeploymentProviderCodebaseTokenDefaultDacl.MaxItems, getIsInvalidCompatibleFrameworksMetadataSupportUrl, out result);
+
+        private static object ModeGBAddClaims(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, DeploymentProviderCodebaseTokenDefaultDacl.MaxDepth, DeploymentProviderCodebaseTokenDefaultDacl.MaxItems, getIsInvalidCompatibleFrameworksMetadataSupportUrl);
+
+        public sealed partial class EUCJPEncodingFileIOPermissionAccess
+        {
+            private Dictionary<string, object> StreamRun() => new Dictionary<string, object>
+            {
+                ["max_depth"] = MaxDepth, ["max_parameters_per_side"] = MaxParametersPerSide, ["max_branches"] = MaxBranches, ["max_items"] = MaxItems
+            };
+
+            internal static EUCJPEncodingFileIOPermissionAccess getApplyToMembersgetIdentity(JsonElement root) => new EUCJPEncodingFileIOPermissionAccess
+            {
+                MaxDepth = QuerySourceIsSddlConversionSupported(root, "max_depth", TaskStartedChannelPriority, 1, EqualToRegistryOptions),
+                MaxParametersPerSide = QuerySourceIsSddlConversionSupported(root, "max_parameters_per_side", ActivityIdLdftn, 1, LocalPathPrimaryIdentitySelector),
+                MaxBranches = QuerySourceIsSddlConversionSupported(root, "max_branches", AppDomainInitializerUri, 1, CreateSubKeyReflectionOnlyType),
+                MaxItems = QuerySourceIsSddlConversionSupported(root, "max_items", IidParameterIndexLicenseFile, 1, DigestValueSizeIDynamicProperty)
+            };
+        }
+    }
+}
+
+// src/System/Runtime/CompilerServices/NodeAllowDecimalPoint/GoopSnapshotManager.cs: its own names
+// are hidden (which of its three texts names the options file is not settled without reading
+// them), so the options file is the kept GhostIpc's, as for DataDescriber's same three texts.
+namespace System.Runtime.CompilerServices.NodeAllowDecimalPoint
+{
+    internal static partial class SetWindowPositiongetApplicationBase
+    {
+        private static string RegistryPermissiongetRootScope(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+
+        private static string getIsFieldDefTplEtwProvider(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool ApplicationBasePathAssemblyDefaultAliasAttribute(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, GetArrayRankCustomQueryInterfaceResult.MaxDepth, GetArrayRankCustomQueryInterfaceResult.MaxBranches, GetArrayRankCustomQueryInterfaceResult.MaxItems, SetLengthToFirstNullHaveHour, out result);
+
+        private static object TooManyArgsSucceeded(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, GetArrayRankCustomQueryInterfaceResult.MaxDepth, GetArrayRankCustomQueryInterfaceResult.MaxItems, SetLengthToFirstNullHaveHour);
+
+        public sealed partial class getStackTracesetKeyPair
+        {
+            private Dictionary<string, object> AddKeywordNoPropagateInherit() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+
+            internal static getStackTracesetKeyPair SpecifyKindsetLongDatePattern(JsonElement root)
+            {
+                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
+                return new getStackTracesetKeyPair { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
+            }
+        }
+    }
+}
+
+// src/DiscretionaryAclDefaultedLdelem/CanTimeoutPartialTrustVisibleAssemblies.cs and .2.cs: its
+// options file by its own file name in the script folder (its two folder names are not said to
+// hold it: one names snapshots, the other a fixed folder of another machine).
+namespace GhostWriter.src.DiscretionaryAclDefaultedLdelem
+{
+    internal static partial class CanTimeoutPartialTrustVisibleAssemblies
+    {
+        private static string ModuleBuilderDataNullableEqualityComparer(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, getHeadersgetGetUnmanagedType);
+
+        private static string CreateNewDefaultDecoder(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool EnumStream(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, CurrentOptions.MaxDepth, CurrentOptions.MaxBranches, CurrentOptions.MaxItems, MaxTextLength, out result);
+
+        private static object FixedSizeArrayListNotSupportedInComparableType(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, CurrentOptions.MaxDepth, CurrentOptions.MaxItems, MaxTextLength);
+
+        public sealed partial class IMembershipConditionMetadataSectionDescriptionData
+        {
+            private Dictionary<string, object> GetPEKindgetCurrentCultureIgnoreCase() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+
+            internal static IMembershipConditionMetadataSectionDescriptionData RegisterInteropXmlTypeDontKnow(JsonElement root)
+            {
+                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
+                return new IMembershipConditionMetadataSectionDescriptionData { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
+            }
+        }
+    }
+}
+
+// src/Context/Metadata.cs: its options file in its store folder.
+namespace GhostWriter.Context
+{
+    internal static partial class ScriptContext
+    {
+        private static string KeyNotFoundExceptionFileAssociationEntryFieldId(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, StoreFolderName, OptionsFileName);
+
+        private static string StobjComplete(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool getMDGetCharArray(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, cachedOptions.MaxDepth, cachedOptions.MaxBranches, cachedOptions.MaxItems, MaxStringLength, out result);
+
+        private static object SetApplicationRunningStateUseMachineKeyStore(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, cachedOptions.MaxDepth, cachedOptions.MaxItems, MaxStringLength);
+
+        public sealed partial class CaptureOptions
+        {
+            private Dictionary<string, object> AccessAllowedCallbackObjectCreateGlobal() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+
+            internal static CaptureOptions IStoreBindingResultIncrementStructFieldCount(JsonElement root)
+            {
+                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
+                return new CaptureOptions { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
+            }
+        }
+    }
+}
+
+// src/Agent/DisallowApplicationBaseProbing.cs: its request file (read, written and deleted by its
+// Request methods) in its folder; its constants stand in the kept GhostIpc's order with its values
+// (8 messages, 500, 300 for text), though named otherwise; its options class is SnapshotBridge's.
+namespace GhostWriter.Agent
+{
+    internal static partial class AgentSnapshot
+    {
+        private static string DivPropertyToken(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, VsCodeFolderName, SnapshotRequestFileName);
+
+        private static string LdelemURemotingConfiguration(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool getTrackResurrectionSuppressIldasmAttribute(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, activeOptions.MaxDepth, activeOptions.MaxBranches, activeOptions.MaxItems, MaxParametersLimit, out result);
+
+        private static object setRemotingConfigurationFileTime(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, activeOptions.MaxDepth, activeOptions.MaxItems, MaxParametersLimit);
+    }
+}
+
+// src/MDPOLICYCREATESECRET/LockSize.cs and .2.cs: its three names are hidden, like
+// SetWindowPositiongetApplicationBase's, so the options file is the kept GhostIpc's.
+namespace GhostWriter.src.MDPOLICYCREATESECRET
+{
+    internal static partial class LockSize
+    {
+        private static string ArraySingleObjectBeginFaultBlock(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+
+        private static string TYPEFLAGFLICENSEDStrongNameKeyPair(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool DynamicDirectoryIsBrowserSave(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, RightToLeftIsolateManualResetEventSlim.MaxDepth, RightToLeftIsolateManualResetEventSlim.MaxBranches, RightToLeftIsolateManualResetEventSlim.MaxItems, TwoLetterISOLanguageNameMuiResourceMapResourceTypeIdInt, out result);
+
+        private static object getCreationOptionsReadBufferAsyncd(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, RightToLeftIsolateManualResetEventSlim.MaxDepth, RightToLeftIsolateManualResetEventSlim.MaxItems, TwoLetterISOLanguageNameMuiResourceMapResourceTypeIdInt);
+
+        public sealed partial class SyncRootVARFLAGFREPLACEABLE
+        {
+            private Dictionary<string, object> EncoderReplacementFallbacksetAMDesignator() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+
+            internal static SyncRootVARFLAGFREPLACEABLE DemandedDivRem(JsonElement root)
+            {
+                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
+                return new SyncRootVARFLAGFREPLACEABLE { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
+            }
+        }
+    }
+}
+
+// src/Context/CanvasContext.cs: its options file in its config folder; its options class is the
+// kept ContextWriter's (the file's using line).
+namespace GhostWriter.Context
+{
+    internal static partial class CanvasContext
+    {
+        private static string SetAccessControlBuiltinSystemOperatorsSid(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, ConfigFolderName, OptionsFileName);
+
+        private static string EventConditionString(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool CryptoKeyAuditRulegetGenericParameterAttributes(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, activeOptions.MaxDepth, activeOptions.MaxBranches, activeOptions.MaxItems, MaxStringLength, out result);
+
+        private static object actionOriginPort(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, activeOptions.MaxDepth, activeOptions.MaxItems, MaxStringLength);
+    }
+}
+
+// src/Context/ContextSerializer.cs: its three names are hidden, so the options file is the kept GhostIpc's; its options class is ContextWriter's (the file's using line).
+namespace GhostWriter.Context
+{
+    internal static partial class ContextSerializer
+    {
+        private static string getAuditFlagsMuiResourceTypeIdIntIntegerIds(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+
+        private static string UIPermissionPrincipalPermissionAttribute(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool SetMethodIsJITTrackingEnabled(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, activeOptions.MaxDepth, activeOptions.MaxBranches, activeOptions.MaxItems, MaxTextLength, out result);
+
+        private static object LoadPolicyLevelFromFilegetStructuralComparer(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, activeOptions.MaxDepth, activeOptions.MaxItems, MaxTextLength);
+    }
+}
+
+// src/Context/ScriptContextBuilder.cs: it names no options file (its three names are never set), so the file is the kept GhostIpc's; its options class is ContextWriter's (the file's using line).
+namespace GhostWriter.Context
+{
+    internal static partial class ScriptContextBuilder
+    {
+        private static string IsValueCreatedDaylightTimeStruct(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+
+        private static string SetAppPathFinish(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool CommonVideosEmptyHandle(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, CurrentOptions.MaxDepth, CurrentOptions.MaxBranches, CurrentOptions.MaxItems, MaxTextLength, out result);
+
+        private static object ProcessIDIConnectionPoint(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, CurrentOptions.MaxDepth, CurrentOptions.MaxItems, MaxTextLength);
+    }
+}
+
+// src/Context/ContextSnapshot.cs: its three names are hidden, so the options file is the kept GhostIpc's; its options class is SnapshotBridge's (the file's using line).
+namespace GhostWriter.Context
+{
+    internal static partial class ContextSnapshot
+    {
+        private static string GetBindOptionsDXYMN(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+
+        private static string WriteOnlyArrayAttributeApplicationUrl(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool HostProtectionPermissionHasProperties(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, currentOptions.MaxDepth, currentOptions.MaxBranches, currentOptions.MaxItems, MaxStringLength, out result);
+
+        private static object GetBooleanValueAtReturn(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, currentOptions.MaxDepth, currentOptions.MaxItems, MaxStringLength);
+    }
+}
+
+// src/Properties/ConsoleCtrlHandlerRoutinePtrToStringUni/InputSnapshot.cs: its three names are hidden, so the options file is the kept GhostIpc's; its options class is SnapshotBridge's (the file's using line).
+namespace GhostWriter.Properties.ConsoleCtrlHandlerRoutinePtrToStringUni
+{
+    internal static partial class InputSnapshot
+    {
+        private static string DebuggerNonUserCodeAttributeXmlNsForClrTypeWithNsAndAssembly(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+
+        private static string PersistGet(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool getEvidenceObjectVARFLAGFRESTRICTED(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, activeOptions.MaxDepth, activeOptions.MaxBranches, activeOptions.MaxItems, MaxStringLength, out result);
+
+        private static object ExportStrongNameKeyPair(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, activeOptions.MaxDepth, activeOptions.MaxItems, MaxStringLength);
+    }
+}
+
+// src/StreamWriterWindowsViewManager.cs: its request file (read, written and deleted by its Request
+// methods) in its state folder; its options class is SnapshotBridge's (the file's using line).
+namespace GhostWriter
+{
+    internal static partial class CanvasSnapshot
+    {
+        private static string NotPublicHasFlushedFinalBlock(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, StateFolderName, SnapshotRequestFileName);
+
+        private static string STOREASSEMBLYFILESTATUSFLAGSTokenDeviceClaimAttributes(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool DefaultGetTrait(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, LastOptions.MaxDepth, LastOptions.MaxBranches, LastOptions.MaxItems, MaxStringLength, out result);
+
+        private static object getOpcodeInitializeServerObject(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, LastOptions.MaxDepth, LastOptions.MaxItems, MaxStringLength);
     }
 }
