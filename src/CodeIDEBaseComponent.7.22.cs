@@ -11,8 +11,6 @@ namespace GhostWriter
         /// <summary>
         /// Used to cache file content together with its timestamp and checksum.
         /// </summary>
-        // Security: a repeat of FileContentInfo (kept: src/CodeIDEBaseComponent.33.cs).
-#if REPEATS_LEFT_OUT
         protected class FileContentInfo
         {
             public DateTime LastWriteTimeUTC { get; set; } = DateTime.MinValue;
@@ -23,7 +21,6 @@ namespace GhostWriter
             public bool Exists { get; private set; }
             public string FileName { get; private set; }
         }
-#endif
 
         private sealed partial class ComponentUndoAction : GH_ObjectUndoAction
         {
@@ -44,8 +41,6 @@ namespace GhostWriter
             }
         }
 
-        // Security: a repeat of GHVScodeCSComponentAttribute (kept: src/CodeIDEBaseComponent.33.cs).
-#if REPEATS_LEFT_OUT
         public class GHVScodeCSComponentAttribute : GH_ComponentAttributes
         {
             public GHVScodeCSComponentAttribute(IGH_Component owner) : base(owner) { }
@@ -64,6 +59,5 @@ namespace GhostWriter
                 return GH_ObjectResponse.Handled;
             }
         }
-#endif
     }
 }

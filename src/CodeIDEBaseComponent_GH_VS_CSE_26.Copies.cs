@@ -12,31 +12,7 @@ namespace GhostWriter
     // names.
     public abstract partial class CodeIDEBaseComponent
     {
-        // Matches a parameter of the exact type and name.
-        private sealed partial class ParamMatchClosure
-        {
-            private static nint[] stepTable;
-
-            public Type IsUnicodeClassGetFuncDesc;
-
-            public ParamInfo MethodSemanticsAttributesWin;
-
-            // 1 compares the types, 2 the names (a match), 3 returns false.
-            private static void BuiltinUsersSidSequentialScan() => stepTable = StepTable(typeof(ParamMatchClosure), 4,
-                (1, nameof(BranchOnParamType)), (2, nameof(NameMatches)), (3, nameof(NoMatch)));
-        }
-
-        // Finds a parameter's index in the list.
-        private sealed partial class ParamIndexClosure
-        {
-            public List<IGH_Param> GetDaysInMonthwsQueues;
-
-            // Its one step is called directly: no table.
-            private static void ForegroundYellowEncodingProvider()
-            {
-            }
-        }
-
+        // The FindIndex predicate of the kept ParamIndexClosure's job.
         private sealed partial class ParamEqualityClosure
         {
             public IGH_Param setAttributesSyncRoot;

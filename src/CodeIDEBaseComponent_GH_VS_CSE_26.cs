@@ -98,6 +98,10 @@ namespace GhostWriter
 
 #endif
 
+        // Security: ParamMatchClosure and ParamIndexClosure are names the build has (kept:
+        // src/CodeIDEBaseComponent.6.15.cs and src/CodeIDEBaseComponent.7.15.cs), so these repeats are
+        // not built.
+#if REPEATS_LEFT_OUT
         private sealed partial class ParamMatchClosure
         {
             /// <summary>
@@ -122,6 +126,8 @@ namespace GhostWriter
             private static int FindParamIndex(ref int state, ref int exitCode, ref int handler, ref ParamEqualityClosure equality, IGH_Param param, ParamIndexClosure closure) { ParamEqualityClosure g = new ParamEqualityClosure(); equality = g; equality.setAttributesSyncRoot = param; int u = closure.GetDaysInMonthwsQueues.FindIndex(equality.RemoteShutdownExists); exitCode = 0; return u; }
             static ParamIndexClosure() => ForegroundYellowEncodingProvider();
         }
+
+#endif
 
         private sealed partial class ParamEqualityClosure
         {

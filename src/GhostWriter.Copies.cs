@@ -5,18 +5,11 @@ namespace GhostWriter
 {
     // Security: the parts of the closures in src/GhostWriter.cs (a fragment copy of
     // CodeIDEBaseComponent; the kept closures are in src/CodeIDEBaseComponent.Steps.cs) that no file
-    // holds: the fields their steps read and write, the initializers their static constructors
-    // call, and the shared instance of its lambda cache. Nothing runs them. As in
-    // CodeIDEBaseComponent.Copies.cs, a method starts at the one number of its range that no step
-    // names.
+    // holds: the fields their steps read and write and the initializers their static constructors
+    // call. Nothing runs them. As in CodeIDEBaseComponent.Copies.cs, a method starts at the one
+    // number of its range that no step names.
     public abstract partial class CodeIDEBaseComponent
     {
-        // The kept LambdaCache.
-        private sealed partial class CachedLambdas
-        {
-            public static CachedLambdas Instance;
-        }
-
         // Finds a parameter's index in the list.
         private sealed partial class ParamListClosure
         {

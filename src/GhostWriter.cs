@@ -236,6 +236,9 @@ namespace GhostWriter
 
 #endif
 
+    // Security: CachedLambdas is a name the build has (kept: src/CodeIDEBaseComponent.5.26.cs), so
+    // this repeat is not built.
+#if REPEATS_LEFT_OUT
     [Serializable]
     private sealed partial class CachedLambdas
     {
@@ -305,6 +308,8 @@ namespace GhostWriter
         }
     }
 
+#endif
+
     private sealed partial class ParamListClosure
     {
         private static int IndexOfParam(ref int next, ref int mode, ref int target, ref ParamEqualityClosure match, IGH_Param param, ParamListClosure closure) {
@@ -321,7 +326,7 @@ namespace GhostWriter
         static ParamListClosure() => InitializeParamListClosure();
     }
 
-    // Security: ParamMatchClosure is a name the build has (src/CodeIDEBaseComponent_GH_VS_CSE_26.cs);
+    // Security: ParamMatchClosure is a name the build has (src/CodeIDEBaseComponent.6.15.cs);
     // this one is the kept ParamEqualityClosure's job, so ParamListClosure is pointed at that.
 #if REPEATS_LEFT_OUT
     private sealed partial class ParamMatchClosure
