@@ -19,6 +19,10 @@ namespace GhostWriter
 {
     public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableParameterComponent
     {
+        // Security: the steps of this copy's component methods (they name members and types that no
+        // file declares) and its FileContentInfo and GHVScodeCSComponentAttribute repeat kept ones
+        // (src/CodeIDEBaseComponent.33.cs, src/CodeIDEBaseComponent.Steps.cs), so they are not built.
+#if REPEATS_LEFT_OUT
         private static string getTypeTokenOptional(ref int a, ref int b, ref int c, Exception d, ref List<string> e, ref string f, ref object g, CodeIDEBaseComponent h)
         {
             // Keeps only the watcher files that still exist on disk, normalises them and sorts
@@ -833,7 +837,7 @@ namespace GhostWriter
         {
             // Bumps a shared change counter and processes the event on a worker task, so the
             // watcher thread returns at once.
-            d.CollectFromClientContextGetTypeFromProgID = System.Threading.Interlocked.Increment(ref e.IConnectionPointContainerGetNestedType); System.Threading.Tasks.Task.Run(new Action(d.IsGenericMatchRegistryKeySection)); b = 0;
+            d.CollectFromClientContextGetTypeFromProgID = System.Threading.Interlocked.Increment(ref e.fileChangeVersion); System.Threading.Tasks.Task.Run(new Action(d.IsGenericMatchRegistryKeySection)); b = 0;
         }
         private static void getRFCPatterngetProxyTypeName(ref int a, ref int b, ref int c, Exception d, ref string e, ref List<CodeIDEBaseComponent.FileContentInfo>.Enumerator f, ref CodeIDEBaseComponent.FileContentInfo g, ref object h, ref string i, ref string j, ref string k, ref string l, ref string m, CodeIDEBaseComponent n)
         {
@@ -1207,7 +1211,7 @@ namespace GhostWriter
         {
             // Renames use the same counter as other changes, so a burst of mixed events is
             // coalesced into one.
-            d.pOctetStringCpobj = System.Threading.Interlocked.Increment(ref e.IConnectionPointContainerGetNestedType); System.Threading.Tasks.Task.Run(new Action(d.IsNotPublicLocalVariableInfo)); b = 0;
+            d.pOctetStringCpobj = System.Threading.Interlocked.Increment(ref e.fileChangeVersion); System.Threading.Tasks.Task.Run(new Action(d.IsNotPublicLocalVariableInfo)); b = 0;
         }
 
         protected partial class FileContentInfo
@@ -1289,6 +1293,8 @@ namespace GhostWriter
         }
 
         [Serializable]
+#endif
+
         private sealed partial class ArgumentInvalidOffLenContextAttributes
         {
             private static string SecurityControlFlagssetSystemAcl(ref int a, ref int b, ref int c, string d)
@@ -1325,17 +1331,17 @@ namespace GhostWriter
 
             private static void UserCustomCultureGenerateKey(ref int a, ref int b, ref int c, CreateFilegetJustification d)
             {
-                GetExpirationDateStringgetFullTypeName.UCOMITypeLibSetBindOptions.setTreatControlCAsInputSystemAlarmCallbackObject(d.ClaimsPlus.GetScriptFolderPath()); d.ClaimsPlus.getModuleVersionIdAssemblyLoadEventHandler(); b = 0;
+                Workspace.ScriptStateCache.ClearCachedState(d.ClaimsPlus.GetScriptFolderPath()); d.ClaimsPlus.ResetState(); b = 0;
             }
             private static void ContextInArrayHeaderHandler(ref int a, ref int b, ref int c, CreateFilegetJustification d)
             {
-                GetNativeDataSizeLazyCancellation.getUniqueKeyContainerNameCTS.MoveBufferAreaSecureStringToCoTaskMemUnicode.GetPublicKeyReflectionPermissionAttribute(d.ClaimsPlus); b = 0;
+                Properties.IdeLaunching.IdeLauncher.Default.ShowOptions(d.ClaimsPlus); b = 0;
             }
 
             private static void LocalSystemSidgetSourceInterface(ref int a, ref int b, ref int c, CreateFilegetJustification d)
             {
                 // Copies a path based on the script folder to the clipboard.
-                System.Windows.Forms.Clipboard.SetText(BStrWindowsRuntimeMarshal.FormKCDisallowUnassignedLaunch.SecurityAssertAsDayFraction(d.ClaimsPlus.GetScriptFolderPath())); b = 0;
+                System.Windows.Forms.Clipboard.SetText(Workspace.WorkspaceWriter.GetDisplayPath(d.ClaimsPlus.GetScriptFolderPath())); b = 0;
             }
             static CreateFilegetJustification()
             {
@@ -1349,7 +1355,7 @@ namespace GhostWriter
             {
                 // Selecting a runtime stores its id and immediately reopens the editor with that
                 // runtime.
-                d.WdiContextSerializationName.ClaimsPlus.IsNeutralCulturegetApplicationActivator = d.OwnerThreadIDSetLastError.Id; d.WdiContextSerializationName.ClaimsPlus.PortableExecutableKindsSetting = d.WdiContextSerializationName.ClaimsPlus.MethodImplAttributeLdlocaS(d.WdiContextSerializationName.ClaimsPlus.IsNeutralCulturegetApplicationActivator, d.WdiContextSerializationName.ToTypeLoadFrom); b = 0;
+                d.WdiContextSerializationName.ClaimsPlus.SelectedIdeId = d.OwnerThreadIDSetLastError.Id; d.WdiContextSerializationName.ClaimsPlus.ideProcess = d.WdiContextSerializationName.ClaimsPlus.LaunchIde(d.WdiContextSerializationName.ClaimsPlus.SelectedIdeId, d.WdiContextSerializationName.ToTypeLoadFrom); b = 0;
             }
             static FUNCSTATICbodyWithEverything()
             {
@@ -1361,7 +1367,7 @@ namespace GhostWriter
         {
             private static void GetSingleArrayt(ref int a, ref int b, ref int c, OverflowExceptionBindableIterableToEnumerableAdapter d)
             {
-                int cfgState = d.FirstDayAddSystemAcl.DesktopgetError() ? 1 : 0; int num3 = cfgState * 1 + 3; a = num3;
+                int cfgState = d.FirstDayAddSystemAcl.WaitForScriptFilesReady() ? 1 : 0; int num3 = cfgState * 1 + 3; a = num3;
             }
 
             private static void AllowOnlyFipsAlgorithmsTS(ref int a, ref int b, ref int c, OverflowExceptionBindableIterableToEnumerableAdapter d)
@@ -1371,7 +1377,7 @@ namespace GhostWriter
                 {
                     b = 0; return;
                 }
-                documentEditor.Invoke(new Action(d.FirstDayAddSystemAcl.ManagedActivationFactoryAccessDeniedCallback)); b = 0;
+                documentEditor.Invoke(new Action(d.FirstDayAddSystemAcl.ReloadChangedScript)); b = 0;
             }
 
             private static void PrivateBinPathProbeValueDependentOSMetadataSupportUrl(ref int a, ref int b, ref int c, OverflowExceptionBindableIterableToEnumerableAdapter d)
@@ -1380,7 +1386,7 @@ namespace GhostWriter
                 // For example, if two saves land 100 ms apart, the first handler sees counter 2
                 // but holds 1, so it drops out and only the second one reloads.
                 System.Threading.Thread.Sleep(250);
-                int index = ((d.CollectFromClientContextGetTypeFromProgID == d.FirstDayAddSystemAcl.IConnectionPointContainerGetNestedType ? 1 : 0) + -1) * -1 * 1 + 2; a = index;
+                int index = ((d.CollectFromClientContextGetTypeFromProgID == d.FirstDayAddSystemAcl.fileChangeVersion ? 1 : 0) + -1) * -1 * 1 + 2; a = index;
             }
 
             private static void getTypeInformationEnsuresOnThrow(ref int a, ref int b, ref int c, OverflowExceptionBindableIterableToEnumerableAdapter d)
@@ -1402,7 +1408,7 @@ namespace GhostWriter
 
             private static void ConsoleEventSourceActivity(ref int a, ref int b, ref int c, FileExistsISoapXsd d)
             {
-                int cfgState = d.CausalityTracerGetSignerCertificate.DesktopgetError() ? 1 : 0; int num7 = cfgState * 1 + 3; a = num7;
+                int cfgState = d.CausalityTracerGetSignerCertificate.WaitForScriptFilesReady() ? 1 : 0; int num7 = cfgState * 1 + 3; a = num7;
             }
             private static void SpecialNameAttributeSignature(ref int a, ref int b, ref int c, FileExistsISoapXsd d)
             {
@@ -1411,13 +1417,13 @@ namespace GhostWriter
                 {
                     b = 0; return;
                 }
-                documentEditor.Invoke(new Action(d.CausalityTracerGetSignerCertificate.CMSUSAGEPATTERNSCOPEAPPLICATIONRestoreLock)); b = 0;
+                documentEditor.Invoke(new Action(d.CausalityTracerGetSignerCertificate.ReloadRenamedScript)); b = 0;
             }
             private static void OemMinusValueTypeFixupInfo(ref int a, ref int b, ref int c, FileExistsISoapXsd d)
             {
                 System.Threading.Thread.Sleep(250);
                 // Same debounce applied to renames.
-                int index = ((d.pOctetStringCpobj == d.CausalityTracerGetSignerCertificate.IConnectionPointContainerGetNestedType ? 1 : 0) + -1) * -1 * 1 + 2; a = index;
+                int index = ((d.pOctetStringCpobj == d.CausalityTracerGetSignerCertificate.fileChangeVersion ? 1 : 0) + -1) * -1 * 1 + 2; a = index;
             }
             static FileExistsISoapXsd()
             {
@@ -1447,7 +1453,7 @@ namespace GhostWriter
             {
                 // A short delay lets the triggering operation finish before the UI work is queued.
                 System.Threading.Thread.Sleep(150);
-                GH_DocumentEditor documentEditor = Instances.DocumentEditor; d = documentEditor; Action whenReady = f.TreatControlCAsInputgetCanWrite.ENDFeature; e = whenReady; int num16 = d != null ? 0 : 1; int wait = num16 * 1 + 7; a = wait;
+                GH_DocumentEditor documentEditor = Instances.DocumentEditor; d = documentEditor; Action whenReady = f.TreatControlCAsInputgetCanWrite.OnSettingsChanged; e = whenReady; int num16 = d != null ? 0 : 1; int wait = num16 * 1 + 7; a = wait;
             }
 
             private static void MagicNumberRecordDelayedFixup(ref int a, ref int b, ref int c, ref string d, ref object e, ref Action f, IO.FileSystemEventArgs g, DaylightDeltasetNext h)
@@ -1654,7 +1660,7 @@ namespace GhostWriter
             private static void GetSetMethodtpQuantum(ref int a, ref int b, ref int c, Exception d, ref SaveFileDialog e, ref object f, ref string g, ref string h, ref string i, ref string j, ref string k, ref string l, ref string m, ref string n, ref Exception o, DXNNDSInterfaceMarshaler p)
             {
                 // The extension comes from the dialog filter when the chosen name has none.
-                string text = setSelfAffectingThreadinggetCreate(p.LeftToRightIsolateConfigId); m = text; string text2 = IO.Path.Combine(k, l + m); n = text2; p.getIsLiteralGetFieldDefProps.Text = n; p.getIsLiteralGetFieldDefProps.TextColor = (IO.File.Exists(n) ? Eto.Drawing.Color.FromArgb(0, 0, 0, 255) : Eto.Drawing.Color.FromArgb(255, 0, 0, 255)); b = 4; c = 44;
+                string text = GetDefaultExtension(p.LeftToRightIsolateConfigId); m = text; string text2 = IO.Path.Combine(k, l + m); n = text2; p.getIsLiteralGetFieldDefProps.Text = n; p.getIsLiteralGetFieldDefProps.TextColor = (IO.File.Exists(n) ? Eto.Drawing.Color.FromArgb(0, 0, 0, 255) : Eto.Drawing.Color.FromArgb(255, 0, 0, 255)); b = 4; c = 44;
             }
             private static void setPositiveInfinitySymbolPreviousValue(ref int a, ref int b, ref int c, Exception d, ref SaveFileDialog e, ref object f, ref string g, ref string h, ref string i, ref string j, ref string k, ref string l, ref string m, ref string n, ref Exception o, DXNNDSInterfaceMarshaler p)
             {
@@ -1748,7 +1754,7 @@ namespace GhostWriter
             }
             private static IEnumerator CleanupUnusedObjectsInCurrentContextAssertion(ref int a, ref int b, ref int c, setDetailLicenseFileValue d)
             {
-                IEnumerator<string> enumerator = d.__n323c416ccb3048cb4319b21e(); b = 0; return enumerator;
+                IEnumerator<string> enumerator = d.GetEnumerator(); b = 0; return enumerator;
             }
             private static bool ResourceSetFRestricted(ref int a, ref int b, ref int c, ref int d, ref CodeIDEBaseComponent e, ref string f, setDetailLicenseFileValue g)
             {
@@ -1805,7 +1811,7 @@ namespace GhostWriter
             private static bool FormatPtrgetUrl(ref int a, ref int b, ref int c, ref int d, ref CodeIDEBaseComponent e, ref string f, setDetailLicenseFileValue g)
             {
                 // State 0 means the first MoveNext, so the sequence starts from the beginning.
-                int num11 = g.RunModuleConstructorSTOREASSEMBLYFILESTATUSFLAGPRESENT; d = num11; CodeIDEBaseComponent num12 = g.NlsVersionInfoExGlobalResourceContextBestFitCultureInfo; e = num12; int num13 = d != 0 ? 0 : 1; int num14 = num13 * 2 + 3; a = num14;
+                int num11 = g.RunModuleConstructorSTOREASSEMBLYFILESTATUSFLAGPRESENT; d = num11; CodeIDEBaseComponent num12 = g.NlsVersionInfoExGlobalResourceContextBestFitCultureInfo; e = num12; int num13 = d != 0 ? 0 : 1; int num14 = num13 * 2 + 3; a = num14; a = num14;
                 return default;
             }
             static setDetailLicenseFileValue()

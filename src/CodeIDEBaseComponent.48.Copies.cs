@@ -1,0 +1,244 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using Grasshopper.GUI;
+using GhostWriter.Packages;
+
+namespace GhostWriter
+{
+    // Security: the parts of the nested types in src/CodeIDEBaseComponent.48.cs (a fragment copy of
+    // CodeIDEBaseComponent; the kept ones are in src/CodeIDEBaseComponent.Steps.cs) that no file
+    // holds: the fields their steps read and write, the initializers their static constructors
+    // call, and the members that run their steps. Nothing runs them. As in
+    // CodeIDEBaseComponent.Copies.cs, a method starts at the one number of its range that no step
+    // names.
+    public abstract partial class CodeIDEBaseComponent
+    {
+        // The kept LambdaCache.
+        private sealed partial class ArgumentInvalidOffLenContextAttributes
+        {
+            public static ArgumentInvalidOffLenContextAttributes MessageEndAsyncResult;
+        }
+
+        // The kept MenuClosure: its three steps are the kept one's reset, options and copy-path
+        // steps, pointed at the same members.
+        private sealed partial class CreateFilegetJustification
+        {
+            public CodeIDEBaseComponent ClaimsPlus;
+
+            public string ToTypeLoadFrom;
+
+            // Its steps are called directly: no table.
+            private static void MuiResourceTypeIdIntEntryFieldIdARM()
+            {
+            }
+        }
+
+        // An editor item's click (the kept IdeMenuItemClosure).
+        private sealed partial class FUNCSTATICbodyWithEverything
+        {
+            public CreateFilegetJustification WdiContextSerializationName;
+
+            public GhostWriter.Ide.IdeEntry OwnerThreadIDSetLastError;
+
+            // Its one step is called directly: no table.
+            private static void UseExistingRemoveMemoryPressure()
+            {
+            }
+        }
+
+        // The kept FileChangeClosure and FileRenameClosure. Which reload each of the two runs is
+        // settled by no file; the kept ReloadRenamedScript runs ReloadChangedScript, so either
+        // choice gives the same result.
+        private sealed partial class OverflowExceptionBindableIterableToEnumerableAdapter
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent FirstDayAddSystemAcl;
+
+            public int CollectFromClientContextGetTypeFromProgID;
+
+            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
+            private static void ThreadTransferSendActivityTracker() => stepTable = StepTable(typeof(OverflowExceptionBindableIterableToEnumerableAdapter), 5,
+                (1, nameof(PrivateBinPathProbeValueDependentOSMetadataSupportUrl)), (2, nameof(GetSingleArrayt)),
+                (3, nameof(getTypeInformationEnsuresOnThrow)), (4, nameof(AllowOnlyFipsAlgorithmsTS)));
+        }
+
+        private sealed partial class FileExistsISoapXsd
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent CausalityTracerGetSignerCertificate;
+
+            public int pOctetStringCpobj;
+
+            private static void StoreTransactionOperationTypeArrayTypeMismatchException() => stepTable = StepTable(typeof(FileExistsISoapXsd), 5,
+                (1, nameof(OemMinusValueTypeFixupInfo)), (2, nameof(ConsoleEventSourceActivity)),
+                (3, nameof(HasValueDescriptionMetadataPublisher)), (4, nameof(SpecialNameAttributeSignature)));
+        }
+
+        // The kept SettingsWatchClosure.
+        private sealed partial class DaylightDeltasetNext
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent TreatControlCAsInputgetCanWrite;
+
+            public Action AsyncWorkItemReserveProcessor;
+
+            public FileSystemEventHandler IEnumIDENTITYATTRIBUTEgetCultureInfo;
+
+            // The notify method is 6 to 8: 6 waits and finds the editor, 7 invokes on it, 8 runs
+            // directly. The numbers of the change handler's two steps are in no step.
+            private static void UnsafeLoadFromIDENTITYATTRIBUTE() => stepTable = StepTable(typeof(DaylightDeltasetNext), 9,
+                (6, nameof(EventDispatcherTokenVirtualizationEnabled)), (7, nameof(GetAssemblyIdentitySafeDirectories)), (8, nameof(EXCEPINFOIReference)));
+
+            public unsafe void WorkItemTransportHeaders()
+            {
+                int next = 6, exitKind, exitTarget = 0;
+                GH_DocumentEditor editor = null;
+                Action action = null;
+                do
+                {
+                    exitKind = -1;
+                    ((delegate*<ref int, ref int, ref int, ref GH_DocumentEditor, ref Action, DaylightDeltasetNext, void>)StepFlow.At(stepTable, next))(ref next, ref exitKind, ref exitTarget, ref editor, ref action, this);
+                }
+                while (exitKind != 0);
+            }
+        }
+
+        // The kept RenameDialogClosure.
+        private sealed partial class IsOutputRedirectedTokenSessionReference
+        {
+            private static nint[] stepTable;
+
+            public Eto.Forms.Dialog<bool> GetPublicKeyResourceLocation;
+
+            public Eto.Forms.TextBox getMethodHandleAllowWhiteSpaces;
+
+            public string ContainsNonCodeAccessPermissionsInsufficientMemoryException;
+
+            // The key handler: its check names 4 (Enter) and 5 (other keys); the check's own number
+            // is in no step, so it stays 0.
+            private static void FieldOnTypeBuilderInstantiationLUID() => stepTable = StepTable(typeof(IsOutputRedirectedTokenSessionReference), 6,
+                (4, nameof(SecureStringASSEMBLYFLAGSTOKENMASK)), (5, nameof(setPreviousApplicationIdentityParentWindowHandle)));
+        }
+
+        // The kept PathDialogClosure: nothing runs its steps, so no table (as for the kept one).
+        private sealed partial class DXNNDSInterfaceMarshaler
+        {
+            public CodeIDEBaseComponent TaskStatusCurrencyWrapper;
+
+            public Eto.Forms.Dialog<bool> IsolationInteropCriticalHandle;
+
+            public Eto.Forms.TextBox getIsLiteralGetFieldDefProps;
+
+            public string LeftToRightIsolateConfigId;
+
+            public string AssemblyReferenceDependentAssemblyHashAlgorithmTask;
+
+            public string getThreadContextChangederr;
+
+            private static void OSDescriptionOpaqueLength()
+            {
+            }
+        }
+
+        // The kept ScriptFileEnumerable.
+        private sealed partial class setDetailLicenseFileValue
+        {
+            private static nint[] stepTable;
+
+            public int RunModuleConstructorSTOREASSEMBLYFILESTATUSFLAGPRESENT;
+
+            public string BleMRMDictionary;
+
+            public CodeIDEBaseComponent NlsVersionInfoExGlobalResourceContextBestFitCultureInfo;
+
+            public int AssemblyDelaySignAttributeSetAll;
+
+            public setDetailLicenseFileValue(int state)
+            {
+                RunModuleConstructorSTOREASSEMBLYFILESTATUSFLAGPRESENT = state;
+                AssemblyDelaySignAttributeSetAll = Environment.CurrentManagedThreadId;
+            }
+
+            // MoveNext is 2 to 8, GetEnumerator 12 to 16 (each starts at the one number of its
+            // range that no step names); the one-step members stand outside. 4 and 8 both end the
+            // sequence with false; the numbers do not settle which is which, and it changes no result.
+            private static void AllButOverflowEpsilon() => stepTable = StepTable(typeof(setDetailLicenseFileValue), 17,
+                (2, nameof(FormatPtrgetUrl)), (3, nameof(OperationCanceledExceptionMessageData)), (4, nameof(ObjectEndDefaultInterfaceAttribute)),
+                (5, nameof(ResourceSetFRestricted)), (6, nameof(getIdentityGetEndComSlot)), (7, nameof(OperationsStripAfterObfuscation)),
+                (8, nameof(InvariantCulturegetResourceLocation)), (12, nameof(CompletionNotificationResourceManagerCaseInsensitiveResourceStreamLookupFailed)),
+                (13, nameof(tLoadContext)), (14, nameof(SetCachePathDefaultEncoder)), (15, nameof(MCMDictionarygetMetadataToken)), (16, nameof(SafeWaitHandleLdcIM)));
+
+            public unsafe bool MoveNext()
+            {
+                int next = 2, exitKind, resumeAt = 0, savedState = 0;
+                CodeIDEBaseComponent component = null;
+                string path = null;
+                bool result;
+                do
+                {
+                    exitKind = -1;
+                    result = ((delegate*<ref int, ref int, ref int, ref int, ref CodeIDEBaseComponent, ref string, setDetailLicenseFileValue, bool>)StepFlow.At(stepTable, next))(
+                        ref next, ref exitKind, ref resumeAt, ref savedState, ref component, ref path, this);
+                }
+                while (exitKind != 0);
+                return result;
+            }
+
+            public unsafe IEnumerator<string> GetEnumerator()
+            {
+                int next = 12, exitKind, resumeAt = 0;
+                setDetailLicenseFileValue created = null;
+                IEnumerator<string> result;
+                do
+                {
+                    exitKind = -1;
+                    result = ((delegate*<ref int, ref int, ref int, ref setDetailLicenseFileValue, setDetailLicenseFileValue, IEnumerator<string>>)StepFlow.At(stepTable, next))(
+                        ref next, ref exitKind, ref resumeAt, ref created, this);
+                }
+                while (exitKind != 0);
+                return result;
+            }
+
+            IEnumerator IEnumerable.GetEnumerator()
+            {
+                int next = 0, exitKind = -1, resumeAt = 0;
+                return CleanupUnusedObjectsInCurrentContextAssertion(ref next, ref exitKind, ref resumeAt, this);
+            }
+
+            public string Current
+            {
+                get
+                {
+                    int next = 0, exitKind = -1, resumeAt = 0;
+                    return DependencyAttributeSignal(ref next, ref exitKind, ref resumeAt, this);
+                }
+            }
+
+            object IEnumerator.Current
+            {
+                get
+                {
+                    int next = 0, exitKind = -1, resumeAt = 0;
+                    return KeyNamemsystemTimeZones(ref next, ref exitKind, ref resumeAt, this);
+                }
+            }
+
+            public void Reset()
+            {
+                int next = 0, exitKind = -1, resumeAt = 0;
+                ArraySingleObjectContainedInManifestFile(ref next, ref exitKind, ref resumeAt);
+            }
+
+            public void Dispose()
+            {
+                int next = 0, exitKind = -1, resumeAt = 0;
+                GetOutArgNameImageFileMachine(ref next, ref exitKind, ref resumeAt, this);
+            }
+        }
+    }
+}
