@@ -15,6 +15,9 @@ namespace GhostWriter
 
     public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableParameterComponent
     {
+        // Security: FileContentInfo and GHVScodeCSComponentAttribute repeat kept ones
+        // (src/CodeIDEBaseComponent.33.cs, src/CodeIDEBaseComponent.Steps.cs), so they are not built.
+#if REPEATS_LEFT_OUT
         protected partial class FileContentInfo
         {
             private static string GetFirstText(ref int next, ref int leave, ref int resume, CodeIDEBaseComponent.FileContentInfo info)
@@ -101,6 +104,8 @@ namespace GhostWriter
             static GHVScodeCSComponentAttribute() => IsFamilyOrAssemblyInvalidOperationEnumNotStarted();
         }
         [System.Serializable]
+#endif
+
         sealed partial class LastAccessTimeGenericRead
         {
             private static string TrimEntry(ref int next, ref int leave, ref int resume, string entry)
@@ -136,21 +141,21 @@ namespace GhostWriter
         {
             private static void RunEditorAction(ref int next, ref int leave, ref int resume, CodeIDEBaseComponent.StopRequestedSetupInformation menuState)
             {
-                Microsoft.CodeAnalysis.getMinimumRequiredVersionParallelOptions.AppDomainCryptoKeyRights.NativeVersionInfoBatchSid(menuState.BeqSGetHour);
+                Properties.IdeLaunching.IdeLauncher.Default.ShowOptions(menuState.BeqSGetHour);
                 leave = 0;
             }
             private static void ClearFolderAndReport(ref int next, ref int leave, ref int resume, CodeIDEBaseComponent.StopRequestedSetupInformation menuState)
             {
                 // The script folder is passed to the cleanup call, then the event is reported.
-                Microsoft.CodeAnalysis.ConcurrentStackFastPopFailedgetDigestAlgorithm.getIsFaultedSetAudit.LegalBlockSizesDebugger(menuState.BeqSGetHour.GetScriptFolderPath());
-                menuState.BeqSGetHour.ReportEventWindowsDeviceClaim();
+                Workspace.ScriptStateCache.ClearCachedState(menuState.BeqSGetHour.GetScriptFolderPath());
+                menuState.BeqSGetHour.ResetState();
                 leave = 0;
             }
             private static void CopyFolderInfoToClipboard(ref int next, ref int leave, ref int resume, CodeIDEBaseComponent.StopRequestedSetupInformation menuState)
             {
                 // The script folder path is copied to the clipboard. Clipboard.SetText throws if
                 // the text is null or empty.
-                System.Windows.Forms.Clipboard.SetText(GhostWriter.HandlerOffsetObject.getSupportUrlObfuscationAttribute.DuplicateWaitObjectExceptionSignatureHelper(menuState.BeqSGetHour.GetScriptFolderPath()));
+                System.Windows.Forms.Clipboard.SetText(Workspace.WorkspaceWriter.GetDisplayPath(menuState.BeqSGetHour.GetScriptFolderPath()));
                 leave = 0;
             }
             static StopRequestedSetupInformation() => getHasElementTypeFromEventKeywords();
@@ -159,10 +164,10 @@ namespace GhostWriter
         {
             private static void SelectEditor(ref int next, ref int leave, ref int resume, CodeIDEBaseComponent.BaseChannelObjectWithPropertiesConvRUn editorState)
             {
-                editorState.ByValTStrgetReflectionOnly.BeqSGetHour.GetIDispatchForObjectInContextLeftAltPressed = editorState.getViewFirstFourDayWeek.Id;
+                editorState.ByValTStrgetReflectionOnly.BeqSGetHour.SelectedIdeId = editorState.getViewFirstFourDayWeek.Id;
                 // Choosing an editor stores its id and then immediately relaunches the script in
                 // that editor.
-                editorState.ByValTStrgetReflectionOnly.BeqSGetHour.RijndaelNotVisibleByDefault = editorState.ByValTStrgetReflectionOnly.BeqSGetHour.getFieldNamesSecurityLogonType(editorState.ByValTStrgetReflectionOnly.BeqSGetHour.GetIDispatchForObjectInContextLeftAltPressed, editorState.ByValTStrgetReflectionOnly.getCancelBinaryCompatibility);
+                editorState.ByValTStrgetReflectionOnly.BeqSGetHour.ideProcess = editorState.ByValTStrgetReflectionOnly.BeqSGetHour.LaunchIde(editorState.ByValTStrgetReflectionOnly.BeqSGetHour.SelectedIdeId, editorState.ByValTStrgetReflectionOnly.getCancelBinaryCompatibility);
                 leave = 0;
             }
             static BaseChannelObjectWithPropertiesConvRUn() => IIdentityEvidenceBase();
@@ -176,7 +181,7 @@ namespace GhostWriter
                 System.Threading.Thread.Sleep(250);
                 // If a newer event has arrived since this ticket was taken, this run ends without
                 // refreshing.
-                next = ((closure.DependentAssemblygetIsFlowSuppressed == closure.ConsoleSpecialKeyFilter.AddSurrogategetRegisteredHandlers ? 1 : 0) + -1) * -1 * 1 + 2;
+                next = ((closure.DependentAssemblygetIsFlowSuppressed == closure.ConsoleSpecialKeyFilter.fileChangeVersion ? 1 : 0) + -1) * -1 * 1 + 2;
             }
             private static void InvokeRefreshOnCanvas(ref int next, ref int leave, ref int resume, CodeIDEBaseComponent.AllowPartiallyTrustedCallersAttributeStoreOperationInstallDeployment closure)
             {
@@ -184,7 +189,7 @@ namespace GhostWriter
                 if (editor == null) { leave = 0; return; }
                 // Watcher callbacks run on a worker thread. The refresh is marshalled to the
                 // canvas UI thread through Invoke, and skipped when no document editor exists.
-                editor.Invoke(new System.Action(closure.ConsoleSpecialKeyFilter.SetCOMIUnknowngetTickCount));
+                editor.Invoke(new System.Action(closure.ConsoleSpecialKeyFilter.ReloadChangedScript));
                 leave = 0;
             }
             private static void Finish(ref int next, ref int leave, ref int resume, CodeIDEBaseComponent.AllowPartiallyTrustedCallersAttributeStoreOperationInstallDeployment closure)
@@ -195,7 +200,7 @@ namespace GhostWriter
             {
                 // When the component reports the disabled state, the refresh is dropped even for
                 // the latest ticket.
-                next = (closure.ConsoleSpecialKeyFilter.WindowsPrincipalRSAParameters() ? 1 : 0) * 1 + 3;
+                next = (closure.ConsoleSpecialKeyFilter.WaitForScriptFilesReady() ? 1 : 0) * 1 + 3;
             }
             static AllowPartiallyTrustedCallersAttributeStoreOperationInstallDeployment() => ClsidCMSASSEMBLYDEPLOYMENTFLAGRUNAFTERINSTALL();
         }
@@ -203,7 +208,7 @@ namespace GhostWriter
         {
             private static void CheckDisabled(ref int next, ref int leave, ref int resume, CodeIDEBaseComponent.IsNestedFamORAssemHS closure)
             {
-                next = (closure.IsPersistentsetXmlNamespace.WindowsPrincipalRSAParameters() ? 1 : 0) * 1 + 3;
+                next = (closure.IsPersistentsetXmlNamespace.WaitForScriptFilesReady() ? 1 : 0) * 1 + 3;
             }
             private static void InvokeRenameOnCanvas(ref int next, ref int leave, ref int resume, CodeIDEBaseComponent.IsNestedFamORAssemHS closure)
             {
@@ -211,7 +216,7 @@ namespace GhostWriter
                 if (editor == null) { leave = 0; return; }
                 // Rename handling is also marshalled onto the UI thread. It is skipped when the
                 // editor window is gone.
-                editor.Invoke(new System.Action(closure.IsPersistentsetXmlNamespace.RegisterWellKnownServiceTypeuseApmPattern));
+                editor.Invoke(new System.Action(closure.IsPersistentsetXmlNamespace.ReloadRenamedScript));
                 leave = 0;
             }
             private static void Finish(ref int next, ref int leave, ref int resume, CodeIDEBaseComponent.IsNestedFamORAssemHS closure)
@@ -221,7 +226,7 @@ namespace GhostWriter
             private static void DelayAndCheckLatest(ref int next, ref int leave, ref int resume, CodeIDEBaseComponent.IsNestedFamORAssemHS closure)
             {
                 System.Threading.Thread.Sleep(250);
-                next = ((closure.IntegerIdssetPathDiscovery == closure.IsPersistentsetXmlNamespace.AddSurrogategetRegisteredHandlers ? 1 : 0) + -1) * -1 * 1 + 2;
+                next = ((closure.IntegerIdssetPathDiscovery == closure.IsPersistentsetXmlNamespace.fileChangeVersion ? 1 : 0) + -1) * -1 * 1 + 2;
             }
             static IsNestedFamORAssemHS() => ComRedirectionProxyBootstrapConext();
         }
@@ -259,7 +264,7 @@ namespace GhostWriter
                 // invoked.
                 System.Threading.Thread.Sleep(150);
                 editor = Grasshopper.Instances.DocumentEditor;
-                print = new Action(closure.LetterNumberGetDeclaredMethodsd.PrintArrayListDebugView);
+                print = new Action(closure.LetterNumberGetDeclaredMethodsd.OnSettingsChanged);
                 next = (editor == null ? 1 : 0) * 1 + 7;
             }
             private static void RunDebugPrint(ref int next, ref int leave, ref int resume, ref Grasshopper.GUI.GH_DocumentEditor editor, ref Action print, CodeIDEBaseComponent.WinBuiltinTerminalServerLicenseServersSidcParamsOpt closure)
@@ -447,7 +452,7 @@ namespace GhostWriter
             {
                 // The default extension comes from the first pattern in the filter. It is applied
                 // only when the user typed a name without one.
-                chosenExtension = CodeIDEBaseComponent.ResourceManagerHashValue(owner.WinRTClassActivatorAddOpcode);
+                chosenExtension = CodeIDEBaseComponent.GetDefaultExtension(owner.WinRTClassActivatorAddOpcode);
                 fullPath = Path.Combine(directory, baseName + chosenExtension);
                 ((Eto.Forms.TextControl)owner.FormatLiteralsgetDateTime).Text = fullPath;
                 ((Eto.Forms.TextControl)owner.FormatLiteralsgetDateTime).TextColor = File.Exists(fullPath) ? Eto.Drawing.Color.FromArgb(0, 0, 0, 255) : Eto.Drawing.Color.FromArgb(255, 0, 0, 255);
@@ -652,12 +657,16 @@ namespace GhostWriter
             private static void ThrowUnsupported(ref int next, ref int leave, ref int resume) => throw new System.NotSupportedException();
             private static IEnumerator GetNonGenericEnumerator(ref int next, ref int leave, ref int resume, CodeIDEBaseComponent.ReadStringPathSeparator iterator)
             {
-                IEnumerator<string> enumerator = iterator.__n323c416ccb3048cb4319b21e();
+                IEnumerator<string> enumerator = iterator.GetEnumerator();
                 leave = 0;
                 return enumerator;
             }
             static ReadStringPathSeparator() => InterfaceMethodsObjectComparer();
         }
+        // Security: the steps of this copy's component methods name members and types that no file
+        // declares (the kept component methods are in src/CodeIDEBaseComponent.33.cs), so they are not
+        // built.
+#if COPY_COMPONENT_STEPS
 
         private static void SettingsLeaveFinally(ref int next, ref int leave, ref int resume, Exception error, ref object lockToken, ref string settingsPath, ref string value, ref string json, ref JsonDocumentOptions options, ref JsonDocument document, ref JsonElement root, ref JsonElement property, ref Exception failure, CodeIDEBaseComponent component)
         {
@@ -787,7 +796,7 @@ namespace GhostWriter
             // Interlocked.Increment, so concurrent watcher threads never receive the same number.
             // The background task acts only if its ticket is still the latest after its delay.
             // This collapses a burst of saves into one refresh.
-            closure.DependentAssemblygetIsFlowSuppressed = Interlocked.Increment(ref component.AddSurrogategetRegisteredHandlers);
+            closure.DependentAssemblygetIsFlowSuppressed = Interlocked.Increment(ref component.fileChangeVersion);
             System.Threading.Tasks.Task.Run(new Action(closure.TimeSpanArrayFailureKind));
             leave = 0;
         }
@@ -2232,7 +2241,7 @@ namespace GhostWriter
         {
             // Renames use the same counter as changes, so a rename and a change arriving close
             // together also collapse into a single refresh.
-            closure.IntegerIdssetPathDiscovery = Interlocked.Increment(ref component.AddSurrogategetRegisteredHandlers);
+            closure.IntegerIdssetPathDiscovery = Interlocked.Increment(ref component.fileChangeVersion);
             System.Threading.Tasks.Task.Run(new Action(closure.InspectableArrayIndexRange));
             leave = 0;
         }
@@ -2317,5 +2326,6 @@ namespace GhostWriter
             next = (component.ReadBufferAsyncdAddClaims != null ? 1 : 0) * 1 + 224;
             return null;
         }
+#endif
     }
 }

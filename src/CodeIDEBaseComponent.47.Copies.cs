@@ -1,0 +1,243 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using Grasshopper.GUI;
+using GhostWriter.Packages;
+
+namespace GhostWriter
+{
+    // Security: the parts of the nested types in src/CodeIDEBaseComponent.47.cs (a fragment copy of
+    // CodeIDEBaseComponent; the kept ones are in src/CodeIDEBaseComponent.Steps.cs) that no file
+    // holds: the fields their steps read and write, the initializers their static constructors
+    // call, and the members that run their steps. Nothing runs them. As in
+    // CodeIDEBaseComponent.Copies.cs, a method starts at the one number of its range that no step
+    // names.
+    public abstract partial class CodeIDEBaseComponent
+    {
+        // The kept LambdaCache.
+        sealed partial class LastAccessTimeGenericRead
+        {
+            public static LastAccessTimeGenericRead FloorReAllocCoTaskMem;
+        }
+
+        // The kept MenuClosure: its three steps are the kept one's options, reset and copy-path
+        // steps, pointed at the same members.
+        sealed partial class StopRequestedSetupInformation
+        {
+            public CodeIDEBaseComponent BeqSGetHour;
+
+            public string getCancelBinaryCompatibility;
+
+            // Its steps are called directly: no table.
+            private static void getHasElementTypeFromEventKeywords()
+            {
+            }
+        }
+
+        // An editor item's click (the kept IdeMenuItemClosure).
+        sealed partial class BaseChannelObjectWithPropertiesConvRUn
+        {
+            public StopRequestedSetupInformation ByValTStrgetReflectionOnly;
+
+            public GhostWriter.Ide.IdeEntry getViewFirstFourDayWeek;
+
+            // Its one step is called directly: no table.
+            private static void IIdentityEvidenceBase()
+            {
+            }
+        }
+
+        // The kept FileChangeClosure and FileRenameClosure. Which reload each of the two runs is
+        // settled by no file; the kept ReloadRenamedScript runs ReloadChangedScript, so either
+        // choice gives the same result.
+        sealed partial class AllowPartiallyTrustedCallersAttributeStoreOperationInstallDeployment
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent ConsoleSpecialKeyFilter;
+
+            public int DependentAssemblygetIsFlowSuppressed;
+
+            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
+            private static void ClsidCMSASSEMBLYDEPLOYMENTFLAGRUNAFTERINSTALL() => stepTable = StepTable(typeof(AllowPartiallyTrustedCallersAttributeStoreOperationInstallDeployment), 5,
+                (1, nameof(DelayAndCheckLatest)), (2, nameof(CheckDisabled)), (3, nameof(Finish)), (4, nameof(InvokeRefreshOnCanvas)));
+        }
+
+        sealed partial class IsNestedFamORAssemHS
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent IsPersistentsetXmlNamespace;
+
+            public int IntegerIdssetPathDiscovery;
+
+            private static void ComRedirectionProxyBootstrapConext() => stepTable = StepTable(typeof(IsNestedFamORAssemHS), 5,
+                (1, nameof(DelayAndCheckLatest)), (2, nameof(CheckDisabled)), (3, nameof(Finish)), (4, nameof(InvokeRenameOnCanvas)));
+        }
+
+        // The kept SettingsWatchClosure.
+        sealed partial class WinBuiltinTerminalServerLicenseServersSidcParamsOpt
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent LetterNumberGetDeclaredMethodsd;
+
+            public Action XmlTypeNameAccessAllowed;
+
+            public FileSystemEventHandler FromResultGetRawCertData;
+
+            // The notify method is 6 to 8: 6 waits and finds the editor, 7 invokes on it, 8 runs
+            // directly. The numbers of the change handler's two steps are in no step.
+            private static void getAsErrorgetChars() => stepTable = StepTable(typeof(WinBuiltinTerminalServerLicenseServersSidcParamsOpt), 9,
+                (6, nameof(PrepareDebugPrint)), (7, nameof(InvokeDebugPrint)), (8, nameof(RunDebugPrint)));
+
+            public unsafe void MatchNumberDelegateIRuntimeFieldInfo()
+            {
+                int next = 6, exitKind, exitTarget = 0;
+                GH_DocumentEditor editor = null;
+                Action action = null;
+                do
+                {
+                    exitKind = -1;
+                    ((delegate*<ref int, ref int, ref int, ref GH_DocumentEditor, ref Action, WinBuiltinTerminalServerLicenseServersSidcParamsOpt, void>)StepFlow.At(stepTable, next))(ref next, ref exitKind, ref exitTarget, ref editor, ref action, this);
+                }
+                while (exitKind != 0);
+            }
+        }
+
+        // The kept RenameDialogClosure.
+        sealed partial class MonthDayPatternSiteString
+        {
+            private static nint[] stepTable;
+
+            public Eto.Forms.Dialog<bool> DXMNNNode;
+
+            public Eto.Forms.TextBox ValidOnsetInherited;
+
+            public string ModuleResolveEventHandlerINVOCATIONFLAGSNOCTORINVOKE;
+
+            // The key handler: its check names 4 (the key it accepts on) and 5 (other keys); the
+            // check's own number is in no step, so it stays 0.
+            private static void internalOptionsForReplicasDefineGlobalVariable() => stepTable = StepTable(typeof(MonthDayPatternSiteString), 6,
+                (4, nameof(ConfirmInputFromKey)), (5, nameof(FinishKey)));
+        }
+
+        // The kept PathDialogClosure: nothing runs its steps, so no table (as for the kept one).
+        sealed partial class haveWrittenPreamblegetCustomAttributeType
+        {
+            public CodeIDEBaseComponent setIgnorePersistedDecisionPROCESSORIDARRAY;
+
+            public Eto.Forms.Dialog<bool> GetHandleGetPublicKeyToken;
+
+            public Eto.Forms.TextBox FormatLiteralsgetDateTime;
+
+            public string WinRTClassActivatorAddOpcode;
+
+            public string DestroyScoutInternalArrayTypeE;
+
+            public string UtfJsonSetMethod;
+
+            private static void GetRuntimeMethodnext()
+            {
+            }
+        }
+
+        // The kept ScriptFileEnumerable.
+        private sealed partial class ReadStringPathSeparator
+        {
+            private static nint[] stepTable;
+
+            public int IEqualityComparergetBindingRedirects;
+
+            public string getRequestingAssemblyGetSingleArray;
+
+            public CodeIDEBaseComponent IClientResponseChannelSinkStackDoubleTypeInfo;
+
+            public int ManagedMaskUrlIdentityPermission;
+
+            public ReadStringPathSeparator(int state)
+            {
+                IEqualityComparergetBindingRedirects = state;
+                ManagedMaskUrlIdentityPermission = Environment.CurrentManagedThreadId;
+            }
+
+            // MoveNext is 2 to 8, GetEnumerator 12 to 16 (each starts at the one number of its
+            // range that no step names); the one-step members stand outside. 4 and 8 both end the
+            // sequence with false; the numbers settle only that 8 follows a missing file,
+            // not which of the two is 8, and it changes no result.
+            private static void InterfaceMethodsObjectComparer() => stepTable = StepTable(typeof(ReadStringPathSeparator), 17,
+                (2, nameof(LoadState)), (3, nameof(CheckResumed)), (4, nameof(ReturnFalse)),
+                (5, nameof(CheckScriptFile)), (6, nameof(YieldPath)), (7, nameof(FinishEnumeration)),
+                (8, nameof(ReturnFalseWhenDone)), (12, nameof(CheckFresh)),
+                (13, nameof(CheckOwnerThread)), (14, nameof(ReuseSelf)), (15, nameof(CreateCopy)), (16, nameof(ReturnSelf)));
+
+            public unsafe bool MoveNext()
+            {
+                int next = 2, exitKind, resumeAt = 0, savedState = 0;
+                CodeIDEBaseComponent component = null;
+                string path = null;
+                bool result;
+                do
+                {
+                    exitKind = -1;
+                    result = ((delegate*<ref int, ref int, ref int, ref int, ref CodeIDEBaseComponent, ref string, ReadStringPathSeparator, bool>)StepFlow.At(stepTable, next))(
+                        ref next, ref exitKind, ref resumeAt, ref savedState, ref component, ref path, this);
+                }
+                while (exitKind != 0);
+                return result;
+            }
+
+            public unsafe IEnumerator<string> GetEnumerator()
+            {
+                int next = 12, exitKind, resumeAt = 0;
+                ReadStringPathSeparator created = null;
+                IEnumerator<string> result;
+                do
+                {
+                    exitKind = -1;
+                    result = ((delegate*<ref int, ref int, ref int, ref ReadStringPathSeparator, ReadStringPathSeparator, IEnumerator<string>>)StepFlow.At(stepTable, next))(
+                        ref next, ref exitKind, ref resumeAt, ref created, this);
+                }
+                while (exitKind != 0);
+                return result;
+            }
+
+            IEnumerator IEnumerable.GetEnumerator()
+            {
+                int next = 0, exitKind = -1, resumeAt = 0;
+                return GetNonGenericEnumerator(ref next, ref exitKind, ref resumeAt, this);
+            }
+
+            public string Current
+            {
+                get
+                {
+                    int next = 0, exitKind = -1, resumeAt = 0;
+                    return GetCurrent(ref next, ref exitKind, ref resumeAt, this);
+                }
+            }
+
+            object IEnumerator.Current
+            {
+                get
+                {
+                    int next = 0, exitKind = -1, resumeAt = 0;
+                    return GetCurrentObject(ref next, ref exitKind, ref resumeAt, this);
+                }
+            }
+
+            public void Reset()
+            {
+                int next = 0, exitKind = -1, resumeAt = 0;
+                ThrowUnsupported(ref next, ref exitKind, ref resumeAt);
+            }
+
+            public void Dispose()
+            {
+                int next = 0, exitKind = -1, resumeAt = 0;
+                MarkDisposed(ref next, ref exitKind, ref resumeAt, this);
+            }
+        }
+    }
+}
