@@ -19,6 +19,10 @@ namespace GhostWriter;
 
 public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableParameterComponent
 {
+    // Security: the steps of this copy's component methods (they name members and types that no
+    // file declares) and its FileContentInfo repeat kept ones (src/CodeIDEBaseComponent.33.cs,
+    // src/CodeIDEBaseComponent.Steps.cs), so they are not built.
+#if REPEATS_LEFT_OUT
     private static string BrowseCreateDialog(ref int next, ref int leave, ref int resume, Exception error, ref OpenFileDialog dialog, ref string fileName, string filter, string title) {
          var created = new OpenFileDialog();
          dialog = created;
@@ -975,7 +979,7 @@ public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableP
     private static void ChangedSchedule(ref int next, ref int leave, ref int resume, ref SoapMonthKeyValuePairTypeInfo closure, CodeIDEBaseComponent owner, FileSystemEventArgs args) {
          // Every change event takes a new sequence number; the delayed task compares it with the
          // latest one to tell whether a later event arrived.
-         closure.AvailableFreeSpacegetIsMemberRef = Interlocked.Increment(ref owner.SZArrayEnumeratorStoreTransactionOperation);
+         closure.AvailableFreeSpacegetIsMemberRef = Interlocked.Increment(ref owner.fileChangeVersion);
          Task.Run(new Action(closure.WaitDelegateHResult));
          leave = 0;
     }
@@ -1733,7 +1737,7 @@ public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableP
     private static void RenamedSchedule(ref int next, ref int leave, ref int resume, ref ICategoryMembershipDataEntryGetNativeOffset closure, CodeIDEBaseComponent owner, RenamedEventArgs args) {
          // Rename events share the same counter as change events, so both kinds collapse into one
          // reload.
-         closure.SIDANDATTRIBUTESLaunch = Interlocked.Increment(ref owner.SZArrayEnumeratorStoreTransactionOperation);
+         closure.SIDANDATTRIBUTESLaunch = Interlocked.Increment(ref owner.fileChangeVersion);
          Task.Run(new Action(closure.IsSerializableLifetimeServices));
          leave = 0;
     }
@@ -2209,6 +2213,8 @@ public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableP
     }static FileContentInfo() => IsCaseInsensitiveHStringMarshaler();
     }
     
+#endif
+
     private sealed partial class RuntimeTypeCacheSetLastAccessTime : GH_ObjectUndoAction
     {
         private static void UndoObject(ref int next, ref int leave, ref int resume, RuntimeTypeCacheSetLastAccessTime action, GH_Document document, IGH_DocumentObject target) {
@@ -2229,6 +2235,8 @@ public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableP
     }static RuntimeTypeCacheSetLastAccessTime() => ParentFieldOpCode();
     }
     
+    // Security: a repeat of GHVScodeCSComponentAttribute (kept: src/CodeIDEBaseComponent.33.cs).
+#if REPEATS_LEFT_OUT
     public partial class GHVScodeCSComponentAttribute : GH_ComponentAttributes
     {
         private static GH_ObjectResponse HandleDoubleClick(ref int next, ref int leave, ref int resume, ref CodeIDEBaseComponent component, GHVScodeCSComponentAttribute attributes)
@@ -2245,6 +2253,8 @@ public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableP
         static GHVScodeCSComponentAttribute() => setResourcesObjectHolder();
     }
     
+#endif
+
     [Serializable]
     private sealed partial class RoundtripKindNameInvalid
     {
@@ -2282,13 +2292,18 @@ public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableP
     
     private sealed partial class ExceptionObjectByRef
     {
+        // Security: the reset item's click; the kept one clears the cached state and then resets
+        // the component, this one calls one component method that no file declares and no file
+        // settles, so it is not built.
+#if COPY_RESET_STEP
         private static void RunOwnerAction(ref int next, ref int leave, ref int resume, ExceptionObjectByRef closure) {
          closure.InvalidOperationCannotRemoveFromStackOrQueueCurrency.ResourceHelperDependentHandle();
          leave = 0;
     }
     
+#endif
     private static void RunHelperAction(ref int next, ref int leave, ref int resume, ExceptionObjectByRef closure) {
-         BeginScopeDateTimeOffset.IReportMatchMembershipConditionTryGetTarget.DebuggetNext(closure.InvalidOperationCannotRemoveFromStackOrQueueCurrency);
+         Properties.IdeLaunching.IdeLauncher.Default.ShowOptions(closure.InvalidOperationCannotRemoveFromStackOrQueueCurrency);
          leave = 0;
     }static ExceptionObjectByRef() => GetMachineStoreForDomaingetArrayValue();
     }
@@ -2296,10 +2311,10 @@ public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableP
     private sealed partial class bodyWithLocalgetCurrentDomain
     {
         private static void SelectIde(ref int next, ref int leave, ref int resume, bodyWithLocalgetCurrentDomain closure) {
-         closure.NotSupportedReadOnlyCollectionObjRefSurrogate.InvalidOperationCannotRemoveFromStackOrQueueCurrency.ListRestoreFlow = closure.getDeniedPermissionsTypeNAssembly.Id;
+         closure.NotSupportedReadOnlyCollectionObjRefSurrogate.InvalidOperationCannotRemoveFromStackOrQueueCurrency.SelectedIdeId = closure.getDeniedPermissionsTypeNAssembly.Id;
          // Picking an editor stores its id first, because the launch call reads it back from the
          // component.
-         closure.NotSupportedReadOnlyCollectionObjRefSurrogate.InvalidOperationCannotRemoveFromStackOrQueueCurrency.PtrToStringAnsiIncrementStructFieldCount = closure.NotSupportedReadOnlyCollectionObjRefSurrogate.InvalidOperationCannotRemoveFromStackOrQueueCurrency.JulianEraFindName(closure.NotSupportedReadOnlyCollectionObjRefSurrogate.InvalidOperationCannotRemoveFromStackOrQueueCurrency.ListRestoreFlow, closure.NotSupportedReadOnlyCollectionObjRefSurrogate.GetSubKeyNamesGetPackagePropertyFlags);
+         closure.NotSupportedReadOnlyCollectionObjRefSurrogate.InvalidOperationCannotRemoveFromStackOrQueueCurrency.ideProcess = closure.NotSupportedReadOnlyCollectionObjRefSurrogate.InvalidOperationCannotRemoveFromStackOrQueueCurrency.LaunchIde(closure.NotSupportedReadOnlyCollectionObjRefSurrogate.InvalidOperationCannotRemoveFromStackOrQueueCurrency.SelectedIdeId, closure.NotSupportedReadOnlyCollectionObjRefSurrogate.GetSubKeyNamesGetPackagePropertyFlags);
          leave = 0;
     }
     static bodyWithLocalgetCurrentDomain() => TextWriterSeed();
@@ -2312,7 +2327,7 @@ public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableP
          Thread.Sleep(250);
          // Counter unchanged goes to 2 and continues; changed goes to 3. With three events in 100
          // ms, only the task holding the last number goes on.
-         var target = ((closure.AvailableFreeSpacegetIsMemberRef == closure.RemotingExceptiongetCanReuseTransform.SZArrayEnumeratorStoreTransactionOperation ? 1 : 0) + -1) * -1 * 1 + 2;
+         var target = ((closure.AvailableFreeSpacegetIsMemberRef == closure.RemotingExceptiongetCanReuseTransform.fileChangeVersion ? 1 : 0) + -1) * -1 * 1 + 2;
          next = target;
     }
     
@@ -2333,14 +2348,14 @@ public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableP
 
             // The reload runs on the editor's thread because the event arrives on a thread-pool
             // task.
-            documentEditor.Invoke(new Action(closure.RemotingExceptiongetCanReuseTransform.RuntimeFieldInfoContractClassForAttribute));
+            documentEditor.Invoke(new Action(closure.RemotingExceptiongetCanReuseTransform.ReloadChangedScript));
             leave = 0;
         }
     }
     
     private static void CheckBusy(ref int next, ref int leave, ref int resume, SoapMonthKeyValuePairTypeInfo closure) {
          // When the component reports busy, 4; otherwise 3.
-         var target = (closure.RemotingExceptiongetCanReuseTransform.RealProxyFind() ? 1 : 0) * 1 + 3;
+         var target = (closure.RemotingExceptiongetCanReuseTransform.WaitForScriptFilesReady() ? 1 : 0) * 1 + 3;
          next = target;
     }static SoapMonthKeyValuePairTypeInfo() => IActivatorWrapIUnknownWithComObject();
     }
@@ -2349,14 +2364,14 @@ public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableP
     {
         private static void CheckBusy(ref int next, ref int leave, ref int resume, ICategoryMembershipDataEntryGetNativeOffset closure) {
          // Busy goes to 4, idle to 3.
-         var target = (closure.dwTickCountDeadlineExceptionObject.RealProxyFind() ? 1 : 0) * 1 + 3;
+         var target = (closure.dwTickCountDeadlineExceptionObject.WaitForScriptFilesReady() ? 1 : 0) * 1 + 3;
          next = target;
     }
     
     private static void WaitForQuiet(ref int next, ref int leave, ref int resume, ICategoryMembershipDataEntryGetNativeOffset closure) {
          // Same debounce for renames: 250 ms wait, equal counter goes to 2, changed to 3.
          Thread.Sleep(250);
-         var target = ((closure.SIDANDATTRIBUTESLaunch == closure.dwTickCountDeadlineExceptionObject.SZArrayEnumeratorStoreTransactionOperation ? 1 : 0) + -1) * -1 * 1 + 2;
+         var target = ((closure.SIDANDATTRIBUTESLaunch == closure.dwTickCountDeadlineExceptionObject.fileChangeVersion ? 1 : 0) + -1) * -1 * 1 + 2;
          next = target;
     }
     
@@ -2370,7 +2385,7 @@ public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableP
             }
 
             // The rename handler also runs on the editor's thread.
-            documentEditor.Invoke(new Action(closure.dwTickCountDeadlineExceptionObject.BeginFinallyBlockSYSTEMINFO));
+            documentEditor.Invoke(new Action(closure.dwTickCountDeadlineExceptionObject.ReloadRenamedScript));
             leave = 0;
         }
     }
@@ -2423,7 +2438,7 @@ public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableP
          Thread.Sleep(150);
          var current = Instances.DocumentEditor;
          editor = current;
-         var created = new Action(closure.ICustomDebuggerNotificationTryCode.getKeyPasswordgetIsApplicationTrustedToRun);
+         var created = new Action(closure.ICustomDebuggerNotificationTryCode.OnSettingsChanged);
          action = created;
          // An editor present goes to 7 to invoke on its thread; none goes to 8 to run directly.
          var branch = editor != null ? 0 : 1;
@@ -2632,7 +2647,7 @@ public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableP
     
     private static void SaveShowPathWithExtension(ref int next, ref int leave, ref int resume, Exception error, ref SaveFileDialog dialog, ref object sync, ref string extension, ref string text, ref string folder, ref string name, ref string targetFolder, ref string baseName, ref string suffix, ref string fullPath, ref Exception saveError, getConsumptionScopeOwnerThreadID closure) {
          // With no typed extension the default comes from the dialog filter.
-         var defaultSuffix = getOSArchitectureTokenPrimary(closure.getInArgCountgetSource);
+         var defaultSuffix = GetDefaultExtension(closure.getInArgCountgetSource);
          suffix = defaultSuffix;
          var combined = Path.Combine(targetFolder, baseName + suffix);
          fullPath = combined;
@@ -2836,7 +2851,7 @@ public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableP
     }
     
     private static System.Collections.IEnumerator GetNonGenericEnumerator(ref int next, ref int leave, ref int resume, FixupHolderSetAll iterator) {
-         var result = iterator.__n323c416ccb3048cb4319b21e();
+         var result = iterator.GetEnumerator();
          leave = 0;
             return result;
     }

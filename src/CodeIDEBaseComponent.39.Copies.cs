@@ -1,0 +1,286 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using Grasshopper.GUI;
+using Grasshopper.Kernel;
+using GhostWriter.Packages;
+
+namespace GhostWriter
+{
+    // Security: the parts of the nested types in src/CodeIDEBaseComponent.39.cs (a fragment copy of
+    // CodeIDEBaseComponent; the kept ones are in src/CodeIDEBaseComponent.Steps.cs) that no file
+    // holds: the fields their steps read and write, the initializers their static constructors
+    // call, and the members that run their steps. Nothing runs them. As in
+    // CodeIDEBaseComponent.Copies.cs, a method starts at the one number of its range that no step
+    // names.
+    public abstract partial class CodeIDEBaseComponent
+    {
+        // An undo action of this copy (the kept ScriptUndoAction).
+        private sealed partial class RuntimeTypeCacheSetLastAccessTime
+        {
+            public RuntimeTypeCacheSetLastAccessTime(Guid objectId)
+                : base(objectId)
+            {
+            }
+
+            // Its steps are called directly: no table.
+            private static void ParentFieldOpCode()
+            {
+            }
+
+            // Both steps return true, as both flags of the kept undo actions do, so which step
+            // serves which flag does not change a result.
+            public override bool ExpiresSolution
+            {
+                get
+                {
+                    int next = 0, exitKind = -1, exitTarget = 0;
+                    return TrueResult(ref next, ref exitKind, ref exitTarget);
+                }
+            }
+
+            public override bool ExpiresDisplay
+            {
+                get
+                {
+                    int next = 0, exitKind = -1, exitTarget = 0;
+                    return TrueResultSecond(ref next, ref exitKind, ref exitTarget);
+                }
+            }
+
+            // The undo's own steps are in no file.
+            protected override void Object_Undo(GH_Document doc, IGH_DocumentObject obj) =>
+                throw new InvalidOperationException("The undo step of this copy is held by no file.");
+
+            protected override void Object_Redo(GH_Document doc, IGH_DocumentObject obj)
+            {
+                int next = 0, exitKind = -1, exitTarget = 0;
+                UndoObject(ref next, ref exitKind, ref exitTarget, this, doc, obj);
+            }
+        }
+
+        // The kept LambdaCache.
+        private sealed partial class RoundtripKindNameInvalid
+        {
+            public static RoundtripKindNameInvalid IAPPIDAUTHORITYAREDEFINITIONSEQUALFLAGSPathInternal;
+        }
+
+        // The kept MenuClosure (its options step pointed at the kept one's member).
+        private sealed partial class ExceptionObjectByRef
+        {
+            public CodeIDEBaseComponent InvalidOperationCannotRemoveFromStackOrQueueCurrency;
+
+            public string GetSubKeyNamesGetPackagePropertyFlags;
+
+            // Its steps are called directly: no table.
+            private static void GetMachineStoreForDomaingetArrayValue()
+            {
+            }
+        }
+
+        // An editor item's click (the kept IdeMenuItemClosure).
+        private sealed partial class bodyWithLocalgetCurrentDomain
+        {
+            public ExceptionObjectByRef NotSupportedReadOnlyCollectionObjRefSurrogate;
+
+            public GhostWriter.Ide.IdeEntry getDeniedPermissionsTypeNAssembly;
+
+            // Its one step is called directly: no table.
+            private static void TextWriterSeed()
+            {
+            }
+        }
+
+        // The kept FileChangeClosure and FileRenameClosure. Which reload each of the two runs is
+        // settled by no file; the kept ReloadRenamedScript runs ReloadChangedScript, so either
+        // choice gives the same result.
+        private sealed partial class SoapMonthKeyValuePairTypeInfo
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent RemotingExceptiongetCanReuseTransform;
+
+            public int AvailableFreeSpacegetIsMemberRef;
+
+            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
+            private static void IActivatorWrapIUnknownWithComObject() => stepTable = StepTable(typeof(SoapMonthKeyValuePairTypeInfo), 5,
+                (1, nameof(WaitForQuiet)), (2, nameof(CheckBusy)), (3, nameof(End)), (4, nameof(InvokeOnEditor)));
+        }
+
+        private sealed partial class ICategoryMembershipDataEntryGetNativeOffset
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent dwTickCountDeadlineExceptionObject;
+
+            public int SIDANDATTRIBUTESLaunch;
+
+            private static void WindowClassfVersionedIFormatterConverter() => stepTable = StepTable(typeof(ICategoryMembershipDataEntryGetNativeOffset), 5,
+                (1, nameof(WaitForQuiet)), (2, nameof(CheckBusy)), (3, nameof(End)), (4, nameof(InvokeOnEditor)));
+        }
+
+        // The kept SettingsWatchClosure.
+        private sealed partial class PrevStackKeyedHashAlgorithm
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent ICustomDebuggerNotificationTryCode;
+
+            public Action HStringWriteExtendedAttributes;
+
+            public FileSystemEventHandler ReturnEventSinkHelperWriter;
+
+            // The notify method is 6 to 8: 6 waits and finds the editor, 7 invokes on it, 8 runs
+            // directly. The numbers of the change handler's two steps are in no step.
+            private static void LdelemRefAddArray() => stepTable = StepTable(typeof(PrevStackKeyedHashAlgorithm), 9,
+                (6, nameof(PrepareInvoke)), (7, nameof(InvokeOnEditor)), (8, nameof(InvokeDirect)));
+
+            public unsafe void DebuggerDisplayAttributeRijndael()
+            {
+                int next = 6, exitKind, exitTarget = 0;
+                GH_DocumentEditor editor = null;
+                Action action = null;
+                do
+                {
+                    exitKind = -1;
+                    ((delegate*<ref int, ref int, ref int, ref GH_DocumentEditor, ref Action, PrevStackKeyedHashAlgorithm, void>)StepFlow.At(stepTable, next))(ref next, ref exitKind, ref exitTarget, ref editor, ref action, this);
+                }
+                while (exitKind != 0);
+            }
+        }
+
+        // The kept RenameDialogClosure.
+        private sealed partial class getIndexCurrentEra
+        {
+            private static nint[] stepTable;
+
+            public Eto.Forms.Dialog<bool> MustFlushCurrentPrincipal;
+
+            public Eto.Forms.TextBox ToFourDigitYearGetTypeLibLcid;
+
+            public string LeaseStateNotYetChecked;
+
+            // The key handler: its check names 4 (Enter) and 5 (other keys); the check's own number
+            // is in no step, so it stays 0.
+            private static void CountrygetStackTrace() => stepTable = StepTable(typeof(getIndexCurrentEra), 6,
+                (4, nameof(AcceptOnKey)), (5, nameof(KeyEnd)));
+        }
+
+        // The kept PathDialogClosure: nothing runs its steps, so no table (as for the kept one).
+        private sealed partial class getConsumptionScopeOwnerThreadID
+        {
+            public CodeIDEBaseComponent IEqualityComparergetMonthDayPattern;
+
+            public Eto.Forms.Dialog<bool> getWindowsIdentityReadChars;
+
+            public Eto.Forms.TextBox ReflectionOnlyCommonProgramFiles;
+
+            public string getInArgCountgetSource;
+
+            public string TokenPrivilegesHasCurrent;
+
+            public string getModuleHandleUTFEncoder;
+
+            private static void ConsoleCancelEventHandlerLdindR()
+            {
+            }
+        }
+
+        // The kept ScriptFileEnumerable.
+        private sealed partial class FixupHolderSetAll
+        {
+            private static nint[] stepTable;
+
+            public int opEqualityForced;
+
+            public string CerHashtableProxySid;
+
+            public CodeIDEBaseComponent HashAlgorithmTimeout;
+
+            public int EnumParamsHasSameRules;
+
+            public FixupHolderSetAll(int state)
+            {
+                opEqualityForced = state;
+                EnumParamsHasSameRules = Environment.CurrentManagedThreadId;
+            }
+
+            // MoveNext is 2 to 8, GetEnumerator 12 to 16 (each starts at the one number of its
+            // range that no step names); the one-step members stand outside. 4 and 8 both end the
+            // sequence with false; the numbers do not settle which is which, and it changes no result.
+            private static void TransformerUseUserOverride() => stepTable = StepTable(typeof(FixupHolderSetAll), 17,
+                (2, nameof(MoveNextBegin)), (3, nameof(MoveNextCheckState)), (4, nameof(MoveNextFalse)),
+                (5, nameof(MoveNextLocate)), (6, nameof(MoveNextYield)), (7, nameof(MoveNextFinish)),
+                (8, nameof(MoveNextDone)), (12, nameof(GetEnumeratorCheckState)),
+                (13, nameof(GetEnumeratorCheckThread)), (14, nameof(GetEnumeratorReuse)), (15, nameof(GetEnumeratorClone)), (16, nameof(GetEnumeratorReturn)));
+
+            public unsafe bool MoveNext()
+            {
+                int next = 2, exitKind, resumeAt = 0, savedState = 0;
+                CodeIDEBaseComponent component = null;
+                string path = null;
+                bool result;
+                do
+                {
+                    exitKind = -1;
+                    result = ((delegate*<ref int, ref int, ref int, ref int, ref CodeIDEBaseComponent, ref string, FixupHolderSetAll, bool>)StepFlow.At(stepTable, next))(
+                        ref next, ref exitKind, ref resumeAt, ref savedState, ref component, ref path, this);
+                }
+                while (exitKind != 0);
+                return result;
+            }
+
+            public unsafe IEnumerator<string> GetEnumerator()
+            {
+                int next = 12, exitKind, resumeAt = 0;
+                FixupHolderSetAll created = null;
+                IEnumerator<string> result;
+                do
+                {
+                    exitKind = -1;
+                    result = ((delegate*<ref int, ref int, ref int, ref FixupHolderSetAll, FixupHolderSetAll, IEnumerator<string>>)StepFlow.At(stepTable, next))(
+                        ref next, ref exitKind, ref resumeAt, ref created, this);
+                }
+                while (exitKind != 0);
+                return result;
+            }
+
+            IEnumerator IEnumerable.GetEnumerator()
+            {
+                int next = 0, exitKind = -1, resumeAt = 0;
+                return GetNonGenericEnumerator(ref next, ref exitKind, ref resumeAt, this);
+            }
+
+            public string Current
+            {
+                get
+                {
+                    int next = 0, exitKind = -1, resumeAt = 0;
+                    return GetCurrent(ref next, ref exitKind, ref resumeAt, this);
+                }
+            }
+
+            object IEnumerator.Current
+            {
+                get
+                {
+                    int next = 0, exitKind = -1, resumeAt = 0;
+                    return GetCurrentObject(ref next, ref exitKind, ref resumeAt, this);
+                }
+            }
+
+            public void Reset()
+            {
+                int next = 0, exitKind = -1, resumeAt = 0;
+                ResetIterator(ref next, ref exitKind, ref resumeAt);
+            }
+
+            public void Dispose()
+            {
+                int next = 0, exitKind = -1, resumeAt = 0;
+                DisposeIterator(ref next, ref exitKind, ref resumeAt, this);
+            }
+        }
+    }
+}
