@@ -15,7 +15,6 @@ using System.Windows.Forms;
 using Grasshopper.Kernel.Attributes;
 using Grasshopper.Kernel.Undo;
 using Eto.Drawing;
-using Grasshopper.GUI.Gradient;
 using Grasshopper.GUI;
 using Grasshopper.GUI.Canvas;
 using GH_IO.Serialization;
@@ -28,13 +27,16 @@ using Rhino.Geometry;
 using Rhino;
 using System.Security.Principal;
 using System.Runtime.InteropServices;
-using Grasshopper.GUI.Base;
 
 
 namespace GhostWriter
 {
     public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableParameterComponent
     {
+        // Security: the steps of this copy's component methods (they name members and types that no
+        // file declares) and its FileContentInfo repeat kept ones (src/CodeIDEBaseComponent.33.cs,
+        // src/CodeIDEBaseComponent.Steps.cs), so they are not built.
+#if REPEATS_LEFT_OUT
         private static bool getAccessRightTypeRequiresStringComparison(ref int a, ref int b, ref int c, Exception d, ref int e, ref System.Collections.Generic.IEnumerator<string> f, ref FileStream g, ref bool i, CodeIDEBaseComponent j)
         {
             bool k = false;
@@ -1193,7 +1195,7 @@ namespace GhostWriter
             // Each rename event takes a new ticket from the shared counter. The delayed task
             // compares its ticket with the counter, so only the latest event in a burst leads to a
             // reload.
-            d.GetTransparentProxygetIsThreadPoolThread = System.Threading.Interlocked.Increment(ref e.getCurrencyNativeNameJaggedOffset);
+            d.GetTransparentProxygetIsThreadPoolThread = System.Threading.Interlocked.Increment(ref e.fileChangeVersion);
             System.Threading.Tasks.Task.Run(new Action(d.ApplicationTrustCompatibleFrameworksSection));
             b = 0;
         }
@@ -1790,7 +1792,7 @@ namespace GhostWriter
         {
             // Same ticket scheme as for rename events. A burst of change events ends in a single
             // reload.
-            d.ResourceSetMessage = System.Threading.Interlocked.Increment(ref e.getCurrencyNativeNameJaggedOffset);
+            d.ResourceSetMessage = System.Threading.Interlocked.Increment(ref e.fileChangeVersion);
             System.Threading.Tasks.Task.Run(new System.Action(d.IMPDEFAULTgetAsUi));
             b = 0;
         }
@@ -2688,6 +2690,8 @@ namespace GhostWriter
             static FileContentInfo() => funckindgetAddMethod();
         }
 
+#endif
+
         private sealed partial class outIndexEffectiveKeySize : GH_ObjectUndoAction
         {
             private static void SerializedStreamHeaderIEnumSTORECATEGORYSUBCATEGORY(ref int a, ref int b, ref int c, outIndexEffectiveKeySize d, GH_Document e, IGH_DocumentObject f)
@@ -2710,6 +2714,8 @@ namespace GhostWriter
             static outIndexEffectiveKeySize() => ExpiredAddressField();
         }
 
+        // Security: a repeat of GHVScodeCSComponentAttribute (kept: src/CodeIDEBaseComponent.33.cs).
+#if REPEATS_LEFT_OUT
         public partial class GHVScodeCSComponentAttribute : GH_ComponentAttributes
         {
             private static GH_ObjectResponse CodeAccessSecurityEnginegetDisallowPublisherPolicy(ref int a, ref int b, ref int c, ref CodeIDEBaseComponent d, GHVScodeCSComponentAttribute e)
@@ -2723,6 +2729,8 @@ namespace GhostWriter
             }
             static GHVScodeCSComponentAttribute() => ClientReceiveGetRuntimeFieldHandleFromMetadataToken();
         }
+#endif
+
         [Serializable]
         private sealed partial class QueueUserWorkItemOff
         {
@@ -2793,14 +2801,19 @@ namespace GhostWriter
         }
         private sealed partial class getProduceLegacyHmacValuesCHINESELUNISOLAR
         {
+            // Security: the reset item's click; the kept one clears the cached state and then resets
+            // the component, this one calls one component method that no file declares and no file
+            // settles, so it is not built.
+#if COPY_RESET_STEP
             private static void AccountOperatorSandboxInterop(ref int a, ref int b, ref int c, getProduceLegacyHmacValuesCHINESELUNISOLAR d)
             {
                 d.FileHashElementsIEnumSTORECATEGORY.rangeSizesetIsApplicationTrustedToRun();
                 b = 0;
             }
+#endif
             private static void MngdNativeArrayMarshalerCMSASSEMBLYREFERENCEFLAGFOLLOW(ref int a, ref int b, ref int c, getProduceLegacyHmacValuesCHINESELUNISOLAR d)
             {
-                System.Runtime.CompilerServices.ParserKeyCollection.BaseSeekOrigin.UseLeapYearMonthRegistryRights(d.FileHashElementsIEnumSTORECATEGORY);
+                Properties.IdeLaunching.IdeLauncher.Default.ShowOptions(d.FileHashElementsIEnumSTORECATEGORY);
                 b = 0;
             }
             static getProduceLegacyHmacValuesCHINESELUNISOLAR() => PurgeAuditRulesEndCriticalRegion();
@@ -2809,8 +2822,8 @@ namespace GhostWriter
         {
             private static void descDefinitionToText(ref int a, ref int b, ref int c, ScrollLockOnGetProperty d)
             {
-                d.ISymbolDocumentGetMethodImplementationFlags.FileHashElementsIEnumSTORECATEGORY.IEnumConnectionPointsSoapNonPositiveInteger = d.ThreadPoolWaitOrTimerCallbackTimeZone.Id;
-                d.ISymbolDocumentGetMethodImplementationFlags.FileHashElementsIEnumSTORECATEGORY.CustomAceTXNNN = d.ISymbolDocumentGetMethodImplementationFlags.FileHashElementsIEnumSTORECATEGORY.FoundEndOfHebrewNumberTrueString(d.ISymbolDocumentGetMethodImplementationFlags.FileHashElementsIEnumSTORECATEGORY.IEnumConnectionPointsSoapNonPositiveInteger, d.ISymbolDocumentGetMethodImplementationFlags.ImageFileMachineCOREENDOFSTREAM);
+                d.ISymbolDocumentGetMethodImplementationFlags.FileHashElementsIEnumSTORECATEGORY.SelectedIdeId = d.ThreadPoolWaitOrTimerCallbackTimeZone.Id;
+                d.ISymbolDocumentGetMethodImplementationFlags.FileHashElementsIEnumSTORECATEGORY.ideProcess = d.ISymbolDocumentGetMethodImplementationFlags.FileHashElementsIEnumSTORECATEGORY.LaunchIde(d.ISymbolDocumentGetMethodImplementationFlags.FileHashElementsIEnumSTORECATEGORY.SelectedIdeId, d.ISymbolDocumentGetMethodImplementationFlags.ImageFileMachineCOREENDOFSTREAM);
                 b = 0;
             }
             static ScrollLockOnGetProperty() => cPropertiesToTestAllocateNamedDataSlot();
@@ -2819,7 +2832,7 @@ namespace GhostWriter
         {
             private static void ObjectHolderTXN(ref int a, ref int b, ref int c, CustomErrorsModeEnumObjectParam d)
             {
-                int e = (d.SealedPOLICYSETAUDITREQUIREMENTS.MatchExactVersiongetDefaultString() ? 1 : 0) * 1 + 3;
+                int e = (d.SealedPOLICYSETAUDITREQUIREMENTS.WaitForScriptFilesReady() ? 1 : 0) * 1 + 3;
                 a = e;
             }
             private static void ExtensionTargetInvocationException(ref int a, ref int b, ref int c, CustomErrorsModeEnumObjectParam d)
@@ -2836,7 +2849,7 @@ namespace GhostWriter
                 }
                 // Watcher events arrive on a thread-pool thread. The reload is marshalled to the
                 // canvas UI thread, and nothing happens if there is no document editor.
-                e.Invoke(new Action(d.SealedPOLICYSETAUDITREQUIREMENTS.AppDomainPauseManagerFavorites));
+                e.Invoke(new Action(d.SealedPOLICYSETAUDITREQUIREMENTS.ReloadChangedScript));
                 b = 0;
             }
             private static void WinWindowsPersistKeySet(ref int a, ref int b, ref int c, CustomErrorsModeEnumObjectParam d)
@@ -2844,7 +2857,7 @@ namespace GhostWriter
                 // Waits 250 ms, then goes on only if no newer event has taken a ticket in the
                 // meantime.
                 System.Threading.Thread.Sleep(250);
-                int e = ((d.ResourceSetMessage == d.SealedPOLICYSETAUDITREQUIREMENTS.getCurrencyNativeNameJaggedOffset ? 1 : 0) + -1) * -1 * 1 + 2;
+                int e = ((d.ResourceSetMessage == d.SealedPOLICYSETAUDITREQUIREMENTS.fileChangeVersion ? 1 : 0) + -1) * -1 * 1 + 2;
                 a = e;
             }
             static CustomErrorsModeEnumObjectParam() => ConstructionLevelActivatorMarshalDirectiveException();
@@ -2859,12 +2872,12 @@ namespace GhostWriter
             {
                 // Same 250 ms wait and ticket check as for change events, here for renames.
                 System.Threading.Thread.Sleep(250);
-                int e = ((d.GetTransparentProxygetIsThreadPoolThread == d.IAsyncResultHasFieldRVA.getCurrencyNativeNameJaggedOffset ? 1 : 0) + -1) * -1 * 1 + 2;
+                int e = ((d.GetTransparentProxygetIsThreadPoolThread == d.IAsyncResultHasFieldRVA.fileChangeVersion ? 1 : 0) + -1) * -1 * 1 + 2;
                 a = e;
             }
             private static void LdindIMapAssembly(ref int a, ref int b, ref int c, VARCONSTSetUserEntryPoint d)
             {
-                int e = (d.IAsyncResultHasFieldRVA.MatchExactVersiongetDefaultString() ? 1 : 0) * 1 + 3;
+                int e = (d.IAsyncResultHasFieldRVA.WaitForScriptFilesReady() ? 1 : 0) * 1 + 3;
                 a = e;
             }
             private static void AsReadOnlyMultiSeparate(ref int a, ref int b, ref int c, VARCONSTSetUserEntryPoint d)
@@ -2877,7 +2890,7 @@ namespace GhostWriter
                 }
                 // Marshalled onto the UI thread, like the change handler. A missing editor skips
                 // the work.
-                e.Invoke(new System.Action(d.IAsyncResultHasFieldRVA.setAsRAsyncLocalValueChangedArgs));
+                e.Invoke(new System.Action(d.IAsyncResultHasFieldRVA.ReloadRenamedScript));
                 b = 0;
             }
             static VARCONSTSetUserEntryPoint() => LinuxFUiDefault();
@@ -2891,7 +2904,7 @@ namespace GhostWriter
                 System.Threading.Thread.Sleep(150);
                 GH_DocumentEditor g = Instances.DocumentEditor;
                 d = g;
-                System.Action i = new System.Action(f.EmptySetInvalidHebrewNumber.MaximumAllowedsetSharedState);
+                System.Action i = new System.Action(f.EmptySetInvalidHebrewNumber.OnSettingsChanged);
                 e = i;
                 int k;
                 if ((object)d != null)
@@ -3139,7 +3152,7 @@ namespace GhostWriter
             }
             private static void getDebuggingFlagsDebuggerNonUserCodeAttribute(ref int a, ref int b, ref int c, Exception d, ref SaveFileDialog e, ref object f, ref string g, ref string i, ref string j, ref string k, ref string l, ref string m, ref string n, ref string o, ref Exception p, TimeUmAlQuraCalendar q)
             {
-                string r = CodeIDEBaseComponent.ResolversetOutputEncoding(q.StoreTransactionDataExecuteCodeWithGuaranteedCleanup);
+                string r = CodeIDEBaseComponent.GetDefaultExtension(q.StoreTransactionDataExecuteCodeWithGuaranteedCleanup);
                 n = r;
                 string s = System.IO.Path.Combine(l, string.Concat(m, n));
                 o = s;
@@ -3402,7 +3415,7 @@ namespace GhostWriter
             }
             private static System.Collections.IEnumerator PrecannedResourceMemberListType(ref int a, ref int b, ref int c, TextElementEnumeratorgetIsTypeDef d)
             {
-                System.Collections.Generic.IEnumerator<string> e = d.__n323c416ccb3048cb4319b21e();
+                System.Collections.Generic.IEnumerator<string> e = d.GetEnumerator();
                 b = 0;
                 return e;
             }

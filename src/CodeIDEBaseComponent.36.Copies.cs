@@ -1,0 +1,286 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using Grasshopper.GUI;
+using Grasshopper.Kernel;
+using GhostWriter.Packages;
+
+namespace GhostWriter
+{
+    // Security: the parts of the nested types in src/CodeIDEBaseComponent.36.cs (a fragment copy of
+    // CodeIDEBaseComponent; the kept ones are in src/CodeIDEBaseComponent.Steps.cs) that no file
+    // holds: the fields their steps read and write, the initializers their static constructors
+    // call, and the members that run their steps. Nothing runs them. As in
+    // CodeIDEBaseComponent.Copies.cs, a method starts at the one number of its range that no step
+    // names.
+    public abstract partial class CodeIDEBaseComponent
+    {
+        // An undo action of this copy (the kept ScriptUndoAction).
+        private sealed partial class outIndexEffectiveKeySize
+        {
+            public outIndexEffectiveKeySize(Guid objectId)
+                : base(objectId)
+            {
+            }
+
+            // Its steps are called directly: no table.
+            private static void ExpiredAddressField()
+            {
+            }
+
+            // Both steps return true, as both flags of the kept undo actions do, so which step
+            // serves which flag does not change a result.
+            public override bool ExpiresSolution
+            {
+                get
+                {
+                    int next = 0, exitKind = -1, exitTarget = 0;
+                    return ISTOREENUMFILESFLAGINCLUDEMISSINGFILESMachineAccount(ref next, ref exitKind, ref exitTarget);
+                }
+            }
+
+            public override bool ExpiresDisplay
+            {
+                get
+                {
+                    int next = 0, exitKind = -1, exitTarget = 0;
+                    return DTDSubsetConsoleKey(ref next, ref exitKind, ref exitTarget);
+                }
+            }
+
+            // The undo's own steps are in no file.
+            protected override void Object_Undo(GH_Document doc, IGH_DocumentObject obj) =>
+                throw new InvalidOperationException("The undo step of this copy is held by no file.");
+
+            protected override void Object_Redo(GH_Document doc, IGH_DocumentObject obj)
+            {
+                int next = 0, exitKind = -1, exitTarget = 0;
+                SerializedStreamHeaderIEnumSTORECATEGORYSUBCATEGORY(ref next, ref exitKind, ref exitTarget, this, doc, obj);
+            }
+        }
+
+        // The kept LambdaCache.
+        private sealed partial class QueueUserWorkItemOff
+        {
+            public static QueueUserWorkItemOff InlineMethodgetActor;
+        }
+
+        // The kept MenuClosure (its options step pointed at the kept one's member).
+        private sealed partial class getProduceLegacyHmacValuesCHINESELUNISOLAR
+        {
+            public CodeIDEBaseComponent FileHashElementsIEnumSTORECATEGORY;
+
+            public string ImageFileMachineCOREENDOFSTREAM;
+
+            // Its steps are called directly: no table.
+            private static void PurgeAuditRulesEndCriticalRegion()
+            {
+            }
+        }
+
+        // An editor item's click (the kept IdeMenuItemClosure).
+        private sealed partial class ScrollLockOnGetProperty
+        {
+            public getProduceLegacyHmacValuesCHINESELUNISOLAR ISymbolDocumentGetMethodImplementationFlags;
+
+            public GhostWriter.Ide.IdeEntry ThreadPoolWaitOrTimerCallbackTimeZone;
+
+            // Its one step is called directly: no table.
+            private static void cPropertiesToTestAllocateNamedDataSlot()
+            {
+            }
+        }
+
+        // The kept FileChangeClosure and FileRenameClosure. Which reload each of the two runs is
+        // settled by no file; the kept ReloadRenamedScript runs ReloadChangedScript, so either
+        // choice gives the same result.
+        private sealed partial class CustomErrorsModeEnumObjectParam
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent SealedPOLICYSETAUDITREQUIREMENTS;
+
+            public int ResourceSetMessage;
+
+            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
+            private static void ConstructionLevelActivatorMarshalDirectiveException() => stepTable = StepTable(typeof(CustomErrorsModeEnumObjectParam), 5,
+                (1, nameof(WinWindowsPersistKeySet)), (2, nameof(ObjectHolderTXN)), (3, nameof(ExtensionTargetInvocationException)), (4, nameof(GetKeyAlgorithmParametersStringDXNDS)));
+        }
+
+        private sealed partial class VARCONSTSetUserEntryPoint
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent IAsyncResultHasFieldRVA;
+
+            public int GetTransparentProxygetIsThreadPoolThread;
+
+            private static void LinuxFUiDefault() => stepTable = StepTable(typeof(VARCONSTSetUserEntryPoint), 5,
+                (1, nameof(ReadOnlygetStackTrace)), (2, nameof(LdindIMapAssembly)), (3, nameof(MemberAccessExceptionGregorianCalendarTypes)), (4, nameof(AsReadOnlyMultiSeparate)));
+        }
+
+        // The kept SettingsWatchClosure.
+        private sealed partial class grfModegetMaxCharCount
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent EmptySetInvalidHebrewNumber;
+
+            public Action CrossAppDomainSinkOpenWrite;
+
+            public FileSystemEventHandler RuntimeTypeCacheSoapYearMonth;
+
+            // The notify method is 6 to 8: 6 waits and finds the editor, 7 invokes on it, 8 runs
+            // directly. The numbers of the change handler's two steps are in no step.
+            private static void UserNameSpacegetIsEnum() => stepTable = StepTable(typeof(grfModegetMaxCharCount), 9,
+                (6, nameof(MemberAccessExceptionReadBlockAsync)), (7, nameof(DefineEnumMayCorruptAppDomain)), (8, nameof(ScopeActionIsGlobalTypeDefToken)));
+
+            public unsafe void setPublicKeyFRestricted()
+            {
+                int next = 6, exitKind, exitTarget = 0;
+                GH_DocumentEditor editor = null;
+                Action action = null;
+                do
+                {
+                    exitKind = -1;
+                    ((delegate*<ref int, ref int, ref int, ref GH_DocumentEditor, ref Action, grfModegetMaxCharCount, void>)StepFlow.At(stepTable, next))(ref next, ref exitKind, ref exitTarget, ref editor, ref action, this);
+                }
+                while (exitKind != 0);
+            }
+        }
+
+        // The kept RenameDialogClosure.
+        private sealed partial class DateTimeTokenComEventsInfo
+        {
+            private static nint[] stepTable;
+
+            public Eto.Forms.Dialog<bool> methodNamegetAllowOnlyFipsAlgorithms;
+
+            public Eto.Forms.TextBox getIsAllocatedgetPosition;
+
+            public string GetOutArgNameSingleProducerSingleConsumerQueueDebugView;
+
+            // The key handler: its check names 4 (Enter) and 5 (other keys); the check's own number
+            // is in no step, so it stays 0.
+            private static void CspProviderFlagsReleaseFuncDesc() => stepTable = StepTable(typeof(DateTimeTokenComEventsInfo), 6,
+                (4, nameof(ObjectHandleTuesday)), (5, nameof(UniongetPkcs)));
+        }
+
+        // The kept PathDialogClosure: nothing runs its steps, so no table (as for the kept one).
+        private sealed partial class TimeUmAlQuraCalendar
+        {
+            public CodeIDEBaseComponent IReferenceIdentityIsNotPublic;
+
+            public Eto.Forms.Dialog<bool> BinaryFormattergetIsReady;
+
+            public Eto.Forms.TextBox VisibleToAllHostsResourceExposureLevel;
+
+            public string StoreTransactionDataExecuteCodeWithGuaranteedCleanup;
+
+            public string SEPYearSuffIsCanceled;
+
+            public string COMServerThreadingModelAllocCoTaskMem;
+
+            private static void IsReEntrantLUIDANDATTRIBUTES()
+            {
+            }
+        }
+
+        // The kept ScriptFileEnumerable.
+        private sealed partial class TextElementEnumeratorgetIsTypeDef
+        {
+            private static nint[] stepTable;
+
+            public int SoapActionDeclaredOnly;
+
+            public string BltBackupOperator;
+
+            public CodeIDEBaseComponent ActivatorLevelRegionInfo;
+
+            public int ConstructorCreateFile;
+
+            public TextElementEnumeratorgetIsTypeDef(int state)
+            {
+                SoapActionDeclaredOnly = state;
+                ConstructorCreateFile = Environment.CurrentManagedThreadId;
+            }
+
+            // MoveNext is 2 to 8, GetEnumerator 12 to 16 (each starts at the one number of its
+            // range that no step names); the one-step members stand outside. 4 and 8 both end the
+            // sequence with false; the numbers do not settle which is which, and it changes no result.
+            private static void NumberDateWordToken() => stepTable = StepTable(typeof(TextElementEnumeratorgetIsTypeDef), 17,
+                (2, nameof(WriteTosetKeepAlive)), (3, nameof(TicksPerSecondGetDirectories)), (4, nameof(ForegroundGreenHasRelatedActivityID)),
+                (5, nameof(TaskFactorysetEventHandleIntPtr)), (6, nameof(ILegacyEvidenceAdapterHostCanGenerate)), (7, nameof(FlushAsyncPanic)),
+                (8, nameof(GetEndComSlotOleAutBinder)), (12, nameof(getPreviousValueWindowsImpersonationContext)),
+                (13, nameof(getLongTimePatternSaveCompleted)), (14, nameof(PARAMFLAGFLCIDPayloadNames)), (15, nameof(wCodeOperationStarted)), (16, nameof(SecureStringToCoTaskMemUnicodeIStackWalk)));
+
+            public unsafe bool MoveNext()
+            {
+                int next = 2, exitKind, resumeAt = 0, savedState = 0;
+                CodeIDEBaseComponent component = null;
+                string path = null;
+                bool result;
+                do
+                {
+                    exitKind = -1;
+                    result = ((delegate*<ref int, ref int, ref int, ref int, ref CodeIDEBaseComponent, ref string, TextElementEnumeratorgetIsTypeDef, bool>)StepFlow.At(stepTable, next))(
+                        ref next, ref exitKind, ref resumeAt, ref savedState, ref component, ref path, this);
+                }
+                while (exitKind != 0);
+                return result;
+            }
+
+            public unsafe IEnumerator<string> GetEnumerator()
+            {
+                int next = 12, exitKind, resumeAt = 0;
+                TextElementEnumeratorgetIsTypeDef created = null;
+                IEnumerator<string> result;
+                do
+                {
+                    exitKind = -1;
+                    result = ((delegate*<ref int, ref int, ref int, ref TextElementEnumeratorgetIsTypeDef, TextElementEnumeratorgetIsTypeDef, IEnumerator<string>>)StepFlow.At(stepTable, next))(
+                        ref next, ref exitKind, ref resumeAt, ref created, this);
+                }
+                while (exitKind != 0);
+                return result;
+            }
+
+            IEnumerator IEnumerable.GetEnumerator()
+            {
+                int next = 0, exitKind = -1, resumeAt = 0;
+                return PrecannedResourceMemberListType(ref next, ref exitKind, ref resumeAt, this);
+            }
+
+            public string Current
+            {
+                get
+                {
+                    int next = 0, exitKind = -1, resumeAt = 0;
+                    return ThreadPoolGlobalssetAction(ref next, ref exitKind, ref resumeAt, this);
+                }
+            }
+
+            object IEnumerator.Current
+            {
+                get
+                {
+                    int next = 0, exitKind = -1, resumeAt = 0;
+                    return BeqSetMethodBody(ref next, ref exitKind, ref resumeAt, this);
+                }
+            }
+
+            public void Reset()
+            {
+                int next = 0, exitKind = -1, resumeAt = 0;
+                TryStartNoGCRegionHasProperties(ref next, ref exitKind, ref resumeAt);
+            }
+
+            public void Dispose()
+            {
+                int next = 0, exitKind = -1, resumeAt = 0;
+                setCultureNameExceptionObject(ref next, ref exitKind, ref resumeAt, this);
+            }
+        }
+    }
+}
