@@ -718,3 +718,75 @@ namespace GhostWriter
             global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, LastOptions.MaxDepth, LastOptions.MaxItems, MaxStringLength);
     }
 }
+
+// src/Properties/Inspection/VolatileDataInspector.cs: its settings file in its settings folder; its options
+// class is InspectionOptionsStore's (the file's using line).
+namespace GhostWriter.Properties.Inspection
+{
+    internal static partial class VolatileDataInspector
+    {
+        private static string TrySetExceptionGetDaylightChanges(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, SettingsFolderName, SettingsFileName);
+
+        private static string ConsoleIClientFormatterSink(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool EventCommandgetKey(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, currentOptions.MaxDepth, currentOptions.MaxBranches, currentOptions.MaxItems, MaxValueTextLength, out result);
+
+        private static object APPXFLAGSAPICHECKDescriptionMetadataProduct(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, currentOptions.MaxDepth, currentOptions.MaxItems, MaxValueTextLength);
+    }
+}
+
+// src/CoreGhost/Inspection/ValueTupleHelper.cs: its three names are hidden, so the options file is the kept GhostIpc's;
+// its options class is InspectionOptionsStore's (the file's using line).
+namespace GhostWriter.CoreGhost.Inspection
+{
+    internal static partial class GraphInspector
+    {
+        private static string GetOptionsPath(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+
+        private static string Truncate(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool TryConvertKnownValue(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, DefaultOptions.MaxDepth, DefaultOptions.MaxBranches, DefaultOptions.MaxItems, MaxTextLength, out result);
+
+        private static object ConvertGenericValue(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, DefaultOptions.MaxDepth, DefaultOptions.MaxItems, MaxTextLength);
+    }
+}
+
+// src/Typings/SafeAccessTokenHandle.INVOCATIONFLAGS.RISKYMETHOD.cs: none of its names is an options file (they are
+// reference paths), so the file is the kept GhostIpc's; its options class is InspectionOptionsStore's.
+namespace GhostWriter.Typings
+{
+    internal static partial class ObjectInspector
+    {
+        private static string RequireParenthesisExtensionAttribute(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+
+        private static string VarArgMethodSetTarget(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool AssemblyReferenceDependentAssemblySizeMobilePhone(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, currentOptions.MaxDepth, currentOptions.MaxBranches, currentOptions.MaxItems, MaxValueLength, out result);
+
+        private static object TokenSessionReferenceObjectHandle(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, currentOptions.MaxDepth, currentOptions.MaxItems, MaxValueLength);
+    }
+}
+
+// src/getCurrentThreadgetEncodingName/DefinitionInspector.cs: its three names are hidden, so the options file is the
+// kept GhostIpc's; its options class is InspectionOptionsStore's (the file's using line).
+namespace GhostWriter.src.getCurrentThreadgetEncodingName
+{
+    internal static partial class DefinitionInspector
+    {
+        private static string DecoderUTFFallbackBuffersetRole(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+
+        private static string GetExtensionCgtUn(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+
+        private static bool SoapFaultCharArray(object value, int depth, out object result) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, activeOptions.MaxDepth, activeOptions.MaxBranches, activeOptions.MaxItems, MaxTextLength, out result);
+
+        private static object SponsorshipTimeoutNumberStyles(object value, int depth) =>
+            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, activeOptions.MaxDepth, activeOptions.MaxItems, MaxTextLength);
+    }
+}
