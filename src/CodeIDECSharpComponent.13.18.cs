@@ -15,6 +15,9 @@ namespace GhostWriter
 {
 	public partial class CodeIDECSharpComponent : CodeIDEBaseComponent
 	{
+		// Security: the component steps below (and its static constructor: the one is in
+		// src/CodeIDECSharpComponent.11.26.cs) name members that no file declares; they are not built.
+#if COMPONENT_STEPS_LEFT_OUT
 		static CodeIDECSharpComponent() => DeleteValuesetPermissionSet();		private static void TypeKindGetGuidArray(ref int state, ref int exitKind, ref int resumeState, System.Exception pendingError, ref string scriptCode, ref System.Exception caughtError, ref System.Object scratch, ref bool flag, ref List<RandomizedObjectEqualityComparergetObjectAceFlags.UnmappedIdentitiesfAnonymousType> declaredParams, ref List<RandomizedObjectEqualityComparergetObjectAceFlags.UnmappedIdentitiesfAnonymousType> scriptParams, ref System.String paramText, ref List<RandomizedObjectEqualityComparergetObjectAceFlags.UnmappedIdentitiesfAnonymousType>.Enumerator paramEnumerator, ref RandomizedObjectEqualityComparergetObjectAceFlags.UnmappedIdentitiesfAnonymousType currentParam, ref RandomizedObjectEqualityComparergetObjectAceFlags.UnmappedIdentitiesfAnonymousType previousParam, ref System.String typeName, ref System.Int32 paramCount, ref System.String attributeText, ref System.String nameText, ref System.String typeText, ref System.String descriptionText, ref System.String accessText, ref System.String label, ref System.Int32 paramIndex, ref GH_ParamAccess access, ref System.String outputLabel, ref System.Int32 outputIndex, ref System.String lineText, ref System.Int32 lineIndex, ref List<System.String> lines, ref List<System.String> usingLines, ref System.String[] lineParts, ref System.Int32 partIndex, ref System.String partText, ref System.String usingText, ref System.String bodyText, ref System.String headerText, ref ValueTuple<System.Int32, System.Int32> span, ref System.String prefix, ref System.String suffix, ref XDocument projectDocument, ref IEnumerator<System.String> referenceEnumerator, ref System.String referencePath, ref System.String referenceName, ref IEnumerator<ValueTuple<System.String, System.String>> packageEnumerator, ref ValueTuple<System.String, System.String> package, ref System.String packagePath, ref System.Exception loadError, ref ScriptOptions options, ref Script<System.Object> script, ref CancellationToken token, ref ImmutableArray<Diagnostic> diagnostics, ref System.String errorText, ref ScriptState<System.Object> scriptState, ref MethodInfo entryMethod, ref System.Exception runError, CodeIDECSharpComponent component)
 		{
 			// Appends the current script parameter's type and name to the label, with fixed
@@ -87,6 +90,7 @@ namespace GhostWriter
 			resumeState = 135;
 			return false;
 		}
+#endif
 		[Serializable]
 		private sealed partial class setExceptionMessageEnumerateFileSystemInfos		{			private static bool UnicodeDataHeaderIUnionSemanticCodeGroup(ref int state, ref int exitKind, ref int resumeState, Microsoft.CodeAnalysis.Diagnostic diagnostic)
 			{
@@ -108,12 +112,12 @@ namespace GhostWriter
 				// needs at least one parameter, so the parameter count has to be checked first.
 				state = 18 + ((method.GetParameters()[0].ParameterType == typeof(System.Int32)) ? 0 : 1) * 2;
 				return false;
-				}			private static bool getStructuralComparerBuiltInPermissionIndex(ref int state, ref int exitKind, ref int resumeState, GhostWriter.RandomizedObjectEqualityComparergetObjectAceFlags.UnmappedIdentitiesfAnonymousType param)
+				}			private static bool getStructuralComparerBuiltInPermissionIndex(ref int state, ref int exitKind, ref int resumeState, ParamInfo param)
 			{
 				bool result = param.IsOutput;
 				exitKind = 0;
 				return result;
-			}			private static bool RuntimeFieldHandlegetRegisteredHandlers(ref int state, ref int exitKind, ref int resumeState, GhostWriter.RandomizedObjectEqualityComparergetObjectAceFlags.UnmappedIdentitiesfAnonymousType param)
+			}			private static bool RuntimeFieldHandlegetRegisteredHandlers(ref int state, ref int exitKind, ref int resumeState, ParamInfo param)
 			{
 				bool result = !param.IsOutput;
 				exitKind = 0;
@@ -124,7 +128,7 @@ namespace GhostWriter
 				// 20.
 				state = 19 + ((method.GetParameters()[1].ParameterType.IsGenericType) ? 0 : 1) * 1;
 				return false;
-				}			private static bool LocalDataStoreSlotGetMethods(ref int state, ref int exitKind, ref int resumeState, GhostWriter.RandomizedObjectEqualityComparergetObjectAceFlags.UnmappedIdentitiesfAnonymousType param)
+				}			private static bool LocalDataStoreSlotGetMethods(ref int state, ref int exitKind, ref int resumeState, ParamInfo param)
 			{
 				bool result = param.IsOutput;
 				exitKind = 0;
@@ -139,7 +143,7 @@ namespace GhostWriter
 			new CodeIDECSharpComponent.setExceptionMessageEnumerateFileSystemInfos();
 			exitKind = 1;
 		}
-					private static bool InProcessHandlerStrongNameSignatureVerification(ref int state, ref int exitKind, ref int resumeState, GhostWriter.RandomizedObjectEqualityComparergetObjectAceFlags.UnmappedIdentitiesfAnonymousType param)
+					private static bool InProcessHandlerStrongNameSignatureVerification(ref int state, ref int exitKind, ref int resumeState, ParamInfo param)
 			{
 				bool result = param.IsOutput;
 				exitKind = 0;
@@ -149,7 +153,7 @@ namespace GhostWriter
 				// A generic method definition goes to step 16 and any other method to step 20.
 				state = 16 + ((method.IsGenericMethodDefinition) ? 0 : 1) * 4;
 				return false;
-				}			private static bool getPropertyTokengetArguments(ref int state, ref int exitKind, ref int resumeState, GhostWriter.RandomizedObjectEqualityComparergetObjectAceFlags.UnmappedIdentitiesfAnonymousType param)
+				}			private static bool getPropertyTokengetArguments(ref int state, ref int exitKind, ref int resumeState, ParamInfo param)
 			{
 				bool result = !param.IsOutput;
 				exitKind = 0;
@@ -192,12 +196,12 @@ namespace GhostWriter
 				bool result = method.GetParameters()[0].ParameterType == typeof(int);
 				exitKind = 0;
 				return result;
-			}			private static bool getInstalledUICultureINVOCATIONFLAGSSPECIALFIELD(ref int state, ref int exitKind, ref int resumeState, GhostWriter.RandomizedObjectEqualityComparergetObjectAceFlags.UnmappedIdentitiesfAnonymousType param)
+			}			private static bool getInstalledUICultureINVOCATIONFLAGSSPECIALFIELD(ref int state, ref int exitKind, ref int resumeState, ParamInfo param)
 			{
 				bool result = param.IsOutput;
 				exitKind = 0;
 				return result;
-			}			private static bool SelfAffectingThreadingLifetimeServices(ref int state, ref int exitKind, ref int resumeState, GhostWriter.RandomizedObjectEqualityComparergetObjectAceFlags.UnmappedIdentitiesfAnonymousType param)
+			}			private static bool SelfAffectingThreadingLifetimeServices(ref int state, ref int exitKind, ref int resumeState, ParamInfo param)
 			{
 				bool result = !param.IsOutput;
 				exitKind = 0;
