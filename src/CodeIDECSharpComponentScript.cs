@@ -14,7 +14,6 @@ using Microsoft.CodeAnalysis.Scripting;
 using System.Xml.Linq;
 using System.Linq.Expressions;
 using Rhino.DocObjects;
-using GH_IO.Types;
 using System.Collections;
 using Microsoft.CodeAnalysis.CSharp.Syntax;
 using System.Runtime.CompilerServices;
@@ -28,6 +27,9 @@ namespace GhostWriter
     public sealed partial class CodeIDECSharpComponent
         : CodeIDEBaseComponent
     {
+        // Security: the component steps below name members and types that no file declares (a
+        // lookup under an undeclared namespace among them); they are not built.
+#if COMPONENT_STEPS_LEFT_OUT
 
         private static void EventArgsMarshalerFileImportPath(ref int hardLeft, ref int hardRight, ref int hardMid, Exception hardEx, ref string fileDialogTitle, ref Exception cS1109GlobalCodeNotAllowed, ref object fowardMsgObj, ref bool fileDialogMultiSelect, ref List<getSHADateTimeOffsetMarshaler.UCOMIReflectMemberAccessMask> outputs, ref List<getSHADateTimeOffsetMarshaler.UCOMIReflectMemberAccessMask> inputs, ref string myResponsecharset, ref List<getSHADateTimeOffsetMarshaler.UCOMIReflectMemberAccessMask>.Enumerator enumerator, ref getSHADateTimeOffsetMarshaler.UCOMIReflectMemberAccessMask output, ref getSHADateTimeOffsetMarshaler.UCOMIReflectMemberAccessMask input, ref DefaultInterpolatedStringHandler defaultInterpolatedStringHandler, ref string pathsBufferstr2, ref int parentId, ref string outputParamstr1, ref string inputparamReplace, ref string outputParamReplace, ref string x, ref DefaultInterpolatedStringHandler defaultInterpolatedStringHandler1, ref DefaultInterpolatedStringHandler defaultInterpolatedStringHandler2, ref DefaultInterpolatedStringHandler defaultInterpolatedStringHandler3, ref string packageVersionSourcePath, ref DefaultInterpolatedStringHandler defaultInterpolatedStringHandler4, ref DefaultInterpolatedStringHandler defaultInterpolatedStringHandler5, ref DefaultInterpolatedStringHandler defaultInterpolatedStringHandler6, ref string c1740, ref int cS1740, ref GH_ParamAccess v1740, ref DefaultInterpolatedStringHandler defaultInterpolatedStringHandler7, ref DefaultInterpolatedStringHandler defaultInterpolatedStringHandler8, ref string valueCodeba1b, ref int valueCode12ad, ref DefaultInterpolatedStringHandler valueCode7064, ref string errorFromExecutionc44c, ref int count, ref List<string> stdErrors, ref List<string> stdOutputs, ref string[] valueCodecea9, ref int valueCode4623, ref string commandLinebb54, ref string executableNameca92, ref string manifestFileName116c, ref string argumentString9d92, ref ValueTuple<int, int> lineAndColumncf48, ref DefaultInterpolatedStringHandler errorHandler9933, ref string errorMessage4832, ref string lineOfCode6a61, ref XDocument xDocument, ref IEnumerator<string> enumerator1, ref string line, ref string listedLine, ref IEnumerator<ValueTuple<string, string>> enumerator2, ref ValueTuple<string, string> keywords, ref string text, ref Exception e, ref ScriptOptions scriptOptions, ref Script<object> script, ref Compilation compilation, ref IEnumerable<Diagnostic> diag, ref string message3, ref CancellationToken myToken, ref ScriptState<object> state, ref MethodInfo methodInfo, ref Exception ex, CodeIDECSharpComponent codeIDECSharpComponent)
         {
@@ -163,6 +165,7 @@ namespace GhostWriter
             FoundMonthPatternFlaggetFailure();
         }
 
+#endif
         [Serializable]
         private sealed partial class getLabelRights
         {
@@ -175,7 +178,7 @@ namespace GhostWriter
                 return result;
             }
 
-            private static bool CreateAnySchemeAccessgetObjectAceType(ref int navigatorHardLeft, ref int navigatorHardRight, ref int navigatorHardMid, getSHADateTimeOffsetMarshaler.UCOMIReflectMemberAccessMask h)
+            private static bool CreateAnySchemeAccessgetObjectAceType(ref int navigatorHardLeft, ref int navigatorHardRight, ref int navigatorHardMid, ParamInfo h)
             {
                 // This keeps the parameters that are not outputs, that is, the inputs.
                 bool result = !h.IsOutput;
@@ -183,7 +186,7 @@ namespace GhostWriter
                 return result;
             }
 
-            private static bool getUniversalSortableDateTimePatternQUOTALIMITS(ref int navigatorHardLeft, ref int navigatorHardRight, ref int navigatorHardMid, getSHADateTimeOffsetMarshaler.UCOMIReflectMemberAccessMask h)
+            private static bool getUniversalSortableDateTimePatternQUOTALIMITS(ref int navigatorHardLeft, ref int navigatorHardRight, ref int navigatorHardMid, ParamInfo h)
             {
                 bool result = h.IsOutput;
                 navigatorHardRight = 0;
@@ -247,14 +250,14 @@ namespace GhostWriter
                 return result;
             }
 
-            private static bool ArgumentImplementIComparableIIDICMS(ref int navigatorHardLeft, ref int navigatorHardRight, ref int navigatorHardMid, getSHADateTimeOffsetMarshaler.UCOMIReflectMemberAccessMask output)
+            private static bool ArgumentImplementIComparableIIDICMS(ref int navigatorHardLeft, ref int navigatorHardRight, ref int navigatorHardMid, ParamInfo output)
             {
                 bool result = output.IsOutput;
                 navigatorHardRight = 0;
                 return result;
             }
 
-            private static bool SingleUsemtime(ref int navigatorHardLeft, ref int navigatorHardRight, ref int navigatorHardMid, getSHADateTimeOffsetMarshaler.UCOMIReflectMemberAccessMask output)
+            private static bool SingleUsemtime(ref int navigatorHardLeft, ref int navigatorHardRight, ref int navigatorHardMid, ParamInfo output)
             {
                 bool result = output.IsOutput;
                 navigatorHardRight = 0;
@@ -278,7 +281,7 @@ namespace GhostWriter
                 return result;
             }
 
-            private static bool EnumCategoriesExportable(ref int navigatorHardLeft, ref int navigatorHardRight, ref int navigatorHardMid, getSHADateTimeOffsetMarshaler.UCOMIReflectMemberAccessMask output)
+            private static bool EnumCategoriesExportable(ref int navigatorHardLeft, ref int navigatorHardRight, ref int navigatorHardMid, ParamInfo output)
             {
                 bool result = output.IsOutput;
                 navigatorHardRight = 0;
@@ -292,7 +295,7 @@ namespace GhostWriter
                 return result;
             }
 
-            private static bool CMSSECTIONIDASSEMBLYREFERENCESECTIONIsNotSerialized(ref int navigatorHardLeft, ref int navigatorHardRight, ref int navigatorHardMid, getSHADateTimeOffsetMarshaler.UCOMIReflectMemberAccessMask output)
+            private static bool CMSSECTIONIDASSEMBLYREFERENCESECTIONIsNotSerialized(ref int navigatorHardLeft, ref int navigatorHardRight, ref int navigatorHardMid, ParamInfo output)
             {
                 bool result = !output.IsOutput;
                 navigatorHardRight = 0;
@@ -307,7 +310,7 @@ namespace GhostWriter
                 navigatorHardRight = 2;
             }
 
-            private static bool ModeJISAssemblyFlags(ref int navigatorHardLeft, ref int navigatorHardRight, ref int navigatorHardMid, getSHADateTimeOffsetMarshaler.UCOMIReflectMemberAccessMask output)
+            private static bool ModeJISAssemblyFlags(ref int navigatorHardLeft, ref int navigatorHardRight, ref int navigatorHardMid, ParamInfo output)
             {
                 bool result = !output.IsOutput;
                 navigatorHardRight = 0;
