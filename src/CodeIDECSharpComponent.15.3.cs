@@ -22,10 +22,13 @@ namespace GhostWriter
 {
     public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     {
+        // Security: the component's one static constructor is in src/CodeIDECSharpComponent.11.26.cs.
+#if REPEATS_LEFT_OUT
         static CodeIDECSharpComponent()
         {
             DWordReadToEndAsyncInternald();
         }
+#endif
 
         [Serializable]
         private sealed partial class GenericTypeParameterBuilderEncrypt
@@ -46,7 +49,7 @@ namespace GhostWriter
             /// Returns whether d is an output parameter and sets b to 0. The same shape repeats in
             /// the next few helpers.
             /// </summary>
-            private static bool NonGenericToGenericEnumeratorSameProcess(ref int a, ref int b, ref int c, GhostWriter.src.eventMessageControlCHooker.NumberNegativePatternObjectCloneHelper d)
+            private static bool NonGenericToGenericEnumeratorSameProcess(ref int a, ref int b, ref int c, ParamInfo d)
             {
                 bool e = d.IsOutput;
                 b = 0;
@@ -59,14 +62,14 @@ namespace GhostWriter
                 GetConstantValueCallContext = new CodeIDECSharpComponent.GenericTypeParameterBuilderEncrypt();
                 b = 1;
             }
-            private static bool ComposedOfAllPrivateMethodsInvariantInfo(ref int a, ref int b, ref int c, GhostWriter.src.eventMessageControlCHooker.NumberNegativePatternObjectCloneHelper d)
+            private static bool ComposedOfAllPrivateMethodsInvariantInfo(ref int a, ref int b, ref int c, ParamInfo d)
             {
                 bool e = d.IsOutput;
                 b = 0;
                 return e;
             }
 
-            private static bool SoapNegativeIntegerCHINESELUNISOLAR(ref int a, ref int b, ref int c, GhostWriter.src.eventMessageControlCHooker.NumberNegativePatternObjectCloneHelper d)
+            private static bool SoapNegativeIntegerCHINESELUNISOLAR(ref int a, ref int b, ref int c, ParamInfo d)
             {
                 bool e = d.IsOutput;
                 b = 0;
@@ -160,7 +163,7 @@ namespace GhostWriter
                 b = 0;
                 return f;
             }
-            private static bool StoreAssemblyEnumerationLegacyEvidenceList(ref int a, ref int b, ref int c, GhostWriter.src.eventMessageControlCHooker.NumberNegativePatternObjectCloneHelper d)
+            private static bool StoreAssemblyEnumerationLegacyEvidenceList(ref int a, ref int b, ref int c, ParamInfo d)
             {
                 // This is the inverse of the IsOutput checks above: it selects input parameters.
                 bool e = !d.IsOutput;
@@ -174,7 +177,7 @@ namespace GhostWriter
                 b = 0;
                 return f;
             }
-            private static bool IChannelDataStoreCrossAppDomainSerializer(ref int a, ref int b, ref int c, GhostWriter.src.eventMessageControlCHooker.NumberNegativePatternObjectCloneHelper d)
+            private static bool IChannelDataStoreCrossAppDomainSerializer(ref int a, ref int b, ref int c, ParamInfo d)
             {
                 bool e = !d.IsOutput;
                 b = 0;
@@ -199,6 +202,9 @@ namespace GhostWriter
                 FromIdgetIsSet();
             }
         }
+        // Security: the component steps below name members and types that no file declares; they
+        // are not built.
+#if COMPONENT_STEPS_LEFT_OUT
 
         private static string XmlFieldOrderCallerLineNumberAttribute(ref int a, ref int b, ref int c, System.Exception d, ref SEPUnksetCodeBase e, ref object f, ref string g, ref HashSet<string> i, ref List<string> j, ref List<string>.Enumerator k, ref List<string> l, ref List<string> m, ref string[] n, ref int o, ref string p, ref string q, ref List<string>.Enumerator r, ref string s, ref List<string> t, ref List<string> u, ref string v, ref string w, ref string x, ref List<string> y, string z)
         {
@@ -212,7 +218,7 @@ namespace GhostWriter
             string ac = default;
             return ac;
         }
-        private static void SetExceptionsBackgroundMask(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref System.Exception f, ref object g, ref bool i, ref List<GhostWriter.src.eventMessageControlCHooker.NumberNegativePatternObjectCloneHelper> j, ref List<GhostWriter.src.eventMessageControlCHooker.NumberNegativePatternObjectCloneHelper> k, ref string l, ref List<GhostWriter.src.eventMessageControlCHooker.NumberNegativePatternObjectCloneHelper>.Enumerator m, ref GhostWriter.src.eventMessageControlCHooker.NumberNegativePatternObjectCloneHelper n, ref GhostWriter.src.eventMessageControlCHooker.NumberNegativePatternObjectCloneHelper o, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler p, ref string q, ref int r, ref string s, ref string t, ref string u, ref string v, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler w, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler x, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler y, ref string z, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler aa, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ab, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ac, ref string ad, ref int ae, ref Grasshopper.Kernel.GH_ParamAccess af, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ag, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ah, ref string ai, ref int aj, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ak, ref string al, ref int am, ref List<string> an, ref List<string> ao, ref string[] ap, ref int aq, ref string ar, ref string @as, ref string at, ref string au, ref System.ValueTuple<int, int> av, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler aw, ref string ax, ref string ay, ref System.Xml.Linq.XDocument az, ref IEnumerator<string> ba, ref string bb, ref string bc, ref IEnumerator<System.ValueTuple<string, string>> bd, ref System.ValueTuple<string, string> be, ref string bf, ref System.Exception bg, ref Microsoft.CodeAnalysis.Scripting.ScriptOptions bh, ref Microsoft.CodeAnalysis.Scripting.Script<object> bi, ref Microsoft.CodeAnalysis.Compilation bj, ref System.Collections.Generic.IEnumerable<Microsoft.CodeAnalysis.Diagnostic> bk, ref string bl, ref System.Threading.CancellationToken bm, ref Microsoft.CodeAnalysis.Scripting.ScriptState<object> bn, ref System.Reflection.MethodInfo bo, ref System.Exception bp, CodeIDECSharpComponent bq)
+        private static void SetExceptionsBackgroundMask(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref System.Exception f, ref object g, ref bool i, ref List<ParamInfo> j, ref List<ParamInfo> k, ref string l, ref List<ParamInfo>.Enumerator m, ref ParamInfo n, ref ParamInfo o, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler p, ref string q, ref int r, ref string s, ref string t, ref string u, ref string v, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler w, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler x, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler y, ref string z, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler aa, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ab, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ac, ref string ad, ref int ae, ref Grasshopper.Kernel.GH_ParamAccess af, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ag, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ah, ref string ai, ref int aj, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ak, ref string al, ref int am, ref List<string> an, ref List<string> ao, ref string[] ap, ref int aq, ref string ar, ref string @as, ref string at, ref string au, ref System.ValueTuple<int, int> av, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler aw, ref string ax, ref string ay, ref System.Xml.Linq.XDocument az, ref IEnumerator<string> ba, ref string bb, ref string bc, ref IEnumerator<System.ValueTuple<string, string>> bd, ref System.ValueTuple<string, string> be, ref string bf, ref System.Exception bg, ref Microsoft.CodeAnalysis.Scripting.ScriptOptions bh, ref Microsoft.CodeAnalysis.Scripting.Script<object> bi, ref Microsoft.CodeAnalysis.Compilation bj, ref System.Collections.Generic.IEnumerable<Microsoft.CodeAnalysis.Diagnostic> bk, ref string bl, ref System.Threading.CancellationToken bm, ref Microsoft.CodeAnalysis.Scripting.ScriptState<object> bn, ref System.Reflection.MethodInfo bo, ref System.Exception bp, CodeIDECSharpComponent bq)
         {
             // The next state is 324 for list access and 327 for any other access. r must be a
             // valid index into j.
@@ -262,27 +268,27 @@ namespace GhostWriter
             n = aa;
             a = 475;
         }
-        private static void IteratorStateMachineAttributeVisualizerObjectSourceTypeName(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref System.Exception f, ref object g, ref bool i, ref List<GhostWriter.src.eventMessageControlCHooker.NumberNegativePatternObjectCloneHelper> j, ref List<GhostWriter.src.eventMessageControlCHooker.NumberNegativePatternObjectCloneHelper> k, ref string l, ref List<GhostWriter.src.eventMessageControlCHooker.NumberNegativePatternObjectCloneHelper>.Enumerator m, ref GhostWriter.src.eventMessageControlCHooker.NumberNegativePatternObjectCloneHelper n, ref GhostWriter.src.eventMessageControlCHooker.NumberNegativePatternObjectCloneHelper o, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler p, ref string q, ref int r, ref string s, ref string t, ref string u, ref string v, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler w, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler x, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler y, ref string z, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler aa, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ab, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ac, ref string ad, ref int ae, ref Grasshopper.Kernel.GH_ParamAccess af, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ag, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ah, ref string ai, ref int aj, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ak, ref string al, ref int am, ref List<string> an, ref List<string> ao, ref string[] ap, ref int aq, ref string ar, ref string @as, ref string at, ref string au, ref System.ValueTuple<int, int> av, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler aw, ref string ax, ref string ay, ref System.Xml.Linq.XDocument az, ref IEnumerator<string> ba, ref string bb, ref string bc, ref IEnumerator<System.ValueTuple<string, string>> bd, ref System.ValueTuple<string, string> be, ref string bf, ref System.Exception bg, ref Microsoft.CodeAnalysis.Scripting.ScriptOptions bh, ref Microsoft.CodeAnalysis.Scripting.Script<object> bi, ref Microsoft.CodeAnalysis.Compilation bj, ref System.Collections.Generic.IEnumerable<Microsoft.CodeAnalysis.Diagnostic> bk, ref string bl, ref System.Threading.CancellationToken bm, ref Microsoft.CodeAnalysis.Scripting.ScriptState<object> bn, ref System.Reflection.MethodInfo bo, ref System.Exception bp, CodeIDECSharpComponent bq)
+        private static void IteratorStateMachineAttributeVisualizerObjectSourceTypeName(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref System.Exception f, ref object g, ref bool i, ref List<ParamInfo> j, ref List<ParamInfo> k, ref string l, ref List<ParamInfo>.Enumerator m, ref ParamInfo n, ref ParamInfo o, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler p, ref string q, ref int r, ref string s, ref string t, ref string u, ref string v, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler w, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler x, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler y, ref string z, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler aa, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ab, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ac, ref string ad, ref int ae, ref Grasshopper.Kernel.GH_ParamAccess af, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ag, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ah, ref string ai, ref int aj, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ak, ref string al, ref int am, ref List<string> an, ref List<string> ao, ref string[] ap, ref int aq, ref string ar, ref string @as, ref string at, ref string au, ref System.ValueTuple<int, int> av, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler aw, ref string ax, ref string ay, ref System.Xml.Linq.XDocument az, ref IEnumerator<string> ba, ref string bb, ref string bc, ref IEnumerator<System.ValueTuple<string, string>> bd, ref System.ValueTuple<string, string> be, ref string bf, ref System.Exception bg, ref Microsoft.CodeAnalysis.Scripting.ScriptOptions bh, ref Microsoft.CodeAnalysis.Scripting.Script<object> bi, ref Microsoft.CodeAnalysis.Compilation bj, ref System.Collections.Generic.IEnumerable<Microsoft.CodeAnalysis.Diagnostic> bk, ref string bl, ref System.Threading.CancellationToken bm, ref Microsoft.CodeAnalysis.Scripting.ScriptState<object> bn, ref System.Reflection.MethodInfo bo, ref System.Exception bp, CodeIDECSharpComponent bq)
         {
             // The next state is 368 when the file at bc exists and 370 when it does not.
             int br = (File.Exists(bc) ? 0 : 1) * 2 + 368;
             a = br;
         }
-        private static void NoPrincipalEntryPointIdentity(ref int a, ref int b, ref int c, System.Exception d, ref object e, ref object[] f, ref object[] g, ref int i, ref int j, ref object k, ref System.Type l, ref object m, ref System.Reflection.MethodInfo n, ref object[] o, ref System.Reflection.MethodInfo p, ref object q, ref System.Type r, ref object s, ref System.Reflection.MethodInfo t, ref object[] u, ref object[] v, ref List<GhostWriter.src.eventMessageControlCHooker.NumberNegativePatternObjectCloneHelper> w, ref int x, ref int y, ref Grasshopper.Kernel.GH_ParamAccess z, ref System.Reflection.TargetInvocationException aa, ref System.Exception ab, CodeIDECSharpComponent ac, IGH_DataAccess ad)
+        private static void NoPrincipalEntryPointIdentity(ref int a, ref int b, ref int c, System.Exception d, ref object e, ref object[] f, ref object[] g, ref int i, ref int j, ref object k, ref System.Type l, ref object m, ref System.Reflection.MethodInfo n, ref object[] o, ref System.Reflection.MethodInfo p, ref object q, ref System.Type r, ref object s, ref System.Reflection.MethodInfo t, ref object[] u, ref object[] v, ref List<ParamInfo> w, ref int x, ref int y, ref Grasshopper.Kernel.GH_ParamAccess z, ref System.Reflection.TargetInvocationException aa, ref System.Exception ab, CodeIDECSharpComponent ac, IGH_DataAccess ad)
         {
             // f[y] must be enumerable, or the cast throws InvalidCastException. y is both the
             // output index and the index into f, so the two must stay aligned.
             ad.SetDataList(y, (System.Collections.IEnumerable)f[y]);
             a = 214;
         }
-        private static void VARDISPATCHgetScheduledTasks(ref int a, ref int b, ref int c, System.Exception d, ref object e, ref object[] f, ref object[] g, ref int i, ref int j, ref object k, ref System.Type l, ref object m, ref System.Reflection.MethodInfo n, ref object[] o, ref System.Reflection.MethodInfo p, ref object q, ref System.Type r, ref object s, ref System.Reflection.MethodInfo t, ref object[] u, ref object[] v, ref List<GhostWriter.src.eventMessageControlCHooker.NumberNegativePatternObjectCloneHelper> w, ref int x, ref int y, ref Grasshopper.Kernel.GH_ParamAccess z, ref System.Reflection.TargetInvocationException aa, ref System.Exception ab, CodeIDECSharpComponent ac, IGH_DataAccess ad)
+        private static void VARDISPATCHgetScheduledTasks(ref int a, ref int b, ref int c, System.Exception d, ref object e, ref object[] f, ref object[] g, ref int i, ref int j, ref object k, ref System.Type l, ref object m, ref System.Reflection.MethodInfo n, ref object[] o, ref System.Reflection.MethodInfo p, ref object q, ref System.Type r, ref object s, ref System.Reflection.MethodInfo t, ref object[] u, ref object[] v, ref List<ParamInfo> w, ref int x, ref int y, ref Grasshopper.Kernel.GH_ParamAccess z, ref System.Reflection.TargetInvocationException aa, ref System.Exception ab, CodeIDECSharpComponent ac, IGH_DataAccess ad)
         {
             // The next state is 185 when NonCanonicalDataGetSystemTimeZones is null and 188
             // otherwise.
             int ae = (ac.NonCanonicalDataGetSystemTimeZones == null ? 0 : 1) * 3 + 185;
             a = ae;
         }
-        private static void COMServerThreadingModelEventTask(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref System.Exception f, ref object g, ref bool i, ref List<GhostWriter.src.eventMessageControlCHooker.NumberNegativePatternObjectCloneHelper> j, ref List<GhostWriter.src.eventMessageControlCHooker.NumberNegativePatternObjectCloneHelper> k, ref string l, ref List<GhostWriter.src.eventMessageControlCHooker.NumberNegativePatternObjectCloneHelper>.Enumerator m, ref GhostWriter.src.eventMessageControlCHooker.NumberNegativePatternObjectCloneHelper n, ref GhostWriter.src.eventMessageControlCHooker.NumberNegativePatternObjectCloneHelper o, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler p, ref string q, ref int r, ref string s, ref string t, ref string u, ref string v, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler w, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler x, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler y, ref string z, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler aa, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ab, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ac, ref string ad, ref int ae, ref Grasshopper.Kernel.GH_ParamAccess af, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ag, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ah, ref string ai, ref int aj, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ak, ref string al, ref int am, ref List<string> an, ref List<string> ao, ref string[] ap, ref int aq, ref string ar, ref string @as, ref string at, ref string au, ref System.ValueTuple<int, int> av, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler aw, ref string ax, ref string ay, ref System.Xml.Linq.XDocument az, ref IEnumerator<string> ba, ref string bb, ref string bc, ref IEnumerator<System.ValueTuple<string, string>> bd, ref System.ValueTuple<string, string> be, ref string bf, ref System.Exception bg, ref Microsoft.CodeAnalysis.Scripting.ScriptOptions bh, ref Microsoft.CodeAnalysis.Scripting.Script<object> bi, ref Microsoft.CodeAnalysis.Compilation bj, ref System.Collections.Generic.IEnumerable<Microsoft.CodeAnalysis.Diagnostic> bk, ref string bl, ref System.Threading.CancellationToken bm, ref Microsoft.CodeAnalysis.Scripting.ScriptState<object> bn, ref System.Reflection.MethodInfo bo, ref System.Exception bp, CodeIDECSharpComponent bq)
+        private static void COMServerThreadingModelEventTask(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref System.Exception f, ref object g, ref bool i, ref List<ParamInfo> j, ref List<ParamInfo> k, ref string l, ref List<ParamInfo>.Enumerator m, ref ParamInfo n, ref ParamInfo o, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler p, ref string q, ref int r, ref string s, ref string t, ref string u, ref string v, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler w, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler x, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler y, ref string z, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler aa, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ab, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ac, ref string ad, ref int ae, ref Grasshopper.Kernel.GH_ParamAccess af, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ag, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ah, ref string ai, ref int aj, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ak, ref string al, ref int am, ref List<string> an, ref List<string> ao, ref string[] ap, ref int aq, ref string ar, ref string @as, ref string at, ref string au, ref System.ValueTuple<int, int> av, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler aw, ref string ax, ref string ay, ref System.Xml.Linq.XDocument az, ref IEnumerator<string> ba, ref string bb, ref string bc, ref IEnumerator<System.ValueTuple<string, string>> bd, ref System.ValueTuple<string, string> be, ref string bf, ref System.Exception bg, ref Microsoft.CodeAnalysis.Scripting.ScriptOptions bh, ref Microsoft.CodeAnalysis.Scripting.Script<object> bi, ref Microsoft.CodeAnalysis.Compilation bj, ref System.Collections.Generic.IEnumerable<Microsoft.CodeAnalysis.Diagnostic> bk, ref string bl, ref System.Threading.CancellationToken bm, ref Microsoft.CodeAnalysis.Scripting.ScriptState<object> bn, ref System.Reflection.MethodInfo bo, ref System.Exception bp, CodeIDECSharpComponent bq)
         {
             // Takes a fresh enumerator over the pairs drawn from az. It is stored in bd so later
             // states can advance it.
@@ -345,6 +351,7 @@ namespace GhostWriter
             int ap = (an == new string(ao) ? 0 : 1) * 1 + 35;
             a = ap;
         }
+#endif
 
         private sealed partial class NamespaceResolverForIntrospectiongetKeyData
         {

@@ -10,6 +10,9 @@ namespace GhostWriter
     // members that run their steps. Nothing runs them.
     public sealed partial class CodeIDECSharpComponent
     {
+        // A member of a copy's iterator whose step is in no file stops at once.
+        private static InvalidOperationException NoStep() => new InvalidOperationException("Held by no file.");
+
         // The kept Lambdas.
         private sealed partial class getLabelRights
         {
@@ -54,8 +57,6 @@ namespace GhostWriter
             public string EuropeanNumberSeparatorCLAIMSECURITYATTRIBUTESINFORMATION;
 
             public string SetRemoveOnMethodBodyName;
-
-            private static InvalidOperationException NoStep() => new InvalidOperationException("Held by no file.");
 
             public unsafe bool MoveNext() => RunMoveNext(stepTable, this, &tdescAliasgetIsHomogenous);
 
