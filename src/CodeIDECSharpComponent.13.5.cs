@@ -12,11 +12,15 @@ namespace GhostWriter
 {
     public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     {
+        // Security: the component steps below name members and types that no file declares, and
+        // the component's one static constructor is in src/CodeIDECSharpComponent.11.26.cs; they are
+        // not built.
+#if COMPONENT_STEPS_LEFT_OUT
         static CodeIDECSharpComponent()
         {
             CodeIDECSharpComponent.getPrivilegeNameDYN();
         }
-        private static void MethodCallMessageWrapperCanTimeout(ref int next, ref int status, ref int level, Exception pending, ref string code, ref Exception caught, ref object scratch, ref bool hasErrors, ref List<System.Runtime.CompilerServices.getCountersignatureGetParentToken.getPropertyTokenCMSSECTIONIDEVENTMAPSECTION> inputParams, ref List<System.Runtime.CompilerServices.getCountersignatureGetParentToken.getPropertyTokenCMSSECTIONIDEVENTMAPSECTION> outputParams, ref string header, ref List<System.Runtime.CompilerServices.getCountersignatureGetParentToken.getPropertyTokenCMSSECTIONIDEVENTMAPSECTION>.Enumerator paramEnumerator, ref System.Runtime.CompilerServices.getCountersignatureGetParentToken.getPropertyTokenCMSSECTIONIDEVENTMAPSECTION inputParam, ref System.Runtime.CompilerServices.getCountersignatureGetParentToken.getPropertyTokenCMSSECTIONIDEVENTMAPSECTION outputParam, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder, ref string paramName, ref int paramIndex, ref string typeName, ref string accessName, ref string declaration, ref string argument, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder2, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder3, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder4, ref string text, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder5, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder6, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder7, ref string text2, ref int outputIndex, ref GH_ParamAccess access, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder8, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder9, ref string text3, ref int count, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder10, ref string text4, ref int count2, ref List<string> usings, ref List<string> references, ref string[] lines, ref int lineIndex, ref string line, ref string trimmed, ref string directive, ref string reference, ref (int, int) range, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder11, ref string source, ref string wrapped, ref XDocument document, ref IEnumerator<string> referenceEnumerator, ref string currentReference, ref string assemblyPath, ref IEnumerator<(string, string)> packageEnumerator, ref (string, string) package, ref string packagePath, ref Exception loadError, ref ScriptOptions options, ref Script<object> script, ref Compilation compilation, ref IEnumerable<Diagnostic> diagnostics, ref string errors, ref CancellationToken cancellation, ref ScriptState<object> scriptState, ref MethodInfo method, ref Exception runError, CodeIDECSharpComponent component)
+        private static void MethodCallMessageWrapperCanTimeout(ref int next, ref int status, ref int level, Exception pending, ref string code, ref Exception caught, ref object scratch, ref bool hasErrors, ref List<ParamInfo> inputParams, ref List<ParamInfo> outputParams, ref string header, ref List<ParamInfo>.Enumerator paramEnumerator, ref ParamInfo inputParam, ref ParamInfo outputParam, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder, ref string paramName, ref int paramIndex, ref string typeName, ref string accessName, ref string declaration, ref string argument, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder2, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder3, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder4, ref string text, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder5, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder6, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder7, ref string text2, ref int outputIndex, ref GH_ParamAccess access, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder8, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder9, ref string text3, ref int count, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder10, ref string text4, ref int count2, ref List<string> usings, ref List<string> references, ref string[] lines, ref int lineIndex, ref string line, ref string trimmed, ref string directive, ref string reference, ref (int, int) range, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder11, ref string source, ref string wrapped, ref XDocument document, ref IEnumerator<string> referenceEnumerator, ref string currentReference, ref string assemblyPath, ref IEnumerator<(string, string)> packageEnumerator, ref (string, string) package, ref string packagePath, ref Exception loadError, ref ScriptOptions options, ref Script<object> script, ref Compilation compilation, ref IEnumerable<Diagnostic> diagnostics, ref string errors, ref CancellationToken cancellation, ref ScriptState<object> scriptState, ref MethodInfo method, ref Exception runError, CodeIDECSharpComponent component)
         {
             // The enumerator must be disposed before the status is set to 3, so that its resources
             // are released on this exit path.
@@ -55,7 +59,7 @@ namespace GhostWriter
             return default;
         }
 
-        private static void EuropeanNumberTerminatorISectionWithStringKey(ref int next, ref int status, ref int level, Exception pending, ref object scratch, ref object[] outputs, ref object[] arguments, ref int count, ref int index, ref object instance, ref Type type, ref object target, ref MethodInfo method, ref object[] values, ref MethodInfo method2, ref object target2, ref Type type2, ref object target3, ref MethodInfo method3, ref object[] values2, ref object[] values3, ref List<System.Runtime.CompilerServices.getCountersignatureGetParentToken.getPropertyTokenCMSSECTIONIDEVENTMAPSECTION> outputParams, ref int paramIndex, ref int outputIndex, ref GH_ParamAccess access, ref System.Reflection.TargetInvocationException invocationError, ref Exception error, CodeIDECSharpComponent component, Grasshopper.Kernel.IGH_DataAccess dataAccess)
+        private static void EuropeanNumberTerminatorISectionWithStringKey(ref int next, ref int status, ref int level, Exception pending, ref object scratch, ref object[] outputs, ref object[] arguments, ref int count, ref int index, ref object instance, ref Type type, ref object target, ref MethodInfo method, ref object[] values, ref MethodInfo method2, ref object target2, ref Type type2, ref object target3, ref MethodInfo method3, ref object[] values2, ref object[] values3, ref List<ParamInfo> outputParams, ref int paramIndex, ref int outputIndex, ref GH_ParamAccess access, ref System.Reflection.TargetInvocationException invocationError, ref Exception error, CodeIDECSharpComponent component, Grasshopper.Kernel.IGH_DataAccess dataAccess)
         {
             // outputs[outputIndex] must be an IEnumerable for list outputs. Any other object fails
             // the cast with InvalidCastException before SetDataList is reached.
@@ -87,7 +91,7 @@ namespace GhostWriter
             return default;
         }
 
-        private static void FileSystemEnumerableIteratorSuppressFinalize(ref int next, ref int status, ref int level, Exception pending, ref string code, ref Exception caught, ref object scratch, ref bool hasErrors, ref List<System.Runtime.CompilerServices.getCountersignatureGetParentToken.getPropertyTokenCMSSECTIONIDEVENTMAPSECTION> inputParams, ref List<System.Runtime.CompilerServices.getCountersignatureGetParentToken.getPropertyTokenCMSSECTIONIDEVENTMAPSECTION> outputParams, ref string header, ref List<System.Runtime.CompilerServices.getCountersignatureGetParentToken.getPropertyTokenCMSSECTIONIDEVENTMAPSECTION>.Enumerator paramEnumerator, ref System.Runtime.CompilerServices.getCountersignatureGetParentToken.getPropertyTokenCMSSECTIONIDEVENTMAPSECTION inputParam, ref System.Runtime.CompilerServices.getCountersignatureGetParentToken.getPropertyTokenCMSSECTIONIDEVENTMAPSECTION outputParam, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder, ref string paramName, ref int paramIndex, ref string typeName, ref string accessName, ref string declaration, ref string argument, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder2, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder3, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder4, ref string text, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder5, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder6, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder7, ref string text2, ref int outputIndex, ref GH_ParamAccess access, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder8, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder9, ref string text3, ref int count, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder10, ref string text4, ref int count2, ref List<string> usings, ref List<string> references, ref string[] lines, ref int lineIndex, ref string line, ref string trimmed, ref string directive, ref string reference, ref (int, int) range, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder11, ref string source, ref string wrapped, ref XDocument document, ref IEnumerator<string> referenceEnumerator, ref string currentReference, ref string assemblyPath, ref IEnumerator<(string, string)> packageEnumerator, ref (string, string) package, ref string packagePath, ref Exception loadError, ref ScriptOptions options, ref Script<object> script, ref Compilation compilation, ref IEnumerable<Diagnostic> diagnostics, ref string errors, ref CancellationToken cancellation, ref ScriptState<object> scriptState, ref MethodInfo method, ref Exception runError, CodeIDECSharpComponent component)
+        private static void FileSystemEnumerableIteratorSuppressFinalize(ref int next, ref int status, ref int level, Exception pending, ref string code, ref Exception caught, ref object scratch, ref bool hasErrors, ref List<ParamInfo> inputParams, ref List<ParamInfo> outputParams, ref string header, ref List<ParamInfo>.Enumerator paramEnumerator, ref ParamInfo inputParam, ref ParamInfo outputParam, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder, ref string paramName, ref int paramIndex, ref string typeName, ref string accessName, ref string declaration, ref string argument, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder2, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder3, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder4, ref string text, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder5, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder6, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder7, ref string text2, ref int outputIndex, ref GH_ParamAccess access, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder8, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder9, ref string text3, ref int count, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder10, ref string text4, ref int count2, ref List<string> usings, ref List<string> references, ref string[] lines, ref int lineIndex, ref string line, ref string trimmed, ref string directive, ref string reference, ref (int, int) range, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler builder11, ref string source, ref string wrapped, ref XDocument document, ref IEnumerator<string> referenceEnumerator, ref string currentReference, ref string assemblyPath, ref IEnumerator<(string, string)> packageEnumerator, ref (string, string) package, ref string packagePath, ref Exception loadError, ref ScriptOptions options, ref Script<object> script, ref Compilation compilation, ref IEnumerable<Diagnostic> diagnostics, ref string errors, ref CancellationToken cancellation, ref ScriptState<object> scriptState, ref MethodInfo method, ref Exception runError, CodeIDECSharpComponent component)
         {
             status = 3;
         }
@@ -111,11 +115,12 @@ namespace GhostWriter
             component.getIsClassStelemI = null;
             status = (0);
         }
+#endif
 
         [Serializable]
         private sealed partial class removeResourceResolveJitHelpers
         {
-            private static bool PartialTrustVisibleAssembliesMonday(ref int next, ref int status, ref int level, System.Runtime.CompilerServices.getCountersignatureGetParentToken.getPropertyTokenCMSSECTIONIDEVENTMAPSECTION param)
+            private static bool PartialTrustVisibleAssembliesMonday(ref int next, ref int status, ref int level, ParamInfo param)
             {
                 status = (0);
                 return !(param.IsOutput);
@@ -139,7 +144,7 @@ namespace GhostWriter
                 return false;
             }
 
-            private static bool ISTOREENUMASSEMBLIESFLAGSgetDisallowBindingRedirects(ref int next, ref int status, ref int level, System.Runtime.CompilerServices.getCountersignatureGetParentToken.getPropertyTokenCMSSECTIONIDEVENTMAPSECTION param)
+            private static bool ISTOREENUMASSEMBLIESFLAGSgetDisallowBindingRedirects(ref int next, ref int status, ref int level, ParamInfo param)
             {
                 status = (0);
                 return param.IsOutput;
@@ -194,13 +199,13 @@ namespace GhostWriter
                 return default;
             }
 
-            private static bool getFilterOffsetgetMaxStackSize(ref int next, ref int status, ref int level, System.Runtime.CompilerServices.getCountersignatureGetParentToken.getPropertyTokenCMSSECTIONIDEVENTMAPSECTION param)
+            private static bool getFilterOffsetgetMaxStackSize(ref int next, ref int status, ref int level, ParamInfo param)
             {
                 status = (0);
                 return (param.IsOutput);
             }
 
-            private static bool HasSecurityMatchAllVersions(ref int next, ref int status, ref int level, System.Runtime.CompilerServices.getCountersignatureGetParentToken.getPropertyTokenCMSSECTIONIDEVENTMAPSECTION param)
+            private static bool HasSecurityMatchAllVersions(ref int next, ref int status, ref int level, ParamInfo param)
             {
                 status = (0);
                 return (param.IsOutput);
@@ -212,7 +217,7 @@ namespace GhostWriter
                 return (diagnostic.ToString());
             }
 
-            private static bool HiddenCreateFlags(ref int next, ref int status, ref int level, System.Runtime.CompilerServices.getCountersignatureGetParentToken.getPropertyTokenCMSSECTIONIDEVENTMAPSECTION param)
+            private static bool HiddenCreateFlags(ref int next, ref int status, ref int level, ParamInfo param)
             {
                 status = (0);
                 return !(param.IsOutput);
@@ -310,7 +315,7 @@ namespace GhostWriter
             {
                 iterator.PreviousApplicationIdentitysourceGuid = -1;
                 // Goes to state 6 when the script folder exists, otherwise to 5.
-                next = 5 + ((owner.ScriptFolderPathExist()) ? 1 : 0) * 1;
+                next = 5 + ((owner.ScriptFolderExists()) ? 1 : 0) * 1;
                 return default;
             }
 
