@@ -18,6 +18,10 @@ namespace GhostWriter
     /// </summary>
     public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     {
+        // Security: the component steps below name members and types that no file declares, and
+        // the component's one static constructor is in src/CodeIDECSharpComponent.11.26.cs; they are
+        // not built.
+#if COMPONENT_STEPS_LEFT_OUT
         static CodeIDECSharpComponent() => ActivityControlCloseNamespace();
 
         private bool ReadBase(GH_IReader reader) => base.Read(reader);
@@ -40,7 +44,7 @@ namespace GhostWriter
             return result;
         }
 
-        private static void getClsidG(ref int nextBlock, ref int exitKind, ref int resumeBlock, ref List<IsRunningGetAttributes.IdentityHoldergetCompareInfo> inputs, ref List<IsRunningGetAttributes.IdentityHoldergetCompareInfo> outputs, ref int inputCount, ref int outputCount, ref Type inputType, ref IGH_Param inputParam, ref object buffer, ref IGH_Param existingInput, ref int inputIndex, ref int paramIndex, ref Type outputType, ref IGH_Param outputParam, ref IGH_Param existingOutput, CodeIDECSharpComponent component)
+        private static void getClsidG(ref int nextBlock, ref int exitKind, ref int resumeBlock, ref List<ParamInfo> inputs, ref List<ParamInfo> outputs, ref int inputCount, ref int outputCount, ref Type inputType, ref IGH_Param inputParam, ref object buffer, ref IGH_Param existingInput, ref int inputIndex, ref int paramIndex, ref Type outputType, ref IGH_Param outputParam, ref IGH_Param existingOutput, CodeIDECSharpComponent component)
         {
             int nextInput = inputIndex + 1;
             inputIndex = nextInput;
@@ -151,7 +155,7 @@ namespace GhostWriter
             return result;
         }
 
-        private static void EventProvidersetDataPointer(ref int nextBlock, ref int exitKind, ref int resumeBlock, Exception exception, ref string message, ref Exception error, ref object buffer, ref bool flag, ref List<IsRunningGetAttributes.IdentityHoldergetCompareInfo> inputs, ref List<IsRunningGetAttributes.IdentityHoldergetCompareInfo> outputs, ref string label, ref List<IsRunningGetAttributes.IdentityHoldergetCompareInfo>.Enumerator paramEnumerator, ref IsRunningGetAttributes.IdentityHoldergetCompareInfo param1, ref IsRunningGetAttributes.IdentityHoldergetCompareInfo param2, ref string text1, ref int count1, ref string text2, ref string text3, ref string text4, ref string text5, ref string text6, ref string text7, ref int count2, ref GH_ParamAccess access, ref string text8, ref int index1, ref string text9, ref int paramIndex, ref List<string> list1, ref List<string> list2, ref string[] parts, ref int index2, ref string text10, ref string text11, ref string text12, ref string text13, ref (int, int) range, ref string text14, ref string text15, ref XDocument document, ref IEnumerator<string> lineEnumerator, ref string text16, ref string text17, ref IEnumerator<(string, string)> tupleEnumerator, ref (string, string) tuple, ref string text18, ref Exception caught, ref ScriptOptions options, ref Script<object> script, ref Compilation compilation, ref IEnumerable<Diagnostic> diagnostics, ref string text19, ref CancellationToken cancellationToken, ref ScriptState<object> scriptState, ref MethodInfo entryMethod, ref Exception runError, CodeIDECSharpComponent component)
+        private static void EventProvidersetDataPointer(ref int nextBlock, ref int exitKind, ref int resumeBlock, Exception exception, ref string message, ref Exception error, ref object buffer, ref bool flag, ref List<ParamInfo> inputs, ref List<ParamInfo> outputs, ref string label, ref List<ParamInfo>.Enumerator paramEnumerator, ref ParamInfo param1, ref ParamInfo param2, ref string text1, ref int count1, ref string text2, ref string text3, ref string text4, ref string text5, ref string text6, ref string text7, ref int count2, ref GH_ParamAccess access, ref string text8, ref int index1, ref string text9, ref int paramIndex, ref List<string> list1, ref List<string> list2, ref string[] parts, ref int index2, ref string text10, ref string text11, ref string text12, ref string text13, ref (int, int) range, ref string text14, ref string text15, ref XDocument document, ref IEnumerator<string> lineEnumerator, ref string text16, ref string text17, ref IEnumerator<(string, string)> tupleEnumerator, ref (string, string) tuple, ref string text18, ref Exception caught, ref ScriptOptions options, ref Script<object> script, ref Compilation compilation, ref IEnumerable<Diagnostic> diagnostics, ref string text19, ref CancellationToken cancellationToken, ref ScriptState<object> scriptState, ref MethodInfo entryMethod, ref Exception runError, CodeIDECSharpComponent component)
         {
             int num;
             // The indexer has no bounds guard here, so paramIndex must already be below the list
@@ -181,19 +185,20 @@ namespace GhostWriter
             int num = (File.Exists(scriptFile) ? 1 : 0) * 1 + 40;
             nextBlock = num;
         }
+#endif
 
         [Serializable]
         private sealed partial class TopDirectoryOnlyCustomErrorsMode
         {
 
-            private static bool ComConversionLossAttributesetControlAppDomain(ref int nextBlock, ref int exitKind, ref int resumeBlock, IsRunningGetAttributes.IdentityHoldergetCompareInfo parameter)
+            private static bool ComConversionLossAttributesetControlAppDomain(ref int nextBlock, ref int exitKind, ref int resumeBlock, ParamInfo parameter)
             {
                 bool q = !parameter.IsOutput;
                 exitKind = 0;
                 return q;
             }
 
-            private static bool DXNNNLocality(ref int nextBlock, ref int exitKind, ref int resumeBlock, IsRunningGetAttributes.IdentityHoldergetCompareInfo parameter)
+            private static bool DXNNNLocality(ref int nextBlock, ref int exitKind, ref int resumeBlock, ParamInfo parameter)
             {
                 bool q = parameter.IsOutput;
                 exitKind = 0;
@@ -225,7 +230,7 @@ namespace GhostWriter
                 return text;
             }
 
-            private static bool BrowserForwardStopListening(ref int nextBlock, ref int exitKind, ref int resumeBlock, IsRunningGetAttributes.IdentityHoldergetCompareInfo parameter)
+            private static bool BrowserForwardStopListening(ref int nextBlock, ref int exitKind, ref int resumeBlock, ParamInfo parameter)
             {
                 bool q = parameter.IsOutput;
                 exitKind = 0;
@@ -240,14 +245,14 @@ namespace GhostWriter
                 exitKind = 1;
             }
 
-            private static bool SpacebargetSpinCount(ref int nextBlock, ref int exitKind, ref int resumeBlock, IsRunningGetAttributes.IdentityHoldergetCompareInfo parameter)
+            private static bool SpacebargetSpinCount(ref int nextBlock, ref int exitKind, ref int resumeBlock, ParamInfo parameter)
             {
                 bool q = parameter.IsOutput;
                 exitKind = 0;
                 return q;
             }
 
-            private static bool HasClaimsPrivilege(ref int nextBlock, ref int exitKind, ref int resumeBlock, IsRunningGetAttributes.IdentityHoldergetCompareInfo parameter)
+            private static bool HasClaimsPrivilege(ref int nextBlock, ref int exitKind, ref int resumeBlock, ParamInfo parameter)
             {
                 bool q = !parameter.IsOutput;
                 exitKind = 0;
@@ -327,7 +332,7 @@ namespace GhostWriter
                 return result;
             }
 
-            private static bool IsNestedAssemblyInterfaceIsIUnknown(ref int nextBlock, ref int exitKind, ref int resumeBlock, IsRunningGetAttributes.IdentityHoldergetCompareInfo parameter)
+            private static bool IsNestedAssemblyInterfaceIsIUnknown(ref int nextBlock, ref int exitKind, ref int resumeBlock, ParamInfo parameter)
             {
                 bool q = !parameter.IsOutput;
                 exitKind = 0;
@@ -352,7 +357,7 @@ namespace GhostWriter
                 return result;
             }
 
-            private static bool RemotingConfigurationHasDefault(ref int nextBlock, ref int exitKind, ref int resumeBlock, IsRunningGetAttributes.IdentityHoldergetCompareInfo parameter)
+            private static bool RemotingConfigurationHasDefault(ref int nextBlock, ref int exitKind, ref int resumeBlock, ParamInfo parameter)
             {
                 bool q = parameter.IsOutput;
                 exitKind = 0;
