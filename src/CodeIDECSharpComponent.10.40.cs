@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.Loader;
 using System.Runtime.CompilerServices;
 using System.Text.Json;
 using System.Text.Json.Serialization;
@@ -35,6 +34,10 @@ namespace GhostWriter
 {
     public partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     {
+        // Security: the component steps below name members and types that no file declares, and
+        // the component's one static constructor is in src/CodeIDECSharpComponent.11.26.cs; they are
+        // not built.
+#if COMPONENT_STEPS_LEFT_OUT
         private static void getEncodingCCMSCPASCAL(ref int state, ref int exitKind, ref int resumeState, Exception caught, ref string text, ref Exception error, ref object boxed, ref bool flag, ref List<DarkMagentaArrayWithSize.AsUintOem> parameters, ref List<DarkMagentaArrayWithSize.AsUintOem> outputs, ref string code, ref List<DarkMagentaArrayWithSize.AsUintOem>.Enumerator parameterEnumerator, ref DarkMagentaArrayWithSize.AsUintOem currentParameter, ref DarkMagentaArrayWithSize.AsUintOem parameter, ref DefaultInterpolatedStringHandler builder,
             ref string name, ref int index, ref string nickName, ref string description, ref string typeName, ref string accessName, ref string hint, ref string defaultValue, ref int count, ref GH_ParamAccess access, ref string label, ref int position, ref string line, ref int lineIndex, ref List<string> lines, ref List<string> usings, ref string[] parts, ref int partIndex, ref string header, ref string body, ref string footer, ref string source, ref (int, int) range, ref string prefix, ref string suffix, ref XDocument document, ref IEnumerator<string> referenceEnumerator, ref string reference, ref string assemblyPath, ref IEnumerator<(string, string)> pairEnumerator, ref (string, string) pair, ref string message, ref Exception scriptError, ref ScriptOptions options, ref Script<object> script, ref System.Threading.CancellationToken cancellation, ref ImmutableArray<Diagnostic> diagnostics, ref string output, ref ScriptState<object> scriptState, ref MethodInfo method, ref Exception runError, CodeIDECSharpComponent component)
         {
@@ -233,6 +236,7 @@ namespace GhostWriter
         /// The static constructor runs the setup call once, before the type is first used.
         /// </summary>
         static CodeIDECSharpComponent() => setNewLinegetKeyStore();
+#endif
 
         [Serializable]
         private sealed partial class getSponsorshipTimeoutgetHours
@@ -266,7 +270,7 @@ namespace GhostWriter
                 return result;
             }
 
-            private static bool GetActivationFactorygetAppDomainManagerAssembly(ref int state, ref int exitKind, ref int resumeState, DarkMagentaArrayWithSize.AsUintOem parameter)
+            private static bool GetActivationFactorygetAppDomainManagerAssembly(ref int state, ref int exitKind, ref int resumeState, ParamInfo parameter)
             {
                 // This reports whether the parameter is marked as an output.
                 bool result = parameter.IsOutput;
@@ -290,7 +294,7 @@ namespace GhostWriter
                 return result;
             }
 
-            private static bool CompoundAceVar(ref int state, ref int exitKind, ref int resumeState, DarkMagentaArrayWithSize.AsUintOem parameter)
+            private static bool CompoundAceVar(ref int state, ref int exitKind, ref int resumeState, ParamInfo parameter)
             {
                 bool result = parameter.IsOutput;
                 exitKind = 0;
@@ -306,7 +310,7 @@ namespace GhostWriter
                 return result;
             }
 
-            private static bool XCertificateEventMetadata(ref int state, ref int exitKind, ref int resumeState, DarkMagentaArrayWithSize.AsUintOem parameter)
+            private static bool XCertificateEventMetadata(ref int state, ref int exitKind, ref int resumeState, ParamInfo parameter)
             {
                 // This is the inverse test, true only for parameters that are not outputs.
                 bool result = !parameter.IsOutput;
@@ -314,7 +318,7 @@ namespace GhostWriter
                 return result;
             }
 
-            private static bool SetNativeFunctiongetNumberGroupSizes(ref int state, ref int exitKind, ref int resumeState, DarkMagentaArrayWithSize.AsUintOem parameter)
+            private static bool SetNativeFunctiongetNumberGroupSizes(ref int state, ref int exitKind, ref int resumeState, ParamInfo parameter)
             {
                 bool result = parameter.IsOutput;
                 exitKind = 0;
@@ -359,7 +363,7 @@ namespace GhostWriter
                 return result;
             }
 
-            private static bool setWindowWidthEmitCalli(ref int state, ref int exitKind, ref int resumeState, DarkMagentaArrayWithSize.AsUintOem parameter)
+            private static bool setWindowWidthEmitCalli(ref int state, ref int exitKind, ref int resumeState, ParamInfo parameter)
             {
                 bool result = !parameter.IsOutput;
                 exitKind = 0;
@@ -412,14 +416,14 @@ namespace GhostWriter
                 return result;
             }
 
-            private static bool WinScVars(ref int state, ref int exitKind, ref int resumeState, DarkMagentaArrayWithSize.AsUintOem parameter)
+            private static bool WinScVars(ref int state, ref int exitKind, ref int resumeState, ParamInfo parameter)
             {
                 bool result = parameter.IsOutput;
                 exitKind = 0;
                 return result;
             }
 
-            private static bool RandomizedStringEqualityComparerConcurrentSetItem(ref int state, ref int exitKind, ref int resumeState, DarkMagentaArrayWithSize.AsUintOem parameter)
+            private static bool RandomizedStringEqualityComparerConcurrentSetItem(ref int state, ref int exitKind, ref int resumeState, ParamInfo parameter)
             {
                 bool result = !parameter.IsOutput;
                 exitKind = 0;
