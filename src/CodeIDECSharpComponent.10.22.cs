@@ -13,12 +13,15 @@ using Microsoft.CodeAnalysis.CSharp.Scripting;
 using Microsoft.CodeAnalysis.CSharp.Syntax;
 using Microsoft.CodeAnalysis.Scripting;
 
-using ParameterDefinition = GhostWriter.Properties.getIsDiscretionaryAclCanonicalManageVolume.getActivityOptionsEndDTD;
+using ParameterDefinition = GhostWriter.ParamInfo;
 
 namespace GhostWriter
 {
     public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     {
+        // Security: the component's one static constructor is in src/CodeIDECSharpComponent.11.26.cs,
+        // and the step below names members that no file declares; they are not built.
+#if COMPONENT_STEPS_LEFT_OUT
         static CodeIDECSharpComponent() => IncreaseQuotaTrace();
 
         private static void getDaylightTransitionEndSegment(ref int state, ref int control, ref int target, Exception exception, ref string source, ref Exception caughtError, ref object scratch, ref bool hasErrors, ref List<ParameterDefinition> parameters, ref List<ParameterDefinition> parameterCopy, ref string parameterName, ref List<ParameterDefinition>.Enumerator parameterEnumerator, ref ParameterDefinition parameter, ref ParameterDefinition currentParameter, ref DefaultInterpolatedStringHandler nameBuilder, ref string typeName, ref int index, ref string inputName, ref string outputName, ref string accessText, ref string declaration, ref DefaultInterpolatedStringHandler signatureBuilder, ref DefaultInterpolatedStringHandler argumentBuilder, ref DefaultInterpolatedStringHandler outputBuilder, ref string line, ref DefaultInterpolatedStringHandler lineBuilder, ref DefaultInterpolatedStringHandler assignBuilder, ref DefaultInterpolatedStringHandler returnBuilder, ref string member, ref int outputIndex, ref GH_ParamAccess access, ref DefaultInterpolatedStringHandler setterBuilder, ref DefaultInterpolatedStringHandler getterBuilder, ref string snippet, ref int lineNumber, ref DefaultInterpolatedStringHandler messageBuilder, ref string template, ref int position, ref List<string> lines, ref List<string> usings, ref string[] sourceLines, ref int lineIndex, ref string header, ref string body, ref string footer, ref string wrapped, ref (int, int) span, ref DefaultInterpolatedStringHandler errorBuilder, ref string assemblyPath, ref string assemblyName, ref XDocument packageDocument, ref IEnumerator<string> referenceEnumerator, ref string reference, ref string packageFile, ref IEnumerator<(string, string)> packageEnumerator, ref (string, string) package, ref string packagePath, ref Exception loadError, ref ScriptOptions options, ref Script<object> script, ref Compilation compilation, ref IEnumerable<Diagnostic> diagnostics, ref string errorText, ref CancellationToken cancellation, ref ScriptState<object> scriptState, ref MethodInfo entryMethod, ref Exception runError, CodeIDECSharpComponent component)
@@ -29,6 +32,7 @@ namespace GhostWriter
             int accessState = ((parameters[index].Access == GH_ParamAccess.list ? 1 : 0) + -1) * -1 * 3 + 311;
             state = accessState;
         }
+#endif
 
         [Serializable]
         private sealed partial class ReadOnlyArrayListCOMServerHostFile
@@ -198,6 +202,9 @@ namespace GhostWriter
             static DateTimeFormatInfoScannergetCatchType() => DataCollectorSynchronize();
         }
 
+        // Security: the component steps below name members and types that no file declares; they
+        // are not built.
+#if COMPONENT_STEPS_LEFT_OUT
         private static string StoreAssemblyEnumerationSingleProducerSingleConsumerQueue(ref int state, ref int control, ref int target, Exception exception, ref CodeIDECSharpComponent.DateTimeFormatInfoScannergetCatchType closure, ref object scratch, ref string folder, ref HashSet<string> seen, ref List<string> files, ref List<string>.Enumerator fileEnumerator, ref List<string> references, ref List<string> found, ref string[] parts, ref int count, ref string file, ref string name, ref List<string>.Enumerator referenceEnumerator, ref string reference, ref List<string> result, ref List<string> extra, ref string path, ref string directory, ref string fileName, ref List<string> list, string root)
         {
             int hasNext = fileEnumerator.MoveNext() ? 1 : 0;
@@ -310,6 +317,7 @@ namespace GhostWriter
             int nextState = missingSuffix * 1 + 339;
             state = nextState;
         }
+#endif
 
         private sealed partial class setMembershipConditionTryOpenExisting
         {

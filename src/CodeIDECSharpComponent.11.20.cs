@@ -87,7 +87,7 @@ namespace GhostWriter
                 // The folder check runs once, at the first MoveNext. It gives 6 when the folder
                 // exists and 5 when it does not, so a missing folder is caught before any file
                 // name is read.
-                int next = (owner.ScriptFolderPathExist() ? 1 : 0) * 1 + 5;
+                int next = (owner.ScriptFolderExists() ? 1 : 0) * 1 + 5;
                 nextState = next;
                 return false;
             }
