@@ -14,7 +14,6 @@ using System.Xml.Linq;
 using Grasshopper;
 using Grasshopper.Kernel;
 using Grasshopper.Kernel.Types;
-using Grasshopper.Special;
 using Microsoft.CodeAnalysis;
 using Microsoft.CodeAnalysis.CSharp;
 using Microsoft.CodeAnalysis.CSharp.Scripting;
@@ -41,6 +40,10 @@ namespace GhostWriter
 {
   public partial class CodeIDECSharpComponent : CodeIDEBaseComponent
   {
+    // Security: the component steps below name members and types that no file declares, and the
+    // component's one static constructor is in src/CodeIDECSharpComponent.11.26.cs; they are not
+    // built.
+#if COMPONENT_STEPS_LEFT_OUT
     /// <summary>
     /// Every step takes the whole set of locals by ref so the steps can share state; this one only
     /// sets the next state and changes nothing else.
@@ -367,6 +370,7 @@ namespace GhostWriter
     }
 
     static CodeIDECSharpComponent() => CodeIDECSharpComponent.ClaimsReleaseVarDesc();
+#endif
 
     [Serializable]
     private sealed partial class InfogetItem
@@ -418,7 +422,7 @@ namespace GhostWriter
         ref int next,
         ref int done,
         ref int renamed_variable_count,
-        ModuleResolveEventHandlerHasProperties.EventFieldAttributeCrossAppDomainMap map)
+        ParamInfo map)
       {
         bool setValueTnNt = !map.IsOutput;
         done = 0;
@@ -432,7 +436,7 @@ namespace GhostWriter
         ref int next,
         ref int done,
         ref int divcludingDayOfWeek,
-        ModuleResolveEventHandlerHasProperties.EventFieldAttributeCrossAppDomainMap map)
+        ParamInfo map)
       {
         bool setSource = map.IsOutput;
         done = 0;
@@ -456,7 +460,7 @@ namespace GhostWriter
         ref int next,
         ref int done,
         ref int l,
-        ModuleResolveEventHandlerHasProperties.EventFieldAttributeCrossAppDomainMap map)
+        ParamInfo map)
       {
         bool invokerExceptionalCtorStore = map.IsOutput;
         done = 0;
@@ -494,7 +498,7 @@ namespace GhostWriter
         ref int unused_variable,
         ref int done,
         ref int triState,
-        ModuleResolveEventHandlerHasProperties.EventFieldAttributeCrossAppDomainMap map)
+        ParamInfo map)
       {
         bool property = !map.IsOutput;
         done = 0;
@@ -570,7 +574,7 @@ namespace GhostWriter
         ref int durKeeper_1,
         ref int done,
         ref int invokerExceptionalCtorEnumSortID,
-        ModuleResolveEventHandlerHasProperties.EventFieldAttributeCrossAppDomainMap map)
+        ParamInfo map)
       {
         bool trimFreeSizeOksetObjectMode = map.IsOutput;
         done = 0;
@@ -591,7 +595,7 @@ namespace GhostWriter
         ref int next,
         ref int done,
         ref int str,
-        ModuleResolveEventHandlerHasProperties.EventFieldAttributeCrossAppDomainMap map)
+        ParamInfo map)
       {
         bool perMilleSymbolRegistry = !map.IsOutput;
         done = 0;
@@ -615,7 +619,7 @@ namespace GhostWriter
         ref int unused_variable,
         ref int done,
         ref int count,
-        ModuleResolveEventHandlerHasProperties.EventFieldAttributeCrossAppDomainMap map)
+        ParamInfo map)
       {
         bool removeAuditRuleSpecificStringHandleOnStack = map.IsOutput;
         done = 0;
