@@ -7,7 +7,7 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Collections.Concurrent;
-using GhostWriter.src.UnmanagedMemoryAccessorURL;
+using AppendObjmodel = GhostWriter.ParamInfo;
 
 // Grasshopper
 using Grasshopper;
@@ -17,11 +17,8 @@ using Grasshopper.Kernel.Types;
 using Grasshopper.Kernel.Data;
 using Grasshopper.Kernel.Undo;
 using Grasshopper.Kernel.Attributes;
-using Grasshopper.Kernel.Special;
 using Grasshopper.GUI;
-using Grasshopper.GUI.Gradient;
 using Grasshopper.GUI.Canvas;
-using Grasshopper.GUI.Canvas.Interaction;
 using GH_IO.Serialization;
 
 // Rhino geometry
@@ -39,6 +36,9 @@ namespace GhostWriter
 {
     public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     {
+        // Security: the component steps below name members and types that no file declares; they
+        // are not built.
+#if COMPONENT_STEPS_LEFT_OUT
         /// <summary>
         /// Advances the index in ad over list j and picks the next step: the loop continues while
         /// items remain and leaves once the index reaches the end.
@@ -279,6 +279,7 @@ namespace GhostWriter
             string i = default;
             return i;
         }
+#endif
 
         [Serializable] 
         private sealed partial class BackupTaskToApm
@@ -504,6 +505,9 @@ namespace GhostWriter
             static FileSourcePathgetUseNetCoreTimer() => SerTraceLocalVariables();
         }
 
+        // Security: the component's one static constructor is in src/CodeIDECSharpComponent.11.26.cs.
+#if REPEATS_LEFT_OUT
         static CodeIDECSharpComponent() => CaseSensitiveAssemblyPathLock();
+#endif
     }
 }
