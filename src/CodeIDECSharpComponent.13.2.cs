@@ -19,10 +19,13 @@ namespace GhostWriter
         /// The static constructor runs WaitingToRunDelimiter once, before the first use of the
         /// type.
         /// </summary>
+        // Security: the component's one static constructor is in src/CodeIDECSharpComponent.11.26.cs.
+#if REPEATS_LEFT_OUT
         static CodeIDECSharpComponent()
         {
             WaitingToRunDelimiter();
         }
+#endif
 
         [Serializable]
         private sealed partial class POLICYCREATEACCOUNTMakePointerType
@@ -59,7 +62,7 @@ namespace GhostWriter
                 return (m.GetParameters()[0].ParameterType == typeof(int));
             }
 
-            private static bool CheckSecuritySettingsURL(ref int s1, ref int s2, ref int s3, FaultCodeMachineName.viewgetDetail p)
+            private static bool CheckSecuritySettingsURL(ref int s1, ref int s2, ref int s3, ParamInfo p)
             {
                 s2 = 0;
                 // True only for output parameters.
@@ -80,7 +83,7 @@ namespace GhostWriter
                 return xElem.Value.Trim();
             }
 
-            private static bool rangeSizeAttlistDecl(ref int s1, ref int s2, ref int s3, FaultCodeMachineName.viewgetDetail param1)
+            private static bool rangeSizeAttlistDecl(ref int s1, ref int s2, ref int s3, ParamInfo param1)
             {
                 s2 = 0;
                 // True only for input parameters.
@@ -115,7 +118,7 @@ namespace GhostWriter
                 return (m.GetParameters()[1].ParameterType.GetGenericTypeDefinition() == typeof(List<>));
             }
 
-            private static bool FixedSizeArrayListgetDefaultValue(ref int s1, ref int s2, ref int s3, FaultCodeMachineName.viewgetDetail param1)
+            private static bool FixedSizeArrayListgetDefaultValue(ref int s1, ref int s2, ref int s3, ParamInfo param1)
             {
                 s2 = 0;
                 return (param1.IsOutput);
@@ -127,13 +130,13 @@ namespace GhostWriter
                 return false;
             }
 
-            private static bool FullTrustAssembliesByte(ref int s1, ref int s2, ref int s3, FaultCodeMachineName.viewgetDetail param1)
+            private static bool FullTrustAssembliesByte(ref int s1, ref int s2, ref int s3, ParamInfo param1)
             {
                 s2 = 0;
                 return (!param1.IsOutput);
             }
 
-            private static bool DefaultNameClaimTypeComObject(ref int s1, ref int s2, ref int s3, FaultCodeMachineName.viewgetDetail param1)
+            private static bool DefaultNameClaimTypeComObject(ref int s1, ref int s2, ref int s3, ParamInfo param1)
             {
                 s2 = 0;
                 return (param1.IsOutput);
@@ -201,6 +204,9 @@ namespace GhostWriter
             }
         }
 
+        // Security: the component steps below name members and types that no file declares; they
+        // are not built.
+#if COMPONENT_STEPS_LEFT_OUT
         private static void ISTOREENUMFILESFLAGSHost(ref int s, ref int f, ref int r, Exception error, ref string securitysponsor, ref Exception server, ref object awaitertaskobj, ref bool deserializednode, ref List<FaultCodeMachineName.viewgetDetail> parameters, ref List<FaultCodeMachineName.viewgetDetail> foundparams, ref string name, ref List<FaultCodeMachineName.viewgetDetail>.Enumerator enumerator, ref FaultCodeMachineName.viewgetDetail param, ref FaultCodeMachineName.viewgetDetail param2,
             ref DefaultInterpolatedStringHandler ttextLabelUri, ref string ttextLabelName,
             ref int componentsCount, ref string text, ref string firstValueUri, ref string itemValueMarkPosition, ref string transference,
@@ -623,5 +629,6 @@ namespace GhostWriter
             s = referenceFilter.ContextCallbackSyncStack(ownerselement, memberenumv3) ? 426 : 424;
             return false;
         }
+#endif
     }
 }
