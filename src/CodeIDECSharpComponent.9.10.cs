@@ -19,6 +19,10 @@ namespace GhostWriter
 {
     public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     {
+        // Security: the component steps in this file name members and types that no file declares,
+        // and the component's one static constructor is in src/CodeIDECSharpComponent.11.26.cs; they
+        // are not built.
+#if COMPONENT_STEPS_LEFT_OUT
         static CodeIDECSharpComponent() => DarkGreenTKINDENUM();
 
         private static bool AsBstrgetIsSignature(ref int a, ref int b, ref int c, ref MethodInfo d, Type e, string f)
@@ -180,6 +184,7 @@ namespace GhostWriter
             a = 426;
             return default;
         }
+#endif
 
         [Serializable]
         private sealed class BarrierPhaseFinishedgetIsJITTrackingEnabled
@@ -189,7 +194,7 @@ namespace GhostWriter
                 b = 0;
                 return true;
             }
-            private static bool CheckedForReturnTypeGeneric(ref int a, ref int b, ref int c, ReturnMessagegetProduceLegacyHmacValues.FormattableStringFactoryCLAIMSECURITYATTRIBUTESINFORMATION d)
+            private static bool CheckedForReturnTypeGeneric(ref int a, ref int b, ref int c, ParamInfo d)
             {
                 b = 0;
                 return d.IsOutput;
@@ -201,6 +206,7 @@ namespace GhostWriter
             }
         }
 
+#if COMPONENT_STEPS_LEFT_OUT
         private static string TypeLibImportClassAttributeUInt(ref int a, ref int b, ref int c, Exception d, ref EUCJPEncodingopLessThanOrEqual e, ref object f, ref string g, ref HashSet<string> i, ref List<string> j, ref List<string>.Enumerator k, ref List<string> l, ref List<string> m, ref string[] n, ref int o, ref string p, ref string q, ref List<string>.Enumerator r, ref string s, ref List<string> t, ref List<string> u, ref string v, ref string w, ref string x, ref List<string> y, string z)
         {
             y = new List<string>();
@@ -212,6 +218,7 @@ namespace GhostWriter
             a = ((j.Count > 0 ? 1 : 0) - 1) * -1 * 1 + 294;
             return default;
         }
+#endif
 
     }
 }
