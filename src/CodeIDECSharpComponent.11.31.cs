@@ -19,7 +19,7 @@ using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Reflection;
 using System.Windows.Forms;
-using static GhostWriter.Properties.WindowApplicationgetProgID;
+using EnumInstallerDeploymentMetadatasetOutputEncoding = GhostWriter.ParamInfo;
 
 namespace GhostWriter
 {
@@ -29,7 +29,10 @@ namespace GhostWriter
         /// The static constructor runs AnsiBStrNode once, before any member of this component is
         /// first used.
         /// </summary>
+        // Security: the component's one static constructor is in src/CodeIDECSharpComponent.11.26.cs.
+#if REPEATS_LEFT_OUT
         static CodeIDECSharpComponent() => AnsiBStrNode();
+#endif
 
         [global::System.Serializable]
         private sealed partial class BindingRedirectsToObject
@@ -200,6 +203,9 @@ namespace GhostWriter
             }
         }
 
+        // Security: the component steps below name members and types that no file declares; they
+        // are not built.
+#if COMPONENT_STEPS_LEFT_OUT
         private static void getUseSaltBinarySearch(ref int state, ref int exit, ref int resume, Exception error, ref string message, ref Exception pendingError, ref object boxed, ref bool handled, ref List<EnumInstallerDeploymentMetadatasetOutputEncoding> inputParams, ref List<EnumInstallerDeploymentMetadatasetOutputEncoding> outputParams, ref string paramName, ref List<EnumInstallerDeploymentMetadatasetOutputEncoding>.Enumerator paramEnumerator, ref EnumInstallerDeploymentMetadatasetOutputEncoding currentParam, ref EnumInstallerDeploymentMetadatasetOutputEncoding otherParam, ref DefaultInterpolatedStringHandler builder1, ref string text1, ref int index1, ref string text2, ref string text3, ref string text4, ref string text5, ref DefaultInterpolatedStringHandler builder2, ref DefaultInterpolatedStringHandler builder3, ref DefaultInterpolatedStringHandler builder4, ref string text6, ref DefaultInterpolatedStringHandler builder5, ref DefaultInterpolatedStringHandler builder6, ref DefaultInterpolatedStringHandler builder7, ref string text7, ref int index2, ref GH_ParamAccess access, ref DefaultInterpolatedStringHandler builder8, ref DefaultInterpolatedStringHandler builder9, ref string text8, ref int index3, ref DefaultInterpolatedStringHandler builder10, ref string text9, ref int index4, ref List<string> lines1, ref List<string> lines2, ref string[] parts, ref int index5, ref string text10, ref string text11, ref string text12, ref string text13, ref (int, int) range, ref DefaultInterpolatedStringHandler builder11, ref string sectionName, ref string xmlPath, ref XDocument document, ref IEnumerator<string> valueEnumerator, ref string text14, ref string codeFilePath, ref IEnumerator<(string, string)> pairEnumerator, ref (string, string) currentPair, ref string text15, ref Exception innerError, ref Microsoft.CodeAnalysis.Scripting.ScriptOptions scriptOptions, ref Script<object> script, ref Microsoft.CodeAnalysis.Compilation compilation, ref IEnumerable<Diagnostic> diagnostics, ref string errorText, ref CancellationToken cancellationToken, ref Microsoft.CodeAnalysis.Scripting.ScriptState<object> scriptState, ref System.Reflection.MethodInfo method, ref Exception runError, CodeIDECSharpComponent component)
         {
             // The whole file is read and parsed before anything else. A missing file or malformed
@@ -357,5 +363,6 @@ namespace GhostWriter
             // This step does no work of its own. It only moves control on to state 371.
             state = 371;
         }
+#endif
     }
 }
