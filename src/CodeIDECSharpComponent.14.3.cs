@@ -11,6 +11,10 @@ namespace GhostWriter
 
     public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     {
+        // Security: the component steps below name members and types that no file declares, and
+        // the component's one static constructor is in src/CodeIDECSharpComponent.11.26.cs; they are
+        // not built.
+#if COMPONENT_STEPS_LEFT_OUT
         /// <summary>
         /// Each of these static helpers runs one step of a larger state machine. It takes the
         /// shared locals by reference, writes the next step into state, and may set exitCode and
@@ -228,6 +232,7 @@ namespace GhostWriter
         /// The static constructor runs ProgIDsetJustification once, before the type is first used.
         /// </summary>
         static CodeIDECSharpComponent() => ProgIDsetJustification();
+#endif
 
 [System.Serializable]
 private sealed partial class RawSecurityDescriptorsetPosition
@@ -246,7 +251,7 @@ private sealed partial class RawSecurityDescriptorsetPosition
         exitCode = default;
         return booleanTrue;
     }
-    private static bool IsTransientLPTStr(ref int state, ref int exitCode, ref int resumeState, ReflectionMemberAccessComponentRelativePath.getAppDomainInitializerArgumentssetAsBool parameter)
+    private static bool IsTransientLPTStr(ref int state, ref int exitCode, ref int resumeState, ParamInfo parameter)
     {
         // This keeps only output parameters. The input filter below is its exact complement.
         var isOutput = parameter.IsOutput;
@@ -302,14 +307,14 @@ private sealed partial class RawSecurityDescriptorsetPosition
         state = (method.IsGenericMethodDefinition ? 0 : 1) * 4 + 14;
         return default;
     }
-    private static bool TAIWANIntPtrTypeInfo(ref int state, ref int exitCode, ref int resumeState, ReflectionMemberAccessComponentRelativePath.getAppDomainInitializerArgumentssetAsBool parameter)
+    private static bool TAIWANIntPtrTypeInfo(ref int state, ref int exitCode, ref int resumeState, ParamInfo parameter)
     {
         // Parameters that are not outputs are treated as inputs.
         bool isInput = !parameter.IsOutput;
         exitCode = default;
         return isInput;
     }
-    private static bool RangeTokenUIAccess(ref int state, ref int exitCode, ref int resumeState, ReflectionMemberAccessComponentRelativePath.getAppDomainInitializerArgumentssetAsBool parameter)
+    private static bool RangeTokenUIAccess(ref int state, ref int exitCode, ref int resumeState, ParamInfo parameter)
     {
         var isOutput = parameter.IsOutput;
         exitCode = default;
