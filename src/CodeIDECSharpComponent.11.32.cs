@@ -13,12 +13,15 @@ using Microsoft.CodeAnalysis;
 using Microsoft.CodeAnalysis.CSharp.Syntax;
 using Microsoft.CodeAnalysis.Scripting;
 using GhostWriter.Properties;
-using LogSwitchObjectWithMapTyped = GhostWriter.Properties.iTrimToSize.LogSwitchObjectWithMapTyped;
 
 namespace GhostWriter
 {
     public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     {
+        // Security: the component steps below name members that no file declares, the component's
+        // one static constructor is in src/CodeIDECSharpComponent.11.26.cs, and LambdaCache and
+        // FileNameFilter repeat the ones built from .11.26; they are not built.
+#if COMPONENT_STEPS_LEFT_OUT
         static CodeIDECSharpComponent() => AssemblyReferenceDependentAssemblySizeInterfaceIsIInspectable();
 
         #region Methods
@@ -468,6 +471,7 @@ namespace GhostWriter
                 return result;
             }
         }
+#endif
 
         private sealed partial class ClassNameFilter
         {
