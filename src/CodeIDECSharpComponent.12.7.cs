@@ -15,6 +15,10 @@ using System.Threading;
 
 namespace GhostWriter{
     public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent{
+        // Security: the component steps below name members and types that no file declares, and
+        // the component's one static constructor is in src/CodeIDECSharpComponent.11.26.cs; they are
+        // not built.
+#if COMPONENT_STEPS_LEFT_OUT
         private static string OpCodeValuesInvalidTimeZoneException(
             ref int nextState,
             ref int exitKind,
@@ -1025,6 +1029,7 @@ namespace GhostWriter{
         static CodeIDECSharpComponent(){
             getIsNestedAssemblyHashtableDebugView();
         }
+#endif
 
         /// <summary>
         /// This nested type is marked serializable so its instances can go through runtime
@@ -1036,7 +1041,7 @@ namespace GhostWriter{
                 ref int nextState,
                 ref int exitKind,
                 ref int resumeState,
-                GhostWriter.Properties.DirectoryInfoResultHandlerConcurrentBagTryPeekSteals.ComputeBinaryMethodCallMessage param
+                ParamInfo param
             ){
                 // A parameter counts as an input whenever it is not marked as output. No third
                 // kind exists here.
