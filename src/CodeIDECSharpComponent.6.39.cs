@@ -11,12 +11,16 @@ using Grasshopper.Kernel;
 using Microsoft.CodeAnalysis;
 using Microsoft.CodeAnalysis.CSharp.Syntax;
 using Microsoft.CodeAnalysis.Scripting;
-using GhostWriter.src.Parameters;
+using ScriptParameter = GhostWriter.ParamInfo;
 
 namespace GhostWriter
 {
     public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     {
+        // Security: the component steps below are pieces of methods whose table no file holds, and
+        // the component's one static constructor is in src/CodeIDECSharpComponent.11.26.cs; they are
+        // not built.
+#if COMPONENT_STEPS_LEFT_OUT
         /// <summary>
         /// Drops the script, compilation and state kept from the last run so that stale results
         /// cannot be reused. It then hands control to state 292; the other ref arguments are left
@@ -54,6 +58,7 @@ namespace GhostWriter
         }
 
         static CodeIDECSharpComponent() => InitializeComponentStatics();
+#endif
 
         [Serializable]
         private sealed partial class Predicates
@@ -267,6 +272,9 @@ namespace GhostWriter
             }
         }
 
+        // Security: FileNameFilter, ClassNameMatcher and ScriptFileEnumerator repeat the ones built
+        // from .11.26 and .10.21 with clashing members; they are not built.
+#if REPEATS_LEFT_OUT
         private sealed partial class FileNameFilter
         {
             static FileNameFilter() => InitializeFileFilterStatics();
@@ -570,5 +578,6 @@ namespace GhostWriter
                 return hasMore;
             }
         }
+#endif
     }
 }
