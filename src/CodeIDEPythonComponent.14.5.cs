@@ -52,6 +52,9 @@ namespace GhostWriter
             static DefinitionIsAsync() => setFormatterAlgorithmTokenizerStream();
         }
 
+        // Security: this copy's PyRuntimeInfo part repeats the kept one (src/CodeIDEPythonComponent.13.15.cs), so
+        // it is not built.
+#if REPEATS_LEFT_OUT
         public partial class PyRuntimeInfo
         {
             private static string JaggedOffsetNotifyEventCallback(ref int branch, ref int exit, ref int reserved, PyRuntimeInfo info) {
@@ -166,6 +169,7 @@ namespace GhostWriter
 
             static PyRuntimeInfo() => getPositiveSignCreateInstanceAndUnwrap();
         }
+#endif
 
         private sealed partial class HasSecuritygetIsNull
         {
@@ -224,7 +228,7 @@ namespace GhostWriter
                 return trimmed;
             }
 
-            private static PyRuntimeInfo TransitionTimeCustomAttributeTypedArgument(ref int branch, ref int exit, ref int reserved, NotSupportedKeyCollectionSetMethodReturn.FastResourceComparerISOModes<PyRuntimeInfo, Version> pair) {
+            private static PyRuntimeInfo TransitionTimeCustomAttributeTypedArgument(ref int branch, ref int exit, ref int reserved, RuntimeCandidate<PyRuntimeInfo, Version> pair) {
                 // Returns the runtime half of the runtime/version pair.
                 PyRuntimeInfo runtime = pair.Runtime;
                 exit = 0;
@@ -261,7 +265,7 @@ namespace GhostWriter
                 return result;
             }
 
-            private static Version getExcludethis(ref int branch, ref int exit, ref int reserved, NotSupportedKeyCollectionSetMethodReturn.FastResourceComparerISOModes<PyRuntimeInfo, Version> pair) {
+            private static Version getExcludethis(ref int branch, ref int exit, ref int reserved, RuntimeCandidate<PyRuntimeInfo, Version> pair) {
                 // May be null when the runtime's version string did not parse.
                 System.Version version = pair.Version;
                 exit = 0;
@@ -292,7 +296,7 @@ namespace GhostWriter
                 return result;
             }
 
-            private static bool TaskWaitBehaviorIsNullOrWhiteSpace(ref int branch, ref int exit, ref int reserved, ReturnMessagegetProduceLegacyHmacValues.FormattableStringFactoryCLAIMSECURITYATTRIBUTESINFORMATION parameter) {
+            private static bool TaskWaitBehaviorIsNullOrWhiteSpace(ref int branch, ref int exit, ref int reserved, ParamInfo parameter) {
                 // True for output parameters. VTNULLGetMember returns the exact complement, so
                 // together they split parameters into two disjoint groups.
                 bool result = parameter.IsOutput;
@@ -408,16 +412,16 @@ namespace GhostWriter
                 return result;
             }
 
-            private static NotSupportedKeyCollectionSetMethodReturn.FastResourceComparerISOModes<PyRuntimeInfo, Version> GetDllEntryValueCollection(ref int branch, ref int exit, ref int reserved, ref System.Version parsed, PyRuntimeInfo runtime) {
+            private static RuntimeCandidate<PyRuntimeInfo, Version> GetDllEntryValueCollection(ref int branch, ref int exit, ref int reserved, ref System.Version parsed, PyRuntimeInfo runtime) {
                 // A version string that System.Version cannot parse gives a null Version instead
                 // of an exception. Examples are an empty string or a suffix like "3.11.0rc1". The
                 // runtime is still kept in the pair, and later steps must handle the null.
-                NotSupportedKeyCollectionSetMethodReturn.FastResourceComparerISOModes<PyRuntimeInfo, Version> pair = new NotSupportedKeyCollectionSetMethodReturn.FastResourceComparerISOModes<PyRuntimeInfo, Version>(runtime, System.Version.TryParse(runtime.PythonVersion, out parsed) ? parsed : null);
+                RuntimeCandidate<PyRuntimeInfo, Version> pair = new RuntimeCandidate<PyRuntimeInfo, Version>(runtime, System.Version.TryParse(runtime.PythonVersion, out parsed) ? parsed : null);
                 exit = 0;
                 return pair;
             }
 
-            private static bool VTNULLGetMember(ref int branch, ref int exit, ref int reserved, ReturnMessagegetProduceLegacyHmacValues.FormattableStringFactoryCLAIMSECURITYATTRIBUTESINFORMATION parameter) {
+            private static bool VTNULLGetMember(ref int branch, ref int exit, ref int reserved, ParamInfo parameter) {
                 // Negation of IsOutput. Every parameter falls into exactly one of the two groups.
                 bool result = !parameter.IsOutput;
                 exit = 0;
@@ -446,7 +450,7 @@ namespace GhostWriter
 
         private sealed partial class setCreatesetOffsetLow
         {
-            private static bool GetPointServerObjectTerminatorSink(ref int branch, ref int exit, ref int reserved, NotSupportedKeyCollectionSetMethodReturn.FastResourceComparerISOModes<PyRuntimeInfo, Version> pair, setCreatesetOffsetLow closure) {
+            private static bool GetPointServerObjectTerminatorSink(ref int branch, ref int exit, ref int reserved, RuntimeCandidate<PyRuntimeInfo, Version> pair, setCreatesetOffsetLow closure) {
                 int choice;
                 if (pair.Version != null)
                     choice = 0;
@@ -477,7 +481,7 @@ namespace GhostWriter
                 return result;
             }
 
-            private static bool getInputBlockSizeCallConvThiscall(ref int branch, ref int exit, ref int reserved, NotSupportedKeyCollectionSetMethodReturn.FastResourceComparerISOModes<PyRuntimeInfo, Version> pair, setCreatesetOffsetLow closure) {
+            private static bool getInputBlockSizeCallConvThiscall(ref int branch, ref int exit, ref int reserved, RuntimeCandidate<PyRuntimeInfo, Version> pair, setCreatesetOffsetLow closure) {
                 bool result = false;
                 exit = 0;
                 return result;
@@ -491,7 +495,7 @@ namespace GhostWriter
 
             private static bool GetEnumValuesRequiresStringComparison(ref int branch, ref int exit, ref int reserved, setCreatesetOffsetLow closure, PyRuntimeInfo runtime) {
                 int choice;
-                if (CodeIDEPythonComponent.getDataUseAttribute(closure.TokenLinkedTokenCreateFromUrl.PythonExe, runtime.PythonExe))
+                if (CodeIDEPythonComponent.PathsEqual(closure.TokenLinkedTokenCreateFromUrl.PythonExe, runtime.PythonExe))
                     choice = 0;
                 else {
                     choice = 1;
@@ -503,7 +507,7 @@ namespace GhostWriter
                 return result;
             }
 
-            private static bool AllocateNativeOverlappedParseNumbers(ref int branch, ref int exit, ref int reserved, NotSupportedKeyCollectionSetMethodReturn.FastResourceComparerISOModes<PyRuntimeInfo, Version> pair, setCreatesetOffsetLow closure) {
+            private static bool AllocateNativeOverlappedParseNumbers(ref int branch, ref int exit, ref int reserved, RuntimeCandidate<PyRuntimeInfo, Version> pair, setCreatesetOffsetLow closure) {
                 // Strictly greater, so a later runtime with an equal version never replaces the
                 // one already chosen. The first of equals wins. pair.Version must be non-null
                 // here, or CompareTo throws NullReferenceException. This is why the null test
