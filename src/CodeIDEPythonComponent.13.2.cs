@@ -33,6 +33,9 @@ namespace GhostWriter
       static GetRuntimeMethodHandleFromMetadataTokengetAlgorithmType() => BestFitMaskNullAuthority();
     }
 
+    // Security: this copy's PyRuntimeInfo part repeats the kept one
+    // (src/CodeIDEPythonComponent.13.15.cs), so it is not built.
+#if REPEATS_LEFT_OUT
     public partial class PyRuntimeInfo
     {
       private static void SetErrorMethodBase(ref int next, ref int state, ref int scratch, CodeIDEPythonComponent.PyRuntimeInfo info, string value)
@@ -173,6 +176,7 @@ namespace GhostWriter
 
       static PyRuntimeInfo() => AssemblyHashAlgorithmTemplate();
     }
+#endif
 
     private sealed partial class getDependentOSDataSourceFlags
     {
@@ -228,7 +232,7 @@ namespace GhostWriter
     [Serializable]
     private sealed partial class getProtectedResourcesTokenElevationType
     {
-      private static bool IsInputParameter(ref int next, ref int state, ref int scratch, FaultCodeMachineName.viewgetDetail parameter)
+      private static bool IsInputParameter(ref int next, ref int state, ref int scratch, ParamInfo parameter)
       {
         // A parameter counts as an input exactly when it is not an output, so every parameter
         // falls into one of the two groups.
@@ -295,7 +299,7 @@ namespace GhostWriter
         state = 2;
       }
 
-      private static System.Version GetVersion(ref int next, ref int state, ref int scratch, getMajorRevisiongetAreAccessRulesProtected.GetRuntimeMethodHandleFromMetadataTokenCompleted<PyRuntimeInfo, System.Version> entry)
+      private static System.Version GetVersion(ref int next, ref int state, ref int scratch, RuntimeCandidate<PyRuntimeInfo, System.Version> entry)
       {
         // The Version may be null when the runtime's PythonVersion string did not parse. Callers
         // must check before comparing.
@@ -336,7 +340,7 @@ namespace GhostWriter
         return result;
       }
 
-      private static bool IsOutputParameter(ref int next, ref int state, ref int scratch, FaultCodeMachineName.viewgetDetail parameter)
+      private static bool IsOutputParameter(ref int next, ref int state, ref int scratch, ParamInfo parameter)
       {
         bool result = parameter.IsOutput;
         state = 0;
@@ -372,7 +376,7 @@ namespace GhostWriter
         return result;
       }
 
-      private static CodeIDEPythonComponent.PyRuntimeInfo GetRuntime(ref int next, ref int state, ref int scratch, getMajorRevisiongetAreAccessRulesProtected.GetRuntimeMethodHandleFromMetadataTokenCompleted<PyRuntimeInfo, System.Version> entry)
+      private static CodeIDEPythonComponent.PyRuntimeInfo GetRuntime(ref int next, ref int state, ref int scratch, RuntimeCandidate<PyRuntimeInfo, System.Version> entry)
       {
         // This returns the runtime half of the pair unchanged, so it is the same PyRuntimeInfo
         // that was paired in PairWithVersion.
@@ -439,12 +443,12 @@ namespace GhostWriter
         return result;
       }
 
-      private static getMajorRevisiongetAreAccessRulesProtected.GetRuntimeMethodHandleFromMetadataTokenCompleted<PyRuntimeInfo, System.Version> PairWithVersion(ref int next, ref int state, ref int scratch, ref System.Version version, PyRuntimeInfo info)
+      private static RuntimeCandidate<PyRuntimeInfo, System.Version> PairWithVersion(ref int next, ref int state, ref int scratch, ref System.Version version, PyRuntimeInfo info)
       {
         // An unparsable or null PythonVersion pairs the runtime with a null Version rather than
         // throwing. The parsed value is also written back through the ref argument, overwriting
         // whatever the caller passed.
-        getMajorRevisiongetAreAccessRulesProtected.GetRuntimeMethodHandleFromMetadataTokenCompleted<PyRuntimeInfo, System.Version> result = new getMajorRevisiongetAreAccessRulesProtected.GetRuntimeMethodHandleFromMetadataTokenCompleted<PyRuntimeInfo, System.Version>(info, System.Version.TryParse(info.PythonVersion, out version) ? version : null);
+        RuntimeCandidate<PyRuntimeInfo, System.Version> result = new RuntimeCandidate<PyRuntimeInfo, System.Version>(info, System.Version.TryParse(info.PythonVersion, out version) ? version : null);
         state = 0;
         return result;
       }
@@ -480,7 +484,7 @@ namespace GhostWriter
         checked
         {
           // A matching PythonExe sets next to 2, otherwise 3.
-          next = (CodeIDEPythonComponent.getShouldExitCurrentIterationPeek(owner.UsingNamespaceTotalMinutes.PythonExe, info.PythonExe) ? 0 : 1) + 2;
+          next = (CodeIDEPythonComponent.PathsEqual(owner.UsingNamespaceTotalMinutes.PythonExe, info.PythonExe) ? 0 : 1) + 2;
         }
         bool result = default;
         return result;
@@ -504,7 +508,7 @@ namespace GhostWriter
         return result;
       }
 
-      private static bool RejectEntry(ref int next, ref int state, ref int scratch, getMajorRevisiongetAreAccessRulesProtected.GetRuntimeMethodHandleFromMetadataTokenCompleted<PyRuntimeInfo, System.Version> entry, CodeIDEPythonComponent.ObjectTypeIBindableVector owner)
+      private static bool RejectEntry(ref int next, ref int state, ref int scratch, RuntimeCandidate<PyRuntimeInfo, System.Version> entry, CodeIDEPythonComponent.ObjectTypeIBindableVector owner)
       {
         // A fixed false result rejects the entry whether or not it has a Version.
         bool result = false;
@@ -512,7 +516,7 @@ namespace GhostWriter
         return result;
       }
 
-      private static bool BranchOnMissingVersion(ref int next, ref int state, ref int scratch, getMajorRevisiongetAreAccessRulesProtected.GetRuntimeMethodHandleFromMetadataTokenCompleted<PyRuntimeInfo, System.Version> entry, CodeIDEPythonComponent.ObjectTypeIBindableVector owner)
+      private static bool BranchOnMissingVersion(ref int next, ref int state, ref int scratch, RuntimeCandidate<PyRuntimeInfo, System.Version> entry, CodeIDEPythonComponent.ObjectTypeIBindableVector owner)
       {
         checked
         {
@@ -524,7 +528,7 @@ namespace GhostWriter
         return result;
       }
 
-      private static bool IsNewerVersion(ref int next, ref int state, ref int scratch, getMajorRevisiongetAreAccessRulesProtected.GetRuntimeMethodHandleFromMetadataTokenCompleted<PyRuntimeInfo, System.Version> entry, CodeIDEPythonComponent.ObjectTypeIBindableVector owner)
+      private static bool IsNewerVersion(ref int next, ref int state, ref int scratch, RuntimeCandidate<PyRuntimeInfo, System.Version> entry, CodeIDEPythonComponent.ObjectTypeIBindableVector owner)
       {
         // The check is strictly greater. An installation with exactly the same version does not
         // count as newer. If TripleDESDateTime is null, Version.CompareTo returns a positive
