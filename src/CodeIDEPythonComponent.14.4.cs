@@ -93,13 +93,13 @@ namespace GhostWriter
                 return result;
             }
 
-            private static System.Runtime.CompilerServices.ExplicitlySetgetIsString.TryGetBufferXmlNsForClrTypeWithNs.ResourceManagerLookingForResourceSetNewPermissionElement<GhostWriter.CodeIDEPythonComponent.PyRuntimeInfo, System.Version> IRuntimeMethodInfoCRMkeysFault(ref int state, ref int next, ref int exit, ref System.Version version, GhostWriter.CodeIDEPythonComponent.PyRuntimeInfo runtime)
+            private static RuntimeCandidate<GhostWriter.CodeIDEPythonComponent.PyRuntimeInfo, System.Version> IRuntimeMethodInfoCRMkeysFault(ref int state, ref int next, ref int exit, ref System.Version version, GhostWriter.CodeIDEPythonComponent.PyRuntimeInfo runtime)
             {
                 // Pairs the runtime with its parsed version. When PythonVersion cannot be parsed,
                 // for example "3.11.4rc1", the version becomes null and the runtime is still kept.
                 // TryParse also overwrites the caller's version through the ref parameter, even
                 // when parsing fails.
-                System.Runtime.CompilerServices.ExplicitlySetgetIsString.TryGetBufferXmlNsForClrTypeWithNs.ResourceManagerLookingForResourceSetNewPermissionElement<GhostWriter.CodeIDEPythonComponent.PyRuntimeInfo, System.Version> result = new System.Runtime.CompilerServices.ExplicitlySetgetIsString.TryGetBufferXmlNsForClrTypeWithNs.ResourceManagerLookingForResourceSetNewPermissionElement<GhostWriter.CodeIDEPythonComponent.PyRuntimeInfo, System.Version>(runtime, System.Version.TryParse(runtime.PythonVersion, out version) ? version : null);
+                RuntimeCandidate<GhostWriter.CodeIDEPythonComponent.PyRuntimeInfo, System.Version> result = new RuntimeCandidate<GhostWriter.CodeIDEPythonComponent.PyRuntimeInfo, System.Version>(runtime, System.Version.TryParse(runtime.PythonVersion, out version) ? version : null);
 
                 next = 0;
 
@@ -114,7 +114,7 @@ namespace GhostWriter
                 next = 2;
             }
 
-            private static GhostWriter.CodeIDEPythonComponent.PyRuntimeInfo getFailuret(ref int state, ref int next, ref int exit, System.Runtime.CompilerServices.ExplicitlySetgetIsString.TryGetBufferXmlNsForClrTypeWithNs.ResourceManagerLookingForResourceSetNewPermissionElement<GhostWriter.CodeIDEPythonComponent.PyRuntimeInfo, System.Version> entry)
+            private static GhostWriter.CodeIDEPythonComponent.PyRuntimeInfo getFailuret(ref int state, ref int next, ref int exit, RuntimeCandidate<GhostWriter.CodeIDEPythonComponent.PyRuntimeInfo, System.Version> entry)
             {
                 // Unpacks the runtime half of a runtime and version pair.
                 GhostWriter.CodeIDEPythonComponent.PyRuntimeInfo result = entry.Runtime;
@@ -224,7 +224,7 @@ namespace GhostWriter
                 return result;
             }
 
-            private static bool IEqualityComparerCMSTIMEUNITTYPEMONTHS(ref int state, ref int next, ref int exit, System.Runtime.CompilerServices.getCountersignatureGetParentToken.getPropertyTokenCMSSECTIONIDEVENTMAPSECTION port)
+            private static bool IEqualityComparerCMSTIMEUNITTYPEMONTHS(ref int state, ref int next, ref int exit, ParamInfo port)
             {
                 // Keeps only input ports. This is the complement of LdnulltoExclusive, so every
                 // port falls into exactly one of the two groups.
@@ -253,7 +253,7 @@ namespace GhostWriter
                 return result;
             }
 
-            private static bool LdnulltoExclusive(ref int state, ref int next, ref int exit, System.Runtime.CompilerServices.getCountersignatureGetParentToken.getPropertyTokenCMSSECTIONIDEVENTMAPSECTION port)
+            private static bool LdnulltoExclusive(ref int state, ref int next, ref int exit, ParamInfo port)
             {
                 // Keeps only output ports.
                 bool result = port.IsOutput;
@@ -263,7 +263,7 @@ namespace GhostWriter
                 return result;
             }
 
-            private static System.Version getAssemblyQualifiedNameSetInterfaceConstraints(ref int state, ref int next, ref int exit, System.Runtime.CompilerServices.ExplicitlySetgetIsString.TryGetBufferXmlNsForClrTypeWithNs.ResourceManagerLookingForResourceSetNewPermissionElement<GhostWriter.CodeIDEPythonComponent.PyRuntimeInfo, System.Version> entry)
+            private static System.Version getAssemblyQualifiedNameSetInterfaceConstraints(ref int state, ref int next, ref int exit, RuntimeCandidate<GhostWriter.CodeIDEPythonComponent.PyRuntimeInfo, System.Version> entry)
             {
                 // Unpacks the version half, which may be null if parsing failed.
                 System.Version result = entry.Version;
@@ -375,6 +375,10 @@ namespace GhostWriter
             }
         }
 
+        // Security: the steps of this copy's component methods (they name members and types that no
+        // file declares) and its PyRuntimeInfo part (a repeat of the kept one in
+        // src/CodeIDEPythonComponent.13.15.cs) are not built.
+#if REPEATS_LEFT_OUT
         private static System.Collections.Generic.List<System.Runtime.CompilerServices.getCountersignatureGetParentToken.getPropertyTokenCMSSECTIONIDEVENTMAPSECTION> getIsPrivateFieldToken(ref int state, ref int b, ref int c, System.Exception d, ref System.Collections.Generic.List<System.Runtime.CompilerServices.getCountersignatureGetParentToken.getPropertyTokenCMSSECTIONIDEVENTMAPSECTION> e, ref string f, ref string[] g, ref object i, ref string j, ref Python.Runtime.Py.GILState k, ref object l, ref object m, ref object n, ref System.Collections.IEnumerator o, ref object p, ref object q, ref string r, ref System.Collections.Generic.Dictionary<string, System.ValueTuple<string, string>> s, ref System.Text.RegularExpressions.Regex t, ref System.Collections.IEnumerator u, ref string v, ref string w, ref string x, ref System.IDisposable y, ref System.Collections.Generic.Dictionary<string, System.ValueTuple<string, string>> z, ref bool aa, ref string[] ab, ref int ac, ref string ad, ref System.Text.RegularExpressions.Match ae, ref int af, ref int ag, ref int ah, ref int ai, ref object aj, ref string ak, ref string al, ref bool am, ref string an, ref string ao, ref System.Collections.Generic.List<string> ap, ref object aq, ref object ar, ref object @as, ref object at, ref System.Collections.Generic.List<string> au, ref object av, ref object aw, ref System.Collections.IEnumerator enumerator, ref object currentItem, ref int az, ref string ba, ref bool bb, ref string bc, CodeIDEPythonComponent owner)
         {
 
@@ -579,6 +583,7 @@ int branch; if (!(CodeIDEPythonComponent.CreateTokenZoom.QuotaOpcodes == null)) 
 
             static PyRuntimeInfo() => AuditGenericSecurityDescriptor();
         }
+#endif
 
         private sealed partial class getVariantTypeIBindableIterableOrIIterable
         {
@@ -661,7 +666,7 @@ next = 1;
                 return result;
             }
 
-            private static bool setKeyAlgorithmsetControlPolicy(ref int state, ref int next, ref int exit, System.Runtime.CompilerServices.ExplicitlySetgetIsString.TryGetBufferXmlNsForClrTypeWithNs.ResourceManagerLookingForResourceSetNewPermissionElement<GhostWriter.CodeIDEPythonComponent.PyRuntimeInfo, System.Version> entry, CodeIDEPythonComponent.PersianCalendarAssemblyReferenceFlags self)
+            private static bool setKeyAlgorithmsetControlPolicy(ref int state, ref int next, ref int exit, RuntimeCandidate<GhostWriter.CodeIDEPythonComponent.PyRuntimeInfo, System.Version> entry, CodeIDEPythonComponent.PersianCalendarAssemblyReferenceFlags self)
             {
                 // Only a strictly newer version returns true, so an equal version does not replace
                 // the current pick. entry.Version must be non-null here, because CompareTo is
@@ -677,7 +682,7 @@ next = 1;
             {
                 int branch;
 
-                if (!(GhostWriter.CodeIDEPythonComponent.ObjectHolderListFilterTypeNameIgnoreCase(self.GetCountSafeEnterprisePolicyLevel.PythonExe, runtime.PythonExe)))
+                if (!(GhostWriter.CodeIDEPythonComponent.PathsEqual(self.GetCountSafeEnterprisePolicyLevel.PythonExe, runtime.PythonExe)))
                 {
                     branch = 1;
                 }
@@ -696,7 +701,7 @@ next = 1;
                 return result;
             }
 
-            private static bool AsyncTaskCacheParallelForEach(ref int state, ref int next, ref int exit, System.Runtime.CompilerServices.ExplicitlySetgetIsString.TryGetBufferXmlNsForClrTypeWithNs.ResourceManagerLookingForResourceSetNewPermissionElement<GhostWriter.CodeIDEPythonComponent.PyRuntimeInfo, System.Version> entry, CodeIDEPythonComponent.PersianCalendarAssemblyReferenceFlags self)
+            private static bool AsyncTaskCacheParallelForEach(ref int state, ref int next, ref int exit, RuntimeCandidate<GhostWriter.CodeIDEPythonComponent.PyRuntimeInfo, System.Version> entry, CodeIDEPythonComponent.PersianCalendarAssemblyReferenceFlags self)
             {
                 bool result = false;
 
@@ -705,7 +710,7 @@ next = 1;
                 return result;
             }
 
-            private static bool PlayHidden(ref int state, ref int next, ref int exit, System.Runtime.CompilerServices.ExplicitlySetgetIsString.TryGetBufferXmlNsForClrTypeWithNs.ResourceManagerLookingForResourceSetNewPermissionElement<GhostWriter.CodeIDEPythonComponent.PyRuntimeInfo, System.Version> entry, CodeIDEPythonComponent.PersianCalendarAssemblyReferenceFlags self)
+            private static bool PlayHidden(ref int state, ref int next, ref int exit, RuntimeCandidate<GhostWriter.CodeIDEPythonComponent.PyRuntimeInfo, System.Version> entry, CodeIDEPythonComponent.PersianCalendarAssemblyReferenceFlags self)
             {
                 int branch;
 
