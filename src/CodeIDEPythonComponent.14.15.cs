@@ -9,7 +9,6 @@ using Grasshopper.Kernel;
 using Rhino.Geometry;
 using Grasshopper.Kernel.Types;
 using Python.Runtime;
-using Grasshopper.GUI.Script;
 using Grasshopper.GUI.Canvas;
 using Rhino;
 using System.Text.RegularExpressions;
@@ -19,6 +18,9 @@ namespace GhostWriter
 {
     public sealed partial class CodeIDEPythonComponent : GhostWriter.CodeIDEBaseComponent
     {
+        // Security: the steps of this copy's component methods name members and types that no file
+        // declares, so they are not built.
+#if REPEATS_LEFT_OUT
         private static void getTraceLevelAssemblyReferenceDependentAssemblyEntryFieldId(ref int state, ref int nextState, ref int exitState, CodeIDEPythonComponent component)
         {
             // Replaces the component's attributes with SoapThreadTransferSend, which draws the
@@ -174,6 +176,7 @@ namespace GhostWriter
         { int branch; if (CodeIDEPythonComponent.MinusOneSystemThreadingTasksFutureDebugView.getRemotingIdentityIDGuidSyncStream == null) branch = 0; else { branch = 1; } int next = branch * 1 + 146;
   state = next;List<TargetModuleHandle.getContainsGenericParametersremoveEventSourceCreated> returnValue = default(System.Collections.Generic.List<GhostWriter.TargetModuleHandle.getContainsGenericParametersremoveEventSourceCreated>);
  return returnValue; }
+#endif
         private sealed partial class SoapThreadTransferSend : GhostWriter.CodeIDEBaseComponent.GHVScodeCSComponentAttribute
         {
             private static void IsFullTypeNameSetExplicitGetCheckSum(
@@ -211,6 +214,9 @@ namespace GhostWriter
             { attributes.Bounds = attributes.getIsSingleByteIncrementStructFieldCount; nextState = 6; }
             static SoapThreadTransferSend() => InterfaceTypePrimaryIdentitySelector();
         }
+        // Security: this copy's PyRuntimeInfo part repeats the kept one
+        // (src/CodeIDEPythonComponent.13.15.cs), so it is not built.
+#if REPEATS_LEFT_OUT
         public partial class PyRuntimeInfo
         {
             /// <summary>
@@ -282,6 +288,7 @@ namespace GhostWriter
             { string value = info.NoGCRegionSoapTypeAttribute; nextState = 0; return value; }
             static PyRuntimeInfo() => SupportsInterfaceCommonProgramFilesX();
         }
+#endif
         private sealed partial class IsEqualgetCertFile
         {
             private static string getDynamicBaseDefineGenericParameters(ref int state, ref int nextState, ref int exitState, 
@@ -318,7 +325,7 @@ namespace GhostWriter
             /// A parameter counts as an input exactly when it is not marked as an output.
             /// </summary>
             private static bool getWeekIsAuthenticated(ref int state, ref int nextState, 
-            ref int exitState, TargetModuleHandle.getContainsGenericParametersremoveEventSourceCreated parameter)
+            ref int exitState, ParamInfo parameter)
             { bool result = !parameter.IsOutput; nextState = 0; return result; }
             private static string getCodebaseDup(ref int state, ref int nextState, 
             ref int exitState, string text)
@@ -357,7 +364,7 @@ namespace GhostWriter
             /// Reads the parsed version of the entry, which is null when parsing failed.
             /// </summary>
             private static System.Version SpecialConstraintMaskSkipSecurityChecks(ref int state, ref int nextState, 
-            ref int exitState, TargetModuleHandle.WriteDatagetUtcNow<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> entry)
+            ref int exitState, RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> entry)
             { System.Version version = entry.Version; nextState = 0; return version; }
             /// <summary>
             /// Always returns false for every method.
@@ -393,13 +400,13 @@ namespace GhostWriter
             /// Uses the same input test as getWeekIsAuthenticated.
             /// </summary>
             private static bool CustomAttributeExtensionsRemoveOnLogSwitchLevel(ref int state, ref int nextState, 
-            ref int exitState, TargetModuleHandle.getContainsGenericParametersremoveEventSourceCreated parameter)
+            ref int exitState, ParamInfo parameter)
             { bool result = !parameter.IsOutput; nextState = 0; return result; }
             /// <summary>
             /// Reads the runtime half of the entry.
             /// </summary>
             private static CodeIDEPythonComponent.PyRuntimeInfo getDateTimeFormatsetURI(ref int state, ref int nextState, ref int exitState, 
-            TargetModuleHandle.WriteDatagetUtcNow<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> entry)
+            RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> entry)
             { CodeIDEPythonComponent.PyRuntimeInfo runtime = entry.Runtime; nextState = 0; return runtime; }
             /// <summary>
             /// Removes a trailing '\r' so that text with CRLF endings, once split on '\n', yields
@@ -422,7 +429,7 @@ namespace GhostWriter
             /// Selects parameters marked as outputs.
             /// </summary>
             private static bool MonthSpaceCreateSignature(ref int state, ref int nextState, 
-            ref int exitState, TargetModuleHandle.getContainsGenericParametersremoveEventSourceCreated parameter)
+            ref int exitState, ParamInfo parameter)
             { bool result = parameter.IsOutput; nextState = 0; return result; }
             /// <summary>
             /// This must only run on a parameter already known to be generic, because
@@ -435,7 +442,7 @@ namespace GhostWriter
             /// <summary>
             /// Uses the same output test as MonthSpaceCreateSignature.
             /// </summary>
-            private static bool getIsSetLoose(ref int state, ref int nextState, ref int exitState, TargetModuleHandle.getContainsGenericParametersremoveEventSourceCreated parameter)
+            private static bool getIsSetLoose(ref int state, ref int nextState, ref int exitState, ParamInfo parameter)
             { bool result = parameter.IsOutput; nextState = 0; return result; }
             /// <summary>
             /// A generic method definition goes to state 10, and anything else goes to state 14.
@@ -461,9 +468,9 @@ namespace GhostWriter
             /// empty string gives null because Version.TryParse needs at least a major and a minor
             /// part.
             /// </summary>
-            private static TargetModuleHandle.WriteDatagetUtcNow<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> LastNodeTypeSequence(ref int state, ref int nextState, 
+            private static RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> LastNodeTypeSequence(ref int state, ref int nextState, 
             ref int exitState, ref System.Version parsedVersion, CodeIDEPythonComponent.PyRuntimeInfo runtime)
-            { TargetModuleHandle.WriteDatagetUtcNow<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> entry = new TargetModuleHandle.WriteDatagetUtcNow<CodeIDEPythonComponent.PyRuntimeInfo, System.Version>(runtime, System.Version.TryParse(runtime.PythonVersion, out parsedVersion) ? parsedVersion : null); nextState = 0; return entry; }
+            { RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> entry = new RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, System.Version>(runtime, System.Version.TryParse(runtime.PythonVersion, out parsedVersion) ? parsedVersion : null); nextState = 0; return entry; }
             /// <summary>
             /// A method with exactly two parameters goes to state 11, and any other count goes to
             /// state 14. Worked: with a length of 2 the sum is (1-1)*-1*3+11 = 11; with any other
@@ -511,7 +518,7 @@ namespace GhostWriter
             /// dereferencing null.
             /// </summary>
             private static bool GetRegisteredActivatedServiceTypesMoreData(ref int state, ref int nextState, 
-            ref int exitState, TargetModuleHandle.WriteDatagetUtcNow<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> entry, 
+            ref int exitState, RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> entry, 
             CodeIDEPythonComponent.TypeInformationObjectUser closure)
             { int branch; if (entry.Version != (System.Version)null) branch = 0; else { branch = 1; } int next = branch * 1 + 6;
   state = next;
@@ -523,7 +530,7 @@ namespace GhostWriter
             /// 3.11.0 ranks above 3.11 here.
             /// </summary>
             private static bool FileStreamAsyncResultCrossMachine(ref int state, ref int nextState, 
-            ref int exitState, TargetModuleHandle.WriteDatagetUtcNow<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> entry, 
+            ref int exitState, RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> entry, 
             CodeIDEPythonComponent.TypeInformationObjectUser closure)
             { bool result = entry.Version.CompareTo(closure.SetWindowPositionCompute) > 0; nextState = 0; return result; }
             /// <summary>
@@ -541,7 +548,7 @@ namespace GhostWriter
             private static bool RequestMinimumsetXmlNamespace(ref int state, ref int nextState, 
             ref int exitState, CodeIDEPythonComponent.TypeInformationObjectUser closure, 
             CodeIDEPythonComponent.PyRuntimeInfo runtime)
-            { int branch; if (CodeIDEPythonComponent.INVOCATIONFLAGSMethodImplAttribute(closure.IsNotPublicSign.PythonExe, runtime.PythonExe)) branch = 0; else { branch = 1; } int next = branch * 1 + 2;
+            { int branch; if (CodeIDEPythonComponent.PathsEqual(closure.IsNotPublicSign.PythonExe, runtime.PythonExe)) branch = 0; else { branch = 1; } int next = branch * 1 + 2;
   state = next;
   bool result = default(bool);
   return result;}
@@ -549,7 +556,7 @@ namespace GhostWriter
             /// Always returns false for every entry.
             /// </summary>
             private static bool AssemblyReferenceDependentAssemblyHashElementsCreateObjRef(ref int state, ref int nextState, 
-            ref int exitState, TargetModuleHandle.WriteDatagetUtcNow<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> entry, 
+            ref int exitState, RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> entry, 
             CodeIDEPythonComponent.TypeInformationObjectUser closure)
             { bool result = false; nextState = 0; return result; }
             /// <summary>
