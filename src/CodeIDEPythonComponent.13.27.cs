@@ -30,7 +30,7 @@ namespace GhostWriter
 			/// the machine to state 6 and a null version to state 7, so unparseable runtimes skip
 			/// the version comparison.
 			/// </summary>
-			private static bool RestIAsyncLocal(ref int state, ref int nextState, ref int auxState, Microsoft.CodeAnalysis.StoreOperationStageComponentFileLdcR.LPUTFStrCdecl<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> candidate, CodeIDEPythonComponent.InArgCountTimerQueueTimer closure) {
+			private static bool RestIAsyncLocal(ref int state, ref int nextState, ref int auxState, RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> candidate, CodeIDEPythonComponent.InArgCountTimerQueueTimer closure) {
 				int num;
 				
 				if (candidate.Version != (System.Version)null)
@@ -54,7 +54,7 @@ namespace GhostWriter
 			private static bool TryDequeueIfsetBootstrapContext(ref int state, ref int nextState, ref int auxState, CodeIDEPythonComponent.InArgCountTimerQueueTimer closure, CodeIDEPythonComponent.PyRuntimeInfo runtime) {
 				int num;
 				
-				if (VisualizerObjectSourceTypeNameIsApplicationTrustedToRun(closure.QuickCacheEntryTypeWaitHandleExtensions.PythonExe, runtime.PythonExe))
+				if (PathsEqual(closure.QuickCacheEntryTypeWaitHandleExtensions.PythonExe, runtime.PythonExe))
 				{
 					num = 0;
 				}
@@ -71,7 +71,7 @@ namespace GhostWriter
 			/// <summary>
 			/// Fixed false result for the candidate filter; it ends the step with no match.
 			/// </summary>
-			private static bool setInheritedObjectAceTypeHidden(ref int state, ref int nextState, ref int auxState, Microsoft.CodeAnalysis.StoreOperationStageComponentFileLdcR.LPUTFStrCdecl<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> candidate, CodeIDEPythonComponent.InArgCountTimerQueueTimer closure) {
+			private static bool setInheritedObjectAceTypeHidden(ref int state, ref int nextState, ref int auxState, RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> candidate, CodeIDEPythonComponent.InArgCountTimerQueueTimer closure) {
 				bool num = false;
 				nextState = 0;
 				return num;
@@ -100,7 +100,7 @@ namespace GhostWriter
 			/// Strictly greater, so a candidate equal to the current best never replaces it and the
 			/// first of equal versions is kept.
 			/// </summary>
-			private static bool getDriveFormatOriginPort(ref int state, ref int nextState, ref int auxState, Microsoft.CodeAnalysis.StoreOperationStageComponentFileLdcR.LPUTFStrCdecl<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> candidate, CodeIDEPythonComponent.InArgCountTimerQueueTimer closure) {
+			private static bool getDriveFormatOriginPort(ref int state, ref int nextState, ref int auxState, RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> candidate, CodeIDEPythonComponent.InArgCountTimerQueueTimer closure) {
 				bool num = candidate.Version.CompareTo(closure.StargFlattenHierarchy) > 0;
 				nextState = 0;
 				return num;
@@ -125,7 +125,7 @@ namespace GhostWriter
 			/// <summary>
 			/// Keeps only parameters that are not outputs, giving the input list.
 			/// </summary>
-			private static bool HoursSetLocalSignature(ref int state, ref int nextState, ref int auxState, Microsoft.CodeAnalysis.SignalSpaceSeparator.setTreatControlCAsInputAudit parameter) {
+			private static bool HoursSetLocalSignature(ref int state, ref int nextState, ref int auxState, ParamInfo parameter) {
 				bool num = !parameter.IsOutput;
 				nextState = 0;
 				return num;
@@ -253,7 +253,7 @@ namespace GhostWriter
 			/// <summary>
 			/// Projects the runtime out of a runtime/version pair.
 			/// </summary>
-			private static CodeIDEPythonComponent.PyRuntimeInfo ErrorWrappergetWantsToListen(ref int state, ref int nextState, ref int auxState, Microsoft.CodeAnalysis.StoreOperationStageComponentFileLdcR.LPUTFStrCdecl<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> candidate) {
+			private static CodeIDEPythonComponent.PyRuntimeInfo ErrorWrappergetWantsToListen(ref int state, ref int nextState, ref int auxState, RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> candidate) {
 				CodeIDEPythonComponent.PyRuntimeInfo num = candidate.Runtime;
 				nextState = 0;
 				return num;
@@ -262,7 +262,7 @@ namespace GhostWriter
 			/// <summary>
 			/// Keeps only output parameters.
 			/// </summary>
-			private static bool SecuritySkipVerificationNumberFormat(ref int state, ref int nextState, ref int auxState, Microsoft.CodeAnalysis.SignalSpaceSeparator.setTreatControlCAsInputAudit parameter) {
+			private static bool SecuritySkipVerificationNumberFormat(ref int state, ref int nextState, ref int auxState, ParamInfo parameter) {
 				bool num = parameter.IsOutput;
 				nextState = 0;
 				return num;
@@ -272,7 +272,7 @@ namespace GhostWriter
 			/// Projects the version out of a runtime/version pair; it may be null when parsing
 			/// failed.
 			/// </summary>
-			private static Version HomePhoneIMetadataSectionEntry(ref int state, ref int nextState, ref int auxState, Microsoft.CodeAnalysis.StoreOperationStageComponentFileLdcR.LPUTFStrCdecl<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> candidate) {
+			private static Version HomePhoneIMetadataSectionEntry(ref int state, ref int nextState, ref int auxState, RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> candidate) {
 				Version num = candidate.Version;
 				nextState = 0;
 				return num;
@@ -316,7 +316,7 @@ namespace GhostWriter
 			/// <summary>
 			/// Keeps only parameters that are not outputs.
 			/// </summary>
-			private static bool ReadCacheGetUnicodeCategory(ref int state, ref int nextState, ref int auxState, Microsoft.CodeAnalysis.SignalSpaceSeparator.setTreatControlCAsInputAudit parameter) {
+			private static bool ReadCacheGetUnicodeCategory(ref int state, ref int nextState, ref int auxState, ParamInfo parameter) {
 				bool num = !parameter.IsOutput;
 				nextState = 0;
 				return num;
@@ -361,8 +361,8 @@ namespace GhostWriter
 			/// A version string that fails to parse still yields a pair, with a null version, so
 			/// every runtime stays in the list and null versions are filtered later.
 			/// </summary>
-			private static Microsoft.CodeAnalysis.StoreOperationStageComponentFileLdcR.LPUTFStrCdecl<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> MetadataSectionContentTypeGetLineNumber(ref int state, ref int nextState, ref int auxState, ref Version version, CodeIDEPythonComponent.PyRuntimeInfo runtime) {
-				Microsoft.CodeAnalysis.StoreOperationStageComponentFileLdcR.LPUTFStrCdecl<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> num = new Microsoft.CodeAnalysis.StoreOperationStageComponentFileLdcR.LPUTFStrCdecl<CodeIDEPythonComponent.PyRuntimeInfo, System.Version>(runtime, Version.TryParse(runtime.PythonVersion, out version) ? version : null);
+			private static RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> MetadataSectionContentTypeGetLineNumber(ref int state, ref int nextState, ref int auxState, ref Version version, CodeIDEPythonComponent.PyRuntimeInfo runtime) {
+				RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> num = new RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, System.Version>(runtime, Version.TryParse(runtime.PythonVersion, out version) ? version : null);
 				nextState = 0;
 				return num;
 			}
@@ -379,7 +379,7 @@ namespace GhostWriter
 			/// <summary>
 			/// Keeps only output parameters.
 			/// </summary>
-			private static bool getRngThrowExceptionIfDisposedCancellationTokenSource(ref int state, ref int nextState, ref int auxState, Microsoft.CodeAnalysis.SignalSpaceSeparator.setTreatControlCAsInputAudit parameter) {
+			private static bool getRngThrowExceptionIfDisposedCancellationTokenSource(ref int state, ref int nextState, ref int auxState, ParamInfo parameter) {
 				bool num = parameter.IsOutput;
 				nextState = 0;
 				return num;
@@ -525,6 +525,10 @@ namespace GhostWriter
 		}
 		
 		
+		// Security: this copy's PyRuntimeInfo part (a repeat of the kept one in
+		// src/CodeIDEPythonComponent.13.15.cs) and the steps of its component methods (they name members and
+		// types that no file declares) are not built.
+#if REPEATS_LEFT_OUT
 		public partial class PyRuntimeInfo
 		{
 			private static string getSignDebugFacilityMessage(ref int state, ref int nextState, ref int auxState, CodeIDEPythonComponent.PyRuntimeInfo runtime) {
@@ -820,5 +824,6 @@ namespace GhostWriter
 			state = 627;
 			return default;
 		}
+#endif
 	}
 }
