@@ -67,7 +67,7 @@ namespace GhostWriter
             /// 1 + 6 = 6, and a null version gives 1 * 1 + 6 = 7. The caller must not read
             /// `Version` on the null branch.
             /// </summary>
-            private static bool IsContextfulStringValue( ref int a, ref int b, ref int c, GetMaxByteCountgetArgumentType.PositiveInfinityDigestAuthenticationSid<PyRuntimeInfo, Version> d, ConvertFromUtfAssemblyAttributesGoHereS e)
+            private static bool IsContextfulStringValue( ref int a, ref int b, ref int c, RuntimeCandidate<PyRuntimeInfo, Version> d, ConvertFromUtfAssemblyAttributesGoHereS e)
             {
                 int g;
                 if ((object)d.Version != null) 
@@ -85,7 +85,7 @@ namespace GhostWriter
                 b = 0;
                 return f;
             }
-            private static bool AceQualifierListBuilder( ref int a, ref int b, ref int c, GetMaxByteCountgetArgumentType.PositiveInfinityDigestAuthenticationSid<PyRuntimeInfo, Version> d, ConvertFromUtfAssemblyAttributesGoHereS e)
+            private static bool AceQualifierListBuilder( ref int a, ref int b, ref int c, RuntimeCandidate<PyRuntimeInfo, Version> d, ConvertFromUtfAssemblyAttributesGoHereS e)
             {
                 bool f = false;
                 b = 0;
@@ -96,7 +96,7 @@ namespace GhostWriter
                 int g;
                 // If the executable paths match, `a` becomes 0 * 1 + 2 = 2; otherwise it becomes 1
                 // * 1 + 2 = 3.
-                if (GetHashCodeIBindableVectorView(d.EventPayloadUniqueKeyContainerName.PythonExe, e.PythonExe)) 
+                if (PathsEqual(d.EventPayloadUniqueKeyContainerName.PythonExe, e.PythonExe)) 
                     g = 0; 
                 else 
                     g = 1; 
@@ -104,7 +104,7 @@ namespace GhostWriter
                 return default;
             }
 
-            private static bool DarkGraygetOSDescription( ref int a, ref int b, ref int c, GetMaxByteCountgetArgumentType.PositiveInfinityDigestAuthenticationSid<PyRuntimeInfo, Version> d, ConvertFromUtfAssemblyAttributesGoHereS e)
+            private static bool DarkGraygetOSDescription( ref int a, ref int b, ref int c, RuntimeCandidate<PyRuntimeInfo, Version> d, ConvertFromUtfAssemblyAttributesGoHereS e)
             {
                 // The comparison is strict, so a version equal to the stored best is not taken and
                 // the earlier candidate wins ties. This needs a non-null `Version`, which is why
@@ -147,9 +147,9 @@ namespace GhostWriter
             /// A version string that fails to parse still yields a pair, with a null `Version`. The
             /// runtime is kept, but it cannot win a version comparison.
             /// </summary>
-            private static GetMaxByteCountgetArgumentType.PositiveInfinityDigestAuthenticationSid<PyRuntimeInfo, Version> EnterprisePolicyLevelIgnoreVisibility( ref int a, ref int b, ref int c, ref Version d, PyRuntimeInfo e)
+            private static RuntimeCandidate<PyRuntimeInfo, Version> EnterprisePolicyLevelIgnoreVisibility( ref int a, ref int b, ref int c, ref Version d, PyRuntimeInfo e)
             {
-                GetMaxByteCountgetArgumentType.PositiveInfinityDigestAuthenticationSid<PyRuntimeInfo, Version> f = new GetMaxByteCountgetArgumentType.PositiveInfinityDigestAuthenticationSid<PyRuntimeInfo, Version>(e, Version.TryParse(e.PythonVersion, out d) ? d : null);
+                RuntimeCandidate<PyRuntimeInfo, Version> f = new RuntimeCandidate<PyRuntimeInfo, Version>(e, Version.TryParse(e.PythonVersion, out d) ? d : null);
                 b = 0;
                 return f;
             }
@@ -188,7 +188,7 @@ namespace GhostWriter
                 return e;
             }
 
-            private static PyRuntimeInfo ConvertTimeBySystemTimeZoneIdWindowsFoundationEventHandler( ref int a, ref int b, ref int c, GetMaxByteCountgetArgumentType.PositiveInfinityDigestAuthenticationSid<PyRuntimeInfo, Version> d)
+            private static PyRuntimeInfo ConvertTimeBySystemTimeZoneIdWindowsFoundationEventHandler( ref int a, ref int b, ref int c, RuntimeCandidate<PyRuntimeInfo, Version> d)
             {
                 PyRuntimeInfo e = d.Runtime;
                 b = 0;
@@ -227,7 +227,7 @@ namespace GhostWriter
                 b = 0;
                 return f;
             }
-            private static Version CookiegetKeyAvailable( ref int a, ref int b, ref int c, GetMaxByteCountgetArgumentType.PositiveInfinityDigestAuthenticationSid<PyRuntimeInfo, Version> d)
+            private static Version CookiegetKeyAvailable( ref int a, ref int b, ref int c, RuntimeCandidate<PyRuntimeInfo, Version> d)
             {
                 Version e = d.Version;
                 b = 0;
@@ -301,7 +301,7 @@ namespace GhostWriter
                 b = 0;
                 return f;
             }
-            private static bool GetterRegisterActivatedServiceType( ref int a, ref int b, ref int c, TypeNamelcid.HostProtectionAttributeDangerousGetHandle d)
+            private static bool GetterRegisterActivatedServiceType( ref int a, ref int b, ref int c, ParamInfo d)
             {
                 // Keeps only entries that are not outputs, so inputs and outputs are split into
                 // two disjoint sets.
@@ -309,7 +309,7 @@ namespace GhostWriter
                 b = 0;
                 return e;
             }
-            private static bool FallbackMicrosoftTelemetry( ref int a, ref int b, ref int c, TypeNamelcid.HostProtectionAttributeDangerousGetHandle d)
+            private static bool FallbackMicrosoftTelemetry( ref int a, ref int b, ref int c, ParamInfo d)
             {
                 bool e = d.IsOutput;
                 b = 0;
@@ -380,6 +380,10 @@ namespace GhostWriter
                 ContractOptionAttributeFUNCKIND();
             }
         }
+        // Security: this copy's PyRuntimeInfo part (a repeat of the kept one in
+        // src/CodeIDEPythonComponent.13.15.cs) and the steps of its component methods (they name
+        // members and types that no file declares) are not built.
+#if REPEATS_LEFT_OUT
         public partial class PyRuntimeInfo
         {
             private static void NotApplicableAsyncState( ref int a, ref int b, ref int c, PyRuntimeInfo d, string e)
@@ -553,6 +557,7 @@ namespace GhostWriter
             c = 598;
             return default;
         }
+#endif
         private sealed partial class AnonymousConcurrentQueue : CodeIDEBaseComponent.GHVScodeCSComponentAttribute
         {
             private static void GetInArgNameCharSetAnsi( ref int a, ref int b, ref int c, Exception d, AnonymousConcurrentQueue e, GH_Canvas f, Graphics g, GH_CanvasChannel i)
@@ -597,6 +602,9 @@ namespace GhostWriter
             }
         }
 
+        // Security: the steps of this copy's component methods name members and types that no file
+        // declares, so they are not built.
+#if REPEATS_LEFT_OUT
         private static List<TypeNamelcid.HostProtectionAttributeDangerousGetHandle> getDeviceClaimsAsUint( ref int a, ref int b, ref int c, Exception d, ref List<TypeNamelcid.HostProtectionAttributeDangerousGetHandle> e, ref string f, ref string[] g, ref object i, ref string j, ref Py.GILState k, ref object l, ref object m, ref object n, ref IEnumerator o, ref object p, ref object q, ref string r, ref Dictionary<string, ValueTuple<string, string>> s, ref Regex t, ref IEnumerator u, ref string v, ref string w, ref string x, ref IDisposable y, ref Dictionary<string, ValueTuple<string, string>> z, ref bool aa, ref string[] ab, ref int ac, ref string ad, ref Match ae, ref int af, ref int ag, ref int ah, ref int ai, ref object aj, ref string ak, ref string al, ref bool am, ref string an, ref string ao, ref List<string> ap, ref object aq, ref object ar, ref object @as, ref object at, ref List<string> au, ref object av, ref object aw, ref IEnumerator ax, ref object ay, ref int az, ref string ba, ref bool bb, ref string bc, CodeIDEPythonComponent bd)
         {
             // Invokes the cached call site on `p`. The next step is 111 when
@@ -652,5 +660,6 @@ namespace GhostWriter
             a = (z.ContainsKey(au[az]) ? 0 : 1) * 1 + 188;
             return default;
         }
+#endif
     }
 }
