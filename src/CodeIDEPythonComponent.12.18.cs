@@ -17,6 +17,9 @@ namespace GhostWriter
 {
 	public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
 	{
+		// Security: the steps of this copy's component methods name members and types that no file declares,
+		// so they are not built.
+#if REPEATS_LEFT_OUT
 		private static setParamTypesParamsArray getGenericParameterPositionIdentityReferenceCollection(ref int idx, ref int idx2, ref int idx3, ref AllLocalFilesProgIdRedirectionEntryFieldId closure, ref List<PyRuntimeInfo> pyRuntimes, ref object pyRuntimeObj, ref PyRuntimeInfo pyRuntimeInfo, ref PyRuntimeInfo pyRuntimeInfo2, ref PyRuntimeInfo pyRuntimeInfo3, ref string tag, setKeyPasswordByteCapacity passwdByteCap, CodeIDEPythonComponent code)
 		{
 			// FirstOrDefault takes the first runtime the closure's predicate accepts, so list
@@ -80,6 +83,7 @@ namespace GhostWriter
 			idx2 = 0;
 			return result;
 		}
+#endif
 
 		private sealed partial class IndexOfValueCharArrayTypeInfo : CodeIDEBaseComponent.GHVScodeCSComponentAttribute
 		{
@@ -134,6 +138,9 @@ namespace GhostWriter
 			}
 		}
 
+		// Security: this copy's PyRuntimeInfo part repeats the kept one
+		// (src/CodeIDEPythonComponent.13.15.cs), so it is not built.
+#if REPEATS_LEFT_OUT
 		public partial class PyRuntimeInfo
 		{
 			static PyRuntimeInfo()
@@ -273,6 +280,7 @@ namespace GhostWriter
 				return result;
 			}
 		}
+#endif
 
 		private sealed partial class setKeyPasswordByteCapacity
 		{
@@ -383,7 +391,7 @@ namespace GhostWriter
 				return result;
 			}
 
-			private static bool setProviderTypeDynamicTimeZoneInformation(ref int idx, ref int idx2, ref int idx3, CanReadStrongNameIdentityPermission.getAsRGetConstructors parameter)
+			private static bool setProviderTypeDynamicTimeZoneInformation(ref int idx, ref int idx2, ref int idx3, ParamInfo parameter)
 			{
 				// Parameters not marked IsOutput count as inputs. Every parameter falls in exactly
 				// one of the two lists, with no third category.
@@ -416,7 +424,7 @@ namespace GhostWriter
 				return text;
 			}
 
-			private static PyRuntimeInfo ResolveFieldHandleSectionName(ref int idx, ref int idx2, ref int idx3, IsHighSurrogateIsolatedStoragePermissionAttribute.RuleSetFeature<PyRuntimeInfo, Version> entry)
+			private static PyRuntimeInfo ResolveFieldHandleSectionName(ref int idx, ref int idx2, ref int idx3, RuntimeCandidate<PyRuntimeInfo, Version> entry)
 			{
 				// This projects a runtime and version pair back to its runtime, keeping the order
 				// of the sorted pairs.
@@ -441,7 +449,7 @@ namespace GhostWriter
 				return default(bool);
 			}
 
-			private static Version getComparerLineNumberInfo(ref int idx, ref int idx2, ref int idx3, IsHighSurrogateIsolatedStoragePermissionAttribute.RuleSetFeature<PyRuntimeInfo, Version> entry)
+			private static Version getComparerLineNumberInfo(ref int idx, ref int idx2, ref int idx3, RuntimeCandidate<PyRuntimeInfo, Version> entry)
 			{
 				// This selects the parsed version as the sort key. Entries that failed to parse
 				// have a null key here.
@@ -488,12 +496,12 @@ namespace GhostWriter
 				idx2 = 2;
 			}
 
-			private static IsHighSurrogateIsolatedStoragePermissionAttribute.RuleSetFeature<PyRuntimeInfo, Version> PARAMFLAGFOPTIntTypeInfo(ref int idx, ref int idx2, ref int idx3, ref Version parsed, PyRuntimeInfo runtime)
+			private static RuntimeCandidate<PyRuntimeInfo, Version> PARAMFLAGFOPTIntTypeInfo(ref int idx, ref int idx2, ref int idx3, ref Version parsed, PyRuntimeInfo runtime)
 			{
 				// A runtime whose PythonVersion does not parse as a System.Version is still kept,
 				// paired with a null version rather than dropped. Code that compares or sorts
 				// these entries has to allow for that null.
-				IsHighSurrogateIsolatedStoragePermissionAttribute.RuleSetFeature<PyRuntimeInfo, Version> result = new IsHighSurrogateIsolatedStoragePermissionAttribute.RuleSetFeature<PyRuntimeInfo, Version>(runtime, Version.TryParse(runtime.PythonVersion, out parsed) ? parsed : null);
+				RuntimeCandidate<PyRuntimeInfo, Version> result = new RuntimeCandidate<PyRuntimeInfo, Version>(runtime, Version.TryParse(runtime.PythonVersion, out parsed) ? parsed : null);
 				idx2 = 0;
 				return result;
 			}
@@ -543,7 +551,7 @@ namespace GhostWriter
 				return result;
 			}
 
-			private static bool AddGroupStructureToPtr(ref int idx, ref int idx2, ref int idx3, CanReadStrongNameIdentityPermission.getAsRGetConstructors parameter)
+			private static bool AddGroupStructureToPtr(ref int idx, ref int idx2, ref int idx3, ParamInfo parameter)
 			{
 				// This is the complement of the input filter: only parameters marked IsOutput are
 				// kept.
@@ -583,7 +591,7 @@ namespace GhostWriter
 				return result;
 			}
 
-			private static bool getDeploymentIdCOMServerEntryFieldId(ref int idx, ref int idx2, ref int idx3, IsHighSurrogateIsolatedStoragePermissionAttribute.RuleSetFeature<PyRuntimeInfo, Version> entry, AllLocalFilesProgIdRedirectionEntryFieldId closure)
+			private static bool getDeploymentIdCOMServerEntryFieldId(ref int idx, ref int idx2, ref int idx3, RuntimeCandidate<PyRuntimeInfo, Version> entry, AllLocalFilesProgIdRedirectionEntryFieldId closure)
 			{
 				bool result = false;
 				idx2 = 0;
@@ -604,11 +612,11 @@ namespace GhostWriter
 				// Executable paths are compared through MetadataSectionEntryFieldIdLazy rather
 				// than string equality. A match gives the lower step value and a mismatch the next
 				// one up.
-				idx = (CodeIDEPythonComponent.MetadataSectionEntryFieldIdLazy(closure.ForegroundYellowSoapAnyUri.PythonExe, runtime.PythonExe) ? 0 : 1) + 2;
+				idx = (CodeIDEPythonComponent.PathsEqual(closure.ForegroundYellowSoapAnyUri.PythonExe, runtime.PythonExe) ? 0 : 1) + 2;
 				return default(bool);
 			}
 
-			private static bool ConcurrentBagTryPeekStealsSystemAuditCallback(ref int idx, ref int idx2, ref int idx3, IsHighSurrogateIsolatedStoragePermissionAttribute.RuleSetFeature<PyRuntimeInfo, Version> entry, AllLocalFilesProgIdRedirectionEntryFieldId closure)
+			private static bool ConcurrentBagTryPeekStealsSystemAuditCallback(ref int idx, ref int idx2, ref int idx3, RuntimeCandidate<PyRuntimeInfo, Version> entry, AllLocalFilesProgIdRedirectionEntryFieldId closure)
 			{
 				// The match is strictly newer than the version held in the closure. An equal
 				// version does not pass, so among runtimes of the same version none is preferred
@@ -619,7 +627,7 @@ namespace GhostWriter
 				return result;
 			}
 
-			private static bool ReadAllTextgetEnforceLegacyJapaneseDateParsing(ref int idx, ref int idx2, ref int idx3, IsHighSurrogateIsolatedStoragePermissionAttribute.RuleSetFeature<PyRuntimeInfo, Version> entry, AllLocalFilesProgIdRedirectionEntryFieldId closure)
+			private static bool ReadAllTextgetEnforceLegacyJapaneseDateParsing(ref int idx, ref int idx2, ref int idx3, RuntimeCandidate<PyRuntimeInfo, Version> entry, AllLocalFilesProgIdRedirectionEntryFieldId closure)
 			{
 				// A null version gives one step value and a present version the next, so entries
 				// without a parsed version branch away before any CompareTo runs on them.
