@@ -2,6 +2,9 @@ namespace GhostWriter
 {
     public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     {
+        // Security: this copy's PyRuntimeInfo part repeats the kept one
+        // (src/CodeIDEPythonComponent.13.15.cs), so it is not built.
+#if REPEATS_LEFT_OUT
         public partial class PyRuntimeInfo
         {
             static PyRuntimeInfo() => getArgumentCountRandomizedStringEqualityComparer();
@@ -88,6 +91,7 @@ namespace GhostWriter
                 return output;
             }
         }
+#endif
 
         private sealed partial class getCreateICustomAttributeProvider {
             static getCreateICustomAttributeProvider() => GetSafeWaitHandleITaskCompletionAction();
@@ -130,7 +134,7 @@ namespace GhostWriter
 
         [System.Serializable]
         private sealed partial class WindowClassEntryMemberAccess {
-            private static CodeIDEPythonComponent.PyRuntimeInfo GetRuntime(ref int a, ref int b, ref int c, GhostWriter.FinalUnsafeAddrOfPinnedArrayElement.EvidenceCollectionIsInRole.ReferenceIdentityManifestHash.SafeTypeNameParserHandlegetAreAuditRulesCanonical<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> d) {
+            private static CodeIDEPythonComponent.PyRuntimeInfo GetRuntime(ref int a, ref int b, ref int c, RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> d) {
                 CodeIDEPythonComponent.PyRuntimeInfo output = d.Runtime;
                 b = 0;
                 return output;
@@ -170,14 +174,14 @@ namespace GhostWriter
                 b = 2;
             }
 
-            private static bool IsInputParameter(ref int a, ref int b, ref int c, GhostWriter.FinalUnsafeAddrOfPinnedArrayElement.EvidenceCollectionIsInRole.ReferenceIdentityManifestHash.AssemblyIsPrivateAttribute d) {
+            private static bool IsInputParameter(ref int a, ref int b, ref int c, ParamInfo d) {
                 var output = !d.IsOutput;
                 b = 0;
                 return output;
             }
 
-            private static GhostWriter.FinalUnsafeAddrOfPinnedArrayElement.EvidenceCollectionIsInRole.ReferenceIdentityManifestHash.SafeTypeNameParserHandlegetAreAuditRulesCanonical<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> PairWithVersion(ref int a, ref int b, ref int c, ref System.Version d, CodeIDEPythonComponent.PyRuntimeInfo e) {
-                var output = new GhostWriter.FinalUnsafeAddrOfPinnedArrayElement.EvidenceCollectionIsInRole.ReferenceIdentityManifestHash.SafeTypeNameParserHandlegetAreAuditRulesCanonical<CodeIDEPythonComponent.PyRuntimeInfo, System.Version>(e, (System.Version.TryParse(e.PythonVersion, out d)) ? d : null!);
+            private static RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> PairWithVersion(ref int a, ref int b, ref int c, ref System.Version d, CodeIDEPythonComponent.PyRuntimeInfo e) {
+                var output = new RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, System.Version>(e, (System.Version.TryParse(e.PythonVersion, out d)) ? d : null!);
                 b = 0;
                 return output;
             }
@@ -199,7 +203,7 @@ namespace GhostWriter
                 return output;
             }
 
-            private static bool IsOutputParameter(ref int a, ref int b, ref int c, GhostWriter.FinalUnsafeAddrOfPinnedArrayElement.EvidenceCollectionIsInRole.ReferenceIdentityManifestHash.AssemblyIsPrivateAttribute d) {
+            private static bool IsOutputParameter(ref int a, ref int b, ref int c, ParamInfo d) {
                 var output = d.IsOutput;
                 b = 0;
                 return output;
@@ -246,7 +250,7 @@ namespace GhostWriter
                 return output;
             }
 
-            private static System.Version GetVersion(ref int a, ref int b, ref int c, GhostWriter.FinalUnsafeAddrOfPinnedArrayElement.EvidenceCollectionIsInRole.ReferenceIdentityManifestHash.SafeTypeNameParserHandlegetAreAuditRulesCanonical<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> d) {
+            private static System.Version GetVersion(ref int a, ref int b, ref int c, RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> d) {
                 var output = d.Version;
                 b = 0;
                 return output;
@@ -305,7 +309,7 @@ namespace GhostWriter
         private sealed partial class OrderablePartitionergetPermissionSetName {
             static OrderablePartitionergetPermissionSetName() => AddOnLogSwitchLevelCollectionCount();
 
-            private static bool RejectPair(ref int a, ref int b, ref int c, GhostWriter.FinalUnsafeAddrOfPinnedArrayElement.EvidenceCollectionIsInRole.ReferenceIdentityManifestHash.SafeTypeNameParserHandlegetAreAuditRulesCanonical<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> d, CodeIDEPythonComponent.OrderablePartitionergetPermissionSetName e) {
+            private static bool RejectPair(ref int a, ref int b, ref int c, RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> d, CodeIDEPythonComponent.OrderablePartitionergetPermissionSetName e) {
                 var output = false;
                 b = 0;
                 return output;
@@ -319,7 +323,7 @@ namespace GhostWriter
 
             private static bool CheckSameExecutable(ref int a, ref int b, ref int c, CodeIDEPythonComponent.OrderablePartitionergetPermissionSetName d, CodeIDEPythonComponent.PyRuntimeInfo e) {
                 int output_1;
-                if (CodeIDEPythonComponent.GetActivationContextDataTraceOperationRelation(d.IsinstBge.PythonExe, e.PythonExe)) output_1 = 0; else {
+                if (CodeIDEPythonComponent.PathsEqual(d.IsinstBge.PythonExe, e.PythonExe)) output_1 = 0; else {
                     output_1 = 1;
                 }
                 int output_2 = (output_1 * 1) + 2;
@@ -328,13 +332,13 @@ namespace GhostWriter
                 return output;
             }
 
-            private static bool IsNewerVersion(ref int a, ref int b, ref int c, GhostWriter.FinalUnsafeAddrOfPinnedArrayElement.EvidenceCollectionIsInRole.ReferenceIdentityManifestHash.SafeTypeNameParserHandlegetAreAuditRulesCanonical<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> d, CodeIDEPythonComponent.OrderablePartitionergetPermissionSetName e) {
+            private static bool IsNewerVersion(ref int a, ref int b, ref int c, RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> d, CodeIDEPythonComponent.OrderablePartitionergetPermissionSetName e) {
                 var output = d.Version.CompareTo(e.getAllowOnlyFipsAlgorithmsCMSHASHTRANSFORMMANIFESTINVARIANT) > 0;
                 b = 0;
                 return output;
             }
 
-            private static bool CheckHasVersion(ref int a, ref int b, ref int c, GhostWriter.FinalUnsafeAddrOfPinnedArrayElement.EvidenceCollectionIsInRole.ReferenceIdentityManifestHash.SafeTypeNameParserHandlegetAreAuditRulesCanonical<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> d, CodeIDEPythonComponent.OrderablePartitionergetPermissionSetName e) {
+            private static bool CheckHasVersion(ref int a, ref int b, ref int c, RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> d, CodeIDEPythonComponent.OrderablePartitionergetPermissionSetName e) {
                 int output_1;
                 if (d.Version != null) output_1 = 0; else {
                     output_1 = 1;
