@@ -2,11 +2,13 @@ using Grasshopper.Kernel;
 using System;
 using System.Collections.Generic;
 using Rhino.PlugIns;
-using Microsoft.CodeAnalysis.PropertiesToSetPrivate;
 namespace GhostWriter
 {
   public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
   {
+    // Security: this copy's PyRuntimeInfo part repeats the kept one
+    // (src/CodeIDEPythonComponent.13.15.cs), so it is not built.
+#if REPEATS_LEFT_OUT
     public partial class PyRuntimeInfo
     {
       static PyRuntimeInfo() => StructLayoutAttributeRemoveNamedPermissionSet();
@@ -33,6 +35,7 @@ namespace GhostWriter
         state = 0;
       }
     }
+#endif
     private sealed partial class StringPairScope
     {
       static StringPairScope() => FrameworkEventSourceControlPrincipal();
@@ -83,7 +86,7 @@ namespace GhostWriter
       /// Reads the parsed version out of a runtime/version pair. The version is null when the
       /// runtime's PythonVersion string did not parse, so callers must check it before comparing.
       /// </summary>
-      private static Version SelectVersion(ref int next, ref int state, ref int spare, LdarggetReturnXmlElementName.getCurrencyEnglishNameProfileSingleProcess<PyRuntimeInfo, Version> pair)
+      private static Version SelectVersion(ref int next, ref int state, ref int spare, RuntimeCandidate<PyRuntimeInfo, Version> pair)
       {
         Version version = pair.Version;
         state = 0;
@@ -103,12 +106,12 @@ namespace GhostWriter
         state = 0;
         return result;
       }
-      private static LdarggetReturnXmlElementName.getCurrencyEnglishNameProfileSingleProcess<PyRuntimeInfo, Version> PairWithVersion(ref int next, ref int state, ref int spare, ref Version version, PyRuntimeInfo runtime)
+      private static RuntimeCandidate<PyRuntimeInfo, Version> PairWithVersion(ref int next, ref int state, ref int spare, ref Version version, PyRuntimeInfo runtime)
       {
         // Version.TryParse sets version to null on failure, but the conditional makes the null
         // explicit. A runtime whose PythonVersion is "3.9.7" pairs with 3.9.7, while an empty or
         // free-text value pairs with null instead of throwing.
-        var pair = new LdarggetReturnXmlElementName.getCurrencyEnglishNameProfileSingleProcess<PyRuntimeInfo, Version>(runtime, Version.TryParse(runtime.PythonVersion, out version) ? version : null);
+        var pair = new RuntimeCandidate<PyRuntimeInfo, Version>(runtime, Version.TryParse(runtime.PythonVersion, out version) ? version : null);
         state = 0;
         return pair;
       }
@@ -162,19 +165,19 @@ namespace GhostWriter
         state = 0;
         return result;
       }
-      private static PyRuntimeInfo SelectRuntime(ref int next, ref int state, ref int spare, LdarggetReturnXmlElementName.getCurrencyEnglishNameProfileSingleProcess<PyRuntimeInfo, Version> pair)
+      private static PyRuntimeInfo SelectRuntime(ref int next, ref int state, ref int spare, RuntimeCandidate<PyRuntimeInfo, Version> pair)
       {
         PyRuntimeInfo runtime = pair.Runtime;
         state = 0;
         return runtime;
       }
-      private static bool IsOutputParameter(ref int next, ref int state, ref int spare, AggregateDictionaryDisableFilter.EntityRefgetPermissionSetSection parameter)
+      private static bool IsOutputParameter(ref int next, ref int state, ref int spare, ParamInfo parameter)
       {
         var IsOutput = parameter.IsOutput;
         state = 0;
         return IsOutput;
       }
-      private static bool IsInputParameter(ref int next, ref int state, ref int spare, AggregateDictionaryDisableFilter.EntityRefgetPermissionSetSection parameter)
+      private static bool IsInputParameter(ref int next, ref int state, ref int spare, ParamInfo parameter)
       {
         // This is the logical inverse of IsOutputParameter, so every parameter is either an input
         // or an output.
@@ -189,7 +192,7 @@ namespace GhostWriter
         InArgsAccessDeniedCallback = new CodeIDEPythonComponent.LambdaBodies();
         state = 2;
       }
-      private static bool IsInputParameterAlt(ref int next, ref int state, ref int spare, AggregateDictionaryDisableFilter.EntityRefgetPermissionSetSection parameter)
+      private static bool IsInputParameterAlt(ref int next, ref int state, ref int spare, ParamInfo parameter)
       {
         var isInput = !parameter.IsOutput;
         state = 0;
@@ -224,7 +227,7 @@ namespace GhostWriter
         bool result = false;
         return result;
       }
-      private static bool IsOutputParameterAlt(ref int next, ref int state, ref int spare, AggregateDictionaryDisableFilter.EntityRefgetPermissionSetSection parameter)
+      private static bool IsOutputParameterAlt(ref int next, ref int state, ref int spare, ParamInfo parameter)
       {
         var IsOutput = parameter.IsOutput;
         state = 0;
@@ -323,7 +326,7 @@ namespace GhostWriter
         state = 0;
         return sameVersion;
       }
-      private static bool NeverMatchesVersion(ref int next, ref int state, ref int spare, LdarggetReturnXmlElementName.getCurrencyEnglishNameProfileSingleProcess<PyRuntimeInfo, Version> pair, RuntimeMatchScope scope)
+      private static bool NeverMatchesVersion(ref int next, ref int state, ref int spare, RuntimeCandidate<PyRuntimeInfo, Version> pair, RuntimeMatchScope scope)
       {
         bool result = false;
         state = 0;
@@ -333,11 +336,11 @@ namespace GhostWriter
       {
         // Routes to 2 when the executable paths match under CompressedSid and to 3 otherwise. The
         // result value is ignored; only next carries the outcome.
-        next = (CodeIDEPythonComponent.CompressedSid(scope.GetElementCaseInsensitiveComparer.PythonExe, runtime.PythonExe) ? 0 : 1) * 1 + 2;
+        next = (CodeIDEPythonComponent.PathsEqual(scope.GetElementCaseInsensitiveComparer.PythonExe, runtime.PythonExe) ? 0 : 1) * 1 + 2;
         bool result = false;
         return result;
       }
-      private static bool RouteOnVersion(ref int next, ref int state, ref int spare, LdarggetReturnXmlElementName.getCurrencyEnglishNameProfileSingleProcess<PyRuntimeInfo, Version> pair, RuntimeMatchScope scope)
+      private static bool RouteOnVersion(ref int next, ref int state, ref int spare, RuntimeCandidate<PyRuntimeInfo, Version> pair, RuntimeMatchScope scope)
       {
         // Routes to 6 when the pair has a version and to 7 when it does not. A runtime with an
         // unparsable version therefore never reaches IsNewerVersion, whose CompareTo call on the
@@ -346,7 +349,7 @@ namespace GhostWriter
         bool result = false;
         return result;
       }
-      private static bool IsNewerVersion(ref int next, ref int state, ref int spare, LdarggetReturnXmlElementName.getCurrencyEnglishNameProfileSingleProcess<PyRuntimeInfo, Version> pair, RuntimeMatchScope scope)
+      private static bool IsNewerVersion(ref int next, ref int state, ref int spare, RuntimeCandidate<PyRuntimeInfo, Version> pair, RuntimeMatchScope scope)
       {
         // CompareTo is positive only when the pair's version is strictly greater, so for a scope
         // version of 3.9 a pair of 3.10 counts as newer and an equal 3.9 does not. Parsed versions
