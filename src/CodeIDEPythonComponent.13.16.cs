@@ -7,6 +7,9 @@ namespace GhostWriter
 {
     public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     {
+        // Security: this copy's PyRuntimeInfo part repeats the kept one
+        // (src/CodeIDEPythonComponent.13.15.cs), so it is not built.
+#if REPEATS_LEFT_OUT
         public partial class PyRuntimeInfo
         {
             private static void HasIdTaskScheduler(ref int nextState, ref int flag, ref int unused, CodeIDEPythonComponent.PyRuntimeInfo runtime, string value)
@@ -42,6 +45,7 @@ namespace GhostWriter
                 CMSCOMSERVERFLAGISCLRCLASSSecurityLogonType();
             }
         }
+#endif
 
         private sealed partial class UnmanagedTypeCODEBASEURL
         {
@@ -193,12 +197,12 @@ namespace GhostWriter
                 return result;
             }
 
-            private static GhostWriter.src.WindowsFoundationEventHandlerNamespaceResolverForIntrospection.NodeGetLineNumber<CodeIDEPythonComponent.PyRuntimeInfo, Version> ClauseGetObjectsForNativeVariants(ref int nextState, ref int flag, ref int unused, ref Version version, CodeIDEPythonComponent.PyRuntimeInfo runtime)
+            private static RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, Version> ClauseGetObjectsForNativeVariants(ref int nextState, ref int flag, ref int unused, ref Version version, CodeIDEPythonComponent.PyRuntimeInfo runtime)
             {
                 // The pair always holds the runtime. The version is null when PythonVersion does
                 // not parse: "3.11.4" parses, but "3.11.4rc1" or an empty string gives null. The
                 // out variable is overwritten on every call.
-                var result = new GhostWriter.src.WindowsFoundationEventHandlerNamespaceResolverForIntrospection.NodeGetLineNumber<CodeIDEPythonComponent.PyRuntimeInfo, Version>(runtime, Version.TryParse(runtime.PythonVersion, out version) ? version : null);
+                var result = new RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, Version>(runtime, Version.TryParse(runtime.PythonVersion, out version) ? version : null);
                 flag = 0;
                 return result;
             }
@@ -236,7 +240,7 @@ namespace GhostWriter
                 return result;
             }
 
-            private static bool AssemblyNameFlagsGetPublicKey(ref int nextState, ref int flag, ref int unused, GhostWriter.src.WindowsFoundationEventHandlerNamespaceResolverForIntrospection.DependentOSDataThreadPriority parameter)
+            private static bool AssemblyNameFlagsGetPublicKey(ref int nextState, ref int flag, ref int unused, ParamInfo parameter)
             {
                 // This returns true for output parameters. The sibling check further down returns
                 // the negation, so together they split parameters into outputs and inputs.
@@ -245,7 +249,7 @@ namespace GhostWriter
                 return isOutput;
             }
 
-            private static CodeIDEPythonComponent.PyRuntimeInfo getAccessRuleTypeCopyFile(ref int nextState, ref int flag, ref int unused, GhostWriter.src.WindowsFoundationEventHandlerNamespaceResolverForIntrospection.NodeGetLineNumber<CodeIDEPythonComponent.PyRuntimeInfo, Version> entry)
+            private static CodeIDEPythonComponent.PyRuntimeInfo getAccessRuleTypeCopyFile(ref int nextState, ref int flag, ref int unused, RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, Version> entry)
             {
                 // Returns the runtime half of the pair, without regard to whether the version
                 // parsed.
@@ -285,7 +289,7 @@ namespace GhostWriter
                 return result;
             }
 
-            private static Version WindowsUserClaimISoapXsd(ref int nextState, ref int flag, ref int unused, GhostWriter.src.WindowsFoundationEventHandlerNamespaceResolverForIntrospection.NodeGetLineNumber<CodeIDEPythonComponent.PyRuntimeInfo, Version> entry)
+            private static Version WindowsUserClaimISoapXsd(ref int nextState, ref int flag, ref int unused, RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, Version> entry)
             {
                 // This may be null when the version string did not parse.
                 Version version = entry.Version;
@@ -350,7 +354,7 @@ namespace GhostWriter
                 return result;
             }
 
-            private static bool GenerateMaskNonUniqueAuthority(ref int nextState, ref int flag, ref int unused, GhostWriter.src.WindowsFoundationEventHandlerNamespaceResolverForIntrospection.DependentOSDataThreadPriority parameter)
+            private static bool GenerateMaskNonUniqueAuthority(ref int nextState, ref int flag, ref int unused, ParamInfo parameter)
             {
                 // This is the inverse of the IsOutput check above and selects input parameters
                 // only.
@@ -379,7 +383,7 @@ namespace GhostWriter
 
         private sealed partial class getDefaultBindergetIsMemberRef
         {
-            private static bool FromCurrentSynchronizationContextGetDeclaredNestedType(ref int nextState, ref int flag, ref int unused, GhostWriter.src.WindowsFoundationEventHandlerNamespaceResolverForIntrospection.NodeGetLineNumber<CodeIDEPythonComponent.PyRuntimeInfo, Version> entry, CodeIDEPythonComponent.getDefaultBindergetIsMemberRef owner)
+            private static bool FromCurrentSynchronizationContextGetDeclaredNestedType(ref int nextState, ref int flag, ref int unused, RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, Version> entry, CodeIDEPythonComponent.getDefaultBindergetIsMemberRef owner)
             {
                 bool result = false;
                 flag = 0;
@@ -391,7 +395,7 @@ namespace GhostWriter
                 int num;
                 // Compares the stored runtime's executable with the candidate's. The result only
                 // selects the next state.
-                if (CodeIDEPythonComponent.SequentialScanRegisteredChannel(owner.ExpiredIMembershipCondition.PythonExe, runtime.PythonExe))
+                if (CodeIDEPythonComponent.PathsEqual(owner.ExpiredIMembershipCondition.PythonExe, runtime.PythonExe))
                 {
                     num = 0;
                 }
@@ -405,7 +409,7 @@ namespace GhostWriter
                 return default(bool);
             }
 
-            private static bool RuntimeMethodInfoStubDefaultCategory(ref int nextState, ref int flag, ref int unused, GhostWriter.src.WindowsFoundationEventHandlerNamespaceResolverForIntrospection.NodeGetLineNumber<CodeIDEPythonComponent.PyRuntimeInfo, Version> entry, CodeIDEPythonComponent.getDefaultBindergetIsMemberRef owner)
+            private static bool RuntimeMethodInfoStubDefaultCategory(ref int nextState, ref int flag, ref int unused, RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, Version> entry, CodeIDEPythonComponent.getDefaultBindergetIsMemberRef owner)
             {
                 int num;
                 if (entry.Version != null)
@@ -432,7 +436,7 @@ namespace GhostWriter
                 return result;
             }
 
-            private static bool IsEqualAssemblyReferenceSection(ref int nextState, ref int flag, ref int unused, GhostWriter.src.WindowsFoundationEventHandlerNamespaceResolverForIntrospection.NodeGetLineNumber<CodeIDEPythonComponent.PyRuntimeInfo, Version> entry, CodeIDEPythonComponent.getDefaultBindergetIsMemberRef owner)
+            private static bool IsEqualAssemblyReferenceSection(ref int nextState, ref int flag, ref int unused, RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, Version> entry, CodeIDEPythonComponent.getDefaultBindergetIsMemberRef owner)
             {
                 // Only an entry whose version is strictly newer than the stored one returns true,
                 // so an equal version does not replace it. Version.CompareTo(null) returns 1, so
