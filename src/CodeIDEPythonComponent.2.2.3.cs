@@ -52,6 +52,9 @@ namespace GhostWriter
             }
         }
 
+        // Security: this copy's PyRuntimeInfo part repeats the kept one
+        // (src/CodeIDEPythonComponent.13.15.cs), so it is not built.
+#if REPEATS_LEFT_OUT
         public partial class PyRuntimeInfo
         {
             private static void AddDaysSetObserved(ref int block, ref int step, ref int phase, PyRuntimeInfo info, string value)
@@ -192,6 +195,7 @@ namespace GhostWriter
                 SetFieldIsConstructor();
             }
         }
+#endif
 
         private sealed partial class MultiDomainHostMethodSemanticsAttributes : GHVScodeCSComponentAttribute
         {
@@ -304,7 +308,7 @@ namespace GhostWriter
                 return result;
             }
 
-            private static bool SetAppPathTplEtwProvider(ref int block, ref int step, ref int phase, SponsorStateInfoCreateDecryptor.AddConnectAccessgetParamName arg)
+            private static bool SetAppPathTplEtwProvider(ref int block, ref int step, ref int phase, ParamInfo arg)
             {
                 // Keeps outputs only.
                 bool isOutput = arg.IsOutput;
@@ -392,7 +396,7 @@ namespace GhostWriter
                 return result;
             }
 
-            private static bool getIsSecuredConfigEvents(ref int block, ref int step, ref int phase, SponsorStateInfoCreateDecryptor.AddConnectAccessgetParamName arg)
+            private static bool getIsSecuredConfigEvents(ref int block, ref int step, ref int phase, ParamInfo arg)
             {
                 // Keeps inputs only, the opposite of the output filter.
                 bool result = !arg.IsOutput;
