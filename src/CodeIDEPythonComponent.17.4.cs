@@ -16,6 +16,10 @@ namespace GhostWriter
 {
     public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     {
+        // Security: the steps of this copy's component methods (they name members and types that no
+        // file declares), its PythonComponentAttributes and its PyRuntimeInfo part (repeats of the kept
+        // ones in src/CodeIDEPythonComponent.15.15.cs and .13.15.cs) are not built.
+#if REPEATS_LEFT_OUT
         /// <summary>
         /// Releases the enumerator's disposable and moves the step counter on to 3. The caller must
         /// not touch it after this.
@@ -234,6 +238,7 @@ namespace GhostWriter
             }
             static PyRuntimeInfo() => CreateActContextParametersBestFitUseAssem();
         }
+#endif
         private sealed partial class TextPair
         {
             private static string GetFirstValue(ref int state, ref int step, ref int phase, TextPair textPair)
@@ -276,6 +281,9 @@ namespace GhostWriter
             }
             static RuntimeMessageHolder() => SetupInformationDaylightTransitionStart();
         }
+        // Security: this copy's LambdaCache repeats the kept one (src/CodeIDEPythonComponent.15.2.cs),
+        // so it is not built.
+#if REPEATS_LEFT_OUT
         [Serializable]
         private sealed partial class LambdaCache
         {
@@ -370,12 +378,12 @@ namespace GhostWriter
                 step = 0;
                 return result;
             }
-            private static Mergetbuilder.getBodyNameSafeArraySubType<PyRuntimeInfo, Version> PairWithVersion(ref int state, ref int step, ref int phase, ref Version version, PyRuntimeInfo pyRuntimeInfo)
+            private static RuntimeCandidate<PyRuntimeInfo, Version> PairWithVersion(ref int state, ref int step, ref int phase, ref Version version, PyRuntimeInfo pyRuntimeInfo)
             {
                 // A version string that Version.TryParse cannot read is paired with null instead
                 // of being dropped. For example, "3.11.4" parses, while "3.12.0rc1" gives null.
                 // Anything that uses the pair must allow for that null.
-                Mergetbuilder.getBodyNameSafeArraySubType<PyRuntimeInfo, Version> result = new Mergetbuilder.getBodyNameSafeArraySubType<PyRuntimeInfo, Version>(pyRuntimeInfo, Version.TryParse(pyRuntimeInfo.PythonVersion, out version) ? version : null);
+                RuntimeCandidate<PyRuntimeInfo, Version> result = new RuntimeCandidate<PyRuntimeInfo, Version>(pyRuntimeInfo, Version.TryParse(pyRuntimeInfo.PythonVersion, out version) ? version : null);
                 step = 0;
                 return result;
             }
@@ -477,7 +485,7 @@ namespace GhostWriter
                 step = 0;
                 return result;
             }
-            private static Version SelectVersion(ref int state, ref int step, ref int phase, Mergetbuilder.getBodyNameSafeArraySubType<PyRuntimeInfo, Version> tuple)
+            private static Version SelectVersion(ref int state, ref int step, ref int phase, RuntimeCandidate<PyRuntimeInfo, Version> tuple)
             {
                 Version version = tuple.Version;
                 step = 0;
@@ -504,7 +512,7 @@ namespace GhostWriter
                 state = next;
                 return default;
             }
-            private static PyRuntimeInfo SelectRuntime(ref int state, ref int step, ref int phase, Mergetbuilder.getBodyNameSafeArraySubType<PyRuntimeInfo, Version> tuple)
+            private static PyRuntimeInfo SelectRuntime(ref int state, ref int step, ref int phase, RuntimeCandidate<PyRuntimeInfo, Version> tuple)
             {
                 PyRuntimeInfo runtime = tuple.Runtime;
                 step = 0;
@@ -537,6 +545,7 @@ namespace GhostWriter
                 return default;
             }
         }
+#endif
         private sealed partial class DeferredInvocation
         {
             private static void InvokeStep(ref int state, ref int step, ref int phase, DeferredInvocation deferredInvocation)
@@ -554,7 +563,7 @@ namespace GhostWriter
             private static bool CheckSameExeStep(ref int state, ref int step, ref int phase, RuntimeMatcher matcher, PyRuntimeInfo runtime)
             {
                 int num7;
-                if (CodeIDEPythonComponent.GacSendOrPostCallback(matcher.PermissionSetTripleoutIndex.PythonExe, runtime.PythonExe))
+                if (CodeIDEPythonComponent.PathsEqual(matcher.PermissionSetTripleoutIndex.PythonExe, runtime.PythonExe))
                 {
                     num7 = 0;
                 }
@@ -567,13 +576,13 @@ namespace GhostWriter
                 state = num8;
                 return default;
             }
-            private static bool RejectPair(ref int state, ref int step, ref int phase, Mergetbuilder.getBodyNameSafeArraySubType<PyRuntimeInfo, Version> tuple, RuntimeMatcher matcher)
+            private static bool RejectPair(ref int state, ref int step, ref int phase, RuntimeCandidate<PyRuntimeInfo, Version> tuple, RuntimeMatcher matcher)
             {
                 bool result = false;
                 step = 0;
                 return result;
             }
-            private static bool IsNewerVersion(ref int state, ref int step, ref int phase, Mergetbuilder.getBodyNameSafeArraySubType<PyRuntimeInfo, Version> tuple, RuntimeMatcher matcher)
+            private static bool IsNewerVersion(ref int state, ref int step, ref int phase, RuntimeCandidate<PyRuntimeInfo, Version> tuple, RuntimeMatcher matcher)
             {
                 // Version.CompareTo(null) returns a positive value, so any parsed version counts
                 // as newer than a missing reference. The tuple's own Version must be non-null
@@ -586,7 +595,7 @@ namespace GhostWriter
             /// Pairs whose version failed to parse go to state 7. Parsed versions go to 6, which
             /// leads on to the comparison.
             /// </summary>
-            private static bool CheckVersionPresentStep(ref int state, ref int step, ref int phase, Mergetbuilder.getBodyNameSafeArraySubType<PyRuntimeInfo, Version> tuple, RuntimeMatcher matcher)
+            private static bool CheckVersionPresentStep(ref int state, ref int step, ref int phase, RuntimeCandidate<PyRuntimeInfo, Version> tuple, RuntimeMatcher matcher)
             {
                 int num7;
                 if (tuple.Version != null)
