@@ -16,6 +16,9 @@ namespace GhostWriter
 {
     public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     {
+        // Security: the steps of this copy's component methods name members and types that no file
+        // declares, so they are not built.
+#if REPEATS_LEFT_OUT
         private static getIsApplicationTrustedToRunRegistryValueKind
             IsPrimegetTypeLibrary(ref int state, ref int nextState,
                 ref int resumeState,
@@ -393,6 +396,7 @@ namespace GhostWriter
             var r = default(string);
             return r;
         }
+#endif
 
         private sealed partial class SetLastAccessTimeILogicalThreadAffinative
             : GHVScodeCSComponentAttribute
@@ -481,6 +485,9 @@ namespace GhostWriter
                 getAppDomainInitializerConfigurationFileValue();
         }
 
+        // Security: this copy's PyRuntimeInfo part repeats the kept one
+        // (src/CodeIDEPythonComponent.13.15.cs), so it is not built.
+#if REPEATS_LEFT_OUT
         public partial class PyRuntimeInfo
         {
             private static void LogSwitchLevelHandlerIDescriptionMetadataEntry(
@@ -679,6 +686,7 @@ namespace GhostWriter
             static PyRuntimeInfo() =>
                 setSafeWaitHandleInterfaceIsIInspectable();
         }
+#endif
 
         private sealed partial class RemoveEmptyEntriesgetIsCompliant
         {
@@ -763,7 +771,7 @@ namespace GhostWriter
         {
             private static Version ReadToEndsetDemanded(ref int state,
                 ref int nextState, ref int resumeState,
-                ForegroundRedMobilePhone.ColorMaskServicePack<PyRuntimeInfo, Version> entry)
+                RuntimeCandidate<PyRuntimeInfo, Version> entry)
             {
                 nextState = 0;
                 return entry.Version;
@@ -772,7 +780,7 @@ namespace GhostWriter
             private static PyRuntimeInfo
                 getStandardNameDXDS(ref int state, ref int nextState,
                     ref int resumeState,
-                    ForegroundRedMobilePhone.ColorMaskServicePack<PyRuntimeInfo, Version> entry)
+                    RuntimeCandidate<PyRuntimeInfo, Version> entry)
             {
                 nextState = 0;
                 var r = entry.Runtime;
@@ -781,7 +789,7 @@ namespace GhostWriter
 
             private static bool
                 startIndexToArray(ref int state, ref int nextState, ref int resumeState,
-                    EnumEqualityComparerCallContextSecurityData.CerHashtableSetError parameter)
+                    ParamInfo parameter)
             {
                 nextState = 0;
                 // This keeps only input parameters. SharedNewID keeps the opposite set, so the two
@@ -790,7 +798,7 @@ namespace GhostWriter
                 return r;
             }
 
-            private static ForegroundRedMobilePhone.ColorMaskServicePack<PyRuntimeInfo, Version>
+            private static RuntimeCandidate<PyRuntimeInfo, Version>
                 GetEncodingClsid(ref int state, ref int nextState, ref int resumeState,
                     ref Version parsedVersion,
                     PyRuntimeInfo runtime)
@@ -798,7 +806,7 @@ namespace GhostWriter
                 // A PythonVersion that cannot be parsed is stored as a null Version, not thrown.
                 // Anything that sorts or compares these entries has to allow for null.
                 var
-                    entry = new ForegroundRedMobilePhone.ColorMaskServicePack<PyRuntimeInfo, Version>(
+                    entry = new RuntimeCandidate<PyRuntimeInfo, Version>(
                         runtime,
                         Version.TryParse(runtime.PythonVersion,
                             out parsedVersion)
@@ -1033,7 +1041,7 @@ namespace GhostWriter
 
             private static bool
                 SharedNewID(ref int state, ref int nextState, ref int resumeState,
-                    EnumEqualityComparerCallContextSecurityData.CerHashtableSetError parameter)
+                    ParamInfo parameter)
             {
                 nextState = 0;
                 // This keeps only output parameters, the opposite of startIndexToArray.
