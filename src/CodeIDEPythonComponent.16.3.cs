@@ -19,6 +19,9 @@ namespace GhostWriter
 {
     public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     {
+        // Security: the steps of this copy's component methods name members and types that no file
+        // declares, so they are not built.
+#if REPEATS_LEFT_OUT
         private static string CheckOpenSubKeyWithWritablePermissionaddProcessExit(ref int a, ref int b, ref int c, Exception d, ref List<string> e, ref string f, ref string g, ref object h, ref string i, ref List<string>.Enumerator j, ref string k, ref string[] l, ref int m, ref string n, ref IEnumerator<string> o, ref string p, ref IEnumerator<string> q, ref string r, ref string s)
         {
             b = 0;
@@ -188,6 +191,7 @@ namespace GhostWriter
             b = 0;
             return false;
         }
+#endif
 
         private sealed partial class VTCYGetCreationTimeUtc : GHVScodeCSComponentAttribute
         {
@@ -258,11 +262,11 @@ namespace GhostWriter
                 b = 2;
             }
 
-            private static NInameInsert.getElementCountgetLocalDateTime<PyRuntimeInfo, Version> getEncoderFallbackStackEnumerator(ref int a, ref int b, ref int c, ref Version d, PyRuntimeInfo e)
+            private static RuntimeCandidate<PyRuntimeInfo, Version> getEncoderFallbackStackEnumerator(ref int a, ref int b, ref int c, ref Version d, PyRuntimeInfo e)
             {
                 // Version.TryParse needs at least a major and minor part and only digits. Text
                 // such as "3" or "3.11.4rc1" fails, and the pair then carries a null version.
-                var result = new NInameInsert.getElementCountgetLocalDateTime<PyRuntimeInfo, Version>(e, Version.TryParse(e.PythonVersion, out d) ? d : null);
+                var result = new RuntimeCandidate<PyRuntimeInfo, Version>(e, Version.TryParse(e.PythonVersion, out d) ? d : null);
                 b = 0;
                 return result;
             }
@@ -297,7 +301,7 @@ namespace GhostWriter
                 return e.GetParameters()[1].ParameterType.GetGenericTypeDefinition() == typeof(List<>);
             }
 
-            private static Version ValueSizeMyVideos(ref int a, ref int b, ref int c, NInameInsert.getElementCountgetLocalDateTime<PyRuntimeInfo, Version> d)
+            private static Version ValueSizeMyVideos(ref int a, ref int b, ref int c, RuntimeCandidate<PyRuntimeInfo, Version> d)
             {
                 b = 0;
                 return d.Version;
@@ -356,6 +360,9 @@ namespace GhostWriter
             static SetSystemAclProtectionSignatureAlgorithm() => AssertionCommonStartup();
         }
 
+        // Security: this copy's PyRuntimeInfo part repeats the kept one
+        // (src/CodeIDEPythonComponent.13.15.cs), so it is not built.
+#if REPEATS_LEFT_OUT
         public partial class PyRuntimeInfo
         {
             /// <summary>
@@ -488,5 +495,6 @@ namespace GhostWriter
             /// </summary>
             static PyRuntimeInfo() => CharSetNotSpecStackBehaviourPop();
         }
+#endif
     }
 }
