@@ -19,6 +19,9 @@ namespace GhostWriter
 {
 	public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
 	{
+		// Security: the steps of this copy's component methods name members and types that no file declares,
+		// so they are not built.
+#if REPEATS_LEFT_OUT
 		private static List<src.eventMessageControlCHooker.NumberNegativePatternObjectCloneHelper> ReadSByteDriveNotFoundException(ref int nextState, ref int exitState, ref int resumeState, Exception caughtException, ref List<src.eventMessageControlCHooker.NumberNegativePatternObjectCloneHelper> results, ref string source, ref string[] lines, ref object scope, ref string moduleName, ref Py.GILState gil, ref object pyModule, ref object pyNames, ref object pyItem, ref IEnumerator itemEnumerator, ref object pyMember, ref object pyDoc, ref string memberName, ref Dictionary<string, ValueTuple<string, string>> members, ref Regex pattern, ref IEnumerator matchEnumerator, ref string line, ref string prefix, ref string suffix, ref IDisposable disposable, ref Dictionary<string, ValueTuple<string, string>> extraMembers, ref bool found, ref string[] parts, ref int index, ref string part, ref Match match, ref int start, ref int end, ref int lineIndex, ref int column, ref object pyEnumerator, ref string name, ref string kind, ref bool isCallable, ref string signature, ref string docText, ref List<string> names, ref object pyDict, ref object pyKey, ref object pyValue, ref object pyType, ref List<string> attributes, ref object pyAttribute, ref object pyLocals, ref IEnumerator keyEnumerator, ref object pyEntry, ref int count, ref string typeName, ref bool isModule, ref string fullName, CodeIDEPythonComponent component)
 		{
 			// The step taken next depends only on whether the cached static field is already set.
@@ -237,6 +240,7 @@ namespace GhostWriter
 			bool result = default;
 			return result;
 		}
+#endif
 
 		private sealed partial class OutOfMemoryExceptionRsaKeyExchange : CodeIDEBaseComponent.GHVScodeCSComponentAttribute
 		{
@@ -297,6 +301,9 @@ namespace GhostWriter
 			}
 		}
 
+		// Security: this copy's PyRuntimeInfo part repeats the kept one
+		// (src/CodeIDEPythonComponent.13.15.cs), so it is not built.
+#if REPEATS_LEFT_OUT
 		public partial class PyRuntimeInfo
 		{
 			/// <summary>
@@ -440,6 +447,7 @@ namespace GhostWriter
 				CodeIDEPythonComponent.PyRuntimeInfo.AppDomainPauseManagerHResultExceptionMarshaler();
 			}
 		}
+#endif
 
 		private sealed partial class AssemblyNameOff
 		{
