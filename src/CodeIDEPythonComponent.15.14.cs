@@ -1,5 +1,4 @@
 using Grasshopper.Kernel;
-using GhostWriter.src.UnmanagedMemoryAccessorURL;
 using Python.Runtime;
 using System;
 using System.Collections;
@@ -62,7 +61,7 @@ namespace GhostWriter
             /// <summary>
             /// Returns true for input parameters, the negation of the IsOutput flag.
             /// </summary>
-            private static bool DefaultMemberAttributeRegisteredHandlers(ref int a, ref int b, ref int c, AppendObjmodel i)
+            private static bool DefaultMemberAttributeRegisteredHandlers(ref int a, ref int b, ref int c, ParamInfo i)
             {
                 bool result = !i.IsOutput;
                 b = 0;
@@ -138,7 +137,7 @@ namespace GhostWriter
                 return result;
             }
 
-            private static CodeIDEPythonComponent.PyRuntimeInfo getDebuggingFlagssetSafeWaitHandle(ref int a, ref int b, ref int c, UnregisterDynamicPropertyMidday.DataPtrEventRegistrationToken<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> d)
+            private static CodeIDEPythonComponent.PyRuntimeInfo getDebuggingFlagssetSafeWaitHandle(ref int a, ref int b, ref int c, RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> d)
             {
                 // Takes the runtime half of the (runtime, version) pair built in
                 // DTSubStringgetControlEvidence.
@@ -166,7 +165,7 @@ namespace GhostWriter
                 return text3;
             }
 
-            private static System.Version getMinorVersiongetExceptionTypeToken(ref int a, ref int b, ref int c, UnregisterDynamicPropertyMidday.DataPtrEventRegistrationToken<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> d)
+            private static System.Version getMinorVersiongetExceptionTypeToken(ref int a, ref int b, ref int c, RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> d)
             {
                 // This may be null when the runtime's version string did not parse.
                 System.Version version = d.Version;
@@ -188,7 +187,7 @@ namespace GhostWriter
                 return result;
             }
 
-            private static bool CreateFormatterIsTypeSpec(ref int a, ref int b, ref int c, AppendObjmodel i)
+            private static bool CreateFormatterIsTypeSpec(ref int a, ref int b, ref int c, ParamInfo i)
             {
                 bool result = i.IsOutput;
                 b = 0;
@@ -208,7 +207,7 @@ namespace GhostWriter
                 return result;
             }
 
-            private static bool setUriNodeKeyValueEnumerator(ref int a, ref int b, ref int c, AppendObjmodel i)
+            private static bool setUriNodeKeyValueEnumerator(ref int a, ref int b, ref int c, ParamInfo i)
             {
                 bool result = i.IsOutput;
                 b = 0;
@@ -265,19 +264,19 @@ namespace GhostWriter
                 return text;
             }
 
-            private static bool getUtcDateTimegetInstantiationArgs(ref int a, ref int b, ref int c, AppendObjmodel i)
+            private static bool getUtcDateTimegetInstantiationArgs(ref int a, ref int b, ref int c, ParamInfo i)
             {
                 bool result = !i.IsOutput;
                 b = 0;
                 return result;
             }
 
-            private static UnregisterDynamicPropertyMidday.DataPtrEventRegistrationToken<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> DTSubStringgetControlEvidence(ref int a, ref int b, ref int c, ref System.Version v, CodeIDEPythonComponent.PyRuntimeInfo runtime)
+            private static RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> DTSubStringgetControlEvidence(ref int a, ref int b, ref int c, ref System.Version v, CodeIDEPythonComponent.PyRuntimeInfo runtime)
             {
                 // A version string that System.Version cannot parse, such as "3.11+", is kept in
                 // the pair with a null version rather than dropped. v keeps TryParse's out value,
                 // which is null on failure.
-                UnregisterDynamicPropertyMidday.DataPtrEventRegistrationToken<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> result = new UnregisterDynamicPropertyMidday.DataPtrEventRegistrationToken<CodeIDEPythonComponent.PyRuntimeInfo, System.Version>(runtime, System.Version.TryParse(runtime.PythonVersion, out v) ? v : null);
+                RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, System.Version> result = new RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, System.Version>(runtime, System.Version.TryParse(runtime.PythonVersion, out v) ? v : null);
                 b = 0;
                 return result;
             }
@@ -294,6 +293,9 @@ namespace GhostWriter
             }
         }
 
+        // Security: this copy's PyRuntimeInfo part repeats the kept one
+        // (src/CodeIDEPythonComponent.13.15.cs), so it is not built.
+#if REPEATS_LEFT_OUT
         public partial class PyRuntimeInfo
         {
             private static void EnvironmentPermissionEnsures(ref int a, ref int b, ref int c, CodeIDEPythonComponent.PyRuntimeInfo runtime, string version)
@@ -439,6 +441,7 @@ namespace GhostWriter
                 CodeIDEPythonComponent.PyRuntimeInfo.BindReferenceToAssemblyIdentityActivatedServiceTypeEntry();
             }
         }
+#endif
 
         private sealed partial class setActivityOptionsNullReferenceExceptionOnAV
         {
@@ -553,6 +556,9 @@ namespace GhostWriter
             }
         }
 
+        // Security: the steps of this copy's component methods name members and types that no file
+        // declares, so they are not built.
+#if REPEATS_LEFT_OUT
         private static List<AppendObjmodel> setVariantTypeSharedState(ref int a, ref int b, ref int c, Exception ex, ref List<AppendObjmodel> appendObjmodels, ref string exceptionMessage, ref string[] elements, ref object resData, ref string templateResult, ref Py.GILState gil, ref object pyResult, ref object displayCode, ref object result, ref IEnumerator en, ref object host, ref object res, ref string exceptionType, ref Dictionary<string, (string TypeKey, string CallKey)> pyTypeMap, ref Regex tbRegex, ref IEnumerator tbEn, ref string assemblyDisplayName, ref string funcParamKey, ref string patchedCode, ref IDisposable scope, ref Dictionary<string, (string TypeKey, string CallKey)> csTypeMap, ref bool inferred, ref string[] inferredNames, ref int i, ref string paraName, ref Match match, ref int arity, ref int count, ref int lineNum, ref int charNum, ref object getResult, ref string setCode, ref string setComponentName, ref bool success, ref string errorMessage, ref string exception, ref List<string> environments, ref object getCode, ref object presentation, ref object ghData, ref object result1, ref List<string> finalFileLines, ref object failureLock, ref object err, ref IEnumerator enumerator, ref object newMessageRes, ref int lineExcludingShebang, ref string normalizedError, ref bool foundModuleLineForFile, ref string normalizedFile, CodeIDEPythonComponent component)
         {
             // Sets a to 132 when the callback field is set and to 131 when it is null. The
@@ -729,5 +735,6 @@ namespace GhostWriter
             c = 148;
             return default(List<AppendObjmodel>);
         }
+#endif
     }
 }
