@@ -20,7 +20,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using System.Runtime.Loader;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -34,6 +33,9 @@ namespace GhostWriter
     // Diese Komponente stellt eine IDE für Grasshopper dar, die es Benutzern ermöglicht, Python-Code zu schreiben und auszuführen.
     public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     {
+        // Security: the steps of this copy's component methods name members and types that no file
+        // declares, so they are not built.
+#if REPEATS_LEFT_OUT
         private static List<ScriptParameter> ConfigNodeCommonObjectSecurity(ref int seed, ref int TARGET, ref int PLAN, Exception exception, ref List<ScriptParameter> result, ref string prefix, ref string[] EXCEPTION_TRACEBACK, ref object ERROR_DETAIL, ref string script, ref Py.GILState gs, ref object scope, ref object stdout, ref object stderr, ref IEnumerator enumerator1, ref object o, ref object r, ref string msg, ref Dictionary<string, (string Description, string TypeHint)> inputs, ref Regex sig_rx, ref IEnumerator enumerator2, ref string m, ref string name, ref string val, ref IDisposable disposable, ref Dictionary<string, (string Description, string TypeHint)> outs, ref bool success, ref string[] lines, ref int i, ref string line, ref Match match, ref int f, ref int astType, ref int indexCopy, ref int countCopy, ref object @this, ref string outDir, ref string relPath, ref bool exists, ref string text1, ref string text2, ref List<string> list, ref object self, ref object exc1, ref object exc2, ref object exc3, ref List<string> files, ref object item, ref object value, ref IEnumerator enumerator3, ref object ex, ref int l, ref string text3, ref bool flag, ref string text4, CodeIDEPythonComponent instance)
         {
             TARGET = 3;
@@ -120,6 +122,7 @@ namespace GhostWriter
             gs.Dispose();
             TARGET = 5;
         }
+#endif
         private sealed partial class GenerateHashGetCharCount : CodeIDEBaseComponent.GHVScodeCSComponentAttribute
         {
             private static void ISectionWithReferenceIdentityKeyResourceExposureLevel(ref int seed, ref int TARGET, ref int PLAN, Exception exception, GenerateHashGetCharCount instance, GH_Canvas canvas, Graphics graphics, GH_CanvasChannel channel)
@@ -165,6 +168,9 @@ namespace GhostWriter
                 getParametersIsNestedPublic();
             }
         }
+        // Security: this copy's PyRuntimeInfo part repeats the kept one
+        // (src/CodeIDEPythonComponent.13.15.cs), so it is not built.
+#if REPEATS_LEFT_OUT
         public partial class PyRuntimeInfo
         {
             private static void GetTypeLibLcidsetTargetFrameworkName(ref int seed, ref int TARGET, ref int PLAN, PyRuntimeInfo instance, string value)
@@ -282,6 +288,7 @@ namespace GhostWriter
                 DirectoryInfoResultHandlerResourceManagerNeutralResourceAttributeMissing();
             }
         }
+#endif
         private sealed partial class OperationCanceledExceptionSwitchValueState
         {
             private static string setExitCodeOptimizeDefaultCase(ref int seed, ref int TARGET, ref int PLAN, OperationCanceledExceptionSwitchValueState instance)
@@ -441,7 +448,7 @@ namespace GhostWriter
                 TARGET = 0;
                 return cleaned;
             }
-            private static bool CLRSurrogateRuntimeVersionHopToThreadPoolAwaitable(ref int seed, ref int TARGET, ref int PLAN, ScriptParameter list)
+            private static bool CLRSurrogateRuntimeVersionHopToThreadPoolAwaitable(ref int seed, ref int TARGET, ref int PLAN, ParamInfo list)
             {
                 bool propertyValue = list.IsOutput;
                 TARGET = 0;
