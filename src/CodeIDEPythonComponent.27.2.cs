@@ -14,6 +14,9 @@ namespace GhostWriter
     /// </summary>
     public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     {
+        // Security: this copy's PyRuntimeInfo part repeats the kept one
+        // (src/CodeIDEPythonComponent.13.15.cs), so it is not built.
+#if REPEATS_LEFT_OUT
         /// <summary>
         /// Describes a Python runtime.
         /// </summary>
@@ -125,6 +128,7 @@ namespace GhostWriter
 
             static PyRuntimeInfo() => IWindowClassEntryObjectWithMapTyped();
         }
+#endif
 
     private sealed partial class CheckResultClosure
     {
@@ -194,6 +198,9 @@ namespace GhostWriter
     static DeferredCallClosure() => TypeNAssemblygetFaultCode();
     }
 
+    // Security: this copy's Lambdas (a name the build already has, src/CodeIDECSharpComponent.Steps.cs) and
+    // RuntimeMatchClosure (a repeat of the kept one in src/CodeIDEPythonComponent.17.2.cs) are not built.
+#if REPEATS_LEFT_OUT
     [Serializable]private sealed partial class Lambdas
     {
     private static string TrimText(ref int jump, ref int state, ref int spare, string text)
@@ -444,5 +451,7 @@ namespace GhostWriter
     return (bool)result;
     }
     static RuntimeMatchClosure() => SelfRelativegetInfrastructure();
-    }}
+    }
+#endif
+    }
 }
