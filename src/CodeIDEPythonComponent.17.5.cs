@@ -16,6 +16,9 @@ namespace GhostWriter
 {
     public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     {
+        // Security: this copy's PythonComponentAttributes and PyRuntimeInfo part repeat the kept ones
+        // (src/CodeIDEPythonComponent.15.15.cs, .13.15.cs), so they are not built.
+#if REPEATS_LEFT_OUT
         private sealed partial class PythonComponentAttributes : GHVScodeCSComponentAttribute
         {
             /// <summary>
@@ -215,6 +218,7 @@ namespace GhostWriter
             state = 1;
             resume = 310;
         }
+#endif
 
         private sealed partial class StringPair
         {
@@ -260,6 +264,10 @@ namespace GhostWriter
             static RuntimeMessageClosure() => InitMessageClosureStatics();
         }
 
+        // Security: the steps of this copy's component methods (they name members and types that no
+        // file declares) and its Lambdas (a name the build already has,
+        // src/CodeIDECSharpComponent.Steps.cs) are not built.
+#if REPEATS_LEFT_OUT
         /// <summary>
         /// The enumerator is disposed only if it implements IDisposable. A null cast result jumps
         /// to 77 and skips disposal; otherwise the jump goes to 78.
@@ -482,6 +490,7 @@ namespace GhostWriter
                 return value;
             }
         }
+#endif
         private sealed partial class DeferredCall
         {
             /// <summary>
@@ -495,6 +504,10 @@ namespace GhostWriter
             }
             static DeferredCall() => InitDeferredCallStatics();
         }
+        // Security: this copy's RuntimeMatchClosure (a repeat of the kept one in
+        // src/CodeIDEPythonComponent.17.2.cs) and the steps of its component methods (they name members
+        // and types that no file declares) are not built.
+#if REPEATS_LEFT_OUT
         private sealed partial class RuntimeMatchClosure
         {
             private static bool MatchNone(ref int jump, ref int state, ref int resume, CodeIDEPythonComponent.RuntimeMatchClosure closure, CodeIDEPythonComponent.PyRuntimeInfo runtime)
@@ -577,5 +590,6 @@ namespace GhostWriter
             state = 0;
             return result;
         }
+#endif
     }
 }
