@@ -20,6 +20,9 @@ namespace GhostWriter
 {
     public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     {
+        // Security: the steps of this copy's component methods name members and types that no file
+        // declares, so they are not built.
+#if REPEATS_LEFT_OUT
         /// <summary>
         /// Always sets step to 3 and returns null; no list is built here, so callers must handle a
         /// null result.
@@ -93,6 +96,7 @@ namespace GhostWriter
             }
             return false;
         }
+#endif
 
         private sealed partial class MaxSizegetIsIn
         {
@@ -269,7 +273,7 @@ namespace GhostWriter
                 return result;
             }
 
-            private static bool RuntimeMEMBERIDNIL(ref int state, ref int step, ref int jump, BneUnSetMethodSourceRange.BindDefinitionsSeparatorTokenMask value)
+            private static bool RuntimeMEMBERIDNIL(ref int state, ref int step, ref int jump, ParamInfo value)
             {
                 bool isOutput = value.IsOutput;
                 step = 0;
@@ -291,7 +295,7 @@ namespace GhostWriter
                 return result;
             }
 
-            private static Version FUNCFLAGFREQUESTEDITgetSafeFileHandle(ref int state, ref int step, ref int jump, Microsoft.CodeAnalysis.HashValueGetDaylightChanges.LdelemIAlgorithmType<PyRuntimeInfo, Version> obj)
+            private static Version FUNCFLAGFREQUESTEDITgetSafeFileHandle(ref int state, ref int step, ref int jump, RuntimeCandidate<PyRuntimeInfo, Version> obj)
             {
                 Version version = obj.Version;
                 step = 0;
@@ -305,17 +309,17 @@ namespace GhostWriter
                 return result;
             }
 
-            private static Microsoft.CodeAnalysis.HashValueGetDaylightChanges.LdelemIAlgorithmType<PyRuntimeInfo, Version> HEBREWGetUnmanagedThunkForManagedMethodPtr(ref int state, ref int step, ref int jump, ref Version file, PyRuntimeInfo runtimeInfo)
+            private static RuntimeCandidate<PyRuntimeInfo, Version> HEBREWGetUnmanagedThunkForManagedMethodPtr(ref int state, ref int step, ref int jump, ref Version file, PyRuntimeInfo runtimeInfo)
             {
                 // Pairs the runtime with its parsed version. "3.10.4" parses; text such as
                 // "3.12.0rc1" or "" does not and leaves the version null, so later compares must
                 // check for null.
-                var obj = new Microsoft.CodeAnalysis.HashValueGetDaylightChanges.LdelemIAlgorithmType<PyRuntimeInfo, Version>(runtimeInfo, Version.TryParse(runtimeInfo.PythonVersion, out file) ? file : null);
+                var obj = new RuntimeCandidate<PyRuntimeInfo, Version>(runtimeInfo, Version.TryParse(runtimeInfo.PythonVersion, out file) ? file : null);
                 step = 0;
                 return obj;
             }
 
-            private static PyRuntimeInfo EnsureSufficientExecutionStackRuntimeFieldInfoStub(ref int state, ref int step, ref int jump, Microsoft.CodeAnalysis.HashValueGetDaylightChanges.LdelemIAlgorithmType<PyRuntimeInfo, Version> pyVersion)
+            private static PyRuntimeInfo EnsureSufficientExecutionStackRuntimeFieldInfoStub(ref int state, ref int step, ref int jump, RuntimeCandidate<PyRuntimeInfo, Version> pyVersion)
             {
                 PyRuntimeInfo runtimeInfo = pyVersion.Runtime;
                 step = 0;
@@ -357,7 +361,7 @@ namespace GhostWriter
                 return hasText;
             }
 
-            private static bool getDomainManagerArgsIsArray(ref int state, ref int step, ref int jump, BneUnSetMethodSourceRange.BindDefinitionsSeparatorTokenMask value)
+            private static bool getDomainManagerArgsIsArray(ref int state, ref int step, ref int jump, ParamInfo value)
             {
                 // The inverse of IsOutput, so every parameter counts as exactly one of input or
                 // output.
