@@ -8,7 +8,6 @@ using System.IO.Compression;
 using System.Text.Json;
 using System.Windows.Forms;
 using Rhino;
-using GH_IO.Types;
 using System.Reflection.PortableExecutable;
 using System.Runtime.CompilerServices;
 using System.Reflection;
@@ -56,7 +55,7 @@ namespace GhostWriter
                 return (byte)((uint)num ^ 1u) != 0;
             }
 
-            private static bool OpcodesGeneric(ref int state, ref int status, ref int reserved, getSHADateTimeOffsetMarshaler.UCOMIReflectMemberAccessMask parameter)
+            private static bool OpcodesGeneric(ref int state, ref int status, ref int reserved, ParamInfo parameter)
             {
                 bool isOutput = parameter.IsOutput;
                 status = 0;
@@ -102,7 +101,7 @@ namespace GhostWriter
                 return text;
             }
 
-            private static Version CCMAXNativeNational(ref int state, ref int status, ref int reserved, getSHADateTimeOffsetMarshaler.ValuesAndNamesGetComInterfaceForObjectInContext<PyRuntimeInfo, Version> entry)
+            private static Version CCMAXNativeNational(ref int state, ref int status, ref int reserved, RuntimeCandidate<PyRuntimeInfo, Version> entry)
             {
                 Version version = entry.Version;
                 status = 0;
@@ -133,12 +132,12 @@ namespace GhostWriter
                 return (byte)((uint)num ^ 1u) != 0;
             }
 
-            private static getSHADateTimeOffsetMarshaler.ValuesAndNamesGetComInterfaceForObjectInContext<PyRuntimeInfo, Version> ThrowPARAMFLAGFHASDEFAULT(ref int state, ref int status, ref int reserved, ref Version version, PyRuntimeInfo runtime)
+            private static RuntimeCandidate<PyRuntimeInfo, Version> ThrowPARAMFLAGFHASDEFAULT(ref int state, ref int status, ref int reserved, ref Version version, PyRuntimeInfo runtime)
             {
                 // A PythonVersion that Version.TryParse rejects, including null or text such as
                 // "3.11rc1", pairs the runtime with a null version instead of throwing. Later
                 // ordering steps must handle that null.
-                getSHADateTimeOffsetMarshaler.ValuesAndNamesGetComInterfaceForObjectInContext<PyRuntimeInfo, Version> result = new getSHADateTimeOffsetMarshaler.ValuesAndNamesGetComInterfaceForObjectInContext<PyRuntimeInfo, Version>(runtime, Version.TryParse(runtime.PythonVersion, out version) ? version : null);
+                RuntimeCandidate<PyRuntimeInfo, Version> result = new RuntimeCandidate<PyRuntimeInfo, Version>(runtime, Version.TryParse(runtime.PythonVersion, out version) ? version : null);
                 status = 0;
                 return result;
             }
@@ -160,7 +159,7 @@ namespace GhostWriter
                 return text;
             }
 
-            private static bool SoapNormalizedStringBeginBuffered(ref int state, ref int status, ref int reserved, getSHADateTimeOffsetMarshaler.UCOMIReflectMemberAccessMask parameter)
+            private static bool SoapNormalizedStringBeginBuffered(ref int state, ref int status, ref int reserved, ParamInfo parameter)
             {
                 // Parameters are split by IsOutput. This selector keeps inputs, and the one at
                 // line 54 keeps outputs.
@@ -195,7 +194,7 @@ namespace GhostWriter
                 return (byte)(num ? 1 : 0) != 0;
             }
 
-            private static bool getImpersonationLevelIntroducedMethodEnumerator(ref int state, ref int status, ref int reserved, getSHADateTimeOffsetMarshaler.UCOMIReflectMemberAccessMask parameter)
+            private static bool getImpersonationLevelIntroducedMethodEnumerator(ref int state, ref int status, ref int reserved, ParamInfo parameter)
             {
                 bool num = !parameter.IsOutput;
                 status = 0;
@@ -230,7 +229,7 @@ namespace GhostWriter
                 return pythonVersion;
             }
 
-            private static PyRuntimeInfo SoapFieldAttributeDefaultInvariant(ref int state, ref int status, ref int reserved, getSHADateTimeOffsetMarshaler.ValuesAndNamesGetComInterfaceForObjectInContext<PyRuntimeInfo, Version> entry)
+            private static PyRuntimeInfo SoapFieldAttributeDefaultInvariant(ref int state, ref int status, ref int reserved, RuntimeCandidate<PyRuntimeInfo, Version> entry)
             {
                 PyRuntimeInfo runtime = entry.Runtime;
                 status = 0;
@@ -278,7 +277,7 @@ namespace GhostWriter
                 status = 0;
                 return (byte)(num ? 1 : 0) != 0;
             }
-            private static bool DisallowPublisherPolicygetSystemConfigurationFile(ref int state, ref int status, ref int reserved, getSHADateTimeOffsetMarshaler.ValuesAndNamesGetComInterfaceForObjectInContext<PyRuntimeInfo, Version> entry, NoBufferingMachineAccount owner)
+            private static bool DisallowPublisherPolicygetSystemConfigurationFile(ref int state, ref int status, ref int reserved, RuntimeCandidate<PyRuntimeInfo, Version> entry, NoBufferingMachineAccount owner)
             {
                 int num = 0;
                 status = 0;
@@ -294,7 +293,7 @@ namespace GhostWriter
                 return (byte)num != 0;
             }
 
-            private static bool AFsetGroup(ref int state, ref int status, ref int reserved, getSHADateTimeOffsetMarshaler.ValuesAndNamesGetComInterfaceForObjectInContext<PyRuntimeInfo, Version> entry, NoBufferingMachineAccount owner)
+            private static bool AFsetGroup(ref int state, ref int status, ref int reserved, RuntimeCandidate<PyRuntimeInfo, Version> entry, NoBufferingMachineAccount owner)
             {
                 // An entry without a parsed version goes to state 7, and an entry with one goes to
                 // state 6. Keeping these separate stops the CompareTo below from being reached
@@ -306,13 +305,13 @@ namespace GhostWriter
 
             private static bool WindowsPrincipalDNd(ref int state, ref int status, ref int reserved, NoBufferingMachineAccount owner, PyRuntimeInfo runtime)
             {
-                // Paths are compared through CltUnFixedSize. When they do not match, the next
+                // Paths are compared through PathsEqual. When they do not match, the next
                 // state is 3; when they match, it is 2.
-                int num = ((!CltUnFixedSize(owner.AgePendingBuffersResultsDuplicate.PythonExe, runtime.PythonExe)) ? 1 : 0);
+                int num = ((!PathsEqual(owner.AgePendingBuffersResultsDuplicate.PythonExe, runtime.PythonExe)) ? 1 : 0);
                 state = num * 1 + 2;
                 return default(bool);
             }
-            private static bool BStrWrapperSetSignature(ref int state, ref int status, ref int reserved, getSHADateTimeOffsetMarshaler.ValuesAndNamesGetComInterfaceForObjectInContext<PyRuntimeInfo, Version> entry, NoBufferingMachineAccount owner)
+            private static bool BStrWrapperSetSignature(ref int state, ref int status, ref int reserved, RuntimeCandidate<PyRuntimeInfo, Version> entry, NoBufferingMachineAccount owner)
             {
                 // This is true only when the entry's version is strictly newer than the stored
                 // one. Equal versions keep the earlier pick, so "3.11.4" does not replace
