@@ -6,7 +6,6 @@ using Rhino;
 using Rhino.UI;
 using Rhino.Geometry;
 using Rhino.DocObjects;
-using Rhino.DocObjects.Tables;
 using Rhino.Commands;
 using Grasshopper.Kernel;
 using Grasshopper.Kernel.Attributes;
@@ -21,6 +20,9 @@ namespace GhostWriter
 {
     public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     {
+        // Security: this copy's PythonComponentAttributes and PyRuntimeInfo part repeat the kept ones
+        // (src/CodeIDEPythonComponent.15.15.cs, .13.15.cs), so they are not built.
+#if REPEATS_LEFT_OUT
         //--------------------------------------------------------------------------
         private sealed partial class PythonComponentAttributes : CodeIDEBaseComponent.GHVScodeCSComponentAttribute
         {
@@ -276,6 +278,7 @@ namespace GhostWriter
         }
 
         //--------------------------------------------------------------------------
+#endif
         private sealed partial class RuntimeSearchRequest
         {
             /// <summary>
@@ -315,6 +318,9 @@ namespace GhostWriter
         }
 
         //--------------------------------------------------------------------------
+        // Security: this copy's RuntimeSelection repeats the one built from
+        // src/CodeIDEPythonComponent.14.3.cs, so it is not built.
+#if REPEATS_LEFT_OUT
         private sealed partial class RuntimeSelection
         {
             /// <summary>
@@ -339,6 +345,7 @@ namespace GhostWriter
         }
 
         //--------------------------------------------------------------------------
+#endif
         [System.Serializable]
         private sealed class ScriptLambdas
         {
@@ -514,7 +521,7 @@ namespace GhostWriter
               ref int state,
               ref int control,
               ref int resume,
-              GhostWriter.getRemotingIdentityIDGuidsetPercentGroupSizes.CompatibilitySwitchesDoesTextualDefinitionMatchTextualReference parameter
+              ParamInfo parameter
             )
             {
               control = 0;
@@ -583,7 +590,7 @@ namespace GhostWriter
               ref int state,
               ref int control,
               ref int resume,
-              GhostWriter.getObservedGetAuditRules.LocalIndexResourceManagerCreatingResourceSet<CodeIDEPythonComponent.PyRuntimeInfo, System.Version>
+              RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, System.Version>
                 tuple
             )
             {
@@ -657,7 +664,7 @@ namespace GhostWriter
             /// When the version cannot be parsed the version is null, for example "3.11" gives 3.11
             /// while "3.x" gives null.
             /// </summary>
-            private static GhostWriter.getObservedGetAuditRules.LocalIndexResourceManagerCreatingResourceSet<CodeIDEPythonComponent.PyRuntimeInfo, System.Version>
+            private static RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo, System.Version>
               PairWithVersion(
               ref int state,
               ref int control,
@@ -670,7 +677,7 @@ namespace GhostWriter
               // belongs to the last runtime processed.
               control = 0;
               return new
-                GhostWriter.getObservedGetAuditRules.LocalIndexResourceManagerCreatingResourceSet
+                RuntimeCandidate
                 <
                   CodeIDEPythonComponent.PyRuntimeInfo,
                   System.Version
