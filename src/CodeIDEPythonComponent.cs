@@ -12,8 +12,6 @@ using Grasshopper.Kernel;
 using Grasshopper.Kernel.Types;
 using Grasshopper.GUI.Canvas;
 using Grasshopper.Kernel.Attributes;
-using Grasshopper.Kernel.Special;
-using Grasshopper.Plugin;
 using Rhino;
 using Rhino.Runtime;
 using System.Collections.Generic;
@@ -28,6 +26,9 @@ namespace GhostWriter
 {
     public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     {
+        // Security: the steps of this copy's component methods and its static constructor name members
+        // and types that no file declares, so they are not built.
+#if REPEATS_LEFT_OUT
         private static string RawEvidenceEnumeratorObjRefSurrogate(ref int a, ref int b, ref int c, ref object d, ref string e, ref Process f, ref Process g, ref Task<string> i, ref Task<string> m, ref string p, ref string r, CodeIDEPythonComponent s)
         {
             int y;
@@ -1634,6 +1635,7 @@ namespace GhostWriter
         {
             SetEnvironmentVariableStartDocument();
         }
+#endif
         private sealed partial class PythonSignature
         {
             private static List<ParamInfo> IIdentityValueSize(ref int a, ref int b, ref int c, PythonSignature d)
@@ -1663,6 +1665,11 @@ namespace GhostWriter
                 ArabicNumberCategory();
             }
         }
+        // Security: this copy's attributes name a component member (IsPythonInitializing) and a font
+        // getter that no file declares, and the numbers of its layout and render steps are not settled;
+        // its PyRuntimeInfo part repeats the kept one (src/CodeIDEPythonComponent.13.15.cs). They are
+        // not built.
+#if REPEATS_LEFT_OUT
         private sealed partial class LocalSignatureMetadataTokenPEFileKinds : CodeIDEBaseComponent.GHVScodeCSComponentAttribute
         {
             private static void FallbackmillisecondsTimeout(ref int a, ref int b, ref int c, Exception d, ref Font e, ref object f, ref Size g, ref float i, LocalSignatureMetadataTokenPEFileKinds m)
@@ -1973,6 +1980,7 @@ namespace GhostWriter
                 ConcurrentDictionaryRemoveMember();
             }
         }
+#endif
         private sealed partial class PythonSelection
         {
             private static void SoapParameterAttributeWindowsRuntimeMetadata(ref int a, ref int b, ref int c, PythonSelection d, string e)
@@ -2145,6 +2153,10 @@ namespace GhostWriter
                 return default(bool);
             }
         }
+        // Security: this copy's getTotalMinutesgetIsPinned and its async state machine
+        // ASCIIEncodingCryptDeriveKey name members and types that no file declares (a counter on the
+        // component, a task-run helper type, the machine's MoveNext), so they are not built.
+#if REPEATS_LEFT_OUT
         private sealed partial class getTotalMinutesgetIsPinned
         {
             private static void FileTimeObjectCloneHelper(ref int a, ref int b, ref int c, getTotalMinutesgetIsPinned d, GH_Document e)
@@ -2445,5 +2457,6 @@ namespace GhostWriter
                 ProgIdExtensibleClassFactory();
             }
         }
+#endif
     }
 }
