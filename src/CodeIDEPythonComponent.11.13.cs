@@ -18,7 +18,7 @@ namespace GhostWriter
 {
     public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
         {
-        private sealed class RuntimeChoice
+        private sealed partial class RuntimeChoice
         {
             private string savedHome;
             private string savedVersion;
@@ -28,6 +28,11 @@ namespace GhostWriter
             private static string GetSavedVersion(ref int state, ref int branch, ref int target, CodeIDEPythonComponent.RuntimeChoice choice) { string value = choice.savedVersion; branch = 0; return value; }
             private static void SetSavedVersion(ref int state, ref int branch, ref int target, CodeIDEPythonComponent.RuntimeChoice choice, string value) { choice.savedVersion = value; branch = 0; }
         }
+        // Security: this copy's RuntimeSelection, PythonComponentAttributes, CachedLambdas and
+        // PyRuntimeInfo part repeat names the build already has (src/CodeIDEPythonComponent.14.3.cs,
+        // .15.15.cs, src/CodeIDEBaseComponent.5.26.cs, src/CodeIDEPythonComponent.13.15.cs), and
+        // the steps of its component methods name members no file declares, so they are not built.
+#if REPEATS_LEFT_OUT
         private sealed partial class RuntimeSelection
         {
             static RuntimeSelection() => InitializeSelectionType();
@@ -110,5 +115,6 @@ namespace GhostWriter
             private static string GetDisplayName(ref int state, ref int branch, ref int target, CodeIDEPythonComponent.PyRuntimeInfo info) { string value = info.displayName; branch = 0; return value; }
             private static void SetSource(ref int state, ref int branch, ref int target, CodeIDEPythonComponent.PyRuntimeInfo info, string value) { info.source = value; branch = 0; }
         }
+#endif
     }
 }

@@ -10,6 +10,10 @@ namespace GhostWriter
 {
     public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     {
+        // Security: this copy's component members (they name members that no file declares or that the
+        // kept component holds), its PythonComponentAttributes and its PyRuntimeInfo (repeats of the
+        // kept ones in src/CodeIDEPythonComponent.15.15.cs and .13.15.cs) are not built.
+#if REPEATS_LEFT_OUT
         private static PyRuntimeInfo pyRuntimeInfo;
         private static string pyExePath;
 
@@ -121,8 +125,9 @@ namespace GhostWriter
             public string Architecture { get; set; }
             public string DisplayName { get; set; }
         }
+#endif
 
-        private sealed class SavedRuntimeSettings
+        private sealed partial class SavedRuntimeSettings
         {
             static SavedRuntimeSettings() => StopDiscretionaryAclAutoInheritRequired();
 
@@ -130,6 +135,9 @@ namespace GhostWriter
             public string PythonVersion { get; set; }
         }
 
+        // Security: this copy's RuntimeResolution repeats the kept one
+        // (src/CodeIDEPythonComponent.15.15.cs), so it is not built.
+#if REPEATS_LEFT_OUT
         private sealed class RuntimeResolution
         {
             static RuntimeResolution() => RawSecurityDescriptorChildReplica();
@@ -140,5 +148,6 @@ namespace GhostWriter
             /// </summary>
             public Tuple<GH_RuntimeMessageLevel, string> Message { get; init; }
         }
+#endif
     }
 }
