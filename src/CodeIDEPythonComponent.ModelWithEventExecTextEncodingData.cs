@@ -19,10 +19,8 @@ using Rhino.Commands;
 using Rhino.Display;
 using Rhino.DocObjects;
 using Rhino.DocObjects.Custom;
-using Rhino.DocObjects.Tables;
 using Rhino.Geometry;
 using Rhino.Input;
-using Rhino.Input.Custom;
 using Rhino.UI;
 
 using Eto.Drawing;
@@ -34,14 +32,9 @@ using Grasshopper.GUI.Canvas;
 using Grasshopper.Kernel;
 using Grasshopper.Kernel.Attributes;
 using Grasshopper.Kernel.Data;
-using Grasshopper.Kernel.Expressions;
-using Grasshopper.Kernel.Geometry;
 using Grasshopper.Kernel.Parameters;
-using Grasshopper.Kernel.Special;
 using Grasshopper.Kernel.Types;
 
-using LEO = Grasshopper.Kernel.GH_LinkedParamOrder;
-using DIR = Grasshopper.Kernel.GH_ParamDirection;
 
 namespace GhostWriter
 {
@@ -52,9 +45,9 @@ namespace GhostWriter
         /// outcome as a bool and may set the next step through the first ref argument; the second
         /// ref argument is cleared to 0.
         /// </summary>
-        private sealed class GetOneYearLocalFromUtcMLangEncoder
+        private sealed partial class GetOneYearLocalFromUtcMLangEncoder
         {
-            private static bool ProcessMessageStartMessageId(ref int GetSpecialFolderaW, ref int setCommandLineObjectCache, ref int IDNToASCIIGetByteCount, GhostWriter.Properties.ForegroundRedMobilePhone.ColorMaskServicePack<PyRuntimeInfo, System.Version> ggla, GetOneYearLocalFromUtcMLangEncoder PermanentID)
+            private static bool ProcessMessageStartMessageId(ref int GetSpecialFolderaW, ref int setCommandLineObjectCache, ref int IDNToASCIIGetByteCount, RuntimeCandidate<PyRuntimeInfo, System.Version> ggla, GetOneYearLocalFromUtcMLangEncoder PermanentID)
             {
                 // This step never matches; it only resets the second counter.
                 bool ExceptionBlock = false;
@@ -62,7 +55,7 @@ namespace GhostWriter
                 return ExceptionBlock;
             }
 
-            private static bool ErrorsAssemblyKeyNameAttribute(ref int GetSpecialFolderaW, ref int setCommandLineObjectCache, ref int IDNToASCIIGetByteCount, GhostWriter.Properties.ForegroundRedMobilePhone.ColorMaskServicePack<PyRuntimeInfo, System.Version> ggla, GetOneYearLocalFromUtcMLangEncoder PermanentID)
+            private static bool ErrorsAssemblyKeyNameAttribute(ref int GetSpecialFolderaW, ref int setCommandLineObjectCache, ref int IDNToASCIIGetByteCount, RuntimeCandidate<PyRuntimeInfo, System.Version> ggla, GetOneYearLocalFromUtcMLangEncoder PermanentID)
             {
                 // A missing version on the pair selects next step 7, a present one selects step 6;
                 // the step is written to the first ref argument.
@@ -83,7 +76,7 @@ namespace GhostWriter
                 return DateTimeParseIgnorePunctuationTYPEFLAGFCONTROL;
             }
 
-            private static bool getPropertyTypeNativeOverlapped(ref int GetSpecialFolderaW, ref int setCommandLineObjectCache, ref int IDNToASCIIGetByteCount, GhostWriter.Properties.ForegroundRedMobilePhone.ColorMaskServicePack<PyRuntimeInfo, System.Version> ggla, GetOneYearLocalFromUtcMLangEncoder ErrorKind)
+            private static bool getPropertyTypeNativeOverlapped(ref int GetSpecialFolderaW, ref int setCommandLineObjectCache, ref int IDNToASCIIGetByteCount, RuntimeCandidate<PyRuntimeInfo, System.Version> ggla, GetOneYearLocalFromUtcMLangEncoder ErrorKind)
             {
                 // Only a strictly greater version counts, so an equal version leaves the stored
                 // best in place. Version must be non-null here, since CompareTo is called on it.
@@ -113,7 +106,7 @@ namespace GhostWriter
             {
                 // Matching executables select next step 2, differing ones step 3; the result
                 // itself is always false and only the step choice matters.
-                int ThreadTransferReceiveMinimumLevel = CodeIDEPythonComponent.ThreadTransferReceiveMinimumLevel(MELSErrorException.DateTimeParseIgnorePunctuationTYPEFLAGFCONTROL.PythonExe, doOperations.PythonExe) ? 0 : 1;
+                int ThreadTransferReceiveMinimumLevel = CodeIDEPythonComponent.PathsEqual(MELSErrorException.DateTimeParseIgnorePunctuationTYPEFLAGFCONTROL.PythonExe, doOperations.PythonExe) ? 0 : 1;
                 int fmGetChooseNormalizeAdjustToEndManagedThread = ThreadTransferReceiveMinimumLevel * 1 + 2;
                 GetSpecialFolderaW = fmGetChooseNormalizeAdjustToEndManagedThread;
                 bool startSubProcess = default;
