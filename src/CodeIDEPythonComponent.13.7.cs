@@ -19,6 +19,9 @@ namespace GhostWriter
     /// </summary>
     public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     {
+        // Security: the steps of this copy's component methods name members and types that no file
+        // declares, so they are not built.
+#if REPEATS_LEFT_OUT
         /// <summary>
         /// Builds the full DLL path from PythonHome and VersionDll, then branches on PythonLib: 750
         /// when PythonLib is null or empty, 751 when it is set. The return value is always default;
@@ -374,12 +377,13 @@ namespace GhostWriter
             state = next;
             return default;
         }
+#endif
 
         /// <summary>
         /// Canvas attributes for the script component. Drawing is passed on to the base attribute
         /// type.
         /// </summary>
-        private sealed class ScriptComponentAttributes : CodeIDEBaseComponent.GHVScodeCSComponentAttribute
+        private sealed partial class ScriptComponentAttributes : CodeIDEBaseComponent.GHVScodeCSComponentAttribute
         {
             /// <summary>
             /// Draws through the base attributes, then leaves with step 9 and continues at block 5.
