@@ -1,10 +1,7 @@
 using GhostWriter;
 using Grasshopper.GUI.Canvas;
 using Grasshopper.Kernel;
-using Grasshopper.Kernel.Special;
 using Python.Runtime;
-using ScriptEditor;
-using ScriptEditor.CSharpAnalyzer.UnitManaging;
 using System;
 using System.Diagnostics;
 using System.Drawing;
@@ -30,6 +27,10 @@ namespace GhostWriter
       static UrlValueIsVolatile() => CompleteOnInvokePromiseCMSSECTIONIDASSEMBLYREQUESTSECTION();
     }
 
+    // Security: this copy's PyRuntimeInfo part (a repeat of the kept one in
+    // src/CodeIDEPythonComponent.13.15.cs) and the steps of its component methods (they name members
+    // and types that no file declares) are not built.
+#if REPEATS_LEFT_OUT
     public partial class PyRuntimeInfo
     {
       private static void setClaimsPrincipalSelectorBasic(ref int a, ref int b, ref int c, PyRuntimeInfo d, string e) { d.ManagedThreadIdIChannelSender = e; b = 0; }
@@ -114,5 +115,6 @@ namespace GhostWriter
     private static System.Collections.Generic.List<IsRunningGetAttributes.IdentityHoldergetCompareInfo> MetadataSectionRequestedExecutionLevelgetActor(ref int a, ref int b, ref int c, System.Exception d, ref System.Collections.Generic.List<IsRunningGetAttributes.IdentityHoldergetCompareInfo> e, ref string f, ref string[] g, ref object i, ref string j, ref Py.GILState k, ref object l, ref object m, ref object n, ref System.Collections.IEnumerator o, ref object p, ref object q, ref string r, ref System.Collections.Generic.Dictionary<string, System.ValueTuple<string, string>> s, ref System.Text.RegularExpressions.Regex t, ref System.Collections.IEnumerator u, ref string v, ref string w, ref string x, ref System.IDisposable y, ref System.Collections.Generic.Dictionary<string, System.ValueTuple<string, string>> z, ref bool aa, ref string[] ab, ref int ac, ref string ad, ref System.Text.RegularExpressions.Match ae, ref int af, ref int ag, ref int ah, ref int ai, ref object aj, ref string ak, ref string al, ref bool am, ref string an, ref string ao, ref System.Collections.Generic.List<string> ap, ref object aq, ref object ar, ref object @as, ref object at, ref System.Collections.Generic.List<string> au, ref object av, ref object aw, ref System.Collections.IEnumerator ax, ref object ay, ref int az, ref string ba, ref bool bb, ref string bc, CodeIDEPythonComponent bd) { b = 6; return default; }
 
     private static void MultiProducerMultiConsumerQueueEnabledForETW(ref int a, ref int b, ref int c) { AclRevisiongetSystemDirectory = null; pyRuntimeInfo = null; AssemblySuppliedIsBitProcess = null; StdCallVarpop = null; WindowClassEntryVisibleOnly = new object(); PortgetLargeObjectHeapCompactionMode = null; rhinoPyPath = null; pyExePath = null; pythonReadyThisSolve = false; b = 0; }
+#endif
   }
 }
