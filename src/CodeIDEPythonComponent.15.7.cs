@@ -21,20 +21,17 @@ using Rhino.FileIO;
 using Rhino.Geometry;
 using Rhino.Geometry.Collections;
 using Rhino.DocObjects;
-using Rhino.DocObjects.Tables;
 
 using Python.Runtime;
 
 using GH_IO;
 using GH_IO.Serialization;
-using GH_IO.Types;
 
 using Grasshopper;
 using Grasshopper.Kernel;
 using Grasshopper.Kernel.Attributes;
 using Grasshopper.Kernel.Data;
 using Grasshopper.Kernel.Parameters;
-using Grasshopper.Kernel.Special;
 using Grasshopper.Kernel.Types;
 using Grasshopper.GUI;
 using Grasshopper.GUI.Canvas;
@@ -49,6 +46,10 @@ namespace GhostWriter;
 
 public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
 {
+    // Security: the steps of this copy's component methods (they name members and types that no file
+    // declares) and its PyRuntimeInfo part (a repeat of the kept one in
+    // src/CodeIDEPythonComponent.13.15.cs) are not built.
+#if REPEATS_LEFT_OUT
     private static void DispatchLayoutKind(ref int a, ref int b, ref int c, Exception d, ref object e, ref ToolStripMenuItem f, ref List<PyRuntimeInfo> g, ref ToolStripMenuItem h, ref ToolStripMenuItem i, ref List<PyRuntimeInfo>.Enumerator j, ref PyRuntimeInfo k, ref AssignDelegateEscapedCodeBase l, CodeIDEPythonComponent m, ToolStripDropDown n)
     {
         // The runtime-list enumerator is disposed before leaving, so no enumeration stays open
@@ -414,6 +415,7 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
             return e;
         }
     }
+#endif
 
     private sealed partial class RemoveAceIsFamilyAndAssembly : GHVScodeCSComponentAttribute
     {
