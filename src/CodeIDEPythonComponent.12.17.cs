@@ -23,6 +23,9 @@ namespace GhostWriter
 {
     public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     {
+        // Security: the steps of this copy's component methods name members and types that no file
+        // declares, so they are not built.
+#if REPEATS_LEFT_OUT
         /// <summary>
         /// Step helper for a dispatch loop: it only sets the next block and key (4 and 299) and
         /// leaves state alone, so the caller's loop must read block and key after it returns.
@@ -332,6 +335,7 @@ namespace GhostWriter
             values[index] = MDPOLICYCREATESECRET.UnicodeClassTypeUnion.MachineIsLetterOrDigit(value);
             state = 238;
         }
+#endif
 
         private sealed partial class CollectFromServerContextAnsiClass : GHVScodeCSComponentAttribute
         {
@@ -385,6 +389,9 @@ namespace GhostWriter
 
         }
 
+        // Security: this copy's PyRuntimeInfo part repeats the kept one
+        // (src/CodeIDEPythonComponent.13.15.cs), so it is not built.
+#if REPEATS_LEFT_OUT
         public partial class PyRuntimeInfo
         {
             /// <summary>
@@ -482,5 +489,6 @@ namespace GhostWriter
             }
 
         }
+#endif
     }
 }
