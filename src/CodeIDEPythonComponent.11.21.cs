@@ -28,6 +28,10 @@ namespace GhostWriter
     public sealed partial class CodeIDEPythonComponent :CodeIDEBaseComponent 
     {
 #region “支持方法和字段”
+        // Security: the steps of this copy's component methods (they name members and types that no
+        // file declares) and its PyRuntimeInfo part (a repeat of the kept one in
+        // src/CodeIDEPythonComponent.13.15.cs) are not built.
+#if REPEATS_LEFT_OUT
         /// <summary>
         /// Every ref parameter is shared step state for one routine; this step only fills a few of
         /// them and passes control through a.
@@ -135,6 +139,7 @@ namespace GhostWriter
             c = 565;
             return default(List<PyRuntimeInfo>);
         }
+#endif
 
         private sealed partial class DependentOSMetadataSupportUrlgetAllInternalsVisible : CodeIDEBaseComponent.GHVScodeCSComponentAttribute
         {
@@ -199,6 +204,9 @@ namespace GhostWriter
             }
         }
 
+        // Security: the steps of this copy's component methods name members and types that no file
+        // declares, so they are not built.
+#if REPEATS_LEFT_OUT
         private static string SetContextNameObjectCountedMbcsJson( ref int a,  ref int b,  ref int c,  Exception d, ref uint e, ref uint f, ref IntPtr g, ref string h, ref string i, ref object j, ref string k)
         {
             string result;
@@ -558,6 +566,7 @@ namespace GhostWriter
             c = 348;
             return default(bool);
         }
+#endif
 #endregion
     }
 }
