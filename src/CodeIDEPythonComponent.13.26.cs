@@ -15,6 +15,10 @@ namespace GhostWriter
 {
     public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     {
+        // Security: this copy's PythonComponentAttributes, PyRuntimeInfo part, TextPair and
+        // RuntimeResolution repeat the ones the build has (src/CodeIDEPythonComponent.15.15.cs,
+        // .13.15.cs, .17.4.cs, .15.15.cs), so they are not built.
+#if REPEATS_LEFT_OUT
         private sealed partial class PythonComponentAttributes : GHVScodeCSComponentAttribute
         {
             /// <summary>
@@ -246,6 +250,7 @@ namespace GhostWriter
 
             static RuntimeResolution() => CallConvStdcallDriveInfo();
         }
+#endif
 
         [Serializable]
         private sealed partial class StatelessLambdas
@@ -289,7 +294,7 @@ namespace GhostWriter
                 return result;
             }
 
-            private static bool IsNotOutput(ref int state, ref int next, ref int spare, AppIdToBaseTransform.ReadBlockTryUpdate field)
+            private static bool IsNotOutput(ref int state, ref int next, ref int spare, ParamInfo field)
             {
                 bool result = !field.IsOutput;
                 next = 0;
@@ -303,7 +308,7 @@ namespace GhostWriter
                 return result;
             }
 
-            private static PyRuntimeInfo SelectRuntime(ref int state, ref int next, ref int spare, CloseNamespacegetIsByRef.IEnumConnectionsProvideAssemblyEvidence<PyRuntimeInfo, Version> entry)
+            private static PyRuntimeInfo SelectRuntime(ref int state, ref int next, ref int spare, RuntimeCandidate<PyRuntimeInfo, Version> entry)
             {
                 PyRuntimeInfo runtime = entry.Runtime;
                 next = 0;
@@ -345,7 +350,7 @@ namespace GhostWriter
                 return result;
             }
 
-            private static Version SelectVersion(ref int state, ref int next, ref int spare, CloseNamespacegetIsByRef.IEnumConnectionsProvideAssemblyEvidence<PyRuntimeInfo, Version> entry)
+            private static Version SelectVersion(ref int state, ref int next, ref int spare, RuntimeCandidate<PyRuntimeInfo, Version> entry)
             {
                 Version version = entry.Version;
                 next = 0;
@@ -359,7 +364,7 @@ namespace GhostWriter
                 return value;
             }
 
-            private static bool IsOutput(ref int state, ref int next, ref int spare, AppIdToBaseTransform.ReadBlockTryUpdate field)
+            private static bool IsOutput(ref int state, ref int next, ref int spare, ParamInfo field)
             {
                 bool isOutput = field.IsOutput;
                 next = 0;
@@ -405,13 +410,13 @@ namespace GhostWriter
                 return result;
             }
 
-            private static CloseNamespacegetIsByRef.IEnumConnectionsProvideAssemblyEvidence<PyRuntimeInfo, Version> PairWithVersion(ref int state, ref int next, ref int spare, ref Version parsed, PyRuntimeInfo info)
+            private static RuntimeCandidate<PyRuntimeInfo, Version> PairWithVersion(ref int state, ref int next, ref int spare, ref Version parsed, PyRuntimeInfo info)
             {
                 // A PythonVersion that Version.TryParse cannot read, such as null or a non-numeric
                 // string, is still paired with its runtime, but with a null Version. Code that
                 // compares Version must skip those entries. parsed is written through the ref
                 // either way.
-                CloseNamespacegetIsByRef.IEnumConnectionsProvideAssemblyEvidence<PyRuntimeInfo, Version> result = new CloseNamespacegetIsByRef.IEnumConnectionsProvideAssemblyEvidence<PyRuntimeInfo, Version>(info, Version.TryParse(info.PythonVersion, out parsed) ? parsed : null);
+                RuntimeCandidate<PyRuntimeInfo, Version> result = new RuntimeCandidate<PyRuntimeInfo, Version>(info, Version.TryParse(info.PythonVersion, out parsed) ? parsed : null);
                 next = 0;
                 return result;
             }
@@ -457,7 +462,7 @@ namespace GhostWriter
                 return result;
             }
 
-            private static bool IsOutputParameter(ref int state, ref int next, ref int spare, AppIdToBaseTransform.ReadBlockTryUpdate field)
+            private static bool IsOutputParameter(ref int state, ref int next, ref int spare, ParamInfo field)
             {
                 bool isOutput = field.IsOutput;
                 next = 0;
@@ -503,7 +508,7 @@ namespace GhostWriter
                 return result;
             }
 
-            private static bool IsInputParameter(ref int state, ref int next, ref int spare, AppIdToBaseTransform.ReadBlockTryUpdate field)
+            private static bool IsInputParameter(ref int state, ref int next, ref int spare, ParamInfo field)
             {
                 bool isInput = !field.IsOutput;
                 next = 0;
@@ -511,6 +516,9 @@ namespace GhostWriter
             }
         }
 
+        // Security: this copy's DeferredCall and RuntimeMatchScope repeat the ones built from
+        // src/CodeIDEPythonComponent.17.5.cs and .14.17.cs, so they are not built.
+#if REPEATS_LEFT_OUT
         private sealed partial class DeferredCall
         {
             private static void Invoke(ref int state, ref int next, ref int spare, DeferredCall call)
@@ -599,5 +607,6 @@ namespace GhostWriter
 
             static RuntimeMatchScope() => localFinallyIsLayoutSequential();
         }
+#endif
     }
 }

@@ -1,0 +1,14 @@
+namespace GhostWriter
+{
+    // Security: the lambda cache's shared instance in src/CodeIDEPythonComponent.13.26.cs (a fragment
+    // copy of CodeIDEPythonComponent's LambdaCache), which its steps write and no file declares.
+    // Nothing runs its steps.
+    public sealed partial class CodeIDEPythonComponent
+    {
+        // The kept LambdaCache.
+        private sealed partial class StatelessLambdas
+        {
+            public static StatelessLambdas DenyTrueString;
+        }
+    }
+}
