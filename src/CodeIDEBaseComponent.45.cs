@@ -27,19 +27,15 @@ using Eto.Drawing;
 using IO = System.IO;
 using SaveFileDialog = System.Windows.Forms.SaveFileDialog;
 using System.Threading.Tasks;
-using APPXFLAGSAPPXMASKFileStatusFlags = GhostWriter.src.LazyDefaultString.APPXFLAGSAPPXMASKFileStatusFlags;
-using ClosegrfMode = GhostWriter.src.LazyDefaultString.BindTypeManifestFormats.ClosegrfMode;
-using GetOrCreateEventRegistrationTokenTableGetTypeAndMethodNameFromSoapAction = GhostWriter.src.AvailableWaitHandleNumLocalTimeMark.GetOrCreateEventRegistrationTokenTableGetTypeAndMethodNameFromSoapAction;
-using LargestWindowWidthCBC = GhostWriter.src.getInvocationListBinaryMethodCall.LargestWindowWidthCBC;
-using GetStandardSandboxIterator = GhostWriter.src.MemberCountmowned.GetStandardSandboxIterator;
-using setIVOtherSymbol = Microsoft.CodeAnalysis.PositionPointerEnumerateFileSystemInfos.setIVOtherSymbol;
-using IAPPIDAUTHORITYAREREFERENCESEQUALFLAGSCreateConstructionReturnMessage = Microsoft.CodeAnalysis.PositionPointerEnumerateFileSystemInfos.IAPPIDAUTHORITYAREREFERENCESEQUALFLAGSCreateConstructionReturnMessage;
-using PrivateBinPathValueUpdateTimer = Microsoft.CodeAnalysis.MessageIdStoreOperationUninstallDeployment.PrivateBinPathValueUpdateTimer;
 
 namespace GhostWriter
 {
     public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableParameterComponent
     {
+        // Security: the steps of this copy's component methods (they name members and types that no
+        // file declares) and its FileContentInfo and GHVScodeCSComponentAttribute repeat kept ones
+        // (src/CodeIDEBaseComponent.33.cs, src/CodeIDEBaseComponent.Steps.cs), so they are not built.
+#if REPEATS_LEFT_OUT
         /// <summary>
         /// Ends the watcher-setup sequence without creating new watchers.
         /// </summary>
@@ -340,7 +336,7 @@ namespace GhostWriter
         {
             // The counter works as a debounce token. Each change event takes a new number, and
             // only the task whose number is still the latest after its delay acts.
-            closure.CurrentgetIsSecured = Interlocked.Increment(ref component.GetTargetEnhancedKey);
+            closure.CurrentgetIsSecured = Interlocked.Increment(ref component.fileChangeVersion);
             // The reload runs off the watcher thread. A burst of change events then does not block
             // file-system notifications.
             Task.Run(new Action(closure.StringToCoTaskMemAutoWaitHandle));
@@ -414,7 +410,7 @@ namespace GhostWriter
         {
             // Same debounce counter as the change handler. A rename and a change in quick
             // succession therefore collapse into one reload.
-            closure.DefineUninitializedDataIntSizedArray = Interlocked.Increment(ref component.GetTargetEnhancedKey);
+            closure.DefineUninitializedDataIntSizedArray = Interlocked.Increment(ref component.fileChangeVersion);
             Task.Run(new Action(closure.RemotingAssertRequires));
             exit = 0;
         }
@@ -1909,6 +1905,8 @@ namespace GhostWriter
         }
 
         [Serializable]
+#endif
+
         private sealed partial class simpleBodySourceException
         {
             private static bool DelaygetControlPrincipal(ref int next, ref int exit, ref int resume, ref object lockObject, string value)
@@ -1946,18 +1944,18 @@ namespace GhostWriter
         {
             private static void GetTagForElementSameProcess(ref int next, ref int exit, ref int resume, getStripAfterObfuscationGetScopeProps instance)
             {
-                ClosegrfMode.RestrictedSkipVisibilityChecksReferenceAssemblyAttribute(instance.NameCacheXDQ);
+                Properties.IdeLaunching.IdeLauncher.Default.ShowOptions(instance.NameCacheXDQ);
                 exit = 0;
             }
             private static void getTextInfopromise(ref int next, ref int exit, ref int resume, getStripAfterObfuscationGetScopeProps instance)
             {
-                Clipboard.SetText(IAPPIDAUTHORITYAREREFERENCESEQUALFLAGSCreateConstructionReturnMessage.IsCanceledFAppObject(instance.NameCacheXDQ.GetScriptFolderPath()));
+                Clipboard.SetText(Workspace.WorkspaceWriter.GetDisplayPath(instance.NameCacheXDQ.GetScriptFolderPath()));
                 exit = 0;
             }
             private static void GetFactorySuppliedEvidencegetAppDomainInitializer(ref int next, ref int exit, ref int resume, getStripAfterObfuscationGetScopeProps instance)
             {
-                LargestWindowWidthCBC.FindClosestLineGREGORIAN(instance.NameCacheXDQ.GetScriptFolderPath());
-                instance.NameCacheXDQ.CharSetUnicodegetText();
+                Workspace.ScriptStateCache.ClearCachedState(instance.NameCacheXDQ.GetScriptFolderPath());
+                instance.NameCacheXDQ.ResetState();
                 exit = 0;
             }
 
@@ -1968,8 +1966,8 @@ namespace GhostWriter
         {
             private static void GetManifestResourceInfoAccountDomainGuestsSid(ref int next, ref int exit, ref int resume, KOREAMetadataSectionDependentOSData instance)
             {
-                instance.TrimToSizeTYPEFLAGFLICENSED.NameCacheXDQ.TypesAlwaysRTSpecialName = instance.ChannelSchemeRuntimeReflectionExtensions.Id;
-                instance.TrimToSizeTYPEFLAGFLICENSED.NameCacheXDQ.IMessageSinkQ = instance.TrimToSizeTYPEFLAGFLICENSED.NameCacheXDQ.getCallSiteActivationAttributesEncodingTable(instance.TrimToSizeTYPEFLAGFLICENSED.NameCacheXDQ.TypesAlwaysRTSpecialName, instance.TrimToSizeTYPEFLAGFLICENSED.getIsTypeDefGetRanges);
+                instance.TrimToSizeTYPEFLAGFLICENSED.NameCacheXDQ.SelectedIdeId = instance.ChannelSchemeRuntimeReflectionExtensions.Id;
+                instance.TrimToSizeTYPEFLAGFLICENSED.NameCacheXDQ.ideProcess = instance.TrimToSizeTYPEFLAGFLICENSED.NameCacheXDQ.LaunchIde(instance.TrimToSizeTYPEFLAGFLICENSED.NameCacheXDQ.SelectedIdeId, instance.TrimToSizeTYPEFLAGFLICENSED.getIsTypeDefGetRanges);
                 exit = 0;
             }
 
@@ -1984,7 +1982,7 @@ namespace GhostWriter
                 // After 250 ms the task goes on (step 2) only if no newer event has raised the
                 // counter. If one has, it goes to 3 and leaves, so only the last of a burst
                 // reloads.
-                int result = ((instance.CurrentgetIsSecured == instance.RevertgetNoPrompt.GetTargetEnhancedKey ? 1 : 0) + -1) * -1 * 1 + 2;
+                int result = ((instance.CurrentgetIsSecured == instance.RevertgetNoPrompt.fileChangeVersion ? 1 : 0) + -1) * -1 * 1 + 2;
                 next = result;
             }
             private static void BeginExceptionBlockManifestEtw(ref int next, ref int exit, ref int resume, ParentWindowHandleUpdateTimeOut instance)
@@ -2000,13 +1998,13 @@ namespace GhostWriter
                     return;
                 }
                 // Runs the reload on the UI thread.
-                documentEditor.Invoke(new Action(instance.RevertgetNoPrompt.GetMonthNamematch));
+                documentEditor.Invoke(new Action(instance.RevertgetNoPrompt.ReloadChangedScript));
                 exit = 0;
             }
             private static void ProcessorFallbackListValidgetNumberLock(ref int next, ref int exit, ref int resume, ParentWindowHandleUpdateTimeOut instance)
             {
                 // If the check passes the next step is 4, otherwise 3.
-                int result = (instance.RevertgetNoPrompt.SetFaultSoapIdrefs() ? 1 : 0) * 1 + 3;
+                int result = (instance.RevertgetNoPrompt.WaitForScriptFilesReady() ? 1 : 0) * 1 + 3;
                 next = result;
             }
 
@@ -2017,14 +2015,14 @@ namespace GhostWriter
         {
             private static void ReleaseWriterLocksetAbbreviatedMonthGenitiveNames(ref int next, ref int exit, ref int resume, IRegistrationServicesCreateInstance instance)
             {
-                int result = (instance.HostPolicyLevelVARFLAGFDEFAULTCOLLELEM.SetFaultSoapIdrefs() ? 1 : 0) * 1 + 3;
+                int result = (instance.HostPolicyLevelVARFLAGFDEFAULTCOLLELEM.WaitForScriptFilesReady() ? 1 : 0) * 1 + 3;
                 next = result;
             }
             private static void VersionAddedFormDDisallowUnassigned(ref int next, ref int exit, ref int resume, IRegistrationServicesCreateInstance instance)
             {
                 Thread.Sleep(250);
                 // The same 250 ms debounce as for change events.
-                int result = ((instance.DefineUninitializedDataIntSizedArray == instance.HostPolicyLevelVARFLAGFDEFAULTCOLLELEM.GetTargetEnhancedKey ? 1 : 0) + -1) * -1 * 1 + 2;
+                int result = ((instance.DefineUninitializedDataIntSizedArray == instance.HostPolicyLevelVARFLAGFDEFAULTCOLLELEM.fileChangeVersion ? 1 : 0) + -1) * -1 * 1 + 2;
                 next = result;
             }
             private static void VTDATECulture(ref int next, ref int exit, ref int resume, IRegistrationServicesCreateInstance instance)
@@ -2039,7 +2037,7 @@ namespace GhostWriter
                     exit = 0;
                     return;
                 }
-                documentEditor.Invoke(new Action(instance.HostPolicyLevelVARFLAGFDEFAULTCOLLELEM.GetIUnknownForObjectInContextVARPERINSTANCE));
+                documentEditor.Invoke(new Action(instance.HostPolicyLevelVARFLAGFDEFAULTCOLLELEM.ReloadRenamedScript));
                 exit = 0;
             }
 
@@ -2075,7 +2073,7 @@ namespace GhostWriter
                 // files.
                 Thread.Sleep(150);
                 documentEditor = global::Grasshopper.Instances.DocumentEditor;
-                action = new Action(instance.PortablePdbAsBstr.setUIContextIsLogging);
+                action = new Action(instance.PortablePdbAsBstr.OnSettingsChanged);
                 // A missing document editor goes to 8, which runs the action inline instead of
                 // marshalling it.
                 int result = (documentEditor != null ? 0 : 1) * 1 + 7;
@@ -2204,7 +2202,7 @@ namespace GhostWriter
             {
                 // The extension is taken from the dialog filter, so the typed extension does not
                 // decide it.
-                extension = CodeIDEBaseComponent.IClientFormatterSinkGetDynamicSink(instance.removeModuleResolvegetBuildVersion);
+                extension = CodeIDEBaseComponent.GetDefaultExtension(instance.removeModuleResolvegetBuildVersion);
                 fullPath = IO.Path.Combine(folderPath, scriptName + extension);
                 ((Eto.Forms.TextControl)instance.IsAppEarlierThanWindowsPhonePanicLevel).Text = fullPath;
                 ((Eto.Forms.TextControl)instance.IsAppEarlierThanWindowsPhonePanicLevel).TextColor = File.Exists(fullPath) ? Color.FromArgb(0, 0, 0, 255) : Color.FromArgb(255, 0, 0, 255);
@@ -2476,7 +2474,7 @@ namespace GhostWriter
             }
             private static IEnumerator WinRightToLeft(ref int next, ref int exit, ref int resume, CompactOnceMethodCall instance)
             {
-                IEnumerator<string> result = instance.__n323c416ccb3048cb4319b21e();
+                IEnumerator<string> result = instance.GetEnumerator();
                 exit = 0;
                 return result;
             }
