@@ -14,14 +14,7 @@ using Grasshopper.GUI;
 using Grasshopper.GUI.Canvas;
 using Grasshopper.Kernel;
 using Grasshopper.Kernel.Attributes;
-using FilePatternSet = GhostWriter.Properties.GetMethodBodyGetSerializedString.IEnumerableprocessorCount;
-using RelativePathHelper = GhostWriter.Properties.GetMethodBodyGetSerializedString.HostResolvePolicyReturnXmlElementName;
-using IdeRegistry = GhostWriter.Properties.UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag;
-using WorkspaceSnapshot = GhostWriter.Properties.UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.CLRInstanceIDIsPositiveInfinity;
-using IdeLauncher = GhostWriter.Properties.UCOMIEnumStringgetIsVisible.CMSSECTIONIDFILEASSOCIATIONSECTIONCOREFILENOTFOUND;
-using IdeEntry = GhostWriter.Properties.WindowApplicationgetProgID.BoolAllowExponent;
-using ProjectFiles = GhostWriter.YieldDescriptionMetadataPublisher.SafeAccessTokenHandleINVOCATIONFLAGSRISKYMETHOD;
-using ProjectCache = GhostWriter.YieldDescriptionMetadataPublisher.OtherNotAssignedCrSel;
+using IdeLauncher = GhostWriter.Properties.IdeLaunching.IdeLauncher;
 using MessageBuilder = System.Runtime.CompilerServices.DefaultInterpolatedStringHandler;
 using SaveFileDialog = System.Windows.Forms.SaveFileDialog;
 using OpenFileDialog = System.Windows.Forms.OpenFileDialog;
@@ -30,6 +23,10 @@ namespace GhostWriter
 {
     public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableParameterComponent
     {
+        // Security: the steps of this copy's component methods (they name members and types that no
+        // file declares) and its FileContentInfo and GHVScodeCSComponentAttribute repeat kept ones
+        // (src/CodeIDEBaseComponent.33.cs, src/CodeIDEBaseComponent.Steps.cs), so they are not built.
+#if REPEATS_LEFT_OUT
         private static void AddResourceFileUnion(ref int state, ref int branch, ref int target, Exception error,
             ref string folder, ref List<FileContentInfo>.Enumerator entries, ref FileContentInfo entry, ref object scratch,
             ref string originalName, ref string renamedName, ref string renamedPath, ref string replacedText,
@@ -438,7 +435,7 @@ namespace GhostWriter
             component.AsBstrsetNoPrompt.EnableRaisingEvents = false;
             component.AsBstrsetNoPrompt.Dispose();
             component.AsBstrsetNoPrompt = null;
-            state = component.getSignedFilegetAsyncState != null ? 219 : 220;
+            state = component.ideProcess != null ? 219 : 220;
         }
 
         private static void GetTypeAndMethodNameFromSoapActionByteTokens(ref int state, ref int branch, ref int target,
@@ -548,7 +545,7 @@ namespace GhostWriter
         private static void getNeedToRevertgetGenericParameterPosition(ref int state, ref int branch, ref int target,
             ref IdeRegistry registry, ref IdeEntry entry, ref string ideId, CodeIDEBaseComponent component)
         {
-            component.SetPublicKeyTokenMatchAllKeyword = ideId;
+            component.SelectedIdeId = ideId;
             branch = 0;
         }
 
@@ -805,9 +802,9 @@ namespace GhostWriter
         {
             // The editor process is asked to close its main window, which is not a forced kill. It
             // may keep running if it ignores the request.
-            component.getSignedFilegetAsyncState.CloseMainWindow();
-            component.getSignedFilegetAsyncState.Dispose();
-            component.getSignedFilegetAsyncState = null;
+            component.ideProcess.CloseMainWindow();
+            component.ideProcess.Dispose();
+            component.ideProcess = null;
             branch = 0;
         }
 
@@ -871,8 +868,8 @@ namespace GhostWriter
             ref Exception caught, ref MessageBuilder message6, ref string text, ref string ideId, GH_IReader reader,
             CodeIDEBaseComponent component)
         {
-            component.SetPublicKeyTokenMatchAllKeyword = ideId;
-            state = string.IsNullOrWhiteSpace(component.SetPublicKeyTokenMatchAllKeyword) ? 57 : 58;
+            component.SelectedIdeId = ideId;
+            state = string.IsNullOrWhiteSpace(component.SelectedIdeId) ? 57 : 58;
             return default;
         }
 
@@ -945,7 +942,7 @@ namespace GhostWriter
         {
             // The stored IDE id is resolved against installed entries. An unknown or blank id
             // leads to the fallback choice.
-            ideId = registry.RightToLeftVectorViewToReadOnlyCollectionAdapter(component.SetPublicKeyTokenMatchAllKeyword);
+            ideId = registry.RightToLeftVectorViewToReadOnlyCollectionAdapter(component.SelectedIdeId);
             state = string.IsNullOrWhiteSpace(ideId) ? 12 : 11;
         }
 
@@ -1119,7 +1116,7 @@ namespace GhostWriter
         private static void TrustManagerContextCreatorGroupServerSid(ref int state, ref int branch, ref int target,
             CodeIDEBaseComponent component)
         {
-            state = component.getSignedFilegetAsyncState != null ? 219 : 220;
+            state = component.ideProcess != null ? 219 : 220;
         }
 
         private static void HasSameLocalValuesgetSkipVerificationInFullTrust(ref int state, ref int branch,
@@ -1337,7 +1334,7 @@ namespace GhostWriter
             // Interlocked.Increment gives each event a unique, strictly rising ticket even though
             // watcher callbacks arrive on thread-pool threads. A plain ++ could hand two events
             // the same value, and then both would pass the debounce check.
-            changeScope.AsErrorWriteByte = Interlocked.Increment(ref component.ActivatorCacheEntryAceQualifier);
+            changeScope.AsErrorWriteByte = Interlocked.Increment(ref component.fileChangeVersion);
             // The wait-and-compare work runs off the watcher's callback thread. Sleeping there
             // would hold up delivery of later file events.
             Task.Run(new Action(changeScope.getSystemAclConvOvfIUn));
@@ -1472,7 +1469,7 @@ namespace GhostWriter
         {
             // The rename handler shares the counter with the change handler, so a rename followed
             // by a change within 250 ms is also collapsed into a single action.
-            renameScope.EnumAttributesArraySingleObject = Interlocked.Increment(ref component.ActivatorCacheEntryAceQualifier);
+            renameScope.EnumAttributesArraySingleObject = Interlocked.Increment(ref component.fileChangeVersion);
             Task.Run(new Action(renameScope.SettinggetExceptionTypeToken));
             branch = 0;
         }
@@ -1961,7 +1958,7 @@ namespace GhostWriter
             ref MessageBuilder message5, ref byte[] bytes, ref Exception caught, ref MessageBuilder message6,
             ref string text, ref string ideId, GH_IReader reader, CodeIDEBaseComponent component)
         {
-            state = string.IsNullOrWhiteSpace(component.SetPublicKeyTokenMatchAllKeyword) ? 57 : 58;
+            state = string.IsNullOrWhiteSpace(component.SelectedIdeId) ? 57 : 58;
             return default;
         }
 
@@ -2217,7 +2214,7 @@ namespace GhostWriter
             ref IdeRegistry registry, ref IdeEntry entry, ref string ideId, CodeIDEBaseComponent component)
         {
             registry = IdeLauncher.HashHelpersActivatorCache(component);
-            state = registry.WriteAttributessetReturnValue(component.SetPublicKeyTokenMatchAllKeyword, out entry) ? 8 : 10;
+            state = registry.WriteAttributessetReturnValue(component.SelectedIdeId, out entry) ? 8 : 10;
         }
 
         private static void HexDiscretionaryAclProtected(ref int state, ref int branch, ref int target,
@@ -2431,9 +2428,9 @@ namespace GhostWriter
             {
                 CodeIDEBaseComponent owner = (CodeIDEBaseComponent)attribute.Owner;
                 codeIDEBaseComponent = owner;
-                codeIDEBaseComponent.getSignedFilegetAsyncState = codeIDEBaseComponent.WeakPost
+                codeIDEBaseComponent.ideProcess = codeIDEBaseComponent.WeakPost
                 (
-                    codeIDEBaseComponent.SetPublicKeyTokenMatchAllKeyword,
+                    codeIDEBaseComponent.SelectedIdeId,
                     codeIDEBaseComponent.GetScriptFilePath()
                 );
                 GH_ObjectResponse ghObjectResponse = GH_ObjectResponse.Handled;
@@ -2445,6 +2442,8 @@ namespace GhostWriter
         }
 
         [Serializable]
+#endif
+
         private sealed partial class AcosIsSignUnspecifiedByte
         {
             private static void UTFByteArrayEventCommand(ref int state, ref int branch, ref int target)
@@ -2492,7 +2491,7 @@ namespace GhostWriter
             private static void getCurrentInfogetDeploymentId(ref int state, ref int branch, ref int target,
                 CodeIDEBaseComponent.SelfAffectingProcessMgmtServerSecurity menuScope)
             {
-                IdeLauncher.GetDeclaredEventPropagateOutParameters(menuScope.getApplicationEvidenceDebugger);
+                IdeLauncher.Default.ShowOptions(menuScope.getApplicationEvidenceDebugger);
                 branch = 0;
             }
 
@@ -2504,11 +2503,11 @@ namespace GhostWriter
             private static void NewIDCancelFullGCNotification(ref int state, ref int branch, ref int target,
                 CodeIDEBaseComponent.CleanupCodeGenericWrite entryScope)
             {
-                entryScope.getValidOnSilverlight.getApplicationEvidenceDebugger.SetPublicKeyTokenMatchAllKeyword =
+                entryScope.getValidOnSilverlight.getApplicationEvidenceDebugger.SelectedIdeId =
                     entryScope.FromSecondsOwnerThreadID.Id;
-                entryScope.getValidOnSilverlight.getApplicationEvidenceDebugger.getSignedFilegetAsyncState = entryScope
-                    .getValidOnSilverlight.getApplicationEvidenceDebugger.WeakPost(entryScope
-                            .getValidOnSilverlight.getApplicationEvidenceDebugger.SetPublicKeyTokenMatchAllKeyword,
+                entryScope.getValidOnSilverlight.getApplicationEvidenceDebugger.ideProcess = entryScope
+                    .getValidOnSilverlight.getApplicationEvidenceDebugger.LaunchIde(entryScope
+                            .getValidOnSilverlight.getApplicationEvidenceDebugger.SelectedIdeId,
                         entryScope.getValidOnSilverlight.HasTrueValueIsLastFrameFromForeignExceptionStackTrace);
                 branch = 0;
             }
@@ -2528,7 +2527,7 @@ namespace GhostWriter
                 // burst of saves therefore collapses into one reload. Five changes inside 250 ms
                 // leave only the fifth handler continuing.
                 int num = changeScope.AsErrorWriteByte ==
-                          changeScope.HostPolicyLevelGetServerContextSink.ActivatorCacheEntryAceQualifier
+                          changeScope.HostPolicyLevelGetServerContextSink.fileChangeVersion
                     ? 0
                     : 1;
                 state = num + 2;
@@ -2549,7 +2548,7 @@ namespace GhostWriter
                     // the update is skipped rather than run on the wrong thread.
                     documentEditor.Invoke
                     (
-                        new Action(changeScope.HostPolicyLevelGetServerContextSink.getLoadFromRetargetable)
+                        new Action(changeScope.HostPolicyLevelGetServerContextSink.ReloadChangedScript)
                     );
                     branch = 0;
                 }
@@ -2558,7 +2557,7 @@ namespace GhostWriter
             private static void TaskWrapperAsyncResultAtan(ref int state, ref int branch, ref int target,
                 CodeIDEBaseComponent.GetRootSectionEntrysetOpen changeScope)
             {
-                int num = changeScope.HostPolicyLevelGetServerContextSink.AbsentOriginSchemeflushStream()
+                int num = changeScope.HostPolicyLevelGetServerContextSink.WaitForScriptFilesReady()
                     ? 1
                     : 0;
                 state = num + 3;
@@ -2590,7 +2589,7 @@ namespace GhostWriter
                     documentEditor.Invoke
                     (
                         new Action(renameScope.MissingSatelliteAssemblyExceptionIGetProxyTarget
-                            .IRemotingTypeInfoSoapCheckEnabled)
+                            .ReloadRenamedScript)
                     );
                     branch = 0;
                 }
@@ -2609,7 +2608,7 @@ namespace GhostWriter
                 // captured counter value with the current one after 250 ms, so only the last event
                 // of a burst continues.
                 int num = renameScope.EnumAttributesArraySingleObject ==
-                          renameScope.MissingSatelliteAssemblyExceptionIGetProxyTarget.ActivatorCacheEntryAceQualifier
+                          renameScope.MissingSatelliteAssemblyExceptionIGetProxyTarget.fileChangeVersion
                     ? 0
                     : 1;
                 state = num + 2;
@@ -2624,7 +2623,7 @@ namespace GhostWriter
             private static void DefineGenericParametersgetTypedValue(ref int state, ref int branch, ref int target,
                 CodeIDEBaseComponent.ControlPolicyTokenPrivileges renameScope)
             {
-                int num = renameScope.MissingSatelliteAssemblyExceptionIGetProxyTarget.AbsentOriginSchemeflushStream()
+                int num = renameScope.MissingSatelliteAssemblyExceptionIGetProxyTarget.WaitForScriptFilesReady()
                     ? 1
                     : 0;
                 state = num + 3;
@@ -2675,7 +2674,7 @@ namespace GhostWriter
                 // or vanish in the meantime.
                 Thread.Sleep(150);
                 documentEditor = Instances.DocumentEditor;
-                refresh = new Action(watcherScope.GetTypeLibNameSet.GetTypeKindMicrosoft);
+                refresh = new Action(watcherScope.GetTypeLibNameSet.OnSettingsChanged);
                 // With an editor, the refresh is posted to its thread. Without one, it is invoked
                 // directly on the current thread.
                 int num = documentEditor != null
@@ -3219,7 +3218,7 @@ namespace GhostWriter
                 ref string scriptName, ref string extension, ref string targetPath, ref Exception caught,
                 CodeIDEBaseComponent.TokenLinkedTokenIsSealed pathScope)
             {
-                extension = CodeIDEBaseComponent.IConstantMembershipConditionDefaultBinder(pathScope
+                extension = CodeIDEBaseComponent.GetDefaultExtension(pathScope
                     .MultiStringCLRInstanceID);
                 targetPath = Path.Combine(scriptDirectory, scriptName + extension);
                 pathScope.InitobjMonthEnd.Text = targetPath;

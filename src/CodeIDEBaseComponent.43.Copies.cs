@@ -1,0 +1,244 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using Grasshopper.GUI;
+using GhostWriter.Packages;
+
+namespace GhostWriter
+{
+    // Security: the parts of the nested types in src/CodeIDEBaseComponent.43.cs (a fragment copy of
+    // CodeIDEBaseComponent; the kept ones are in src/CodeIDEBaseComponent.Steps.cs) that no file
+    // holds: the fields their steps read and write, the initializers their static constructors
+    // call, and the members that run their steps. Nothing runs them. As in
+    // CodeIDEBaseComponent.Copies.cs, a method starts at the one number of its range that no step
+    // names.
+    public abstract partial class CodeIDEBaseComponent
+    {
+        // The kept LambdaCache.
+        private sealed partial class AcosIsSignUnspecifiedByte
+        {
+            public static AcosIsSignUnspecifiedByte getTotalMinutesIdentity;
+        }
+
+        // The kept MenuClosure: its one step is the kept one's options step, pointed at the same
+        // member (this copy holds no reset or copy-path step).
+        private sealed partial class SelfAffectingProcessMgmtServerSecurity
+        {
+            public CodeIDEBaseComponent getApplicationEvidenceDebugger;
+
+            public string HasTrueValueIsLastFrameFromForeignExceptionStackTrace;
+
+            // Its step is called directly: no table.
+            private static void OperatingSystemsetHex()
+            {
+            }
+        }
+
+        // An editor item's click (the kept IdeMenuItemClosure).
+        private sealed partial class CleanupCodeGenericWrite
+        {
+            public SelfAffectingProcessMgmtServerSecurity getValidOnSilverlight;
+
+            public GhostWriter.Ide.IdeEntry FromSecondsOwnerThreadID;
+
+            // Its one step is called directly: no table.
+            private static void ExplicitThisSourceValid()
+            {
+            }
+        }
+
+        // The kept FileChangeClosure and FileRenameClosure. Which reload each of the two runs is
+        // settled by no file; the kept ReloadRenamedScript runs ReloadChangedScript, so either
+        // choice gives the same result.
+        private sealed partial class GetRootSectionEntrysetOpen
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent HostPolicyLevelGetServerContextSink;
+
+            public int AsErrorWriteByte;
+
+            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
+            private static void getInitialLeaseTimeMda() => stepTable = StepTable(typeof(GetRootSectionEntrysetOpen), 5,
+                (1, nameof(VTARRAYMemberReference)), (2, nameof(TaskWrapperAsyncResultAtan)),
+                (3, nameof(IsAppEarlierThanWindowsPhonegetEventTagSection)), (4, nameof(StaticIndexRangePartitionerForIListFailure)));
+        }
+
+        private sealed partial class ControlPolicyTokenPrivileges
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent MissingSatelliteAssemblyExceptionIGetProxyTarget;
+
+            public int EnumAttributesArraySingleObject;
+
+            private static void PrincipalPolicyPoprefpopipopref() => stepTable = StepTable(typeof(ControlPolicyTokenPrivileges), 5,
+                (1, nameof(callbackEnumAssemblyInstallReferenceFlags)), (2, nameof(DefineGenericParametersgetTypedValue)),
+                (3, nameof(ActivationTypeReturnValue)), (4, nameof(SourceNameCODEBASELASTMOD)));
+        }
+
+        // The kept SettingsWatchClosure.
+        private sealed partial class FUNCFLAGFREPLACEABLEFileCodeGroup
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent GetTypeLibNameSet;
+
+            public Action GetNumberOfFramesIsUdtReturn;
+
+            public FileSystemEventHandler setAttributesIClientChannelSink;
+
+            // The notify method is 6 to 8: 6 waits and finds the editor, 7 invokes on it, 8 runs
+            // directly. The numbers of the change handler's two steps are in no step.
+            private static void getFieldHandleIdentityHolder() => stepTable = StepTable(typeof(FUNCFLAGFREPLACEABLEFileCodeGroup), 9,
+                (6, nameof(getTitlegetIsNotSerialized)), (7, nameof(TNotInitialized)), (8, nameof(CMSSECTIONIDCOUNTERSECTIONUNKNOWN)));
+
+            public unsafe void HandleTemplate()
+            {
+                int next = 6, exitKind, exitTarget = 0;
+                GH_DocumentEditor editor = null;
+                Action action = null;
+                do
+                {
+                    exitKind = -1;
+                    ((delegate*<ref int, ref int, ref int, ref GH_DocumentEditor, ref Action, FUNCFLAGFREPLACEABLEFileCodeGroup, void>)StepFlow.At(stepTable, next))(ref next, ref exitKind, ref exitTarget, ref editor, ref action, this);
+                }
+                while (exitKind != 0);
+            }
+        }
+
+        // The kept RenameDialogClosure.
+        private sealed partial class ContextPropertygetClassType
+        {
+            private static nint[] stepTable;
+
+            public Eto.Forms.Dialog<bool> CultureInfoProxySid;
+
+            public Eto.Forms.TextBox Rngstate;
+
+            public string InternalEncoderBestFitFallbackBufferGetCOMIUnknown;
+
+            // The key handler: its check names 4 (Enter) and 5 (other keys); the check's own number
+            // is in no step, so it stays 0.
+            private static void CreateFromNameFormatBadDateTimeCalendar() => stepTable = StepTable(typeof(ContextPropertygetClassType), 6,
+                (4, nameof(TYPEDESCAutoLayout)), (5, nameof(etwLoggetIsNestedFamANDAssem)));
+        }
+
+        // The kept PathDialogClosure: nothing runs its steps, so no table (as for the kept one).
+        private sealed partial class TokenLinkedTokenIsSealed
+        {
+            public CodeIDEBaseComponent getMutexRightsBufferWidth;
+
+            public Eto.Forms.Dialog<bool> SoapNameCheckedForAsync;
+
+            public Eto.Forms.TextBox InitobjMonthEnd;
+
+            public string MultiStringCLRInstanceID;
+
+            public string ToSinglePublisherIdentityPermissionAttribute;
+
+            public string TrySetExceptionsetSoapOptions;
+
+            private static void LdargaSSetURI()
+            {
+            }
+        }
+
+        // The kept ScriptFileEnumerable.
+        private sealed partial class AbbreviatedMonthGenitiveNamesSoapServices
+        {
+            private static nint[] stepTable;
+
+            public int MultiProducerMultiConsumerQueueDevPathValue;
+
+            public string getSafeFileHandleHashCollisionThreshold;
+
+            public CodeIDEBaseComponent APPXFLAGSAPPXMASKsetNumberDecimalSeparator;
+
+            public int SerializationEventHandlersetVolumeLabel;
+
+            public AbbreviatedMonthGenitiveNamesSoapServices(int state)
+            {
+                MultiProducerMultiConsumerQueueDevPathValue = state;
+                SerializationEventHandlersetVolumeLabel = Environment.CurrentManagedThreadId;
+            }
+
+            // MoveNext is 2 to 8, GetEnumerator 12 to 16 (each starts at the one number of its
+            // range that no step names); the one-step members stand outside. 4 and 8 both end the
+            // sequence with false; the numbers do not settle which is which, and it changes no result.
+            private static void MatchDeploymentData() => stepTable = StepTable(typeof(AbbreviatedMonthGenitiveNamesSoapServices), 17,
+                (2, nameof(getTaggetEntry)), (3, nameof(AttributeTypeOn)), (4, nameof(IsValueTypegetEmbedded)),
+                (5, nameof(UndoEnumerateDirectories)), (6, nameof(setConfigurationFileGetSignatureFromToken)), (7, nameof(SelfReplicatinggetFactory)),
+                (8, nameof(ThreadPoolEnqueueWorkMessageSmuggler)), (12, nameof(IsNewCapturePreserveSigAttribute)),
+                (13, nameof(setKeyObjectWithMapTyped)), (14, nameof(RecycleCharUnknownLow)), (15, nameof(GetTextElementFinalReleaseComObject)), (16, nameof(CurrentIntoBufferGetDeclaredField)));
+
+            public unsafe bool MoveNext()
+            {
+                int next = 2, exitKind, resumeAt = 0, savedState = 0;
+                CodeIDEBaseComponent component = null;
+                string path = null;
+                bool result;
+                do
+                {
+                    exitKind = -1;
+                    result = ((delegate*<ref int, ref int, ref int, ref int, ref CodeIDEBaseComponent, ref string, AbbreviatedMonthGenitiveNamesSoapServices, bool>)StepFlow.At(stepTable, next))(
+                        ref next, ref exitKind, ref resumeAt, ref savedState, ref component, ref path, this);
+                }
+                while (exitKind != 0);
+                return result;
+            }
+
+            public unsafe IEnumerator<string> GetEnumerator()
+            {
+                int next = 12, exitKind, resumeAt = 0;
+                AbbreviatedMonthGenitiveNamesSoapServices created = null;
+                IEnumerator<string> result;
+                do
+                {
+                    exitKind = -1;
+                    result = ((delegate*<ref int, ref int, ref int, ref AbbreviatedMonthGenitiveNamesSoapServices, AbbreviatedMonthGenitiveNamesSoapServices, IEnumerator<string>>)StepFlow.At(stepTable, next))(
+                        ref next, ref exitKind, ref resumeAt, ref created, this);
+                }
+                while (exitKind != 0);
+                return result;
+            }
+
+            IEnumerator IEnumerable.GetEnumerator()
+            {
+                int next = 0, exitKind = -1, resumeAt = 0;
+                return getParentWindowHandleDNDS(ref next, ref exitKind, ref resumeAt, this);
+            }
+
+            public string Current
+            {
+                get
+                {
+                    int next = 0, exitKind = -1, resumeAt = 0;
+                    return setControlEvidenceMyDocuments(ref next, ref exitKind, ref resumeAt, this);
+                }
+            }
+
+            object IEnumerator.Current
+            {
+                get
+                {
+                    int next = 0, exitKind = -1, resumeAt = 0;
+                    return SetCheckSumgetIsContainer(ref next, ref exitKind, ref resumeAt, this);
+                }
+            }
+
+            public void Reset()
+            {
+                int next = 0, exitKind = -1, resumeAt = 0;
+                GetDocumentsCMSSECTIONIDCOUNTERSETSECTION(ref next, ref exitKind, ref resumeAt);
+            }
+
+            public void Dispose()
+            {
+                int next = 0, exitKind = -1, resumeAt = 0;
+                INVOCATIONFLAGSISCTORSignData(ref next, ref exitKind, ref resumeAt, this);
+            }
+        }
+    }
+}
