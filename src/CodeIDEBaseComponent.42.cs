@@ -20,13 +20,15 @@ using KeyEventArgs = Eto.Forms.KeyEventArgs;
 using Keys = Eto.Forms.Keys;
 using TextControl = Eto.Forms.TextControl;
 using SystemOpenFileDialog = System.Windows.Forms.OpenFileDialog;
-using getDeploymentProviderCodebase = Microsoft.CodeAnalysis.FileExpandPrime.addTypeResolvegetDeploymentProviderCodebase;
-using getUserStoreToUpper = Microsoft.CodeAnalysis.SEPSecondSuffFileOptions.GetUserStoreToUpper;
 
 namespace GhostWriter
 {
    public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableParameterComponent
    {
+      // Security: the steps of this copy's component methods (they name members and types that no
+      // file declares) and its FileContentInfo and GHVScodeCSComponentAttribute repeat kept ones
+      // (src/CodeIDEBaseComponent.33.cs, src/CodeIDEBaseComponent.Steps.cs), so they are not built.
+#if REPEATS_LEFT_OUT
       /// <summary>
       /// Leaves the out flag at its default, resets i to zero and writes 162 to a; the other
       /// reference arguments are not touched.
@@ -2730,6 +2732,8 @@ namespace GhostWriter
       }
 
       [Serializable]
+#endif
+
       private sealed partial class ParallelForReplicaTaskSuspended
       {
          private static bool Familytail(ref int a, ref int b, ref int c, ref object f, string family)
@@ -2789,7 +2793,7 @@ namespace GhostWriter
       {
          private static void BgtSopDecrement(ref int a, ref int b, ref int c, getCanSeekgetFullTrustAssemblies x469438)
          {
-            Microsoft.CodeAnalysis.setWrapNonExceptionThrowsGetHashFromBlob.DynamicInvokeIsPathRooted.ResourceManagerCaseInsensitiveResourceStreamLookupFailedgetKeyExchangeAlgorithm(x469438.TargetTypeAssemblysetAbbreviatedMonthNames);
+            Properties.IdeLaunching.IdeLauncher.Default.ShowOptions(x469438.TargetTypeAssemblysetAbbreviatedMonthNames);
             b = 0;
          }
 
@@ -2803,8 +2807,8 @@ namespace GhostWriter
       {
          private static void IsAsyncKeysOrderedInEachPartition(ref int a, ref int b, ref int c, KeyNameFReplaceable x473747)
          {
-            x473747.IsValidAttributeNamesetCancel.TargetTypeAssemblysetAbbreviatedMonthNames.callconvSetOwner = x473747.DescriptionDataCheckedOverloaded.Id;
-            x473747.IsValidAttributeNamesetCancel.TargetTypeAssemblysetAbbreviatedMonthNames.LastAccessTimeUtcOtherSymbol = x473747.IsValidAttributeNamesetCancel.TargetTypeAssemblysetAbbreviatedMonthNames.getPrivateBinPathGetRemainingCount(x473747.IsValidAttributeNamesetCancel.TargetTypeAssemblysetAbbreviatedMonthNames.callconvSetOwner, x473747.IsValidAttributeNamesetCancel.ITracingStatusChangedEventArgsTEraToken);
+            x473747.IsValidAttributeNamesetCancel.TargetTypeAssemblysetAbbreviatedMonthNames.SelectedIdeId = x473747.DescriptionDataCheckedOverloaded.Id;
+            x473747.IsValidAttributeNamesetCancel.TargetTypeAssemblysetAbbreviatedMonthNames.ideProcess = x473747.IsValidAttributeNamesetCancel.TargetTypeAssemblysetAbbreviatedMonthNames.LaunchIde(x473747.IsValidAttributeNamesetCancel.TargetTypeAssemblysetAbbreviatedMonthNames.SelectedIdeId, x473747.IsValidAttributeNamesetCancel.ITracingStatusChangedEventArgsTEraToken);
             b = 0;
          }
 
@@ -2826,13 +2830,13 @@ namespace GhostWriter
             Thread.Sleep(250);
             // The wait lets a burst of events settle; only the latest event, whose number still
             // matches the counter, gives 2.
-            int priAndAdd = (x488543.ExportablegetTryLength == x488543.getSizeDefinedTypes.ComponentReadAllText ? 0 : 1) * 1 + 2;
+            int priAndAdd = (x488543.ExportablegetTryLength == x488543.getSizeDefinedTypes.fileChangeVersion ? 0 : 1) * 1 + 2;
             a = priAndAdd;
          }
 
          private static void ModuleBuilderGetDateTime(ref int a, ref int b, ref int c, AddAttributeToChar x489950)
          {
-            int priconstar3 = (x489950.getSizeDefinedTypes.WorldSidCompareInfo() ? 1 : 0) * 1 + 3;
+            int priconstar3 = (x489950.getSizeDefinedTypes.WaitForScriptFilesReady() ? 1 : 0) * 1 + 3;
             a = priconstar3;
          }
 
@@ -2845,7 +2849,7 @@ namespace GhostWriter
                return;
             }
 
-            ((Control)Instances931).Invoke(method: (Delegate)new Action(x493955.getSizeDefinedTypes.getCountgetHasDefaultValue));
+            ((Control)Instances931).Invoke(method: (Delegate)new Action(x493955.getSizeDefinedTypes.ReloadChangedScript));
             b = 0;
          }
 
@@ -2866,7 +2870,7 @@ namespace GhostWriter
                return;
             }
 
-            ((Control)Instances941).Invoke(method: (Delegate)new Action(x499535.CpobjDefaultEncoder.CurrentAssemblyFreeHString));
+            ((Control)Instances941).Invoke(method: (Delegate)new Action(x499535.CpobjDefaultEncoder.ReloadRenamedScript));
             b = 0;
          }
 
@@ -2874,7 +2878,7 @@ namespace GhostWriter
          {
             Thread.Sleep(250);
             // Same check as for change events: an older event number gives 3 and is left behind.
-            int mathCode286 = (x506688.getAssemblyFlagsUniversalSortableDateTimePattern == x506688.CpobjDefaultEncoder.ComponentReadAllText ? 0 : 1) * 1 + 2;
+            int mathCode286 = (x506688.getAssemblyFlagsUniversalSortableDateTimePattern == x506688.CpobjDefaultEncoder.fileChangeVersion ? 0 : 1) * 1 + 2;
             a = mathCode286;
          }
 
@@ -2885,7 +2889,7 @@ namespace GhostWriter
 
          private static void OriginSchemePutDispProperty(ref int a, ref int b, ref int c, getPercentPositivePatternRequestOptional x508215)
          {
-            int num = x508215.CpobjDefaultEncoder.WorldSidCompareInfo() ? 1 : 0;
+            int num = x508215.CpobjDefaultEncoder.WaitForScriptFilesReady() ? 1 : 0;
             int mathCode287 = num switch
             {
                0 => 0,
@@ -2949,7 +2953,7 @@ namespace GhostWriter
             Thread.Sleep(150);
             GH_DocumentEditor n550552 = Grasshopper.Instances.DocumentEditor;
             Instances = n550552;
-            Action n550560 = new Action(x544515.StindIgetWrappedObject.OffendingNumbergetThreadHandle);
+            Action n550560 = new Action(x544515.StindIgetWrappedObject.OnSettingsChanged);
             action = n550560;
             int toks;
             if (Instances != null) toks = 0; else
@@ -3063,7 +3067,7 @@ namespace GhostWriter
 
          private static void RankExceptionIndexRange(ref int a, ref int b, ref int c, Exception PEsHttp, ref SaveFileDialog output, ref object f, ref string p, ref string msDir, ref string relativePath, ref string justFileName, ref string directory, ref string fileName, ref string IsCompleted, ref string Swallow, ref Exception maxOfPivotException, sharedPStateFlagsDefaultContext x153)
          {
-            string MathWithCode = CodeIDEBaseComponent.setPercentGroupSeparatorProfileOptimization(x153.TRACEENABLEINFOWdiContext);
+            string MathWithCode = CodeIDEBaseComponent.GetDefaultExtension(x153.TRACEENABLEINFOWdiContext);
             IsCompleted = MathWithCode;
             string utest_boolean_cast = Path.Combine(path1: directory, path2: fileName + IsCompleted);
             Swallow = utest_boolean_cast;
@@ -3469,7 +3473,7 @@ namespace GhostWriter
 
          private static IEnumerator getIsExceptionalGetLastWriteTimeUtc(ref int a, ref int b, ref int c, LUNARETOKORInAttribute x1514)
          {
-            IEnumerator<string> retVal = x1514.__n323c416ccb3048cb4319b21e();
+            IEnumerator<string> retVal = x1514.GetEnumerator();
             b = 0;
             return retVal;
          }

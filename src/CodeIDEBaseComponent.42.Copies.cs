@@ -1,0 +1,244 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using Grasshopper.GUI;
+using GhostWriter.Packages;
+
+namespace GhostWriter
+{
+    // Security: the parts of the nested types in src/CodeIDEBaseComponent.42.cs (a fragment copy of
+    // CodeIDEBaseComponent; the kept ones are in src/CodeIDEBaseComponent.Steps.cs) that no file
+    // holds: the fields their steps read and write, the initializers their static constructors
+    // call, and the members that run their steps. Nothing runs them. As in
+    // CodeIDEBaseComponent.Copies.cs, a method starts at the one number of its range that no step
+    // names.
+    public abstract partial class CodeIDEBaseComponent
+    {
+        // The kept LambdaCache.
+        private sealed partial class ParallelForReplicaTaskSuspended
+        {
+            public static ParallelForReplicaTaskSuspended mownedCustomAttributeEncoding;
+        }
+
+        // The kept MenuClosure: its one step is the kept one's options step, pointed at the same
+        // member (this copy holds no reset or copy-path step).
+        private sealed partial class getCanSeekgetFullTrustAssemblies
+        {
+            public CodeIDEBaseComponent TargetTypeAssemblysetAbbreviatedMonthNames;
+
+            public string ITracingStatusChangedEventArgsTEraToken;
+
+            // Its step is called directly: no table.
+            private static void getIsMetricGetOrderablePartitions()
+            {
+            }
+        }
+
+        // An editor item's click (the kept IdeMenuItemClosure).
+        private sealed partial class KeyNameFReplaceable
+        {
+            public getCanSeekgetFullTrustAssemblies IsValidAttributeNamesetCancel;
+
+            public GhostWriter.Ide.IdeEntry DescriptionDataCheckedOverloaded;
+
+            // Its one step is called directly: no table.
+            private static void ICloneablegetTryOffset()
+            {
+            }
+        }
+
+        // The kept FileChangeClosure and FileRenameClosure. Which reload each of the two runs is
+        // settled by no file; the kept ReloadRenamedScript runs ReloadChangedScript, so either
+        // choice gives the same result.
+        private sealed partial class AddAttributeToChar
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent getSizeDefinedTypes;
+
+            public int ExportablegetTryLength;
+
+            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
+            private static void NoKeyAccessRuleFactory() => stepTable = StepTable(typeof(AddAttributeToChar), 5,
+                (1, nameof(AllFilesgetIntegerIds)), (2, nameof(ModuleBuilderGetDateTime)),
+                (3, nameof(XmlNsForClrTypeWithAssemblyFormCDisallowUnassigned)), (4, nameof(MyVideosComparison)));
+        }
+
+        private sealed partial class getPercentPositivePatternRequestOptional
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent CpobjDefaultEncoder;
+
+            public int getAssemblyFlagsUniversalSortableDateTimePattern;
+
+            private static void getMonitoringSurvivedProcessMemorySizeMSIL() => stepTable = StepTable(typeof(getPercentPositivePatternRequestOptional), 5,
+                (1, nameof(MetadataForStringProvideAppDomainEvidence)), (2, nameof(OriginSchemePutDispProperty)),
+                (3, nameof(CharsDoNotVerify)), (4, nameof(LdindRefArgumentWithParameter)));
+        }
+
+        // The kept SettingsWatchClosure.
+        private sealed partial class innerTaskTemplate
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent StindIgetWrappedObject;
+
+            public Action StringSplitOptionsStubHelpers;
+
+            public FileSystemEventHandler getHandleRequires;
+
+            // The notify method is 6 to 8: 6 waits and finds the editor, 7 invokes on it, 8 runs
+            // directly. The numbers of the change handler's two steps are in no step.
+            private static void BeforeFieldInitAsyncReplySink() => stepTable = StepTable(typeof(innerTaskTemplate), 9,
+                (6, nameof(StelemGacMembershipCondition)), (7, nameof(SponsorshipTimeoutgetCurrentId)), (8, nameof(WdiDiagnosticIHashElementEntry)));
+
+            public unsafe void VTUSERDEFINEDGetVersion()
+            {
+                int next = 6, exitKind, exitTarget = 0;
+                GH_DocumentEditor editor = null;
+                Action action = null;
+                do
+                {
+                    exitKind = -1;
+                    ((delegate*<ref int, ref int, ref int, ref GH_DocumentEditor, ref Action, innerTaskTemplate, void>)StepFlow.At(stepTable, next))(ref next, ref exitKind, ref exitTarget, ref editor, ref action, this);
+                }
+                while (exitKind != 0);
+            }
+        }
+
+        // The kept RenameDialogClosure.
+        private sealed partial class SponsorStateInfoCorrelationHint
+        {
+            private static nint[] stepTable;
+
+            public Eto.Forms.Dialog<bool> GetKeyAlgorithmIsCaseInsensitive;
+
+            public Eto.Forms.TextBox ReadCharAssemblyRequestEntry;
+
+            public string KeyAlgorithmsetSystemAcl;
+
+            // The key handler: its check names 4 (Escape) and 5 (other keys), but no step number
+            // settles which of the two key steps (one accepts, one returns) stands at 4, nor the
+            // check's own number, so all entries stay 0.
+            private static void WindowsUserClaimGetConsoleFallbackUICulture() => stepTable = StepTable(typeof(SponsorStateInfoCorrelationHint), 6);
+        }
+
+        // The kept PathDialogClosure: nothing runs its steps, so no table (as for the kept one).
+        private sealed partial class sharedPStateFlagsDefaultContext
+        {
+            public CodeIDEBaseComponent GetManycbSizeInstance;
+
+            public Eto.Forms.Dialog<bool> GetRuntimeMethodMayCorruptInstance;
+
+            public Eto.Forms.TextBox TokenInformationClassUserData;
+
+            public string TRACEENABLEINFOWdiContext;
+
+            public string RegisterForFullGCNotificationgetHasDefaultValue;
+
+            public string SafeArrayRankMismatchExceptionCHINESELUNISOLAR;
+
+            private static void SetSecurityDescriptorSddlFormgetIsVirtual()
+            {
+            }
+        }
+
+        // The kept ScriptFileEnumerable.
+        private sealed partial class LUNARETOKORInAttribute
+        {
+            private static nint[] stepTable;
+
+            public int mretValWindowsDeviceClaim;
+
+            public string TargetSiteGetConsoleFallbackUICulture;
+
+            public CodeIDEBaseComponent ActivityIdReadOnlyDictionaryKeyCollection;
+
+            public int InsertAtThreadStateException;
+
+            public LUNARETOKORInAttribute(int state)
+            {
+                mretValWindowsDeviceClaim = state;
+                InsertAtThreadStateException = Environment.CurrentManagedThreadId;
+            }
+
+            // MoveNext is 2 to 8, GetEnumerator 12 to 16 (each starts at the one number of its
+            // range that no step names); the one-step members stand outside. 4 and 8 both end the
+            // sequence with false; the numbers do not settle which is which, and it changes no result.
+            private static void SetFieldInvocationList() => stepTable = StepTable(typeof(LUNARETOKORInAttribute), 17,
+                (2, nameof(IsErrorRedirectedThrowExceptionForHR)), (3, nameof(MaximumAllowedAtNmToken)), (4, nameof(OnlyOnFaultedInvalidHebrewNumber)),
+                (5, nameof(ReAllocHGlobalSetEntryPoint)), (6, nameof(ReserveProcessorFullTrust)), (7, nameof(ArmCountedUtfString)),
+                (8, nameof(FileStreamReadWriteTaskBaseName)), (12, nameof(RandomizedStringEqualityComparergetPkcs)),
+                (13, nameof(SequentialDXMNN)), (14, nameof(DeltaAsyncReplySink)), (15, nameof(HasLookedForOverridesetCachePath)), (16, nameof(setEnvoyInfoOriginPort)));
+
+            public unsafe bool MoveNext()
+            {
+                int next = 2, exitKind, resumeAt = 0, savedState = 0;
+                CodeIDEBaseComponent component = null;
+                string path = null;
+                bool result;
+                do
+                {
+                    exitKind = -1;
+                    result = ((delegate*<ref int, ref int, ref int, ref int, ref CodeIDEBaseComponent, ref string, LUNARETOKORInAttribute, bool>)StepFlow.At(stepTable, next))(
+                        ref next, ref exitKind, ref resumeAt, ref savedState, ref component, ref path, this);
+                }
+                while (exitKind != 0);
+                return result;
+            }
+
+            public unsafe IEnumerator<string> GetEnumerator()
+            {
+                int next = 12, exitKind, resumeAt = 0;
+                LUNARETOKORInAttribute created = null;
+                IEnumerator<string> result;
+                do
+                {
+                    exitKind = -1;
+                    result = ((delegate*<ref int, ref int, ref int, ref LUNARETOKORInAttribute, LUNARETOKORInAttribute, IEnumerator<string>>)StepFlow.At(stepTable, next))(
+                        ref next, ref exitKind, ref resumeAt, ref created, this);
+                }
+                while (exitKind != 0);
+                return result;
+            }
+
+            IEnumerator IEnumerable.GetEnumerator()
+            {
+                int next = 0, exitKind = -1, resumeAt = 0;
+                return getIsExceptionalGetLastWriteTimeUtc(ref next, ref exitKind, ref resumeAt, this);
+            }
+
+            public string Current
+            {
+                get
+                {
+                    int next = 0, exitKind = -1, resumeAt = 0;
+                    return getOaepHashAlgorithmSupportsLastError(ref next, ref exitKind, ref resumeAt, this);
+                }
+            }
+
+            object IEnumerator.Current
+            {
+                get
+                {
+                    int next = 0, exitKind = -1, resumeAt = 0;
+                    return PARSEDISPLAYNAMEGetFullPath(ref next, ref exitKind, ref resumeAt, this);
+                }
+            }
+
+            public void Reset()
+            {
+                int next = 0, exitKind = -1, resumeAt = 0;
+                StoreOperationMetadataPropertyThreeLetterISOLanguageName(ref next, ref exitKind, ref resumeAt);
+            }
+
+            public void Dispose()
+            {
+                int next = 0, exitKind = -1, resumeAt = 0;
+                GetChannelKeywordIsFieldDef(ref next, ref exitKind, ref resumeAt, this);
+            }
+        }
+    }
+}
