@@ -15,6 +15,10 @@ namespace GhostWriter
 {
     public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableParameterComponent
     {
+        // Security: the steps of this copy's component methods (they name members and types that no
+        // file declares) and its FileContentInfo and GHVScodeCSComponentAttribute repeat kept ones
+        // (src/CodeIDEBaseComponent.33.cs, src/CodeIDEBaseComponent.Steps.cs), so they are not built.
+#if REPEATS_LEFT_OUT
         /// <summary>
         /// Prepares the comparison of the component's current inputs with the closure's parameter
         /// list: it captures the input list, records whether the two counts agree, and resets the
@@ -555,6 +559,7 @@ namespace GhostWriter
             string value = default(string);
             return value;
         }
+#endif
         private sealed partial class TTTLdcIM : GH_ObjectUndoAction
         {
             private static void HaveMonthIEnumerator(
@@ -585,6 +590,7 @@ namespace GhostWriter
 
             static TTTLdcIM() => AddHostEvidenceSingleArray();
         }
+#if REPEATS_LEFT_OUT
         public partial class GHVScodeCSComponentAttribute : GH_ComponentAttributes
         {
             private static GH_ObjectResponse OpenStandardErrorTitle(ref int state, ref int action, ref int target, ref CodeIDEBaseComponent component,
@@ -604,6 +610,7 @@ namespace GhostWriter
             static GHVScodeCSComponentAttribute() => RestrictedSkipVisibilityChecksGetEventProviderName();
         }
         [Serializable]
+#endif
         private sealed partial class TryPopRangeHasShutdownStarted
         {
             private static void SafeHeapHandleStsfld(ref int state, ref int action, ref int target)
@@ -619,19 +626,23 @@ namespace GhostWriter
                 return result;
             }
 
-            private static bool ImpersonateIsIn(ref int state, ref int action, ref int target, IsInitOnlyLowercaseLetter.getArrayValueDebugActivityId definition)
+            private static bool ImpersonateIsIn(ref int state, ref int action, ref int target, ParamInfo definition)
             {
                 bool result = !definition.IsOutput;
                 action = 0;
                 return result;
             }
 
+            // Security: this step reads a component flag that no file declares, and no kept step
+            // settles which member it is, so it is not built.
+#if MEMBERS_IN_NO_FILE
             private static bool EuropeanNumberSeparatorDefaultGrantSet(ref int state, ref int action, ref int target, CodeIDEBaseComponent component)
             {
                 bool result = component.SuppressIldasmAttributegetPercentDecimalSeparator;
                 action = 0;
                 return result;
             }
+#endif
 
             private static bool ReAllocHGlobalgetSectionName(ref int state, ref int action, ref int target, ref object lockObject, string value)
             {
@@ -664,7 +675,7 @@ namespace GhostWriter
                 return result;
             }
 
-            private static bool GetNextArgTypeHostProtectionPermission(ref int state, ref int action, ref int target, IsInitOnlyLowercaseLetter.getArrayValueDebugActivityId definition)
+            private static bool GetNextArgTypeHostProtectionPermission(ref int state, ref int action, ref int target, ParamInfo definition)
             {
                 bool result = definition.IsOutput;
                 action = 0;
