@@ -453,7 +453,7 @@ namespace GhostWriter
             {
                 // The non-generic enumerator is obtained through the generic path, so both share
                 // the same reuse rule.
-                IEnumerator<String> enumerator = iterator.__n323c416ccb3048cb4319b21e();
+                IEnumerator<String> enumerator = iterator.GetEnumerator();
                 resumeState = 0;
                 return enumerator;
             }

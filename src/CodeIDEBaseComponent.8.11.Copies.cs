@@ -1,0 +1,148 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using GhostWriter.Packages;
+
+namespace GhostWriter
+{
+    // Security: the parts of the nested types in src/CodeIDEBaseComponent.8.11.cs (a fragment copy of
+    // three nested types of CodeIDEBaseComponent; the kept ones are in
+    // src/CodeIDEBaseComponent.Steps.cs and src/CodeIDEBaseComponent.6.15.cs) that no file holds:
+    // the fields their steps read and write, the initializers their static constructors call, and
+    // the members that run their steps. Nothing runs them. A table holds a step at the number that
+    // the other steps of its method give; a method starts at the one number of its range that no
+    // step names; an entry the numbers do not settle stays 0, and a run that reaches it fails
+    // (StepFlow.At).
+    public abstract partial class CodeIDEBaseComponent
+    {
+        // The kept PathDialogClosure: nothing runs its steps, so no table (as for the kept one).
+        private sealed partial class StartDocumentNewGuid
+        {
+            public CodeIDEBaseComponent SignatureHelperStatics;
+
+            public Eto.Forms.Dialog<bool> DupFoundDayPatternFlag;
+
+            public Eto.Forms.TextBox AsyncCallbackRangeManager;
+
+            public string TargetTypeTokenExportAsBit;
+
+            public string XmlToFieldTypeMapgetChildren;
+
+            public string BuiltinAuthorizationAccessSidUCOMIEnumString;
+
+            private static void AppDomainSetupsetPermissionSet()
+            {
+            }
+        }
+
+        // The kept ParamMatchClosure of the parameter update: a parameter of the declared type and name.
+        private sealed partial class getOSXgetActivationType
+        {
+            private static nint[] stepTable;
+
+            public Type RenewaldwReserved;
+
+            public ParamInfo StackBuilderSinkPartialTrustVisibilityLevel;
+
+            // The check names 2 (same type: compare names) and 3 (false); the check's own number is
+            // in no step, so it stays 0.
+            private static void InternalHighsetFile() => stepTable = StepTable(typeof(getOSXgetActivationType), 4,
+                (2, nameof(readPosgetContextProperties)), (3, nameof(GenerateAssemblyEvidencesetOpcode)));
+        }
+
+        // The kept ScriptFileEnumerable (this copy yields the script file when its folder exists).
+        private sealed partial class AutoFlushgetLatencyMode
+        {
+            private static nint[] stepTable;
+
+            public int TracingStatusChangedEventArgsgetIdentities;
+
+            public string OffsetHighFSource;
+
+            public CodeIDEBaseComponent NullReferenceExceptionEnableProperty;
+
+            public int TYPEFLAGFDUALTimeZoneUsed;
+
+            public AutoFlushgetLatencyMode(int state)
+            {
+                TracingStatusChangedEventArgsgetIdentities = state;
+                TYPEFLAGFDUALTimeZoneUsed = Environment.CurrentManagedThreadId;
+            }
+
+            // MoveNext is 2 to 8, GetEnumerator 12 to 16 (each starts at the one number of its
+            // range that no step names); the one-step members stand outside. 4 and 6 both end the
+            // sequence with false; the numbers do not settle which is which, and it changes no result.
+            private static void setHelpLinkgetBinaryLength() => stepTable = StepTable(typeof(AutoFlushgetLatencyMode), 17,
+                (2, nameof(opSubtractionGetUnicodeCategory)), (3, nameof(getIsNestedAssemblyAttribs)), (4, nameof(LookForThreadCngSignatureID)),
+                (5, nameof(ArgumentNullgetHelpLink)), (6, nameof(LdcIHASHVALUE)), (7, nameof(MuiResourceMapResourceTypeIdIntE)),
+                (8, nameof(setLastAccessTimeUtcDeniedPermissions)), (12, nameof(getRequestedPermissionsAnd)),
+                (13, nameof(SoapTypeVarEnum)), (14, nameof(IsOutputRedirectedNoReturnValue)), (15, nameof(ExceptionArgumentIsDigit)), (16, nameof(LastPrimitiveReadAllText)));
+
+            public unsafe bool MoveNext()
+            {
+                int next = 2, exitKind, resumeAt = 0, position = 0;
+                CodeIDEBaseComponent owner = null;
+                bool result;
+                do
+                {
+                    exitKind = -1;
+                    result = ((delegate*<ref int, ref int, ref int, ref int, ref CodeIDEBaseComponent, AutoFlushgetLatencyMode, bool>)StepFlow.At(stepTable, next))(
+                        ref next, ref exitKind, ref resumeAt, ref position, ref owner, this);
+                }
+                while (exitKind != 0);
+                return result;
+            }
+
+            public unsafe IEnumerator<string> GetEnumerator()
+            {
+                int next = 12, exitKind, resumeAt = 0;
+                AutoFlushgetLatencyMode created = null;
+                IEnumerator<string> result;
+                do
+                {
+                    exitKind = -1;
+                    result = ((delegate*<ref int, ref int, ref int, ref AutoFlushgetLatencyMode, AutoFlushgetLatencyMode, IEnumerator<string>>)StepFlow.At(stepTable, next))(
+                        ref next, ref exitKind, ref resumeAt, ref created, this);
+                }
+                while (exitKind != 0);
+                return result;
+            }
+
+            IEnumerator IEnumerable.GetEnumerator()
+            {
+                int next = 0, exitKind = -1, resumeAt = 0;
+                return AllowDecimalPointcArgs(ref next, ref exitKind, ref resumeAt, this);
+            }
+
+            public string Current
+            {
+                get
+                {
+                    int next = 0, exitKind = -1, resumeAt = 0;
+                    return NoStringInterningetwLog(ref next, ref exitKind, ref resumeAt, this);
+                }
+            }
+
+            object IEnumerator.Current
+            {
+                get
+                {
+                    int next = 0, exitKind = -1, resumeAt = 0;
+                    return getLocalVariablesmallSystemTimeZonesRead(ref next, ref exitKind, ref resumeAt, this);
+                }
+            }
+
+            public void Reset()
+            {
+                int next = 0, exitKind = -1, resumeAt = 0;
+                offsetWINFILEATTRIBUTEDATA(ref next, ref exitKind, ref resumeAt);
+            }
+
+            public void Dispose()
+            {
+                int next = 0, exitKind = -1, resumeAt = 0;
+                getOrdinalIsCallback(ref next, ref exitKind, ref resumeAt, this);
+            }
+        }
+    }
+}
