@@ -13,7 +13,6 @@ using Grasshopper.Kernel.Parameters;
 using System.Threading;
 using Grasshopper.Kernel.Undo;
 using Grasshopper.GUI.Canvas;
-using Grasshopper.Kernel.Special;
 
 
 namespace GhostWriter;
@@ -86,10 +85,14 @@ public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableP
             flow = 0;
             return differs;
         }
+        // Security: this step reads a component flag that no file declares, and no kept step
+        // settles which member it is, so it is not built.
+#if MEMBERS_IN_NO_FILE
         /// <summary>
         /// Reads the component's flag as it is at call time; nothing is cached.
         /// </summary>
         private static bool AddSerializedStateOldNames(ref int state, ref int flow, ref int target, CodeIDEBaseComponent component) { bool flag = component.opExplicitsetHeaders; flow = 0; return flag; }
+#endif
         /// <summary>
         /// The inverse of the IsOutput flag: input parameters yield true.
         /// </summary>
@@ -133,6 +136,10 @@ public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableP
         private static bool ResWFileDaylightDelta(ref int state, ref int flow, ref int target, IGH_Param param, CodeIDEBaseComponent.AsyncReplySinkOffsetToStringData closure) { int typeDiffers = param.GetType() == closure.AssociatescVars ? 0 : 1; state = typeDiffers * 1 + 2; bool result = default(bool); return result; }
     }
 
+    // Security: its GHVScodeCSComponentAttribute and FileContentInfo repeat kept ones
+    // (src/CodeIDEBaseComponent.Steps.cs, src/CodeIDEBaseComponent.33.cs) and the steps of its component
+    // methods name members and types that no file declares, so they are not built.
+#if REPEATS_LEFT_OUT
     public partial class GHVScodeCSComponentAttribute : GH_ComponentAttributes
     {
         /// <summary>
@@ -544,4 +551,5 @@ public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableP
     {
         int nextState = (file.IsBinary ? 1 : 0) * 2 + 92; state = nextState;
     }
+#endif
 }

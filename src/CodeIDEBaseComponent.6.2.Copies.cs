@@ -1,0 +1,79 @@
+using System;
+using Grasshopper.Kernel;
+
+namespace GhostWriter
+{
+    // Security: the parts of the nested types in src/CodeIDEBaseComponent.6.2.cs (a fragment copy of
+    // CodeIDEBaseComponent; the kept ones are in src/CodeIDEBaseComponent.5.26.cs and .6.15.cs) that
+    // no file holds: the fields their steps read and write, the initializers their static
+    // constructors call, and the members that run their steps. Nothing runs them. A table holds a
+    // step at the number that the other steps of its method give; an entry the numbers do not
+    // settle stays 0, and a run that reaches it fails (StepFlow.At).
+    public abstract partial class CodeIDEBaseComponent
+    {
+        // An undo action of this copy (the kept ComponentUndoAction).
+        private sealed partial class InternalArrayTypeENested
+        {
+            public InternalArrayTypeENested(Guid objectId)
+                : base(objectId)
+            {
+            }
+
+            // Its steps are called directly: no table.
+            private static void ParameterInfogetOpCodeType()
+            {
+            }
+
+            // Both steps return true, as both flags of the kept undo actions do, so which step
+            // serves which flag does not change a result.
+            public override bool ExpiresSolution
+            {
+                get
+                {
+                    int next = 0, exitKind = -1, exitTarget = 0;
+                    return EndOfStringAppIdAuthority(ref next, ref exitKind, ref exitTarget);
+                }
+            }
+
+            public override bool ExpiresDisplay
+            {
+                get
+                {
+                    int next = 0, exitKind = -1, exitTarget = 0;
+                    return getClaimsdObjectName(ref next, ref exitKind, ref exitTarget);
+                }
+            }
+
+            // The undo's own steps are in no file.
+            protected override void Object_Undo(GH_Document doc, IGH_DocumentObject obj) =>
+                throw new InvalidOperationException("The undo step of this copy is held by no file.");
+
+            protected override void Object_Redo(GH_Document doc, IGH_DocumentObject obj)
+            {
+                int next = 0, exitKind = -1, exitTarget = 0;
+                EndBufferedIdentityNotMappedException(ref next, ref exitKind, ref exitTarget, this, doc, obj);
+            }
+        }
+
+        // The kept CachedLambdas: its one instance.
+        private sealed partial class GetAppIdAppDomainInitializerArguments
+        {
+            public static GetAppIdAppDomainInitializerArguments MiddayAtPersianObservationSiteCompare;
+        }
+
+        // The kept ParamMatchClosure of the parameter update: a parameter of the declared type and name.
+        private sealed partial class AsyncReplySinkOffsetToStringData
+        {
+            private static nint[] stepTable;
+
+            public Type AssociatescVars;
+
+            public ParamInfo CDataSurname;
+
+            // The check names 2 (same type: compare names) and 3 (false); the check's own number is
+            // in no step, so it stays 0.
+            private static void GacGetCustomAttribute() => stepTable = StepTable(typeof(AsyncReplySinkOffsetToStringData), 4,
+                (2, nameof(StoreOperationMetadataPropertyFaultActor)), (3, nameof(ListAMDesignator)));
+        }
+    }
+}
