@@ -20,7 +20,6 @@ using System.Linq;
 using Grasshopper.Kernel.Types;
 using Rhino;
 using Rhino.Input;
-using Rhino.Input.Custom;
 using System.Runtime.CompilerServices;
 namespace GhostWriter;
 public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableParameterComponent
