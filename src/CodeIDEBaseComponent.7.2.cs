@@ -20,6 +20,9 @@ namespace GhostWriter
 {
     public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableParameterComponent
     {
+        // Security: ParamIndexClosure and ParamMatchClosure repeat the kept ones
+        // (src/CodeIDEBaseComponent.7.15.cs, src/CodeIDEBaseComponent.6.15.cs), so they are not built.
+#if REPEATS_LEFT_OUT
         private sealed partial class ParamIndexClosure
         {
             private static int FindParamIndex(ref int state, ref int exitCode, ref int jump, ref ParamMatchClosure match, IGH_Param param, ParamIndexClosure closure)
@@ -51,14 +54,16 @@ namespace GhostWriter
             static ParamMatchClosure() => InitParamMatchClosure();
         }
 
+#endif
+
         private sealed partial class ScriptKeyClosure
         {
             private static void AssignScriptKey(ref int state, ref int exitCode, ref int jump, ScriptKeyClosure closure)
             {
-                closure.Component.ScriptId = closure.IdSource.Id;
-                // ScriptId must be assigned before building the key, because BuildScriptKey reads
+                closure.Component.SelectedIdeId = closure.IdSource.Id;
+                // SelectedIdeId must be assigned before the launch, because LaunchIde reads
                 // the freshly set id together with the current script file path.
-                closure.Component.ScriptKey = closure.Component.BuildScriptKey(closure.Component.ScriptId, closure.Component.GetScriptFilePath());
+                closure.Component.ideProcess = closure.Component.LaunchIde(closure.Component.SelectedIdeId, closure.Component.GetScriptFilePath());
                 exitCode = 0;
             }
 
@@ -71,18 +76,18 @@ namespace GhostWriter
             {
                 Thread.Sleep(250);
                 // The stamp was captured before the sleep. If no newer change has bumped
-                // ChangeStamp during the 250 ms, this gives state 2 (0 * 1 + 2); otherwise it
+                // fileChangeVersion during the 250 ms, this gives state 2 (0 * 1 + 2); otherwise it
                 // gives state 3. A burst of edits therefore lets only the last waiter through.
-                int nextState = Convert.ToInt32((closure.Stamp == closure.Component.ChangeStamp ? 0 : 1) * 1 + 2);
+                int nextState = Convert.ToInt32((closure.Stamp == closure.Component.fileChangeVersion ? 0 : 1) * 1 + 2);
                 state = nextState;
             }
 
             private static void CheckCanRefresh(ref int state, ref int exitCode, ref int jump, FileRefreshClosure closure)
             {
-                // Maps CanRefresh onto the next state: true gives 4 (1 * 1 + 3) and false gives 3.
+                // Maps WaitForScriptFilesReady onto the next state: true gives 4 (1 * 1 + 3) and false gives 3.
                 // This check comes after the quiet wait, so it sees the component as it is once
                 // the edits have settled.
-                int nextState = Convert.ToInt32((closure.Component.CanRefresh() ? 1 : 0) * 1 + 3);
+                int nextState = Convert.ToInt32((closure.Component.WaitForScriptFilesReady() ? 1 : 0) * 1 + 3);
                 state = nextState;
             }
 
@@ -97,9 +102,9 @@ namespace GhostWriter
                 // With no open document editor there is nowhere to marshal the call, so the
                 // refresh is dropped rather than run off the UI thread.
                 if (editor is null) { exitCode = 0; return; }
-                // Invoke runs RefreshFromFile on the editor's UI thread, because this code runs
+                // Invoke runs ReloadChangedScript on the editor's UI thread, because this code runs
                 // after a Thread.Sleep on a worker thread.
-                editor.Invoke((Action)(closure.Component.RefreshFromFile));
+                editor.Invoke((Action)(closure.Component.ReloadChangedScript));
                 exitCode = 0;
             }
 
@@ -112,9 +117,9 @@ namespace GhostWriter
             {
                 var editor = Instances.DocumentEditor;
                 if (editor is null) { exitCode = 0; return; }
-                // Marshals RefreshSolution onto the UI thread, for the same reason as the file
+                // Marshals ReloadRenamedScript onto the UI thread, for the same reason as the file
                 // refresh.
-                editor.Invoke((Action)(closure.Component.RefreshSolution));
+                editor.Invoke((Action)(closure.Component.ReloadRenamedScript));
                 exitCode = 0;
             }
 
@@ -124,7 +129,7 @@ namespace GhostWriter
                 // Uses the same quiet-period rule as the file refresh. An unchanged stamp gives
                 // state 2, and any change during the sleep gives state 3, so rapid edits collapse
                 // into one solution refresh.
-                int nextState = Convert.ToInt32((closure.Stamp == closure.Component.ChangeStamp ? 0 : 1) * 1 + 2);
+                int nextState = Convert.ToInt32((closure.Stamp == closure.Component.fileChangeVersion ? 0 : 1) * 1 + 2);
                 state = nextState;
             }
 
@@ -135,9 +140,9 @@ namespace GhostWriter
 
             private static void CheckCanRefreshSolution(ref int state, ref int exitCode, ref int jump, SolutionRefreshClosure closure)
             {
-                // Same mapping as the file path: CanRefresh true gives state 4 and false gives
+                // Same mapping as the file path: WaitForScriptFilesReady true gives state 4 and false gives
                 // state 3.
-                int nextState = Convert.ToInt32((closure.Component.CanRefresh() ? 1 : 0) * 1 + 3);
+                int nextState = Convert.ToInt32((closure.Component.WaitForScriptFilesReady() ? 1 : 0) * 1 + 3);
                 state = nextState;
             }
 
@@ -158,7 +163,7 @@ namespace GhostWriter
                 Thread.Sleep(150);
                 var currentEditor = Instances.DocumentEditor;
                 editor = currentEditor;
-                Action reloadAction = closure.Component.ReloadScript;
+                Action reloadAction = closure.Component.OnSettingsChanged;
                 reload = reloadAction;
                 // A missing editor gives state 8 (1 * 1 + 7) and a present one gives state 7. This
                 // lets the reload run either directly or through the editor's Invoke.
@@ -251,6 +256,9 @@ namespace GhostWriter
             static PromptClosure() => InitPromptClosure();
         }
 
+        // Security: the agent-instructions dialog's steps call component members that no built file
+        // declares (the agent instructions, their default), so they are not built.
+#if MEMBERS_IN_NO_FILE
         private sealed partial class InstructionsClosure
         {
             private static void CancelInstructions(ref int state, ref int exitCode, ref int jump, InstructionsClosure closure)
@@ -284,6 +292,9 @@ namespace GhostWriter
             static InstructionsClosure() => InitInstructionsClosure();
         }
 
+#endif
+        // Security: PathDialogClosure repeats the kept one (src/CodeIDEBaseComponent.46.cs), so it is not built.
+#if REPEATS_LEFT_OUT
         private sealed partial class PathDialogClosure
         {
             private static void ApplyInitialDirectory(ref int state, ref int exitCode, ref int jump, Exception error, ref System.Windows.Forms.SaveFileDialog dialog, ref object sender, ref string defaultExtension, ref string currentPath, ref string initialDirectory, ref string fileName, ref string directory, ref string baseName, ref string extension, ref string fullPath, ref System.Exception failure, PathDialogClosure closure)
@@ -574,5 +585,6 @@ namespace GhostWriter
                 jump = 30;
             }
         }
+#endif
     }
 }

@@ -1,0 +1,103 @@
+using System;
+using System.IO;
+using Grasshopper.GUI;
+using GhostWriter.Packages;
+
+namespace GhostWriter
+{
+    // Security: the parts of the nested types in src/CodeIDEBaseComponent.7.2.cs (a fragment copy of
+    // CodeIDEBaseComponent's closures; the kept ones are in src/CodeIDEBaseComponent.Steps.cs) that
+    // no file holds: the fields their steps read and write, the initializers their static
+    // constructors call, and the members that run their steps. Nothing runs them. A table holds a
+    // step at the number that the other steps of its method give; a method starts at the one number
+    // of its range that no step names; an entry the numbers do not settle stays 0, and a run that
+    // reaches it fails (StepFlow.At).
+    public abstract partial class CodeIDEBaseComponent
+    {
+        // An editor item's click (the kept IdeMenuItemClosure): its step pointed at the kept members.
+        private sealed partial class ScriptKeyClosure
+        {
+            public CodeIDEBaseComponent Component;
+
+            public GhostWriter.Ide.IdeEntry IdSource;
+
+            // Its one step is called directly: no table.
+            private static void InitScriptKeyClosure()
+            {
+            }
+        }
+
+        // The kept FileChangeClosure and FileRenameClosure.
+        private sealed partial class FileRefreshClosure
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent Component;
+
+            public int Stamp;
+
+            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
+            private static void InitFileRefreshClosure() => stepTable = StepTable(typeof(FileRefreshClosure), 5,
+                (1, nameof(WaitForQuietFile)), (2, nameof(CheckCanRefresh)), (3, nameof(SkipFileRefresh)), (4, nameof(RefreshFileOnEditor)));
+        }
+
+        private sealed partial class SolutionRefreshClosure
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent Component;
+
+            public int Stamp;
+
+            private static void InitSolutionRefreshClosure() => stepTable = StepTable(typeof(SolutionRefreshClosure), 5,
+                (1, nameof(WaitForQuietSolution)), (2, nameof(CheckCanRefreshSolution)), (3, nameof(SkipSolutionRefresh)), (4, nameof(RefreshSolutionOnEditor)));
+        }
+
+        // The kept SettingsWatchClosure.
+        private sealed partial class FileWatchClosure
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent Component;
+
+            public Action CachedWork;
+
+            public FileSystemEventHandler Handler;
+
+            // ProcessChange is 6 to 8: 6 waits and finds the editor, 7 invokes on it, 8 runs
+            // directly. The numbers of the change handler's two steps are in no step.
+            private static void InitFileWatchClosure() => stepTable = StepTable(typeof(FileWatchClosure), 9,
+                (6, nameof(CaptureEditor)), (7, nameof(InvokeOnEditor)), (8, nameof(InvokeDirectly)));
+
+            public unsafe void ProcessChange()
+            {
+                int next = 6, exitKind, exitTarget = 0;
+                GH_DocumentEditor editor = null;
+                Action action = null;
+                do
+                {
+                    exitKind = -1;
+                    ((delegate*<ref int, ref int, ref int, ref GH_DocumentEditor, ref Action, FileWatchClosure, void>)StepFlow.At(stepTable, next))(ref next, ref exitKind, ref exitTarget, ref editor, ref action, this);
+                }
+                while (exitKind != 0);
+            }
+        }
+
+        // The kept RenameDialogClosure.
+        private sealed partial class PromptClosure
+        {
+            private static nint[] stepTable;
+
+            public Eto.Forms.Dialog<bool> Dialog;
+
+            public Eto.Forms.TextBox Input;
+
+            public string Result;
+
+            // The key handler: its check names 4 (Escape) and 5 (other keys), but no step number
+            // settles which of the two key steps (one accepts, one ignores the key) stands at 4, nor
+            // the check's own number, so all entries stay 0.
+            private static void InitPromptClosure() => stepTable = StepTable(typeof(PromptClosure), 6);
+        }
+    }
+}
