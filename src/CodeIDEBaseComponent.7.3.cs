@@ -103,10 +103,10 @@ namespace GhostWriter
             private static void PathDiscoveryGetApartmentState(ref int a, ref int b, ref int c, CodeIDEBaseComponent.RfcDeriveBytesStfld d)
             {
                 // Copies the Id first because the next line passes it, together with the script
-                // file path, to QueryValuessetSource. Swapping the two lines would pass a stale
+                // file path, to LaunchIde. Swapping the two lines would pass a stale
                 // Id.
-                d.removeProcessExitBuiltinBackupOperatorsSid.MultiBytegetMinute = d.IFileEntryAlgorithmType.Id;
-                d.removeProcessExitBuiltinBackupOperatorsSid.getExtensionDeploymentMetadataDeploymentProviderCodebase = d.removeProcessExitBuiltinBackupOperatorsSid.QueryValuessetSource(d.removeProcessExitBuiltinBackupOperatorsSid.MultiBytegetMinute, d.removeProcessExitBuiltinBackupOperatorsSid.GetScriptFilePath());
+                d.removeProcessExitBuiltinBackupOperatorsSid.SelectedIdeId = d.IFileEntryAlgorithmType.Id;
+                d.removeProcessExitBuiltinBackupOperatorsSid.ideProcess = d.removeProcessExitBuiltinBackupOperatorsSid.LaunchIde(d.removeProcessExitBuiltinBackupOperatorsSid.SelectedIdeId, d.removeProcessExitBuiltinBackupOperatorsSid.GetScriptFilePath());
                 b = 0;
             }
 
@@ -118,7 +118,7 @@ namespace GhostWriter
             private static void StateManagerRunningStateRoleClaimType(ref int a, ref int b, ref int c, CodeIDEBaseComponent.ArraySinglePrimitivesetXmlElementName d)
             {
                 // Sets a to 4 when the check returns true and to 3 when it returns false.
-                int e = ((d.LoaderOptimizationAttributeIsNestedAssembly.CurrentSizeCMSFILEFLAGOPTIONAL() ? 1 : 0) * 1 + 3);
+                int e = ((d.LoaderOptimizationAttributeIsNestedAssembly.WaitForScriptFilesReady() ? 1 : 0) * 1 + 3);
                 a = e;
             }
 
@@ -134,7 +134,7 @@ namespace GhostWriter
                 Thread.Sleep(250);
                 // Sets a to 2 when the two values are equal and to 3 when they differ. For equal
                 // values: (1 - 1) * -1 + 2 = 2.
-                int e = (((d.DivideByZeroExceptiongetResolvedAssemblyFiles ==  d.LoaderOptimizationAttributeIsNestedAssembly.ITypeLibGetInterfaces ? 1 : 0) + -1) * -1 * 1 + 2);
+                int e = (((d.DivideByZeroExceptiongetResolvedAssemblyFiles ==  d.LoaderOptimizationAttributeIsNestedAssembly.fileChangeVersion ? 1 : 0) + -1) * -1 * 1 + 2);
                 a = e;
             }
 
@@ -151,7 +151,7 @@ namespace GhostWriter
 
                 // Runs the callback through the editor's Invoke so the work happens on the UI
                 // thread, not the calling thread.
-                e.Invoke(new Action(d.LoaderOptimizationAttributeIsNestedAssembly.SmuggledObjRefSponsorshipTimeout));
+                e.Invoke(new Action(d.LoaderOptimizationAttributeIsNestedAssembly.ReloadChangedScript));
                 b = 0;
             }
 
@@ -163,7 +163,7 @@ namespace GhostWriter
             private static void ReadToEndAsyncWinNT(ref int a, ref int b, ref int c, CodeIDEBaseComponent.SafeSerializationManagerSystemMaxDBCSCharSize d)
             {
                 // Sets a to 4 when the check returns true and to 3 when it returns false.
-                int e = ((d.GetSingleARM.CurrentSizeCMSFILEFLAGOPTIONAL() ? 1 : 0) * 1 + 3);
+                int e = ((d.GetSingleARM.WaitForScriptFilesReady() ? 1 : 0) * 1 + 3);
                 a = e;
             }
 
@@ -178,7 +178,7 @@ namespace GhostWriter
 
                 // Marshals the action onto the editor's UI thread, and does so only when an editor
                 // exists.
-                e.Invoke(new Action(d.GetSingleARM.ICustomPropertyProviderProxysetFullTypeName));
+                e.Invoke(new Action(d.GetSingleARM.ReloadRenamedScript));
                 b = 0;
             }
 
@@ -192,7 +192,7 @@ namespace GhostWriter
                 // Same 250 ms wait as above. Afterwards a is set to 2 when the values are equal
                 // and to 3 when they differ.
                 Thread.Sleep(250);
-                int e = (((d.StackBasedReturnMessagegetDescriptionData ==  d.GetSingleARM.ITypeLibGetInterfaces ? 1 : 0) + -1) * -1 * 1 + 2);
+                int e = (((d.StackBasedReturnMessagegetDescriptionData ==  d.GetSingleARM.fileChangeVersion ? 1 : 0) + -1) * -1 * 1 + 2);
                 a = e;
             }
 
@@ -252,7 +252,7 @@ namespace GhostWriter
                 Thread.Sleep(150);
                 GH_DocumentEditor g = Instances.DocumentEditor;
                 d = g;
-                Action i = new Action(f.NullTypeInfogetContextAttributes.UseDigitPrefixInTokensNamespaceName);
+                Action i = new Action(f.NullTypeInfogetContextAttributes.OnSettingsChanged);
                 e = i;
                 int p;
                 if (d != null)
@@ -321,6 +321,9 @@ namespace GhostWriter
             static ProtectedResourcesoptions() {ReadOnlyArrayListgetValueType();}
         }
 
+        // Security: the agent-instructions dialog's steps call component members that no built file
+        // declares (the agent instructions, their default, their setter), so they are not built.
+#if MEMBERS_IN_NO_FILE
         private sealed partial class ResourceFallbackCulturestream
         {
             private static void ProvideAssemblyEvidenceAddressOfMember(ref int a, ref int b, ref int c, CodeIDEBaseComponent.ResourceFallbackCulturestream d)
@@ -355,6 +358,7 @@ namespace GhostWriter
 
             static ResourceFallbackCulturestream() {ISponsorNormalization();}
         }
+#endif
 
         private sealed partial class ResIdMulticastDelegate
         {
@@ -423,7 +427,7 @@ namespace GhostWriter
             {
                 // The extension comes from AutoDispatchatime, so the path is rebuilt with the
                 // extension that method returns.
-                string ak = CodeIDEBaseComponent.AutoDispatchatime(aj.getNumberFormatSuppressChangeType);
+                string ak = CodeIDEBaseComponent.GetDefaultExtension(aj.getNumberFormatSuppressChangeType);
                 t = ak;
                 string al = Path.Combine(r, s + t);
                 x = al;

@@ -1,0 +1,166 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Grasshopper.GUI;
+using Grasshopper.Kernel;
+using GhostWriter.Packages;
+
+namespace GhostWriter
+{
+    // Security: the parts of the nested types in src/CodeIDEBaseComponent.7.3.cs (a fragment copy of
+    // CodeIDEBaseComponent's closures; the kept ones are in src/CodeIDEBaseComponent.Steps.cs,
+    // .6.15.cs and .7.15.cs) that no file holds: the fields their steps read and write, the
+    // initializers their static constructors call, and the members that run their steps. Nothing
+    // runs them. A table holds a step at the number that the other steps of its method give; a
+    // method starts at the one number of its range that no step names; an entry the numbers do not
+    // settle stays 0, and a run that reaches it fails (StepFlow.At).
+    public abstract partial class CodeIDEBaseComponent
+    {
+        // The kept ParamMatchClosure of the parameter update: a parameter of the declared type and name.
+        private sealed partial class setCursorSizeCrossContextChannel
+        {
+            private static nint[] stepTable;
+
+            public Type AddrOfPinnedObjectGuidPropertySet;
+
+            public ParamInfo getRefusedSetAsyncStateMachineAttribute;
+
+            // The check names 2 (same type: compare names) and 3 (false); the check's own number is
+            // in no step, so it stays 0.
+            private static void IsMailNewsSavePEFileKinds() => stepTable = StepTable(typeof(setCursorSizeCrossContextChannel), 4,
+                (2, nameof(setDefaultThreadCurrentUICultureTimer)), (3, nameof(RemoveAtEndSectionName)));
+        }
+
+        // The kept ParamIndexClosure.
+        private sealed partial class getParamTypesIStoreBindingResultBoundVersion
+        {
+            public List<IGH_Param> setBufferHeightsetAppDomainManagerAssembly;
+
+            // Its one step is called directly: no table.
+            private static void getSettingSetParameters()
+            {
+            }
+        }
+
+        // The kept ParamMatchClosure.
+        private sealed partial class setAsErrorGetChannelKeyword
+        {
+            public IGH_Param SwallowUnhandledExceptionslpfuncdesc;
+
+            private static void StackCrawlMarkHandleNodeKeyValueCollection()
+            {
+            }
+
+            /// <summary>The FindIndex predicate: the same parameter object.</summary>
+            public bool PropSetEndNoGCRegionStatus(IGH_Param candidate)
+            {
+                int next = 0, exitKind = -1, exitTarget = 0;
+                return ExplicitlySetRequiresStringComparison(ref next, ref exitKind, ref exitTarget, candidate, this);
+            }
+        }
+
+        // An editor item's click (the kept IdeMenuItemClosure): its step pointed at the kept members.
+        private sealed partial class RfcDeriveBytesStfld
+        {
+            public CodeIDEBaseComponent removeProcessExitBuiltinBackupOperatorsSid;
+
+            public GhostWriter.Ide.IdeEntry IFileEntryAlgorithmType;
+
+            // Its one step is called directly: no table.
+            private static void ImportParametersFileAssociationProgID()
+            {
+            }
+        }
+
+        // The kept FileChangeClosure and FileRenameClosure. Which reload each of the two runs is
+        // settled by no file; the kept ReloadRenamedScript runs ReloadChangedScript, so either
+        // choice gives the same result.
+        private sealed partial class ArraySinglePrimitivesetXmlElementName
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent LoaderOptimizationAttributeIsNestedAssembly;
+
+            public int DivideByZeroExceptiongetResolvedAssemblyFiles;
+
+            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
+            private static void GetUnicodeLCIDConversionAttribute() => stepTable = StepTable(typeof(ArraySinglePrimitivesetXmlElementName), 5,
+                (1, nameof(getPrioritySyncTextReader)), (2, nameof(StateManagerRunningStateRoleClaimType)),
+                (3, nameof(BuiltinIncomingForestTrustBuildersSidLogAlways)), (4, nameof(SafeProcessHandleMayCorruptInstance)));
+        }
+
+        private sealed partial class SafeSerializationManagerSystemMaxDBCSCharSize
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent GetSingleARM;
+
+            public int StackBasedReturnMessagegetDescriptionData;
+
+            private static void MemberPrimitiveUnTypedsetEffectiveKeySize() => stepTable = StepTable(typeof(SafeSerializationManagerSystemMaxDBCSCharSize), 5,
+                (1, nameof(WalkFreeListResultCLRIPropertyValueImpl)), (2, nameof(ReadToEndAsyncWinNT)),
+                (3, nameof(TKINDENUMGetAsyncResult)), (4, nameof(GetRuntimeMethodsExpandString)));
+        }
+
+        // The kept SettingsWatchClosure.
+        private sealed partial class LazyHelpersIsThreadPoolThread
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent NullTypeInfogetContextAttributes;
+
+            public Action charBuffergetDefaultIcon;
+
+            public FileSystemEventHandler SetOwnerGetActivationContextData;
+
+            // The notify method is 6 to 8: 6 waits and finds the editor, 7 invokes on it, 8 runs
+            // directly. The numbers of the change handler's two steps are in no step.
+            private static void RemoveAuditGetData() => stepTable = StepTable(typeof(LazyHelpersIsThreadPoolThread), 9,
+                (6, nameof(PersistKeySetPrimaryInteropAssemblyAttribute)), (7, nameof(ExceptionHandlingClauseIV)), (8, nameof(PopulateDefaultValuesgetCallingConvention)));
+
+            public unsafe void ThreadPriorityAnsiBStr()
+            {
+                int next = 6, exitKind, exitTarget = 0;
+                GH_DocumentEditor editor = null;
+                Action action = null;
+                do
+                {
+                    exitKind = -1;
+                    ((delegate*<ref int, ref int, ref int, ref GH_DocumentEditor, ref Action, LazyHelpersIsThreadPoolThread, void>)StepFlow.At(stepTable, next))(ref next, ref exitKind, ref exitTarget, ref editor, ref action, this);
+                }
+                while (exitKind != 0);
+            }
+        }
+
+        // The kept RenameDialogClosure.
+        private sealed partial class ProtectedResourcesoptions
+        {
+            private static nint[] stepTable;
+
+            public Eto.Forms.Dialog<bool> getDefaultIconsetSecurityEnabled;
+
+            public Eto.Forms.TextBox BrtrueSAuditFlags;
+
+            public string SyncRootGetMachineStoreForApplication;
+
+            // The key handler: its check names 4 (Enter) and 5 (other keys); the check's own number
+            // is in no step, so it stays 0.
+            private static void ReadOnlyArrayListgetValueType() => stepTable = StepTable(typeof(ProtectedResourcesoptions), 6,
+                (4, nameof(EncryptgetCompatibleFrameworksData)), (5, nameof(NativeOverlappedBeginChildrenCallback)));
+        }
+
+        // The kept PathDialogClosure: nothing runs its steps, so no table (as for the kept one).
+        private sealed partial class ResIdMulticastDelegate
+        {
+            public CodeIDEBaseComponent PrelinkgetDataPointer;
+
+            public Eto.Forms.Dialog<bool> getLowestBreakIterationFileStatusFlags;
+
+            public Eto.Forms.TextBox TNtSetOnCountdownMres;
+
+            public string getNumberFormatSuppressChangeType;
+
+            public string getNativeCalendarNameTYPEFLAGFREVERSEBIND;
+        }
+    }
+}
