@@ -15,6 +15,10 @@ namespace GhostWriter
 {
     public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableParameterComponent
     {
+        // Security: the steps of this copy's component methods (they name members and types that no
+        // file declares) and its FileContentInfo and GHVScodeCSComponentAttribute repeat kept ones
+        // (src/CodeIDEBaseComponent.33.cs, src/CodeIDEBaseComponent.Steps.cs), so they are not built.
+#if REPEATS_LEFT_OUT
         private static void KeyDerivationFunctionStringToHGlobalAuto(ref int int_param, ref int is_not_ready_code, ref int execution_code, ref EndThreadAffinityVTCARRAY exception_code, CodeIDEBaseComponent executor, RenamedEventArgs e)
         {
             // The next state is 488 when the renamed file's old path is the watched script file,
@@ -183,6 +187,7 @@ namespace GhostWriter
                 CorElementTypeIllogicalCallContext();
             }
         }
+#endif
         private sealed partial class LockRecursionExceptionSetHandleAsInvalid : GH_ObjectUndoAction
         {
             private static void typeNameISTOREENUMASSEMBLIESFLAGS(ref int int_param, ref int is_not_ready_code, ref int execution_code, LockRecursionExceptionSetHandleAsInvalid result, GH_Document doc, IGH_DocumentObject obj)
@@ -201,6 +206,7 @@ namespace GhostWriter
             }
             static LockRecursionExceptionSetHandleAsInvalid() => DisallowCodeDownloadValueRemotingConfigHandler();
         }
+#if REPEATS_LEFT_OUT
         public partial class GHVScodeCSComponentAttribute : GH_ComponentAttributes
         {
             private static GH_ObjectResponse AsyncVoidMethodBuilderActivationData(ref int int_param, ref int is_not_ready_code, ref int execution_code, ref CodeIDEBaseComponent write_code, GHVScodeCSComponentAttribute s)
@@ -217,6 +223,7 @@ namespace GhostWriter
             static GHVScodeCSComponentAttribute() => getTypesIsCurrentActivityActive();
         }
         [Serializable]
+#endif
         private sealed partial class MetadataSectionManifestFlagsGetRuntimeBaseDefinition
         {
             private static bool SyncStreamLoggers(ref int int_param, ref int is_not_ready_code, ref int execution_code, int cmdcnt)
@@ -240,10 +247,14 @@ namespace GhostWriter
             {
                 bool is_participant_variable_property = false; is_not_ready_code = 0; return is_participant_variable_property;
             }
+            // Security: this step reads a component flag that no file declares, and no kept step
+            // settles which member it is, so it is not built.
+#if MEMBERS_IN_NO_FILE
             private static bool setEffectiveKeySizeSBCSCodePageEncoding(ref int int_param, ref int is_not_ready_code, ref int execution_code, CodeIDEBaseComponent result)
             {
                 bool boxedExpressionListVerboseTailRecursion = result.NestedXMLUtil; is_not_ready_code = 0; return boxedExpressionListVerboseTailRecursion;
             }
+#endif
             private static bool ModeCNSSourceName(ref int int_param, ref int is_not_ready_code, ref int execution_code, ref object delay_code2, string environment_path_raw)
             {
                 string environment_line_trimmed2 = environment_path_raw; char[] charArray = new char[2]; object delay_code = charArray; delay_code2 = delay_code;
@@ -253,7 +264,7 @@ namespace GhostWriter
                 int int_param2; if (environment_line_trimmed2.StartsWith(new string(charArray))) int_param2 = 0; else { int_param2 = 1; }int_param = int_param2 * 2 + 7;
                 return default(bool);
             }
-            private static bool SubstringEqualsAPPXFLAGSAPICHECK(ref int int_param, ref int is_not_ready_code, ref int execution_code, Microsoft.CodeAnalysis.getDeploymentManifestBytesThaiBuddhistCalendar.MSILAppDomainManager.getPercentSymbolGetCallType result)
+            private static bool SubstringEqualsAPPXFLAGSAPICHECK(ref int int_param, ref int is_not_ready_code, ref int execution_code, ParamInfo result)
             {
                 bool processing_completion_required = result.IsOutput; is_not_ready_code = 0; return processing_completion_required;
             }
@@ -270,7 +281,7 @@ namespace GhostWriter
                 SetShadowCopyPathSizeof = new CodeIDEBaseComponent.MetadataSectionManifestFlagsGetRuntimeBaseDefinition();
                 is_not_ready_code = 2;
             }
-            private static bool KeyValuePairMarshalerToTicks(ref int int_param, ref int is_not_ready_code, ref int execution_code, Microsoft.CodeAnalysis.getDeploymentManifestBytesThaiBuddhistCalendar.MSILAppDomainManager.getPercentSymbolGetCallType result)
+            private static bool KeyValuePairMarshalerToTicks(ref int int_param, ref int is_not_ready_code, ref int execution_code, ParamInfo result)
             {
                 // This is the negation of IsOutput, so it is true for input parameters.
                 bool processing_completion_required = !result.IsOutput; is_not_ready_code = 0; return processing_completion_required;
@@ -329,8 +340,8 @@ namespace GhostWriter
             private static void getShortestDayNamesIMoniker(ref int int_param, ref int is_not_ready_code, ref int execution_code, IConvertibleSyncStack x)
             {
                 // The identifier is copied first because the rebuild on the next line reads it.
-                x.IsPrimitiveDriveType.ConvertTimeFromUtcStartOfToken = x.SynchronizedServerContextSinkDefaultKeySet.Id;
-                x.IsPrimitiveDriveType.ToIntEntryPointCommandLineFile = x.IsPrimitiveDriveType.getWriteTimeoutCdecl(x.IsPrimitiveDriveType.ConvertTimeFromUtcStartOfToken, x.IsPrimitiveDriveType.GetScriptFilePath());
+                x.IsPrimitiveDriveType.SelectedIdeId = x.SynchronizedServerContextSinkDefaultKeySet.Id;
+                x.IsPrimitiveDriveType.ideProcess = x.IsPrimitiveDriveType.LaunchIde(x.IsPrimitiveDriveType.SelectedIdeId, x.IsPrimitiveDriveType.GetScriptFilePath());
                 is_not_ready_code = 0;
             }
             static IConvertibleSyncStack() => SymDocumentTypegetCustomAttributes();
@@ -342,14 +353,14 @@ namespace GhostWriter
                 // The wait of 250 ms sits between polls. The next state is 2 when the values match
                 // and 3 otherwise.
                 System.Threading.Thread.Sleep(250);
-                int_param = (result.OffsetHighCodeGroupStack == result.CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGVISIBLEResourceManager.FormKCDisallowUnassignedgetImplementedClsid ? 0 : 1) + 2;
+                int_param = (result.OffsetHighCodeGroupStack == result.CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGVISIBLEResourceManager.fileChangeVersion ? 0 : 1) + 2;
             }
             private static void DefaultStringResourceTypeCode(ref int int_param, ref int is_not_ready_code, ref int execution_code, getChannelDataAsymmetricAlgorithm result)
             {
                 // With no document editor open there is nothing to invoke on, so the step ends
                 // quietly. Invoke runs the action on the editor's UI thread.
                 GH_DocumentEditor env_tokens4_ = Grasshopper.Instances.DocumentEditor; if (env_tokens4_ == null) { is_not_ready_code = 0; return; } env_tokens4_.Invoke(new Action(
-result.CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGVISIBLEResourceManager.DoNotExpandEnvironmentNamesStringToken)); is_not_ready_code = 0;
+result.CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGVISIBLEResourceManager.ReloadChangedScript)); is_not_ready_code = 0;
             }
             private static void TargetSiteProfileSingleProcess(ref int int_param, ref int is_not_ready_code, ref int execution_code, getChannelDataAsymmetricAlgorithm result)
             {
@@ -358,7 +369,7 @@ result.CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGVISIBLEResourceManager.DoNotExpa
             private static void BestFitMappingAttributeGetDelegateForFunctionPointer(ref int int_param, ref int is_not_ready_code, ref int execution_code, getChannelDataAsymmetricAlgorithm result)
             {
                 // The next state is 3 when the check returns false, and 4 when it returns true.
-                int int_param2; if (!result.CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGVISIBLEResourceManager.GetTypeKindThreadPoolWaitCallback()) int_param2 = 0; else { int_param2 = 1; }int_param = int_param2 * 1 + 3;
+                int int_param2; if (!result.CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGVISIBLEResourceManager.WaitForScriptFilesReady()) int_param2 = 0; else { int_param2 = 1; }int_param = int_param2 * 1 + 3;
             }
             static getChannelDataAsymmetricAlgorithm() => setLargeObjectHeapCompactionModeMaxTraceSetInfoClass();
         }
@@ -367,7 +378,7 @@ result.CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGVISIBLEResourceManager.DoNotExpa
             private static void DispatchExceptionEVENTACTIVITYCTRLCREATEID(ref int int_param, ref int is_not_ready_code, ref int execution_code, EndThreadAffinityVTCARRAY result)
             {
                 // The next state is 3 when the check returns false, and 4 when it returns true.
-                int int_param2; if (!result.getWindowWidthDWord.GetTypeKindThreadPoolWaitCallback()) int_param2 = 0; else { int_param2 = 1; }int_param = int_param2 * 1 + 3;
+                int int_param2; if (!result.getWindowWidthDWord.WaitForScriptFilesReady()) int_param2 = 0; else { int_param2 = 1; }int_param = int_param2 * 1 + 3;
             }
             private static void DoNotAddrOfCspParentWindowHandleRequestMinimum(ref int int_param, ref int is_not_ready_code, ref int execution_code, EndThreadAffinityVTCARRAY result)
             {
@@ -378,14 +389,14 @@ result.CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGVISIBLEResourceManager.DoNotExpa
                 // A null document editor skips the UI call. Otherwise the action is marshalled
                 // onto the editor's thread.
                 GH_DocumentEditor env_tokens4_ = Grasshopper.Instances.DocumentEditor; if (env_tokens4_ == null) { is_not_ready_code = 0; return; } env_tokens4_.Invoke(new Action(
-result.getWindowWidthDWord.collectionFileIOPermission)); is_not_ready_code = 0;
+result.getWindowWidthDWord.ReloadRenamedScript)); is_not_ready_code = 0;
             }
             private static void UserApplicationTrustsRemoveAce(ref int int_param, ref int is_not_ready_code, ref int execution_code, EndThreadAffinityVTCARRAY result)
             {
                 // The wait of 250 ms sits between polls. Matching values give state 2, and
                 // differing values give 3.
                 System.Threading.Thread.Sleep(250);
-                int_param = (result.StopListeningsetWindowLeft == result.getWindowWidthDWord.FormKCDisallowUnassignedgetImplementedClsid ? 0 : 1) + 2;
+                int_param = (result.StopListeningsetWindowLeft == result.getWindowWidthDWord.fileChangeVersion ? 0 : 1) + 2;
             }
             static EndThreadAffinityVTCARRAY() => workQueueToEventKeywords();
         }
@@ -415,7 +426,7 @@ result.getWindowWidthDWord.collectionFileIOPermission)); is_not_ready_code = 0;
                 // processed.
                 System.Threading.Thread.Sleep(150);
                 GH_DocumentEditor env_option2 = Grasshopper.Instances.DocumentEditor; env_option = env_option2;
-                Action processPaths = new Action(result.actionIndexsetSerializationFormatter.WinWindowsgetPaths); int_action = processPaths;
+                Action processPaths = new Action(result.actionIndexsetSerializationFormatter.OnSettingsChanged); int_action = processPaths;
                 // The next state is 7 when an editor exists, which invokes the action on the UI
                 // thread. With no editor it is 8, which calls the action directly.
                 int int_param2; if ((object)env_option != null) int_param2 = 0; else { int_param2 = 1; }int_param = int_param2 * 1 + 7;
@@ -474,6 +485,9 @@ result.getWindowWidthDWord.collectionFileIOPermission)); is_not_ready_code = 0;
                 UNICODESTRINGInTypeCustomCountFlag();
             }
         }
+        // Security: the agent-instructions dialog's steps call component members that no built file
+        // declares (the agent instructions, their default, their setter), so they are not built.
+#if MEMBERS_IN_NO_FILE
         private sealed partial class PrincipalPolicyGetRegisteredActivatedServiceTypes
         {
             private static void getHostDllProcessorArchitectureAMD(ref int int_param, ref int is_not_ready_code, ref int execution_code, PrincipalPolicyGetRegisteredActivatedServiceTypes result)
@@ -499,6 +513,7 @@ result.getWindowWidthDWord.collectionFileIOPermission)); is_not_ready_code = 0;
             }
             static PrincipalPolicyGetRegisteredActivatedServiceTypes() => TaskWaitBeginLdelemR();
         }
+#endif
         private sealed partial class VarianceMaskStringToken
         {
             private static void bodyWithStateAndLocalEvent(ref int int_param, ref int is_not_ready_code, ref int execution_code, Exception result_do, ref SaveFileDialog fileDialog, ref object delay_code2, ref string environment_path_raw, ref string filePath, ref string directoryPath, ref string fileName, ref string environmentDirectoryPath, ref string environmentFilePath, ref string environment_line_trimmed, ref string path1, ref Exception exceptionCode, VarianceMaskStringToken result)

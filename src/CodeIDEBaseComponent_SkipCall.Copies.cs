@@ -1,0 +1,212 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Grasshopper.GUI;
+using Grasshopper.Kernel;
+using GhostWriter.Packages;
+
+namespace GhostWriter
+{
+    // Security: the parts of the nested types in src/CodeIDEBaseComponent_SkipCall.cs (a fragment copy
+    // of CodeIDEBaseComponent; the kept ones are in src/CodeIDEBaseComponent.Steps.cs, .5.26.cs,
+    // .6.15.cs and .7.15.cs) that no file holds: the fields their steps read and write, the
+    // initializers their static constructors call, and the members that run their steps. Nothing
+    // runs them. A table holds a step at the number that the other steps of its method give; a
+    // method starts at the one number of its range that no step names; an entry the numbers do not
+    // settle stays 0, and a run that reaches it fails (StepFlow.At).
+    public abstract partial class CodeIDEBaseComponent
+    {
+        // An undo action of this copy (the kept ComponentUndoAction).
+        private sealed partial class LockRecursionExceptionSetHandleAsInvalid
+        {
+            public LockRecursionExceptionSetHandleAsInvalid(Guid objectId)
+                : base(objectId)
+            {
+            }
+
+            // Its steps are called directly: no table.
+            private static void DisallowCodeDownloadValueRemotingConfigHandler()
+            {
+            }
+
+            // Both steps return true, as both flags of the kept undo actions do, so which step
+            // serves which flag does not change a result.
+            public override bool ExpiresSolution
+            {
+                get
+                {
+                    int next = 0, exitKind = -1, exitTarget = 0;
+                    return FileEntryFieldIdgetOpen(ref next, ref exitKind, ref exitTarget);
+                }
+            }
+
+            public override bool ExpiresDisplay
+            {
+                get
+                {
+                    int next = 0, exitKind = -1, exitTarget = 0;
+                    return IsValidTargetTypeIsAnonymous(ref next, ref exitKind, ref exitTarget);
+                }
+            }
+
+            // The undo's own steps are in no file.
+            protected override void Object_Undo(GH_Document doc, IGH_DocumentObject obj) =>
+                throw new InvalidOperationException("The undo step of this copy is held by no file.");
+
+            protected override void Object_Redo(GH_Document doc, IGH_DocumentObject obj)
+            {
+                int next = 0, exitKind = -1, exitTarget = 0;
+                typeNameISTOREENUMASSEMBLIESFLAGS(ref next, ref exitKind, ref exitTarget, this, doc, obj);
+            }
+        }
+
+        // The kept CachedLambdas: its one instance.
+        private sealed partial class MetadataSectionManifestFlagsGetRuntimeBaseDefinition
+        {
+            public static MetadataSectionManifestFlagsGetRuntimeBaseDefinition SetShadowCopyPathSizeof;
+        }
+
+        // The kept ParamMatchClosure of the parameter update: a parameter of the declared type and name.
+        private sealed partial class TimeZoneInformationReflectionOnlyLoad
+        {
+            private static nint[] stepTable;
+
+            public Type TimeSpanRawInfoNormalize;
+
+            public ParamInfo CastBinaryAssembly;
+
+            // The check names 2 (same type: compare names) and 3 (false); the check's own number is
+            // in no step, so it stays 0.
+            private static void ModeHZAllowTrailingSign() => stepTable = StepTable(typeof(TimeZoneInformationReflectionOnlyLoad), 4,
+                (2, nameof(GetUserStoreForDomainGetFullPath)), (3, nameof(TimeSpanStandardStylesCipherMode)));
+        }
+
+        // The kept ParamIndexClosure.
+        private sealed partial class NotCurrentlyProcessingAssemblyRef
+        {
+            public List<IGH_Param> IsUdtReturnCoClassAttribute;
+
+            // Its one step is called directly: no table.
+            private static void MscorlibDictionaryValueCollectionDebugViewgetIsEnabled()
+            {
+            }
+        }
+
+        // The kept ParamMatchClosure.
+        private sealed partial class getPayloadNamesHebrewNumber
+        {
+            public IGH_Param CursorTopXmlStringToSecurityObject;
+
+            private static void setLeaseTimeDynamicPartitionerForIList()
+            {
+            }
+
+            /// <summary>The FindIndex predicate: the same parameter object.</summary>
+            public bool setSerializationFormatterIAsyncStateMachine(IGH_Param candidate)
+            {
+                int next = 0, exitKind = -1, exitTarget = 0;
+                return IsSubclassOfSynchronizedClientContextSink(ref next, ref exitKind, ref exitTarget, candidate, this);
+            }
+        }
+
+        // An editor item's click (the kept IdeMenuItemClosure): its step pointed at the kept members.
+        private sealed partial class IConvertibleSyncStack
+        {
+            public CodeIDEBaseComponent IsPrimitiveDriveType;
+
+            public GhostWriter.Ide.IdeEntry SynchronizedServerContextSinkDefaultKeySet;
+
+            // Its one step is called directly: no table.
+            private static void SymDocumentTypegetCustomAttributes()
+            {
+            }
+        }
+
+        // The kept FileChangeClosure and FileRenameClosure. Which reload each of the two runs is
+        // settled by no file; the kept ReloadRenamedScript runs ReloadChangedScript, so either
+        // choice gives the same result.
+        private sealed partial class getChannelDataAsymmetricAlgorithm
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGVISIBLEResourceManager;
+
+            public int OffsetHighCodeGroupStack;
+
+            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
+            private static void setLargeObjectHeapCompactionModeMaxTraceSetInfoClass() => stepTable = StepTable(typeof(getChannelDataAsymmetricAlgorithm), 5,
+                (1, nameof(LogLevelEnumerateFileSystemEntries)), (2, nameof(BestFitMappingAttributeGetDelegateForFunctionPointer)),
+                (3, nameof(TargetSiteProfileSingleProcess)), (4, nameof(DefaultStringResourceTypeCode)));
+        }
+
+        private sealed partial class EndThreadAffinityVTCARRAY
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent getWindowWidthDWord;
+
+            public int StopListeningsetWindowLeft;
+
+            private static void workQueueToEventKeywords() => stepTable = StepTable(typeof(EndThreadAffinityVTCARRAY), 5,
+                (1, nameof(UserApplicationTrustsRemoveAce)), (2, nameof(DispatchExceptionEVENTACTIVITYCTRLCREATEID)),
+                (3, nameof(DoNotAddrOfCspParentWindowHandleRequestMinimum)), (4, nameof(IsStoppedgetEntryAssembly)));
+        }
+
+        // The kept SettingsWatchClosure.
+        private sealed partial class getPssRijndaelManaged
+        {
+            private static nint[] stepTable;
+
+            public CodeIDEBaseComponent actionIndexsetSerializationFormatter;
+
+            public Action PROCESSORIDARRAYCodeAccessSecurityAttribute;
+
+            public FileSystemEventHandler FUNCPUREVIRTUALAddArgument;
+
+            // The notify method is 6 to 8: 6 waits and finds the editor, 7 invokes on it, 8 runs
+            // directly. The numbers of the change handler's two steps are in no step.
+            private static void DataCollectionStartWhitespace() => stepTable = StepTable(typeof(getPssRijndaelManaged), 9,
+                (6, nameof(GetTargetEventSourceActivity)), (7, nameof(IsInitOnlyCausalitySynchronousWork)), (8, nameof(ProviderNameSortedListDebugView)));
+
+            public unsafe void AddKeywordsetRefusedSet()
+            {
+                int next = 6, exitKind, exitTarget = 0;
+                GH_DocumentEditor editor = null;
+                Action action = null;
+                do
+                {
+                    exitKind = -1;
+                    ((delegate*<ref int, ref int, ref int, ref GH_DocumentEditor, ref Action, getPssRijndaelManaged, void>)StepFlow.At(stepTable, next))(ref next, ref exitKind, ref exitTarget, ref editor, ref action, this);
+                }
+                while (exitKind != 0);
+            }
+        }
+
+        // The kept RenameDialogClosure.
+        private sealed partial class SoapOptionsStringWriter
+        {
+            private static nint[] stepTable;
+
+            public Eto.Forms.Dialog<bool> StrongNameHelpersTokenDeviceClaimAttributes;
+
+            public Eto.Forms.TextBox getIsRelativeFileUrlgetDeploymentId;
+
+            public string DivideTokenListCount;
+
+            // The key handler: its check names 4 (Escape) and 5 (other keys), but no step number
+            // settles which of the two key steps (one accepts, one ignores the key) stands at 4, nor
+            // the check's own number, so all entries stay 0.
+            private static void UNICODESTRINGInTypeCustomCountFlag() => stepTable = StepTable(typeof(SoapOptionsStringWriter), 6);
+        }
+
+        // The kept PathDialogClosure: nothing runs its steps, so no table (as for the kept one).
+        private sealed partial class VarianceMaskStringToken
+        {
+            public Eto.Forms.Dialog<bool> MessageIdANSIX;
+
+            public Eto.Forms.TextBox TAIWANIReadOnlyListToIVectorViewAdapter;
+
+            public string TimeZoneUtcPartitioner;
+        }
+    }
+}
