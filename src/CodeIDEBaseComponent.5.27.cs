@@ -67,77 +67,68 @@ namespace GhostWriter
         }
 #endif
 
-        // Security: the script registry and session closures of this copy's design; their members
-        // (ScriptComponentRegistry, RefreshScriptState, the session closure's Outer type) are in no built file.
-#if SCRIPT_SESSIONS
         private sealed partial class RegistrationClosure
         {
+          // Security: a menu step that calls a component method declared in no file; no kept step
+          // settles which member it is (the kept reset item does two calls), so it is not built.
+#if MEMBERS_IN_NO_FILE
           private static void RefreshOwnerStep (ref Int32 state, ref Int32 exit, ref Int32 resume, CodeIDEBaseComponent.RegistrationClosure self) { self.Owner.RefreshScriptState (); exit = 0; }
-          private static void RegisterOwnerStep (ref Int32 state, ref Int32 exit, ref Int32 resume, CodeIDEBaseComponent.RegistrationClosure self) { ScriptComponentRegistry.Current.Register (self.Owner); exit = 0; }
+#endif
+          private static void RegisterOwnerStep (ref Int32 state, ref Int32 exit, ref Int32 resume, CodeIDEBaseComponent.RegistrationClosure self) { Properties.IdeLaunching.IdeLauncher.Default.ShowOptions (self.Owner); exit = 0; }
           static RegistrationClosure () { InitializeRegistrationClosure (); }
         }
-#endif
 
-#if SCRIPT_SESSIONS
         private sealed partial class SessionClosure
         {
           /// <summary>
-          /// SessionId is assigned before OpenScriptSession so that the session opens under the
+          /// SelectedIdeId is assigned before LaunchIde so that the editor opens under the
           /// source's id.
           /// </summary>
-          private static void OpenSessionStep (ref Int32 state, ref Int32 exit, ref Int32 resume, CodeIDEBaseComponent.SessionClosure self) { self.Outer.Owner.SessionId = self.Source.Id; self.Outer.Owner.ScriptSession = self.Outer.Owner.OpenScriptSession (self.Outer.Owner.SessionId, self.Outer.ScriptPath); exit = 0; }
+          private static void OpenSessionStep (ref Int32 state, ref Int32 exit, ref Int32 resume, CodeIDEBaseComponent.SessionClosure self) { self.Outer.Owner.SelectedIdeId = self.Source.Id; self.Outer.Owner.ideProcess = self.Outer.Owner.LaunchIde (self.Outer.Owner.SelectedIdeId, self.Outer.ScriptPath); exit = 0; }
           static SessionClosure () { InitializeSessionClosure (); }
         }
-#endif
         
-        // Security: this copy's refresh and update closures; the members they wait on and run
-        // (IsBusy, ChangeCounter, RefreshCanvas, UpdateEditor) are in no built file.
-#if SCRIPT_SESSIONS
         private sealed partial class EditorRefreshClosure
         {
           /// <summary>
-          /// A busy owner gives state 4 and an idle one gives state 3, so canvas work is kept from
-          /// starting while the component reports itself busy.
+          /// Script files that are ready give state 4, which refreshes; otherwise state 3 leaves.
           /// </summary>
-          private static void CheckBusyStep (ref Int32 state, ref Int32 exit, ref Int32 resume, CodeIDEBaseComponent.EditorRefreshClosure self) => state = ((self.Owner.IsBusy () ? 1 : 0) * 1) + 3;
+          private static void CheckBusyStep (ref Int32 state, ref Int32 exit, ref Int32 resume, CodeIDEBaseComponent.EditorRefreshClosure self) => state = ((self.Owner.WaitForScriptFilesReady () ? 1 : 0) * 1) + 3;
           private static void ExitStep (ref Int32 state, ref Int32 exit, ref Int32 resume, CodeIDEBaseComponent.EditorRefreshClosure self) {exit = 0;} 
           /// <summary>
           /// When no document editor exists, there is no UI thread to marshal to and the refresh is
-          /// dropped. Invoke runs RefreshCanvas on the editor's thread, because canvas work from
+          /// dropped. Invoke runs ReloadChangedScript on the editor's thread, because canvas work from
           /// the background thread is not allowed.
           /// </summary>
-          private static void InvokeRefreshStep (ref Int32 state, ref Int32 exit, ref Int32 resume, CodeIDEBaseComponent.EditorRefreshClosure self) { GH_DocumentEditor editor = Instances.DocumentEditor; if (editor == null) { exit = 0; return; } editor.Invoke (new Action (self.Owner.RefreshCanvas)); exit = 0; }
+          private static void InvokeRefreshStep (ref Int32 state, ref Int32 exit, ref Int32 resume, CodeIDEBaseComponent.EditorRefreshClosure self) { GH_DocumentEditor editor = Instances.DocumentEditor; if (editor == null) { exit = 0; return; } editor.Invoke (new Action (self.Owner.ReloadChangedScript)); exit = 0; }
           /// <summary>
           /// Pauses 250 ms, then compares the counter captured when this refresh was queued with
-          /// the owner's current ChangeCounter. An unchanged counter sets state 2. A differing
+          /// the owner's current fileChangeVersion. An unchanged counter sets state 2. A differing
           /// counter sets state 3, so a burst of edits leads to one refresh rather than many.
           /// </summary>
-          private static void WaitForChangeStep (ref Int32 state, ref Int32 exit, ref Int32 resume, CodeIDEBaseComponent.EditorRefreshClosure self) {System.Threading.Thread.Sleep (250); state = ((self.ExpectedCounter == self.Owner.ChangeCounter ? 1 : 0) + -1 )* -1 * 1 + 2;} 
+          private static void WaitForChangeStep (ref Int32 state, ref Int32 exit, ref Int32 resume, CodeIDEBaseComponent.EditorRefreshClosure self) {System.Threading.Thread.Sleep (250); state = ((self.ExpectedCounter == self.Owner.fileChangeVersion ? 1 : 0) + -1 )* -1 * 1 + 2;} 
           static EditorRefreshClosure () { InitializeEditorRefreshClosure (); }
         }
-#endif
 
-#if SCRIPT_SESSIONS
         private sealed partial class EditorUpdateClosure
         {
           /// <summary>
-          /// Busy gives state 4 and idle gives state 3, matching the refresh closure's busy check.
+          /// Ready files give state 4 and others state 3, matching the refresh closure's check.
           /// </summary>
-          private static void CheckBusyStep (ref Int32 state, ref Int32 exit, ref Int32 resume, CodeIDEBaseComponent.EditorUpdateClosure self) => state = ((self.Owner.IsBusy () ? 1 : 0) * 1) + 3;
+          private static void CheckBusyStep (ref Int32 state, ref Int32 exit, ref Int32 resume, CodeIDEBaseComponent.EditorUpdateClosure self) => state = ((self.Owner.WaitForScriptFilesReady () ? 1 : 0) * 1) + 3;
           /// <summary>
-          /// Same debounce as the refresh closure. After 250 ms, an unchanged ChangeCounter gives
+          /// Same debounce as the refresh closure. After 250 ms, an unchanged fileChangeVersion gives
           /// state 2 and a newer change gives state 3.
           /// </summary>
-          private static void WaitForChangeStep (ref Int32 state, ref Int32 exit, ref Int32 resume, CodeIDEBaseComponent.EditorUpdateClosure self) {System.Threading.Thread.Sleep (250); state = ((self.ExpectedCounter == self.Owner.ChangeCounter ? 1 : 0) + -1 )* -1 * 1 + 2;} 
+          private static void WaitForChangeStep (ref Int32 state, ref Int32 exit, ref Int32 resume, CodeIDEBaseComponent.EditorUpdateClosure self) {System.Threading.Thread.Sleep (250); state = ((self.ExpectedCounter == self.Owner.fileChangeVersion ? 1 : 0) + -1 )* -1 * 1 + 2;} 
           /// <summary>
-          /// With no editor the update is dropped. Otherwise UpdateEditor is marshalled to the
+          /// With no editor the update is dropped. Otherwise ReloadRenamedScript is marshalled to the
           /// editor's UI thread.
           /// </summary>
-          private static void InvokeUpdateStep (ref Int32 state, ref Int32 exit, ref Int32 resume, CodeIDEBaseComponent.EditorUpdateClosure self) { GH_DocumentEditor editor = Instances.DocumentEditor; if (editor == null) { exit = 0; return; } editor.Invoke (new Action (self.Owner.UpdateEditor)); exit = 0; }
+          private static void InvokeUpdateStep (ref Int32 state, ref Int32 exit, ref Int32 resume, CodeIDEBaseComponent.EditorUpdateClosure self) { GH_DocumentEditor editor = Instances.DocumentEditor; if (editor == null) { exit = 0; return; } editor.Invoke (new Action (self.Owner.ReloadRenamedScript)); exit = 0; }
           private static void ExitStep (ref Int32 state, ref Int32 exit, ref Int32 resume, CodeIDEBaseComponent.EditorUpdateClosure self) {exit = 0;}
           static EditorUpdateClosure () { InitializeEditorUpdateClosure ();	}
         }
-#endif
  
         private sealed partial class FileWatcherClosure
         {
