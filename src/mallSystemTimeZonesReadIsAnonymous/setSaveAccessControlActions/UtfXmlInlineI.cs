@@ -3,10 +3,10 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Threading;
-using CheckLevelAttention = System.Runtime.CompilerServices.CheckLevelAttention;
-using getWorkingSetgetIsSystem = GhostWriter.src.DSACspObjectIOException.getWorkingSetgetIsSystem;
-using InheritanceDemandTasks = GhostWriter.src.setStringConcurrentBagTryPeekSteals.InheritanceDemandTasks;
-using getDynamicMethodAbbreviatedMonthNames = GhostWriter.src.ParseExactVARFLAGFREQUESTEDIT.getDynamicMethodAbbreviatedMonthNames;
+using getCultureThrowExceptionForHR = GhostWriter.Packages.ResolvedPackage;
+using getWorkingSetgetIsSystem = GhostWriter.Packages.PackageResolutionException;
+using InheritanceDemandTasks = GhostWriter.Packages.PackageResolutionException;
+using getDynamicMethodAbbreviatedMonthNames = GhostWriter.Build.HintPathResolutionException;
 
 namespace GhostWriter.src.mallSystemTimeZonesReadIsAnonymous.setSaveAccessControlActions
 {
@@ -20,21 +20,21 @@ namespace GhostWriter.src.mallSystemTimeZonesReadIsAnonymous.setSaveAccessContro
             /// </summary>
             public int VisualizerObjectSourceTypeNameRootScope;
             public AsyncTaskMethodBuilder BodyNamePlay;
-            private TaskAwaiter<IReadOnlyList<CheckLevelAttention.getCultureThrowExceptionForHR>> GetObjectParameterType;
+            private TaskAwaiter<IReadOnlyList<getCultureThrowExceptionForHR>> GetObjectParameterType;
             private static nint[] ChildrenSizeArray;
 
-            private static void IDLFLAGNONEaddEventSourceCreated(ref int state, ref int exit, ref int exitTarget, Exception ex, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<CheckLevelAttention.getCultureThrowExceptionForHR>> awaiter, ref IReadOnlyList<CheckLevelAttention.getCultureThrowExceptionForHR> references, ref Exception readError, ref string pathText, ref getWorkingSetgetIsSystem settings, ref Exception settingsError, ref string sourceText, ref InheritanceDemandTasks unresolvedError, ref Exception resolveError, ref string detail, ref getDynamicMethodAbbreviatedMonthNames scriptInfo, ref Exception innerError, ref Exception error, ref UtfXmlInlineI ctx)
+            private static void IDLFLAGNONEaddEventSourceCreated(ref int state, ref int exit, ref int exitTarget, Exception ex, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<getCultureThrowExceptionForHR>> awaiter, ref IReadOnlyList<getCultureThrowExceptionForHR> references, ref Exception readError, ref string pathText, ref getWorkingSetgetIsSystem settings, ref Exception settingsError, ref string sourceText, ref InheritanceDemandTasks unresolvedError, ref Exception resolveError, ref string detail, ref getDynamicMethodAbbreviatedMonthNames scriptInfo, ref Exception innerError, ref Exception error, ref UtfXmlInlineI ctx)
             {
                 state = 21;
             }
 
-            private static void SiteIdentityPermissionAttributeAssemblyFullName(ref int state, ref int exit, ref int exitTarget, Exception ex, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<CheckLevelAttention.getCultureThrowExceptionForHR>> awaiter, ref IReadOnlyList<CheckLevelAttention.getCultureThrowExceptionForHR> references, ref Exception readError, ref string pathText, ref getWorkingSetgetIsSystem settings, ref Exception settingsError, ref string sourceText, ref InheritanceDemandTasks unresolvedError, ref Exception resolveError, ref string detail, ref getDynamicMethodAbbreviatedMonthNames scriptInfo, ref Exception innerError, ref Exception error, ref UtfXmlInlineI ctx)
+            private static void SiteIdentityPermissionAttributeAssemblyFullName(ref int state, ref int exit, ref int exitTarget, Exception ex, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<getCultureThrowExceptionForHR>> awaiter, ref IReadOnlyList<getCultureThrowExceptionForHR> references, ref Exception readError, ref string pathText, ref getWorkingSetgetIsSystem settings, ref Exception settingsError, ref string sourceText, ref InheritanceDemandTasks unresolvedError, ref Exception resolveError, ref string detail, ref getDynamicMethodAbbreviatedMonthNames scriptInfo, ref Exception innerError, ref Exception error, ref UtfXmlInlineI ctx)
             {
                 currentState = ctx.VisualizerObjectSourceTypeNameRootScope;
                 state = 1;
             }
 
-            private static void IReflectableTypeRegistryOptions(ref int state, ref int exit, ref int exitTarget, Exception ex, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<CheckLevelAttention.getCultureThrowExceptionForHR>> awaiter, ref IReadOnlyList<CheckLevelAttention.getCultureThrowExceptionForHR> references, ref Exception readError, ref string pathText, ref getWorkingSetgetIsSystem settings, ref Exception settingsError, ref string sourceText, ref InheritanceDemandTasks unresolvedError, ref Exception resolveError, ref string detail, ref getDynamicMethodAbbreviatedMonthNames scriptInfo, ref Exception innerError, ref Exception error, ref UtfXmlInlineI ctx)
+            private static void IReflectableTypeRegistryOptions(ref int state, ref int exit, ref int exitTarget, Exception ex, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<getCultureThrowExceptionForHR>> awaiter, ref IReadOnlyList<getCultureThrowExceptionForHR> references, ref Exception readError, ref string pathText, ref getWorkingSetgetIsSystem settings, ref Exception settingsError, ref string sourceText, ref InheritanceDemandTasks unresolvedError, ref Exception resolveError, ref string detail, ref getDynamicMethodAbbreviatedMonthNames scriptInfo, ref Exception innerError, ref Exception error, ref UtfXmlInlineI ctx)
             {
                 exit = 42;
                 exitTarget = 34;
@@ -44,12 +44,12 @@ namespace GhostWriter.src.mallSystemTimeZonesReadIsAnonymous.setSaveAccessContro
             /// A non-zero state (not resuming from the first await) starts the work fresh (5); 0
             /// resumes at 7.
             /// </summary>
-            private static void CreateKeyExchangegetBootstrapContext(ref int state, ref int exit, ref int exitTarget, Exception ex, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<CheckLevelAttention.getCultureThrowExceptionForHR>> awaiter, ref IReadOnlyList<CheckLevelAttention.getCultureThrowExceptionForHR> references, ref Exception readError, ref string pathText, ref getWorkingSetgetIsSystem settings, ref Exception settingsError, ref string sourceText, ref InheritanceDemandTasks unresolvedError, ref Exception resolveError, ref string detail, ref getDynamicMethodAbbreviatedMonthNames scriptInfo, ref Exception innerError, ref Exception error, ref UtfXmlInlineI ctx)
+            private static void CreateKeyExchangegetBootstrapContext(ref int state, ref int exit, ref int exitTarget, Exception ex, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<getCultureThrowExceptionForHR>> awaiter, ref IReadOnlyList<getCultureThrowExceptionForHR> references, ref Exception readError, ref string pathText, ref getWorkingSetgetIsSystem settings, ref Exception settingsError, ref string sourceText, ref InheritanceDemandTasks unresolvedError, ref Exception resolveError, ref string detail, ref getDynamicMethodAbbreviatedMonthNames scriptInfo, ref Exception innerError, ref Exception error, ref UtfXmlInlineI ctx)
             {
                 state = currentState != 0 ? 5 : 7;
             }
 
-            private static void DaytimeDurationVARKIND(ref int state, ref int exit, ref int exitTarget, Exception ex, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<CheckLevelAttention.getCultureThrowExceptionForHR>> awaiter, ref IReadOnlyList<CheckLevelAttention.getCultureThrowExceptionForHR> references, ref Exception readError, ref string pathText, ref getWorkingSetgetIsSystem settings, ref Exception settingsError, ref string sourceText, ref InheritanceDemandTasks unresolvedError, ref Exception resolveError, ref string detail, ref getDynamicMethodAbbreviatedMonthNames scriptInfo, ref Exception innerError, ref Exception error, ref UtfXmlInlineI ctx)
+            private static void DaytimeDurationVARKIND(ref int state, ref int exit, ref int exitTarget, Exception ex, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<getCultureThrowExceptionForHR>> awaiter, ref IReadOnlyList<getCultureThrowExceptionForHR> references, ref Exception readError, ref string pathText, ref getWorkingSetgetIsSystem settings, ref Exception settingsError, ref string sourceText, ref InheritanceDemandTasks unresolvedError, ref Exception resolveError, ref string detail, ref getDynamicMethodAbbreviatedMonthNames scriptInfo, ref Exception innerError, ref Exception error, ref UtfXmlInlineI ctx)
             {
                 state = 4;
             }
@@ -58,7 +58,7 @@ namespace GhostWriter.src.mallSystemTimeZonesReadIsAnonymous.setSaveAccessContro
             /// Failure path: finishes with -2 and faults the task; errors that were not caught
             /// earlier all end up here.
             /// </summary>
-            private static void setEmbeddedDefaultCategory(ref int state, ref int exit, ref int exitTarget, Exception ex, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<CheckLevelAttention.getCultureThrowExceptionForHR>> awaiter, ref IReadOnlyList<CheckLevelAttention.getCultureThrowExceptionForHR> references, ref Exception readError, ref string pathText, ref getWorkingSetgetIsSystem settings, ref Exception settingsError, ref string sourceText, ref InheritanceDemandTasks unresolvedError, ref Exception resolveError, ref string detail, ref getDynamicMethodAbbreviatedMonthNames scriptInfo, ref Exception innerError, ref Exception error, ref UtfXmlInlineI ctx)
+            private static void setEmbeddedDefaultCategory(ref int state, ref int exit, ref int exitTarget, Exception ex, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<getCultureThrowExceptionForHR>> awaiter, ref IReadOnlyList<getCultureThrowExceptionForHR> references, ref Exception readError, ref string pathText, ref getWorkingSetgetIsSystem settings, ref Exception settingsError, ref string sourceText, ref InheritanceDemandTasks unresolvedError, ref Exception resolveError, ref string detail, ref getDynamicMethodAbbreviatedMonthNames scriptInfo, ref Exception innerError, ref Exception error, ref UtfXmlInlineI ctx)
             {
                 error = ex;
                 ctx.VisualizerObjectSourceTypeNameRootScope = -2;
@@ -74,7 +74,7 @@ namespace GhostWriter.src.mallSystemTimeZonesReadIsAnonymous.setSaveAccessContro
                 exit = 0;
             }
 
-            private static void IgnoreVisibilitygetProgIdRedirectionSection(ref int state, ref int exit, ref int exitTarget, Exception ex, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<CheckLevelAttention.getCultureThrowExceptionForHR>> awaiter, ref IReadOnlyList<CheckLevelAttention.getCultureThrowExceptionForHR> references, ref Exception readError, ref string pathText, ref getWorkingSetgetIsSystem settings, ref Exception settingsError, ref string sourceText, ref InheritanceDemandTasks unresolvedError, ref Exception resolveError, ref string detail, ref getDynamicMethodAbbreviatedMonthNames scriptInfo, ref Exception innerError, ref Exception error, ref UtfXmlInlineI ctx)
+            private static void IgnoreVisibilitygetProgIdRedirectionSection(ref int state, ref int exit, ref int exitTarget, Exception ex, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<getCultureThrowExceptionForHR>> awaiter, ref IReadOnlyList<getCultureThrowExceptionForHR> references, ref Exception readError, ref string pathText, ref getWorkingSetgetIsSystem settings, ref Exception settingsError, ref string sourceText, ref InheritanceDemandTasks unresolvedError, ref Exception resolveError, ref string detail, ref getDynamicMethodAbbreviatedMonthNames scriptInfo, ref Exception innerError, ref Exception error, ref UtfXmlInlineI ctx)
             {
                 exit = 40;
             }
@@ -83,7 +83,7 @@ namespace GhostWriter.src.mallSystemTimeZonesReadIsAnonymous.setSaveAccessContro
             /// Suspends at the third await point (state 2); the awaiter is saved before the
             /// continuation is registered.
             /// </summary>
-            private static void getReadTimeoutTopLevelAssemblyTypeResolver(ref int state, ref int exit, ref int exitTarget, Exception ex, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<CheckLevelAttention.getCultureThrowExceptionForHR>> awaiter, ref IReadOnlyList<CheckLevelAttention.getCultureThrowExceptionForHR> references, ref Exception readError, ref string pathText, ref getWorkingSetgetIsSystem settings, ref Exception settingsError, ref string sourceText, ref InheritanceDemandTasks unresolvedError, ref Exception resolveError, ref string detail, ref getDynamicMethodAbbreviatedMonthNames scriptInfo, ref Exception innerError, ref Exception error, ref UtfXmlInlineI ctx)
+            private static void getReadTimeoutTopLevelAssemblyTypeResolver(ref int state, ref int exit, ref int exitTarget, Exception ex, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<getCultureThrowExceptionForHR>> awaiter, ref IReadOnlyList<getCultureThrowExceptionForHR> references, ref Exception readError, ref string pathText, ref getWorkingSetgetIsSystem settings, ref Exception settingsError, ref string sourceText, ref InheritanceDemandTasks unresolvedError, ref Exception resolveError, ref string detail, ref getDynamicMethodAbbreviatedMonthNames scriptInfo, ref Exception innerError, ref Exception error, ref UtfXmlInlineI ctx)
             {
                 currentState = ctx.VisualizerObjectSourceTypeNameRootScope = 2;
                 ctx.GetObjectParameterType = awaiter;
@@ -97,7 +97,7 @@ namespace GhostWriter.src.mallSystemTimeZonesReadIsAnonymous.setSaveAccessContro
             /// <summary>
             /// Suspends at the second await point (state 1).
             /// </summary>
-            private static void TargetTypeGetAssemblyName(ref int state, ref int exit, ref int exitTarget, Exception ex, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<CheckLevelAttention.getCultureThrowExceptionForHR>> awaiter, ref IReadOnlyList<CheckLevelAttention.getCultureThrowExceptionForHR> references, ref Exception readError, ref string pathText, ref getWorkingSetgetIsSystem settings, ref Exception settingsError, ref string sourceText, ref InheritanceDemandTasks unresolvedError, ref Exception resolveError, ref string detail, ref getDynamicMethodAbbreviatedMonthNames scriptInfo, ref Exception innerError, ref Exception error, ref UtfXmlInlineI ctx)
+            private static void TargetTypeGetAssemblyName(ref int state, ref int exit, ref int exitTarget, Exception ex, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<getCultureThrowExceptionForHR>> awaiter, ref IReadOnlyList<getCultureThrowExceptionForHR> references, ref Exception readError, ref string pathText, ref getWorkingSetgetIsSystem settings, ref Exception settingsError, ref string sourceText, ref InheritanceDemandTasks unresolvedError, ref Exception resolveError, ref string detail, ref getDynamicMethodAbbreviatedMonthNames scriptInfo, ref Exception innerError, ref Exception error, ref UtfXmlInlineI ctx)
             {
                 currentState = ctx.VisualizerObjectSourceTypeNameRootScope = 1;
                 ctx.GetObjectParameterType = awaiter;
@@ -108,7 +108,7 @@ namespace GhostWriter.src.mallSystemTimeZonesReadIsAnonymous.setSaveAccessContro
                 exitTarget = 35;
             }
 
-            private static void NestedFamANDAssemReflectionContext(ref int state, ref int exit, ref int exitTarget, Exception ex, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<CheckLevelAttention.getCultureThrowExceptionForHR>> awaiter, ref IReadOnlyList<CheckLevelAttention.getCultureThrowExceptionForHR> references, ref Exception readError, ref string pathText, ref getWorkingSetgetIsSystem settings, ref Exception settingsError, ref string sourceText, ref InheritanceDemandTasks unresolvedError, ref Exception resolveError, ref string detail, ref getDynamicMethodAbbreviatedMonthNames scriptInfo, ref Exception innerError, ref Exception error, ref UtfXmlInlineI ctx)
+            private static void NestedFamANDAssemReflectionContext(ref int state, ref int exit, ref int exitTarget, Exception ex, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<getCultureThrowExceptionForHR>> awaiter, ref IReadOnlyList<getCultureThrowExceptionForHR> references, ref Exception readError, ref string pathText, ref getWorkingSetgetIsSystem settings, ref Exception settingsError, ref string sourceText, ref InheritanceDemandTasks unresolvedError, ref Exception resolveError, ref string detail, ref getDynamicMethodAbbreviatedMonthNames scriptInfo, ref Exception innerError, ref Exception error, ref UtfXmlInlineI ctx)
             {
                 state = currentState == 1 ? 15 : 13;
             }
@@ -116,7 +116,7 @@ namespace GhostWriter.src.mallSystemTimeZonesReadIsAnonymous.setSaveAccessContro
             /// <summary>
             /// Suspends at the first await point (state 0).
             /// </summary>
-            private static void UTFMarshalergetDeclaredNestedTypesd(ref int state, ref int exit, ref int exitTarget, Exception ex, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<CheckLevelAttention.getCultureThrowExceptionForHR>> awaiter, ref IReadOnlyList<CheckLevelAttention.getCultureThrowExceptionForHR> references, ref Exception readError, ref string pathText, ref getWorkingSetgetIsSystem settings, ref Exception settingsError, ref string sourceText, ref InheritanceDemandTasks unresolvedError, ref Exception resolveError, ref string detail, ref getDynamicMethodAbbreviatedMonthNames scriptInfo, ref Exception innerError, ref Exception error, ref UtfXmlInlineI ctx)
+            private static void UTFMarshalergetDeclaredNestedTypesd(ref int state, ref int exit, ref int exitTarget, Exception ex, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<getCultureThrowExceptionForHR>> awaiter, ref IReadOnlyList<getCultureThrowExceptionForHR> references, ref Exception readError, ref string pathText, ref getWorkingSetgetIsSystem settings, ref Exception settingsError, ref string sourceText, ref InheritanceDemandTasks unresolvedError, ref Exception resolveError, ref string detail, ref getDynamicMethodAbbreviatedMonthNames scriptInfo, ref Exception innerError, ref Exception error, ref UtfXmlInlineI ctx)
             {
                 currentState = ctx.VisualizerObjectSourceTypeNameRootScope = 0;
                 ctx.GetObjectParameterType = awaiter;
@@ -127,12 +127,12 @@ namespace GhostWriter.src.mallSystemTimeZonesReadIsAnonymous.setSaveAccessContro
                 exitTarget = 35;
             }
 
-            private static void CMSASSEMBLYREFERENCEFLAGISPLATFORMNodeKeyValueCollection(ref int state, ref int exit, ref int exitTarget, Exception ex, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<CheckLevelAttention.getCultureThrowExceptionForHR>> awaiter, ref IReadOnlyList<CheckLevelAttention.getCultureThrowExceptionForHR> references, ref Exception readError, ref string pathText, ref getWorkingSetgetIsSystem settings, ref Exception settingsError, ref string sourceText, ref InheritanceDemandTasks unresolvedError, ref Exception resolveError, ref string detail, ref getDynamicMethodAbbreviatedMonthNames scriptInfo, ref Exception innerError, ref Exception error, ref UtfXmlInlineI ctx)
+            private static void CMSASSEMBLYREFERENCEFLAGISPLATFORMNodeKeyValueCollection(ref int state, ref int exit, ref int exitTarget, Exception ex, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<getCultureThrowExceptionForHR>> awaiter, ref IReadOnlyList<getCultureThrowExceptionForHR> references, ref Exception readError, ref string pathText, ref getWorkingSetgetIsSystem settings, ref Exception settingsError, ref string sourceText, ref InheritanceDemandTasks unresolvedError, ref Exception resolveError, ref string detail, ref getDynamicMethodAbbreviatedMonthNames scriptInfo, ref Exception innerError, ref Exception error, ref UtfXmlInlineI ctx)
             {
                 state = 12;
             }
 
-            private static void StaticMethodOnlyFixupHolderList(ref int state, ref int exit, ref int exitTarget, Exception ex, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<CheckLevelAttention.getCultureThrowExceptionForHR>> awaiter, ref IReadOnlyList<CheckLevelAttention.getCultureThrowExceptionForHR> references, ref Exception readError, ref string pathText, ref getWorkingSetgetIsSystem settings, ref Exception settingsError, ref string sourceText, ref InheritanceDemandTasks unresolvedError, ref Exception resolveError, ref string detail, ref getDynamicMethodAbbreviatedMonthNames scriptInfo, ref Exception innerError, ref Exception error, ref UtfXmlInlineI ctx)
+            private static void StaticMethodOnlyFixupHolderList(ref int state, ref int exit, ref int exitTarget, Exception ex, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<getCultureThrowExceptionForHR>> awaiter, ref IReadOnlyList<getCultureThrowExceptionForHR> references, ref Exception readError, ref string pathText, ref getWorkingSetgetIsSystem settings, ref Exception settingsError, ref string sourceText, ref InheritanceDemandTasks unresolvedError, ref Exception resolveError, ref string detail, ref getDynamicMethodAbbreviatedMonthNames scriptInfo, ref Exception innerError, ref Exception error, ref UtfXmlInlineI ctx)
             {
                 state = currentState == 2 ? 24 : 22;
             }
@@ -141,7 +141,7 @@ namespace GhostWriter.src.mallSystemTimeZonesReadIsAnonymous.setSaveAccessContro
             /// A jump table on resume: states 0, 1 and 2 go to 36, 37 and 38, and any other value
             /// goes to 39.
             /// </summary>
-            private static void setSizesetApplicationTrust(ref int state, ref int exit, ref int exitTarget, Exception ex, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<CheckLevelAttention.getCultureThrowExceptionForHR>> awaiter, ref IReadOnlyList<CheckLevelAttention.getCultureThrowExceptionForHR> references, ref Exception readError, ref string pathText, ref getWorkingSetgetIsSystem settings, ref Exception settingsError, ref string sourceText, ref InheritanceDemandTasks unresolvedError, ref Exception resolveError, ref string detail, ref getDynamicMethodAbbreviatedMonthNames scriptInfo, ref Exception innerError, ref Exception error, ref UtfXmlInlineI ctx)
+            private static void setSizesetApplicationTrust(ref int state, ref int exit, ref int exitTarget, Exception ex, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<getCultureThrowExceptionForHR>> awaiter, ref IReadOnlyList<getCultureThrowExceptionForHR> references, ref Exception readError, ref string pathText, ref getWorkingSetgetIsSystem settings, ref Exception settingsError, ref string sourceText, ref InheritanceDemandTasks unresolvedError, ref Exception resolveError, ref string detail, ref getDynamicMethodAbbreviatedMonthNames scriptInfo, ref Exception innerError, ref Exception error, ref UtfXmlInlineI ctx)
             {
                 var slot = currentState;
                 state = ((uint)slot > 2u ? 3 : slot) + 36;
@@ -150,7 +150,7 @@ namespace GhostWriter.src.mallSystemTimeZonesReadIsAnonymous.setSaveAccessContro
             /// <summary>
             /// Success path: finishes with -2 and completes the task.
             /// </summary>
-            private static void ServicePackDynamicBase(ref int state, ref int exit, ref int exitTarget, Exception ex, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<CheckLevelAttention.getCultureThrowExceptionForHR>> awaiter, ref IReadOnlyList<CheckLevelAttention.getCultureThrowExceptionForHR> references, ref Exception readError, ref string pathText, ref getWorkingSetgetIsSystem settings, ref Exception settingsError, ref string sourceText, ref InheritanceDemandTasks unresolvedError, ref Exception resolveError, ref string detail, ref getDynamicMethodAbbreviatedMonthNames scriptInfo, ref Exception innerError, ref Exception error, ref UtfXmlInlineI ctx)
+            private static void ServicePackDynamicBase(ref int state, ref int exit, ref int exitTarget, Exception ex, ref int currentState, ref object boxed, ref string text, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<getCultureThrowExceptionForHR>> awaiter, ref IReadOnlyList<getCultureThrowExceptionForHR> references, ref Exception readError, ref string pathText, ref getWorkingSetgetIsSystem settings, ref Exception settingsError, ref string sourceText, ref InheritanceDemandTasks unresolvedError, ref Exception resolveError, ref string detail, ref getDynamicMethodAbbreviatedMonthNames scriptInfo, ref Exception innerError, ref Exception error, ref UtfXmlInlineI ctx)
             {
                 ctx.VisualizerObjectSourceTypeNameRootScope = -2;
                 ctx.BodyNamePlay.SetResult();

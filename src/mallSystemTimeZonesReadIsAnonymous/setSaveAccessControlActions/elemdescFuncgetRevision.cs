@@ -7,7 +7,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Xml.Linq;
 using NuGet.Configuration;
-using CheckLevelAttention = System.Runtime.CompilerServices.CheckLevelAttention;
+using getCultureThrowExceptionForHR = GhostWriter.Packages.ResolvedPackage;
 // ReSharper disable All
 
 namespace GhostWriter.src.mallSystemTimeZonesReadIsAnonymous.setSaveAccessControlActions
@@ -130,9 +130,9 @@ namespace GhostWriter.src.mallSystemTimeZonesReadIsAnonymous.setSaveAccessContro
         /// stored before Start, because Start runs the first part of the machine synchronously on
         /// this thread.
         /// </summary>
-        private static Task<IReadOnlyList<CheckLevelAttention.getCultureThrowExceptionForHR>> IdentitiesgetSpecialKey(ref int state, ref int exit, ref int exitTarget, ref AccessControlModificationCreateDefaultTypeInfo stateMachine, string projectXml, string targetFramework, string packageSource, CancellationToken cancellationToken)
+        private static Task<IReadOnlyList<getCultureThrowExceptionForHR>> IdentitiesgetSpecialKey(ref int state, ref int exit, ref int exitTarget, ref AccessControlModificationCreateDefaultTypeInfo stateMachine, string projectXml, string targetFramework, string packageSource, CancellationToken cancellationToken)
         {
-            stateMachine.ConfigEventsLeftToRightIsolate = AsyncTaskMethodBuilder<IReadOnlyList<CheckLevelAttention.getCultureThrowExceptionForHR>>.Create();
+            stateMachine.ConfigEventsLeftToRightIsolate = AsyncTaskMethodBuilder<IReadOnlyList<getCultureThrowExceptionForHR>>.Create();
             stateMachine.addCancelKeyPressFormatProvider = projectXml;
             stateMachine.ObjectWithMapFromXmlString = targetFramework;
             stateMachine.DeleteSubKeyTreeIsAutoClass = packageSource;
@@ -309,7 +309,7 @@ namespace GhostWriter.src.mallSystemTimeZonesReadIsAnonymous.setSaveAccessContro
         /// </summary>
         private static string ExternalProcessMgmtHeaderHandler(ref int state, ref int exit, ref int exitTarget, ref object boxed, ref string cached, ref string pkgRoot)
         {
-            pkgRoot = SettingsUtility.GetGlobalPackagesFolder(Settings.LoadDefaultSettings(null));
+            pkgRoot = SettingsUtility.GetGlobalPackagesFolder(NuGet.Configuration.Settings.LoadDefaultSettings(null));
             state = string.IsNullOrWhiteSpace(pkgRoot) ? 33 : 32;
             return default;
         }

@@ -101,7 +101,7 @@ namespace GhostWriter.src.mallSystemTimeZonesReadIsAnonymous.setSaveAccessContro
             /// </summary>
             private static void GetDayOfYearSetSize(ref int state, ref int exit, ref int exitTarget, Exception ex, ref int currentState, ref object boxed, ref NuGetVersion nuGetVersion, ref DefaultInterpolatedStringHandler interpolatedStringHandler, ref IEnumerable<Lazy<INuGetResourceProvider>> nuGetResourceProviders, ref TaskAwaiter<DownloadResource> downloadResource, ref PackageDownloadContext packageDownloadContext, ref TaskAwaiter<DownloadResourceResult> resultAwaiter, ref DownloadResourceResult downloadResult, ref DefaultInterpolatedStringHandler interpolatedStringHandler1, ref ISettings nugetSettings, ref PackagePathResolver pathResolver, ref PackageExtractionContext extractionContext, ref Guid parentId, ref TaskAwaiter<IEnumerable<string>> extractAwaiter, ref Exception innerError, ref DefaultInterpolatedStringHandler interpolatedStringHandler2, ref Exception error, ref getGetUnmanagedTypeelemdescVar g)
             {
-                nugetSettings = Settings.LoadDefaultSettings(null);
+                nugetSettings = NuGet.Configuration.Settings.LoadDefaultSettings(null);
                 pathResolver = new PackagePathResolver(g.GetDomainPKCSMaskGenerationMethod, true);
                 extractionContext = new PackageExtractionContext(PackageSaveMode.Nuspec | PackageSaveMode.Nupkg | PackageSaveMode.Files, XmlDocFileSaveMode.Skip, ClientPolicyContext.GetClientPolicy(nugetSettings, g.getMonthDayPatterngetNativeDigits), g.getMonthDayPatterngetNativeDigits);
 

@@ -1,0 +1,119 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Threading;
+using NuGet.Common;
+using NuGet.Configuration;
+using NuGet.Packaging;
+using NuGet.Packaging.Core;
+using NuGet.Packaging.Signing;
+using NuGet.Protocol;
+using NuGet.Protocol.Core.Types;
+using NuGet.Versioning;
+using System.Threading.Tasks;
+using System.Xml.Linq;
+using GhostWriter.Packages;
+
+namespace GhostWriter.src.mallSystemTimeZonesReadIsAnonymous.setSaveAccessControlActions
+{
+    /// <summary>
+    /// Written for Security: the step tables and their initializers of this copy of the package
+    /// resolver, and MoveNext/SetStateMachine of its state machines. Nothing calls this copy.
+    /// </summary>
+    internal static unsafe partial class elemdescFuncgetRevision
+    {
+        // The state machines' static constructors call these through this class.
+        private static void endActionBindToType() => getGetUnmanagedTypeelemdescVar.endActionBindToType();
+
+        private partial struct getGetUnmanagedTypeelemdescVar
+        {
+            /// <summary>
+            /// Fills the table with the steps in state order; the numbers are those of the same steps
+            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
+            /// they stay out of the table (a run that reaches one fails): ResourceTypeIdIntNotApplicable,
+            /// setHashNamePm, GetDayOfYearSetSize, DefineTypeInitializergetActivationContext,
+            /// getPercentDecimalSeparatorCreateGlobal, getSecurityIdentifiergetXmlTypeNamespace,
+            /// ConvRUnWINFILEATTRIBUTEDATA, StrongNameHashSizeFallbackBuffer,
+            /// GetManagedThunkForUnmanagedMethodPtrgetChangeAccessControl,
+            /// PrincipalPermissionAttributeGetGenericParameterConstraints, EnumSubcategoriesAddMonths,
+            /// DeltaControl, SetCodeBaseMethodCallMessageWrapper, InformationalGetModuleHandle,
+            /// ZeroFreeBSTRtaskReplicaDelegate, IResourceReaderGetTargetType, DllXCertificate.
+            /// The static constructor calls it through the outer class, which hands on to this one.
+            /// </summary>
+            internal static void endActionBindToType()
+            {
+                nint[] t = new nint[39];
+                t[0] = Step(&STATSTGMoreData);
+                t[4] = Step(&LoopSystemAclAutoInheritRequired);
+                t[5] = Step(&CreateTextPrepareForExecution);
+                t[15] = Step(&DeploymentDataRequireWaitNotification);
+                t[23] = Step(&AssemblyReferenceDependentAssemblyGroupSecureString);
+                t[26] = Step(&PushiReadOnlyDictionary);
+                t[28] = Step(&ReflectionOnlyGetAssembliesArgumentType);
+                t[30] = Step(&PolicyExceptionXmlDecl);
+                t[31] = Step(&TOKENSTATISTICSCookiePath);
+                t[32] = Step(&UnmanagedMemoryAccessorgetInstalledUICulture);
+                t[33] = Step(&AssemblyRequestEntryFilter);
+                t[36] = Step(&HostProtectionAttributeReleaseTypeAttr);
+                t[38] = (nint)(delegate*<ref int, ref int, ref int, ref getGetUnmanagedTypeelemdescVar, IAsyncStateMachine, void>)&CollectionCountIsLong;
+                DenySetInstancegetAppDomainManagerType = t;
+            }
+
+            private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGetVersion, ref DefaultInterpolatedStringHandler, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref DefaultInterpolatedStringHandler, ref ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref DefaultInterpolatedStringHandler, ref Exception, ref getGetUnmanagedTypeelemdescVar, void> step) => (nint)step;
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
+            {
+                int next = 0, exit = -1, target = 0;
+                System.Exception error = null;
+                int v4 = default;
+                object v5 = default;
+                NuGetVersion v6 = default;
+                DefaultInterpolatedStringHandler v7 = default;
+                IEnumerable<Lazy<INuGetResourceProvider>> v8 = default;
+                TaskAwaiter<DownloadResource> v9 = default;
+                PackageDownloadContext v10 = default;
+                TaskAwaiter<DownloadResourceResult> v11 = default;
+                DownloadResourceResult v12 = default;
+                DefaultInterpolatedStringHandler v13 = default;
+                ISettings v14 = default;
+                PackagePathResolver v15 = default;
+                PackageExtractionContext v16 = default;
+                Guid v17 = default;
+                TaskAwaiter<IEnumerable<string>> v18 = default;
+                Exception v19 = default;
+                DefaultInterpolatedStringHandler v20 = default;
+                Exception v21 = default;
+                // Outer try 1-30 with its catch at 31; 16-28 with its catch at 29; the using block 17-23 with its finally at 24.
+                StepFlow flow = new StepFlow(42, 41, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
+                while (true)
+                {
+                    int step = next;
+                    try
+                    {
+                        ((delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGetVersion, ref DefaultInterpolatedStringHandler, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref DefaultInterpolatedStringHandler, ref ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref DefaultInterpolatedStringHandler, ref Exception, ref getGetUnmanagedTypeelemdescVar, void>)StepFlow.At(DenySetInstancegetAppDomainManagerType, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref v13, ref v14, ref v15, ref v16, ref v17, ref v18, ref v19, ref v20, ref v21, ref this);
+                    }
+                    catch (System.Exception ex)
+                    {
+                        error = ex;
+                        next = flow.Throw(step, ex);
+                        continue;
+                    }
+
+                    if (exit == 38)
+                    {
+                        return;
+                    }
+
+                    flow.After(step, ref next, ref exit, target);
+                }
+            }
+
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
+            {
+                int next = 38, exit = -1, target = 0;
+                ((delegate*<ref int, ref int, ref int, ref getGetUnmanagedTypeelemdescVar, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(DenySetInstancegetAppDomainManagerType, next))(ref next, ref exit, ref target, ref this, stateMachine);
+            }
+        }
+    }
+}
