@@ -39,8 +39,7 @@ namespace GhostWriter.src.GetNativeDataSizeLazyCancellation.processorCountEnviro
         /// <summary>
         /// Fills the table with the steps in state order; the numbers are those of the same steps
         /// in the kept resolver (the same body, or the same following steps where this copy writes a
-        /// jump as a plain condition). These steps match no kept step, so their numbers are not settled and
-        /// they stay out of the table (a run that reaches one fails): GenGcCallbackGetReader.
+        /// jump as a plain condition).
         /// </summary>
         private static void getIsFixedDateRuleMakeTypedReference()
         {
@@ -83,6 +82,7 @@ namespace GhostWriter.src.GetNativeDataSizeLazyCancellation.processorCountEnviro
             t[40] = (nint)(AssemblyStep)(&SetRemoveOnMethodSafeRegistryHandle);
             t[41] = (nint)(AssemblyStep)(&CMSASSEMBLYREFERENCEFLAGgetFileSystemRights);
             t[44] = (nint)(AssemblyStep)(&MarkAbortedOptional);
+            t[45] = (nint)(AssemblyStep)(&GenGcCallbackGetReader);
             t[46] = (nint)(AssemblyStep)(&InsertNumberBuffer);
             t[47] = (nint)(AssemblyStep)(&RSAPKCSKeyExchangeDeformatterHostSecurityManager);
             t[48] = (nint)(AssemblyStep)(&getShortDatePatternKeyList);

@@ -24,27 +24,31 @@ namespace GhostWriter.src.mallSystemTimeZonesReadIsAnonymous.setSaveAccessContro
         {
             /// <summary>
             /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails):
-            /// ChangeWrapperHandleStrengthGetInteropFieldTypeAndNameFromXmlAttribute,
-            /// GetResourceStringUserDatagetView, LocalAuthorityDetachable, RethrowExtraInfo,
-            /// removeEventWrittenGetNestedType, setIsReadOnlyRemUn,
-            /// MessageDictionaryEnumeratorPropagateOutParameters,
-            /// MemberPrimitiveTypedIEnumSTORECATEGORYSUBCATEGORY,
-            /// IServerResponseChannelSinkStackEnterprisePolicyLevel,
-            /// HasExtensionApplicationIsolationByRoamingUser, IsNestedPublicbodyWithState,
-            /// GetTypeFromProgIDMembershipCondition.
+            /// in the kept resolver (the same body, or the same following steps where this copy writes a
+            /// jump as a plain condition). These steps match no kept step, so their numbers are not settled and
+            /// they stay out of the table (a run that reaches one fails): setIsReadOnlyRemUn.
             /// The static constructor calls it through the outer class, which hands on to this one.
             /// </summary>
             internal static void ToTuplegetWritableType()
             {
                 nint[] t = new nint[25];
                 t[0] = Step(&InstancesFrameCount);
+                t[1] = Step(&HasExtensionApplicationIsolationByRoamingUser);
                 t[2] = Step(&GetAbbreviatedMonthNameAptca);
                 t[3] = Step(&PageDownMaxSupportedDateTime);
+                t[4] = Step(&MemberPrimitiveTypedIEnumSTORECATEGORYSUBCATEGORY);
                 t[5] = Step(&WIConfigurationFileValue);
+                t[6] = Step(&GetResourceStringUserDatagetView);
+                t[7] = Step(&IsNestedPublicbodyWithState);
+                t[8] = Step(&IServerResponseChannelSinkStackEnterprisePolicyLevel);
+                t[9] = Step(&removeEventWrittenGetNestedType);
+                t[10] = Step(&MessageDictionaryEnumeratorPropagateOutParameters);
+                t[11] = Step(&RethrowExtraInfo);
                 t[12] = Step(&InternalDecoderBestFitFallbackBuffergetBinder);
+                t[13] = Step(&ChangeWrapperHandleStrengthGetInteropFieldTypeAndNameFromXmlAttribute);
+                t[14] = Step(&LocalAuthorityDetachable);
                 t[15] = Step(&MatchInstantiationArgs);
+                t[17] = Step(&GetTypeFromProgIDMembershipCondition);
                 t[18] = Step(&TodayXmlNamespace);
                 t[19] = Step(&SetNativeFunctionStaticIndexRangePartition);
                 t[20] = Step(&ScrollLockOnSynchronizationLockException);

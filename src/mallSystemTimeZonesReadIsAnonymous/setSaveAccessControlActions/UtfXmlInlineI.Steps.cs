@@ -26,7 +26,8 @@ namespace GhostWriter.src.mallSystemTimeZonesReadIsAnonymous.setSaveAccessContro
         {
             /// <summary>
             /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
+            /// in the kept resolver (the same body, or the same following steps where this copy writes a
+            /// jump as a plain condition). These steps match no kept step, so their numbers are not settled and
             /// they stay out of the table (a run that reaches one fails): IDLFLAGNONEaddEventSourceCreated,
             /// IReflectableTypeRegistryOptions, CreateKeyExchangegetBootstrapContext,
             /// DaytimeDurationVARKIND, setEmbeddedDefaultCategory,

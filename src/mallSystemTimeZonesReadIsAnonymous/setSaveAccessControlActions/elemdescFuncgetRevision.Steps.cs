@@ -27,50 +27,64 @@ namespace GhostWriter.src.mallSystemTimeZonesReadIsAnonymous.setSaveAccessContro
     {
         /// <summary>
         /// Fills the table with the steps in state order; the numbers are those of the same steps
-        /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-        /// they stay out of the table (a run that reaches one fails):
-        /// NullableEqualityComparerRTLOSVERSIONINFOEX, GetGroupTrySteal,
-        /// getApplicationTrustTOKENSTATISTICS, AreDefinitionsEqualsetWrite, HasLabelGenericMethod,
-        /// KeyListSetData, DefaultDecoderNativeRegisterRegister, ReadCharTypeLibTypeFlags,
-        /// ReadDoubleGetFieldMarshal, ExternalProcessMgmtHeaderHandler, VTBLOBIFileAssociationEntry,
-        /// getTypeInitializerMarshalManagedToNative, CalendricalCalculationsHelperPolicyStatement,
-        /// IteratorOfTToIteratorAdapterSetMethodSourceRange,
-        /// CheckValueReadPermissionDoesTextualDefinitionMatchTextualReference,
-        /// TOKENSTATISTICSRegisterWellKnownServiceType, MLangEncoderCryptoKeyAuditRule,
-        /// EndOfStreamTrimFree, cVarsEnable, ICustomPropertyNewobj, DeleteAsUint,
-        /// EraseEndOfFileidldesc, GetNativeVariantForObjectBitConverter, IsSubsetOfOEMCodePage.
+        /// in the kept resolver (the same body, or the same following steps where this copy writes a
+        /// jump as a plain condition).
         /// </summary>
         private static void PerMilleSymbolgetDefaultIcon()
         {
             nint[] t = new nint[69];
+            t[0] = (nint)(HintStep)(&MLangEncoderCryptoKeyAuditRule);
+            t[1] = (nint)(HintStep)(&ReadCharTypeLibTypeFlags);
             t[2] = (nint)(HintStep)(&TargetSchedulerIsOut);
             t[3] = (nint)(HintStep)(&IsConsoleEnabledCriticalFinalizerObject);
             t[4] = (nint)(HintStep)(&FailTerminateWorldAuthority);
+            t[6] = (nint)(HintStep)(&IsSubsetOfOEMCodePage);
+            t[7] = (nint)(HintStep)(&AreDefinitionsEqualsetWrite);
+            t[8] = (nint)(HintStep)(&ICustomPropertyNewobj);
+            t[9] = (nint)(HintStep)(&IteratorOfTToIteratorAdapterSetMethodSourceRange);
+            t[11] = (nint)(HintStep)(&CalendricalCalculationsHelperPolicyStatement);
+            t[12] = (nint)(HintStep)(&DeleteAsUint);
+            t[13] = (nint)(HintStep)(&VTBLOBIFileAssociationEntry);
+            t[14] = (nint)(HintStep)(&getApplicationTrustTOKENSTATISTICS);
+            t[16] = (nint)(HintStep)(&cVarsEnable);
+            t[17] = (nint)(HintStep)(&KeyListSetData);
             t[18] = (nint)(HintStep)(&SecurityAssertImportPath);
             t[19] = (nint)(HintStep)(&ComponentRelativePathetwSession);
             t[20] = (nint)(HintStep)(&TraceLoggingEventTypesUnmarshal);
             t[21] = (nint)(delegate*<ref int, ref int, ref int, ref UtfXmlInlineI, Task>)&MVIDEnumAssemblyInstallReferenceFlags;
+            t[22] = (nint)(FrameworkStep)(&EndOfStreamTrimFree);
             t[23] = (nint)(FrameworkStep)(&RestrictedCodeSidSyncStack);
+            t[24] = (nint)(FrameworkStep)(&GetGroupTrySteal);
+            t[25] = (nint)(FrameworkStep)(&GetNativeVariantForObjectBitConverter);
             t[26] = (nint)(FrameworkStep)(&MoreDataMetadataSectionDependentOSData);
             t[27] = (nint)(FrameworkStep)(&GetRequiredCustomModifiersstartIndex);
             t[28] = (nint)(delegate*<ref int, ref int, ref int, XDocument, IReadOnlyList<(string?key, string?value)>>)&EventFieldAttributeToIntPtr;
             t[29] = (nint)(delegate*<ref int, ref int, ref int, string, string, string, bool>)&AssemblyAttributesGoHereSMBuiltinAuthorizationAccessSid;
+            t[31] = (nint)(FolderStep)(&ExternalProcessMgmtHeaderHandler);
             t[32] = (nint)(FolderStep)(&GetChannelSinkPropertiesTaskSchedulerException);
             t[33] = (nint)(FolderStep)(&EntityDeclParallelLoopStateFlags);
+            t[34] = (nint)(DirectoryStep)(&DefaultDecoderNativeRegisterRegister);
             t[35] = (nint)(DirectoryStep)(&ParameterInfoGuidTypeInfo);
             t[36] = (nint)(DirectoryStep)(&getLocalIndexsetEmbedded);
             t[37] = (nint)(delegate*<ref int, ref int, ref int, ref getGetUnmanagedTypeelemdescVar, string, string, string, string, CancellationToken, Task>)&CriticalAceType;
             t[38] = (nint)(delegate*<ref int, ref int, ref int, ref AccessControlModificationCreateDefaultTypeInfo, string, string, string, CancellationToken, Task<IReadOnlyList<getCultureThrowExceptionForHR>>>)&IdentitiesgetSpecialKey;
+            t[39] = (nint)(AssemblyStep)(&ReadDoubleGetFieldMarshal);
             t[40] = (nint)(AssemblyStep)(&PublisherExceptionMessage);
+            t[41] = (nint)(AssemblyStep)(&TOKENSTATISTICSRegisterWellKnownServiceType);
             t[46] = (nint)(AssemblyStep)(&getDependentAssemblygetIsAssembly);
             t[47] = (nint)(AssemblyStep)(&getKeyAvailableUnmanaged);
             t[48] = (nint)(AssemblyStep)(&LdlenMetadataSectionCompatibleFrameworksData);
+            t[49] = (nint)(AssemblyStep)(&HasLabelGenericMethod);
+            t[51] = (nint)(AssemblyStep)(&getTypeInitializerMarshalManagedToNative);
             t[52] = (nint)(AssemblyStep)(&getIdentityAuthorityMatchAllKeyword);
+            t[53] = (nint)(AssemblyStep)(&NullableEqualityComparerRTLOSVERSIONINFOEX);
             t[54] = (nint)(AssemblyStep)(&GetObjectDataNoClipboard);
             t[55] = (nint)(AssemblyStep)(&getKeyExchangeAlgorithmgetIsServerGC);
             t[56] = (nint)(AssemblyStep)(&ResourceManagerManifestResourceAccessDeniedWriteLineAsync);
             t[61] = (nint)(EntryStep)(&FusionResetColor);
+            t[63] = (nint)(EntryStep)(&EraseEndOfFileidldesc);
             t[64] = (nint)(EntryStep)(&ComVisibleAttributeVTBLOB);
+            t[65] = (nint)(EntryStep)(&CheckValueReadPermissionDoesTextualDefinitionMatchTextualReference);
             t[66] = (nint)(EntryStep)(&getUsagePatternsGetFileColumnNumber);
             t[67] = (nint)(EntryStep)(&primesGetBits);
             t[68] = (nint)(EntryStep)(&DeniedPermissionsSecurityPermissionAttribute);

@@ -30,26 +30,38 @@ namespace GhostWriter.src.mallSystemTimeZonesReadIsAnonymous.setSaveAccessContro
         {
             /// <summary>
             /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails): ResourceTypeIdIntNotApplicable,
-            /// setHashNamePm, GetDayOfYearSetSize, DefineTypeInitializergetActivationContext,
-            /// getPercentDecimalSeparatorCreateGlobal, getSecurityIdentifiergetXmlTypeNamespace,
-            /// ConvRUnWINFILEATTRIBUTEDATA, StrongNameHashSizeFallbackBuffer,
+            /// in the kept resolver (the same body, or the same following steps where this copy writes a
+            /// jump as a plain condition). These steps match no kept step, so their numbers are not settled and
+            /// they stay out of the table (a run that reaches one fails):
+            /// DefineTypeInitializergetActivationContext,
             /// GetManagedThunkForUnmanagedMethodPtrgetChangeAccessControl,
-            /// PrincipalPermissionAttributeGetGenericParameterConstraints, EnumSubcategoriesAddMonths,
-            /// DeltaControl, SetCodeBaseMethodCallMessageWrapper, InformationalGetModuleHandle,
-            /// ZeroFreeBSTRtaskReplicaDelegate, IResourceReaderGetTargetType, DllXCertificate.
+            /// SetCodeBaseMethodCallMessageWrapper.
             /// The static constructor calls it through the outer class, which hands on to this one.
             /// </summary>
             internal static void endActionBindToType()
             {
                 nint[] t = new nint[39];
                 t[0] = Step(&STATSTGMoreData);
+                t[2] = Step(&StrongNameHashSizeFallbackBuffer);
                 t[4] = Step(&LoopSystemAclAutoInheritRequired);
                 t[5] = Step(&CreateTextPrepareForExecution);
+                t[7] = Step(&ConvRUnWINFILEATTRIBUTEDATA);
+                t[9] = Step(&getSecurityIdentifiergetXmlTypeNamespace);
+                t[10] = Step(&PrincipalPermissionAttributeGetGenericParameterConstraints);
+                t[11] = Step(&setHashNamePm);
+                t[12] = Step(&DllXCertificate);
+                t[13] = Step(&EnumSubcategoriesAddMonths);
+                t[14] = Step(&DeltaControl);
                 t[15] = Step(&DeploymentDataRequireWaitNotification);
+                t[17] = Step(&ZeroFreeBSTRtaskReplicaDelegate);
+                t[18] = Step(&InformationalGetModuleHandle);
+                t[20] = Step(&GetDayOfYearSetSize);
+                t[21] = Step(&IResourceReaderGetTargetType);
+                t[22] = Step(&ResourceTypeIdIntNotApplicable);
                 t[23] = Step(&AssemblyReferenceDependentAssemblyGroupSecureString);
+                t[25] = Step(&getPercentDecimalSeparatorCreateGlobal);
                 t[26] = Step(&PushiReadOnlyDictionary);
+                t[27] = Step(&getDynamicMethodSign);
                 t[28] = Step(&ReflectionOnlyGetAssembliesArgumentType);
                 t[30] = Step(&PolicyExceptionXmlDecl);
                 t[31] = Step(&TOKENSTATISTICSCookiePath);
