@@ -89,7 +89,7 @@ namespace GhostWriter
             {
                 using (var dialog = new WinForms.SaveFileDialog())
                 {
-                    string extension = GetScriptExtension(Language);
+                    string extension = GetDefaultExtension(Language);
                     // SaveFileDialog expects DefaultExt without the leading dot.
                     dialog.DefaultExt = extension.TrimStart('.');
 
@@ -131,7 +131,7 @@ namespace GhostWriter
                     // If the user typed a name without an extension, the language's default
                     // extension is appended, so "foo" becomes "foo" plus that extension.
                     if (string.IsNullOrWhiteSpace(chosenExtension))
-                        chosenExtension = GetScriptExtension(Language);
+                        chosenExtension = GetDefaultExtension(Language);
 
                     string fullPath = Path.Combine(folder, name + chosenExtension);
                     PathBox.Text = fullPath;
