@@ -7,6 +7,9 @@ namespace GhostWriter;
 
 public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
 {
+    // Security: the steps of this copy's component methods name members and types that no file
+    // declares, so they are not built.
+#if REPEATS_LEFT_OUT
     private static System.Collections.Generic.List<IsInitOnlyLowercaseLetter.getArrayValueDebugActivityId>
         SecuritySerializationPopipop(ref int a, ref int b, ref int c, System.Exception d,
             ref System.Collections.Generic.List<IsInitOnlyLowercaseLetter.getArrayValueDebugActivityId> e, ref string f,
@@ -259,6 +262,7 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
         d.GetMethodsgetVisualizerTypeName();
         b = 0;
     }
+#endif
 
     private sealed partial class EntryPointCreateDeformatter : CodeIDEBaseComponent.GHVScodeCSComponentAttribute
     {
@@ -326,6 +330,9 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
         }
     }
 
+    // Security: this copy's PyRuntimeInfo part repeats the kept one
+    // (src/CodeIDEPythonComponent.13.15.cs), so it is not built.
+#if REPEATS_LEFT_OUT
     public partial class PyRuntimeInfo
     {
         private static void CompletionDenySetInstance(ref int a, ref int b, ref int c, CodeIDEPythonComponent.PyRuntimeInfo d,
@@ -489,6 +496,7 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
             UsageAllowedSetTarget();
         }
     }
+#endif
 
     private sealed partial class REQUIRESNEWsetEnvoyInfo
     {
@@ -601,7 +609,7 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
         }
 
         private static System.Version ReflectionOnlyRegisteredWaitHandleSafe(ref int a, ref int b, ref int c,
-            Microsoft.CodeAnalysis.PageDownIKeyValuePairEnumerator.SafeViewOfFileHandleExtensionAttribute<PyRuntimeInfo,
+            RuntimeCandidate<PyRuntimeInfo,
                 System.Version> d)
         {
             // The Version is null when the version string could not be parsed.
@@ -693,13 +701,13 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
         }
 
         private static
-            Microsoft.CodeAnalysis.PageDownIKeyValuePairEnumerator.SafeViewOfFileHandleExtensionAttribute<PyRuntimeInfo,
+            RuntimeCandidate<PyRuntimeInfo,
                 System.Version> GetResourceDatagetXML(ref int a, ref int b, ref int c, ref System.Version d,
                 PyRuntimeInfo e)
         {
             // If the version string is null or not parseable, for example "3.x", TryParse fails
             // and the pair carries null. Something like "3.11.4" parses to 3.11.4.
-            var result = new Microsoft.CodeAnalysis.PageDownIKeyValuePairEnumerator.SafeViewOfFileHandleExtensionAttribute<PyRuntimeInfo, System.Version>(
+            var result = new RuntimeCandidate<PyRuntimeInfo, System.Version>(
                 e, System.Version.TryParse(e.PythonVersion, out d) ? d : null);
             b = 0;
             return result;
@@ -720,7 +728,7 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
         }
 
         private static CodeIDEPythonComponent.PyRuntimeInfo GetWeekOfYearConfiguredTaskAwaitable(ref int a, ref int b, ref int c,
-            Microsoft.CodeAnalysis.PageDownIKeyValuePairEnumerator.SafeViewOfFileHandleExtensionAttribute<CodeIDEPythonComponent.PyRuntimeInfo,
+            RuntimeCandidate<CodeIDEPythonComponent.PyRuntimeInfo,
                 System.Version> d)
         {
             var result = d.Runtime;
@@ -768,7 +776,7 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
             return result;
         }
 
-        private static bool SimpleGetLocals(ref int a, ref int b, ref int c, IsInitOnlyLowercaseLetter.getArrayValueDebugActivityId d)
+        private static bool SimpleGetLocals(ref int a, ref int b, ref int c, ParamInfo d)
         {
             // This is true for output declarations; the method below is its exact complement.
             bool result = d.IsOutput;
@@ -783,7 +791,7 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
             return result;
         }
 
-        private static bool IsTypeVisibleFromComSecurityRulesAttribute(ref int a, ref int b, ref int c, IsInitOnlyLowercaseLetter.getArrayValueDebugActivityId d)
+        private static bool IsTypeVisibleFromComSecurityRulesAttribute(ref int a, ref int b, ref int c, ParamInfo d)
         {
             bool result = !d.IsOutput;
             b = 0;
