@@ -7,6 +7,11 @@ using System.Diagnostics;
 using System.Collections.Generic;
 using Grasshopper.Kernel;
 using System.IO;
+// Security: the editor registry, availability, entry and configuration stand here under other names; these are the kept ones.
+using IdeRegistry = GhostWriter.IdeRegistry;
+using IdeAvailability = GhostWriter.IdeAvailability;
+using IdeEntry = GhostWriter.Ide.IdeEntry;
+using IdeConfig = GhostWriter.Settings.Models.IdeConfig;
 
 
 namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
@@ -28,14 +33,14 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// Cached editor registry. It is written only while the lock on
         /// RandomlyGeneratedgetUseNewMaxArraySize is held, and it stays null until the first build.
         /// </summary>
-        private static GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock getXmlNameSpaceRunSynchronously;
+        private static IdeRegistry getXmlNameSpaceRunSynchronously;
         private static nint[] LocalSignatureMetadataTokenFUNCFLAGFDISPLAYBIND;
 
         /// <summary>
         /// Launch step that sets the process to null and exits with kind 4 to target 45. No editor
         /// is started on this path.
         /// </summary>
-        private static Process GetStringComparerIsDirty(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock registry, ref object state, ref OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo resolution, ref string editorId, ref cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requestedId)
+        private static Process GetStringComparerIsDirty(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref IdeRegistry registry, ref object state, ref IdeAvailability resolution, ref string editorId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requestedId)
         {
             Process noProcess = null;
             process = noProcess;
@@ -51,7 +56,7 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// Starts the editor from the start info prepared by an earlier step. The new process is
         /// passed out through the ref parameter, not the return value.
         /// </summary>
-        private static Process oVftICMS(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock registry, ref object state, ref OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo resolution, ref string editorId, ref cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requestedId)
+        private static Process oVftICMS(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref IdeRegistry registry, ref object state, ref IdeAvailability resolution, ref string editorId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requestedId)
         {
             // Process.Start may return null when the shell reuses an already running process.
             // Later steps must therefore allow a null process.
@@ -88,7 +93,7 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// <summary>
         /// Returns null with exit kind 0, which means no process was launched.
         /// </summary>
-        private static Process getTotalSizeBrowserFavorites(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock registry, ref object state, ref OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo resolution, ref string editorId, ref cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requestedId)
+        private static Process getTotalSizeBrowserFavorites(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref IdeRegistry registry, ref object state, ref IdeAvailability resolution, ref string editorId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requestedId)
         {
             exitKind = 0;
             Process result = null;
@@ -99,7 +104,7 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// Branches on whether a component is available to report to. With a component it goes to
         /// state 28, without one to state 29.
         /// </summary>
-        private static Process getHasVarArgsUnhandledExceptionEventArgs(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock registry, ref object state, ref OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo resolution, ref string editorId, ref cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requestedId)
+        private static Process getHasVarArgsUnhandledExceptionEventArgs(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref IdeRegistry registry, ref object state, ref IdeAvailability resolution, ref string editorId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requestedId)
         {
             // Worked example: a non-null component gives 0*1+28 = 28, and a null component gives
             // 1*1+28 = 29.
@@ -112,11 +117,11 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// Exits with kind 5 to target 21 without returning a registry. The caller continues at the
         /// target.
         /// </summary>
-        private static GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock UnregisterDynamicPropertyRelease(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock registry, ref string text, ref List<OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo> resolutions, ref object state, ref List<cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid>.Enumerator entryEnumerator, ref cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid current, IGH_Component component)
+        private static IdeRegistry UnregisterDynamicPropertyRelease(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object state, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry current, IGH_Component component)
         {
             exitKind = 5;
             exitTarget = 21;
-            GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock result = default;
+            IdeRegistry result = default;
             return result;
         }
 
@@ -124,13 +129,13 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// Expands the primary path before resolution. A null entry goes to state 60, a non-null
         /// entry to state 61.
         /// </summary>
-        private static OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo IIDIStoreTOKENGROUPS(ref int nextState, ref int exitKind, ref int exitTarget, ref string primaryPath, ref string fallbackPath, ref string resolvedPath, ref string primaryFailure, ref string fallbackFailure, ref List<string> failures, ref object separatorBuffer, ref string reason, cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid entry)
+        private static IdeAvailability IIDIStoreTOKENGROUPS(ref int nextState, ref int exitKind, ref int exitTarget, ref string primaryPath, ref string fallbackPath, ref string resolvedPath, ref string primaryFailure, ref string fallbackFailure, ref List<string> failures, ref object separatorBuffer, ref string reason, IdeEntry entry)
         {
             string expandedPath = TplEtwProviderIndexOfAny(null);
             primaryPath = expandedPath;
             // Worked example: entry == null gives 0+60 = 60, otherwise 61.
             nextState = (entry == null ? 0 : 1) * 1 + 60;
-            OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo result = default;
+            IdeAvailability result = default;
             return result;
         }
 
@@ -138,7 +143,7 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// Final step of the launch sequence. It returns whatever process the earlier steps stored,
         /// which may be null.
         /// </summary>
-        private static Process OneIsObjectOutOfContext(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock registry, ref object state, ref OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo resolution, ref string editorId, ref cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requestedId)
+        private static Process OneIsObjectOutOfContext(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref IdeRegistry registry, ref object state, ref IdeAvailability resolution, ref string editorId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requestedId)
         {
             Process result = process;
             exitKind = 0;
@@ -194,12 +199,12 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// <summary>
         /// Checks for a fallback path. If none is set, it jumps past the fallback attempt.
         /// </summary>
-        private static OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo TaskWaitContinuationStartedsetWrapNonExceptionThrows(ref int nextState, ref int exitKind, ref int exitTarget, ref string primaryPath, ref string fallbackPath, ref string resolvedPath, ref string primaryFailure, ref string fallbackFailure, ref List<string> failures, ref object separatorBuffer, ref string reason, cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid entry)
+        private static IdeAvailability TaskWaitContinuationStartedsetWrapNonExceptionThrows(ref int nextState, ref int exitKind, ref int exitTarget, ref string primaryPath, ref string fallbackPath, ref string resolvedPath, ref string primaryFailure, ref string fallbackFailure, ref List<string> failures, ref object separatorBuffer, ref string reason, IdeEntry entry)
         {
             // Worked example: a blank fallback gives 1*2+68 = 70, and a present fallback gives
             // 0+68 = 68.
             nextState = (string.IsNullOrWhiteSpace(fallbackPath) ? 1 : 0) * 2 + 68;
-            OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo result = default;
+            IdeAvailability result = default;
             return result;
         }
 
@@ -207,7 +212,7 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// Chooses between two launch-failure paths depending on whether a component can receive
         /// the message.
         /// </summary>
-        private static Process OptionalParamBindingPrevStack(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock registry, ref object state, ref OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo resolution, ref string editorId, ref cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requestedId)
+        private static Process OptionalParamBindingPrevStack(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref IdeRegistry registry, ref object state, ref IdeAvailability resolution, ref string editorId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requestedId)
         {
             // Worked example: a non-null component leads to state 36, a null component to state
             // 37.
@@ -255,10 +260,10 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// Null-entry guard for resolution. A null entry goes to state 58, a non-null entry to
         /// state 59.
         /// </summary>
-        private static OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo GetRuntimeFieldFromException(ref int nextState, ref int exitKind, ref int exitTarget, ref string primaryPath, ref string fallbackPath, ref string resolvedPath, ref string primaryFailure, ref string fallbackFailure, ref List<string> failures, ref object separatorBuffer, ref string reason, cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid entry)
+        private static IdeAvailability GetRuntimeFieldFromException(ref int nextState, ref int exitKind, ref int exitTarget, ref string primaryPath, ref string fallbackPath, ref string resolvedPath, ref string primaryFailure, ref string fallbackFailure, ref List<string> failures, ref object separatorBuffer, ref string reason, IdeEntry entry)
         {
             nextState = (entry == null ? 0 : 1) * 1 + 58;
-            OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo result = default;
+            IdeAvailability result = default;
             return result;
         }
 
@@ -280,7 +285,7 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// Checks whether a resolution exists for the chosen editor. A missing resolution goes to
         /// state 35, an existing one to state 34.
         /// </summary>
-        private static Process getUnicodeEncodedsign(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock registry, ref object state, ref OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo resolution, ref string editorId, ref cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requestedId)
+        private static Process getUnicodeEncodedsign(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref IdeRegistry registry, ref object state, ref IdeAvailability resolution, ref string editorId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requestedId)
         {
             nextState = (resolution != null ? 0 : 1) * 1 + 34;
             Process result = default;
@@ -301,7 +306,7 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// Stores the launch exception for reporting. With a component it goes to state 43, without
         /// one to state 44.
         /// </summary>
-        private static Process readPosgetRootDirectory(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock registry, ref object state, ref OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo resolution, ref string editorId, ref cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requestedId)
+        private static Process readPosgetRootDirectory(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref IdeRegistry registry, ref object state, ref IdeAvailability resolution, ref string editorId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requestedId)
         {
             Exception currentError = error;
             caught = currentError;
@@ -325,12 +330,12 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// <summary>
         /// Starts or continues the loop over registry entries.
         /// </summary>
-        private static GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock SchemaVersionFindIndex(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock registry, ref string text, ref List<OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo> resolutions, ref object state, ref List<cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid>.Enumerator entryEnumerator, ref cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid current, IGH_Component component)
+        private static IdeRegistry SchemaVersionFindIndex(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object state, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry current, IGH_Component component)
         {
             // Worked example: MoveNext returning true gives 1*-2+19 = 17, which processes the
             // entry. Returning false gives 19, which ends the loop.
             nextState = (entryEnumerator.MoveNext() ? 1 : 0) * -2 + 19;
-            GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock result = default;
+            IdeRegistry result = default;
             return result;
         }
 
@@ -409,17 +414,17 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// Decides whether to report collected failure messages. Any failures go to state 71, none
         /// to state 72.
         /// </summary>
-        private static OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo COMServerTypeLibrarygetLatencyMode(ref int nextState, ref int exitKind, ref int exitTarget, ref string primaryPath, ref string fallbackPath, ref string resolvedPath, ref string primaryFailure, ref string fallbackFailure, ref List<string> failures, ref object separatorBuffer, ref string reason, cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid entry)
+        private static IdeAvailability COMServerTypeLibrarygetLatencyMode(ref int nextState, ref int exitKind, ref int exitTarget, ref string primaryPath, ref string fallbackPath, ref string resolvedPath, ref string primaryFailure, ref string fallbackFailure, ref List<string> failures, ref object separatorBuffer, ref string reason, IdeEntry entry)
         {
             nextState = (failures.Count != 0 ? 0 : 1) * 1 + 71;
-            OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo result = default;
+            IdeAvailability result = default;
             return result;
         }
 
         /// <summary>
         /// Proceeds with launch only when the resolved editor is available.
         /// </summary>
-        private static Process CosCrossMachine(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock registry, ref object state, ref OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo resolution, ref string editorId, ref cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requestedId)
+        private static Process CosCrossMachine(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref IdeRegistry registry, ref object state, ref IdeAvailability resolution, ref string editorId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requestedId)
         {
             // Worked example: an available editor gives 1*3+35 = 38, and an unavailable one gives
             // 35.
@@ -443,12 +448,12 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// <summary>
         /// Takes the fast path when the registry is already cached, without taking the lock.
         /// </summary>
-        private static GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock TypeInitializationExceptionIArraySortHelper(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock registry, ref string text, ref List<OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo> resolutions, ref object state, ref List<cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid>.Enumerator entryEnumerator, ref cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid current, IGH_Component component)
+        private static IdeRegistry TypeInitializationExceptionIArraySortHelper(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object state, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry current, IGH_Component component)
         {
             // A cached registry goes to state 11 and returns it directly. A missing one goes to
             // state 12 to build it under the lock.
             nextState = (getXmlNameSpaceRunSynchronously != null ? 0 : 1) * 1 + 11;
-            GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock result = default;
+            IdeRegistry result = default;
             return result;
         }
 
@@ -498,12 +503,12 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// Expands environment variables in the entry's primary executable. A null entry goes to
         /// state 60.
         /// </summary>
-        private static OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo StaticIndexRangePartitionerForArrayreplicasAreQuitting(ref int nextState, ref int exitKind, ref int exitTarget, ref string primaryPath, ref string fallbackPath, ref string resolvedPath, ref string primaryFailure, ref string fallbackFailure, ref List<string> failures, ref object separatorBuffer, ref string reason, cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid entry)
+        private static IdeAvailability StaticIndexRangePartitionerForArrayreplicasAreQuitting(ref int nextState, ref int exitKind, ref int exitTarget, ref string primaryPath, ref string fallbackPath, ref string resolvedPath, ref string primaryFailure, ref string fallbackFailure, ref List<string> failures, ref object separatorBuffer, ref string reason, IdeEntry entry)
         {
             string expandedPath = TplEtwProviderIndexOfAny(entry.Exe);
             primaryPath = expandedPath;
             nextState = (entry == null ? 0 : 1) * 1 + 60;
-            OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo result = default;
+            IdeAvailability result = default;
             return result;
         }
 
@@ -528,14 +533,14 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// Starts a fresh failure list for each entry, so messages never carry over between
         /// entries.
         /// </summary>
-        private static OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo getRenewalTimeNumLockOn(ref int nextState, ref int exitKind, ref int exitTarget, ref string primaryPath, ref string fallbackPath, ref string resolvedPath, ref string primaryFailure, ref string fallbackFailure, ref List<string> failures, ref object separatorBuffer, ref string reason, cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid entry)
+        private static IdeAvailability getRenewalTimeNumLockOn(ref int nextState, ref int exitKind, ref int exitTarget, ref string primaryPath, ref string fallbackPath, ref string resolvedPath, ref string primaryFailure, ref string fallbackFailure, ref List<string> failures, ref object separatorBuffer, ref string reason, IdeEntry entry)
         {
             List<string> newFailures = new List<string>();
             failures = newFailures;
             // Worked example: a blank primary gives 1+66 = 67, which skips the primary attempt.
             // Otherwise it goes to 66.
             nextState = (string.IsNullOrWhiteSpace(primaryPath) ? 1 : 0) * 1 + 66;
-            OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo result = default;
+            IdeAvailability result = default;
             return result;
         }
 
@@ -554,9 +559,9 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// Returns a successful resolution through the fallback. Reason carries the fallback
         /// message, which may be empty.
         /// </summary>
-        private static OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo WhenAnyGeneric(ref int nextState, ref int exitKind, ref int exitTarget, ref string primaryPath, ref string fallbackPath, ref string resolvedPath, ref string primaryFailure, ref string fallbackFailure, ref List<string> failures, ref object separatorBuffer, ref string reason, cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid entry)
+        private static IdeAvailability WhenAnyGeneric(ref int nextState, ref int exitKind, ref int exitTarget, ref string primaryPath, ref string fallbackPath, ref string resolvedPath, ref string primaryFailure, ref string fallbackFailure, ref List<string> failures, ref object separatorBuffer, ref string reason, IdeEntry entry)
         {
-            OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo result = new OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo { Entry = entry, IsAvailable = true, ResolvedExecutable = resolvedPath, Reason = fallbackFailure };
+            IdeAvailability result = new IdeAvailability { Entry = entry, IsAvailable = true, ResolvedExecutable = resolvedPath, Reason = fallbackFailure };
             exitKind = 0;
             return result;
         }
@@ -565,13 +570,13 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// Copies the cached registry under the lock and exits with kind 5 to target 25, so the
         /// lock is released on the way out.
         /// </summary>
-        private static GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock FormatSerializationsetChangeAccessControl(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock registry, ref string text, ref List<OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo> resolutions, ref object state, ref List<cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid>.Enumerator entryEnumerator, ref cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid current, IGH_Component component)
+        private static IdeRegistry FormatSerializationsetChangeAccessControl(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object state, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry current, IGH_Component component)
         {
-            GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock cached = getXmlNameSpaceRunSynchronously;
+            IdeRegistry cached = getXmlNameSpaceRunSynchronously;
             registry = cached;
             exitKind = 5;
             exitTarget = 25;
-            GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock result = default;
+            IdeRegistry result = default;
             return result;
         }
 
@@ -579,9 +584,9 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// Takes the entry and executable from the resolution. A null entry goes to state 39, a
         /// non-null entry to state 40.
         /// </summary>
-        private static Process Packmversion(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock registry, ref object state, ref OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo resolution, ref string editorId, ref cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requestedId)
+        private static Process Packmversion(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref IdeRegistry registry, ref object state, ref IdeAvailability resolution, ref string editorId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requestedId)
         {
-            cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid resolvedEntry = resolution.Entry;
+            IdeEntry resolvedEntry = resolution.Entry;
             entry = resolvedEntry;
             string resolvedExecutable = resolution.ResolvedExecutable;
             executable = resolvedExecutable;
@@ -593,11 +598,11 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// <summary>
         /// Tries the fallback executable.
         /// </summary>
-        private static OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo ReflectionPermissiongetInitialLeaseTime(ref int nextState, ref int exitKind, ref int exitTarget, ref string primaryPath, ref string fallbackPath, ref string resolvedPath, ref string primaryFailure, ref string fallbackFailure, ref List<string> failures, ref object separatorBuffer, ref string reason, cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid entry)
+        private static IdeAvailability ReflectionPermissiongetInitialLeaseTime(ref int nextState, ref int exitKind, ref int exitTarget, ref string primaryPath, ref string fallbackPath, ref string resolvedPath, ref string primaryFailure, ref string fallbackFailure, ref List<string> failures, ref object separatorBuffer, ref string reason, IdeEntry entry)
         {
             // Worked example: successful resolution gives 0+64 = 64, and failure gives 65.
             nextState = (SecurityContextgetDriveType(fallbackPath, out resolvedPath, out fallbackFailure) ? 0 : 1) * 1 + 64;
-            OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo result = default;
+            IdeAvailability result = default;
             return result;
         }
 
@@ -626,7 +631,7 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// Worked example: an available resolution gives 1*2+31 = 33, and an unavailable one gives
         /// 31.
         /// </summary>
-        private static Process DelegationsetWrapNonExceptionThrows(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock registry, ref object state, ref OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo resolution, ref string editorId, ref cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requestedId)
+        private static Process DelegationsetWrapNonExceptionThrows(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref IdeRegistry registry, ref object state, ref IdeAvailability resolution, ref string editorId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requestedId)
         {
             nextState = (resolution.IsAvailable ? 1 : 0) * 2 + 31;
             Process result = default;
@@ -637,9 +642,9 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// Chooses which editor to use from the requested id. A blank result goes to state 33, a
         /// non-blank one to state 32.
         /// </summary>
-        private static Process opOnesComplementSubOvfUn(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock registry, ref object state, ref OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo resolution, ref string editorId, ref cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requestedId)
+        private static Process opOnesComplementSubOvfUn(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref IdeRegistry registry, ref object state, ref IdeAvailability resolution, ref string editorId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requestedId)
         {
-            string selectedId = registry.getLargestWindowHeightVariantWrapper(requestedId);
+            string selectedId = registry.GetNextAvailableIdeId(requestedId);
             editorId = selectedId;
             nextState = (string.IsNullOrWhiteSpace(editorId) ? 1 : 0) * 1 + 32;
             Process result = default;
@@ -650,7 +655,7 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// Takes the lock and checks the cache again, because another thread may have built the
         /// registry in the meantime.
         /// </summary>
-        private static GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock IManifestParseErrorCallbacksetTreatControlCAsInput(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock registry, ref string text, ref List<OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo> resolutions, ref object state, ref List<cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid>.Enumerator entryEnumerator, ref cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid current, IGH_Component component)
+        private static IdeRegistry IManifestParseErrorCallbacksetTreatControlCAsInput(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object state, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry current, IGH_Component component)
         {
             // The ref lockTaken overload is used so that the release step can tell whether the
             // lock was actually acquired.
@@ -658,7 +663,7 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
             // Worked example: if the registry is now cached, 0+14 = 14 reuses it. Otherwise 15
             // builds it.
             nextState = (getXmlNameSpaceRunSynchronously != null ? 0 : 1) * 1 + 14;
-            GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock result = default;
+            IdeRegistry result = default;
             return result;
         }
 
@@ -666,14 +671,14 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// Builds the registry from the collected resolutions and publishes it while still holding
         /// the lock.
         /// </summary>
-        private static GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock WorkItemInvalidOperationEnumEnded(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock registry, ref string text, ref List<OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo> resolutions, ref object state, ref List<cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid>.Enumerator entryEnumerator, ref cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid current, IGH_Component component)
+        private static IdeRegistry WorkItemInvalidOperationEnumEnded(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object state, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry current, IGH_Component component)
         {
-            getXmlNameSpaceRunSynchronously = new GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock(resolutions);
-            GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock cached = getXmlNameSpaceRunSynchronously;
+            getXmlNameSpaceRunSynchronously = new IdeRegistry(resolutions);
+            IdeRegistry cached = getXmlNameSpaceRunSynchronously;
             registry = cached;
             exitKind = 5;
             exitTarget = 25;
-            GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock result = default;
+            IdeRegistry result = default;
             return result;
         }
 
@@ -681,20 +686,20 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// Prepares the lock variables. lockTaken must start as false for Monitor.Enter(object, ref
         /// bool).
         /// </summary>
-        private static GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock EnterprisePolicyLevelFreeBuffer(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock registry, ref string text, ref List<OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo> resolutions, ref object state, ref List<cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid>.Enumerator entryEnumerator, ref cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid current, IGH_Component component)
+        private static IdeRegistry EnterprisePolicyLevelFreeBuffer(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object state, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry current, IGH_Component component)
         {
             object sync = RandomlyGeneratedgetUseNewMaxArraySize;
             lockObject = sync;
             bool notTaken = false;
             lockTaken = notTaken;
             nextState = 13;
-            GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock result = default;
+            IdeRegistry result = default;
             return result;
         }
 
-        private static GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock FallbackBufferLdlen(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock registry, ref string text, ref List<OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo> resolutions, ref object state, ref List<cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid>.Enumerator entryEnumerator, ref cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid current, IGH_Component component)
+        private static IdeRegistry FallbackBufferLdlen(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object state, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry current, IGH_Component component)
         {
-            GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock result = registry;
+            IdeRegistry result = registry;
             exitKind = 0;
             return result;
         }
@@ -702,7 +707,7 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// <summary>
         /// Builds the arguments when the entry has no template, then starts through the shell.
         /// </summary>
-        private static Process ShiftPressedsetAsUnknown(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock registry, ref object state, ref OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo resolution, ref string editorId, ref cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requestedId)
+        private static Process ShiftPressedsetAsUnknown(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref IdeRegistry registry, ref object state, ref IdeAvailability resolution, ref string editorId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requestedId)
         {
             // Passing a null template makes the argument builder fall back to its default form.
             string builtArguments = NewobjCrossContextChannel(null, workingDirectory, filePath);
@@ -718,9 +723,9 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// Returns a successful resolution through the primary executable. Reason carries the
         /// primary message.
         /// </summary>
-        private static OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo ModeJISsetFaultString(ref int nextState, ref int exitKind, ref int exitTarget, ref string primaryPath, ref string fallbackPath, ref string resolvedPath, ref string primaryFailure, ref string fallbackFailure, ref List<string> failures, ref object separatorBuffer, ref string reason, cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid entry)
+        private static IdeAvailability ModeJISsetFaultString(ref int nextState, ref int exitKind, ref int exitTarget, ref string primaryPath, ref string fallbackPath, ref string resolvedPath, ref string primaryFailure, ref string fallbackFailure, ref List<string> failures, ref object separatorBuffer, ref string reason, IdeEntry entry)
         {
-            OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo result = new OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo { Entry = entry, IsAvailable = true, ResolvedExecutable = resolvedPath, Reason = primaryFailure };
+            IdeAvailability result = new IdeAvailability { Entry = entry, IsAvailable = true, ResolvedExecutable = resolvedPath, Reason = primaryFailure };
             exitKind = 0;
             return result;
         }
@@ -739,11 +744,11 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// <summary>
         /// Disposes the entry enumerator when leaving the build loop, whatever the way out.
         /// </summary>
-        private static GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock getKeyFileSavePolicyLevel(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock registry, ref string text, ref List<OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo> resolutions, ref object state, ref List<cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid>.Enumerator entryEnumerator, ref cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid current, IGH_Component component)
+        private static IdeRegistry getKeyFileSavePolicyLevel(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object state, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry current, IGH_Component component)
         {
             entryEnumerator.Dispose();
             exitKind = 3;
-            GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock result = default;
+            IdeRegistry result = default;
             return result;
         }
 
@@ -762,11 +767,11 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// Records why the primary executable failed, then tries the fallback only if one is
         /// configured.
         /// </summary>
-        private static OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo InternalImplCMSASSEMBLYREFERENCEFLAGVISIBLE(ref int nextState, ref int exitKind, ref int exitTarget, ref string primaryPath, ref string fallbackPath, ref string resolvedPath, ref string primaryFailure, ref string fallbackFailure, ref List<string> failures, ref object separatorBuffer, ref string reason, cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid entry)
+        private static IdeAvailability InternalImplCMSASSEMBLYREFERENCEFLAGVISIBLE(ref int nextState, ref int exitKind, ref int exitTarget, ref string primaryPath, ref string fallbackPath, ref string resolvedPath, ref string primaryFailure, ref string fallbackFailure, ref List<string> failures, ref object separatorBuffer, ref string reason, IdeEntry entry)
         {
             failures.Add(primaryFailure);
             nextState = (string.IsNullOrWhiteSpace(fallbackPath) ? 1 : 0) * 2 + 68;
-            OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo result = default;
+            IdeAvailability result = default;
             return result;
         }
 
@@ -785,14 +790,14 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// Resolves each configured entry in order, so the resolutions keep the same order as the
         /// settings list.
         /// </summary>
-        private static GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock GetMethodInfoForComSlotGetPathList(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock registry, ref string text, ref List<OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo> resolutions, ref object state, ref List<cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid>.Enumerator entryEnumerator, ref cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid current, IGH_Component component)
+        private static IdeRegistry GetMethodInfoForComSlotGetPathList(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object state, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry current, IGH_Component component)
         {
-            cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid currentEntry = entryEnumerator.Current;
+            IdeEntry currentEntry = entryEnumerator.Current;
             current = currentEntry;
             resolutions.Add(IsImplicitlyDereferencedUserClaims(current));
             // Worked example: another entry gives 17, and the end of the list gives 19.
             nextState = (entryEnumerator.MoveNext() ? 1 : 0) * -2 + 19;
-            GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock result = default;
+            IdeRegistry result = default;
             return result;
         }
 
@@ -812,10 +817,10 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// Releases the lock only if it was taken. With lockTaken true it goes to state 23,
         /// otherwise to 24.
         /// </summary>
-        private static GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock IAsyncCausalityTracerStaticsRemoveAll(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock registry, ref string text, ref List<OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo> resolutions, ref object state, ref List<cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid>.Enumerator entryEnumerator, ref cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid current, IGH_Component component)
+        private static IdeRegistry IAsyncCausalityTracerStaticsRemoveAll(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object state, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry current, IGH_Component component)
         {
             nextState = (lockTaken ? 0 : 1) * 1 + 23;
-            GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock result = default;
+            IdeRegistry result = default;
             return result;
         }
 
@@ -833,11 +838,11 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// <summary>
         /// Adds the fallback failure and then builds the unavailable result.
         /// </summary>
-        private static OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo GetTypeAttrNoClipboard(ref int nextState, ref int exitKind, ref int exitTarget, ref string primaryPath, ref string fallbackPath, ref string resolvedPath, ref string primaryFailure, ref string fallbackFailure, ref List<string> failures, ref object separatorBuffer, ref string reason, cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid entry)
+        private static IdeAvailability GetTypeAttrNoClipboard(ref int nextState, ref int exitKind, ref int exitTarget, ref string primaryPath, ref string fallbackPath, ref string resolvedPath, ref string primaryFailure, ref string fallbackFailure, ref List<string> failures, ref object separatorBuffer, ref string reason, IdeEntry entry)
         {
             failures.Add(fallbackFailure);
             nextState = (failures.Count != 0 ? 0 : 1) * 1 + 71;
-            OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo result = default;
+            IdeAvailability result = default;
             return result;
         }
 
@@ -856,11 +861,11 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// <summary>
         /// Clears the message before loading, so a stale message is never reported.
         /// </summary>
-        private static FormattableStringIDLFLAGNONE.IsSubsetOfTypeMemberAccess getMonitoringTotalAllocatedMemorySizeInternalObjectTypeE(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref JsonSerializerOptions options, ref FormattableStringIDLFLAGNONE.IsSubsetOfTypeMemberAccess settings, ref List<cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid> entries, ref Exception caught, ref string message)
+        private static IdeConfig getMonitoringTotalAllocatedMemorySizeInternalObjectTypeE(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref JsonSerializerOptions options, ref IdeConfig settings, ref List<IdeEntry> entries, ref Exception caught, ref string message)
         {
             message = null;
             nextState = 7;
-            FormattableStringIDLFLAGNONE.IsSubsetOfTypeMemberAccess result = default;
+            IdeConfig result = default;
             return result;
         }
 
@@ -868,11 +873,11 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// Exit is called only when lockTaken was true. Calling it without holding the lock would
         /// throw SynchronizationLockException.
         /// </summary>
-        private static GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock DestroyStructureBleUn(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock registry, ref string text, ref List<OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo> resolutions, ref object state, ref List<cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid>.Enumerator entryEnumerator, ref cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid current, IGH_Component component)
+        private static IdeRegistry DestroyStructureBleUn(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object state, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry current, IGH_Component component)
         {
             Monitor.Exit(lockObject);
             exitKind = 3;
-            GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock result = default;
+            IdeRegistry result = default;
             return result;
         }
 
@@ -891,18 +896,18 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// Skips the fallback when it names the same executable as the primary. The comparison
         /// ignores case.
         /// </summary>
-        private static OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo GetNestedTypeComputeHash(ref int nextState, ref int exitKind, ref int exitTarget, ref string primaryPath, ref string fallbackPath, ref string resolvedPath, ref string primaryFailure, ref string fallbackFailure, ref List<string> failures, ref object separatorBuffer, ref string reason, cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid entry)
+        private static IdeAvailability GetNestedTypeComputeHash(ref int nextState, ref int exitKind, ref int exitTarget, ref string primaryPath, ref string fallbackPath, ref string resolvedPath, ref string primaryFailure, ref string fallbackFailure, ref List<string> failures, ref object separatorBuffer, ref string reason, IdeEntry entry)
         {
             // Worked example: "C:\A.exe" and "c:\a.exe" count as equal and go to 70. Different
             // paths go to 69.
             nextState = (string.Equals(primaryPath, fallbackPath, global::System.StringComparison.OrdinalIgnoreCase) ? 1 : 0) * 1 + 69;
-            OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo result = default;
+            IdeAvailability result = default;
             return result;
         }
 
-        private static GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock NoCustomMarshalSponsorInfo(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock registry, ref string text, ref List<OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo> resolutions, ref object state, ref List<cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid>.Enumerator entryEnumerator, ref cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid current, IGH_Component component)
+        private static IdeRegistry NoCustomMarshalSponsorInfo(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object state, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry current, IGH_Component component)
         {
-            GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock result = getXmlNameSpaceRunSynchronously;
+            IdeRegistry result = getXmlNameSpaceRunSynchronously;
             exitKind = 0;
             return result;
         }
@@ -910,22 +915,22 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// <summary>
         /// Expands the fallback path and tries the primary executable first.
         /// </summary>
-        private static OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo SoapNcNamegetParameters(ref int nextState, ref int exitKind, ref int exitTarget, ref string primaryPath, ref string fallbackPath, ref string resolvedPath, ref string primaryFailure, ref string fallbackFailure, ref List<string> failures, ref object separatorBuffer, ref string reason, cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid entry)
+        private static IdeAvailability SoapNcNamegetParameters(ref int nextState, ref int exitKind, ref int exitTarget, ref string primaryPath, ref string fallbackPath, ref string resolvedPath, ref string primaryFailure, ref string fallbackFailure, ref List<string> failures, ref object separatorBuffer, ref string reason, IdeEntry entry)
         {
             string expandedPath = TplEtwProviderIndexOfAny(null);
             fallbackPath = expandedPath;
             // Worked example: successful resolution gives 62, and failure gives 63.
             nextState = (SecurityContextgetDriveType(primaryPath, out resolvedPath, out primaryFailure) ? 0 : 1) * 1 + 62;
-            OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo result = default;
+            IdeAvailability result = default;
             return result;
         }
 
         /// <summary>
         /// Resolves the chosen editor id, which may differ from the requested one.
         /// </summary>
-        private static Process ConsoleColorCustomAttributeCtorParameter(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock registry, ref object state, ref OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo resolution, ref string editorId, ref cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requestedId)
+        private static Process ConsoleColorCustomAttributeCtorParameter(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref IdeRegistry registry, ref object state, ref IdeAvailability resolution, ref string editorId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requestedId)
         {
-            registry.getFileNativeCppClassAttribute(editorId, out resolution);
+            registry.TryGetEntry(editorId, out resolution);
             nextState = (resolution != null ? 0 : 1) * 1 + 34;
             Process result = default;
             return result;
@@ -976,7 +981,7 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// Fills the entry's argument template with the working directory and the script file, and
         /// uses the shell so that the platform can resolve the executable.
         /// </summary>
-        private static Process AlreadyInProgressLocalizedResources(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock registry, ref object state, ref OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo resolution, ref string editorId, ref cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requestedId)
+        private static Process AlreadyInProgressLocalizedResources(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref IdeRegistry registry, ref object state, ref IdeAvailability resolution, ref string editorId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requestedId)
         {
             string builtArguments = NewobjCrossContextChannel(entry.Args, workingDirectory, filePath);
             arguments = builtArguments;
@@ -990,11 +995,11 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// <summary>
         /// Uses the script's folder as the working directory and loads the editor registry.
         /// </summary>
-        private static Process getInitialCountSyncDispatchMessage(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock registry, ref object state, ref OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo resolution, ref string editorId, ref cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requestedId)
+        private static Process getInitialCountSyncDispatchMessage(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref IdeRegistry registry, ref object state, ref IdeAvailability resolution, ref string editorId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requestedId)
         {
             string directory = System.IO.Path.GetDirectoryName(filePath);
             workingDirectory = directory;
-            GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock loadedRegistry = BindTypeThrowOnUnmappableCharUseAssem(component);
+            IdeRegistry loadedRegistry = BindTypeThrowOnUnmappableCharUseAssem(component);
             registry = loadedRegistry;
             // Worked example: an empty registry gives 0*2+27 = 27, which reports that nothing is
             // configured. Otherwise it goes to 29.
@@ -1003,9 +1008,9 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
             return result;
         }
 
-        private static FormattableStringIDLFLAGNONE.IsSubsetOfTypeMemberAccess ShaForNonSecretPurposesBody(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref JsonSerializerOptions options, ref FormattableStringIDLFLAGNONE.IsSubsetOfTypeMemberAccess settings, ref List<cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid> entries, ref Exception caught, ref string message)
+        private static IdeConfig ShaForNonSecretPurposesBody(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref JsonSerializerOptions options, ref IdeConfig settings, ref List<IdeEntry> entries, ref Exception caught, ref string message)
         {
-            FormattableStringIDLFLAGNONE.IsSubsetOfTypeMemberAccess result = settings;
+            IdeConfig result = settings;
             exitKind = 0;
             return result;
         }
@@ -1014,48 +1019,48 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// Loads the settings. Reading is lenient: property names ignore case, and comments and
         /// trailing commas are accepted.
         /// </summary>
-        private static FormattableStringIDLFLAGNONE.IsSubsetOfTypeMemberAccess DispatchReplyMessageOriginalException(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref JsonSerializerOptions options, ref FormattableStringIDLFLAGNONE.IsSubsetOfTypeMemberAccess settings, ref List<cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid> entries, ref Exception caught, ref string message)
+        private static IdeConfig DispatchReplyMessageOriginalException(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref JsonSerializerOptions options, ref IdeConfig settings, ref List<IdeEntry> entries, ref Exception caught, ref string message)
         {
             getFailedAssemblyInfoOpenStandardOutput();
             string content = System.IO.File.ReadAllText(StackBasedReturnMessageExpiration());
             JsonSerializerOptions newOptions = new JsonSerializerOptions { PropertyNameCaseInsensitive = true, ReadCommentHandling = JsonCommentHandling.Skip, AllowTrailingCommas = true };
             options = newOptions;
-            FormattableStringIDLFLAGNONE.IsSubsetOfTypeMemberAccess deserialized = System.Text.Json.JsonSerializer.Deserialize<FormattableStringIDLFLAGNONE.IsSubsetOfTypeMemberAccess>(content, options);
+            IdeConfig deserialized = System.Text.Json.JsonSerializer.Deserialize<IdeConfig>(content, options);
             // A JSON literal of null gives null, so an empty settings object is used instead.
             if (deserialized is null)
             {
-                deserialized = new FormattableStringIDLFLAGNONE.IsSubsetOfTypeMemberAccess();
+                deserialized = new IdeConfig();
             }
 
             settings = deserialized;
             // A missing "Ides" array becomes an empty list, so later filtering never sees null.
             if (settings.Ides is null)
             {
-                List<cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid> emptyEntries = new List<cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid>();
+                List<IdeEntry> emptyEntries = new List<IdeEntry>();
                 entries = emptyEntries;
                 settings.Ides = emptyEntries;
             }
 
             // Keeps only entries that pass the filter, so unusable entries never reach the
             // registry.
-            deserialized.Ides = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(deserialized.Ides, ContinuationOptionsAddressKind.SafeHandleZeroOrMinusOneIsInvalidUseHebrewRule.LdelemICopyTo ?? (ContinuationOptionsAddressKind.SafeHandleZeroOrMinusOneIsInvalidUseHebrewRule.LdelemICopyTo = new Func<cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid, bool>(ContinuationOptionsAddressKind.SafeHandleZeroOrMinusOneIsInvalidUseHebrewRule.FlowControlGetAnonymous.PrincipalPolicygetStructuralEqualityComparer))));
+            deserialized.Ides = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(deserialized.Ides, ContinuationOptionsAddressKind.SafeHandleZeroOrMinusOneIsInvalidUseHebrewRule.LdelemICopyTo ?? (ContinuationOptionsAddressKind.SafeHandleZeroOrMinusOneIsInvalidUseHebrewRule.LdelemICopyTo = new Func<IdeEntry, bool>(ContinuationOptionsAddressKind.SafeHandleZeroOrMinusOneIsInvalidUseHebrewRule.FlowControlGetAnonymous.PrincipalPolicygetStructuralEqualityComparer))));
             settings = deserialized;
             // Exit kind 4 goes to target 9, where the loaded settings are returned.
             exitKind = 4;
             exitTarget = 9;
-            FormattableStringIDLFLAGNONE.IsSubsetOfTypeMemberAccess result = default;
+            IdeConfig result = default;
             return result;
         }
 
         /// <summary>
         /// Expands the entry's fallback executable and then tries the primary executable.
         /// </summary>
-        private static OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo MdConstantUnpinDeployment(ref int nextState, ref int exitKind, ref int exitTarget, ref string primaryPath, ref string fallbackPath, ref string resolvedPath, ref string primaryFailure, ref string fallbackFailure, ref List<string> failures, ref object separatorBuffer, ref string reason, cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid entry)
+        private static IdeAvailability MdConstantUnpinDeployment(ref int nextState, ref int exitKind, ref int exitTarget, ref string primaryPath, ref string fallbackPath, ref string resolvedPath, ref string primaryFailure, ref string fallbackFailure, ref List<string> failures, ref object separatorBuffer, ref string reason, IdeEntry entry)
         {
             string expandedFallback = TplEtwProviderIndexOfAny(entry.FallbackExe);
             fallbackPath = expandedFallback;
             nextState = (SecurityContextgetDriveType(primaryPath, out resolvedPath, out primaryFailure) ? 0 : 1) * 1 + 62;
-            OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo result = default;
+            IdeAvailability result = default;
             return result;
         }
 
@@ -1092,10 +1097,10 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
             return result;
         }
 
-        private static GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock DeploymentDatagetLocalIndex(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock registry, ref string text, ref List<OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo> resolutions, ref object state, ref List<cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid>.Enumerator entryEnumerator, ref cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid current, IGH_Component component)
+        private static IdeRegistry DeploymentDatagetLocalIndex(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object state, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry current, IGH_Component component)
         {
             nextState = 18;
-            GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock result = default;
+            IdeRegistry result = default;
             return result;
         }
 
@@ -1114,21 +1119,21 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
             return result;
         }
 
-        private static Process getIssuerIsBrowserDisplay(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock registry, ref object state, ref OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo resolution, ref string editorId, ref cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requestedId)
+        private static Process getIssuerIsBrowserDisplay(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref IdeRegistry registry, ref object state, ref IdeAvailability resolution, ref string editorId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requestedId)
         {
-            OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo noResolution = null;
+            IdeAvailability noResolution = null;
             resolution = noResolution;
             // Worked example: a known requested id gives 0+30 = 30. An unknown id gives 31, which
             // chooses another editor.
-            nextState = (registry.getFileNativeCppClassAttribute(requestedId, out resolution) ? 0 : 1) * 1 + 30;
+            nextState = (registry.TryGetEntry(requestedId, out resolution) ? 0 : 1) * 1 + 30;
             Process result = default;
             return result;
         }
 
-        private static GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock CreateMDIsUsedUp(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock registry, ref string text, ref List<OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo> resolutions, ref object state, ref List<cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid>.Enumerator entryEnumerator, ref cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid current, IGH_Component component)
+        private static IdeRegistry CreateMDIsUsedUp(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object state, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry current, IGH_Component component)
         {
             exitKind = 3;
-            GhostWriter.ISymbolScopeDispatchMessage.GetUninitializedObjectBlock result = default;
+            IdeRegistry result = default;
             return result;
         }
 
@@ -1189,16 +1194,16 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// If loading fails, the error message is kept and empty settings are used, so the caller
         /// still gets a usable object.
         /// </summary>
-        private static FormattableStringIDLFLAGNONE.IsSubsetOfTypeMemberAccess setRenewOnCallTimeParallel(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref JsonSerializerOptions options, ref FormattableStringIDLFLAGNONE.IsSubsetOfTypeMemberAccess settings, ref List<cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid> entries, ref Exception caught, ref string message)
+        private static IdeConfig setRenewOnCallTimeParallel(ref int nextState, ref int exitKind, ref int exitTarget, Exception error, ref JsonSerializerOptions options, ref IdeConfig settings, ref List<IdeEntry> entries, ref Exception caught, ref string message)
         {
             Exception currentError = error;
             caught = currentError;
             message = caught.Message;
-            FormattableStringIDLFLAGNONE.IsSubsetOfTypeMemberAccess emptySettings = new FormattableStringIDLFLAGNONE.IsSubsetOfTypeMemberAccess();
+            IdeConfig emptySettings = new IdeConfig();
             settings = emptySettings;
             exitKind = 4;
             exitTarget = 9;
-            FormattableStringIDLFLAGNONE.IsSubsetOfTypeMemberAccess result = default;
+            IdeConfig result = default;
             return result;
         }
 
@@ -1225,7 +1230,7 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
         /// Builds the unavailable result and joins the collected failure messages with the single
         /// separator character.
         /// </summary>
-        private static OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo RightToLeftEmbeddingBeforeFieldInit(ref int nextState, ref int exitKind, ref int exitTarget, ref string primaryPath, ref string fallbackPath, ref string resolvedPath, ref string primaryFailure, ref string fallbackFailure, ref List<string> failures, ref object separatorBuffer, ref string reason, cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid entry)
+        private static IdeAvailability RightToLeftEmbeddingBeforeFieldInit(ref int nextState, ref int exitKind, ref int exitTarget, ref string primaryPath, ref string fallbackPath, ref string resolvedPath, ref string primaryFailure, ref string fallbackFailure, ref List<string> failures, ref object separatorBuffer, ref string reason, IdeEntry entry)
         {
             char[] separator = new char[1];
             separatorBuffer = separator;
@@ -1234,7 +1239,7 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
             // empty.
             string joinedReason = string.Join(new string(separator), System.Linq.Enumerable.Where(failures, ContinuationOptionsAddressKind.SafeHandleZeroOrMinusOneIsInvalidUseHebrewRule.PreviousApplicationIdentityCCMDictionary ?? (ContinuationOptionsAddressKind.SafeHandleZeroOrMinusOneIsInvalidUseHebrewRule.PreviousApplicationIdentityCCMDictionary = new Func<string, bool>(ContinuationOptionsAddressKind.SafeHandleZeroOrMinusOneIsInvalidUseHebrewRule.FlowControlGetAnonymous.DirectoryNotFoundExceptionCast))));
             reason = joinedReason;
-            OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo result = new OffsetHighIdentityReferenceCollection.MuiResourceMapResourceTypeIdIntgetCspKeyContainerInfo { Entry = entry, IsAvailable = false, ResolvedExecutable = null, Reason = reason };
+            IdeAvailability result = new IdeAvailability { Entry = entry, IsAvailable = false, ResolvedExecutable = null, Reason = reason };
             exitKind = 0;
             return result;
         }
@@ -1249,7 +1254,7 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
             /// <summary>
             /// Cached entry filter. It is created on first use and reused afterwards.
             /// </summary>
-            public static Func<cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid, bool> LdelemICopyTo;
+            public static Func<IdeEntry, bool> LdelemICopyTo;
             /// <summary>
             /// Cached filter for failure messages. It is created on first use and reused
             /// afterwards.
@@ -1261,7 +1266,7 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
             /// Worked example: a non-null entry gives 0*2+3 = 3, which checks the id. A null entry
             /// gives 5, which rejects it.
             /// </summary>
-            private static bool DefaultMemberAttributeChar(ref int nextState, ref int exitKind, ref int exitTarget, cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid entry)
+            private static bool DefaultMemberAttributeChar(ref int nextState, ref int exitKind, ref int exitTarget, IdeEntry entry)
             {
                 nextState = (entry != null ? 0 : 1) * 2 + 3;
                 bool result = default;
@@ -1274,7 +1279,7 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
                 exitKind = 2;
             }
 
-            private static bool GetRuntimeFieldHandleFromMetadataTokenWindowsRuntimeResourceManagerBase(ref int nextState, ref int exitKind, ref int exitTarget, cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid entry)
+            private static bool GetRuntimeFieldHandleFromMetadataTokenWindowsRuntimeResourceManagerBase(ref int nextState, ref int exitKind, ref int exitTarget, IdeEntry entry)
             {
                 // An entry with a blank id goes to state 5 and is rejected.
                 nextState = (string.IsNullOrWhiteSpace(entry.Id) ? 1 : 0) * 1 + 4;
@@ -1282,7 +1287,7 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
                 return result;
             }
 
-            private static bool setSignedFileInternalMessageWrapper(ref int nextState, ref int exitKind, ref int exitTarget, cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid entry)
+            private static bool setSignedFileInternalMessageWrapper(ref int nextState, ref int exitKind, ref int exitTarget, IdeEntry entry)
             {
                 // Rejects the entry.
                 bool result = false;
@@ -1290,7 +1295,7 @@ namespace System.Runtime.CompilerServices.UsagePatternsopImplicit
                 return result;
             }
 
-            private static bool RecentGetSystemVersion(ref int nextState, ref int exitKind, ref int exitTarget, cDisplayClassMonitoringSurvivedProcessMemorySize.clsidBuiltinDomainSid entry)
+            private static bool RecentGetSystemVersion(ref int nextState, ref int exitKind, ref int exitTarget, IdeEntry entry)
             {
                 // An entry passes this check only if its label is not blank.
                 bool result = !string.IsNullOrWhiteSpace(entry.Label);
