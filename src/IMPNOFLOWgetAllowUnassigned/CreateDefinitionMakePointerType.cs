@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Text.Json;
-using Grasshopper.Kernel.Special;
 using Rhino.Display;
 using Rhino;
 using Task = System.Threading.Tasks.Task;
@@ -21,11 +20,16 @@ using System.IO;
 #pragma warning disable IDE0060
 namespace GhostWriter.src.IMPNOFLOWgetAllowUnassigned
 {
+// Security: the editor registry, availability, entry and configuration stand here under other names; these are the kept ones.
+using IdeRegistry = GhostWriter.IdeRegistry;
+using IdeAvailability = GhostWriter.IdeAvailability;
+using IdeEntry = GhostWriter.Ide.IdeEntry;
+using IdeConfig = GhostWriter.Settings.Models.IdeConfig;
     internal static partial class CreateDefinitionMakePointerType
     {
         public static string StoredName;
         private static object CacheLock;
-        private static GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid cachedCatalog;
+        private static IdeRegistry cachedCatalog;
         private static IntPtr[] dispatchTable;
 
         #region methods
@@ -417,14 +421,14 @@ namespace GhostWriter.src.IMPNOFLOWgetAllowUnassigned
             flow = 0;
         }
 
-        private static GhostWriter.TypeNamelcid.AndStart LoadSettingsBegin(ref int state, ref int flow, ref int target, Exception caught, ref JsonSerializerOptions options, ref GhostWriter.TypeNamelcid.AndStart settings, ref List<GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag> entries, ref Exception error, ref string message)
+        private static IdeConfig LoadSettingsBegin(ref int state, ref int flow, ref int target, Exception caught, ref JsonSerializerOptions options, ref IdeConfig settings, ref List<IdeEntry> entries, ref Exception error, ref string message)
         {
             message = null;
             state = 7;
             return default;
         }
 
-        private static GhostWriter.TypeNamelcid.AndStart LoadSettingsRead(ref int state, ref int flow, ref int target, Exception caught, ref JsonSerializerOptions options, ref GhostWriter.TypeNamelcid.AndStart settings, ref List<GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag> entries, ref Exception error, ref string message)
+        private static IdeConfig LoadSettingsRead(ref int state, ref int flow, ref int target, Exception caught, ref JsonSerializerOptions options, ref IdeConfig settings, ref List<IdeEntry> entries, ref Exception error, ref string message)
         {
             getExceptionObjectTargetedPatchBand();
             // The file is read right after the call just before it runs.
@@ -433,13 +437,13 @@ namespace GhostWriter.src.IMPNOFLOWgetAllowUnassigned
             // commas are allowed, so a hand-edited list still loads.
             options = new JsonSerializerOptions { PropertyNameCaseInsensitive = true, ReadCommentHandling = JsonCommentHandling.Skip, AllowTrailingCommas = true };
             // An input of the JSON literal null gives a fresh settings object rather than null.
-            GhostWriter.TypeNamelcid.AndStart loaded = JsonSerializer.Deserialize<GhostWriter.TypeNamelcid.AndStart>(json, options) ?? new GhostWriter.TypeNamelcid.AndStart();
+            IdeConfig loaded = JsonSerializer.Deserialize<IdeConfig>(json, options) ?? new IdeConfig();
             settings = loaded;
             // A missing Ides property is replaced by an empty list so the filter below never runs
             // on null.
             if (settings.Ides == null)
             {
-                entries = new List<GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag>();
+                entries = new List<IdeEntry>();
                 settings.Ides = entries;
             }
             // The filter delegate is created once and kept in a static field, so later loads reuse
@@ -451,13 +455,13 @@ namespace GhostWriter.src.IMPNOFLOWgetAllowUnassigned
             return default;
         }
 
-        private static GhostWriter.TypeNamelcid.AndStart LoadSettingsCatch(ref int state, ref int flow, ref int target, Exception caught, ref JsonSerializerOptions options, ref GhostWriter.TypeNamelcid.AndStart settings, ref List<GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag> entries, ref Exception error, ref string message)
+        private static IdeConfig LoadSettingsCatch(ref int state, ref int flow, ref int target, Exception caught, ref JsonSerializerOptions options, ref IdeConfig settings, ref List<IdeEntry> entries, ref Exception error, ref string message)
         {
             // Any failure while reading or parsing falls back to empty settings; the message is
             // kept so it can be reported.
             error = caught;
             message = error.Message;
-            settings = new GhostWriter.TypeNamelcid.AndStart();
+            settings = new IdeConfig();
             // Both the normal path and the catch leave by flow 1 to target 9, so the result is
             // returned from one place.
             flow = 1;
@@ -465,14 +469,14 @@ namespace GhostWriter.src.IMPNOFLOWgetAllowUnassigned
             return default;
         }
 
-        private static GhostWriter.TypeNamelcid.AndStart LoadSettingsReturn(ref int state, ref int flow, ref int target, Exception caught, ref JsonSerializerOptions options, ref GhostWriter.TypeNamelcid.AndStart settings, ref List<GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag> entries, ref Exception error, ref string message)
+        private static IdeConfig LoadSettingsReturn(ref int state, ref int flow, ref int target, Exception caught, ref JsonSerializerOptions options, ref IdeConfig settings, ref List<IdeEntry> entries, ref Exception error, ref string message)
         {
-            GhostWriter.TypeNamelcid.AndStart result = settings;
+            IdeConfig result = settings;
             flow = 0;
             return result;
         }
 
-        private static GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid GetCatalogCheckCache(ref int state, ref int flow, ref int target, Exception caught, ref object lockObject, ref bool lockTaken, ref GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid catalog, ref string message, ref List<GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID> resolved, ref object scratch, ref List<GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag>.Enumerator entryEnumerator, ref GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry, Grasshopper.Kernel.IGH_Component component)
+        private static IdeRegistry GetCatalogCheckCache(ref int state, ref int flow, ref int target, Exception caught, ref object lockObject, ref bool lockTaken, ref IdeRegistry catalog, ref string message, ref List<IdeAvailability> resolved, ref object scratch, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, Grasshopper.Kernel.IGH_Component component)
         {
             // First check is done without the lock: a filled cache is returned at once (11),
             // otherwise the locked path starts (12).
@@ -480,14 +484,14 @@ namespace GhostWriter.src.IMPNOFLOWgetAllowUnassigned
             return default;
         }
 
-        private static GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid GetCatalogReturnCached(ref int state, ref int flow, ref int target, Exception caught, ref object lockObject, ref bool lockTaken, ref GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid catalog, ref string message, ref List<GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID> resolved, ref object scratch, ref List<GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag>.Enumerator entryEnumerator, ref GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry, Grasshopper.Kernel.IGH_Component component)
+        private static IdeRegistry GetCatalogReturnCached(ref int state, ref int flow, ref int target, Exception caught, ref object lockObject, ref bool lockTaken, ref IdeRegistry catalog, ref string message, ref List<IdeAvailability> resolved, ref object scratch, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, Grasshopper.Kernel.IGH_Component component)
         {
-            GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid result = cachedCatalog;
+            IdeRegistry result = cachedCatalog;
             flow = 0;
             return result;
         }
 
-        private static GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid GetCatalogBegin(ref int state, ref int flow, ref int target, Exception caught, ref object lockObject, ref bool lockTaken, ref GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid catalog, ref string message, ref List<GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID> resolved, ref object scratch, ref List<GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag>.Enumerator entryEnumerator, ref GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry, Grasshopper.Kernel.IGH_Component component)
+        private static IdeRegistry GetCatalogBegin(ref int state, ref int flow, ref int target, Exception caught, ref object lockObject, ref bool lockTaken, ref IdeRegistry catalog, ref string message, ref List<IdeAvailability> resolved, ref object scratch, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, Grasshopper.Kernel.IGH_Component component)
         {
             lockObject = CacheLock;
             lockTaken = false;
@@ -495,7 +499,7 @@ namespace GhostWriter.src.IMPNOFLOWgetAllowUnassigned
             return default;
         }
 
-        private static GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid GetCatalogLock(ref int state, ref int flow, ref int target, Exception caught, ref object lockObject, ref bool lockTaken, ref GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid catalog, ref string message, ref List<GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID> resolved, ref object scratch, ref List<GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag>.Enumerator entryEnumerator, ref GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry, Grasshopper.Kernel.IGH_Component component)
+        private static IdeRegistry GetCatalogLock(ref int state, ref int flow, ref int target, Exception caught, ref object lockObject, ref bool lockTaken, ref IdeRegistry catalog, ref string message, ref List<IdeAvailability> resolved, ref object scratch, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, Grasshopper.Kernel.IGH_Component component)
         {
             // Monitor.Enter with a ref flag sets lockTaken only once the lock is held, so the
             // finally step releases only a lock it really owns.
@@ -506,7 +510,7 @@ namespace GhostWriter.src.IMPNOFLOWgetAllowUnassigned
             return default;
         }
 
-        private static GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid GetCatalogUseCached(ref int state, ref int flow, ref int target, Exception caught, ref object lockObject, ref bool lockTaken, ref GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid catalog, ref string message, ref List<GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID> resolved, ref object scratch, ref List<GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag>.Enumerator entryEnumerator, ref GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry, Grasshopper.Kernel.IGH_Component component)
+        private static IdeRegistry GetCatalogUseCached(ref int state, ref int flow, ref int target, Exception caught, ref object lockObject, ref bool lockTaken, ref IdeRegistry catalog, ref string message, ref List<IdeAvailability> resolved, ref object scratch, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, Grasshopper.Kernel.IGH_Component component)
         {
             catalog = cachedCatalog;
             flow = 5;
@@ -514,13 +518,13 @@ namespace GhostWriter.src.IMPNOFLOWgetAllowUnassigned
             return default;
         }
 
-        private static GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid GetCatalogEnumerate(ref int state, ref int flow, ref int target, Exception caught, ref object lockObject, ref bool lockTaken, ref GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid catalog, ref string message, ref List<GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID> resolved, ref object scratch, ref List<GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag>.Enumerator entryEnumerator, ref GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry, Grasshopper.Kernel.IGH_Component component)
+        private static IdeRegistry GetCatalogEnumerate(ref int state, ref int flow, ref int target, Exception caught, ref object lockObject, ref bool lockTaken, ref IdeRegistry catalog, ref string message, ref List<IdeAvailability> resolved, ref object scratch, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, Grasshopper.Kernel.IGH_Component component)
         {
             state = 18;
             return default;
         }
 
-        private static GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid GetCatalogAddEntry(ref int state, ref int flow, ref int target, Exception caught, ref object lockObject, ref bool lockTaken, ref GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid catalog, ref string message, ref List<GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID> resolved, ref object scratch, ref List<GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag>.Enumerator entryEnumerator, ref GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry, Grasshopper.Kernel.IGH_Component component)
+        private static IdeRegistry GetCatalogAddEntry(ref int state, ref int flow, ref int target, Exception caught, ref object lockObject, ref bool lockTaken, ref IdeRegistry catalog, ref string message, ref List<IdeAvailability> resolved, ref object scratch, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, Grasshopper.Kernel.IGH_Component component)
         {
             entry = entryEnumerator.Current;
             resolved.Add(SHACryptoServiceProviderAccountControllersSid(entry));
@@ -531,31 +535,31 @@ namespace GhostWriter.src.IMPNOFLOWgetAllowUnassigned
             return default;
         }
 
-        private static GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid GetCatalogMoveNext(ref int state, ref int flow, ref int target, Exception caught, ref object lockObject, ref bool lockTaken, ref GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid catalog, ref string message, ref List<GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID> resolved, ref object scratch, ref List<GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag>.Enumerator entryEnumerator, ref GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry, Grasshopper.Kernel.IGH_Component component)
+        private static IdeRegistry GetCatalogMoveNext(ref int state, ref int flow, ref int target, Exception caught, ref object lockObject, ref bool lockTaken, ref IdeRegistry catalog, ref string message, ref List<IdeAvailability> resolved, ref object scratch, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, Grasshopper.Kernel.IGH_Component component)
         {
             state = (entryEnumerator.MoveNext() ? 1 : 0) * -2 + 19;
             return default;
         }
 
-        private static GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid GetCatalogLeaveLoop(ref int state, ref int flow, ref int target, Exception caught, ref object lockObject, ref bool lockTaken, ref GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid catalog, ref string message, ref List<GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID> resolved, ref object scratch, ref List<GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag>.Enumerator entryEnumerator, ref GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry, Grasshopper.Kernel.IGH_Component component)
+        private static IdeRegistry GetCatalogLeaveLoop(ref int state, ref int flow, ref int target, Exception caught, ref object lockObject, ref bool lockTaken, ref IdeRegistry catalog, ref string message, ref List<IdeAvailability> resolved, ref object scratch, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, Grasshopper.Kernel.IGH_Component component)
         {
             flow = 5;
             target = 21;
             return default;
         }
 
-        private static GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid GetCatalogDispose(ref int state, ref int flow, ref int target, Exception caught, ref object lockObject, ref bool lockTaken, ref GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid catalog, ref string message, ref List<GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID> resolved, ref object scratch, ref List<GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag>.Enumerator entryEnumerator, ref GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry, Grasshopper.Kernel.IGH_Component component)
+        private static IdeRegistry GetCatalogDispose(ref int state, ref int flow, ref int target, Exception caught, ref object lockObject, ref bool lockTaken, ref IdeRegistry catalog, ref string message, ref List<IdeAvailability> resolved, ref object scratch, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, Grasshopper.Kernel.IGH_Component component)
         {
             entryEnumerator.Dispose();
             flow = 2;
             return default;
         }
 
-        private static GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid GetCatalogStore(ref int state, ref int flow, ref int target, Exception caught, ref object lockObject, ref bool lockTaken, ref GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid catalog, ref string message, ref List<GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID> resolved, ref object scratch, ref List<GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag>.Enumerator entryEnumerator, ref GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry, Grasshopper.Kernel.IGH_Component component)
+        private static IdeRegistry GetCatalogStore(ref int state, ref int flow, ref int target, Exception caught, ref object lockObject, ref bool lockTaken, ref IdeRegistry catalog, ref string message, ref List<IdeAvailability> resolved, ref object scratch, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, Grasshopper.Kernel.IGH_Component component)
         {
             // The cache is set only after every entry has been resolved, so a reader that sees it
             // non-null gets a full catalog.
-            cachedCatalog = new GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid(resolved);
+            cachedCatalog = new IdeRegistry(resolved);
             catalog = cachedCatalog;
             // flow 5 with target 25 leaves through the finally steps, so the lock is released on
             // this path too.
@@ -564,34 +568,34 @@ namespace GhostWriter.src.IMPNOFLOWgetAllowUnassigned
             return default;
         }
 
-        private static GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid GetCatalogCheckLock(ref int state, ref int flow, ref int target, Exception caught, ref object lockObject, ref bool lockTaken, ref GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid catalog, ref string message, ref List<GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID> resolved, ref object scratch, ref List<GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag>.Enumerator entryEnumerator, ref GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry, Grasshopper.Kernel.IGH_Component component)
+        private static IdeRegistry GetCatalogCheckLock(ref int state, ref int flow, ref int target, Exception caught, ref object lockObject, ref bool lockTaken, ref IdeRegistry catalog, ref string message, ref List<IdeAvailability> resolved, ref object scratch, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, Grasshopper.Kernel.IGH_Component component)
         {
             // Unlock runs only when lockTaken is true: 23 releases the lock and 24 skips Exit.
             state = (lockTaken ? 0 : 1) * 1 + 23;
             return default;
         }
 
-        private static GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid GetCatalogUnlock(ref int state, ref int flow, ref int target, Exception caught, ref object lockObject, ref bool lockTaken, ref GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid catalog, ref string message, ref List<GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID> resolved, ref object scratch, ref List<GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag>.Enumerator entryEnumerator, ref GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry, Grasshopper.Kernel.IGH_Component component)
+        private static IdeRegistry GetCatalogUnlock(ref int state, ref int flow, ref int target, Exception caught, ref object lockObject, ref bool lockTaken, ref IdeRegistry catalog, ref string message, ref List<IdeAvailability> resolved, ref object scratch, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, Grasshopper.Kernel.IGH_Component component)
         {
             System.Threading.Monitor.Exit(lockObject);
             flow = 2;
             return default;
         }
 
-        private static GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid GetCatalogFinallyEnd(ref int state, ref int flow, ref int target, Exception caught, ref object lockObject, ref bool lockTaken, ref GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid catalog, ref string message, ref List<GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID> resolved, ref object scratch, ref List<GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag>.Enumerator entryEnumerator, ref GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry, Grasshopper.Kernel.IGH_Component component)
+        private static IdeRegistry GetCatalogFinallyEnd(ref int state, ref int flow, ref int target, Exception caught, ref object lockObject, ref bool lockTaken, ref IdeRegistry catalog, ref string message, ref List<IdeAvailability> resolved, ref object scratch, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, Grasshopper.Kernel.IGH_Component component)
         {
             flow = 2;
             return default;
         }
 
-        private static GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid GetCatalogReturn(ref int state, ref int flow, ref int target, Exception caught, ref object lockObject, ref bool lockTaken, ref GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid catalog, ref string message, ref List<GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID> resolved, ref object scratch, ref List<GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag>.Enumerator entryEnumerator, ref GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry, Grasshopper.Kernel.IGH_Component component)
+        private static IdeRegistry GetCatalogReturn(ref int state, ref int flow, ref int target, Exception caught, ref object lockObject, ref bool lockTaken, ref IdeRegistry catalog, ref string message, ref List<IdeAvailability> resolved, ref object scratch, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, Grasshopper.Kernel.IGH_Component component)
         {
-            GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid result = catalog;
+            IdeRegistry result = catalog;
             flow = 0;
             return result;
         }
 
-        private static GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID ResolveEntryCheckEntry(ref int state, ref int flow, ref int target, ref string executable, ref string fallbackExecutable, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string summary, GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry)
+        private static IdeAvailability ResolveEntryCheckEntry(ref int state, ref int flow, ref int target, ref string executable, ref string fallbackExecutable, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string summary, IdeEntry entry)
         {
             // A null entry goes to 58, which expands a null executable, and a real one to 59,
             // which reads entry.Exe.
@@ -599,21 +603,21 @@ namespace GhostWriter.src.IMPNOFLOWgetAllowUnassigned
             return default;
         }
 
-        private static GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID ResolveEntryExpandNoExecutable(ref int state, ref int flow, ref int target, ref string executable, ref string fallbackExecutable, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string summary, GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry)
+        private static IdeAvailability ResolveEntryExpandNoExecutable(ref int state, ref int flow, ref int target, ref string executable, ref string fallbackExecutable, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string summary, IdeEntry entry)
         {
             executable = ModuleResolveEventHandlerExecuteMessage(null);
             state = (entry == null ? 0 : 1) * 1 + 60;
             return default;
         }
 
-        private static GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID ResolveEntryExpandExecutable(ref int state, ref int flow, ref int target, ref string executable, ref string fallbackExecutable, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string summary, GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry)
+        private static IdeAvailability ResolveEntryExpandExecutable(ref int state, ref int flow, ref int target, ref string executable, ref string fallbackExecutable, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string summary, IdeEntry entry)
         {
             executable = ModuleResolveEventHandlerExecuteMessage(entry.Exe);
             state = (entry == null ? 0 : 1) * 1 + 60;
             return default;
         }
 
-        private static GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID ResolveEntryExpandNoFallback(ref int state, ref int flow, ref int target, ref string executable, ref string fallbackExecutable, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string summary, GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry)
+        private static IdeAvailability ResolveEntryExpandNoFallback(ref int state, ref int flow, ref int target, ref string executable, ref string fallbackExecutable, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string summary, IdeEntry entry)
         {
             fallbackExecutable = ModuleResolveEventHandlerExecuteMessage(null);
             // The primary executable is tried first; the fallback is looked at only when this
@@ -622,16 +626,16 @@ namespace GhostWriter.src.IMPNOFLOWgetAllowUnassigned
             return default;
         }
 
-        private static GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID ResolveEntryExpandFallback(ref int state, ref int flow, ref int target, ref string executable, ref string fallbackExecutable, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string summary, GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry)
+        private static IdeAvailability ResolveEntryExpandFallback(ref int state, ref int flow, ref int target, ref string executable, ref string fallbackExecutable, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string summary, IdeEntry entry)
         {
             fallbackExecutable = ModuleResolveEventHandlerExecuteMessage(entry.FallbackExe);
             state = (HostDetermineApplicationTrustLdnull(executable, out resolvedPath, out reason) ? 0 : 1) * 1 + 62;
             return default;
         }
 
-        private static GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID ResolveEntryPrimaryFound(ref int state, ref int flow, ref int target, ref string executable, ref string fallbackExecutable, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string summary, GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry)
+        private static IdeAvailability ResolveEntryPrimaryFound(ref int state, ref int flow, ref int target, ref string executable, ref string fallbackExecutable, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string summary, IdeEntry entry)
         {
-            var result = new GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID();
+            var result = new IdeAvailability();
             result.Entry = entry;
             result.IsAvailable = true;
             result.ResolvedExecutable = resolvedPath;
@@ -640,15 +644,15 @@ namespace GhostWriter.src.IMPNOFLOWgetAllowUnassigned
             return result;
         }
 
-        private static GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID ResolveEntryResolveFallback(ref int state, ref int flow, ref int target, ref string executable, ref string fallbackExecutable, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string summary, GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry)
+        private static IdeAvailability ResolveEntryResolveFallback(ref int state, ref int flow, ref int target, ref string executable, ref string fallbackExecutable, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string summary, IdeEntry entry)
         {
             state = (HostDetermineApplicationTrustLdnull(fallbackExecutable, out resolvedPath, out fallbackReason) ? 0 : 1) * 1 + 64;
             return default;
         }
 
-        private static GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID ResolveEntryFallbackFound(ref int state, ref int flow, ref int target, ref string executable, ref string fallbackExecutable, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string summary, GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry)
+        private static IdeAvailability ResolveEntryFallbackFound(ref int state, ref int flow, ref int target, ref string executable, ref string fallbackExecutable, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string summary, IdeEntry entry)
         {
-            var result = new GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID();
+            var result = new IdeAvailability();
             result.Entry = entry;
             result.IsAvailable = true;
             result.ResolvedExecutable = resolvedPath;
@@ -657,7 +661,7 @@ namespace GhostWriter.src.IMPNOFLOWgetAllowUnassigned
             return result;
         }
 
-        private static GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID ResolveEntryBegin(ref int state, ref int flow, ref int target, ref string executable, ref string fallbackExecutable, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string summary, GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry)
+        private static IdeAvailability ResolveEntryBegin(ref int state, ref int flow, ref int target, ref string executable, ref string fallbackExecutable, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string summary, IdeEntry entry)
         {
             reasons = new List<string>();
             // The reason from the primary attempt is kept only when a primary executable was
@@ -666,7 +670,7 @@ namespace GhostWriter.src.IMPNOFLOWgetAllowUnassigned
             return default;
         }
 
-        private static GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID ResolveEntryAddReason(ref int state, ref int flow, ref int target, ref string executable, ref string fallbackExecutable, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string summary, GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry)
+        private static IdeAvailability ResolveEntryAddReason(ref int state, ref int flow, ref int target, ref string executable, ref string fallbackExecutable, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string summary, IdeEntry entry)
         {
             reasons.Add(reason);
             // The multiplier of 2 lets a blank fallback skip the compare and its reason entirely,
@@ -675,13 +679,13 @@ namespace GhostWriter.src.IMPNOFLOWgetAllowUnassigned
             return default;
         }
 
-        private static GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID ResolveEntryCheckFallback(ref int state, ref int flow, ref int target, ref string executable, ref string fallbackExecutable, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string summary, GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry)
+        private static IdeAvailability ResolveEntryCheckFallback(ref int state, ref int flow, ref int target, ref string executable, ref string fallbackExecutable, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string summary, IdeEntry entry)
         {
             state = (string.IsNullOrWhiteSpace(fallbackExecutable) ? 1 : 0) * 2 + 68;
             return default;
         }
 
-        private static GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID ResolveEntryCompareFallback(ref int state, ref int flow, ref int target, ref string executable, ref string fallbackExecutable, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string summary, GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry)
+        private static IdeAvailability ResolveEntryCompareFallback(ref int state, ref int flow, ref int target, ref string executable, ref string fallbackExecutable, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string summary, IdeEntry entry)
         {
             // A fallback equal to the primary, ignoring case, adds no second reason, so the same
             // failure is not reported twice.
@@ -689,7 +693,7 @@ namespace GhostWriter.src.IMPNOFLOWgetAllowUnassigned
             return default;
         }
 
-        private static GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID ResolveEntryAddFallbackReason(ref int state, ref int flow, ref int target, ref string executable, ref string fallbackExecutable, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string summary, GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry)
+        private static IdeAvailability ResolveEntryAddFallbackReason(ref int state, ref int flow, ref int target, ref string executable, ref string fallbackExecutable, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string summary, IdeEntry entry)
         {
             reasons.Add(fallbackReason);
             // With no reasons at all the next step is 72; with one or more it is 71.
@@ -697,13 +701,13 @@ namespace GhostWriter.src.IMPNOFLOWgetAllowUnassigned
             return default;
         }
 
-        private static GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID ResolveEntryCheckReasons(ref int state, ref int flow, ref int target, ref string executable, ref string fallbackExecutable, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string summary, GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry)
+        private static IdeAvailability ResolveEntryCheckReasons(ref int state, ref int flow, ref int target, ref string executable, ref string fallbackExecutable, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string summary, IdeEntry entry)
         {
             state = (reasons.Count != 0 ? 0 : 1) * 1 + 71;
             return default;
         }
 
-        private static Process LaunchBegin(ref int state, ref int flow, ref int target, Exception caught, ref string directory, ref GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid catalog, ref object scratch, ref GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID resolved, ref string defaultId, ref GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string ideId)
+        private static Process LaunchBegin(ref int state, ref int flow, ref int target, Exception caught, ref string directory, ref IdeRegistry catalog, ref object scratch, ref IdeAvailability resolved, ref string defaultId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string ideId)
         {
             directory = Path.GetDirectoryName(filePath);
             catalog = SelectMethodNoAsyncCurrentCulture(component);
@@ -713,22 +717,22 @@ namespace GhostWriter.src.IMPNOFLOWgetAllowUnassigned
             return default;
         }
 
-        private static Process LaunchCheckComponentForEmpty(ref int state, ref int flow, ref int target, Exception caught, ref string directory, ref GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid catalog, ref object scratch, ref GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID resolved, ref string defaultId, ref GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string ideId)
+        private static Process LaunchCheckComponentForEmpty(ref int state, ref int flow, ref int target, Exception caught, ref string directory, ref IdeRegistry catalog, ref object scratch, ref IdeAvailability resolved, ref string defaultId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string ideId)
         {
             state = (component != null ? 0 : 1) * 1 + 28;
             return default;
         }
 
-        private static Process LaunchFindRequested(ref int state, ref int flow, ref int target, Exception caught, ref string directory, ref GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid catalog, ref object scratch, ref GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID resolved, ref string defaultId, ref GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string ideId)
+        private static Process LaunchFindRequested(ref int state, ref int flow, ref int target, Exception caught, ref string directory, ref IdeRegistry catalog, ref object scratch, ref IdeAvailability resolved, ref string defaultId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string ideId)
         {
             resolved = null;
             // resolved is cleared before the lookup so a failed lookup cannot leave a value from
             // earlier.
-            state = (catalog.CannotUnloadAppDomainExceptiongetSign(ideId, out resolved) ? 0 : 1) * 1 + 30;
+            state = (catalog.TryGetEntry(ideId, out resolved) ? 0 : 1) * 1 + 30;
             return default;
         }
 
-        private static Process LaunchCheckRequestedAvailable(ref int state, ref int flow, ref int target, Exception caught, ref string directory, ref GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid catalog, ref object scratch, ref GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID resolved, ref string defaultId, ref GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string ideId)
+        private static Process LaunchCheckRequestedAvailable(ref int state, ref int flow, ref int target, Exception caught, ref string directory, ref IdeRegistry catalog, ref object scratch, ref IdeAvailability resolved, ref string defaultId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string ideId)
         {
             // A requested editor that is listed and available goes straight to 33, which reads it;
             // otherwise the default is picked at 32.
@@ -736,29 +740,29 @@ namespace GhostWriter.src.IMPNOFLOWgetAllowUnassigned
             return default;
         }
 
-        private static Process LaunchPickDefault(ref int state, ref int flow, ref int target, Exception caught, ref string directory, ref GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid catalog, ref object scratch, ref GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID resolved, ref string defaultId, ref GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string ideId)
+        private static Process LaunchPickDefault(ref int state, ref int flow, ref int target, Exception caught, ref string directory, ref IdeRegistry catalog, ref object scratch, ref IdeAvailability resolved, ref string defaultId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string ideId)
         {
             // The requested id is passed in when choosing the default.
-            defaultId = catalog.LogicalSetDatasetSignedFile(ideId);
+            defaultId = catalog.GetNextAvailableIdeId(ideId);
             // A blank default id skips the second lookup: 33 tries it, 34 goes on.
             state = (string.IsNullOrWhiteSpace(defaultId) ? 1 : 0) * 1 + 32;
             return default;
         }
 
-        private static Process LaunchFindDefault(ref int state, ref int flow, ref int target, Exception caught, ref string directory, ref GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid catalog, ref object scratch, ref GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID resolved, ref string defaultId, ref GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string ideId)
+        private static Process LaunchFindDefault(ref int state, ref int flow, ref int target, Exception caught, ref string directory, ref IdeRegistry catalog, ref object scratch, ref IdeAvailability resolved, ref string defaultId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string ideId)
         {
-            catalog.CannotUnloadAppDomainExceptiongetSign(defaultId, out resolved);
+            catalog.TryGetEntry(defaultId, out resolved);
             state = (resolved != null ? 0 : 1) * 1 + 34;
             return default;
         }
 
-        private static Process LaunchCheckFound(ref int state, ref int flow, ref int target, Exception caught, ref string directory, ref GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid catalog, ref object scratch, ref GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID resolved, ref string defaultId, ref GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string ideId)
+        private static Process LaunchCheckFound(ref int state, ref int flow, ref int target, Exception caught, ref string directory, ref IdeRegistry catalog, ref object scratch, ref IdeAvailability resolved, ref string defaultId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string ideId)
         {
             state = (resolved != null ? 0 : 1) * 1 + 34;
             return default;
         }
 
-        private static Process LaunchCheckAvailable(ref int state, ref int flow, ref int target, Exception caught, ref string directory, ref GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid catalog, ref object scratch, ref GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID resolved, ref string defaultId, ref GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string ideId)
+        private static Process LaunchCheckAvailable(ref int state, ref int flow, ref int target, Exception caught, ref string directory, ref IdeRegistry catalog, ref object scratch, ref IdeAvailability resolved, ref string defaultId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string ideId)
         {
             // An available editor goes to 38, which reads the resolved path; an unavailable or
             // missing one goes to 35 and is reported.
@@ -766,13 +770,13 @@ namespace GhostWriter.src.IMPNOFLOWgetAllowUnassigned
             return default;
         }
 
-        private static Process LaunchCheckComponentForMissing(ref int state, ref int flow, ref int target, Exception caught, ref string directory, ref GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid catalog, ref object scratch, ref GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID resolved, ref string defaultId, ref GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string ideId)
+        private static Process LaunchCheckComponentForMissing(ref int state, ref int flow, ref int target, Exception caught, ref string directory, ref IdeRegistry catalog, ref object scratch, ref IdeAvailability resolved, ref string defaultId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string ideId)
         {
             state = (component != null ? 0 : 1) * 1 + 36;
             return default;
         }
 
-        private static Process LaunchReadResolved(ref int state, ref int flow, ref int target, Exception caught, ref string directory, ref GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid catalog, ref object scratch, ref GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID resolved, ref string defaultId, ref GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string ideId)
+        private static Process LaunchReadResolved(ref int state, ref int flow, ref int target, Exception caught, ref string directory, ref IdeRegistry catalog, ref object scratch, ref IdeAvailability resolved, ref string defaultId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string ideId)
         {
             entry = resolved.Entry;
             executable = resolved.ResolvedExecutable;
@@ -782,7 +786,7 @@ namespace GhostWriter.src.IMPNOFLOWgetAllowUnassigned
             return default;
         }
 
-        private static Process LaunchPrepareDefaultArguments(ref int state, ref int flow, ref int target, Exception caught, ref string directory, ref GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid catalog, ref object scratch, ref GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID resolved, ref string defaultId, ref GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string ideId)
+        private static Process LaunchPrepareDefaultArguments(ref int state, ref int flow, ref int target, Exception caught, ref string directory, ref IdeRegistry catalog, ref object scratch, ref IdeAvailability resolved, ref string defaultId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string ideId)
         {
             arguments = MissingManifestResourceExceptionsetPositiveInfinitySymbol(null, directory, filePath);
             // UseShellExecute is true, so FileName is started through the operating system shell.
@@ -791,7 +795,7 @@ namespace GhostWriter.src.IMPNOFLOWgetAllowUnassigned
             return default;
         }
 
-        private static Process LaunchPrepareArguments(ref int state, ref int flow, ref int target, Exception caught, ref string directory, ref GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid catalog, ref object scratch, ref GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID resolved, ref string defaultId, ref GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string ideId)
+        private static Process LaunchPrepareArguments(ref int state, ref int flow, ref int target, Exception caught, ref string directory, ref IdeRegistry catalog, ref object scratch, ref IdeAvailability resolved, ref string defaultId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string ideId)
         {
             arguments = MissingManifestResourceExceptionsetPositiveInfinitySymbol(entry.Args, directory, filePath);
             startInfo = new ProcessStartInfo { FileName = executable, Arguments = arguments, UseShellExecute = true };
@@ -799,7 +803,7 @@ namespace GhostWriter.src.IMPNOFLOWgetAllowUnassigned
             return default;
         }
 
-        private static Process LaunchStart(ref int state, ref int flow, ref int target, Exception caught, ref string directory, ref GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid catalog, ref object scratch, ref GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID resolved, ref string defaultId, ref GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string ideId)
+        private static Process LaunchStart(ref int state, ref int flow, ref int target, Exception caught, ref string directory, ref IdeRegistry catalog, ref object scratch, ref IdeAvailability resolved, ref string defaultId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string ideId)
         {
             // Process.Start can return null when no new process is created; that null is passed on
             // to the caller.
@@ -809,7 +813,7 @@ namespace GhostWriter.src.IMPNOFLOWgetAllowUnassigned
             return default;
         }
 
-        private static Process LaunchCatch(ref int state, ref int flow, ref int target, Exception caught, ref string directory, ref GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid catalog, ref object scratch, ref GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID resolved, ref string defaultId, ref GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string ideId)
+        private static Process LaunchCatch(ref int state, ref int flow, ref int target, Exception caught, ref string directory, ref IdeRegistry catalog, ref object scratch, ref IdeAvailability resolved, ref string defaultId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string ideId)
         {
             error = caught;
             // Errors while starting are reported to the component when there is one (43),
@@ -818,7 +822,7 @@ namespace GhostWriter.src.IMPNOFLOWgetAllowUnassigned
             return default;
         }
 
-        private static Process LaunchLeaveWithoutProcess(ref int state, ref int flow, ref int target, Exception caught, ref string directory, ref GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid catalog, ref object scratch, ref GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID resolved, ref string defaultId, ref GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string ideId)
+        private static Process LaunchLeaveWithoutProcess(ref int state, ref int flow, ref int target, Exception caught, ref string directory, ref IdeRegistry catalog, ref object scratch, ref IdeAvailability resolved, ref string defaultId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string ideId)
         {
             process = null;
             flow = 4;
@@ -826,14 +830,14 @@ namespace GhostWriter.src.IMPNOFLOWgetAllowUnassigned
             return default;
         }
 
-        private static Process LaunchReturn(ref int state, ref int flow, ref int target, Exception caught, ref string directory, ref GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid catalog, ref object scratch, ref GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID resolved, ref string defaultId, ref GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string ideId)
+        private static Process LaunchReturn(ref int state, ref int flow, ref int target, Exception caught, ref string directory, ref IdeRegistry catalog, ref object scratch, ref IdeAvailability resolved, ref string defaultId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string ideId)
         {
             Process result = process;
             flow = 0;
             return result;
         }
 
-        private static Process LaunchReturnNull(ref int state, ref int flow, ref int target, Exception caught, ref string directory, ref GhostWriter.TypeNamelcid.IIDGuidAccountEnterpriseAdminsSid catalog, ref object scratch, ref GhostWriter.src.FindMembersGetMember.TraceOperationCreationLSATRANSLATEDSID resolved, ref string defaultId, ref GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string ideId)
+        private static Process LaunchReturnNull(ref int state, ref int flow, ref int target, Exception caught, ref string directory, ref IdeRegistry catalog, ref object scratch, ref IdeAvailability resolved, ref string defaultId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string ideId)
         {
             flow = 0;
             return null;
@@ -846,7 +850,7 @@ namespace GhostWriter.src.IMPNOFLOWgetAllowUnassigned
         {
             public static CreateDefinitionMakePointerType.getNowStoreLocation Instance;
 
-            public static Func<GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag, bool> EntryFilter;
+            public static Func<IdeEntry, bool> EntryFilter;
             public static Func<string, bool> TextFilter;
             private static IntPtr[] dispatchTable;
 
@@ -863,7 +867,7 @@ namespace GhostWriter.src.IMPNOFLOWgetAllowUnassigned
                 return result;
             }
 
-            private static bool HasLabel(ref int state, ref int flow, ref int target, GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry)
+            private static bool HasLabel(ref int state, ref int flow, ref int target, IdeEntry entry)
             {
                 // Only entries with a non-blank Label pass this test.
                 bool result = !string.IsNullOrWhiteSpace(entry.Label);
@@ -871,21 +875,21 @@ namespace GhostWriter.src.IMPNOFLOWgetAllowUnassigned
                 return result;
             }
 
-            private static bool RejectEntry(ref int state, ref int flow, ref int target, GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry)
+            private static bool RejectEntry(ref int state, ref int flow, ref int target, IdeEntry entry)
             {
                 bool result = false;
                 flow = 0;
                 return result;
             }
 
-            private static bool IsUsableEntryBegin(ref int state, ref int flow, ref int target, GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry)
+            private static bool IsUsableEntryBegin(ref int state, ref int flow, ref int target, IdeEntry entry)
             {
                 // A null entry jumps by 2 to 5, which rejects it; a non-null one goes to 3.
                 state = (entry != null ? 0 : 1) * 2 + 3;
                 return default;
             }
 
-            private static bool IsUsableEntryCheckId(ref int state, ref int flow, ref int target, GhostWriter.TypeNamelcid.getRenewalTimeFoundMonthPatternFlag entry)
+            private static bool IsUsableEntryCheckId(ref int state, ref int flow, ref int target, IdeEntry entry)
             {
                 // An entry with a blank Id goes to 5 and is rejected; one with an Id goes to 4.
                 state = (string.IsNullOrWhiteSpace(entry.Id) ? 1 : 0) * 1 + 4;

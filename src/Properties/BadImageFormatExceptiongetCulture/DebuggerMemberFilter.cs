@@ -11,11 +11,16 @@ using Grasshopper.Kernel;
 
 namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
 {
+// Security: the editor registry, availability, entry and configuration stand here under other names; these are the kept ones.
+using IdeRegistry = GhostWriter.IdeRegistry;
+using IdeAvailability = GhostWriter.IdeAvailability;
+using IdeEntry = GhostWriter.Ide.IdeEntry;
+using IdeConfig = GhostWriter.Settings.Models.IdeConfig;
     internal static partial class DebuggerMemberFilter
     {
         public static string GetPInvokeMapDisableReplacementCustomCulture;
         private static object SyncRoot;
-        private static MathSymbolgetRevision.setUsageAllowedManaged CachedRegistry;
+        private static IdeRegistry CachedRegistry;
         private static IntPtr[] StateHandles;
         /// <summary>
         /// Each step below is one state of a table-driven routine. It reads and writes its locals
@@ -56,11 +61,11 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
         /// Disposes the entry enumerator when leaving the loop that resolves entries. If this were
         /// skipped on the exception path, the enumerator would not be released.
         /// </summary>
-        private static MathSymbolgetRevision.setUsageAllowedManaged GetRegistryDisposeEntries(ref int state, ref int action, ref int leaveTarget, Exception exception, ref object syncRoot, ref bool lockTaken, ref MathSymbolgetRevision.setUsageAllowedManaged registry, ref string text, ref List<getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext> resolutions, ref object scratch, ref List<SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo>.Enumerator entryEnumerator, ref SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry, IGH_Component component)
+        private static IdeRegistry GetRegistryDisposeEntries(ref int state, ref int action, ref int leaveTarget, Exception exception, ref object syncRoot, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, IGH_Component component)
         {
             entryEnumerator.Dispose();
             action = 5;
-            return default(MathSymbolgetRevision.setUsageAllowedManaged);
+            return default(IdeRegistry);
         }
         /// <summary>
         /// Rooted paths are checked straight against the file system. Bare names fall through to
@@ -76,7 +81,7 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
         /// Checks whether there is a component to report to. Gives 28 when a component is present
         /// and 29 when it is null.
         /// </summary>
-        private static Process LaunchCheckComponent(ref int state, ref int action, ref int leaveTarget, Exception exception, ref string directory, ref MathSymbolgetRevision.setUsageAllowedManaged registry, ref object scratch, ref getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext resolution, ref string selectedId, ref SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, IGH_Component component, string requestedId)
+        private static Process LaunchCheckComponent(ref int state, ref int action, ref int leaveTarget, Exception exception, ref string directory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string selectedId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, IGH_Component component, string requestedId)
         {
             state = ((component != null) ? 0 : 1) * 1 + 28;
             return default(Process);
@@ -96,21 +101,21 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
         /// Lock-free first look at the cache. When a registry is already built, the lock is never
         /// taken.
         /// </summary>
-        private static MathSymbolgetRevision.setUsageAllowedManaged GetRegistryCheckCache(ref int state, ref int action, ref int leaveTarget, Exception exception, ref object syncRoot, ref bool lockTaken, ref MathSymbolgetRevision.setUsageAllowedManaged registry, ref string text, ref List<getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext> resolutions, ref object scratch, ref List<SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo>.Enumerator entryEnumerator, ref SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry, IGH_Component component)
+        private static IdeRegistry GetRegistryCheckCache(ref int state, ref int action, ref int leaveTarget, Exception exception, ref object syncRoot, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, IGH_Component component)
         {
             // A cached registry gives 11 (use the cache) and a missing one gives 12 (prepare the
             // lock).
             state = ((CachedRegistry != null) ? 0 : 1) * 1 + 11;
-            return default(MathSymbolgetRevision.setUsageAllowedManaged);
+            return default(IdeRegistry);
         }
         /// <summary>
         /// MoveNext true gives 17 (19 - 2) and false gives 19. This keeps one loop head shared with
         /// the resolve step.
         /// </summary>
-        private static MathSymbolgetRevision.setUsageAllowedManaged GetRegistryMoveNext(ref int state, ref int action, ref int leaveTarget, Exception exception, ref object syncRoot, ref bool lockTaken, ref MathSymbolgetRevision.setUsageAllowedManaged registry, ref string text, ref List<getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext> resolutions, ref object scratch, ref List<SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo>.Enumerator entryEnumerator, ref SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry, IGH_Component component)
+        private static IdeRegistry GetRegistryMoveNext(ref int state, ref int action, ref int leaveTarget, Exception exception, ref object syncRoot, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, IGH_Component component)
         {
             state = (entryEnumerator.MoveNext() ? 1 : 0) * -2 + 19;
-            return default(MathSymbolgetRevision.setUsageAllowedManaged);
+            return default(IdeRegistry);
         }
         /// <summary>
         /// MoveNext true gives 92 (98 - 6) to read the next candidate, and false gives 98 to leave
@@ -125,13 +130,13 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
         /// Reached when the entry has no fallback. The fallback is expanded from null, so the
         /// primary is still tried first and the fallback check can see an empty value.
         /// </summary>
-        private static getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext ResolveEntryNoFallback(ref int state, ref int action, ref int leaveTarget, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedPath, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry)
+        private static IdeAvailability ResolveEntryNoFallback(ref int state, ref int action, ref int leaveTarget, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedPath, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, IdeEntry entry)
         {
             fallbackExecutable = GetElementTypeCModReqd(null);
             // When the primary resolves, state 62 builds an available result. When it does not,
             // state 63 records its reason.
             state = (SoapIdCompletionState(primaryExecutable, out resolvedPath, out primaryReason) ? 0 : 1) * 1 + 62;
-            return default(getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext);
+            return default(IdeAvailability);
         }
         private static bool FindOnPathCurrentCandidate(ref int state, ref int action, ref int leaveTarget, Exception exception, ref List<string> candidates, ref object scratch, ref string[] searchDirectories, ref int index, ref string rawDirectory, ref string directory, ref List<string>.Enumerator candidateEnumerator, ref string candidate, ref string candidatePath, ref bool found, ref string fullPath, string fileName)
         {
@@ -143,21 +148,21 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
         /// The primary's failure reason is kept before the fallback is tried. The final message can
         /// then list both reasons.
         /// </summary>
-        private static getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext ResolveEntryRecordPrimaryReason(ref int state, ref int action, ref int leaveTarget, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedPath, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry)
+        private static IdeAvailability ResolveEntryRecordPrimaryReason(ref int state, ref int action, ref int leaveTarget, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedPath, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, IdeEntry entry)
         {
             reasons.Add(primaryReason);
             // A blank fallback gives 70, which skips the fallback attempt. A non-blank fallback
             // gives 68.
             state = (string.IsNullOrWhiteSpace(fallbackExecutable) ? 1 : 0) * 2 + 68;
-            return default(getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext);
+            return default(IdeAvailability);
         }
         /// <summary>
         /// The primary was found. The result is marked available with the resolved path and the
         /// primary's reason, and the fallback is never consulted.
         /// </summary>
-        private static getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext ResolveEntryPrimaryFound(ref int state, ref int action, ref int leaveTarget, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedPath, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry)
+        private static IdeAvailability ResolveEntryPrimaryFound(ref int state, ref int action, ref int leaveTarget, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedPath, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, IdeEntry entry)
         {
-            getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext resolution = new getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext();
+            IdeAvailability resolution = new IdeAvailability();
             resolution.Entry = entry;
             resolution.IsAvailable = true;
             resolution.ResolvedExecutable = resolvedPath;
@@ -192,7 +197,7 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
         /// path. UseShellExecute is true, so the executable is started through the OS shell rather
         /// than as a direct child process.
         /// </summary>
-        private static Process LaunchPrepareWithEntryArgs(ref int state, ref int action, ref int leaveTarget, Exception exception, ref string directory, ref MathSymbolgetRevision.setUsageAllowedManaged registry, ref object scratch, ref getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext resolution, ref string selectedId, ref SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, IGH_Component component, string requestedId)
+        private static Process LaunchPrepareWithEntryArgs(ref int state, ref int action, ref int leaveTarget, Exception exception, ref string directory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string selectedId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, IGH_Component component, string requestedId)
         {
             string text = SerializationEventHandlerAddressOfMember(entry.Args, directory, filePath);
             arguments = text;
@@ -211,20 +216,20 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
         /// Releases the monitor only when `lockTaken` was set. This runs in the finally part of the
         /// lock region, so it also runs when building the registry throws.
         /// </summary>
-        private static MathSymbolgetRevision.setUsageAllowedManaged GetRegistryExitLock(ref int state, ref int action, ref int leaveTarget, Exception exception, ref object syncRoot, ref bool lockTaken, ref MathSymbolgetRevision.setUsageAllowedManaged registry, ref string text, ref List<getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext> resolutions, ref object scratch, ref List<SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo>.Enumerator entryEnumerator, ref SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry, IGH_Component component)
+        private static IdeRegistry GetRegistryExitLock(ref int state, ref int action, ref int leaveTarget, Exception exception, ref object syncRoot, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, IGH_Component component)
         {
             Monitor.Exit(syncRoot);
             action = 5;
-            return default(MathSymbolgetRevision.setUsageAllowedManaged);
+            return default(IdeRegistry);
         }
         /// <summary>
         /// A taken lock gives 23 (exit the monitor) and an untaken one gives 24. Calling
         /// Monitor.Exit without owning the lock would throw SynchronizationLockException.
         /// </summary>
-        private static MathSymbolgetRevision.setUsageAllowedManaged GetRegistryCheckLockTaken(ref int state, ref int action, ref int leaveTarget, Exception exception, ref object syncRoot, ref bool lockTaken, ref MathSymbolgetRevision.setUsageAllowedManaged registry, ref string text, ref List<getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext> resolutions, ref object scratch, ref List<SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo>.Enumerator entryEnumerator, ref SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry, IGH_Component component)
+        private static IdeRegistry GetRegistryCheckLockTaken(ref int state, ref int action, ref int leaveTarget, Exception exception, ref object syncRoot, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, IGH_Component component)
         {
             state = (lockTaken ? 0 : 1) * 1 + 23;
-            return default(MathSymbolgetRevision.setUsageAllowedManaged);
+            return default(IdeRegistry);
         }
         /// <summary>
         /// CreateDirectory does nothing when the folder already exists, so reaching this step again
@@ -281,7 +286,7 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
         /// <summary>
         /// An available selected entry gives 38 and an unavailable one gives 35.
         /// </summary>
-        private static Process LaunchCheckSelectedAvailable(ref int state, ref int action, ref int leaveTarget, Exception exception, ref string directory, ref MathSymbolgetRevision.setUsageAllowedManaged registry, ref object scratch, ref getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext resolution, ref string selectedId, ref SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, IGH_Component component, string requestedId)
+        private static Process LaunchCheckSelectedAvailable(ref int state, ref int action, ref int leaveTarget, Exception exception, ref string directory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string selectedId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, IGH_Component component, string requestedId)
         {
             state = (resolution.IsAvailable ? 1 : 0) * 3 + 35;
             return default(Process);
@@ -290,7 +295,7 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
         /// The argument template receives the folder that holds the script. The registry is loaded,
         /// or taken from the cache, before any selection.
         /// </summary>
-        private static Process LaunchLoadRegistry(ref int state, ref int action, ref int leaveTarget, Exception exception, ref string directory, ref MathSymbolgetRevision.setUsageAllowedManaged registry, ref object scratch, ref getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext resolution, ref string selectedId, ref SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, IGH_Component component, string requestedId)
+        private static Process LaunchLoadRegistry(ref int state, ref int action, ref int leaveTarget, Exception exception, ref string directory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string selectedId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, IGH_Component component, string requestedId)
         {
             directory = Path.GetDirectoryName(filePath);
             registry = ReleaseReaderLockIObserver(component);
@@ -302,13 +307,13 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
         /// Fast path: the cached registry is returned without locking. Action 6 leaves the
         /// lock-free region toward step 25.
         /// </summary>
-        private static MathSymbolgetRevision.setUsageAllowedManaged GetRegistryUseCache(ref int state, ref int action, ref int leaveTarget, Exception exception, ref object syncRoot, ref bool lockTaken, ref MathSymbolgetRevision.setUsageAllowedManaged registry, ref string text, ref List<getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext> resolutions, ref object scratch, ref List<SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo>.Enumerator entryEnumerator, ref SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry, IGH_Component component)
+        private static IdeRegistry GetRegistryUseCache(ref int state, ref int action, ref int leaveTarget, Exception exception, ref object syncRoot, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, IGH_Component component)
         {
-            MathSymbolgetRevision.setUsageAllowedManaged result = CachedRegistry;
+            IdeRegistry result = CachedRegistry;
             registry = result;
             action = 6;
             leaveTarget = 25;
-            return default(MathSymbolgetRevision.setUsageAllowedManaged);
+            return default(IdeRegistry);
         }
         /// <summary>
         /// Jumps back to the directory index increment, so the next PATH item is examined.
@@ -321,16 +326,16 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
         /// <summary>
         /// No reasons gives 72. At least one reason gives 71.
         /// </summary>
-        private static getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext ResolveEntryCheckReasons(ref int state, ref int action, ref int leaveTarget, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedPath, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry)
+        private static IdeAvailability ResolveEntryCheckReasons(ref int state, ref int action, ref int leaveTarget, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedPath, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, IdeEntry entry)
         {
             state = ((reasons.Count != 0) ? 0 : 1) * 1 + 71;
-            return default(getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext);
+            return default(IdeAvailability);
         }
         /// <summary>
         /// Takes the entry and the resolved path from the chosen resolution. A null entry (39)
         /// leads to the default argument template.
         /// </summary>
-        private static Process LaunchTakeResolution(ref int state, ref int action, ref int leaveTarget, Exception exception, ref string directory, ref MathSymbolgetRevision.setUsageAllowedManaged registry, ref object scratch, ref getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext resolution, ref string selectedId, ref SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, IGH_Component component, string requestedId)
+        private static Process LaunchTakeResolution(ref int state, ref int action, ref int leaveTarget, Exception exception, ref string directory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string selectedId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, IGH_Component component, string requestedId)
         {
             entry = resolution.Entry;
             executable = resolution.ResolvedExecutable;
@@ -350,17 +355,17 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
         /// A null entry gives 60 with no primary executable. A non-null entry gives 61, which
         /// expands both executables.
         /// </summary>
-        private static getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext ResolveEntryNoPrimary(ref int state, ref int action, ref int leaveTarget, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedPath, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry)
+        private static IdeAvailability ResolveEntryNoPrimary(ref int state, ref int action, ref int leaveTarget, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedPath, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, IdeEntry entry)
         {
             primaryExecutable = GetElementTypeCModReqd(null);
             state = ((entry == null) ? 0 : 1) * 1 + 60;
-            return default(getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext);
+            return default(IdeAvailability);
         }
         /// <summary>
         /// An available preferred entry gives 33 and an unavailable one gives 31. In the
         /// unavailable case, another entry is chosen through the registry.
         /// </summary>
-        private static Process LaunchCheckPreferredAvailable(ref int state, ref int action, ref int leaveTarget, Exception exception, ref string directory, ref MathSymbolgetRevision.setUsageAllowedManaged registry, ref object scratch, ref getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext resolution, ref string selectedId, ref SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, IGH_Component component, string requestedId)
+        private static Process LaunchCheckPreferredAvailable(ref int state, ref int action, ref int leaveTarget, Exception exception, ref string directory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string selectedId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, IGH_Component component, string requestedId)
         {
             state = (resolution.IsAvailable ? 1 : 0) * 2 + 31;
             return default(Process);
@@ -378,7 +383,7 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
         /// Used after the chosen entry proves unavailable. A component gives 36 (report) and a null
         /// one gives 37.
         /// </summary>
-        private static Process LaunchCheckComponentForReport(ref int state, ref int action, ref int leaveTarget, Exception exception, ref string directory, ref MathSymbolgetRevision.setUsageAllowedManaged registry, ref object scratch, ref getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext resolution, ref string selectedId, ref SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, IGH_Component component, string requestedId)
+        private static Process LaunchCheckComponentForReport(ref int state, ref int action, ref int leaveTarget, Exception exception, ref string directory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string selectedId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, IGH_Component component, string requestedId)
         {
             state = ((component != null) ? 0 : 1) * 1 + 36;
             return default(Process);
@@ -387,10 +392,10 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
         /// A null entry gives 58 and a non-null one gives 59. Both paths then prepare the two
         /// executables.
         /// </summary>
-        private static getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext ResolveEntryBegin(ref int state, ref int action, ref int leaveTarget, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedPath, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry)
+        private static IdeAvailability ResolveEntryBegin(ref int state, ref int action, ref int leaveTarget, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedPath, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, IdeEntry entry)
         {
             state = ((entry == null) ? 0 : 1) * 1 + 58;
-            return default(getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext);
+            return default(IdeAvailability);
         }
         /// <summary>
         /// Expands %NAME% tokens from the current process environment. Unknown variables stay as
@@ -402,41 +407,41 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
             action = 0;
             return result;
         }
-        private static MathSymbolgetRevision.setUsageAllowedManaged GetRegistryStartLoop(ref int state, ref int action, ref int leaveTarget, Exception exception, ref object syncRoot, ref bool lockTaken, ref MathSymbolgetRevision.setUsageAllowedManaged registry, ref string text, ref List<getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext> resolutions, ref object scratch, ref List<SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo>.Enumerator entryEnumerator, ref SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry, IGH_Component component)
+        private static IdeRegistry GetRegistryStartLoop(ref int state, ref int action, ref int leaveTarget, Exception exception, ref object syncRoot, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, IGH_Component component)
         {
             state = 18;
-            return default(MathSymbolgetRevision.setUsageAllowedManaged);
+            return default(IdeRegistry);
         }
         /// <summary>
         /// Every entry is resolved once when the registry is built, so availability reflects the
         /// moment of first load and is reused through the cache afterwards.
         /// </summary>
-        private static MathSymbolgetRevision.setUsageAllowedManaged GetRegistryResolveEntry(ref int state, ref int action, ref int leaveTarget, Exception exception, ref object syncRoot, ref bool lockTaken, ref MathSymbolgetRevision.setUsageAllowedManaged registry, ref string text, ref List<getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext> resolutions, ref object scratch, ref List<SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo>.Enumerator entryEnumerator, ref SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry, IGH_Component component)
+        private static IdeRegistry GetRegistryResolveEntry(ref int state, ref int action, ref int leaveTarget, Exception exception, ref object syncRoot, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, IGH_Component component)
         {
-            SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo current = entryEnumerator.Current;
+            IdeEntry current = entryEnumerator.Current;
             entry = current;
             resolutions.Add(InterfaceMethodsSparselyPopulatedArrayFragment(entry));
             // Same loop test as the loop head. True gives 17 and false gives 19.
             state = (entryEnumerator.MoveNext() ? 1 : 0) * -2 + 19;
-            return default(MathSymbolgetRevision.setUsageAllowedManaged);
+            return default(IdeRegistry);
         }
         /// <summary>
         /// Only the primary is expanded here. The fallback is expanded in the next step, before
         /// either is probed.
         /// </summary>
-        private static getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext ResolveEntryExpandPrimary(ref int state, ref int action, ref int leaveTarget, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedPath, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry)
+        private static IdeAvailability ResolveEntryExpandPrimary(ref int state, ref int action, ref int leaveTarget, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedPath, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, IdeEntry entry)
         {
             primaryExecutable = GetElementTypeCModReqd(entry.Exe);
             state = ((entry == null) ? 0 : 1) * 1 + 60;
-            return default(getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext);
+            return default(IdeAvailability);
         }
         /// <summary>
         /// The registry chooses an id from the requested one. A blank result gives 33 (nothing to
         /// launch) and a non-blank one gives 32.
         /// </summary>
-        private static Process LaunchSelectId(ref int state, ref int action, ref int leaveTarget, Exception exception, ref string directory, ref MathSymbolgetRevision.setUsageAllowedManaged registry, ref object scratch, ref getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext resolution, ref string selectedId, ref SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, IGH_Component component, string requestedId)
+        private static Process LaunchSelectId(ref int state, ref int action, ref int leaveTarget, Exception exception, ref string directory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string selectedId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, IGH_Component component, string requestedId)
         {
-            selectedId = registry.AdjustToUniversalCreateInstanceFromAndUnwrap(requestedId);
+            selectedId = registry.GetNextAvailableIdeId(requestedId);
             state = (string.IsNullOrWhiteSpace(selectedId) ? 1 : 0) * 1 + 32;
             return default(Process);
         }
@@ -460,7 +465,7 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
         /// <summary>
         /// Clears the process result and leaves the protected region toward 45, the return step.
         /// </summary>
-        private static Process LaunchClearProcess(ref int state, ref int action, ref int leaveTarget, Exception exception, ref string directory, ref MathSymbolgetRevision.setUsageAllowedManaged registry, ref object scratch, ref getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext resolution, ref string selectedId, ref SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, IGH_Component component, string requestedId)
+        private static Process LaunchClearProcess(ref int state, ref int action, ref int leaveTarget, Exception exception, ref string directory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string selectedId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, IGH_Component component, string requestedId)
         {
             process = null;
             action = 4;
@@ -532,9 +537,9 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
         /// <summary>
         /// Returns the loaded settings, or the empty ones built on an error.
         /// </summary>
-        private static getTryOffsetLdsflda.UTFByteArrayIetfLanguageTag LoadConfigReturn(ref int state, ref int action, ref int leaveTarget, Exception exception, ref JsonSerializerOptions options, ref getTryOffsetLdsflda.UTFByteArrayIetfLanguageTag config, ref List<SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo> entries, ref Exception error, ref string errorMessage)
+        private static IdeConfig LoadConfigReturn(ref int state, ref int action, ref int leaveTarget, Exception exception, ref JsonSerializerOptions options, ref IdeConfig config, ref List<IdeEntry> entries, ref Exception error, ref string errorMessage)
         {
-            getTryOffsetLdsflda.UTFByteArrayIetfLanguageTag result = config;
+            IdeConfig result = config;
             action = 0;
             return result;
         }
@@ -542,14 +547,14 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
         /// Blank gives 70 and non-blank gives 68. This is the same test as after recording the
         /// primary reason.
         /// </summary>
-        private static getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext ResolveEntryCheckFallback(ref int state, ref int action, ref int leaveTarget, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedPath, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry)
+        private static IdeAvailability ResolveEntryCheckFallback(ref int state, ref int action, ref int leaveTarget, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedPath, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, IdeEntry entry)
         {
             state = (string.IsNullOrWhiteSpace(fallbackExecutable) ? 1 : 0) * 2 + 68;
-            return default(getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext);
+            return default(IdeAvailability);
         }
-        private static MathSymbolgetRevision.setUsageAllowedManaged GetRegistryReturn(ref int state, ref int action, ref int leaveTarget, Exception exception, ref object syncRoot, ref bool lockTaken, ref MathSymbolgetRevision.setUsageAllowedManaged registry, ref string text, ref List<getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext> resolutions, ref object scratch, ref List<SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo>.Enumerator entryEnumerator, ref SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry, IGH_Component component)
+        private static IdeRegistry GetRegistryReturn(ref int state, ref int action, ref int leaveTarget, Exception exception, ref object syncRoot, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, IGH_Component component)
         {
-            MathSymbolgetRevision.setUsageAllowedManaged result = registry;
+            IdeRegistry result = registry;
             action = 0;
             return result;
         }
@@ -591,7 +596,7 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
         /// Same launch setup as with an entry, but with a null template. Whatever the argument
         /// builder does for a blank template applies here.
         /// </summary>
-        private static Process LaunchPrepareDefaultArgs(ref int state, ref int action, ref int leaveTarget, Exception exception, ref string directory, ref MathSymbolgetRevision.setUsageAllowedManaged registry, ref object scratch, ref getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext resolution, ref string selectedId, ref SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, IGH_Component component, string requestedId)
+        private static Process LaunchPrepareDefaultArgs(ref int state, ref int action, ref int leaveTarget, Exception exception, ref string directory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string selectedId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, IGH_Component component, string requestedId)
         {
             string text = SerializationEventHandlerAddressOfMember(null, directory, filePath);
             arguments = text;
@@ -619,11 +624,11 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
         /// The fallback is expanded before the primary is probed, so the comparison between the two
         /// later sees both in expanded form.
         /// </summary>
-        private static getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext ResolveEntryExpandFallback(ref int state, ref int action, ref int leaveTarget, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedPath, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry)
+        private static IdeAvailability ResolveEntryExpandFallback(ref int state, ref int action, ref int leaveTarget, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedPath, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, IdeEntry entry)
         {
             fallbackExecutable = GetElementTypeCModReqd(entry.FallbackExe);
             state = (SoapIdCompletionState(primaryExecutable, out resolvedPath, out primaryReason) ? 0 : 1) * 1 + 62;
-            return default(getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext);
+            return default(IdeAvailability);
         }
         /// <summary>
         /// On Windows the state is 105 (extension variants from PATHEXT). Elsewhere it is 113, only
@@ -635,7 +640,7 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
             state = (RuntimeInformation.IsOSPlatform(OSPlatform.Windows) ? 0 : 1) * 8 + 105;
             return default(List<string>);
         }
-        private static Process LaunchReturn(ref int state, ref int action, ref int leaveTarget, Exception exception, ref string directory, ref MathSymbolgetRevision.setUsageAllowedManaged registry, ref object scratch, ref getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext resolution, ref string selectedId, ref SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, IGH_Component component, string requestedId)
+        private static Process LaunchReturn(ref int state, ref int action, ref int leaveTarget, Exception exception, ref string directory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string selectedId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, IGH_Component component, string requestedId)
         {
             Process result = process;
             action = 0;
@@ -645,10 +650,10 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
         /// A found fallback gives 64 (available via fallback) and a missing one gives 65 (record
         /// its reason).
         /// </summary>
-        private static getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext ResolveEntryTryFallback(ref int state, ref int action, ref int leaveTarget, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedPath, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry)
+        private static IdeAvailability ResolveEntryTryFallback(ref int state, ref int action, ref int leaveTarget, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedPath, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, IdeEntry entry)
         {
             state = (SoapIdCompletionState(fallbackExecutable, out resolvedPath, out fallbackReason) ? 0 : 1) * 1 + 64;
-            return default(getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext);
+            return default(IdeAvailability);
         }
         /// <summary>
         /// Names containing characters that are invalid in a file name are rejected. A name with a
@@ -663,9 +668,9 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
         /// Looks up the id the registry chose. A missing resolution gives 35 and a present one
         /// gives 34.
         /// </summary>
-        private static Process LaunchLookupSelected(ref int state, ref int action, ref int leaveTarget, Exception exception, ref string directory, ref MathSymbolgetRevision.setUsageAllowedManaged registry, ref object scratch, ref getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext resolution, ref string selectedId, ref SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, IGH_Component component, string requestedId)
+        private static Process LaunchLookupSelected(ref int state, ref int action, ref int leaveTarget, Exception exception, ref string directory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string selectedId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, IGH_Component component, string requestedId)
         {
-            registry.getLargeObjectHeapCompactionModeReflectionContext(selectedId, out resolution);
+            registry.TryGetEntry(selectedId, out resolution);
             state = ((resolution != null) ? 0 : 1) * 1 + 34;
             return default(Process);
         }
@@ -683,15 +688,15 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
         /// Any read or parse error produces empty settings with the message kept. A broken file
         /// therefore leaves no editors available instead of throwing to the caller.
         /// </summary>
-        private static getTryOffsetLdsflda.UTFByteArrayIetfLanguageTag LoadConfigCatch(ref int state, ref int action, ref int leaveTarget, Exception exception, ref JsonSerializerOptions options, ref getTryOffsetLdsflda.UTFByteArrayIetfLanguageTag config, ref List<SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo> entries, ref Exception error, ref string errorMessage)
+        private static IdeConfig LoadConfigCatch(ref int state, ref int action, ref int leaveTarget, Exception exception, ref JsonSerializerOptions options, ref IdeConfig config, ref List<IdeEntry> entries, ref Exception error, ref string errorMessage)
         {
             error = exception;
             errorMessage = error.Message;
-            getTryOffsetLdsflda.UTFByteArrayIetfLanguageTag result = new getTryOffsetLdsflda.UTFByteArrayIetfLanguageTag();
+            IdeConfig result = new IdeConfig();
             config = result;
             action = 3;
             leaveTarget = 9;
-            return default(getTryOffsetLdsflda.UTFByteArrayIetfLanguageTag);
+            return default(IdeConfig);
         }
         private static bool FindOnPathAdvanceIndex(ref int state, ref int action, ref int leaveTarget, Exception exception, ref List<string> candidates, ref object scratch, ref string[] searchDirectories, ref int index, ref string rawDirectory, ref string directory, ref List<string>.Enumerator candidateEnumerator, ref string candidate, ref string candidatePath, ref bool found, ref string fullPath, string fileName)
         {
@@ -713,9 +718,9 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
         /// Used when only the fallback resolved. The reason returned is the fallback's, not the
         /// primary's.
         /// </summary>
-        private static getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext ResolveEntryFallbackFound(ref int state, ref int action, ref int leaveTarget, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedPath, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry)
+        private static IdeAvailability ResolveEntryFallbackFound(ref int state, ref int action, ref int leaveTarget, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedPath, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, IdeEntry entry)
         {
-            getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext resolution = new getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext();
+            IdeAvailability resolution = new IdeAvailability();
             resolution.Entry = entry;
             resolution.IsAvailable = true;
             resolution.ResolvedExecutable = resolvedPath;
@@ -727,23 +732,23 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
         /// The lock flag starts false, so the finally step releases the monitor only after
         /// Monitor.Enter has actually taken it.
         /// </summary>
-        private static MathSymbolgetRevision.setUsageAllowedManaged GetRegistryPrepareLock(ref int state, ref int action, ref int leaveTarget, Exception exception, ref object syncRoot, ref bool lockTaken, ref MathSymbolgetRevision.setUsageAllowedManaged registry, ref string text, ref List<getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext> resolutions, ref object scratch, ref List<SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo>.Enumerator entryEnumerator, ref SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry, IGH_Component component)
+        private static IdeRegistry GetRegistryPrepareLock(ref int state, ref int action, ref int leaveTarget, Exception exception, ref object syncRoot, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, IGH_Component component)
         {
             object obj = SyncRoot;
             syncRoot = obj;
             bool flag = false;
             lockTaken = flag;
             state = 13;
-            return default(MathSymbolgetRevision.setUsageAllowedManaged);
+            return default(IdeRegistry);
         }
         /// <summary>
         /// The error message starts null, so callers can tell a clean load from a failed one.
         /// </summary>
-        private static getTryOffsetLdsflda.UTFByteArrayIetfLanguageTag LoadConfigBegin(ref int state, ref int action, ref int leaveTarget, Exception exception, ref JsonSerializerOptions options, ref getTryOffsetLdsflda.UTFByteArrayIetfLanguageTag config, ref List<SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo> entries, ref Exception error, ref string errorMessage)
+        private static IdeConfig LoadConfigBegin(ref int state, ref int action, ref int leaveTarget, Exception exception, ref JsonSerializerOptions options, ref IdeConfig config, ref List<IdeEntry> entries, ref Exception error, ref string errorMessage)
         {
             errorMessage = null;
             state = 7;
-            return default(getTryOffsetLdsflda.UTFByteArrayIetfLanguageTag);
+            return default(IdeConfig);
         }
         /// <summary>
         /// Runs once, when the type is set up. SyncRoot must exist before any registry load,
@@ -767,10 +772,10 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
         /// A present requested id gives 30 (check availability). An absent one gives 31 (the
         /// registry chooses).
         /// </summary>
-        private static Process LaunchLookupPreferred(ref int state, ref int action, ref int leaveTarget, Exception exception, ref string directory, ref MathSymbolgetRevision.setUsageAllowedManaged registry, ref object scratch, ref getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext resolution, ref string selectedId, ref SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, IGH_Component component, string requestedId)
+        private static Process LaunchLookupPreferred(ref int state, ref int action, ref int leaveTarget, Exception exception, ref string directory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string selectedId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, IGH_Component component, string requestedId)
         {
             resolution = null;
-            state = (registry.getLargeObjectHeapCompactionModeReflectionContext(requestedId, out resolution) ? 0 : 1) * 1 + 30;
+            state = (registry.TryGetEntry(requestedId, out resolution) ? 0 : 1) * 1 + 30;
             return default(Process);
         }
         /// <summary>
@@ -787,11 +792,11 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
         /// built the registry while this one waited. A cached registry gives 14 and a missing one
         /// gives 15.
         /// </summary>
-        private static MathSymbolgetRevision.setUsageAllowedManaged GetRegistryEnterLock(ref int state, ref int action, ref int leaveTarget, Exception exception, ref object syncRoot, ref bool lockTaken, ref MathSymbolgetRevision.setUsageAllowedManaged registry, ref string text, ref List<getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext> resolutions, ref object scratch, ref List<SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo>.Enumerator entryEnumerator, ref SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry, IGH_Component component)
+        private static IdeRegistry GetRegistryEnterLock(ref int state, ref int action, ref int leaveTarget, Exception exception, ref object syncRoot, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, IGH_Component component)
         {
             Monitor.Enter(syncRoot, ref lockTaken);
             state = ((CachedRegistry != null) ? 0 : 1) * 1 + 14;
-            return default(MathSymbolgetRevision.setUsageAllowedManaged);
+            return default(IdeRegistry);
         }
         /// <summary>
         /// With extensions left, the state is 109. Otherwise it is 113.
@@ -804,11 +809,11 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
         /// <summary>
         /// Leaves the lock region toward 21, which builds the registry after the lock is released.
         /// </summary>
-        private static MathSymbolgetRevision.setUsageAllowedManaged GetRegistryLeaveToBuild(ref int state, ref int action, ref int leaveTarget, Exception exception, ref object syncRoot, ref bool lockTaken, ref MathSymbolgetRevision.setUsageAllowedManaged registry, ref string text, ref List<getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext> resolutions, ref object scratch, ref List<SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo>.Enumerator entryEnumerator, ref SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry, IGH_Component component)
+        private static IdeRegistry GetRegistryLeaveToBuild(ref int state, ref int action, ref int leaveTarget, Exception exception, ref object syncRoot, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, IGH_Component component)
         {
             action = 6;
             leaveTarget = 21;
-            return default(MathSymbolgetRevision.setUsageAllowedManaged);
+            return default(IdeRegistry);
         }
         private static bool FindOnPathLeaveToNextDirectory(ref int state, ref int action, ref int leaveTarget, Exception exception, ref List<string> candidates, ref object scratch, ref string[] searchDirectories, ref int index, ref string rawDirectory, ref string directory, ref List<string>.Enumerator candidateEnumerator, ref string candidate, ref string candidatePath, ref bool found, ref string fullPath, string fileName)
         {
@@ -820,7 +825,7 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
         /// The settings file is read tolerantly. Property names are case-insensitive, and comments
         /// and trailing commas are accepted, so hand-edited JSON still loads.
         /// </summary>
-        private static getTryOffsetLdsflda.UTFByteArrayIetfLanguageTag LoadConfigRead(ref int state, ref int action, ref int leaveTarget, Exception exception, ref JsonSerializerOptions options, ref getTryOffsetLdsflda.UTFByteArrayIetfLanguageTag config, ref List<SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo> entries, ref Exception error, ref string errorMessage)
+        private static IdeConfig LoadConfigRead(ref int state, ref int action, ref int leaveTarget, Exception exception, ref JsonSerializerOptions options, ref IdeConfig config, ref List<IdeEntry> entries, ref Exception error, ref string errorMessage)
         {
             InTypeCountMaskgetSetupInformation();
             string json = File.ReadAllText(CurrentUsergetNumberFormat());
@@ -829,29 +834,29 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
             jsonSerializerOptions.ReadCommentHandling = JsonCommentHandling.Skip;
             jsonSerializerOptions.AllowTrailingCommas = true;
             options = jsonSerializerOptions;
-            getTryOffsetLdsflda.UTFByteArrayIetfLanguageTag result = JsonSerializer.Deserialize<getTryOffsetLdsflda.UTFByteArrayIetfLanguageTag>(json, options);
+            IdeConfig result = JsonSerializer.Deserialize<IdeConfig>(json, options);
             // A file containing JSON "null" deserializes to null. It is replaced so later steps
             // never dereference a null config.
             if (result == null)
             {
-                result = new getTryOffsetLdsflda.UTFByteArrayIetfLanguageTag();
+                result = new IdeConfig();
             }
             config = result;
             // A missing list is replaced with an empty one, so the filter below never receives
             // null.
             if (config.Ides == null)
             {
-                List<SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo> list = new List<SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo>();
+                List<IdeEntry> list = new List<IdeEntry>();
                 entries = list;
                 config.Ides = list;
             }
             // Invalid entries are dropped here. Only non-null entries with a non-blank Id and a
             // non-blank Label reach the registry.
-            result.Ides = Enumerable.ToList(Enumerable.Where((IEnumerable<SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo>)result.Ides, IUnrestrictedCountedMbcsJson.CalendarAlgorithmTypeChange ?? (IUnrestrictedCountedMbcsJson.CalendarAlgorithmTypeChange = new Func<SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo, bool>(IUnrestrictedCountedMbcsJson.TYPEATTRProcess.StandardDateGetBaseException))));
+            result.Ides = Enumerable.ToList(Enumerable.Where((IEnumerable<IdeEntry>)result.Ides, IUnrestrictedCountedMbcsJson.CalendarAlgorithmTypeChange ?? (IUnrestrictedCountedMbcsJson.CalendarAlgorithmTypeChange = new Func<IdeEntry, bool>(IUnrestrictedCountedMbcsJson.TYPEATTRProcess.StandardDateGetBaseException))));
             config = result;
             action = 3;
             leaveTarget = 9;
-            return default(getTryOffsetLdsflda.UTFByteArrayIetfLanguageTag);
+            return default(IdeConfig);
         }
         /// <summary>
         /// Empty items are kept by the split and skipped later. For example, ".EXE;;.CMD" gives
@@ -868,14 +873,14 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
         /// The cache is assigned only after every entry has been resolved. Readers on the lock-free
         /// path therefore never see a partly built registry.
         /// </summary>
-        private static MathSymbolgetRevision.setUsageAllowedManaged GetRegistryCreate(ref int state, ref int action, ref int leaveTarget, Exception exception, ref object syncRoot, ref bool lockTaken, ref MathSymbolgetRevision.setUsageAllowedManaged registry, ref string text, ref List<getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext> resolutions, ref object scratch, ref List<SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo>.Enumerator entryEnumerator, ref SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry, IGH_Component component)
+        private static IdeRegistry GetRegistryCreate(ref int state, ref int action, ref int leaveTarget, Exception exception, ref object syncRoot, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, IGH_Component component)
         {
-            CachedRegistry = new MathSymbolgetRevision.setUsageAllowedManaged(resolutions);
-            MathSymbolgetRevision.setUsageAllowedManaged result = CachedRegistry;
+            CachedRegistry = new IdeRegistry(resolutions);
+            IdeRegistry result = CachedRegistry;
             registry = result;
             action = 6;
             leaveTarget = 25;
-            return default(MathSymbolgetRevision.setUsageAllowedManaged);
+            return default(IdeRegistry);
         }
         /// <summary>
         /// A blank extension gives 111 (skip). A non-blank one gives 110 (append).
@@ -890,13 +895,13 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
         /// Neither executable resolved. Blank reasons are dropped before joining, so a missing
         /// fallback does not add an empty segment to the message.
         /// </summary>
-        private static getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext ResolveEntryNotFound(ref int state, ref int action, ref int leaveTarget, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedPath, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry)
+        private static IdeAvailability ResolveEntryNotFound(ref int state, ref int action, ref int leaveTarget, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedPath, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, IdeEntry entry)
         {
             char[] separatorChars = new char[1];
             separator = separatorChars;
             separatorChars[0] = unchecked((char)(134u ^ 166u));
             reason = string.Join(new string(separatorChars), Enumerable.Where<string>(reasons, IUnrestrictedCountedMbcsJson.CanTimeoutgetUseUserOverride ?? (IUnrestrictedCountedMbcsJson.CanTimeoutgetUseUserOverride = new Func<string, bool>(IUnrestrictedCountedMbcsJson.TYPEATTRProcess.ClientReceiveAccessRule))));
-            getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext resolution = new getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext();
+            IdeAvailability resolution = new IdeAvailability();
             resolution.Entry = entry;
             resolution.IsAvailable = false;
             resolution.ResolvedExecutable = null;
@@ -914,10 +919,10 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
         /// When the fallback equals the primary, ignoring case, the state is 70 and the same path
         /// is not probed twice. When they differ, it is 69.
         /// </summary>
-        private static getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext ResolveEntryCompareFallback(ref int state, ref int action, ref int leaveTarget, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedPath, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry)
+        private static IdeAvailability ResolveEntryCompareFallback(ref int state, ref int action, ref int leaveTarget, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedPath, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, IdeEntry entry)
         {
             state = (string.Equals(primaryExecutable, fallbackExecutable, StringComparison.OrdinalIgnoreCase) ? 1 : 0) * 1 + 69;
-            return default(getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext);
+            return default(IdeAvailability);
         }
         /// <summary>
         /// The config path's parent is the folder to create. An existing folder gives 3 (skip to
@@ -936,16 +941,16 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
         {
             state = (File.Exists(configPath) ? 0 : 1) * 1 + 4;
         }
-        private static MathSymbolgetRevision.setUsageAllowedManaged GetRegistryLeave(ref int state, ref int action, ref int leaveTarget, Exception exception, ref object syncRoot, ref bool lockTaken, ref MathSymbolgetRevision.setUsageAllowedManaged registry, ref string text, ref List<getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext> resolutions, ref object scratch, ref List<SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo>.Enumerator entryEnumerator, ref SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry, IGH_Component component)
+        private static IdeRegistry GetRegistryLeave(ref int state, ref int action, ref int leaveTarget, Exception exception, ref object syncRoot, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, IGH_Component component)
         {
             action = 5;
-            return default(MathSymbolgetRevision.setUsageAllowedManaged);
+            return default(IdeRegistry);
         }
         /// <summary>
         /// Process.Start can return null when the shell reuses an existing process. Callers must
         /// accept a null process even when the launch succeeded.
         /// </summary>
-        private static Process LaunchStartProcess(ref int state, ref int action, ref int leaveTarget, Exception exception, ref string directory, ref MathSymbolgetRevision.setUsageAllowedManaged registry, ref object scratch, ref getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext resolution, ref string selectedId, ref SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, IGH_Component component, string requestedId)
+        private static Process LaunchStartProcess(ref int state, ref int action, ref int leaveTarget, Exception exception, ref string directory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string selectedId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, IGH_Component component, string requestedId)
         {
             process = Process.Start(startInfo);
             action = 4;
@@ -956,16 +961,16 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
         /// A fresh reason list is used for each entry. A blank primary gives 67 (go to the
         /// fallback) and a non-blank one gives 66 (probe it).
         /// </summary>
-        private static getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext ResolveEntryCheckPrimary(ref int state, ref int action, ref int leaveTarget, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedPath, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry)
+        private static IdeAvailability ResolveEntryCheckPrimary(ref int state, ref int action, ref int leaveTarget, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedPath, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, IdeEntry entry)
         {
             reasons = new List<string>();
             state = (string.IsNullOrWhiteSpace(primaryExecutable) ? 1 : 0) * 1 + 66;
-            return default(getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext);
+            return default(IdeAvailability);
         }
         /// <summary>
         /// A null resolution gives 35, the unavailable-report path.
         /// </summary>
-        private static Process LaunchCheckResolution(ref int state, ref int action, ref int leaveTarget, Exception exception, ref string directory, ref MathSymbolgetRevision.setUsageAllowedManaged registry, ref object scratch, ref getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext resolution, ref string selectedId, ref SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, IGH_Component component, string requestedId)
+        private static Process LaunchCheckResolution(ref int state, ref int action, ref int leaveTarget, Exception exception, ref string directory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string selectedId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, IGH_Component component, string requestedId)
         {
             state = ((resolution != null) ? 0 : 1) * 1 + 34;
             return default(Process);
@@ -979,9 +984,9 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
             state = (File.Exists(executable) ? 0 : 1) * 1 + 79;
             return default(bool);
         }
-        private static MathSymbolgetRevision.setUsageAllowedManaged GetRegistryReturnCache(ref int state, ref int action, ref int leaveTarget, Exception exception, ref object syncRoot, ref bool lockTaken, ref MathSymbolgetRevision.setUsageAllowedManaged registry, ref string text, ref List<getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext> resolutions, ref object scratch, ref List<SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo>.Enumerator entryEnumerator, ref SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry, IGH_Component component)
+        private static IdeRegistry GetRegistryReturnCache(ref int state, ref int action, ref int leaveTarget, Exception exception, ref object syncRoot, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, IGH_Component component)
         {
-            MathSymbolgetRevision.setUsageAllowedManaged result = CachedRegistry;
+            IdeRegistry result = CachedRegistry;
             action = 0;
             return result;
         }
@@ -989,11 +994,11 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
         /// With at least one reason the state is 71. Both reasons may be blank when only empty
         /// executables were configured.
         /// </summary>
-        private static getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext ResolveEntryRecordFallbackReason(ref int state, ref int action, ref int leaveTarget, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedPath, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry)
+        private static IdeAvailability ResolveEntryRecordFallbackReason(ref int state, ref int action, ref int leaveTarget, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedPath, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, IdeEntry entry)
         {
             reasons.Add(fallbackReason);
             state = ((reasons.Count != 0) ? 0 : 1) * 1 + 71;
-            return default(getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext);
+            return default(IdeAvailability);
         }
         private static bool FindOnPathLeaveToNextIndex(ref int state, ref int action, ref int leaveTarget, Exception exception, ref List<string> candidates, ref object scratch, ref string[] searchDirectories, ref int index, ref string rawDirectory, ref string directory, ref List<string>.Enumerator candidateEnumerator, ref string candidate, ref string candidatePath, ref bool found, ref string fullPath, string fileName)
         {
@@ -1004,7 +1009,7 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
         /// <summary>
         /// With no component there is nothing to report to, so null is returned.
         /// </summary>
-        private static Process LaunchNoComponent(ref int state, ref int action, ref int leaveTarget, Exception exception, ref string directory, ref MathSymbolgetRevision.setUsageAllowedManaged registry, ref object scratch, ref getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext resolution, ref string selectedId, ref SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, IGH_Component component, string requestedId)
+        private static Process LaunchNoComponent(ref int state, ref int action, ref int leaveTarget, Exception exception, ref string directory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string selectedId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, IGH_Component component, string requestedId)
         {
             action = 0;
             return null;
@@ -1013,7 +1018,7 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
         /// Launch errors are caught, and their exception is kept for reporting. A component gives
         /// 43 and a null one gives 44.
         /// </summary>
-        private static Process LaunchCatch(ref int state, ref int action, ref int leaveTarget, Exception exception, ref string directory, ref MathSymbolgetRevision.setUsageAllowedManaged registry, ref object scratch, ref getTryOffsetLdsflda.MuiResourceTypeIdIntStringIdsSizeFromDefaultContext resolution, ref string selectedId, ref SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, IGH_Component component, string requestedId)
+        private static Process LaunchCatch(ref int state, ref int action, ref int leaveTarget, Exception exception, ref string directory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string selectedId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, IGH_Component component, string requestedId)
         {
             error = exception;
             state = ((component != null) ? 0 : 1) * 1 + 43;
@@ -1023,18 +1028,18 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
         private sealed partial class IUnrestrictedCountedMbcsJson
         {
             public static DebuggerMemberFilter.IUnrestrictedCountedMbcsJson TYPEATTRProcess;
-            public static Func<SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo, bool> CalendarAlgorithmTypeChange;
+            public static Func<IdeEntry, bool> CalendarAlgorithmTypeChange;
             public static Func<string, bool> CanTimeoutgetUseUserOverride;
             private static IntPtr[] StateHandles;
             /// <summary>
             /// A blank Id is rejected (5) and a non-blank one goes on to the label check (4).
             /// </summary>
-            private static bool IsValidEntryCheckId(ref int state, ref int action, ref int leaveTarget, SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry)
+            private static bool IsValidEntryCheckId(ref int state, ref int action, ref int leaveTarget, IdeEntry entry)
             {
                 state = (string.IsNullOrWhiteSpace(entry.Id) ? 1 : 0) * 1 + 4;
                 return default(bool);
             }
-            private static bool IsValidEntryBegin(ref int state, ref int action, ref int leaveTarget, SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry)
+            private static bool IsValidEntryBegin(ref int state, ref int action, ref int leaveTarget, IdeEntry entry)
             {
                 // A non-null entry gives 3 (check Id) and a null one gives 5 (rejected).
                 state = ((entry != null) ? 0 : 1) * 2 + 3;
@@ -1043,7 +1048,7 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
             /// <summary>
             /// The last rule: an entry also needs a non-blank Label to be kept.
             /// </summary>
-            private static bool IsValidEntryCheckLabel(ref int state, ref int action, ref int leaveTarget, SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry)
+            private static bool IsValidEntryCheckLabel(ref int state, ref int action, ref int leaveTarget, IdeEntry entry)
             {
                 bool result = !string.IsNullOrWhiteSpace(entry.Label);
                 action = 0;
@@ -1068,7 +1073,7 @@ namespace GhostWriter.Properties.BadImageFormatExceptiongetCulture
                 action = 0;
                 return result;
             }
-            private static bool IsValidEntryRejected(ref int state, ref int action, ref int leaveTarget, SetPublicKeyTokenChannelName.GenericEqualityComparerSingleTypeInfo entry)
+            private static bool IsValidEntryRejected(ref int state, ref int action, ref int leaveTarget, IdeEntry entry)
             {
                 bool result = false;
                 action = 0;

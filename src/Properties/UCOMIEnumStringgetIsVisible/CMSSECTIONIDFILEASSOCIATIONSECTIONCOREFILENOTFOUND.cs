@@ -1,6 +1,11 @@
 using System;
 
 namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
+// Security: the editor registry, availability, entry and configuration stand here under other names; these are the kept ones.
+using IdeRegistry = GhostWriter.IdeRegistry;
+using IdeAvailability = GhostWriter.IdeAvailability;
+using IdeEntry = GhostWriter.Ide.IdeEntry;
+using IdeConfig = GhostWriter.Settings.Models.IdeConfig;
     internal static partial class CMSSECTIONIDFILEASSOCIATIONSECTIONCOREFILENOTFOUND {
         public static string FieldHandlePid;
         private static object SyncHashtablegetHeaders;
@@ -8,14 +13,14 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
         /// Cached catalog shared by all callers. It is written only under the lock, and it stays
         /// null until the first build.
         /// </summary>
-        private static UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag ContractFailedEventArgsResourceManagerCreatingResourceSet;
+        private static IdeRegistry ContractFailedEventArgsResourceManagerCreatingResourceSet;
         private static nint[] setModePlatformHelper;
 
-        private static UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag AttributesWinBuiltinTerminalServerLicenseServersSid(
+        private static IdeRegistry AttributesWinBuiltinTerminalServerLicenseServersSid(
             ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref object syncRoot, ref bool lockTaken,
-            ref UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag catalog, ref string text,
-            ref System.Collections.Generic.List<WindowApplicationgetProgID.BoolAllowExponent> statuses, ref object spare,
-            ref System.Collections.Generic.List<AddrOfPinnedObjectSortedListEnumerator>.Enumerator entryEnumerator, ref AddrOfPinnedObjectSortedListEnumerator entry,
+            ref IdeRegistry catalog, ref string text,
+            ref System.Collections.Generic.List<IdeAvailability> statuses, ref object spare,
+            ref System.Collections.Generic.List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry,
             Grasshopper.Kernel.IGH_Component component)
         {
             exitCode = 5;
@@ -71,8 +76,8 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
         }
 
         private static System.Diagnostics.Process AssemblyReferenceSectiongetSecurityContext(
-            ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref string workingDirectory, ref UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag catalog,
-            ref object spare, ref WindowApplicationgetProgID.BoolAllowExponent status, ref string ideId, ref AddrOfPinnedObjectSortedListEnumerator entry,
+            ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref string workingDirectory, ref IdeRegistry catalog,
+            ref object spare, ref IdeAvailability status, ref string ideId, ref IdeEntry entry,
             ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process,
             ref System.Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string requestedId)
         {
@@ -136,16 +141,16 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
             return default;
         }
 
-        private static UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag LUNARETOCHNGenericAcl(
+        private static IdeRegistry LUNARETOCHNGenericAcl(
             ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref object syncRoot, ref bool lockTaken,
-            ref UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag catalog, ref string text,
-            ref System.Collections.Generic.List<WindowApplicationgetProgID.BoolAllowExponent> statuses, ref object spare,
-            ref System.Collections.Generic.List<AddrOfPinnedObjectSortedListEnumerator>.Enumerator entryEnumerator, ref AddrOfPinnedObjectSortedListEnumerator entry,
+            ref IdeRegistry catalog, ref string text,
+            ref System.Collections.Generic.List<IdeAvailability> statuses, ref object spare,
+            ref System.Collections.Generic.List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry,
             Grasshopper.Kernel.IGH_Component component)
         {
             // Publishes the new catalog to the static cache while still under the lock. Later
             // callers then see a non-null field and skip rebuilding it.
-            ContractFailedEventArgsResourceManagerCreatingResourceSet = new UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag(statuses);
+            ContractFailedEventArgsResourceManagerCreatingResourceSet = new IdeRegistry(statuses);
             var collection = ContractFailedEventArgsResourceManagerCreatingResourceSet;
             catalog = collection;
             exitCode = 5;
@@ -153,11 +158,11 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
             return default;
         }
 
-        private static WindowApplicationgetProgID.BoolAllowExponent AddFullTrustAssemblygetErrors(
+        private static IdeAvailability AddFullTrustAssemblygetErrors(
             ref int nextState, ref int exitCode, ref int resumeState, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedExecutable, ref string reason, ref string fallbackReason,
-            ref System.Collections.Generic.List<string> reasons, ref object spare, ref string text, AddrOfPinnedObjectSortedListEnumerator entry)
+            ref System.Collections.Generic.List<string> reasons, ref object spare, ref string text, IdeEntry entry)
         {
-            var result = new WindowApplicationgetProgID.BoolAllowExponent();
+            var result = new IdeAvailability();
             result.Entry = entry;
             result.IsAvailable = true;
             result.ResolvedExecutable = resolvedExecutable;
@@ -166,11 +171,11 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
             return result;
         }
 
-        private static UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag getIsPrivateRuntimeWrappedException(
+        private static IdeRegistry getIsPrivateRuntimeWrappedException(
             ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref object syncRoot, ref bool lockTaken,
-            ref UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag catalog, ref string text,
-            ref System.Collections.Generic.List<WindowApplicationgetProgID.BoolAllowExponent> statuses, ref object spare,
-            ref System.Collections.Generic.List<AddrOfPinnedObjectSortedListEnumerator>.Enumerator entryEnumerator, ref AddrOfPinnedObjectSortedListEnumerator entry,
+            ref IdeRegistry catalog, ref string text,
+            ref System.Collections.Generic.List<IdeAvailability> statuses, ref object spare,
+            ref System.Collections.Generic.List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry,
             Grasshopper.Kernel.IGH_Component component)
         {
             // Pairs with the Monitor.Enter above and is reached only when lockTaken is true.
@@ -179,9 +184,9 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
             return default;
         }
 
-        private static WindowApplicationgetProgID.BoolAllowExponent CustomAttributeFormatExceptiongetBuildNumber(
+        private static IdeAvailability CustomAttributeFormatExceptiongetBuildNumber(
             ref int nextState, ref int exitCode, ref int resumeState, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedExecutable, ref string reason, ref string fallbackReason,
-            ref System.Collections.Generic.List<string> reasons, ref object spare, ref string text, AddrOfPinnedObjectSortedListEnumerator entry)
+            ref System.Collections.Generic.List<string> reasons, ref object spare, ref string text, IdeEntry entry)
         {
             fallbackExecutable = TextToDefinitionIsServerGC(entry.FallbackExe);
             // The primary executable is tried first. On success (state 62) the entry is reported
@@ -191,18 +196,18 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
             return default;
         }
 
-        private static WindowApplicationgetProgID.BoolAllowExponent ResolveMatchingCodeGroupsgetKeySpec(
+        private static IdeAvailability ResolveMatchingCodeGroupsgetKeySpec(
             ref int nextState, ref int exitCode, ref int resumeState, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedExecutable, ref string reason, ref string fallbackReason,
-            ref System.Collections.Generic.List<string> reasons, ref object spare, ref string text, AddrOfPinnedObjectSortedListEnumerator entry)
+            ref System.Collections.Generic.List<string> reasons, ref object spare, ref string text, IdeEntry entry)
         {
             fallbackExecutable = TextToDefinitionIsServerGC(null);
             nextState = (AuditRuleTypeVariantBool(primaryExecutable, out resolvedExecutable, out reason) ? 0 : 1) * 1 + 62;
             return default;
         }
 
-        private static WindowApplicationgetProgID.BoolAllowExponent SafeLibraryHandleDaylightBias(
+        private static IdeAvailability SafeLibraryHandleDaylightBias(
             ref int nextState, ref int exitCode, ref int resumeState, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedExecutable, ref string reason, ref string fallbackReason,
-            ref System.Collections.Generic.List<string> reasons, ref object spare, ref string text, AddrOfPinnedObjectSortedListEnumerator entry)
+            ref System.Collections.Generic.List<string> reasons, ref object spare, ref string text, IdeEntry entry)
         {
             primaryExecutable = TextToDefinitionIsServerGC(entry.Exe);
             // A null entry goes to state 60. A non-null entry goes to state 61, where its fallback
@@ -211,9 +216,9 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
             return default;
         }
 
-        private static WindowApplicationgetProgID.BoolAllowExponent FirstMatchCodeGroupSignatureToken(
+        private static IdeAvailability FirstMatchCodeGroupSignatureToken(
             ref int nextState, ref int exitCode, ref int resumeState, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedExecutable, ref string reason, ref string fallbackReason,
-            ref System.Collections.Generic.List<string> reasons, ref object spare, ref string text, AddrOfPinnedObjectSortedListEnumerator entry)
+            ref System.Collections.Generic.List<string> reasons, ref object spare, ref string text, IdeEntry entry)
         {
             // A fallback equal to the primary, compared case-insensitively, is not probed a second
             // time (state 70).
@@ -284,9 +289,9 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
             exitCode = 0;
         }
 
-        private static WindowApplicationgetProgID.BoolAllowExponent AccessAllowedLIBFLAGFCONTROL(
+        private static IdeAvailability AccessAllowedLIBFLAGFCONTROL(
             ref int nextState, ref int exitCode, ref int resumeState, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedExecutable, ref string reason, ref string fallbackReason,
-            ref System.Collections.Generic.List<string> reasons, ref object spare, ref string text, AddrOfPinnedObjectSortedListEnumerator entry)
+            ref System.Collections.Generic.List<string> reasons, ref object spare, ref string text, IdeEntry entry)
         {
             // Guards every read of entry fields: a null entry goes to state 58, a non-null one to
             // state 59.
@@ -295,8 +300,8 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
         }
 
         private static System.Diagnostics.Process WaitingForChildrenToCompletegetLoaderExceptions(
-            ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref string workingDirectory, ref UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag catalog,
-            ref object spare, ref WindowApplicationgetProgID.BoolAllowExponent status, ref string ideId, ref AddrOfPinnedObjectSortedListEnumerator entry,
+            ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref string workingDirectory, ref IdeRegistry catalog,
+            ref object spare, ref IdeAvailability status, ref string ideId, ref IdeEntry entry,
             ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process,
             ref System.Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string requestedId)
         {
@@ -310,8 +315,8 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
         }
 
         private static System.Diagnostics.Process GetOrderableDynamicPartitionsNeg(
-            ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref string workingDirectory, ref UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag catalog,
-            ref object spare, ref WindowApplicationgetProgID.BoolAllowExponent status, ref string ideId, ref AddrOfPinnedObjectSortedListEnumerator entry, ref string executable,
+            ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref string workingDirectory, ref IdeRegistry catalog,
+            ref object spare, ref IdeAvailability status, ref string ideId, ref IdeEntry entry, ref string executable,
             ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string filePath,
             Grasshopper.Kernel.IGH_Component component, string requestedId)
         {
@@ -331,8 +336,8 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
         }
 
         private static System.Diagnostics.Process MessageDictionaryReport(
-            ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref string workingDirectory, ref UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag catalog,
-            ref object spare, ref WindowApplicationgetProgID.BoolAllowExponent status, ref string ideId, ref AddrOfPinnedObjectSortedListEnumerator entry,
+            ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref string workingDirectory, ref IdeRegistry catalog,
+            ref object spare, ref IdeAvailability status, ref string ideId, ref IdeEntry entry,
             ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process,
             ref System.Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string requestedId)
         {
@@ -341,8 +346,8 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
         }
 
         private static System.Diagnostics.Process EnsureByteCapacityHaveSecond(
-            ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref string workingDirectory, ref UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag catalog,
-            ref object spare, ref WindowApplicationgetProgID.BoolAllowExponent status, ref string ideId, ref AddrOfPinnedObjectSortedListEnumerator entry,
+            ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref string workingDirectory, ref IdeRegistry catalog,
+            ref object spare, ref IdeAvailability status, ref string ideId, ref IdeEntry entry,
             ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process,
             ref System.Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string requestedId)
         {
@@ -355,21 +360,21 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
         }
 
         private static System.Diagnostics.Process RootScopeExceptionHandlingClauseOptions(
-            ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref string workingDirectory, ref UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag catalog,
-            ref object spare, ref WindowApplicationgetProgID.BoolAllowExponent status, ref string ideId, ref AddrOfPinnedObjectSortedListEnumerator entry,
+            ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref string workingDirectory, ref IdeRegistry catalog,
+            ref object spare, ref IdeAvailability status, ref string ideId, ref IdeEntry entry,
             ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process,
             ref System.Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string requestedId)
         {
-            catalog.WriteAttributessetReturnValue(ideId, out status);
+            catalog.TryGetEntry(ideId, out status);
             nextState = (status != null ? 0 : 1) * 1 + 34;
             return default;
         }
 
-        private static UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag PermissionSetTriplegetBaseUtcOffset(
+        private static IdeRegistry PermissionSetTriplegetBaseUtcOffset(
             ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref object syncRoot, ref bool lockTaken,
-            ref UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag catalog, ref string text,
-            ref System.Collections.Generic.List<WindowApplicationgetProgID.BoolAllowExponent> statuses, ref object spare,
-            ref System.Collections.Generic.List<AddrOfPinnedObjectSortedListEnumerator>.Enumerator entryEnumerator, ref AddrOfPinnedObjectSortedListEnumerator entry,
+            ref IdeRegistry catalog, ref string text,
+            ref System.Collections.Generic.List<IdeAvailability> statuses, ref object spare,
+            ref System.Collections.Generic.List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry,
             Grasshopper.Kernel.IGH_Component component)
         {
             // The ref overload sets lockTaken only once the lock is really held. The release step
@@ -383,11 +388,11 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
             return default;
         }
 
-        private static UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag MetadataSectionSchemaVersionGetGenericTypeDefinition(
+        private static IdeRegistry MetadataSectionSchemaVersionGetGenericTypeDefinition(
             ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref object syncRoot, ref bool lockTaken,
-            ref UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag catalog, ref string text,
-            ref System.Collections.Generic.List<WindowApplicationgetProgID.BoolAllowExponent> statuses, ref object spare,
-            ref System.Collections.Generic.List<AddrOfPinnedObjectSortedListEnumerator>.Enumerator entryEnumerator, ref AddrOfPinnedObjectSortedListEnumerator entry,
+            ref IdeRegistry catalog, ref string text,
+            ref System.Collections.Generic.List<IdeAvailability> statuses, ref object spare,
+            ref System.Collections.Generic.List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry,
             Grasshopper.Kernel.IGH_Component component)
         {
             // Release the monitor only if it was acquired (state 23 when lockTaken is true, 24
@@ -397,9 +402,9 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
             return default;
         }
 
-        private static WindowApplicationgetProgID.BoolAllowExponent getDaylightDeltaAccountDomainUsersSid(
+        private static IdeAvailability getDaylightDeltaAccountDomainUsersSid(
             ref int nextState, ref int exitCode, ref int resumeState, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedExecutable, ref string reason, ref string fallbackReason,
-            ref System.Collections.Generic.List<string> reasons, ref object spare, ref string text, AddrOfPinnedObjectSortedListEnumerator entry)
+            ref System.Collections.Generic.List<string> reasons, ref object spare, ref string text, IdeEntry entry)
         {
             // A successful fallback probe (state 64) reports the entry as available with the
             // fallback's reason. A failure (state 65) keeps that reason as well.
@@ -417,8 +422,8 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
         }
 
         private static System.Diagnostics.Process setDefaultRequestSetgetCalendar(
-            ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref string workingDirectory, ref UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag catalog,
-            ref object spare, ref WindowApplicationgetProgID.BoolAllowExponent status, ref string ideId, ref AddrOfPinnedObjectSortedListEnumerator entry,
+            ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref string workingDirectory, ref IdeRegistry catalog,
+            ref object spare, ref IdeAvailability status, ref string ideId, ref IdeEntry entry,
             ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process,
             ref System.Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string requestedId)
         {
@@ -428,11 +433,11 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
             return default;
         }
 
-        private static UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag getIsPrivateWinS(
+        private static IdeRegistry getIsPrivateWinS(
             ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref object syncRoot, ref bool lockTaken,
-            ref UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag catalog, ref string text,
-            ref System.Collections.Generic.List<WindowApplicationgetProgID.BoolAllowExponent> statuses, ref object spare,
-            ref System.Collections.Generic.List<AddrOfPinnedObjectSortedListEnumerator>.Enumerator entryEnumerator, ref AddrOfPinnedObjectSortedListEnumerator entry,
+            ref IdeRegistry catalog, ref string text,
+            ref System.Collections.Generic.List<IdeAvailability> statuses, ref object spare,
+            ref System.Collections.Generic.List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry,
             Grasshopper.Kernel.IGH_Component component)
         {
             exitCode = 3;
@@ -449,11 +454,11 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
             nextState = (component != null ? 0 : 1) * 1 + 48;
         }
 
-        private static UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag UnsafeOnCompletedContinuationTaskFromResultTask(
+        private static IdeRegistry UnsafeOnCompletedContinuationTaskFromResultTask(
             ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref object syncRoot, ref bool lockTaken,
-            ref UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag catalog, ref string text,
-            ref System.Collections.Generic.List<WindowApplicationgetProgID.BoolAllowExponent> statuses, ref object spare,
-            ref System.Collections.Generic.List<AddrOfPinnedObjectSortedListEnumerator>.Enumerator entryEnumerator, ref AddrOfPinnedObjectSortedListEnumerator entry,
+            ref IdeRegistry catalog, ref string text,
+            ref System.Collections.Generic.List<IdeAvailability> statuses, ref object spare,
+            ref System.Collections.Generic.List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry,
             Grasshopper.Kernel.IGH_Component component)
         {
             // This first null check runs without the lock, so the common case of an already cached
@@ -463,11 +468,11 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
             return default;
         }
 
-        private static UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag ClientAsyncReplyTerminatorSinkWindowsFqbnVersion(
+        private static IdeRegistry ClientAsyncReplyTerminatorSinkWindowsFqbnVersion(
             ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref object syncRoot, ref bool lockTaken,
-            ref UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag catalog, ref string text,
-            ref System.Collections.Generic.List<WindowApplicationgetProgID.BoolAllowExponent> statuses, ref object spare,
-            ref System.Collections.Generic.List<AddrOfPinnedObjectSortedListEnumerator>.Enumerator entryEnumerator, ref AddrOfPinnedObjectSortedListEnumerator entry,
+            ref IdeRegistry catalog, ref string text,
+            ref System.Collections.Generic.List<IdeAvailability> statuses, ref object spare,
+            ref System.Collections.Generic.List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry,
             Grasshopper.Kernel.IGH_Component component)
         {
             // Takes the shared lock object and resets lockTaken to false before entering.
@@ -480,9 +485,9 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
             return default;
         }
 
-        private static WindowApplicationgetProgID.InvariantCultureConfigNodeType AccessControlModificationBranch(
+        private static IdeConfig AccessControlModificationBranch(
             ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref System.Text.Json.JsonSerializerOptions options,
-            ref WindowApplicationgetProgID.InvariantCultureConfigNodeType config, ref System.Collections.Generic.List<AddrOfPinnedObjectSortedListEnumerator> ideList, ref System.Exception error,
+            ref IdeConfig config, ref System.Collections.Generic.List<IdeEntry> ideList, ref System.Exception error,
             ref string errorMessage)
         {
             var result = config;
@@ -491,8 +496,8 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
         }
 
         private static System.Diagnostics.Process GetChannelArchive(
-            ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref string workingDirectory, ref UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag catalog,
-            ref object spare, ref WindowApplicationgetProgID.BoolAllowExponent status, ref string ideId, ref AddrOfPinnedObjectSortedListEnumerator entry,
+            ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref string workingDirectory, ref IdeRegistry catalog,
+            ref object spare, ref IdeAvailability status, ref string ideId, ref IdeEntry entry,
             ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process,
             ref System.Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string requestedId)
         {
@@ -500,11 +505,11 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
             return default;
         }
 
-        private static UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag LogMonthGenitiveNames(
+        private static IdeRegistry LogMonthGenitiveNames(
             ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref object syncRoot, ref bool lockTaken,
-            ref UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag catalog, ref string text,
-            ref System.Collections.Generic.List<WindowApplicationgetProgID.BoolAllowExponent> statuses, ref object spare,
-            ref System.Collections.Generic.List<AddrOfPinnedObjectSortedListEnumerator>.Enumerator entryEnumerator, ref AddrOfPinnedObjectSortedListEnumerator entry,
+            ref IdeRegistry catalog, ref string text,
+            ref System.Collections.Generic.List<IdeAvailability> statuses, ref object spare,
+            ref System.Collections.Generic.List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry,
             Grasshopper.Kernel.IGH_Component component)
         {
             var enumerator = entryEnumerator.Current;
@@ -550,11 +555,11 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
             return default;
         }
 
-        private static WindowApplicationgetProgID.BoolAllowExponent GetEncodergetKeyData(
+        private static IdeAvailability GetEncodergetKeyData(
             ref int nextState, ref int exitCode, ref int resumeState, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedExecutable, ref string reason, ref string fallbackReason,
-            ref System.Collections.Generic.List<string> reasons, ref object spare, ref string text, AddrOfPinnedObjectSortedListEnumerator entry)
+            ref System.Collections.Generic.List<string> reasons, ref object spare, ref string text, IdeEntry entry)
         {
-            var result = new WindowApplicationgetProgID.BoolAllowExponent();
+            var result = new IdeAvailability();
             result.Entry = entry;
             result.IsAvailable = true;
             result.ResolvedExecutable = resolvedExecutable;
@@ -574,9 +579,9 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
             return default;
         }
 
-        private static WindowApplicationgetProgID.BoolAllowExponent ReadByteBackgroundYellow(
+        private static IdeAvailability ReadByteBackgroundYellow(
             ref int nextState, ref int exitCode, ref int resumeState, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedExecutable, ref string reason, ref string fallbackReason,
-            ref System.Collections.Generic.List<string> reasons, ref object spare, ref string text, AddrOfPinnedObjectSortedListEnumerator entry)
+            ref System.Collections.Generic.List<string> reasons, ref object spare, ref string text, IdeEntry entry)
         {
             reasons.Add(reason);
             // A blank fallback skips the second probe (state 70) and goes straight to the
@@ -585,11 +590,11 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
             return default;
         }
 
-        private static UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag getNumberGroupSeparatorgetChannelPriority(
+        private static IdeRegistry getNumberGroupSeparatorgetChannelPriority(
             ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref object syncRoot, ref bool lockTaken,
-            ref UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag catalog, ref string text,
-            ref System.Collections.Generic.List<WindowApplicationgetProgID.BoolAllowExponent> statuses, ref object spare,
-            ref System.Collections.Generic.List<AddrOfPinnedObjectSortedListEnumerator>.Enumerator entryEnumerator, ref AddrOfPinnedObjectSortedListEnumerator entry,
+            ref IdeRegistry catalog, ref string text,
+            ref System.Collections.Generic.List<IdeAvailability> statuses, ref object spare,
+            ref System.Collections.Generic.List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry,
             Grasshopper.Kernel.IGH_Component component)
         {
             var collection = ContractFailedEventArgsResourceManagerCreatingResourceSet;
@@ -597,9 +602,9 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
             return collection;
         }
 
-        private static WindowApplicationgetProgID.BoolAllowExponent grfLocksSupportedgetFullTrustAssemblies(
+        private static IdeAvailability grfLocksSupportedgetFullTrustAssemblies(
             ref int nextState, ref int exitCode, ref int resumeState, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedExecutable, ref string reason, ref string fallbackReason,
-            ref System.Collections.Generic.List<string> reasons, ref object spare, ref string text, AddrOfPinnedObjectSortedListEnumerator entry)
+            ref System.Collections.Generic.List<string> reasons, ref object spare, ref string text, IdeEntry entry)
         {
             primaryExecutable = TextToDefinitionIsServerGC(null);
             nextState = (entry == null ? 0 : 1) * 1 + 60;
@@ -607,8 +612,8 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
         }
 
         private static System.Diagnostics.Process IProducerConsumerCollectionUnrecognized(
-            ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref string workingDirectory, ref UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag catalog,
-            ref object spare, ref WindowApplicationgetProgID.BoolAllowExponent status, ref string ideId, ref AddrOfPinnedObjectSortedListEnumerator entry,
+            ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref string workingDirectory, ref IdeRegistry catalog,
+            ref object spare, ref IdeAvailability status, ref string ideId, ref IdeEntry entry,
             ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process,
             ref System.Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string requestedId)
         {
@@ -657,17 +662,17 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
             return default;
         }
 
-        private static WindowApplicationgetProgID.BoolAllowExponent DefineLabelGetAssemblyManifest(
+        private static IdeAvailability DefineLabelGetAssemblyManifest(
             ref int nextState, ref int exitCode, ref int resumeState, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedExecutable, ref string reason, ref string fallbackReason,
-            ref System.Collections.Generic.List<string> reasons, ref object spare, ref string text, AddrOfPinnedObjectSortedListEnumerator entry)
+            ref System.Collections.Generic.List<string> reasons, ref object spare, ref string text, IdeEntry entry)
         {
             nextState = (string.IsNullOrWhiteSpace(fallbackExecutable) ? 1 : 0) * 2 + 68;
             return default;
         }
 
         private static System.Diagnostics.Process setViewAccessControlIsValidAttributeName(
-            ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref string workingDirectory, ref UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag catalog,
-            ref object spare, ref WindowApplicationgetProgID.BoolAllowExponent status, ref string ideId, ref AddrOfPinnedObjectSortedListEnumerator entry,
+            ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref string workingDirectory, ref IdeRegistry catalog,
+            ref object spare, ref IdeAvailability status, ref string ideId, ref IdeEntry entry,
             ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process,
             ref System.Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string requestedId)
         {
@@ -688,9 +693,9 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
             resumeState = 50;
         }
 
-        private static WindowApplicationgetProgID.InvariantCultureConfigNodeType ExportAsBitsetControlEvidence(
+        private static IdeConfig ExportAsBitsetControlEvidence(
             ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref System.Text.Json.JsonSerializerOptions options,
-            ref WindowApplicationgetProgID.InvariantCultureConfigNodeType config, ref System.Collections.Generic.List<AddrOfPinnedObjectSortedListEnumerator> ideList, ref System.Exception error,
+            ref IdeConfig config, ref System.Collections.Generic.List<IdeEntry> ideList, ref System.Exception error,
             ref string errorMessage)
         {
             // If reading or parsing fails, the exception message is kept and an empty config is
@@ -699,7 +704,7 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
             var ex = caught;
             error = ex;
             errorMessage = error.Message;
-            var result = new WindowApplicationgetProgID.InvariantCultureConfigNodeType();
+            var result = new IdeConfig();
             config = result;
             exitCode = 3;
             resumeState = 9;
@@ -714,8 +719,8 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
         }
 
         private static System.Diagnostics.Process DTSubStringClientWellKnownEntry(
-            ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref string workingDirectory, ref UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag catalog,
-            ref object spare, ref WindowApplicationgetProgID.BoolAllowExponent status, ref string ideId, ref AddrOfPinnedObjectSortedListEnumerator entry,
+            ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref string workingDirectory, ref IdeRegistry catalog,
+            ref object spare, ref IdeAvailability status, ref string ideId, ref IdeEntry entry,
             ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process,
             ref System.Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string requestedId)
         {
@@ -747,8 +752,8 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
         }
 
         private static System.Diagnostics.Process IsHomogenousgetMonitoringTotalProcessorTime(
-            ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref string workingDirectory, ref UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag catalog,
-            ref object spare, ref WindowApplicationgetProgID.BoolAllowExponent status, ref string ideId, ref AddrOfPinnedObjectSortedListEnumerator entry,
+            ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref string workingDirectory, ref IdeRegistry catalog,
+            ref object spare, ref IdeAvailability status, ref string ideId, ref IdeEntry entry,
             ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process,
             ref System.Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string requestedId)
         {
@@ -775,11 +780,11 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
             return default;
         }
 
-        private static UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag AddScalarSinkProviderEntry(
+        private static IdeRegistry AddScalarSinkProviderEntry(
             ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref object syncRoot, ref bool lockTaken,
-            ref UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag catalog, ref string text,
-            ref System.Collections.Generic.List<WindowApplicationgetProgID.BoolAllowExponent> statuses, ref object spare,
-            ref System.Collections.Generic.List<AddrOfPinnedObjectSortedListEnumerator>.Enumerator entryEnumerator, ref AddrOfPinnedObjectSortedListEnumerator entry,
+            ref IdeRegistry catalog, ref string text,
+            ref System.Collections.Generic.List<IdeAvailability> statuses, ref object spare,
+            ref System.Collections.Generic.List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry,
             Grasshopper.Kernel.IGH_Component component)
         {
             // Disposes the List enumerator once the loop is over, whether it ran or not.
@@ -789,8 +794,8 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
         }
 
         private static System.Diagnostics.Process LMShareEventSourceException(
-            ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref string workingDirectory, ref UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag catalog,
-            ref object spare, ref WindowApplicationgetProgID.BoolAllowExponent status, ref string ideId, ref AddrOfPinnedObjectSortedListEnumerator entry,
+            ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref string workingDirectory, ref IdeRegistry catalog,
+            ref object spare, ref IdeAvailability status, ref string ideId, ref IdeEntry entry,
             ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process,
             ref System.Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string requestedId)
         {
@@ -822,11 +827,11 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
             nextState = (System.IO.File.Exists(configPath) ? 0 : 1) * 1 + 4;
         }
 
-        private static UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag PassesActivityFilterUTFTokens(
+        private static IdeRegistry PassesActivityFilterUTFTokens(
             ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref object syncRoot, ref bool lockTaken,
-            ref UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag catalog, ref string text,
-            ref System.Collections.Generic.List<WindowApplicationgetProgID.BoolAllowExponent> statuses, ref object spare,
-            ref System.Collections.Generic.List<AddrOfPinnedObjectSortedListEnumerator>.Enumerator entryEnumerator, ref AddrOfPinnedObjectSortedListEnumerator entry,
+            ref IdeRegistry catalog, ref string text,
+            ref System.Collections.Generic.List<IdeAvailability> statuses, ref object spare,
+            ref System.Collections.Generic.List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry,
             Grasshopper.Kernel.IGH_Component component)
         {
             nextState = 18;
@@ -842,9 +847,9 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
             return default;
         }
 
-        private static WindowApplicationgetProgID.InvariantCultureConfigNodeType getTypeHandlegetAppend(
-            ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref System.Text.Json.JsonSerializerOptions options, ref WindowApplicationgetProgID.InvariantCultureConfigNodeType config,
-            ref System.Collections.Generic.List<AddrOfPinnedObjectSortedListEnumerator> ideList, ref System.Exception error, ref string errorMessage)
+        private static IdeConfig getTypeHandlegetAppend(
+            ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref System.Text.Json.JsonSerializerOptions options, ref IdeConfig config,
+            ref System.Collections.Generic.List<IdeEntry> ideList, ref System.Exception error, ref string errorMessage)
         {
             // Clears any earlier message so that a successful load reports no error.
             errorMessage = null;
@@ -865,9 +870,9 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
             return default;
         }
 
-        private static WindowApplicationgetProgID.InvariantCultureConfigNodeType IsLeapDayremoveReflectionOnlyAssemblyResolve(
+        private static IdeConfig IsLeapDayremoveReflectionOnlyAssemblyResolve(
             ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref System.Text.Json.JsonSerializerOptions options,
-            ref WindowApplicationgetProgID.InvariantCultureConfigNodeType config, ref System.Collections.Generic.List<AddrOfPinnedObjectSortedListEnumerator> ideList, ref System.Exception error,
+            ref IdeConfig config, ref System.Collections.Generic.List<IdeEntry> ideList, ref System.Exception error,
             ref string errorMessage)
         {
             // Runs the settings-file step first, so the ReadAllText below has a file to open on a
@@ -883,12 +888,12 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
             // Options are chosen so that hand-edited settings are accepted: property names match
             // regardless of case, comments are skipped, and trailing commas are allowed. A file
             // holding the JSON literal null gives a fresh empty config instead of a null one.
-            config = System.Text.Json.JsonSerializer.Deserialize<WindowApplicationgetProgID.InvariantCultureConfigNodeType>(fileText, options) ?? new WindowApplicationgetProgID.InvariantCultureConfigNodeType();
+            config = System.Text.Json.JsonSerializer.Deserialize<IdeConfig>(fileText, options) ?? new IdeConfig();
             // A missing "ides" array is replaced with an empty list, so the filter on the next
             // line never runs over null.
             if (config.Ides == null)
             {
-                ideList = new System.Collections.Generic.List<AddrOfPinnedObjectSortedListEnumerator>();
+                ideList = new System.Collections.Generic.List<IdeEntry>();
                 config.Ides = ideList;
             }
             // Drops entries that fail the shared predicate and caches that delegate in a static
@@ -912,11 +917,11 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
             return default;
         }
 
-        private static UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag GetComInterfaceForObjectInContextDescriptionMetadataSupportUrl(
+        private static IdeRegistry GetComInterfaceForObjectInContextDescriptionMetadataSupportUrl(
             ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref object syncRoot, ref bool lockTaken,
-            ref UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag catalog, ref string text,
-            ref System.Collections.Generic.List<WindowApplicationgetProgID.BoolAllowExponent> statuses, ref object spare,
-            ref System.Collections.Generic.List<AddrOfPinnedObjectSortedListEnumerator>.Enumerator entryEnumerator, ref AddrOfPinnedObjectSortedListEnumerator entry,
+            ref IdeRegistry catalog, ref string text,
+            ref System.Collections.Generic.List<IdeAvailability> statuses, ref object spare,
+            ref System.Collections.Generic.List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry,
             Grasshopper.Kernel.IGH_Component component)
         {
             // Primes the entry enumerator with the same rule as the loop body. An empty entry list
@@ -948,11 +953,11 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
             return default;
         }
 
-        private static UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag ProcessIdTaskWaitContinuationStarted(
+        private static IdeRegistry ProcessIdTaskWaitContinuationStarted(
             ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref object syncRoot, ref bool lockTaken,
-            ref UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag catalog, ref string text,
-            ref System.Collections.Generic.List<WindowApplicationgetProgID.BoolAllowExponent> statuses, ref object spare,
-            ref System.Collections.Generic.List<AddrOfPinnedObjectSortedListEnumerator>.Enumerator entryEnumerator, ref AddrOfPinnedObjectSortedListEnumerator entry,
+            ref IdeRegistry catalog, ref string text,
+            ref System.Collections.Generic.List<IdeAvailability> statuses, ref object spare,
+            ref System.Collections.Generic.List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry,
             Grasshopper.Kernel.IGH_Component component)
         {
             var result = catalog;
@@ -970,9 +975,9 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
             return flag;
         }
 
-        private static WindowApplicationgetProgID.BoolAllowExponent getPartialTrustVisibleAssembliesObjectWithMap(
+        private static IdeAvailability getPartialTrustVisibleAssembliesObjectWithMap(
             ref int nextState, ref int exitCode, ref int resumeState, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedExecutable, ref string reason, ref string fallbackReason,
-            ref System.Collections.Generic.List<string> reasons, ref object spare, ref string text, AddrOfPinnedObjectSortedListEnumerator entry)
+            ref System.Collections.Generic.List<string> reasons, ref object spare, ref string text, IdeEntry entry)
         {
             reasons.Add(fallbackReason);
             // When no reason was collected, state 72 is taken, so a message is made up rather than
@@ -986,9 +991,9 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
             exitCode = 0;
         }
 
-        private static WindowApplicationgetProgID.BoolAllowExponent StoreOperationScavengegetHardwareDevice(
+        private static IdeAvailability StoreOperationScavengegetHardwareDevice(
             ref int nextState, ref int exitCode, ref int resumeState, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedExecutable, ref string reason, ref string fallbackReason,
-            ref System.Collections.Generic.List<string> reasons, ref object spare, ref string text, AddrOfPinnedObjectSortedListEnumerator entry)
+            ref System.Collections.Generic.List<string> reasons, ref object spare, ref string text, IdeEntry entry)
         {
             nextState = (reasons.Count == 0 ? 1 : 0) * 1 + 71;
             return default;
@@ -1005,8 +1010,8 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
         }
 
         private static System.Diagnostics.Process QueryValuesgetDefaultInvariant(
-            ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref string workingDirectory, ref UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag catalog,
-            ref object spare, ref WindowApplicationgetProgID.BoolAllowExponent status, ref string ideId, ref AddrOfPinnedObjectSortedListEnumerator entry,
+            ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref string workingDirectory, ref IdeRegistry catalog,
+            ref object spare, ref IdeAvailability status, ref string ideId, ref IdeEntry entry,
             ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process,
             ref System.Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string requestedId)
         {
@@ -1036,9 +1041,9 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
             return default;
         }
 
-        private static WindowApplicationgetProgID.BoolAllowExponent SecurityRuleSetBody(
+        private static IdeAvailability SecurityRuleSetBody(
             ref int nextState, ref int exitCode, ref int resumeState, ref string primaryExecutable, ref string fallbackExecutable, ref string resolvedExecutable, ref string reason, ref string fallbackReason,
-            ref System.Collections.Generic.List<string> reasons, ref object spare, ref string text, AddrOfPinnedObjectSortedListEnumerator entry)
+            ref System.Collections.Generic.List<string> reasons, ref object spare, ref string text, IdeEntry entry)
         {
             var results = new System.Collections.Generic.List<string>();
             reasons = results;
@@ -1081,21 +1086,21 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
         }
 
         private static System.Diagnostics.Process AccessDeniedCallbackTokenAuditPolicy(
-            ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref string workingDirectory, ref UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag catalog,
-            ref object spare, ref WindowApplicationgetProgID.BoolAllowExponent status, ref string ideId, ref AddrOfPinnedObjectSortedListEnumerator entry,
+            ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref string workingDirectory, ref IdeRegistry catalog,
+            ref object spare, ref IdeAvailability status, ref string ideId, ref IdeEntry entry,
             ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process,
             ref System.Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string requestedId)
         {
             // The requested id is passed through the catalog to get the id that is actually used.
             // A blank result goes to state 33.
-            ideId = catalog.RightToLeftVectorViewToReadOnlyCollectionAdapter(requestedId);
+            ideId = catalog.GetNextAvailableIdeId(requestedId);
             nextState = (string.IsNullOrWhiteSpace(ideId) ? 1 : 0) * 1 + 32;
             return default;
         }
 
         private static System.Diagnostics.Process RFCPatternUseArchivableKey(
-            ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref string workingDirectory, ref UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag catalog,
-            ref object spare, ref WindowApplicationgetProgID.BoolAllowExponent status, ref string ideId, ref AddrOfPinnedObjectSortedListEnumerator entry,
+            ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref string workingDirectory, ref IdeRegistry catalog,
+            ref object spare, ref IdeAvailability status, ref string ideId, ref IdeEntry entry,
             ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process,
             ref System.Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string requestedId)
         {
@@ -1108,11 +1113,11 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
             return default;
         }
 
-        private static UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag GetRemainingCountGetType(
+        private static IdeRegistry GetRemainingCountGetType(
             ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref object syncRoot, ref bool lockTaken,
-            ref UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag catalog, ref string text,
-            ref System.Collections.Generic.List<WindowApplicationgetProgID.BoolAllowExponent> statuses, ref object spare,
-            ref System.Collections.Generic.List<AddrOfPinnedObjectSortedListEnumerator>.Enumerator entryEnumerator, ref AddrOfPinnedObjectSortedListEnumerator entry,
+            ref IdeRegistry catalog, ref string text,
+            ref System.Collections.Generic.List<IdeAvailability> statuses, ref object spare,
+            ref System.Collections.Generic.List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry,
             Grasshopper.Kernel.IGH_Component component)
         {
             var collection = ContractFailedEventArgsResourceManagerCreatingResourceSet;
@@ -1123,36 +1128,36 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
         }
 
         private static System.Diagnostics.Process ToXmlEVENTFILTERDESCRIPTOR(
-            ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref string workingDirectory, ref UCOMIEnumStringgetIsVisible.CausalitySourceGetRuntimeFieldHandleFromMetadataToken.EndOfLineInTypeCustomCountFlag catalog,
-            ref object spare, ref WindowApplicationgetProgID.BoolAllowExponent status, ref string ideId, ref AddrOfPinnedObjectSortedListEnumerator entry,
+            ref int nextState, ref int exitCode, ref int resumeState, System.Exception caught, ref string workingDirectory, ref IdeRegistry catalog,
+            ref object spare, ref IdeAvailability status, ref string ideId, ref IdeEntry entry,
             ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process,
             ref System.Exception error, string filePath, Grasshopper.Kernel.IGH_Component component, string requestedId)
         {
-            WindowApplicationgetProgID.BoolAllowExponent attribute = null;
+            IdeAvailability attribute = null;
             status = attribute;
             // Looks up the requested id directly. A miss (state 31) falls through to the catalog's
             // chosen id.
-            nextState = (catalog.WriteAttributessetReturnValue(requestedId, out status) ? 0 : 1) * 1 + 30;
+            nextState = (catalog.TryGetEntry(requestedId, out status) ? 0 : 1) * 1 + 30;
             return default;
         }
 
         [Serializable]
         private sealed partial class getOffsetToStringDataGetArgument {
             public static getOffsetToStringDataGetArgument MessageIdModulus;
-            public static System.Func<AddrOfPinnedObjectSortedListEnumerator, bool> VerificationExceptionInstanceCount;
+            public static System.Func<IdeEntry, bool> VerificationExceptionInstanceCount;
             public static System.Func<string, bool> AllocCoTaskMemSerStack;
             private static nint[] AssertFailureByteEqualityComparer;
 
             /// <summary>
             /// An entry with a blank Id goes to state 5; an entry with an Id goes to state 4.
             /// </summary>
-            private static bool ReflectionContextgetConfigurationFile(ref int nextState, ref int exitCode, ref int resumeState, AddrOfPinnedObjectSortedListEnumerator entry)
+            private static bool ReflectionContextgetConfigurationFile(ref int nextState, ref int exitCode, ref int resumeState, IdeEntry entry)
             {
                 nextState = (string.IsNullOrWhiteSpace(entry.Id) ? 1 : 0) * 1 + 4;
                 return default;
             }
 
-            private static bool HashElementDigestValueSizePositiveInfinitySymbol(ref int nextState, ref int exitCode, ref int resumeState, AddrOfPinnedObjectSortedListEnumerator entry)
+            private static bool HashElementDigestValueSizePositiveInfinitySymbol(ref int nextState, ref int exitCode, ref int resumeState, IdeEntry entry)
             {
                 // An entry is kept only if its Label is not blank, so unnamed editors never show
                 // up in the list.
@@ -1175,14 +1180,14 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible {
                 exitCode = 1;
             }
 
-            private static bool getDeviceClaimsdCheckExecutionRights(ref int nextState, ref int exitCode, ref int resumeState, AddrOfPinnedObjectSortedListEnumerator entry)
+            private static bool getDeviceClaimsdCheckExecutionRights(ref int nextState, ref int exitCode, ref int resumeState, IdeEntry entry)
             {
                 var flag = false;
                 exitCode = 0;
                 return flag;
             }
 
-            private static bool EmptyHandleIEnumSTORECATEGORYINSTANCE(ref int nextState, ref int exitCode, ref int resumeState, AddrOfPinnedObjectSortedListEnumerator entry)
+            private static bool EmptyHandleIEnumSTORECATEGORYINSTANCE(ref int nextState, ref int exitCode, ref int resumeState, IdeEntry entry)
             {
                 // Null entries go to state 5 and are dropped by the filter; non-null entries go to
                 // state 3 for the field checks.

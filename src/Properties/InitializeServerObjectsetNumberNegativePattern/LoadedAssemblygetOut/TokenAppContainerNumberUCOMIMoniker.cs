@@ -12,6 +12,11 @@ using Grasshopper.Kernel;
 
 namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.LoadedAssemblygetOut
 {
+// Security: the editor registry, availability, entry and configuration stand here under other names; these are the kept ones.
+using IdeRegistry = GhostWriter.IdeRegistry;
+using IdeAvailability = GhostWriter.IdeAvailability;
+using IdeEntry = GhostWriter.Ide.IdeEntry;
+using IdeConfig = GhostWriter.Settings.Models.IdeConfig;
     internal static partial class TokenAppContainerNumberUCOMIMoniker
     {
         /// <summary>
@@ -30,7 +35,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// Cached registry built from the configured editors. It is built once under the lock and
         /// reused on later calls.
         /// </summary>
-        private static EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken PermissionStateTraceLoggingTypeInfo;
+        private static IdeRegistry PermissionStateTraceLoggingTypeInfo;
 
         private static nint[] CurrentAppDomainContinueWith;
 
@@ -58,12 +63,12 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// while the lock is held. nextState 4 with exitState 25 routes through the lock-release
         /// step.
         /// </summary>
-        static EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken getOSDescriptiongetIsPinned(ref int state, ref int nextState, ref int exitState, Exception error, ref object lockObject, ref bool lockTaken, ref EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken registry, ref string text, ref List<EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName> resolutions, ref object scratch, ref List<EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear>.Enumerator ideEnumerator, ref EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide, IGH_Component component)
+        static IdeRegistry getOSDescriptiongetIsPinned(ref int state, ref int nextState, ref int exitState, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator ideEnumerator, ref IdeEntry ide, IGH_Component component)
         {
             // Publishing to the static field here means later calls take the cached path at line
             // 204 instead of resolving every editor again.
-            PermissionStateTraceLoggingTypeInfo = new EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken(resolutions);
-            EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken current = PermissionStateTraceLoggingTypeInfo;
+            PermissionStateTraceLoggingTypeInfo = new IdeRegistry(resolutions);
+            IdeRegistry current = PermissionStateTraceLoggingTypeInfo;
             registry = current;
             nextState = 4;
             exitState = 25;
@@ -74,12 +79,12 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// Error path of the settings load: keeps the exception message and falls back to an empty
         /// settings object, so a broken settings file yields no editors instead of an exception.
         /// </summary>
-        static FnPtrIdentityReferenceEnumerator BootstrapConextPurgeAuditRules(ref int state, ref int nextState, ref int exitState, Exception error, ref JsonSerializerOptions options, ref FnPtrIdentityReferenceEnumerator settings, ref List<EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear> ides, ref Exception caught, ref string message)
+        static IdeConfig BootstrapConextPurgeAuditRules(ref int state, ref int nextState, ref int exitState, Exception error, ref JsonSerializerOptions options, ref IdeConfig settings, ref List<IdeEntry> ides, ref Exception caught, ref string message)
         {
             Exception current = error;
             caught = current;
             message = caught.Message;
-            FnPtrIdentityReferenceEnumerator emptySettings = new FnPtrIdentityReferenceEnumerator();
+            IdeConfig emptySettings = new IdeConfig();
             settings = emptySettings;
             nextState = 4;
             exitState = 9;
@@ -90,7 +95,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// Branch on whether the resolution for the preferred id can be used: available goes to 33,
         /// otherwise to 31 to try the default id.
         /// </summary>
-        static Process IsAmbiguousTimeSecond(ref int state, ref int nextState, ref int exitState, Exception error, ref string workingDirectory, ref EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken registry, ref object scratch, ref EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName resolution, ref string ideId, ref EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string preferredIdeId)
+        static Process IsAmbiguousTimeSecond(ref int state, ref int nextState, ref int exitState, Exception error, ref string workingDirectory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string ideId, ref IdeEntry ide, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string preferredIdeId)
         {
             // Worked values: available gives 1 * 2 + 31 = 33; unavailable gives 0 * 2 + 31 = 31.
             int next = (resolution.IsAvailable ? 1 : 0) * 2 + 31;
@@ -102,7 +107,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// Branch on whether the fallback resolution is usable: available gives 1 * 3 + 35 = 38,
         /// unavailable gives 35.
         /// </summary>
-        static Process GetPreambleTryRemove(ref int state, ref int nextState, ref int exitState, Exception error, ref string workingDirectory, ref EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken registry, ref object scratch, ref EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName resolution, ref string ideId, ref EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string preferredIdeId)
+        static Process GetPreambleTryRemove(ref int state, ref int nextState, ref int exitState, Exception error, ref string workingDirectory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string ideId, ref IdeEntry ide, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string preferredIdeId)
         {
             int next = (resolution.IsAvailable ? 1 : 0) * 3 + 35;
             state = next;
@@ -123,7 +128,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// Releases the registry lock. It is reached only when lockTaken is true (line 431), so
         /// Monitor.Exit never runs on a lock this thread does not hold.
         /// </summary>
-        static EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken GetFieldsThrowOnUnmappableCharUseAssem(ref int state, ref int nextState, ref int exitState, Exception error, ref object lockObject, ref bool lockTaken, ref EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken registry, ref string text, ref List<EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName> resolutions, ref object scratch, ref List<EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear>.Enumerator ideEnumerator, ref EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide, IGH_Component component)
+        static IdeRegistry GetFieldsThrowOnUnmappableCharUseAssem(ref int state, ref int nextState, ref int exitState, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator ideEnumerator, ref IdeEntry ide, IGH_Component component)
         {
             Monitor.Exit(lockObject);
             nextState = 2;
@@ -156,7 +161,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// <summary>
         /// Records why the fallback command failed, then checks whether any reasons were collected.
         /// </summary>
-        static EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName UnrestrictedT(ref int state, ref int nextState, ref int exitState, ref string command, ref string fallbackCommand, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string combinedReason, EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide)
+        static IdeAvailability UnrestrictedT(ref int state, ref int nextState, ref int exitState, ref string command, ref string fallbackCommand, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string combinedReason, IdeEntry ide)
         {
             reasons.Add(fallbackReason);
             // A non-empty list goes to 71 (build the unavailable result with the joined reasons);
@@ -180,7 +185,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// <summary>
         /// Returns the started process, or null when the launch failed (line 542).
         /// </summary>
-        static Process getBlockSizeValueLdargaS(ref int state, ref int nextState, ref int exitState, Exception error, ref string workingDirectory, ref EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken registry, ref object scratch, ref EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName resolution, ref string ideId, ref EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string preferredIdeId)
+        static Process getBlockSizeValueLdargaS(ref int state, ref int nextState, ref int exitState, Exception error, ref string workingDirectory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string ideId, ref IdeEntry ide, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string preferredIdeId)
         {
             Process result = process;
             nextState = 0;
@@ -191,9 +196,9 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// Cache hit taken outside the lock: reuses the registry that is already built without
         /// locking again.
         /// </summary>
-        static EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken getIsCanonicalCustomAttributeFormatException(ref int state, ref int nextState, ref int exitState, Exception error, ref object lockObject, ref bool lockTaken, ref EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken registry, ref string text, ref List<EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName> resolutions, ref object scratch, ref List<EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear>.Enumerator ideEnumerator, ref EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide, IGH_Component component)
+        static IdeRegistry getIsCanonicalCustomAttributeFormatException(ref int state, ref int nextState, ref int exitState, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator ideEnumerator, ref IdeEntry ide, IGH_Component component)
         {
-            EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken current = PermissionStateTraceLoggingTypeInfo;
+            IdeRegistry current = PermissionStateTraceLoggingTypeInfo;
             registry = current;
             nextState = 4;
             exitState = 25;
@@ -216,7 +221,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// Prepares the fallback command, then tries the primary command first; if it resolves the
         /// state is 62, otherwise 63.
         /// </summary>
-        static EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName getSettingUnicodeDataHeader(ref int state, ref int nextState, ref int exitState, ref string command, ref string fallbackCommand, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string combinedReason, EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide)
+        static IdeAvailability getSettingUnicodeDataHeader(ref int state, ref int nextState, ref int exitState, ref string command, ref string fallbackCommand, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string combinedReason, IdeEntry ide)
         {
             string fallback = POLICYAUDITLOGADMINgetDisallowPublisherPolicy(ide.FallbackExe);
             fallbackCommand = fallback;
@@ -263,7 +268,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// Launch failure handler: keeps the exception and reports it through the component when
         /// one is present (43); with a null component it goes to 44.
         /// </summary>
-        static Process BarrierPhaseFinishedDeferredDisposableLifetime(ref int state, ref int nextState, ref int exitState, Exception error, ref string workingDirectory, ref EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken registry, ref object scratch, ref EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName resolution, ref string ideId, ref EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string preferredIdeId)
+        static Process BarrierPhaseFinishedDeferredDisposableLifetime(ref int state, ref int nextState, ref int exitState, Exception error, ref string workingDirectory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string ideId, ref IdeEntry ide, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string preferredIdeId)
         {
             Exception current = error;
             caught = current;
@@ -274,7 +279,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// <summary>
         /// Registry not cached yet: goes to 18 to take the lock and build it.
         /// </summary>
-        static EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken HeaderssetExceptionType(ref int state, ref int nextState, ref int exitState, Exception error, ref object lockObject, ref bool lockTaken, ref EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken registry, ref string text, ref List<EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName> resolutions, ref object scratch, ref List<EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear>.Enumerator ideEnumerator, ref EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide, IGH_Component component)
+        static IdeRegistry HeaderssetExceptionType(ref int state, ref int nextState, ref int exitState, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator ideEnumerator, ref IdeEntry ide, IGH_Component component)
         {
             state = 18;
             return default;
@@ -284,7 +289,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// Launch with the arguments configured for the editor. UseShellExecute = true lets the
         /// system resolve the executable and its associations, and no output is redirected.
         /// </summary>
-        static Process HaveYearNoGCInProgress(ref int state, ref int nextState, ref int exitState, Exception error, ref string workingDirectory, ref EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken registry, ref object scratch, ref EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName resolution, ref string ideId, ref EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string preferredIdeId)
+        static Process HaveYearNoGCInProgress(ref int state, ref int nextState, ref int exitState, Exception error, ref string workingDirectory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string ideId, ref IdeEntry ide, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string preferredIdeId)
         {
             // Arguments come from the editor's Args template, filled with the script's folder and
             // path.
@@ -311,7 +316,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// Fast check without the lock: a registry that is already cached goes to 11, otherwise to
         /// 12.
         /// </summary>
-        static EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken WellKnownSidTypeMemoryStream(ref int state, ref int nextState, ref int exitState, Exception error, ref object lockObject, ref bool lockTaken, ref EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken registry, ref string text, ref List<EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName> resolutions, ref object scratch, ref List<EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear>.Enumerator ideEnumerator, ref EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide, IGH_Component component)
+        static IdeRegistry WellKnownSidTypeMemoryStream(ref int state, ref int nextState, ref int exitState, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator ideEnumerator, ref IdeEntry ide, IGH_Component component)
         {
             state = (PermissionStateTraceLoggingTypeInfo != null ? 0 : 1) * 1 + 11;
             return default;
@@ -321,7 +326,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// Prepares the lock. lockTaken starts false so the release step can tell whether
         /// Monitor.Enter succeeded.
         /// </summary>
-        static EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken KerbProxyLogonPrivateScope(ref int state, ref int nextState, ref int exitState, Exception error, ref object lockObject, ref bool lockTaken, ref EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken registry, ref string text, ref List<EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName> resolutions, ref object scratch, ref List<EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear>.Enumerator ideEnumerator, ref EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide, IGH_Component component)
+        static IdeRegistry KerbProxyLogonPrivateScope(ref int state, ref int nextState, ref int exitState, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator ideEnumerator, ref IdeEntry ide, IGH_Component component)
         {
             object sync = InternalDecoderBestFitFallbackBufferParallelLoopStateFlags;
             lockObject = sync;
@@ -352,7 +357,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// <summary>
         /// Leaves the guarded region when no unlock is needed.
         /// </summary>
-        static EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken TaskCanceledExceptionSecurity(ref int state, ref int nextState, ref int exitState, Exception error, ref object lockObject, ref bool lockTaken, ref EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken registry, ref string text, ref List<EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName> resolutions, ref object scratch, ref List<EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear>.Enumerator ideEnumerator, ref EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide, IGH_Component component)
+        static IdeRegistry TaskCanceledExceptionSecurity(ref int state, ref int nextState, ref int exitState, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator ideEnumerator, ref IdeEntry ide, IGH_Component component)
         {
             nextState = 2;
             return default;
@@ -375,7 +380,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// When the fallback is the same command as the primary (compared ignoring case), trying it
         /// again would give the same failure, so 70 skips it; different commands go to 69.
         /// </summary>
-        static EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName DescriptionMetadataEntryFieldIdSetCheckSum(ref int state, ref int nextState, ref int exitState, ref string command, ref string fallbackCommand, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string combinedReason, EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide)
+        static IdeAvailability DescriptionMetadataEntryFieldIdSetCheckSum(ref int state, ref int nextState, ref int exitState, ref string command, ref string fallbackCommand, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string combinedReason, IdeEntry ide)
         {
             int next = (string.Equals(command, fallbackCommand, StringComparison.OrdinalIgnoreCase) ? 1 : 0) * 1 + 69;
             state = next;
@@ -407,9 +412,9 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// <summary>
         /// Primary command resolved: the result is available, with the primary's path and reason.
         /// </summary>
-        static EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName EnumComponentsgetReflectedType(ref int state, ref int nextState, ref int exitState, ref string command, ref string fallbackCommand, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string combinedReason, EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide)
+        static IdeAvailability EnumComponentsgetReflectedType(ref int state, ref int nextState, ref int exitState, ref string command, ref string fallbackCommand, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string combinedReason, IdeEntry ide)
         {
-            EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName resolution = new EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName();
+            IdeAvailability resolution = new IdeAvailability();
             resolution.Entry = ide;
             resolution.IsAvailable = true;
             resolution.ResolvedExecutable = resolvedPath;
@@ -422,7 +427,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// Reports that no editor is available through the component when one is given (36);
         /// without a component it goes to 37.
         /// </summary>
-        static Process MicrosoftTelemetryGetRanges(ref int state, ref int nextState, ref int exitState, Exception error, ref string workingDirectory, ref EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken registry, ref object scratch, ref EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName resolution, ref string ideId, ref EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string preferredIdeId)
+        static Process MicrosoftTelemetryGetRanges(ref int state, ref int nextState, ref int exitState, Exception error, ref string workingDirectory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string ideId, ref IdeEntry ide, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string preferredIdeId)
         {
             state = (component != null ? 0 : 1) * 1 + 36;
             return default;
@@ -431,7 +436,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// <summary>
         /// Releases the editor enumerator before leaving the build loop.
         /// </summary>
-        static EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken RegisterTrackingHandlerDoNotVerify(ref int state, ref int nextState, ref int exitState, Exception error, ref object lockObject, ref bool lockTaken, ref EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken registry, ref string text, ref List<EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName> resolutions, ref object scratch, ref List<EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear>.Enumerator ideEnumerator, ref EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide, IGH_Component component)
+        static IdeRegistry RegisterTrackingHandlerDoNotVerify(ref int state, ref int nextState, ref int exitState, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator ideEnumerator, ref IdeEntry ide, IGH_Component component)
         {
             ideEnumerator.Dispose();
             nextState = 2;
@@ -441,9 +446,9 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// <summary>
         /// Returns the loaded or default settings; this value is never null.
         /// </summary>
-        static FnPtrIdentityReferenceEnumerator GCHandleCookieTableEventProvider(ref int state, ref int nextState, ref int exitState, Exception error, ref JsonSerializerOptions options, ref FnPtrIdentityReferenceEnumerator settings, ref List<EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear> ides, ref Exception caught, ref string message)
+        static IdeConfig GCHandleCookieTableEventProvider(ref int state, ref int nextState, ref int exitState, Exception error, ref JsonSerializerOptions options, ref IdeConfig settings, ref List<IdeEntry> ides, ref Exception caught, ref string message)
         {
-            FnPtrIdentityReferenceEnumerator result = settings;
+            IdeConfig result = settings;
             nextState = 0;
             return result;
         }
@@ -451,9 +456,9 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// <summary>
         /// Returns the registry captured while the lock was held.
         /// </summary>
-        static EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken SeparatorAddMonths(ref int state, ref int nextState, ref int exitState, Exception error, ref object lockObject, ref bool lockTaken, ref EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken registry, ref string text, ref List<EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName> resolutions, ref object scratch, ref List<EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear>.Enumerator ideEnumerator, ref EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide, IGH_Component component)
+        static IdeRegistry SeparatorAddMonths(ref int state, ref int nextState, ref int exitState, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator ideEnumerator, ref IdeEntry ide, IGH_Component component)
         {
-            EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken result = registry;
+            IdeRegistry result = registry;
             nextState = 0;
             return result;
         }
@@ -507,7 +512,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// check build the registry only once. A missing registry gives 1 * 1 + 14 = 15 (build it);
         /// a present one gives 14.
         /// </summary>
-        static EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken CurrentDirectoryRemaining(ref int state, ref int nextState, ref int exitState, Exception error, ref object lockObject, ref bool lockTaken, ref EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken registry, ref string text, ref List<EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName> resolutions, ref object scratch, ref List<EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear>.Enumerator ideEnumerator, ref EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide, IGH_Component component)
+        static IdeRegistry CurrentDirectoryRemaining(ref int state, ref int nextState, ref int exitState, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator ideEnumerator, ref IdeEntry ide, IGH_Component component)
         {
             Monitor.Enter(lockObject, ref lockTaken);
             Int32 missing;
@@ -529,13 +534,13 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// Looks up the preferred editor id. A hit goes to 30, where availability is checked; a
         /// miss goes to 31, which falls back to the registry's choice.
         /// </summary>
-        static Process SecurityControlEvidenceNumberFormatInfo(ref int state, ref int nextState, ref int exitState, Exception error, ref string workingDirectory, ref EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken registry, ref object scratch, ref EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName resolution, ref string ideId, ref EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string preferredIdeId)
+        static Process SecurityControlEvidenceNumberFormatInfo(ref int state, ref int nextState, ref int exitState, Exception error, ref string workingDirectory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string ideId, ref IdeEntry ide, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string preferredIdeId)
         {
             // Clears the resolution first so a failed lookup leaves null and not a value from an
             // earlier step.
-            EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName none = null;
+            IdeAvailability none = null;
             resolution = none;
-            if (registry.MemberListTypeFieldAttributes(preferredIdeId, out resolution))
+            if (registry.TryGetEntry(preferredIdeId, out resolution))
             {
                 state = 30;
             }
@@ -568,7 +573,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// <summary>
         /// Decides the outcome once both commands have been tried: any collected reason goes to 71.
         /// </summary>
-        static EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName COMServerImplementedClsidcbSize(ref int state, ref int nextState, ref int exitState, ref string command, ref string fallbackCommand, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string combinedReason, EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide)
+        static IdeAvailability COMServerImplementedClsidcbSize(ref int state, ref int nextState, ref int exitState, ref string command, ref string fallbackCommand, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string combinedReason, IdeEntry ide)
         {
             state = (reasons.Count != 0 ? 0 : 1) * 1 + 71;
             return default;
@@ -587,7 +592,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// Starts a new list of reasons. A blank command goes to 67, the platform default path; a
         /// command that is set goes to 66.
         /// </summary>
-        static EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName NTAuthoritySidTrailingNewLine(ref int state, ref int nextState, ref int exitState, ref string command, ref string fallbackCommand, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string combinedReason, EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide)
+        static IdeAvailability NTAuthoritySidTrailingNewLine(ref int state, ref int nextState, ref int exitState, ref string command, ref string fallbackCommand, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string combinedReason, IdeEntry ide)
         {
             List<string> emptyReasons = new List<string>();
             reasons = emptyReasons;
@@ -644,7 +649,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// <summary>
         /// Unlocks only if Monitor.Enter actually took the lock (23); otherwise goes to 24.
         /// </summary>
-        static EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken ArgumentNullcArgs(ref int state, ref int nextState, ref int exitState, Exception error, ref object lockObject, ref bool lockTaken, ref EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken registry, ref string text, ref List<EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName> resolutions, ref object scratch, ref List<EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear>.Enumerator ideEnumerator, ref EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide, IGH_Component component)
+        static IdeRegistry ArgumentNullcArgs(ref int state, ref int nextState, ref int exitState, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator ideEnumerator, ref IdeEntry ide, IGH_Component component)
         {
             state = (lockTaken ? 0 : 1) * 1 + 23;
             return default;
@@ -655,7 +660,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// lenient: property names match regardless of case, JSON comments are skipped and trailing
         /// commas are allowed.
         /// </summary>
-        static FnPtrIdentityReferenceEnumerator getControlThreadInternalRemotingServices(ref int state, ref int nextState, ref int exitState, Exception error, ref JsonSerializerOptions options, ref FnPtrIdentityReferenceEnumerator settings, ref List<EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear> ides, ref Exception caught, ref string message)
+        static IdeConfig getControlThreadInternalRemotingServices(ref int state, ref int nextState, ref int exitState, Exception error, ref JsonSerializerOptions options, ref IdeConfig settings, ref List<IdeEntry> ides, ref Exception caught, ref string message)
         {
             MultiProducerMultiConsumerQueueHostPolicyLevel();
             string json = File.ReadAllText(getStringSectiongetIsMetric());
@@ -664,13 +669,13 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
                 PropertyNameCaseInsensitive = true, ReadCommentHandling = JsonCommentHandling.Skip, AllowTrailingCommas = true
             };
             options = readOptions;
-            FnPtrIdentityReferenceEnumerator loaded =
-                JsonSerializer.Deserialize<FnPtrIdentityReferenceEnumerator>(json, options);
+            IdeConfig loaded =
+                JsonSerializer.Deserialize<IdeConfig>(json, options);
             // A file whose whole content is the JSON literal null deserializes to null; an empty
             // settings object is used in its place.
             if (loaded == null)
             {
-                loaded = new FnPtrIdentityReferenceEnumerator();
+                loaded = new IdeConfig();
             }
 
             settings = loaded;
@@ -678,7 +683,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
             // A missing "ides" array becomes an empty list, so the filter below never gets null.
             if (settings.Ides == null)
             {
-                List<EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear> emptyIdes = new List<EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear>();
+                List<IdeEntry> emptyIdes = new List<IdeEntry>();
                 ides = emptyIdes;
                 settings.Ides = emptyIdes;
             }
@@ -686,7 +691,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
             // Drops entries that fail the validation predicate. The delegate is cached in a static
             // field after its first use.
             loaded.Ides = loaded.Ides.Where(
-                GetParamDefPropsDoNotAddrOfCspParentWindowHandle.SetCompatibilitySwitchesAsyncCallback ??= new Func<EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear, bool>(
+                GetParamDefPropsDoNotAddrOfCspParentWindowHandle.SetCompatibilitySwitchesAsyncCallback ??= new Func<IdeEntry, bool>(
                     GetParamDefPropsDoNotAddrOfCspParentWindowHandle.TotalSecondsDOWNLOAD.ChangePermissionsInsufficientExecutionStackException)).ToList();
             settings = loaded;
 
@@ -698,7 +703,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// <summary>
         /// Clears the error message before loading.
         /// </summary>
-        static FnPtrIdentityReferenceEnumerator IsSortableEnterprise(ref int state, ref int nextState, ref int exitState, Exception error, ref JsonSerializerOptions options, ref FnPtrIdentityReferenceEnumerator settings, ref List<EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear> ides, ref Exception caught, ref string message)
+        static IdeConfig IsSortableEnterprise(ref int state, ref int nextState, ref int exitState, Exception error, ref JsonSerializerOptions options, ref IdeConfig settings, ref List<IdeEntry> ides, ref Exception caught, ref string message)
         {
             message = null;
             state = 7;
@@ -708,9 +713,9 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// <summary>
         /// Looks up the id chosen by the registry. A hit goes to 34, a miss to 35.
         /// </summary>
-        static Process ProtectedSafeHandle(ref int state, ref int nextState, ref int exitState, Exception error, ref string workingDirectory, ref EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken registry, ref object scratch, ref EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName resolution, ref string ideId, ref EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string preferredIdeId)
+        static Process ProtectedSafeHandle(ref int state, ref int nextState, ref int exitState, Exception error, ref string workingDirectory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string ideId, ref IdeEntry ide, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string preferredIdeId)
         {
-            registry.MemberListTypeFieldAttributes(ideId, out resolution);
+            registry.TryGetEntry(ideId, out resolution);
             state = (resolution != null ? 0 : 1) * 1 + 34;
             return default;
         }
@@ -747,7 +752,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// Starts the editor. Process.Start may return null when the shell hands the file to a
         /// process that is already running, so callers must allow a null result.
         /// </summary>
-        static Process ADEraReceiveHandled(ref int state, ref int nextState, ref int exitState, Exception error, ref string workingDirectory, ref EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken registry, ref object scratch, ref EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName resolution, ref string ideId, ref EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string preferredIdeId)
+        static Process ADEraReceiveHandled(ref int state, ref int nextState, ref int exitState, Exception error, ref string workingDirectory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string ideId, ref IdeEntry ide, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string preferredIdeId)
         {
             Process started = Process.Start(startInfo);
             process = started;
@@ -785,11 +790,11 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// The editor runs in the script's folder. An empty registry goes to 27 to report that no
         /// editor is configured; otherwise 0 * 2 + 29 = 29.
         /// </summary>
-        static Process AllocateNativeOverlappedUnicodeCategory(ref int state, ref int nextState, ref int exitState, Exception error, ref string workingDirectory, ref EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken registry, ref object scratch, ref EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName resolution, ref string ideId, ref EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string preferredIdeId)
+        static Process AllocateNativeOverlappedUnicodeCategory(ref int state, ref int nextState, ref int exitState, Exception error, ref string workingDirectory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string ideId, ref IdeEntry ide, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string preferredIdeId)
         {
             string directory = Path.GetDirectoryName(filePath);
             workingDirectory = directory;
-            EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken loaded = LetterNumbergetAccessible(component);
+            IdeRegistry loaded = LetterNumbergetAccessible(component);
             registry = loaded;
             state = (registry.Entries.Count == 0 ? 0 : 1) * 2 + 27;
             return default;
@@ -798,7 +803,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// <summary>
         /// A launch that failed still ends with a null process and leaves through the shared exit.
         /// </summary>
-        static Process ValueLengthgetMajorRevision(ref int state, ref int nextState, ref int exitState, Exception error, ref string workingDirectory, ref EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken registry, ref object scratch, ref EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName resolution, ref string ideId, ref EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string preferredIdeId)
+        static Process ValueLengthgetMajorRevision(ref int state, ref int nextState, ref int exitState, Exception error, ref string workingDirectory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string ideId, ref IdeEntry ide, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string preferredIdeId)
         {
             Process none = null;
             process = none;
@@ -807,9 +812,9 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
             return default;
         }
 
-        static EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken ImpersonationOptimized(ref int state, ref int nextState, ref int exitState, Exception error, ref object lockObject, ref bool lockTaken, ref EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken registry, ref string text, ref List<EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName> resolutions, ref object scratch, ref List<EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear>.Enumerator ideEnumerator, ref EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide, IGH_Component component)
+        static IdeRegistry ImpersonationOptimized(ref int state, ref int nextState, ref int exitState, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator ideEnumerator, ref IdeEntry ide, IGH_Component component)
         {
-            EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear current = ideEnumerator.Current;
+            IdeEntry current = ideEnumerator.Current;
             ide = current;
             resolutions.Add(getRemovablegetPolicyStatement(ide));
             state = (ideEnumerator.MoveNext() ? 1 : 0) * -2 + 19;
@@ -834,7 +839,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// Reports that no editor is configured when a component is given (28); otherwise goes to
         /// 29.
         /// </summary>
-        static Process AlgorithmClassRemoteLogonIdSid(ref int state, ref int nextState, ref int exitState, Exception error, ref string workingDirectory, ref EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken registry, ref object scratch, ref EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName resolution, ref string ideId, ref EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string preferredIdeId)
+        static Process AlgorithmClassRemoteLogonIdSid(ref int state, ref int nextState, ref int exitState, Exception error, ref string workingDirectory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string ideId, ref IdeEntry ide, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string preferredIdeId)
         {
             state = (component != null ? 0 : 1) * 1 + 28;
             return default;
@@ -872,9 +877,9 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// The fallback command resolved: the result is available, and its Reason comes from the
         /// fallback.
         /// </summary>
-        static EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName FindLastIndexSoapYear(ref int state, ref int nextState, ref int exitState, ref string command, ref string fallbackCommand, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string combinedReason, EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide)
+        static IdeAvailability FindLastIndexSoapYear(ref int state, ref int nextState, ref int exitState, ref string command, ref string fallbackCommand, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string combinedReason, IdeEntry ide)
         {
-            EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName resolution = new EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName();
+            IdeAvailability resolution = new IdeAvailability();
             resolution.Entry = ide;
             resolution.IsAvailable = true;
             resolution.ResolvedExecutable = resolvedPath;
@@ -887,9 +892,9 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// Lets the registry choose an id, with preferredIdeId as a hint. A blank result gives 1 *
         /// 1 + 32 = 33 (nothing usable); otherwise 32.
         /// </summary>
-        static Process HasDefaultBinaryMethodCall(ref int state, ref int nextState, ref int exitState, Exception error, ref string workingDirectory, ref EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken registry, ref object scratch, ref EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName resolution, ref string ideId, ref EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string preferredIdeId)
+        static Process HasDefaultBinaryMethodCall(ref int state, ref int nextState, ref int exitState, Exception error, ref string workingDirectory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string ideId, ref IdeEntry ide, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string preferredIdeId)
         {
-            string chosenId = registry.UseNonExportableKeyPathInternal(preferredIdeId);
+            string chosenId = registry.GetNextAvailableIdeId(preferredIdeId);
             ideId = chosenId;
             state = (string.IsNullOrWhiteSpace(ideId) ? 1 : 0) * 1 + 32;
             return default;
@@ -899,7 +904,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// When there is no fallback command (blank) it goes to 70, straight to the result;
         /// otherwise to 68.
         /// </summary>
-        static EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName GuidINVOCATIONFLAGS(ref int state, ref int nextState, ref int exitState, ref string command, ref string fallbackCommand, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string combinedReason, EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide)
+        static IdeAvailability GuidINVOCATIONFLAGS(ref int state, ref int nextState, ref int exitState, ref string command, ref string fallbackCommand, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string combinedReason, IdeEntry ide)
         {
             state = (string.IsNullOrWhiteSpace(fallbackCommand) ? 1 : 0) * 2 + 68;
             return default;
@@ -915,7 +920,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// <summary>
         /// Same 34/35 split as line 480, reached when a resolution already exists.
         /// </summary>
-        static Process SemaphoreFullExceptionEffectiveKeySize(ref int state, ref int nextState, ref int exitState, Exception error, ref string workingDirectory, ref EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken registry, ref object scratch, ref EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName resolution, ref string ideId, ref EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string preferredIdeId)
+        static Process SemaphoreFullExceptionEffectiveKeySize(ref int state, ref int nextState, ref int exitState, Exception error, ref string workingDirectory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string ideId, ref IdeEntry ide, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string preferredIdeId)
         {
             state = (resolution != null ? 0 : 1) * 1 + 34;
             return default;
@@ -941,7 +946,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// <summary>
         /// Leaves the build loop through the cleanup state at 21.
         /// </summary>
-        static EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken SurrogateGetBaseDefinition(ref int state, ref int nextState, ref int exitState, Exception error, ref object lockObject, ref bool lockTaken, ref EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken registry, ref string text, ref List<EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName> resolutions, ref object scratch, ref List<EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear>.Enumerator ideEnumerator, ref EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide, IGH_Component component)
+        static IdeRegistry SurrogateGetBaseDefinition(ref int state, ref int nextState, ref int exitState, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator ideEnumerator, ref IdeEntry ide, IGH_Component component)
         {
             nextState = 4;
             exitState = 21;
@@ -951,7 +956,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// <summary>
         /// First advance of the editor enumerator: 17 while editors remain, 19 when done.
         /// </summary>
-        static EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken ContextAttributeEntryDisposeSink(ref int state, ref int nextState, ref int exitState, Exception error, ref object lockObject, ref bool lockTaken, ref EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken registry, ref string text, ref List<EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName> resolutions, ref object scratch, ref List<EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear>.Enumerator ideEnumerator, ref EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide, IGH_Component component)
+        static IdeRegistry ContextAttributeEntryDisposeSink(ref int state, ref int nextState, ref int exitState, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator ideEnumerator, ref IdeEntry ide, IGH_Component component)
         {
             state = (ideEnumerator.MoveNext() ? 1 : 0) * -2 + 19;
             return default;
@@ -961,7 +966,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// Builds an unavailable result whose Reason joins the collected reasons that pass the
         /// filter, separated by one character.
         /// </summary>
-        static EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName MonitoringSurvivedProcessMemorySizeMetadataToken(ref int state, ref int nextState, ref int exitState, ref string command, ref string fallbackCommand, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string combinedReason, EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide)
+        static IdeAvailability MonitoringSurvivedProcessMemorySizeMetadataToken(ref int state, ref int nextState, ref int exitState, ref string command, ref string fallbackCommand, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string combinedReason, IdeEntry ide)
         {
             // The separator is built into the shared scratch slot before the join.
             char[] separator = new char[1];
@@ -971,7 +976,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
                 GetParamDefPropsDoNotAddrOfCspParentWindowHandle.EVENTFILTERDESCRIPTORgetShortestDayNames ??= new Func<string, bool>(
                     GetParamDefPropsDoNotAddrOfCspParentWindowHandle.TotalSecondsDOWNLOAD.MkrefanygetIsRightToLeft)));
             combinedReason = joined;
-            EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName resolution = new EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName();
+            IdeAvailability resolution = new IdeAvailability();
             resolution.Entry = ide;
             resolution.IsAvailable = false;
             resolution.ResolvedExecutable = null;
@@ -983,7 +988,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// <summary>
         /// Returns null when nothing could be launched.
         /// </summary>
-        static Process getFlagsStreamTokenReader(ref int state, ref int nextState, ref int exitState, Exception error, ref string workingDirectory, ref EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken registry, ref object scratch, ref EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName resolution, ref string ideId, ref EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string preferredIdeId)
+        static Process getFlagsStreamTokenReader(ref int state, ref int nextState, ref int exitState, Exception error, ref string workingDirectory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string ideId, ref IdeEntry ide, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string preferredIdeId)
         {
             nextState = 0;
             return null;
@@ -1011,7 +1016,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// <summary>
         /// Keeps the primary's failure reason before the fallback is tried.
         /// </summary>
-        static EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName SinkStackLibrary(ref int state, ref int nextState, ref int exitState, ref string command, ref string fallbackCommand, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string combinedReason, EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide)
+        static IdeAvailability SinkStackLibrary(ref int state, ref int nextState, ref int exitState, ref string command, ref string fallbackCommand, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string combinedReason, IdeEntry ide)
         {
             reasons.Add(reason);
             state = (string.IsNullOrWhiteSpace(fallbackCommand) ? 1 : 0) * 2 + 68;
@@ -1033,7 +1038,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// Branch used when the editor has no entry: both commands fall back to the platform
         /// defaults.
         /// </summary>
-        static EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName getDoNotAddrOfCspParentWindowHandleCMSENTRYPOINTFLAGCUSTOMUX(ref int state, ref int nextState, ref int exitState, ref string command, ref string fallbackCommand, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string combinedReason, EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide)
+        static IdeAvailability getDoNotAddrOfCspParentWindowHandleCMSENTRYPOINTFLAGCUSTOMUX(ref int state, ref int nextState, ref int exitState, ref string command, ref string fallbackCommand, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string combinedReason, IdeEntry ide)
         {
             string fallback = POLICYAUDITLOGADMINgetDisallowPublisherPolicy(null);
             fallbackCommand = fallback;
@@ -1048,8 +1053,8 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// <summary>
         /// Tries the fallback command: success goes to 64, failure to 65.
         /// </summary>
-        static EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName HashElementTransformMetadataSizegetElementType(ref int state, ref int nextState, ref int exitState, ref string command, ref string fallbackCommand, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string combinedReason,
-                                                                  EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide)
+        static IdeAvailability HashElementTransformMetadataSizegetElementType(ref int state, ref int nextState, ref int exitState, ref string command, ref string fallbackCommand, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string combinedReason,
+                                                                  IdeEntry ide)
         {
             state = (GetDynamicModuleLdindU(fallbackCommand, out resolvedPath, out fallbackReason) ? 0 : 1) * 1 + 64;
             return default;
@@ -1083,9 +1088,9 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// Takes the editor entry and the resolved path from the resolution. A missing entry goes
         /// to 39, which launches with default arguments.
         /// </summary>
-        static Process GetDeclaredMethodsGetFilter(ref int state, ref int nextState, ref int exitState, Exception error, ref string workingDirectory, ref EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken registry, ref object scratch, ref EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName resolution, ref string ideId, ref EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string preferredIdeId)
+        static Process GetDeclaredMethodsGetFilter(ref int state, ref int nextState, ref int exitState, Exception error, ref string workingDirectory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string ideId, ref IdeEntry ide, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string preferredIdeId)
         {
-            EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear entry = resolution.Entry;
+            IdeEntry entry = resolution.Entry;
             ide = entry;
             string resolved = resolution.ResolvedExecutable;
             executable = resolved;
@@ -1115,8 +1120,8 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// Launch with default arguments when there is no editor entry; the script folder and path
         /// are still passed.
         /// </summary>
-        static Process SafeCompressedStackHandleOpenRemoteBaseKey(ref int state, ref int nextState, ref int exitState, Exception error, ref string workingDirectory, ref EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken registry, ref object scratch, ref EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName resolution, ref string ideId,
-                                                                            ref EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught,
+        static Process SafeCompressedStackHandleOpenRemoteBaseKey(ref int state, ref int nextState, ref int exitState, Exception error, ref string workingDirectory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string ideId,
+                                                                            ref IdeEntry ide, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught,
                                                                             string filePath, IGH_Component component, string preferredIdeId)
         {
             string builtArguments = addEventCommandExecutedsetMonthNames(null, workingDirectory, filePath);
@@ -1132,7 +1137,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// <summary>
         /// Resolves an editor entry. A null entry goes to 58, where the defaults are used.
         /// </summary>
-        static EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName SEHExceptionEnumEqualityComparer(ref int state, ref int nextState, ref int exitState, ref string command, ref string fallbackCommand, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string combinedReason, EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide)
+        static IdeAvailability SEHExceptionEnumEqualityComparer(ref int state, ref int nextState, ref int exitState, ref string command, ref string fallbackCommand, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string combinedReason, IdeEntry ide)
         {
             state = (ide == null ? 0 : 1) * 1 + 58;
             return default;
@@ -1142,8 +1147,8 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// The primary command comes from the entry's Exe. This branch is only reached when the
         /// entry is not null.
         /// </summary>
-        static EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName RSAPKCSSignatureDescriptionISTOREBINDREFERENCETOASSEMBLYFLAGS(ref int state, ref int nextState, ref int exitState, ref string command, ref string fallbackCommand, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch,
-                                                                  ref string combinedReason, EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide)
+        static IdeAvailability RSAPKCSSignatureDescriptionISTOREBINDREFERENCETOASSEMBLYFLAGS(ref int state, ref int nextState, ref int exitState, ref string command, ref string fallbackCommand, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch,
+                                                                  ref string combinedReason, IdeEntry ide)
         {
             string primary = POLICYAUDITLOGADMINgetDisallowPublisherPolicy(ide.Exe);
             command = primary;
@@ -1166,7 +1171,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// <summary>
         /// The primary command for a missing entry comes from the platform default.
         /// </summary>
-        static EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName WaitCallbackLocation(ref int state, ref int nextState, ref int exitState, ref string command, ref string fallbackCommand, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string combinedReason, EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide)
+        static IdeAvailability WaitCallbackLocation(ref int state, ref int nextState, ref int exitState, ref string command, ref string fallbackCommand, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string combinedReason, IdeEntry ide)
         {
             string primary = POLICYAUDITLOGADMINgetDisallowPublisherPolicy(null);
             command = primary;
@@ -1177,9 +1182,9 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         /// <summary>
         /// Returns the cached registry found by the fast check.
         /// </summary>
-        static EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken ArraySinglePrimitiveToEventKeywords(ref int state, ref int nextState, ref int exitState, Exception error, ref object lockObject, ref bool lockTaken, ref EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken registry, ref string text, ref List<EnumAttributesSEPDaySuff.AliasgetThreeLetterISOLanguageName> resolutions, ref object scratch, ref List<EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear>.Enumerator ideEnumerator, ref EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide, IGH_Component component)
+        static IdeRegistry ArraySinglePrimitiveToEventKeywords(ref int state, ref int nextState, ref int exitState, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator ideEnumerator, ref IdeEntry ide, IGH_Component component)
         {
-            EraTokenGetTextElement.getEventHandlerTypeGetArrayMethodToken result = PermissionStateTraceLoggingTypeInfo;
+            IdeRegistry result = PermissionStateTraceLoggingTypeInfo;
             nextState = 0;
             return result;
         }
@@ -1208,7 +1213,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
         {
             public static TokenAppContainerNumberUCOMIMoniker.GetParamDefPropsDoNotAddrOfCspParentWindowHandle TotalSecondsDOWNLOAD;
 
-            public static Func<EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear, Boolean> SetCompatibilitySwitchesAsyncCallback;
+            public static Func<IdeEntry, Boolean> SetCompatibilitySwitchesAsyncCallback;
             public static Func<String, Boolean> EVENTFILTERDESCRIPTORgetShortestDayNames;
             private static nint[] PARAMFLAGFRETVALUIPermissionWindow;
 
@@ -1216,7 +1221,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
             /// Accepts an entry only when its Label is not blank.
             /// </summary>
             static bool IAssemblyRequestEntryToShortDateString(ref int state,
-                                                               ref int nextState, ref int exitState, EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide)
+                                                               ref int nextState, ref int exitState, IdeEntry ide)
             {
                 bool hasLabel = !string.IsNullOrWhiteSpace(ide.Label);
                 nextState = 0;
@@ -1237,7 +1242,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
             /// An entry with a blank Id gives 1 * 1 + 4 = 5 (rejected); one with an Id gives 4.
             /// </summary>
             static bool BeginBufferedArraygetAssemblyName(ref int state, ref int nextState,
-                                                          ref int exitState, EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide)
+                                                          ref int exitState, IdeEntry ide)
             {
                 bool missingId = string.IsNullOrWhiteSpace(ide.Id);
                 state = (missingId ? 1 : 0) * 1 + 4;
@@ -1245,7 +1250,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
             }
 
             static bool JitOnDemandgetKey(ref int state, ref int nextState, ref int exitState,
-                                          EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide)
+                                          IdeEntry ide)
             {
                 bool result = false;
                 nextState = 0;
@@ -1257,7 +1262,7 @@ namespace GhostWriter.Properties.InitializeServerObjectsetNumberNegativePattern.
             /// rejected.
             /// </summary>
             static bool CapacitygetPath(ref int state, ref int nextState, ref int exitState,
-                                        EnumAttributesSEPDaySuff.FileDialogPermissionHaveYear ide)
+                                        IdeEntry ide)
             {
                 state = (ide != null ? 0 : 1) * 2 + 3;
                 return default;
