@@ -7,19 +7,20 @@ using System.Runtime.InteropServices;
 using System.Text.Json;
 using System.Threading;
 using Grasshopper.Kernel;
-using GhostWriter.src.CLRIReferenceArrayImplNumberListCodes;
-using GhostWriter.src.RemoveAtGenericFieldInfo;
-using GhostWriter.src.EuropeanNumberSeparatorSTOREASSEMBLYFILESTATUSFLAGS;
 
-using CMSASSEMBLYDEPLOYMENTFLAGINSTALLExtendedNormalizationForms;
 
 namespace GhostWriter.src.IsOptionalReleaseAssemblyPath
 {
+// Security: the editor registry, availability, entry and configuration stand here under other names; these are the kept ones.
+using IdeRegistry = GhostWriter.IdeRegistry;
+using IdeAvailability = GhostWriter.IdeAvailability;
+using IdeEntry = GhostWriter.Ide.IdeEntry;
+using IdeConfig = GhostWriter.Settings.Models.IdeConfig;
     static partial class FromBaseStringGuid
     {
         public static string DevPathValuescode;
         static object CLRIReferenceArrayImplRevertDeny;
-        static AsUintInternalCall setParametersFinalStringMapped;
+        static IdeRegistry setParametersFinalStringMapped;
         static IntPtr[] ZeroIsDBNull;
 
         static void getValueCountLPWStr(ref int a, ref int b, ref int c, ref string d, ref string e)
@@ -40,16 +41,16 @@ namespace GhostWriter.src.IsOptionalReleaseAssemblyPath
             return ak;
         }
 
-        static AsUintInternalCall LazyInitializergetVersionAdded(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref AsUintInternalCall g, ref string i, ref List<AddValueCreateManifest> m, ref object p, ref List<TimeZoneInfogetListSeparator>.Enumerator r, ref TimeZoneInfogetListSeparator s, IGH_Component t)
+        static IdeRegistry LazyInitializergetVersionAdded(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref List<IdeAvailability> m, ref object p, ref List<IdeEntry>.Enumerator r, ref IdeEntry s, IGH_Component t)
         {
             // This checks the cached value before taking the lock. A set cache goes to 11 and
             // skips locking; an empty one goes to 12.
             a = (setParametersFinalStringMapped != null ? 0 : 1) * 1 + 11;
-            AsUintInternalCall aj = default;
+            IdeRegistry aj = default;
             return aj;
         }
 
-        static Process NoContextgetInvalidCultureName(ref int a, ref int b, ref int c, Exception d, ref string e, ref AsUintInternalCall f, ref object g, ref AddValueCreateManifest i, ref string m, ref TimeZoneInfogetListSeparator p, ref string r, ref string s, ref ProcessStartInfo t, ref Process x, ref Exception y, string aj, IGH_Component ak, string al)
+        static Process NoContextgetInvalidCultureName(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string m, ref IdeEntry p, ref string r, ref string s, ref ProcessStartInfo t, ref Process x, ref Exception y, string aj, IGH_Component ak, string al)
         {
             // Passing null arguments means the editor entry adds no arguments of its own. Only the
             // file path aj is fed into the argument string.
@@ -78,13 +79,13 @@ namespace GhostWriter.src.IsOptionalReleaseAssemblyPath
             return r;
         }
 
-        static AsUintInternalCall getRoleClaimTypesetClipboard(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref AsUintInternalCall g, ref string i, ref List<AddValueCreateManifest> m, ref object p, ref List<TimeZoneInfogetListSeparator>.Enumerator r, ref TimeZoneInfogetListSeparator s, IGH_Component t)
+        static IdeRegistry getRoleClaimTypesetClipboard(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref List<IdeAvailability> m, ref object p, ref List<IdeEntry>.Enumerator r, ref IdeEntry s, IGH_Component t)
         {
             // This releases the lock taken in UnmanagedBitAddScalar. It must pair with that Enter,
             // and only when the lock-taken flag was set.
             Monitor.Exit(e);
             b = 4;
-            AsUintInternalCall aj = default;
+            IdeRegistry aj = default;
             return aj;
         }
 
@@ -117,11 +118,11 @@ namespace GhostWriter.src.IsOptionalReleaseAssemblyPath
             return r;
         }
 
-        static AddValueCreateManifest getControlFlagsFilterNameIgnoreCase(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, TimeZoneInfogetListSeparator s)
+        static IdeAvailability getControlFlagsFilterNameIgnoreCase(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, IdeEntry s)
         {
             // A blank candidate goes to 70 and a non-blank one to 68.
             a = (string.IsNullOrWhiteSpace(e) ? 1 : 0) * 2 + 68;
-            AddValueCreateManifest x = default;
+            IdeAvailability x = default;
             return x;
         }
 
@@ -133,14 +134,14 @@ namespace GhostWriter.src.IsOptionalReleaseAssemblyPath
             return ak;
         }
 
-        static AsUintInternalCall ApartmentStateToByte(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref AsUintInternalCall g, ref string i, ref List<AddValueCreateManifest> m, ref object p, ref List<TimeZoneInfogetListSeparator>.Enumerator r, ref TimeZoneInfogetListSeparator s, IGH_Component t)
+        static IdeRegistry ApartmentStateToByte(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref List<IdeAvailability> m, ref object p, ref List<IdeEntry>.Enumerator r, ref IdeEntry s, IGH_Component t)
         {
             b = 4;
-            AsUintInternalCall aj = default;
+            IdeRegistry aj = default;
             return aj;
         }
 
-        static Process ZoneLdvirtftn(ref int a, ref int b, ref int c, Exception d, ref string e, ref AsUintInternalCall f, ref object g, ref AddValueCreateManifest i, ref string m, ref TimeZoneInfogetListSeparator p, ref string r, ref string s, ref ProcessStartInfo t, ref Process x, ref Exception y, string aj, IGH_Component ak, string al)
+        static Process ZoneLdvirtftn(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string m, ref IdeEntry p, ref string r, ref string s, ref ProcessStartInfo t, ref Process x, ref Exception y, string aj, IGH_Component ak, string al)
         {
             // A lookup that found an entry goes to 34 and one that found nothing goes to 35.
             a = (i != null ? 0 : 1) * 1 + 34;
@@ -148,11 +149,11 @@ namespace GhostWriter.src.IsOptionalReleaseAssemblyPath
             return am;
         }
 
-        static AddValueCreateManifest InAttributeTypesWhenNeeded(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, TimeZoneInfogetListSeparator s)
+        static IdeAvailability InAttributeTypesWhenNeeded(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, IdeEntry s)
         {
             // This builds a result marked available. Reason comes from g here, while the sibling
             // builder takes it from i.
-            AddValueCreateManifest aj = new AddValueCreateManifest();
+            IdeAvailability aj = new IdeAvailability();
             aj.Entry = s;
             aj.IsAvailable = true;
             aj.ResolvedExecutable = f;
@@ -170,17 +171,17 @@ namespace GhostWriter.src.IsOptionalReleaseAssemblyPath
             a = (Directory.Exists(e) ? 1 : 0) * 1 + 2;
         }
 
-        static AddValueCreateManifest IMessageInsert(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, TimeZoneInfogetListSeparator s)
+        static IdeAvailability IMessageInsert(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, IdeEntry s)
         {
             // Records a tried candidate. The next state is 71 while the list holds entries and 72
             // when it is empty.
             m.Add(i);
             a = (m.Count != 0 ? 0 : 1) * 1 + 71;
-            AddValueCreateManifest aj = default;
+            IdeAvailability aj = default;
             return aj;
         }
 
-        static Process EphemeralKeySetAboveNormal(ref int a, ref int b, ref int c, Exception d, ref string e, ref AsUintInternalCall f, ref object g, ref AddValueCreateManifest i, ref string m, ref TimeZoneInfogetListSeparator p, ref string r, ref string s, ref ProcessStartInfo t, ref Process x, ref Exception y, string aj, IGH_Component ak, string al)
+        static Process EphemeralKeySetAboveNormal(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string m, ref IdeEntry p, ref string r, ref string s, ref ProcessStartInfo t, ref Process x, ref Exception y, string aj, IGH_Component ak, string al)
         {
             // 28 when a component is present, 29 otherwise.
             a = (ak != null ? 0 : 1) * 1 + 28;
@@ -198,7 +199,7 @@ namespace GhostWriter.src.IsOptionalReleaseAssemblyPath
             return ak;
         }
 
-        static Process TypeRefsetIsBackground(ref int a, ref int b, ref int c, Exception d, ref string e, ref AsUintInternalCall f, ref object g, ref AddValueCreateManifest i, ref string m, ref TimeZoneInfogetListSeparator p, ref string r, ref string s, ref ProcessStartInfo t, ref Process x, ref Exception y, string aj, IGH_Component ak, string al)
+        static Process TypeRefsetIsBackground(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string m, ref IdeEntry p, ref string r, ref string s, ref ProcessStartInfo t, ref Process x, ref Exception y, string aj, IGH_Component ak, string al)
         {
             // Copies the entry and its resolved executable out before building the start info. A
             // missing entry goes to 39 and a present one to 40.
@@ -209,38 +210,38 @@ namespace GhostWriter.src.IsOptionalReleaseAssemblyPath
             return am;
         }
 
-        static AsUintInternalCall setOutputEncodingOptions(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref AsUintInternalCall g, ref string i, ref List<AddValueCreateManifest> m, ref object p, ref List<TimeZoneInfogetListSeparator>.Enumerator r, ref TimeZoneInfogetListSeparator s, IGH_Component t)
+        static IdeRegistry setOutputEncodingOptions(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref List<IdeAvailability> m, ref object p, ref List<IdeEntry>.Enumerator r, ref IdeEntry s, IGH_Component t)
         {
             // f records whether the lock was taken. When it is true the next state is 23, which
             // releases the lock; when false it is 24, which skips the release.
             a = (f ? 0 : 1) * 1 + 23;
-            AsUintInternalCall aj = default;
+            IdeRegistry aj = default;
             return aj;
         }
 
-        static Process ParallelUIntPtrTypeInfo(ref int a, ref int b, ref int c, Exception d, ref string e, ref AsUintInternalCall f, ref object g, ref AddValueCreateManifest i, ref string m, ref TimeZoneInfogetListSeparator p, ref string r, ref string s, ref ProcessStartInfo t, ref Process x, ref Exception y, string aj, IGH_Component ak, string al)
+        static Process ParallelUIntPtrTypeInfo(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string m, ref IdeEntry p, ref string r, ref string s, ref ProcessStartInfo t, ref Process x, ref Exception y, string aj, IGH_Component ak, string al)
         {
             Process am = x;
             b = 0;
             return am;
         }
 
-        static AsUintInternalCall FunctorComparerModuleRef(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref AsUintInternalCall g, ref string i, ref List<AddValueCreateManifest> m, ref object p, ref List<TimeZoneInfogetListSeparator>.Enumerator r, ref TimeZoneInfogetListSeparator s, IGH_Component t)
+        static IdeRegistry FunctorComparerModuleRef(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref List<IdeAvailability> m, ref object p, ref List<IdeEntry>.Enumerator r, ref IdeEntry s, IGH_Component t)
         {
             b = 3;
             c = 21;
-            AsUintInternalCall x = default;
+            IdeRegistry x = default;
             return x;
         }
 
-        static AsUintInternalCall UnmanagedMemoryStreamGenerateProgIdForType(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref AsUintInternalCall g, ref string i, ref List<AddValueCreateManifest> m, ref object p, ref List<TimeZoneInfogetListSeparator>.Enumerator r, ref TimeZoneInfogetListSeparator s, IGH_Component t)
+        static IdeRegistry UnmanagedMemoryStreamGenerateProgIdForType(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref List<IdeAvailability> m, ref object p, ref List<IdeEntry>.Enumerator r, ref IdeEntry s, IGH_Component t)
         {
             // Each configured entry is resolved once and its result stored in m.
             s = r.Current;
             m.Add(FailedGetEventToken(s));
             // MoveNext true gives 17, the next entry. False gives 19, the end of the loop.
             a = (r.MoveNext() ? 1 : 0) * -2 + 19;
-            AsUintInternalCall aj = default;
+            IdeRegistry aj = default;
             return aj;
         }
 
@@ -294,14 +295,14 @@ namespace GhostWriter.src.IsOptionalReleaseAssemblyPath
             return r;
         }
 
-        static CompletionActionInvokerSUPPORTED GenericTypeArgumentsGetManagedCategoryGuid(ref int a, ref int b, ref int c, Exception d, ref JsonSerializerOptions e, ref CompletionActionInvokerSUPPORTED f, ref List<TimeZoneInfogetListSeparator> g, ref Exception i, ref string m)
+        static IdeConfig GenericTypeArgumentsGetManagedCategoryGuid(ref int a, ref int b, ref int c, Exception d, ref JsonSerializerOptions e, ref IdeConfig f, ref List<IdeEntry> g, ref Exception i, ref string m)
         {
-            CompletionActionInvokerSUPPORTED aj = f;
+            IdeConfig aj = f;
             b = 0;
             return aj;
         }
 
-        static AsUintInternalCall UnmanagedBitAddScalar(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref AsUintInternalCall g, ref string i, ref List<AddValueCreateManifest> m, ref object p, ref List<TimeZoneInfogetListSeparator>.Enumerator r, ref TimeZoneInfogetListSeparator s, IGH_Component t)
+        static IdeRegistry UnmanagedBitAddScalar(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref List<IdeAvailability> m, ref object p, ref List<IdeEntry>.Enumerator r, ref IdeEntry s, IGH_Component t)
         {
             // Monitor.Enter with a ref flag sets the flag to true only when the lock is acquired.
             // The flag must start out false.
@@ -309,7 +310,7 @@ namespace GhostWriter.src.IsOptionalReleaseAssemblyPath
             // The cache is checked a second time under the lock, since another thread may have
             // filled it meanwhile. A filled cache gives 14 and an empty one gives 15.
             a = (setParametersFinalStringMapped != null ? 0 : 1) * 1 + 14;
-            AsUintInternalCall x = default;
+            IdeRegistry x = default;
             return x;
         }
 
@@ -326,7 +327,7 @@ namespace GhostWriter.src.IsOptionalReleaseAssemblyPath
             b = 0;
         }
 
-        static Process GetFieldDefaultEncoder(ref int a, ref int b, ref int c, Exception d, ref string e, ref AsUintInternalCall f, ref object g, ref AddValueCreateManifest i, ref string m, ref TimeZoneInfogetListSeparator p, ref string r, ref string s, ref ProcessStartInfo t, ref Process x, ref Exception y, string aj, IGH_Component ak, string al)
+        static Process GetFieldDefaultEncoder(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string m, ref IdeEntry p, ref string r, ref string s, ref ProcessStartInfo t, ref Process x, ref Exception y, string aj, IGH_Component ak, string al)
         {
             // Builds the argument string from the entry's own Args template, the folder e and the
             // file path aj.
@@ -374,27 +375,27 @@ namespace GhostWriter.src.IsOptionalReleaseAssemblyPath
             return ak;
         }
 
-        static Process PrepareMethodgetIgnoreCase(ref int a, ref int b, ref int c, Exception d, ref string e, ref AsUintInternalCall f, ref object g, ref AddValueCreateManifest i, ref string m, ref TimeZoneInfogetListSeparator p, ref string r, ref string s, ref ProcessStartInfo t, ref Process x, ref Exception y, string aj, IGH_Component ak, string al)
+        static Process PrepareMethodgetIgnoreCase(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string m, ref IdeEntry p, ref string r, ref string s, ref ProcessStartInfo t, ref Process x, ref Exception y, string aj, IGH_Component ak, string al)
         {
             a = (ak != null ? 0 : 1) * 1 + 36;
             Process am = default;
             return am;
         }
 
-        static AsUintInternalCall ObjectHandleOnStackgetCurrent(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref AsUintInternalCall g, ref string i, ref List<AddValueCreateManifest> m, ref object p, ref List<TimeZoneInfogetListSeparator>.Enumerator r, ref TimeZoneInfogetListSeparator s, IGH_Component t)
+        static IdeRegistry ObjectHandleOnStackgetCurrent(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref List<IdeAvailability> m, ref object p, ref List<IdeEntry>.Enumerator r, ref IdeEntry s, IGH_Component t)
         {
-            AsUintInternalCall x = setParametersFinalStringMapped;
+            IdeRegistry x = setParametersFinalStringMapped;
             b = 0;
             return x;
         }
 
-        static Process getCancelSourceValid(ref int a, ref int b, ref int c, Exception d, ref string e, ref AsUintInternalCall f, ref object g, ref AddValueCreateManifest i, ref string m, ref TimeZoneInfogetListSeparator p, ref string r, ref string s, ref ProcessStartInfo t, ref Process x, ref Exception y, string aj, IGH_Component ak, string al)
+        static Process getCancelSourceValid(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string m, ref IdeEntry p, ref string r, ref string s, ref ProcessStartInfo t, ref Process x, ref Exception y, string aj, IGH_Component ak, string al)
         {
             // The result is cleared first, so a failed lookup leaves null rather than an older
             // value.
             i = null;
             // A successful lookup goes to 30 and a failed one to 31.
-            a = (f.BITONLYRSASignaturePadding(al, out i) ? 0 : 1) * 1 + 30;
+            a = (f.TryGetEntry(al, out i) ? 0 : 1) * 1 + 30;
             Process am = default;
             return am;
         }
@@ -408,9 +409,9 @@ namespace GhostWriter.src.IsOptionalReleaseAssemblyPath
             return am;
         }
 
-        static AddValueCreateManifest TokenRestrictedUserClaimAttributesAbort(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, TimeZoneInfogetListSeparator s)
+        static IdeAvailability TokenRestrictedUserClaimAttributesAbort(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, IdeEntry s)
         {
-            AddValueCreateManifest aj = new AddValueCreateManifest();
+            IdeAvailability aj = new IdeAvailability();
             aj.Entry = s;
             aj.IsAvailable = true;
             aj.ResolvedExecutable = f;
@@ -436,13 +437,13 @@ namespace GhostWriter.src.IsOptionalReleaseAssemblyPath
             return e;
         }
 
-        static AddValueCreateManifest ClassInterfaceAttributeNumTimesuff(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, TimeZoneInfogetListSeparator s)
+        static IdeAvailability ClassInterfaceAttributeNumTimesuff(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, IdeEntry s)
         {
             // Tries the fallback executable after the primary one failed. 62 on success, 63
             // otherwise.
             e = RSAOAEPKeyExchangeFormatterMoveNextRunner(s.FallbackExe);
             a = (LdobjgetScheduledTasks(d, out f, out g) ? 0 : 1) * 1 + 62;
-            AddValueCreateManifest aj = default;
+            IdeAvailability aj = default;
             return aj;
         }
 
@@ -461,26 +462,26 @@ namespace GhostWriter.src.IsOptionalReleaseAssemblyPath
             return ak;
         }
 
-        static AddValueCreateManifest getReturnValueByteEqualityComparer(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, TimeZoneInfogetListSeparator s)
+        static IdeAvailability getReturnValueByteEqualityComparer(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, IdeEntry s)
         {
             // A present entry goes to 59 and a null one to 58.
             a = (s != null ? 1 : 0) * 1 + 58;
-            AddValueCreateManifest aj = default;
+            IdeAvailability aj = default;
             return aj;
         }
 
-        static AsUintInternalCall GetFunctionPointergetDocumentType(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref AsUintInternalCall g, ref string i, ref List<AddValueCreateManifest> m, ref object p, ref List<TimeZoneInfogetListSeparator>.Enumerator r, ref TimeZoneInfogetListSeparator s, IGH_Component t)
+        static IdeRegistry GetFunctionPointergetDocumentType(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref List<IdeAvailability> m, ref object p, ref List<IdeEntry>.Enumerator r, ref IdeEntry s, IGH_Component t)
         {
             // The cached instance is handed back while the lock is still held. The release happens
             // at state 25.
             g = setParametersFinalStringMapped;
             b = 3;
             c = 25;
-            AsUintInternalCall aj = default;
+            IdeRegistry aj = default;
             return aj;
         }
 
-        static CompletionActionInvokerSUPPORTED GetILOffsetgetAsR(ref int a, ref int b, ref int c, Exception d, ref JsonSerializerOptions e, ref CompletionActionInvokerSUPPORTED f, ref List<TimeZoneInfogetListSeparator> g, ref Exception i, ref string m)
+        static IdeConfig GetILOffsetgetAsR(ref int a, ref int b, ref int c, Exception d, ref JsonSerializerOptions e, ref IdeConfig f, ref List<IdeEntry> g, ref Exception i, ref string m)
         {
             // Makes sure the settings file exists before it is read, so ReadAllText does not hit a
             // missing file.
@@ -491,13 +492,13 @@ namespace GhostWriter.src.IsOptionalReleaseAssemblyPath
             e = new JsonSerializerOptions { PropertyNameCaseInsensitive = true, ReadCommentHandling = JsonCommentHandling.Skip, AllowTrailingCommas = true };
             // A document holding only null deserialises to null, so an empty settings object is
             // used instead.
-            f = JsonSerializer.Deserialize<CompletionActionInvokerSUPPORTED>(aj, e) ?? new CompletionActionInvokerSUPPORTED();
-            List<TimeZoneInfogetListSeparator> r;
+            f = JsonSerializer.Deserialize<IdeConfig>(aj, e) ?? new IdeConfig();
+            List<IdeEntry> r;
             // A settings file without an editor list gets an empty list, so the filter below never
             // sees null.
             if (f.Ides == null)
             {
-                f.Ides = r = new List<TimeZoneInfogetListSeparator>();
+                f.Ides = r = new List<IdeEntry>();
                 g = r;
             }
             // Entries failing the predicate are dropped. The delegate is created once and reused
@@ -505,7 +506,7 @@ namespace GhostWriter.src.IsOptionalReleaseAssemblyPath
             f.Ides = f.Ides.Where(OperationCanceledExceptionFoundEndOfHebrewNumber.GetOutArgNameIsEmpty ?? (OperationCanceledExceptionFoundEndOfHebrewNumber.GetOutArgNameIsEmpty = OperationCanceledExceptionFoundEndOfHebrewNumber.BlockSizeObjectDisposedRegKeyClosed.UseHebrewRuleGetValue)).ToList();
             b = 3;
             c = 9;
-            CompletionActionInvokerSUPPORTED s = default;
+            IdeConfig s = default;
             return s;
         }
 
@@ -549,9 +550,9 @@ namespace GhostWriter.src.IsOptionalReleaseAssemblyPath
             a = (File.Exists(d) ? 0 : 1) * 1 + 4;
         }
 
-        static AsUintInternalCall RefFlagsgetIsAutoClass(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref AsUintInternalCall g, ref string i, ref List<AddValueCreateManifest> m, ref object p, ref List<TimeZoneInfogetListSeparator>.Enumerator r, ref TimeZoneInfogetListSeparator s, IGH_Component t)
+        static IdeRegistry RefFlagsgetIsAutoClass(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref List<IdeAvailability> m, ref object p, ref List<IdeEntry>.Enumerator r, ref IdeEntry s, IGH_Component t)
         {
-            AsUintInternalCall x = g;
+            IdeRegistry x = g;
             b = 0;
             return x;
         }
@@ -566,7 +567,7 @@ namespace GhostWriter.src.IsOptionalReleaseAssemblyPath
             c = 50;
         }
 
-        static Process DisableActivateAsActivatorgetRootScope(ref int a, ref int b, ref int c, Exception d, ref string e, ref AsUintInternalCall f, ref object g, ref AddValueCreateManifest i, ref string m, ref TimeZoneInfogetListSeparator p, ref string r, ref string s, ref ProcessStartInfo t, ref Process x, ref Exception y, string aj, IGH_Component ak, string al)
+        static Process DisableActivateAsActivatorgetRootScope(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string m, ref IdeEntry p, ref string r, ref string s, ref ProcessStartInfo t, ref Process x, ref Exception y, string aj, IGH_Component ak, string al)
         {
             // Process.Start may return null when the shell reuses an existing process. Callers
             // must allow for a null result.
@@ -577,7 +578,7 @@ namespace GhostWriter.src.IsOptionalReleaseAssemblyPath
             return am;
         }
 
-        static Process EnumBuilderCCSTDCALL(ref int a, ref int b, ref int c, Exception d, ref string e, ref AsUintInternalCall f, ref object g, ref AddValueCreateManifest i, ref string m, ref TimeZoneInfogetListSeparator p, ref string r, ref string s, ref ProcessStartInfo t, ref Process x, ref Exception y, string aj, IGH_Component ak, string al)
+        static Process EnumBuilderCCSTDCALL(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string m, ref IdeEntry p, ref string r, ref string s, ref ProcessStartInfo t, ref Process x, ref Exception y, string aj, IGH_Component ak, string al)
         {
             e = Path.GetDirectoryName(aj);
             // The editor list is loaded and kept in f. An empty list gives 27 and a non-empty one
@@ -587,35 +588,35 @@ namespace GhostWriter.src.IsOptionalReleaseAssemblyPath
             return am;
         }
 
-        static AddValueCreateManifest getLockedSqm(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, TimeZoneInfogetListSeparator s)
+        static IdeAvailability getLockedSqm(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, IdeEntry s)
         {
             // 71 when candidates were recorded, 72 when none were.
             a = (m.Count != 0 ? 0 : 1) * 1 + 71;
-            AddValueCreateManifest aj = default;
+            IdeAvailability aj = default;
             return aj;
         }
 
-        static AddValueCreateManifest SecurityControlFlagsCCMkeys(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, TimeZoneInfogetListSeparator s)
+        static IdeAvailability SecurityControlFlagsCCMkeys(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, IdeEntry s)
         {
             // Records the primary attempt before considering the fallback. A blank fallback gives
             // 70 and a set one gives 68.
             m.Add(g);
             a = (string.IsNullOrWhiteSpace(e) ? 1 : 0) * 2 + 68;
-            AddValueCreateManifest aj = default;
+            IdeAvailability aj = default;
             return aj;
         }
 
-        static AddValueCreateManifest EncodeHexStringGetDoubleArray(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, TimeZoneInfogetListSeparator s)
+        static IdeAvailability EncodeHexStringGetDoubleArray(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, IdeEntry s)
         {
             // Passing null yields a default value instead of an entry's executable.
             d = RSAOAEPKeyExchangeFormatterMoveNextRunner(null);
             // A null entry gives 60 and a present one gives 61.
             a = (s == null ? 0 : 1) * 1 + 60;
-            AddValueCreateManifest aj = default;
+            IdeAvailability aj = default;
             return aj;
         }
 
-        static Process setReadTimeoutCI(ref int a, ref int b, ref int c, Exception d, ref string e, ref AsUintInternalCall f, ref object g, ref AddValueCreateManifest i, ref string m, ref TimeZoneInfogetListSeparator p, ref string r, ref string s, ref ProcessStartInfo t, ref Process x, ref Exception y, string aj, IGH_Component ak, string al)
+        static Process setReadTimeoutCI(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string m, ref IdeEntry p, ref string r, ref string s, ref ProcessStartInfo t, ref Process x, ref Exception y, string aj, IGH_Component ak, string al)
         {
             // An available entry gives 38 and an unavailable one gives 35.
             a = (i.IsAvailable ? 1 : 0) * 3 + 35;
@@ -623,13 +624,13 @@ namespace GhostWriter.src.IsOptionalReleaseAssemblyPath
             return am;
         }
 
-        static AsUintInternalCall getIVArgRegSubKeyAbsent(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref AsUintInternalCall g, ref string i, ref List<AddValueCreateManifest> m, ref object p, ref List<TimeZoneInfogetListSeparator>.Enumerator r, ref TimeZoneInfogetListSeparator s, IGH_Component t)
+        static IdeRegistry getIVArgRegSubKeyAbsent(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref List<IdeAvailability> m, ref object p, ref List<IdeEntry>.Enumerator r, ref IdeEntry s, IGH_Component t)
         {
             // The flag starts out false, as Monitor.Enter with a ref flag requires.
             object x = e = CLRIReferenceArrayImplRevertDeny;
             bool y = f = false;
             a = 13;
-            AsUintInternalCall aj = default;
+            IdeRegistry aj = default;
             return aj;
         }
 
@@ -670,18 +671,18 @@ namespace GhostWriter.src.IsOptionalReleaseAssemblyPath
             return ak;
         }
 
-        static AsUintInternalCall MuiResourceMapEntryWarningLevel(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref AsUintInternalCall g, ref string i, ref List<AddValueCreateManifest> m, ref object p, ref List<TimeZoneInfogetListSeparator>.Enumerator r, ref TimeZoneInfogetListSeparator s, IGH_Component t)
+        static IdeRegistry MuiResourceMapEntryWarningLevel(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref List<IdeAvailability> m, ref object p, ref List<IdeEntry>.Enumerator r, ref IdeEntry s, IGH_Component t)
         {
             a = 18;
-            AsUintInternalCall x = default;
+            IdeRegistry x = default;
             return x;
         }
 
-        static AsUintInternalCall IdnMappingMakeVersionSafeName(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref AsUintInternalCall g, ref string i, ref List<AddValueCreateManifest> m, ref object p, ref List<TimeZoneInfogetListSeparator>.Enumerator r, ref TimeZoneInfogetListSeparator s, IGH_Component t)
+        static IdeRegistry IdnMappingMakeVersionSafeName(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref List<IdeAvailability> m, ref object p, ref List<IdeEntry>.Enumerator r, ref IdeEntry s, IGH_Component t)
         {
             r.Dispose();
             b = 4;
-            AsUintInternalCall x = default;
+            IdeRegistry x = default;
             return x;
         }
 
@@ -693,38 +694,38 @@ namespace GhostWriter.src.IsOptionalReleaseAssemblyPath
             return m;
         }
 
-        static CompletionActionInvokerSUPPORTED DebuggergetArguments(ref int a, ref int b, ref int c, Exception d, ref JsonSerializerOptions e, ref CompletionActionInvokerSUPPORTED f, ref List<TimeZoneInfogetListSeparator> g, ref Exception i, ref string m)
+        static IdeConfig DebuggergetArguments(ref int a, ref int b, ref int c, Exception d, ref JsonSerializerOptions e, ref IdeConfig f, ref List<IdeEntry> g, ref Exception i, ref string m)
         {
             // A read or parse failure is turned into empty settings. The message is kept in m so
             // it can be reported.
             Exception p = d;
             i = p;
             m = i.Message;
-            f = new CompletionActionInvokerSUPPORTED();
+            f = new IdeConfig();
             b = 3;
             c = 9;
-            CompletionActionInvokerSUPPORTED s = default;
+            IdeConfig s = default;
             return s;
         }
 
-        static AddValueCreateManifest NumLockOnSponsorState(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, TimeZoneInfogetListSeparator s)
+        static IdeAvailability NumLockOnSponsorState(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, IdeEntry s)
         {
             // Tries to resolve the second candidate. 64 on success, 65 otherwise.
             a = (LdobjgetScheduledTasks(e, out f, out i) ? 0 : 1) * 1 + 64;
-            AddValueCreateManifest aj = default;
+            IdeAvailability aj = default;
             return aj;
         }
 
-        static AddValueCreateManifest UserNamegetPropertyType(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, TimeZoneInfogetListSeparator s)
+        static IdeAvailability UserNamegetPropertyType(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, IdeEntry s)
         {
             // Resolves the default executable. 62 on success, 63 otherwise.
             e = RSAOAEPKeyExchangeFormatterMoveNextRunner(null);
             a = (LdobjgetScheduledTasks(d, out f, out g) ? 0 : 1) * 1 + 62;
-            AddValueCreateManifest aj = default;
+            IdeAvailability aj = default;
             return aj;
         }
 
-        static Process TYPEFLAGFHIDDENReadSByte(ref int a, ref int b, ref int c, Exception d, ref string e, ref AsUintInternalCall f, ref object g, ref AddValueCreateManifest i, ref string m, ref TimeZoneInfogetListSeparator p, ref string r, ref string s, ref ProcessStartInfo t, ref Process x, ref Exception y, string aj, IGH_Component ak, string al)
+        static Process TYPEFLAGFHIDDENReadSByte(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string m, ref IdeEntry p, ref string r, ref string s, ref ProcessStartInfo t, ref Process x, ref Exception y, string aj, IGH_Component ak, string al)
         {
             // 33 when available and 31 when not.
             a = (i.IsAvailable ? 1 : 0) * 2 + 31;
@@ -740,19 +741,19 @@ namespace GhostWriter.src.IsOptionalReleaseAssemblyPath
             return e;
         }
 
-        static Process RequireDashesEnumerator(ref int a, ref int b, ref int c, Exception d, ref string e, ref AsUintInternalCall f, ref object g, ref AddValueCreateManifest i, ref string m, ref TimeZoneInfogetListSeparator p, ref string r, ref string s, ref ProcessStartInfo t, ref Process x, ref Exception y, string aj, IGH_Component ak, string al)
+        static Process RequireDashesEnumerator(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string m, ref IdeEntry p, ref string r, ref string s, ref ProcessStartInfo t, ref Process x, ref Exception y, string aj, IGH_Component ak, string al)
         {
             // This looks up by m, the name read from the component, not by al.
-            f.BITONLYRSASignaturePadding(m, out i);
+            f.TryGetEntry(m, out i);
             a = (i != null ? 0 : 1) * 1 + 34;
             Process am = default;
             return am;
         }
 
-        static Process XCallConvThiscall(ref int a, ref int b, ref int c, Exception d, ref string e, ref AsUintInternalCall f, ref object g, ref AddValueCreateManifest i, ref string m, ref TimeZoneInfogetListSeparator p, ref string r, ref string s, ref ProcessStartInfo t, ref Process x, ref Exception y, string aj, IGH_Component ak, string al)
+        static Process XCallConvThiscall(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string m, ref IdeEntry p, ref string r, ref string s, ref ProcessStartInfo t, ref Process x, ref Exception y, string aj, IGH_Component ak, string al)
         {
             // Reads the editor name selected for al. A blank name gives 33 and a set one gives 32.
-            m = f.FormatSerializationMulticastNotSupportedException(al);
+            m = f.GetNextAvailableIdeId(al);
             a = (string.IsNullOrWhiteSpace(m) ? 1 : 0) * 1 + 32;
             Process am = default;
             return am;
@@ -774,26 +775,26 @@ namespace GhostWriter.src.IsOptionalReleaseAssemblyPath
             return m;
         }
 
-        static Process ComEventsMethodElement(ref int a, ref int b, ref int c, Exception d, ref string e, ref AsUintInternalCall f, ref object g, ref AddValueCreateManifest i, ref string m, ref TimeZoneInfogetListSeparator p, ref string r, ref string s, ref ProcessStartInfo t, ref Process x, ref Exception y, string aj, IGH_Component ak, string al)
+        static Process ComEventsMethodElement(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string m, ref IdeEntry p, ref string r, ref string s, ref ProcessStartInfo t, ref Process x, ref Exception y, string aj, IGH_Component ak, string al)
         {
             b = 0;
             return null;
         }
 
-        static AsUintInternalCall YieldDivUn(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref AsUintInternalCall g, ref string i, ref List<AddValueCreateManifest> m, ref object p, ref List<TimeZoneInfogetListSeparator>.Enumerator r, ref TimeZoneInfogetListSeparator s, IGH_Component t)
+        static IdeRegistry YieldDivUn(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref List<IdeAvailability> m, ref object p, ref List<IdeEntry>.Enumerator r, ref IdeEntry s, IGH_Component t)
         {
             a = (r.MoveNext() ? 1 : 0) * -2 + 19;
-            AsUintInternalCall x = default;
+            IdeRegistry x = default;
             return x;
         }
 
-        static AsUintInternalCall getWeekTypeInformation(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref AsUintInternalCall g, ref string i, ref List<AddValueCreateManifest> m, ref object p, ref List<TimeZoneInfogetListSeparator>.Enumerator r, ref TimeZoneInfogetListSeparator s, IGH_Component t)
+        static IdeRegistry getWeekTypeInformation(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref List<IdeAvailability> m, ref object p, ref List<IdeEntry>.Enumerator r, ref IdeEntry s, IGH_Component t)
         {
             // Builds the cache from the resolved results and publishes it while the lock is held.
-            g = setParametersFinalStringMapped = new AsUintInternalCall(m);
+            g = setParametersFinalStringMapped = new IdeRegistry(m);
             b = 3;
             c = 25;
-            AsUintInternalCall aj = default;
+            IdeRegistry aj = default;
             return aj;
         }
 
@@ -828,22 +829,22 @@ namespace GhostWriter.src.IsOptionalReleaseAssemblyPath
             return al;
         }
 
-        static CompletionActionInvokerSUPPORTED SetExceptionsExpiration(ref int a, ref int b, ref int c, Exception d, ref JsonSerializerOptions e, ref CompletionActionInvokerSUPPORTED f, ref List<TimeZoneInfogetListSeparator> g, ref Exception i, ref string m)
+        static IdeConfig SetExceptionsExpiration(ref int a, ref int b, ref int c, Exception d, ref JsonSerializerOptions e, ref IdeConfig f, ref List<IdeEntry> g, ref Exception i, ref string m)
         {
             // Clears any earlier error message before loading.
             m = null;
             a = 7;
-            CompletionActionInvokerSUPPORTED p = default;
+            IdeConfig p = default;
             return p;
         }
 
-        static AddValueCreateManifest IServerResponseChannelSinkStackSoapAnyUri(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, TimeZoneInfogetListSeparator s)
+        static IdeAvailability IServerResponseChannelSinkStackSoapAnyUri(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, IdeEntry s)
         {
             // Expands the entry's main executable. A null entry gives 60 and a present one gives
             // 61.
             d = RSAOAEPKeyExchangeFormatterMoveNextRunner(s.Exe);
             a = (s == null ? 0 : 1) * 1 + 60;
-            AddValueCreateManifest aj = default;
+            IdeAvailability aj = default;
             return aj;
         }
 
@@ -866,16 +867,16 @@ namespace GhostWriter.src.IsOptionalReleaseAssemblyPath
             c = 50;
         }
 
-        static AddValueCreateManifest TokenizerStringBlockSoapServices(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, TimeZoneInfogetListSeparator s)
+        static IdeAvailability TokenizerStringBlockSoapServices(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, IdeEntry s)
         {
             // Equal names, ignoring case, give 70 and the duplicate is not tried again. Different
             // names give 69.
             a = (string.Equals(d, e, StringComparison.OrdinalIgnoreCase) ? 1 : 0) * 1 + 69;
-            AddValueCreateManifest aj = default;
+            IdeAvailability aj = default;
             return aj;
         }
 
-        static Process ISymbolDocumentWriterFullTrust(ref int a, ref int b, ref int c, Exception d, ref string e, ref AsUintInternalCall f, ref object g, ref AddValueCreateManifest i, ref string m, ref TimeZoneInfogetListSeparator p, ref string r, ref string s, ref ProcessStartInfo t, ref Process x, ref Exception y, string aj, IGH_Component ak, string al)
+        static Process ISymbolDocumentWriterFullTrust(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string m, ref IdeEntry p, ref string r, ref string s, ref ProcessStartInfo t, ref Process x, ref Exception y, string aj, IGH_Component ak, string al)
         {
             // The process is cleared so that a failed start returns null.
             x = null;
@@ -893,7 +894,7 @@ namespace GhostWriter.src.IsOptionalReleaseAssemblyPath
             return m;
         }
 
-        static Process AssumeUniversalFormatSerialization(ref int a, ref int b, ref int c, Exception d, ref string e, ref AsUintInternalCall f, ref object g, ref AddValueCreateManifest i, ref string m, ref TimeZoneInfogetListSeparator p, ref string r, ref string s, ref ProcessStartInfo t, ref Process x, ref Exception y, string aj, IGH_Component ak, string al)
+        static Process AssumeUniversalFormatSerialization(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string m, ref IdeEntry p, ref string r, ref string s, ref ProcessStartInfo t, ref Process x, ref Exception y, string aj, IGH_Component ak, string al)
         {
             // The failure is kept. The next state is 43 when a component can show it and 44 when
             // none can.
@@ -903,13 +904,13 @@ namespace GhostWriter.src.IsOptionalReleaseAssemblyPath
             return am;
         }
 
-        static AddValueCreateManifest NullReferenceExceptionOnAVHaveSecond(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, TimeZoneInfogetListSeparator s)
+        static IdeAvailability NullReferenceExceptionOnAVHaveSecond(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, IdeEntry s)
         {
             // Starts a fresh list of attempted paths for this entry. A blank executable gives 67
             // and a set one gives 66.
             m = new List<string>();
             a = (string.IsNullOrWhiteSpace(d) ? 1 : 0) * 1 + 66;
-            AddValueCreateManifest aj = default;
+            IdeAvailability aj = default;
             return aj;
         }
 
@@ -917,7 +918,7 @@ namespace GhostWriter.src.IsOptionalReleaseAssemblyPath
         sealed partial class OperationCanceledExceptionFoundEndOfHebrewNumber
         {
             public static OperationCanceledExceptionFoundEndOfHebrewNumber BlockSizeObjectDisposedRegKeyClosed;
-            public static Func<TimeZoneInfogetListSeparator, bool> GetOutArgNameIsEmpty;
+            public static Func<IdeEntry, bool> GetOutArgNameIsEmpty;
             public static Func<string, bool> setIsApplicationTrustedToRunremoveEventSourceCreated;
             static IntPtr[] MonitoringSurvivedProcessMemorySizeControllerCommand;
             static bool CMSHASHTRANSFORMIDENTITYApplicationDirectoryMembershipCondition(ref int a, ref int b, ref int c, string d)
@@ -935,7 +936,7 @@ namespace GhostWriter.src.IsOptionalReleaseAssemblyPath
                 b = 1;
             }
 
-            static bool PurgeAccessControlsetLastWriteTime(ref int a, ref int b, ref int c, TimeZoneInfogetListSeparator d)
+            static bool PurgeAccessControlsetLastWriteTime(ref int a, ref int b, ref int c, IdeEntry d)
             {
                 // An entry without an Id gives 5 and is rejected. One with an Id gives 4.
                 a = (string.IsNullOrWhiteSpace(d.Id) ? 1 : 0) * 1 + 4;
@@ -943,7 +944,7 @@ namespace GhostWriter.src.IsOptionalReleaseAssemblyPath
                 return e;
             }
 
-            static bool TraceGuidQueryListMethodName(ref int a, ref int b, ref int c, TimeZoneInfogetListSeparator d)
+            static bool TraceGuidQueryListMethodName(ref int a, ref int b, ref int c, IdeEntry d)
             {
                 // A null entry gives 5 and is rejected before its fields are read. A non-null
                 // entry gives 3.
@@ -952,7 +953,7 @@ namespace GhostWriter.src.IsOptionalReleaseAssemblyPath
                 return e;
             }
 
-            static bool HeaderCompleted(ref int a, ref int b, ref int c, TimeZoneInfogetListSeparator d)
+            static bool HeaderCompleted(ref int a, ref int b, ref int c, IdeEntry d)
             {
                 // An entry is kept only when its label is not blank.
                 bool e = !string.IsNullOrWhiteSpace(d.Label);
@@ -960,7 +961,7 @@ namespace GhostWriter.src.IsOptionalReleaseAssemblyPath
                 return e;
             }
 
-            static bool GetSigOfFieldDefRam(ref int a, ref int b, ref int c, TimeZoneInfogetListSeparator d)
+            static bool GetSigOfFieldDefRam(ref int a, ref int b, ref int c, IdeEntry d)
             {
                 bool e = false;
                 b = 0;
