@@ -11,6 +11,11 @@ using Grasshopper.Kernel;
 using GhostWriter.FinalUnsafeAddrOfPinnedArrayElement.EvidenceCollectionIsInRole;
 
 namespace GhostWriter.FinalUnsafeAddrOfPinnedArrayElement.ConcurrentQueuegetMemberCount;
+// Security: the editor registry, availability, entry and configuration stand here under other names; these are the kept ones.
+using IdeRegistry = GhostWriter.IdeRegistry;
+using IdeAvailability = GhostWriter.IdeAvailability;
+using IdeEntry = GhostWriter.Ide.IdeEntry;
+using IdeConfig = GhostWriter.Settings.Models.IdeConfig;
 
 internal static partial class IsUdtReturnReleaseMutex
 {
@@ -27,7 +32,7 @@ internal static partial class IsUdtReturnReleaseMutex
 		/// Lazily cached predicate for filtering config entries. It is created on first use in
 		/// LoadConfig_Read and reused after that.
 		/// </summary>
-		public static Func<ISCIIDecodergetWindowClassSection, bool> EntryFilter;
+		public static Func<IdeEntry, bool> EntryFilter;
 
 		/// <summary>
 		/// Lazily cached predicate that drops blank reason strings before they are joined in
@@ -42,7 +47,7 @@ internal static partial class IsUdtReturnReleaseMutex
 		/// Any other Id moves to state 4. The bool return is a placeholder; only state carries the
 		/// outcome.
 		/// </summary>
-		private static bool EntryFilter_CheckId(ref int state, ref int exitKind, ref int exitTarget, ISCIIDecodergetWindowClassSection entry)
+		private static bool EntryFilter_CheckId(ref int state, ref int exitKind, ref int exitTarget, IdeEntry entry)
 		{
 			// The 0/1 from the test, times a step width, plus a base, selects one of two next
 			// states without an if statement.
@@ -65,7 +70,7 @@ internal static partial class IsUdtReturnReleaseMutex
 		/// Final filter step: an entry is kept only when its Label has visible text. A blank label
 		/// rejects it even if the Id passed.
 		/// </summary>
-		private static bool EntryFilter_HasLabel(ref int state, ref int exitKind, ref int exitTarget, ISCIIDecodergetWindowClassSection entry)
+		private static bool EntryFilter_HasLabel(ref int state, ref int exitKind, ref int exitTarget, IdeEntry entry)
 		{
 			bool result = !string.IsNullOrWhiteSpace(entry.Label);
 			exitKind = 0;
@@ -87,7 +92,7 @@ internal static partial class IsUdtReturnReleaseMutex
 		/// Rejecting branch of the entry filter. It always returns false, so the entry is dropped
 		/// from the loaded list.
 		/// </summary>
-		private static bool EntryFilter_Reject(ref int state, ref int exitKind, ref int exitTarget, ISCIIDecodergetWindowClassSection entry)
+		private static bool EntryFilter_Reject(ref int state, ref int exitKind, ref int exitTarget, IdeEntry entry)
 		{
 			bool result = false;
 			exitKind = 0;
@@ -98,7 +103,7 @@ internal static partial class IsUdtReturnReleaseMutex
 		/// The null check comes first. A null entry goes to state 5 (1*2+3), the rejecting path,
 		/// before any member is read. A non-null entry goes to state 3.
 		/// </summary>
-		private static bool EntryFilter_CheckNull(ref int state, ref int exitKind, ref int exitTarget, ISCIIDecodergetWindowClassSection entry)
+		private static bool EntryFilter_CheckNull(ref int state, ref int exitKind, ref int exitTarget, IdeEntry entry)
 		{
 			int num = ((entry != null) ? 0 : 1) * 2 + 3;
 			state = num;
@@ -120,7 +125,7 @@ internal static partial class IsUdtReturnReleaseMutex
 	/// <summary>
 	/// Resolved editor set shared by all callers once built. Null means it has not been built yet.
 	/// </summary>
-	private static OnDeserializedAttributeSoapDateTime CachedIdeSet;
+	private static IdeRegistry CachedIdeSet;
 
 	private static IntPtr[] StateTable;
 
@@ -128,11 +133,11 @@ internal static partial class IsUdtReturnReleaseMutex
 	/// A blank fallback goes to state 70 (1*2+68), skipping the fallback attempt. Otherwise it goes
 	/// to state 68.
 	/// </summary>
-	private static ConsoleApplicationNoAsyncCurrentCulture ResolveEntry_CheckFallback(ref int state, ref int exitKind, ref int exitTarget, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object temp, ref string joinedReason, ISCIIDecodergetWindowClassSection entry)
+	private static IdeAvailability ResolveEntry_CheckFallback(ref int state, ref int exitKind, ref int exitTarget, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object temp, ref string joinedReason, IdeEntry entry)
 	{
 		int num = (string.IsNullOrWhiteSpace(fallbackExe) ? 1 : 0) * 2 + 68;
 		state = num;
-		return default(ConsoleApplicationNoAsyncCurrentCulture);
+		return default(IdeAvailability);
 	}
 
 	/// <summary>
@@ -163,25 +168,25 @@ internal static partial class IsUdtReturnReleaseMutex
 	/// Expands environment variables in the primary executable before any checks. The following
 	/// null test on entry selects state 61 for a non-null entry and 60 otherwise.
 	/// </summary>
-	private static ConsoleApplicationNoAsyncCurrentCulture ResolveEntry_ExpandExe(ref int state, ref int exitKind, ref int exitTarget, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object temp, ref string joinedReason, ISCIIDecodergetWindowClassSection entry)
+	private static IdeAvailability ResolveEntry_ExpandExe(ref int state, ref int exitKind, ref int exitTarget, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object temp, ref string joinedReason, IdeEntry entry)
 	{
 		// entry.Exe is read before entry is tested against null, so this step relies on callers
 		// only reaching it with a non-null entry.
 		exe = ResourceManagerManifestResourceAccessDeniedHidden(entry.Exe);
 		int num = ((entry == null) ? 0 : 1) * 1 + 60;
 		state = num;
-		return default(ConsoleApplicationNoAsyncCurrentCulture);
+		return default(IdeAvailability);
 	}
 
 	/// <summary>
 	/// One step of the entry loop. If the enumerator advances it goes to state 17 (1*-2+19); when
 	/// the list is exhausted it goes to state 19.
 	/// </summary>
-	private static OnDeserializedAttributeSoapDateTime GetIdeSet_MoveNext(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref OnDeserializedAttributeSoapDateTime result, ref string loadError, ref List<ConsoleApplicationNoAsyncCurrentCulture> resolved, ref object temp, ref List<ISCIIDecodergetWindowClassSection>.Enumerator entryEnumerator, ref ISCIIDecodergetWindowClassSection entry, IGH_Component component)
+	private static IdeRegistry GetIdeSet_MoveNext(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry result, ref string loadError, ref List<IdeAvailability> resolved, ref object temp, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, IGH_Component component)
 	{
 		int num = (entryEnumerator.MoveNext() ? 1 : 0) * (-2) + 19;
 		state = num;
-		return default(OnDeserializedAttributeSoapDateTime);
+		return default(IdeRegistry);
 	}
 
 	/// <summary>
@@ -268,7 +273,7 @@ internal static partial class IsUdtReturnReleaseMutex
 	/// <summary>
 	/// Exit used when no editor can be launched. Callers receive null rather than an exception.
 	/// </summary>
-	private static Process Launch_ReturnNull(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref OnDeserializedAttributeSoapDateTime ideSet, ref object temp, ref ConsoleApplicationNoAsyncCurrentCulture resolvedIde, ref string selectedId, ref ISCIIDecodergetWindowClassSection entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string ideId)
+	private static Process Launch_ReturnNull(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref IdeRegistry ideSet, ref object temp, ref IdeAvailability resolvedIde, ref string selectedId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string ideId)
 	{
 		exitKind = 0;
 		return null;
@@ -289,20 +294,20 @@ internal static partial class IsUdtReturnReleaseMutex
 	/// Finally-block step for the locked region. exitKind 3 ends the protected block without a
 	/// value.
 	/// </summary>
-	private static OnDeserializedAttributeSoapDateTime GetIdeSet_Finally(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref OnDeserializedAttributeSoapDateTime result, ref string loadError, ref List<ConsoleApplicationNoAsyncCurrentCulture> resolved, ref object temp, ref List<ISCIIDecodergetWindowClassSection>.Enumerator entryEnumerator, ref ISCIIDecodergetWindowClassSection entry, IGH_Component component)
+	private static IdeRegistry GetIdeSet_Finally(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry result, ref string loadError, ref List<IdeAvailability> resolved, ref object temp, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, IGH_Component component)
 	{
 		exitKind = 3;
-		return default(OnDeserializedAttributeSoapDateTime);
+		return default(IdeRegistry);
 	}
 
 	/// <summary>
 	/// Clears errorMessage so a value from an earlier failed load cannot leak into this one.
 	/// </summary>
-	private static GetDocumentActivityControl LoadConfig_Begin(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref JsonSerializerOptions options, ref GetDocumentActivityControl config, ref List<ISCIIDecodergetWindowClassSection> ides, ref Exception caught, ref string errorMessage)
+	private static IdeConfig LoadConfig_Begin(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref JsonSerializerOptions options, ref IdeConfig config, ref List<IdeEntry> ides, ref Exception caught, ref string errorMessage)
 	{
 		errorMessage = null;
 		state = 7;
-		return default(GetDocumentActivityControl);
+		return default(IdeConfig);
 	}
 
 	/// <summary>
@@ -319,7 +324,7 @@ internal static partial class IsUdtReturnReleaseMutex
 	/// <summary>
 	/// Branches on whether a component was supplied: present goes to state 36, absent to state 37.
 	/// </summary>
-	private static Process Launch_CheckComponent(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref OnDeserializedAttributeSoapDateTime ideSet, ref object temp, ref ConsoleApplicationNoAsyncCurrentCulture resolvedIde, ref string selectedId, ref ISCIIDecodergetWindowClassSection entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string ideId)
+	private static Process Launch_CheckComponent(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref IdeRegistry ideSet, ref object temp, ref IdeAvailability resolvedIde, ref string selectedId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string ideId)
 	{
 		int num = ((component != null) ? 0 : 1) * 1 + 36;
 		state = num;
@@ -330,7 +335,7 @@ internal static partial class IsUdtReturnReleaseMutex
 	/// Stores the exception thrown by Process.Start. With a component the flow goes to state 43,
 	/// without one to state 44.
 	/// </summary>
-	private static Process Launch_HandleError(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref OnDeserializedAttributeSoapDateTime ideSet, ref object temp, ref ConsoleApplicationNoAsyncCurrentCulture resolvedIde, ref string selectedId, ref ISCIIDecodergetWindowClassSection entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string ideId)
+	private static Process Launch_HandleError(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref IdeRegistry ideSet, ref object temp, ref IdeAvailability resolvedIde, ref string selectedId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string ideId)
 	{
 		caught = error;
 		int num = ((component != null) ? 0 : 1) * 1 + 43;
@@ -354,9 +359,9 @@ internal static partial class IsUdtReturnReleaseMutex
 	/// Fast path taken outside the lock once the cache is already set. Because the field is only
 	/// ever replaced with a built set, it never returns a partial set.
 	/// </summary>
-	private static OnDeserializedAttributeSoapDateTime GetIdeSet_ReturnCached(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref OnDeserializedAttributeSoapDateTime result, ref string loadError, ref List<ConsoleApplicationNoAsyncCurrentCulture> resolved, ref object temp, ref List<ISCIIDecodergetWindowClassSection>.Enumerator entryEnumerator, ref ISCIIDecodergetWindowClassSection entry, IGH_Component component)
+	private static IdeRegistry GetIdeSet_ReturnCached(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry result, ref string loadError, ref List<IdeAvailability> resolved, ref object temp, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, IGH_Component component)
 	{
-		OnDeserializedAttributeSoapDateTime cached = CachedIdeSet;
+		IdeRegistry cached = CachedIdeSet;
 		exitKind = 0;
 		return cached;
 	}
@@ -409,7 +414,7 @@ internal static partial class IsUdtReturnReleaseMutex
 	/// <summary>
 	/// Builds arguments from the entry's own template together with the file's folder and path.
 	/// </summary>
-	private static Process Launch_PrepareWithArgs(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref OnDeserializedAttributeSoapDateTime ideSet, ref object temp, ref ConsoleApplicationNoAsyncCurrentCulture resolvedIde, ref string selectedId, ref ISCIIDecodergetWindowClassSection entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string ideId)
+	private static Process Launch_PrepareWithArgs(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref IdeRegistry ideSet, ref object temp, ref IdeAvailability resolvedIde, ref string selectedId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string ideId)
 	{
 		arguments = BaseMutex(entry.Args, workingDirectory, filePath);
 		// Shell execution lets the resolved path be started even when it is not a direct
@@ -428,13 +433,13 @@ internal static partial class IsUdtReturnReleaseMutex
 	/// Publishes the newly resolved set while still holding the lock, so the first caller's result
 	/// is the one every later caller sees.
 	/// </summary>
-	private static OnDeserializedAttributeSoapDateTime GetIdeSet_StoreCache(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref OnDeserializedAttributeSoapDateTime result, ref string loadError, ref List<ConsoleApplicationNoAsyncCurrentCulture> resolved, ref object temp, ref List<ISCIIDecodergetWindowClassSection>.Enumerator entryEnumerator, ref ISCIIDecodergetWindowClassSection entry, IGH_Component component)
+	private static IdeRegistry GetIdeSet_StoreCache(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry result, ref string loadError, ref List<IdeAvailability> resolved, ref object temp, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, IGH_Component component)
 	{
-		CachedIdeSet = new OnDeserializedAttributeSoapDateTime(resolved);
+		CachedIdeSet = new IdeRegistry(resolved);
 		result = CachedIdeSet;
 		exitKind = 4;
 		exitTarget = 25;
-		return default(OnDeserializedAttributeSoapDateTime);
+		return default(IdeRegistry);
 	}
 
 	/// <summary>
@@ -486,9 +491,9 @@ internal static partial class IsUdtReturnReleaseMutex
 	/// Result when the primary executable resolves. The reason from that resolution is kept with
 	/// the path.
 	/// </summary>
-	private static ConsoleApplicationNoAsyncCurrentCulture ResolveEntry_PrimaryFound(ref int state, ref int exitKind, ref int exitTarget, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object temp, ref string joinedReason, ISCIIDecodergetWindowClassSection entry)
+	private static IdeAvailability ResolveEntry_PrimaryFound(ref int state, ref int exitKind, ref int exitTarget, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object temp, ref string joinedReason, IdeEntry entry)
 	{
-		ConsoleApplicationNoAsyncCurrentCulture result = new ConsoleApplicationNoAsyncCurrentCulture
+		IdeAvailability result = new IdeAvailability
 		{
 			Entry = entry,
 			IsAvailable = true,
@@ -503,23 +508,23 @@ internal static partial class IsUdtReturnReleaseMutex
 	/// A second caller that waited on the lock finds the set already built and reuses it instead of
 	/// resolving again.
 	/// </summary>
-	private static OnDeserializedAttributeSoapDateTime GetIdeSet_UseCache(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref OnDeserializedAttributeSoapDateTime result, ref string loadError, ref List<ConsoleApplicationNoAsyncCurrentCulture> resolved, ref object temp, ref List<ISCIIDecodergetWindowClassSection>.Enumerator entryEnumerator, ref ISCIIDecodergetWindowClassSection entry, IGH_Component component)
+	private static IdeRegistry GetIdeSet_UseCache(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry result, ref string loadError, ref List<IdeAvailability> resolved, ref object temp, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, IGH_Component component)
 	{
 		result = CachedIdeSet;
 		exitKind = 4;
 		exitTarget = 25;
-		return default(OnDeserializedAttributeSoapDateTime);
+		return default(IdeRegistry);
 	}
 
 	/// <summary>
 	/// Unlocked pre-check: a set cache goes to state 11 and returns directly; a null cache goes to
 	/// state 12 to take the lock. It is re-checked after the lock is taken.
 	/// </summary>
-	private static OnDeserializedAttributeSoapDateTime GetIdeSet_CheckCache(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref OnDeserializedAttributeSoapDateTime result, ref string loadError, ref List<ConsoleApplicationNoAsyncCurrentCulture> resolved, ref object temp, ref List<ISCIIDecodergetWindowClassSection>.Enumerator entryEnumerator, ref ISCIIDecodergetWindowClassSection entry, IGH_Component component)
+	private static IdeRegistry GetIdeSet_CheckCache(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry result, ref string loadError, ref List<IdeAvailability> resolved, ref object temp, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, IGH_Component component)
 	{
 		int num = ((CachedIdeSet != null) ? 0 : 1) * 1 + 11;
 		state = num;
-		return default(OnDeserializedAttributeSoapDateTime);
+		return default(IdeRegistry);
 	}
 
 	/// <summary>
@@ -535,7 +540,7 @@ internal static partial class IsUdtReturnReleaseMutex
 	/// non-null entry goes to state 40 and includes its argument template; a null entry goes to
 	/// state 39.
 	/// </summary>
-	private static Process Launch_ReadResolved(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref OnDeserializedAttributeSoapDateTime ideSet, ref object temp, ref ConsoleApplicationNoAsyncCurrentCulture resolvedIde, ref string selectedId, ref ISCIIDecodergetWindowClassSection entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string ideId)
+	private static Process Launch_ReadResolved(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref IdeRegistry ideSet, ref object temp, ref IdeAvailability resolvedIde, ref string selectedId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string ideId)
 	{
 		entry = resolvedIde.Entry;
 		executable = resolvedIde.ResolvedExecutable;
@@ -548,7 +553,7 @@ internal static partial class IsUdtReturnReleaseMutex
 	/// The set has no editors. The flow branches on whether a component is present (state 28 if so,
 	/// state 29 if not) before returning null.
 	/// </summary>
-	private static Process Launch_CheckComponentNoIdes(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref OnDeserializedAttributeSoapDateTime ideSet, ref object temp, ref ConsoleApplicationNoAsyncCurrentCulture resolvedIde, ref string selectedId, ref ISCIIDecodergetWindowClassSection entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string ideId)
+	private static Process Launch_CheckComponentNoIdes(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref IdeRegistry ideSet, ref object temp, ref IdeAvailability resolvedIde, ref string selectedId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string ideId)
 	{
 		int num = ((component != null) ? 0 : 1) * 1 + 28;
 		state = num;
@@ -559,12 +564,12 @@ internal static partial class IsUdtReturnReleaseMutex
 	/// Records why the primary failed, so the final message lists every attempt. A blank fallback
 	/// goes to state 70 and is not tried.
 	/// </summary>
-	private static ConsoleApplicationNoAsyncCurrentCulture ResolveEntry_PrimaryFailed(ref int state, ref int exitKind, ref int exitTarget, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object temp, ref string joinedReason, ISCIIDecodergetWindowClassSection entry)
+	private static IdeAvailability ResolveEntry_PrimaryFailed(ref int state, ref int exitKind, ref int exitTarget, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object temp, ref string joinedReason, IdeEntry entry)
 	{
 		reasons.Add(reason);
 		int num = (string.IsNullOrWhiteSpace(fallbackExe) ? 1 : 0) * 2 + 68;
 		state = num;
-		return default(ConsoleApplicationNoAsyncCurrentCulture);
+		return default(IdeAvailability);
 	}
 
 	/// <summary>
@@ -583,20 +588,20 @@ internal static partial class IsUdtReturnReleaseMutex
 	/// With no collected reasons the flow goes to state 72; otherwise it goes to state 71. Either
 	/// way the entry is marked unavailable.
 	/// </summary>
-	private static ConsoleApplicationNoAsyncCurrentCulture ResolveEntry_CheckReasons(ref int state, ref int exitKind, ref int exitTarget, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object temp, ref string joinedReason, ISCIIDecodergetWindowClassSection entry)
+	private static IdeAvailability ResolveEntry_CheckReasons(ref int state, ref int exitKind, ref int exitTarget, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object temp, ref string joinedReason, IdeEntry entry)
 	{
 		int num = ((reasons.Count != 0) ? 0 : 1) * 1 + 71;
 		state = num;
-		return default(ConsoleApplicationNoAsyncCurrentCulture);
+		return default(IdeAvailability);
 	}
 
 	/// <summary>
 	/// Enters the body of the loop over configured entries.
 	/// </summary>
-	private static OnDeserializedAttributeSoapDateTime GetIdeSet_Loop(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref OnDeserializedAttributeSoapDateTime result, ref string loadError, ref List<ConsoleApplicationNoAsyncCurrentCulture> resolved, ref object temp, ref List<ISCIIDecodergetWindowClassSection>.Enumerator entryEnumerator, ref ISCIIDecodergetWindowClassSection entry, IGH_Component component)
+	private static IdeRegistry GetIdeSet_Loop(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry result, ref string loadError, ref List<IdeAvailability> resolved, ref object temp, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, IGH_Component component)
 	{
 		state = 18;
-		return default(OnDeserializedAttributeSoapDateTime);
+		return default(IdeRegistry);
 	}
 
 	/// <summary>
@@ -624,12 +629,12 @@ internal static partial class IsUdtReturnReleaseMutex
 	/// The fallback is expanded now, so the comparison and the fallback attempt use the expanded
 	/// text. A primary that resolves goes to state 62; one that fails goes to state 63.
 	/// </summary>
-	private static ConsoleApplicationNoAsyncCurrentCulture ResolveEntry_TryPrimary(ref int state, ref int exitKind, ref int exitTarget, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object temp, ref string joinedReason, ISCIIDecodergetWindowClassSection entry)
+	private static IdeAvailability ResolveEntry_TryPrimary(ref int state, ref int exitKind, ref int exitTarget, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object temp, ref string joinedReason, IdeEntry entry)
 	{
 		fallbackExe = ResourceManagerManifestResourceAccessDeniedHidden(entry.FallbackExe);
 		int num = (BeginCatchBlockSECURITYIMPERSONATIONLEVEL(exe, out resolvedPath, out reason) ? 0 : 1) * 1 + 62;
 		state = num;
-		return default(ConsoleApplicationNoAsyncCurrentCulture);
+		return default(IdeAvailability);
 	}
 
 	private static void EnsureConfig_Done(ref int state, ref int exitKind, ref int exitTarget, ref string configPath, ref string configDirectory)
@@ -641,17 +646,17 @@ internal static partial class IsUdtReturnReleaseMutex
 	/// Releases the lock only on the path where it was actually taken; see
 	/// GetIdeSet_CheckLockTaken.
 	/// </summary>
-	private static OnDeserializedAttributeSoapDateTime GetIdeSet_Exit(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref OnDeserializedAttributeSoapDateTime result, ref string loadError, ref List<ConsoleApplicationNoAsyncCurrentCulture> resolved, ref object temp, ref List<ISCIIDecodergetWindowClassSection>.Enumerator entryEnumerator, ref ISCIIDecodergetWindowClassSection entry, IGH_Component component)
+	private static IdeRegistry GetIdeSet_Exit(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry result, ref string loadError, ref List<IdeAvailability> resolved, ref object temp, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, IGH_Component component)
 	{
 		Monitor.Exit(lockObject);
 		exitKind = 3;
-		return default(OnDeserializedAttributeSoapDateTime);
+		return default(IdeRegistry);
 	}
 
 	/// <summary>
 	/// Arguments are built with no template, as used when the entry is null.
 	/// </summary>
-	private static Process Launch_PrepareWithoutArgs(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref OnDeserializedAttributeSoapDateTime ideSet, ref object temp, ref ConsoleApplicationNoAsyncCurrentCulture resolvedIde, ref string selectedId, ref ISCIIDecodergetWindowClassSection entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string ideId)
+	private static Process Launch_PrepareWithoutArgs(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref IdeRegistry ideSet, ref object temp, ref IdeAvailability resolvedIde, ref string selectedId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string ideId)
 	{
 		arguments = BaseMutex(null, workingDirectory, filePath);
 		startInfo = new ProcessStartInfo
@@ -679,7 +684,7 @@ internal static partial class IsUdtReturnReleaseMutex
 	/// Makes sure the file exists first, so a first run reads the default content instead of
 	/// throwing.
 	/// </summary>
-	private static GetDocumentActivityControl LoadConfig_Read(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref JsonSerializerOptions options, ref GetDocumentActivityControl config, ref List<ISCIIDecodergetWindowClassSection> ides, ref Exception caught, ref string errorMessage)
+	private static IdeConfig LoadConfig_Read(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref JsonSerializerOptions options, ref IdeConfig config, ref List<IdeEntry> ides, ref Exception caught, ref string errorMessage)
 	{
 		GetServiceSmuggledMethodCallMessage();
 		string json = File.ReadAllText(IIDICMSProfileOptimization());
@@ -691,27 +696,27 @@ internal static partial class IsUdtReturnReleaseMutex
 			ReadCommentHandling = JsonCommentHandling.Skip,
 			AllowTrailingCommas = true
 		};
-		GetDocumentActivityControl loaded = JsonSerializer.Deserialize<GetDocumentActivityControl>(json, options);
+		IdeConfig loaded = JsonSerializer.Deserialize<IdeConfig>(json, options);
 		// A JSON "null" document gives an empty config rather than a null result.
 		if (loaded == null)
 		{
-			loaded = new GetDocumentActivityControl();
+			loaded = new IdeConfig();
 		}
 		config = loaded;
 		// A missing "ides" array becomes an empty list, so the filter below never runs on null.
 		if (config.Ides == null)
 		{
-			List<ISCIIDecodergetWindowClassSection> list = new List<ISCIIDecodergetWindowClassSection>();
+			List<IdeEntry> list = new List<IdeEntry>();
 			ides = list;
 			config.Ides = list;
 		}
 		// Drops null entries and entries without both an Id and a Label before anything uses the
 		// list.
-		loaded.Ides = Enumerable.ToList(Enumerable.Where(loaded.Ides, Predicates.EntryFilter ?? (Predicates.EntryFilter = new Func<ISCIIDecodergetWindowClassSection, bool>(Predicates.Instance.setAutoFlushgetIsMethodSpec))));
+		loaded.Ides = Enumerable.ToList(Enumerable.Where(loaded.Ides, Predicates.EntryFilter ?? (Predicates.EntryFilter = new Func<IdeEntry, bool>(Predicates.Instance.setAutoFlushgetIsMethodSpec))));
 		config = loaded;
 		exitKind = 3;
 		exitTarget = 9;
-		return default(GetDocumentActivityControl);
+		return default(IdeConfig);
 	}
 
 	/// <summary>
@@ -728,10 +733,10 @@ internal static partial class IsUdtReturnReleaseMutex
 	/// An exact match on the requested id that is available goes to state 30; otherwise the flow
 	/// goes to state 31 to pick an alternative.
 	/// </summary>
-	private static Process Launch_FindRequested(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref OnDeserializedAttributeSoapDateTime ideSet, ref object temp, ref ConsoleApplicationNoAsyncCurrentCulture resolvedIde, ref string selectedId, ref ISCIIDecodergetWindowClassSection entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string ideId)
+	private static Process Launch_FindRequested(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref IdeRegistry ideSet, ref object temp, ref IdeAvailability resolvedIde, ref string selectedId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string ideId)
 	{
 		resolvedIde = null;
-		int num = (ideSet.TYPEFLAGFHIDDENSourceInterface(ideId, out resolvedIde) ? 0 : 1) * 1 + 30;
+		int num = (ideSet.TryGetEntry(ideId, out resolvedIde) ? 0 : 1) * 1 + 30;
 		state = num;
 		return default(Process);
 	}
@@ -739,9 +744,9 @@ internal static partial class IsUdtReturnReleaseMutex
 	/// <summary>
 	/// Result when only the fallback resolves. The fallback's own reason is reported.
 	/// </summary>
-	private static ConsoleApplicationNoAsyncCurrentCulture ResolveEntry_FallbackFound(ref int state, ref int exitKind, ref int exitTarget, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object temp, ref string joinedReason, ISCIIDecodergetWindowClassSection entry)
+	private static IdeAvailability ResolveEntry_FallbackFound(ref int state, ref int exitKind, ref int exitTarget, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object temp, ref string joinedReason, IdeEntry entry)
 	{
-		ConsoleApplicationNoAsyncCurrentCulture result = new ConsoleApplicationNoAsyncCurrentCulture
+		IdeAvailability result = new IdeAvailability
 		{
 			Entry = entry,
 			IsAvailable = true,
@@ -766,18 +771,18 @@ internal static partial class IsUdtReturnReleaseMutex
 	/// <summary>
 	/// Success goes to state 64; failure goes to state 65 and records the reason.
 	/// </summary>
-	private static ConsoleApplicationNoAsyncCurrentCulture ResolveEntry_TryFallback(ref int state, ref int exitKind, ref int exitTarget, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object temp, ref string joinedReason, ISCIIDecodergetWindowClassSection entry)
+	private static IdeAvailability ResolveEntry_TryFallback(ref int state, ref int exitKind, ref int exitTarget, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object temp, ref string joinedReason, IdeEntry entry)
 	{
 		int num = (BeginCatchBlockSECURITYIMPERSONATIONLEVEL(fallbackExe, out resolvedPath, out fallbackReason) ? 0 : 1) * 1 + 64;
 		state = num;
-		return default(ConsoleApplicationNoAsyncCurrentCulture);
+		return default(IdeAvailability);
 	}
 
 	/// <summary>
 	/// The editor starts in the script's folder, and the same folder is passed to argument
 	/// building. An empty editor set goes to state 27; otherwise to state 29.
 	/// </summary>
-	private static Process Launch_Begin(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref OnDeserializedAttributeSoapDateTime ideSet, ref object temp, ref ConsoleApplicationNoAsyncCurrentCulture resolvedIde, ref string selectedId, ref ISCIIDecodergetWindowClassSection entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string ideId)
+	private static Process Launch_Begin(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref IdeRegistry ideSet, ref object temp, ref IdeAvailability resolvedIde, ref string selectedId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string ideId)
 	{
 		workingDirectory = Path.GetDirectoryName(filePath);
 		ideSet = CalendarAlgorithmTypeWaitSleepJoin(component);
@@ -800,12 +805,12 @@ internal static partial class IsUdtReturnReleaseMutex
 	/// <summary>
 	/// Used when the entry is null. No fallback is taken from the entry.
 	/// </summary>
-	private static ConsoleApplicationNoAsyncCurrentCulture ResolveEntry_TryPrimaryNoFallback(ref int state, ref int exitKind, ref int exitTarget, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object temp, ref string joinedReason, ISCIIDecodergetWindowClassSection entry)
+	private static IdeAvailability ResolveEntry_TryPrimaryNoFallback(ref int state, ref int exitKind, ref int exitTarget, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object temp, ref string joinedReason, IdeEntry entry)
 	{
 		fallbackExe = ResourceManagerManifestResourceAccessDeniedHidden(null);
 		int num = (BeginCatchBlockSECURITYIMPERSONATIONLEVEL(exe, out resolvedPath, out reason) ? 0 : 1) * 1 + 62;
 		state = num;
-		return default(ConsoleApplicationNoAsyncCurrentCulture);
+		return default(IdeAvailability);
 	}
 
 	/// <summary>
@@ -821,7 +826,7 @@ internal static partial class IsUdtReturnReleaseMutex
 	/// <summary>
 	/// May return null, for example when the shell reuses an already-running program.
 	/// </summary>
-	private static Process Launch_Start(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref OnDeserializedAttributeSoapDateTime ideSet, ref object temp, ref ConsoleApplicationNoAsyncCurrentCulture resolvedIde, ref string selectedId, ref ISCIIDecodergetWindowClassSection entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string ideId)
+	private static Process Launch_Start(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref IdeRegistry ideSet, ref object temp, ref IdeAvailability resolvedIde, ref string selectedId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string ideId)
 	{
 		process = Process.Start(startInfo);
 		exitKind = 5;
@@ -834,18 +839,18 @@ internal static partial class IsUdtReturnReleaseMutex
 	/// to release it. The cache is checked again under the lock: null goes to state 15 to build,
 	/// non-null goes to state 14 to reuse.
 	/// </summary>
-	private static OnDeserializedAttributeSoapDateTime GetIdeSet_Enter(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref OnDeserializedAttributeSoapDateTime result, ref string loadError, ref List<ConsoleApplicationNoAsyncCurrentCulture> resolved, ref object temp, ref List<ISCIIDecodergetWindowClassSection>.Enumerator entryEnumerator, ref ISCIIDecodergetWindowClassSection entry, IGH_Component component)
+	private static IdeRegistry GetIdeSet_Enter(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry result, ref string loadError, ref List<IdeAvailability> resolved, ref object temp, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, IGH_Component component)
 	{
 		Monitor.Enter(lockObject, ref lockTaken);
 		int num = ((CachedIdeSet != null) ? 0 : 1) * 1 + 14;
 		state = num;
-		return default(OnDeserializedAttributeSoapDateTime);
+		return default(IdeRegistry);
 	}
 
 	/// <summary>
 	/// Nothing usable was found: state 35 leads to the null return; otherwise state 34 continues.
 	/// </summary>
-	private static Process Launch_CheckResolved(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref OnDeserializedAttributeSoapDateTime ideSet, ref object temp, ref ConsoleApplicationNoAsyncCurrentCulture resolvedIde, ref string selectedId, ref ISCIIDecodergetWindowClassSection entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string ideId)
+	private static Process Launch_CheckResolved(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref IdeRegistry ideSet, ref object temp, ref IdeAvailability resolvedIde, ref string selectedId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string ideId)
 	{
 		int num = ((resolvedIde != null) ? 0 : 1) * 1 + 34;
 		state = num;
@@ -856,11 +861,11 @@ internal static partial class IsUdtReturnReleaseMutex
 	/// Ends the entry loop through its protected region so the enumerator is disposed before
 	/// caching.
 	/// </summary>
-	private static OnDeserializedAttributeSoapDateTime GetIdeSet_LeaveLoop(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref OnDeserializedAttributeSoapDateTime result, ref string loadError, ref List<ConsoleApplicationNoAsyncCurrentCulture> resolved, ref object temp, ref List<ISCIIDecodergetWindowClassSection>.Enumerator entryEnumerator, ref ISCIIDecodergetWindowClassSection entry, IGH_Component component)
+	private static IdeRegistry GetIdeSet_LeaveLoop(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry result, ref string loadError, ref List<IdeAvailability> resolved, ref object temp, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, IGH_Component component)
 	{
 		exitKind = 4;
 		exitTarget = 21;
-		return default(OnDeserializedAttributeSoapDateTime);
+		return default(IdeRegistry);
 	}
 
 	/// <summary>
@@ -877,27 +882,27 @@ internal static partial class IsUdtReturnReleaseMutex
 	/// Resolves each configured entry in file order. An unavailable entry is still kept in the set
 	/// with its reason.
 	/// </summary>
-	private static OnDeserializedAttributeSoapDateTime GetIdeSet_ResolveEntry(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref OnDeserializedAttributeSoapDateTime result, ref string loadError, ref List<ConsoleApplicationNoAsyncCurrentCulture> resolved, ref object temp, ref List<ISCIIDecodergetWindowClassSection>.Enumerator entryEnumerator, ref ISCIIDecodergetWindowClassSection entry, IGH_Component component)
+	private static IdeRegistry GetIdeSet_ResolveEntry(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry result, ref string loadError, ref List<IdeAvailability> resolved, ref object temp, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, IGH_Component component)
 	{
 		entry = entryEnumerator.Current;
 		resolved.Add(CreateDigestISCIIEncoder(entry));
 		int num = (entryEnumerator.MoveNext() ? 1 : 0) * (-2) + 19;
 		state = num;
-		return default(OnDeserializedAttributeSoapDateTime);
+		return default(IdeRegistry);
 	}
 
 	/// <summary>
 	/// Any read or parse failure gives an empty config and keeps the message, instead of failing
 	/// the component.
 	/// </summary>
-	private static GetDocumentActivityControl LoadConfig_HandleError(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref JsonSerializerOptions options, ref GetDocumentActivityControl config, ref List<ISCIIDecodergetWindowClassSection> ides, ref Exception caught, ref string errorMessage)
+	private static IdeConfig LoadConfig_HandleError(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref JsonSerializerOptions options, ref IdeConfig config, ref List<IdeEntry> ides, ref Exception caught, ref string errorMessage)
 	{
 		caught = error;
 		errorMessage = caught.Message;
-		config = new GetDocumentActivityControl();
+		config = new IdeConfig();
 		exitKind = 3;
 		exitTarget = 9;
-		return default(GetDocumentActivityControl);
+		return default(IdeConfig);
 	}
 
 	/// <summary>
@@ -916,22 +921,22 @@ internal static partial class IsUdtReturnReleaseMutex
 	/// <summary>
 	/// Adds the fallback failure, so the message covers both the primary and the fallback.
 	/// </summary>
-	private static ConsoleApplicationNoAsyncCurrentCulture ResolveEntry_FallbackFailed(ref int state, ref int exitKind, ref int exitTarget, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object temp, ref string joinedReason, ISCIIDecodergetWindowClassSection entry)
+	private static IdeAvailability ResolveEntry_FallbackFailed(ref int state, ref int exitKind, ref int exitTarget, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object temp, ref string joinedReason, IdeEntry entry)
 	{
 		reasons.Add(fallbackReason);
 		int num = ((reasons.Count != 0) ? 0 : 1) * 1 + 71;
 		state = num;
-		return default(ConsoleApplicationNoAsyncCurrentCulture);
+		return default(IdeAvailability);
 	}
 
 	/// <summary>
 	/// Release the monitor only if it was entered: state 23 if so, state 24 if not.
 	/// </summary>
-	private static OnDeserializedAttributeSoapDateTime GetIdeSet_CheckLockTaken(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref OnDeserializedAttributeSoapDateTime result, ref string loadError, ref List<ConsoleApplicationNoAsyncCurrentCulture> resolved, ref object temp, ref List<ISCIIDecodergetWindowClassSection>.Enumerator entryEnumerator, ref ISCIIDecodergetWindowClassSection entry, IGH_Component component)
+	private static IdeRegistry GetIdeSet_CheckLockTaken(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry result, ref string loadError, ref List<IdeAvailability> resolved, ref object temp, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, IGH_Component component)
 	{
 		int num = (lockTaken ? 0 : 1) * 1 + 23;
 		state = num;
-		return default(OnDeserializedAttributeSoapDateTime);
+		return default(IdeRegistry);
 	}
 
 	/// <summary>
@@ -980,12 +985,12 @@ internal static partial class IsUdtReturnReleaseMutex
 	/// Resets lockTaken before entering, so the finally step never releases a lock that was not
 	/// acquired.
 	/// </summary>
-	private static OnDeserializedAttributeSoapDateTime GetIdeSet_Lock(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref OnDeserializedAttributeSoapDateTime result, ref string loadError, ref List<ConsoleApplicationNoAsyncCurrentCulture> resolved, ref object temp, ref List<ISCIIDecodergetWindowClassSection>.Enumerator entryEnumerator, ref ISCIIDecodergetWindowClassSection entry, IGH_Component component)
+	private static IdeRegistry GetIdeSet_Lock(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry result, ref string loadError, ref List<IdeAvailability> resolved, ref object temp, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, IGH_Component component)
 	{
 		lockObject = CacheLock;
 		lockTaken = false;
 		state = 13;
-		return default(OnDeserializedAttributeSoapDateTime);
+		return default(IdeRegistry);
 	}
 
 	/// <summary>
@@ -1000,9 +1005,9 @@ internal static partial class IsUdtReturnReleaseMutex
 		return default(bool);
 	}
 
-	private static OnDeserializedAttributeSoapDateTime GetIdeSet_Return(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref OnDeserializedAttributeSoapDateTime result, ref string loadError, ref List<ConsoleApplicationNoAsyncCurrentCulture> resolved, ref object temp, ref List<ISCIIDecodergetWindowClassSection>.Enumerator entryEnumerator, ref ISCIIDecodergetWindowClassSection entry, IGH_Component component)
+	private static IdeRegistry GetIdeSet_Return(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry result, ref string loadError, ref List<IdeAvailability> resolved, ref object temp, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, IGH_Component component)
 	{
-		OnDeserializedAttributeSoapDateTime value = result;
+		IdeRegistry value = result;
 		exitKind = 0;
 		return value;
 	}
@@ -1020,12 +1025,12 @@ internal static partial class IsUdtReturnReleaseMutex
 	/// <summary>
 	/// With a null entry there is no Exe to read, so expansion runs on null.
 	/// </summary>
-	private static ConsoleApplicationNoAsyncCurrentCulture ResolveEntry_ExpandNoExe(ref int state, ref int exitKind, ref int exitTarget, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object temp, ref string joinedReason, ISCIIDecodergetWindowClassSection entry)
+	private static IdeAvailability ResolveEntry_ExpandNoExe(ref int state, ref int exitKind, ref int exitTarget, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object temp, ref string joinedReason, IdeEntry entry)
 	{
 		exe = ResourceManagerManifestResourceAccessDeniedHidden(null);
 		int num = ((entry == null) ? 0 : 1) * 1 + 60;
 		state = num;
-		return default(ConsoleApplicationNoAsyncCurrentCulture);
+		return default(IdeAvailability);
 	}
 
 	/// <summary>
@@ -1051,13 +1056,13 @@ internal static partial class IsUdtReturnReleaseMutex
 	/// Joins the non-blank reasons with a one-character separator. With no reasons the result is an
 	/// empty Reason.
 	/// </summary>
-	private static ConsoleApplicationNoAsyncCurrentCulture ResolveEntry_Unavailable(ref int state, ref int exitKind, ref int exitTarget, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object temp, ref string joinedReason, ISCIIDecodergetWindowClassSection entry)
+	private static IdeAvailability ResolveEntry_Unavailable(ref int state, ref int exitKind, ref int exitTarget, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object temp, ref string joinedReason, IdeEntry entry)
 	{
 		char[] separator = new char[1];
 		temp = separator;
 		separator[0] = (char)(213u ^ 0xF5u);
 		joinedReason = string.Join(new string(separator), Enumerable.Where(reasons, Predicates.NonEmptyFilter ?? (Predicates.NonEmptyFilter = new Func<string, bool>(Predicates.Instance.TripleDESCryptoServiceProviderWriteInt))));
-		ConsoleApplicationNoAsyncCurrentCulture result = new ConsoleApplicationNoAsyncCurrentCulture
+		IdeAvailability result = new IdeAvailability
 		{
 			Entry = entry,
 			IsAvailable = false,
@@ -1071,7 +1076,7 @@ internal static partial class IsUdtReturnReleaseMutex
 	/// <summary>
 	/// Available goes to state 38 to prepare the launch; otherwise state 35 returns null.
 	/// </summary>
-	private static Process Launch_CheckAvailableAgain(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref OnDeserializedAttributeSoapDateTime ideSet, ref object temp, ref ConsoleApplicationNoAsyncCurrentCulture resolvedIde, ref string selectedId, ref ISCIIDecodergetWindowClassSection entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string ideId)
+	private static Process Launch_CheckAvailableAgain(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref IdeRegistry ideSet, ref object temp, ref IdeAvailability resolvedIde, ref string selectedId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string ideId)
 	{
 		int num = (resolvedIde.IsAvailable ? 1 : 0) * 3 + 35;
 		state = num;
@@ -1081,29 +1086,29 @@ internal static partial class IsUdtReturnReleaseMutex
 	/// <summary>
 	/// Disposes the entry enumerator on every exit from the loop.
 	/// </summary>
-	private static OnDeserializedAttributeSoapDateTime GetIdeSet_DisposeEnumerator(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref OnDeserializedAttributeSoapDateTime result, ref string loadError, ref List<ConsoleApplicationNoAsyncCurrentCulture> resolved, ref object temp, ref List<ISCIIDecodergetWindowClassSection>.Enumerator entryEnumerator, ref ISCIIDecodergetWindowClassSection entry, IGH_Component component)
+	private static IdeRegistry GetIdeSet_DisposeEnumerator(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry result, ref string loadError, ref List<IdeAvailability> resolved, ref object temp, ref List<IdeEntry>.Enumerator entryEnumerator, ref IdeEntry entry, IGH_Component component)
 	{
 		entryEnumerator.Dispose();
 		exitKind = 3;
-		return default(OnDeserializedAttributeSoapDateTime);
+		return default(IdeRegistry);
 	}
 
 	/// <summary>
 	/// A fresh list is created for each entry, so reasons never carry over between entries. A blank
 	/// exe goes to state 67; otherwise state 66 tries it.
 	/// </summary>
-	private static ConsoleApplicationNoAsyncCurrentCulture ResolveEntry_CheckExe(ref int state, ref int exitKind, ref int exitTarget, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object temp, ref string joinedReason, ISCIIDecodergetWindowClassSection entry)
+	private static IdeAvailability ResolveEntry_CheckExe(ref int state, ref int exitKind, ref int exitTarget, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object temp, ref string joinedReason, IdeEntry entry)
 	{
 		reasons = new List<string>();
 		int num = (string.IsNullOrWhiteSpace(exe) ? 1 : 0) * 1 + 66;
 		state = num;
-		return default(ConsoleApplicationNoAsyncCurrentCulture);
+		return default(IdeAvailability);
 	}
 
 	/// <summary>
 	/// Clears the process result on the error path, so callers get null.
 	/// </summary>
-	private static Process Launch_ClearProcess(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref OnDeserializedAttributeSoapDateTime ideSet, ref object temp, ref ConsoleApplicationNoAsyncCurrentCulture resolvedIde, ref string selectedId, ref ISCIIDecodergetWindowClassSection entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string ideId)
+	private static Process Launch_ClearProcess(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref IdeRegistry ideSet, ref object temp, ref IdeAvailability resolvedIde, ref string selectedId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string ideId)
 	{
 		process = null;
 		exitKind = 5;
@@ -1115,9 +1120,9 @@ internal static partial class IsUdtReturnReleaseMutex
 	/// The replacement id is looked up. A missing entry goes to state 35 and the launch ends with
 	/// null.
 	/// </summary>
-	private static Process Launch_FindSelected(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref OnDeserializedAttributeSoapDateTime ideSet, ref object temp, ref ConsoleApplicationNoAsyncCurrentCulture resolvedIde, ref string selectedId, ref ISCIIDecodergetWindowClassSection entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string ideId)
+	private static Process Launch_FindSelected(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref IdeRegistry ideSet, ref object temp, ref IdeAvailability resolvedIde, ref string selectedId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string ideId)
 	{
-		ideSet.TYPEFLAGFHIDDENSourceInterface(selectedId, out resolvedIde);
+		ideSet.TryGetEntry(selectedId, out resolvedIde);
 		int num = ((resolvedIde != null) ? 0 : 1) * 1 + 34;
 		state = num;
 		return default(Process);
@@ -1138,11 +1143,11 @@ internal static partial class IsUdtReturnReleaseMutex
 	/// <summary>
 	/// A null entry goes to state 58; a non-null one to state 59.
 	/// </summary>
-	private static ConsoleApplicationNoAsyncCurrentCulture ResolveEntry_Begin(ref int state, ref int exitKind, ref int exitTarget, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object temp, ref string joinedReason, ISCIIDecodergetWindowClassSection entry)
+	private static IdeAvailability ResolveEntry_Begin(ref int state, ref int exitKind, ref int exitTarget, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object temp, ref string joinedReason, IdeEntry entry)
 	{
 		int num = ((entry == null) ? 0 : 1) * 1 + 58;
 		state = num;
-		return default(ConsoleApplicationNoAsyncCurrentCulture);
+		return default(IdeAvailability);
 	}
 
 	/// <summary>
@@ -1190,7 +1195,7 @@ internal static partial class IsUdtReturnReleaseMutex
 	/// <summary>
 	/// An available match goes to state 33 to launch; otherwise state 31 picks a substitute.
 	/// </summary>
-	private static Process Launch_CheckAvailable(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref OnDeserializedAttributeSoapDateTime ideSet, ref object temp, ref ConsoleApplicationNoAsyncCurrentCulture resolvedIde, ref string selectedId, ref ISCIIDecodergetWindowClassSection entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string ideId)
+	private static Process Launch_CheckAvailable(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref IdeRegistry ideSet, ref object temp, ref IdeAvailability resolvedIde, ref string selectedId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string ideId)
 	{
 		int num = (resolvedIde.IsAvailable ? 1 : 0) * 2 + 31;
 		state = num;
@@ -1200,9 +1205,9 @@ internal static partial class IsUdtReturnReleaseMutex
 	/// <summary>
 	/// A blank selection means no editor could be chosen: state 33 when blank, state 32 otherwise.
 	/// </summary>
-	private static Process Launch_SelectId(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref OnDeserializedAttributeSoapDateTime ideSet, ref object temp, ref ConsoleApplicationNoAsyncCurrentCulture resolvedIde, ref string selectedId, ref ISCIIDecodergetWindowClassSection entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string ideId)
+	private static Process Launch_SelectId(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref IdeRegistry ideSet, ref object temp, ref IdeAvailability resolvedIde, ref string selectedId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string ideId)
 	{
-		selectedId = ideSet.CheckSumAlgorithmIdgetIV(ideId);
+		selectedId = ideSet.GetNextAvailableIdeId(ideId);
 		int num = (string.IsNullOrWhiteSpace(selectedId) ? 1 : 0) * 1 + 32;
 		state = num;
 		return default(Process);
@@ -1237,14 +1242,14 @@ internal static partial class IsUdtReturnReleaseMutex
 		state = num;
 	}
 
-	private static GetDocumentActivityControl LoadConfig_Return(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref JsonSerializerOptions options, ref GetDocumentActivityControl config, ref List<ISCIIDecodergetWindowClassSection> ides, ref Exception caught, ref string errorMessage)
+	private static IdeConfig LoadConfig_Return(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref JsonSerializerOptions options, ref IdeConfig config, ref List<IdeEntry> ides, ref Exception caught, ref string errorMessage)
 	{
-		GetDocumentActivityControl result = config;
+		IdeConfig result = config;
 		exitKind = 0;
 		return result;
 	}
 
-	private static Process Launch_ReturnProcess(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref OnDeserializedAttributeSoapDateTime ideSet, ref object temp, ref ConsoleApplicationNoAsyncCurrentCulture resolvedIde, ref string selectedId, ref ISCIIDecodergetWindowClassSection entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string ideId)
+	private static Process Launch_ReturnProcess(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref string workingDirectory, ref IdeRegistry ideSet, ref object temp, ref IdeAvailability resolvedIde, ref string selectedId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string ideId)
 	{
 		Process result = process;
 		exitKind = 0;
@@ -1255,10 +1260,10 @@ internal static partial class IsUdtReturnReleaseMutex
 	/// A fallback equal to the primary, ignoring case, goes to state 70 and is not tried a second
 	/// time. A different fallback goes to state 69.
 	/// </summary>
-	private static ConsoleApplicationNoAsyncCurrentCulture ResolveEntry_CompareFallback(ref int state, ref int exitKind, ref int exitTarget, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object temp, ref string joinedReason, ISCIIDecodergetWindowClassSection entry)
+	private static IdeAvailability ResolveEntry_CompareFallback(ref int state, ref int exitKind, ref int exitTarget, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string reason, ref string fallbackReason, ref List<string> reasons, ref object temp, ref string joinedReason, IdeEntry entry)
 	{
 		int num = (string.Equals(exe, fallbackExe, StringComparison.OrdinalIgnoreCase) ? 1 : 0) * 1 + 69;
 		state = num;
-		return default(ConsoleApplicationNoAsyncCurrentCulture);
+		return default(IdeAvailability);
 	}
 }
