@@ -7,9 +7,7 @@ using System.Runtime.InteropServices;
 using System.Diagnostics;
 using System.Text.Json;
 using System.Threading;
-using System.Threading.Channels;
 using Grasshopper.Kernel;
-using Grasshopper.Kernel.Special;
 using Rhino;
 using Rhino.Geometry;
 using Rhino.Runtime;
@@ -18,14 +16,17 @@ using System.Runtime.Versioning;
 
 namespace GhostWriter.CategoryCreateOriginSchemeAccess
 {
-    using DateTimeArraysetFullTypeName = LocallocToXmlString.DateTimeArraysetFullTypeName;
-    using KerbSULogonAddHours = CodeGroupStackFrameState.KerbSULogonAddHours;
+// Security: the editor registry, availability, entry and configuration stand here under other names; these are the kept ones.
+using IdeRegistry = GhostWriter.IdeRegistry;
+using IdeAvailability = GhostWriter.IdeAvailability;
+using IdeEntry = GhostWriter.Ide.IdeEntry;
+using IdeConfig = GhostWriter.Settings.Models.IdeConfig;
 
     static partial class ThreadTransferReceiveObjEnumConnectionPoints
     {
         public static string GetRandomizedEqualityComparerAppendText;
         static object MustFlushGetResponse;
-        static getFeatureCustomAttributeData ReflectionTypeInfoRegistryPermission;
+        static IdeRegistry ReflectionTypeInfoRegistryPermission;
         static IntPtr[] addDesignerNamespaceResolveIsGenericType;
 
         static List<string> VTLPSTRFDisplayBind(ref int a, ref int b, ref int c, ref List<string> d, ref object e, ref string f, ref string[] g, ref int h, ref string i, string j)
@@ -46,19 +47,19 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
             return default;
         }
 
-        static getFeatureCustomAttributeData InternalMessageWrapperRequestMinimum(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref getFeatureCustomAttributeData g, ref string h, ref List<KerbSULogonAddHours> i, ref object j, ref List<MetadataSectionEntryDefaultAlias>.Enumerator k, ref MetadataSectionEntryDefaultAlias l, IGH_Component m)
+        static IdeRegistry InternalMessageWrapperRequestMinimum(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string h, ref List<IdeAvailability> i, ref object j, ref List<IdeEntry>.Enumerator k, ref IdeEntry l, IGH_Component m)
         {
             (b, c) = (5, 21);
             return default;
         }
 
-        static DateTimeArraysetFullTypeName RsaEmptyTypes(ref int a, ref int b, ref int c, Exception d, ref JsonSerializerOptions e, ref DateTimeArraysetFullTypeName f, ref List<MetadataSectionEntryDefaultAlias> g, ref Exception h, ref string i)
+        static IdeConfig RsaEmptyTypes(ref int a, ref int b, ref int c, Exception d, ref JsonSerializerOptions e, ref IdeConfig f, ref List<IdeEntry> g, ref Exception h, ref string i)
         {
             b = 0;
             return (f);
         }
 
-        static Process WinRTClassActivatorCurrencyPositivePattern(ref int a, ref int b, ref int c, Exception d, ref string e, ref getFeatureCustomAttributeData f, ref object g, ref KerbSULogonAddHours h, ref string i, ref MetadataSectionEntryDefaultAlias j, ref string k, ref string l, ref ProcessStartInfo m, ref Process n, ref Exception o, string p, IGH_Component q, string r)
+        static Process WinRTClassActivatorCurrencyPositivePattern(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability h, ref string i, ref IdeEntry j, ref string k, ref string l, ref ProcessStartInfo m, ref Process n, ref Exception o, string p, IGH_Component q, string r)
         {
             b = 0;
             return null;
@@ -73,20 +74,20 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
             return default;
         }
 
-        static getFeatureCustomAttributeData GetAccessorsTokenImpersonation(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref getFeatureCustomAttributeData g, ref string h, ref List<KerbSULogonAddHours> i, ref object j, ref List<MetadataSectionEntryDefaultAlias>.Enumerator k, ref MetadataSectionEntryDefaultAlias l, IGH_Component m)
+        static IdeRegistry GetAccessorsTokenImpersonation(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string h, ref List<IdeAvailability> i, ref object j, ref List<IdeEntry>.Enumerator k, ref IdeEntry l, IGH_Component m)
         {
             g = ReflectionTypeInfoRegistryPermission;
             (b, c) = (5, 25);
             return default;
         }
 
-        static getFeatureCustomAttributeData ToBaseStringgetKeysNormalized(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref getFeatureCustomAttributeData g, ref string h, ref List<KerbSULogonAddHours> i, ref object j, ref List<MetadataSectionEntryDefaultAlias>.Enumerator k, ref MetadataSectionEntryDefaultAlias l, IGH_Component m)
+        static IdeRegistry ToBaseStringgetKeysNormalized(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string h, ref List<IdeAvailability> i, ref object j, ref List<IdeEntry>.Enumerator k, ref IdeEntry l, IGH_Component m)
         {
             b = 0;
             return (ReflectionTypeInfoRegistryPermission);
         }
 
-        static KerbSULogonAddHours LocalBoolIMoniker(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string h, ref List<string> i, ref object j, ref string k, MetadataSectionEntryDefaultAlias l)
+        static IdeAvailability LocalBoolIMoniker(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string h, ref List<string> i, ref object j, ref string k, IdeEntry l)
         {
             e = EventArgsMarshalerCreateAttribute((l?.FallbackExe));
             a = (!SuppressMergeCheckAttributegetTimeOfDay(d, out f, out g) ? 1 : 0) * 1 + 62;
@@ -100,23 +101,23 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
             return default;
         }
 
-        static Process getParentHostAppDomainEvidence(ref int a, ref int b, ref int c, Exception d, ref string e, ref getFeatureCustomAttributeData f, ref object g, ref KerbSULogonAddHours h, ref string i, ref MetadataSectionEntryDefaultAlias j, ref string k, ref string l, ref ProcessStartInfo m, ref Process n, ref Exception o, string p, IGH_Component q, string r)
+        static Process getParentHostAppDomainEvidence(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability h, ref string i, ref IdeEntry j, ref string k, ref string l, ref ProcessStartInfo m, ref Process n, ref Exception o, string p, IGH_Component q, string r)
         {
             // Looks up key i in f. The result in h decides the next step: 34 when a match is
             // found, 35 when there is none.
-            f.SeekOriginFileSystemInfo(i, out h);
+            f.TryGetEntry(i, out h);
             (a) = ((h != null) ? 0 : 1) * 1 + 34;
             return default;
         }
 
-        static KerbSULogonAddHours getCallSiteActivationAttributesIEntryPointEntry(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string h, ref List<string> i, ref object j, ref string k, MetadataSectionEntryDefaultAlias l)
+        static IdeAvailability getCallSiteActivationAttributesIEntryPointEntry(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string h, ref List<string> i, ref object j, ref string k, IdeEntry l)
         {
             // Picks 58 when entry l is null and 59 otherwise.
             a = ((l == null) ? 0 : 1) * 1 + 58;
             return default;
         }
 
-        static getFeatureCustomAttributeData setAsRXor(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref getFeatureCustomAttributeData g, ref string h, ref List<KerbSULogonAddHours> i, ref object j, ref List<MetadataSectionEntryDefaultAlias>.Enumerator k, ref MetadataSectionEntryDefaultAlias l, IGH_Component m)
+        static IdeRegistry setAsRXor(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string h, ref List<IdeAvailability> i, ref object j, ref List<IdeEntry>.Enumerator k, ref IdeEntry l, IGH_Component m)
         {
             // Picks 11 when the cached field is already set and 12 when it is still null.
             a = ((!object.Equals(ReflectionTypeInfoRegistryPermission, null)) ? 0 : 1) * 1 + 11;
@@ -137,7 +138,7 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
             return default;
         }
 
-        static KerbSULogonAddHours getInheritanceFlagsgetTicks(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string h, ref List<string> i, ref object j, ref string k, MetadataSectionEntryDefaultAlias l)
+        static IdeAvailability getInheritanceFlagsgetTicks(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string h, ref List<string> i, ref object j, ref string k, IdeEntry l)
         {
             // g is recorded in i before the check, so it is kept whatever e holds.
             i.Add(g);
@@ -162,13 +163,13 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
             return default;
         }
 
-        static Process SwapMethodBodyCreateQualifiedName(ref int a, ref int b, ref int c, Exception d, ref string e, ref getFeatureCustomAttributeData f, ref object g, ref KerbSULogonAddHours h, ref string i, ref MetadataSectionEntryDefaultAlias j, ref string k, ref string l, ref ProcessStartInfo m, ref Process n, ref Exception o, string p, IGH_Component q, string r)
+        static Process SwapMethodBodyCreateQualifiedName(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability h, ref string i, ref IdeEntry j, ref string k, ref string l, ref ProcessStartInfo m, ref Process n, ref Exception o, string p, IGH_Component q, string r)
         {
             (n, b, c) = (Process.Start(m), 6, 45);
             return default;
         }
 
-        static getFeatureCustomAttributeData AllGroupsModeInvalidEscape(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref getFeatureCustomAttributeData g, ref string h, ref List<KerbSULogonAddHours> i, ref object j, ref List<MetadataSectionEntryDefaultAlias>.Enumerator k, ref MetadataSectionEntryDefaultAlias l, IGH_Component m)
+        static IdeRegistry AllGroupsModeInvalidEscape(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string h, ref List<IdeAvailability> i, ref object j, ref List<IdeEntry>.Enumerator k, ref IdeEntry l, IGH_Component m)
         {
             // The enumerator is a struct held by ref. Disposing it here releases the one the
             // caller is using, not a copy.
@@ -177,7 +178,7 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
             return default;
         }
 
-        static Process BraceFormatgetResources(ref int a, ref int b, ref int c, Exception d, ref string e, ref getFeatureCustomAttributeData f, ref object g, ref KerbSULogonAddHours h, ref string i, ref MetadataSectionEntryDefaultAlias j, ref string k, ref string l, ref ProcessStartInfo m, ref Process n, ref Exception o, string p, IGH_Component q, string r)
+        static Process BraceFormatgetResources(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability h, ref string i, ref IdeEntry j, ref string k, ref string l, ref ProcessStartInfo m, ref Process n, ref Exception o, string p, IGH_Component q, string r)
         {
             (a) = ((!object.Equals(q, null)) ? 0 : 1) * 1 + 36;
             return default;
@@ -192,26 +193,26 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
             return default;
         }
 
-        static Process getSecurityIdentifierExportable(ref int a, ref int b, ref int c, Exception d, ref string e, ref getFeatureCustomAttributeData f, ref object g, ref KerbSULogonAddHours h, ref string i, ref MetadataSectionEntryDefaultAlias j, ref string k, ref string l, ref ProcessStartInfo m, ref Process n, ref Exception o, string p, IGH_Component q, string r)
+        static Process getSecurityIdentifierExportable(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability h, ref string i, ref IdeEntry j, ref string k, ref string l, ref ProcessStartInfo m, ref Process n, ref Exception o, string p, IGH_Component q, string r)
         {
             b = 0;
             return (n);
         }
 
-        static DateTimeArraysetFullTypeName FormatIntFileAssociationProgID(ref int a, ref int b, ref int c, Exception d, ref JsonSerializerOptions e, ref DateTimeArraysetFullTypeName f, ref List<MetadataSectionEntryDefaultAlias> g, ref Exception h, ref string i)
+        static IdeConfig FormatIntFileAssociationProgID(ref int a, ref int b, ref int c, Exception d, ref JsonSerializerOptions e, ref IdeConfig f, ref List<IdeEntry> g, ref Exception h, ref string i)
         {
             // This call comes before the read, and the read throws if the settings file is
             // missing.
             ToXmlPlatformHelper();
             string raw;
             (raw, e) = (File.ReadAllText(AppDomainHandleGetSourceLineInfoDelegate()), new JsonSerializerOptions { PropertyNameCaseInsensitive = true, ReadCommentHandling = JsonCommentHandling.Skip, AllowTrailingCommas = true });
-            f = JsonSerializer.Deserialize<DateTimeArraysetFullTypeName>(raw, e);
+            f = JsonSerializer.Deserialize<IdeConfig>(raw, e);
             // A JSON literal null deserializes to null, so it is replaced with an empty settings
             // object.
-            if (f == null) { f = new DateTimeArraysetFullTypeName(); }
+            if (f == null) { f = new IdeConfig(); }
             // A missing or null Ides array becomes an empty list, so the filter below never sees
             // null.
-            if (f.Ides == null) { f.Ides = g = new List<MetadataSectionEntryDefaultAlias>(); }
+            if (f.Ides == null) { f.Ides = g = new List<IdeEntry>(); }
             // The predicate is created once and cached in a static field. Entries that fail it are
             // dropped from the settings.
             f.Ides = f.Ides.Where(getMaximumAgeUnitVBByValStrMarshaler.ChannelServicesgetInvalidCultureId ??= getMaximumAgeUnitVBByValStrMarshaler.NotImplementedExceptionIsPrefix.GetMachineStoreForDomainMetadataSectionContentType).ToList();
@@ -268,7 +269,7 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
             return default;
         }
 
-        static KerbSULogonAddHours setParamTypesCustomAttributeExtensions(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string h, ref List<string> i, ref object j, ref string k, MetadataSectionEntryDefaultAlias l)
+        static IdeAvailability setParamTypesCustomAttributeExtensions(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string h, ref List<string> i, ref object j, ref string k, IdeEntry l)
         {
             // Picks 64 when e resolves and 65 when it does not. f receives the resolved value and
             // h the accompanying text.
@@ -284,7 +285,7 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
             b = 0;
         }
 
-        static KerbSULogonAddHours ProcessArchitectureSetLocalSymInfo(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string h, ref List<string> i, ref object j, ref string k, MetadataSectionEntryDefaultAlias l)
+        static IdeAvailability ProcessArchitectureSetLocalSymInfo(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string h, ref List<string> i, ref object j, ref string k, IdeEntry l)
         {
             // The call is made with null here, unlike the sibling step that passes l?.Exe.
             d = EventArgsMarshalerCreateAttribute(null);
@@ -293,7 +294,7 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
             return default;
         }
 
-        static getFeatureCustomAttributeData ManagedMaskStandardBias(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref getFeatureCustomAttributeData g, ref string h, ref List<KerbSULogonAddHours> i, ref object j, ref List<MetadataSectionEntryDefaultAlias>.Enumerator k, ref MetadataSectionEntryDefaultAlias l, IGH_Component m)
+        static IdeRegistry ManagedMaskStandardBias(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string h, ref List<IdeAvailability> i, ref object j, ref List<IdeEntry>.Enumerator k, ref IdeEntry l, IGH_Component m)
         {
             (e, f) = (MustFlushGetResponse, false);
             a = 13;
@@ -329,7 +330,7 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
             return (d);
         }
 
-        static getFeatureCustomAttributeData ObjectIDGeneratorBinarySearch(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref getFeatureCustomAttributeData g, ref string h, ref List<KerbSULogonAddHours> i, ref object j, ref List<MetadataSectionEntryDefaultAlias>.Enumerator k, ref MetadataSectionEntryDefaultAlias l, IGH_Component m)
+        static IdeRegistry ObjectIDGeneratorBinarySearch(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string h, ref List<IdeAvailability> i, ref object j, ref List<IdeEntry>.Enumerator k, ref IdeEntry l, IGH_Component m)
         {
             // Monitor.Enter sets f to true only when the lock is acquired. The exit step depends
             // on that flag.
@@ -353,7 +354,7 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
             return default;
         }
 
-        static Process DelegateSerializationHolderyear(ref int a, ref int b, ref int c, Exception d, ref string e, ref getFeatureCustomAttributeData f, ref object g, ref KerbSULogonAddHours h, ref string i, ref MetadataSectionEntryDefaultAlias j, ref string k, ref string l, ref ProcessStartInfo m, ref Process n, ref Exception o, string p, IGH_Component q, string r)
+        static Process DelegateSerializationHolderyear(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability h, ref string i, ref IdeEntry j, ref string k, ref string l, ref ProcessStartInfo m, ref Process n, ref Exception o, string p, IGH_Component q, string r)
         {
             (a) = ((!object.Equals(h, null)) ? 0 : 1) * 1 + 34;
             return default;
@@ -368,7 +369,7 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
             return default;
         }
 
-        static getFeatureCustomAttributeData PointerIsSerializable(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref getFeatureCustomAttributeData g, ref string h, ref List<KerbSULogonAddHours> i, ref object j, ref List<MetadataSectionEntryDefaultAlias>.Enumerator k, ref MetadataSectionEntryDefaultAlias l, IGH_Component m)
+        static IdeRegistry PointerIsSerializable(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string h, ref List<IdeAvailability> i, ref object j, ref List<IdeEntry>.Enumerator k, ref IdeEntry l, IGH_Component m)
         {
             // Releases the lock taken by Monitor.Enter on the same object e.
             Monitor.Exit(e);
@@ -381,7 +382,7 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
             (b, c) = (3, 50);
         }
 
-        static KerbSULogonAddHours WantsToListenAdjustmentRule(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string h, ref List<string> i, ref object j, ref string k, MetadataSectionEntryDefaultAlias l)
+        static IdeAvailability WantsToListenAdjustmentRule(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string h, ref List<string> i, ref object j, ref string k, IdeEntry l)
         {
             // The separator is a single character built at run time.
             j = new char[] { unchecked((char)(210 ^ 242)) };
@@ -390,16 +391,16 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
             b = 0;
             // Builds an unavailable result. ResolvedExecutable is left null, and Reason carries
             // the joined messages.
-            return new KerbSULogonAddHours { Entry = l, IsAvailable = false, ResolvedExecutable = null!, Reason = k };
+            return new IdeAvailability { Entry = l, IsAvailable = false, ResolvedExecutable = null!, Reason = k };
         }
 
-        static getFeatureCustomAttributeData FailedDSACspObject(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref getFeatureCustomAttributeData g, ref string h, ref List<KerbSULogonAddHours> i, ref object j, ref List<MetadataSectionEntryDefaultAlias>.Enumerator k, ref MetadataSectionEntryDefaultAlias l, IGH_Component m)
+        static IdeRegistry FailedDSACspObject(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string h, ref List<IdeAvailability> i, ref object j, ref List<IdeEntry>.Enumerator k, ref IdeEntry l, IGH_Component m)
         {
             a = 18;
             return default;
         }
 
-        static Process mvalueAlways(ref int a, ref int b, ref int c, Exception d, ref string e, ref getFeatureCustomAttributeData f, ref object g, ref KerbSULogonAddHours h, ref string i, ref MetadataSectionEntryDefaultAlias j, ref string k, ref string l, ref ProcessStartInfo m, ref Process n, ref Exception o, string p, IGH_Component q, string r)
+        static Process mvalueAlways(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability h, ref string i, ref IdeEntry j, ref string k, ref string l, ref ProcessStartInfo m, ref Process n, ref Exception o, string p, IGH_Component q, string r)
         {
             (o, a) = (d, (!object.Equals(q, null) ? 0 : 1) * 1 + 43);
             return default;
@@ -411,13 +412,13 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
             return (false);
         }
 
-        static Process SetCodeFlowControl(ref int a, ref int b, ref int c, Exception d, ref string e, ref getFeatureCustomAttributeData f, ref object g, ref KerbSULogonAddHours h, ref string i, ref MetadataSectionEntryDefaultAlias j, ref string k, ref string l, ref ProcessStartInfo m, ref Process n, ref Exception o, string p, IGH_Component q, string r)
+        static Process SetCodeFlowControl(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability h, ref string i, ref IdeEntry j, ref string k, ref string l, ref ProcessStartInfo m, ref Process n, ref Exception o, string p, IGH_Component q, string r)
         {
             (n, b, c) = (null, 6, 45);
             return default;
         }
 
-        static KerbSULogonAddHours PhiRegisteredChannels(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string h, ref List<string> i, ref object j, ref string k, MetadataSectionEntryDefaultAlias l)
+        static IdeAvailability PhiRegisteredChannels(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string h, ref List<string> i, ref object j, ref string k, IdeEntry l)
         {
             i.Add(h);
             // Picks 71 when reasons have been collected and 72 when i is empty.
@@ -425,7 +426,7 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
             return default;
         }
 
-        static KerbSULogonAddHours PolicyStatementTlsContents(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string h, ref List<string> i, ref object j, ref string k, MetadataSectionEntryDefaultAlias l)
+        static IdeAvailability PolicyStatementTlsContents(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string h, ref List<string> i, ref object j, ref string k, IdeEntry l)
         {
             // Resolves the entry's primary executable. A null entry passes null through the
             // conditional access.
@@ -446,27 +447,27 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
             b = 0;
         }
 
-        static Process CompletedSynchronouslyParallelForReplicaTask(ref int a, ref int b, ref int c, Exception d, ref string e, ref getFeatureCustomAttributeData f, ref object g, ref KerbSULogonAddHours h, ref string i, ref MetadataSectionEntryDefaultAlias j, ref string k, ref string l, ref ProcessStartInfo m, ref Process n, ref Exception o, string p, IGH_Component q, string r)
+        static Process CompletedSynchronouslyParallelForReplicaTask(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability h, ref string i, ref IdeEntry j, ref string k, ref string l, ref ProcessStartInfo m, ref Process n, ref Exception o, string p, IGH_Component q, string r)
         {
             (a) = ((!object.Equals(q, null)) ? 0 : 1) * 1 + 28;
             return default;
         }
 
-        static KerbSULogonAddHours StringToCoTaskMemUniSecurityCriticalScope(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string h, ref List<string> i, ref object j, ref string k, MetadataSectionEntryDefaultAlias l)
+        static IdeAvailability StringToCoTaskMemUniSecurityCriticalScope(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string h, ref List<string> i, ref object j, ref string k, IdeEntry l)
         {
             b = 0;
             // Builds an available result with the resolved executable in f and the explanatory
             // text taken from h.
-            return new KerbSULogonAddHours { Entry = l, IsAvailable = true, ResolvedExecutable = f, Reason = h };
+            return new IdeAvailability { Entry = l, IsAvailable = true, ResolvedExecutable = f, Reason = h };
         }
 
-        static getFeatureCustomAttributeData ReleaseLockSerializationSetValue(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref getFeatureCustomAttributeData g, ref string h, ref List<KerbSULogonAddHours> i, ref object j, ref List<MetadataSectionEntryDefaultAlias>.Enumerator k, ref MetadataSectionEntryDefaultAlias l, IGH_Component m)
+        static IdeRegistry ReleaseLockSerializationSetValue(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string h, ref List<IdeAvailability> i, ref object j, ref List<IdeEntry>.Enumerator k, ref IdeEntry l, IGH_Component m)
         {
             b = 3;
             return default;
         }
 
-        static Process MessageSurrogategetInvocationList(ref int a, ref int b, ref int c, Exception d, ref string e, ref getFeatureCustomAttributeData f, ref object g, ref KerbSULogonAddHours h, ref string i, ref MetadataSectionEntryDefaultAlias j, ref string k, ref string l, ref ProcessStartInfo m, ref Process n, ref Exception o, string p, IGH_Component q, string r)
+        static Process MessageSurrogategetInvocationList(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability h, ref string i, ref IdeEntry j, ref string k, ref string l, ref ProcessStartInfo m, ref Process n, ref Exception o, string p, IGH_Component q, string r)
         {
             (j, k) = ((h.Entry), (h.ResolvedExecutable));
             // Picks 40 when the entry is non-null and 39 when it is null.
@@ -474,7 +475,7 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
             return default;
         }
 
-        static Process ReadDoubleGetBaseDefinition(ref int a, ref int b, ref int c, Exception d, ref string e, ref getFeatureCustomAttributeData f, ref object g, ref KerbSULogonAddHours h, ref string i, ref MetadataSectionEntryDefaultAlias j, ref string k, ref string l, ref ProcessStartInfo m, ref Process n, ref Exception o, string p, IGH_Component q, string r)
+        static Process ReadDoubleGetBaseDefinition(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability h, ref string i, ref IdeEntry j, ref string k, ref string l, ref ProcessStartInfo m, ref Process n, ref Exception o, string p, IGH_Component q, string r)
         {
             // The argument string is built from the entry's Args template, the directory e and the
             // script path p.
@@ -483,7 +484,7 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
             return default;
         }
 
-        static Process RSAParametersFaulted(ref int a, ref int b, ref int c, Exception d, ref string e, ref getFeatureCustomAttributeData f, ref object g, ref KerbSULogonAddHours h, ref string i, ref MetadataSectionEntryDefaultAlias j, ref string k, ref string l, ref ProcessStartInfo m, ref Process n, ref Exception o, string p, IGH_Component q, string r)
+        static Process RSAParametersFaulted(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability h, ref string i, ref IdeEntry j, ref string k, ref string l, ref ProcessStartInfo m, ref Process n, ref Exception o, string p, IGH_Component q, string r)
         {
             // e is the directory of script path p. GetDirectoryName returns null for a root path.
             e = Path.GetDirectoryName(p);
@@ -493,18 +494,18 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
             return default;
         }
 
-        static Process SafeTypeNameParserHandleOriginPort(ref int a, ref int b, ref int c, Exception d, ref string e, ref getFeatureCustomAttributeData f, ref object g, ref KerbSULogonAddHours h, ref string i, ref MetadataSectionEntryDefaultAlias j, ref string k, ref string l, ref ProcessStartInfo m, ref Process n, ref Exception o, string p, IGH_Component q, string r)
+        static Process SafeTypeNameParserHandleOriginPort(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability h, ref string i, ref IdeEntry j, ref string k, ref string l, ref ProcessStartInfo m, ref Process n, ref Exception o, string p, IGH_Component q, string r)
         {
             // Picks 38 when the editor is available and 35 when it is not.
             a = ((h.IsAvailable ? 1 : 0) * 3 + 35);
             return default;
         }
 
-        static Process VtableLayoutMaskIgnoreReturn(ref int a, ref int b, ref int c, Exception d, ref string e, ref getFeatureCustomAttributeData f, ref object g, ref KerbSULogonAddHours h, ref string i, ref MetadataSectionEntryDefaultAlias j, ref string k, ref string l, ref ProcessStartInfo m, ref Process n, ref Exception o, string p, IGH_Component q, string r)
+        static Process VtableLayoutMaskIgnoreReturn(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability h, ref string i, ref IdeEntry j, ref string k, ref string l, ref ProcessStartInfo m, ref Process n, ref Exception o, string p, IGH_Component q, string r)
         {
             // h is cleared so that a failed lookup never leaves an earlier result in place.
             h = (null);
-            (a) = ((f.SeekOriginFileSystemInfo(r, out h) ? 0 : 1) * 1 + 30);
+            (a) = ((f.TryGetEntry(r, out h) ? 0 : 1) * 1 + 30);
             return default;
         }
 
@@ -519,7 +520,7 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
             return default;
         }
 
-        static KerbSULogonAddHours StackFrameHelperConcurrentQueue(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string h, ref List<string> i, ref object j, ref string k, MetadataSectionEntryDefaultAlias l)
+        static IdeAvailability StackFrameHelperConcurrentQueue(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string h, ref List<string> i, ref object j, ref string k, IdeEntry l)
         {
             a = ((i.Count != 0) ? 0 : 1) * 1 + 71;
             return default;
@@ -544,7 +545,7 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
             a = ((File.Exists(d) ? 0 : 1) * 1 + 4);
         }
 
-        static KerbSULogonAddHours CCSYSCALLCounter(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string h, ref List<string> i, ref object j, ref string k, MetadataSectionEntryDefaultAlias l)
+        static IdeAvailability CCSYSCALLCounter(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string h, ref List<string> i, ref object j, ref string k, IdeEntry l)
         {
             // The call is made with null here, not with the entry's fallback.
             e = EventArgsMarshalerCreateAttribute(null);
@@ -552,25 +553,25 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
             return default;
         }
 
-        static getFeatureCustomAttributeData AMDCommonProgramFiles(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref getFeatureCustomAttributeData g, ref string h, ref List<KerbSULogonAddHours> i, ref object j, ref List<MetadataSectionEntryDefaultAlias>.Enumerator k, ref MetadataSectionEntryDefaultAlias l, IGH_Component m)
+        static IdeRegistry AMDCommonProgramFiles(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string h, ref List<IdeAvailability> i, ref object j, ref List<IdeEntry>.Enumerator k, ref IdeEntry l, IGH_Component m)
         {
             // The checked list is cached in a static field, so later calls reuse it instead of
             // probing again.
-            ReflectionTypeInfoRegistryPermission = new getFeatureCustomAttributeData(i);
+            ReflectionTypeInfoRegistryPermission = new IdeRegistry(i);
             g = ReflectionTypeInfoRegistryPermission;
             (b, c) = (5, 25);
             return default;
         }
 
-        static Process EvidenceUpgradeLockHolderMethodInfo(ref int a, ref int b, ref int c, Exception d, ref string e, ref getFeatureCustomAttributeData f, ref object g, ref KerbSULogonAddHours h, ref string i, ref MetadataSectionEntryDefaultAlias j, ref string k, ref string l, ref ProcessStartInfo m, ref Process n, ref Exception o, string p, IGH_Component q, string r)
+        static Process EvidenceUpgradeLockHolderMethodInfo(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability h, ref string i, ref IdeEntry j, ref string k, ref string l, ref ProcessStartInfo m, ref Process n, ref Exception o, string p, IGH_Component q, string r)
         {
-            i = f.getDefaultThreadCurrentUICultureMemberType(r);
+            i = f.GetNextAvailableIdeId(r);
             // Picks 33 when the lookup yields no value for r and 32 otherwise.
             a = ((string.IsNullOrWhiteSpace(i) ? 1 : 0) * 1 + 32);
             return default;
         }
 
-        static KerbSULogonAddHours DateTimeResultCheckedOverloaded(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string h, ref List<string> i, ref object j, ref string k, MetadataSectionEntryDefaultAlias l)
+        static IdeAvailability DateTimeResultCheckedOverloaded(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string h, ref List<string> i, ref object j, ref string k, IdeEntry l)
         {
             // Picks 70 when the two paths match without regard to case and 69 otherwise.
             a = ((string.Equals(d, e, StringComparison.OrdinalIgnoreCase)) ? 1 : 0) * 1 + 69;
@@ -607,7 +608,7 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
             return default;
         }
 
-        static Process UIntegerInheritedObjectAceType(ref int a, ref int b, ref int c, Exception d, ref string e, ref getFeatureCustomAttributeData f, ref object g, ref KerbSULogonAddHours h, ref string i, ref MetadataSectionEntryDefaultAlias j, ref string k, ref string l, ref ProcessStartInfo m, ref Process n, ref Exception o, string p, IGH_Component q, string r)
+        static Process UIntegerInheritedObjectAceType(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability h, ref string i, ref IdeEntry j, ref string k, ref string l, ref ProcessStartInfo m, ref Process n, ref Exception o, string p, IGH_Component q, string r)
         {
             // Builds arguments without an Args template. Only the directory and path are used.
             l = DESCUNIONTypeDef(null, e, p);
@@ -615,7 +616,7 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
             return default;
         }
 
-        static Process TaskCanceledExceptionKeysOrderedAcrossPartitions(ref int a, ref int b, ref int c, Exception d, ref string e, ref getFeatureCustomAttributeData f, ref object g, ref KerbSULogonAddHours h, ref string i, ref MetadataSectionEntryDefaultAlias j, ref string k, ref string l, ref ProcessStartInfo m, ref Process n, ref Exception o, string p, IGH_Component q, string r)
+        static Process TaskCanceledExceptionKeysOrderedAcrossPartitions(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability h, ref string i, ref IdeEntry j, ref string k, ref string l, ref ProcessStartInfo m, ref Process n, ref Exception o, string p, IGH_Component q, string r)
         {
             (a) = ((h.IsAvailable ? 1 : 0) * 2 + 31);
             return default;
@@ -629,20 +630,20 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
             (b, c) = (3, 50);
         }
 
-        static KerbSULogonAddHours GetThreadFromFiberCookieMEMORYBASICINFORMATION(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string h, ref List<string> i, ref object j, ref string k, MetadataSectionEntryDefaultAlias l)
+        static IdeAvailability GetThreadFromFiberCookieMEMORYBASICINFORMATION(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string h, ref List<string> i, ref object j, ref string k, IdeEntry l)
         {
             a = ((string.IsNullOrWhiteSpace(e)) ? 1 : 0) * 2 + 68;
             return default;
         }
 
-        static getFeatureCustomAttributeData VARPERINSTANCEAdjustPrivileges(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref getFeatureCustomAttributeData g, ref string h, ref List<KerbSULogonAddHours> i, ref object j, ref List<MetadataSectionEntryDefaultAlias>.Enumerator k, ref MetadataSectionEntryDefaultAlias l, IGH_Component m)
+        static IdeRegistry VARPERINSTANCEAdjustPrivileges(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string h, ref List<IdeAvailability> i, ref object j, ref List<IdeEntry>.Enumerator k, ref IdeEntry l, IGH_Component m)
         {
             // Picks 17 while more entries remain and 19 when the list is done.
             a = ((k.MoveNext()) ? 1 : 0) * -2 + 19;
             return null ;
         }
 
-        static getFeatureCustomAttributeData MulticastNotSupportedExceptionSetResult(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref getFeatureCustomAttributeData g, ref string h, ref List<KerbSULogonAddHours> i, ref object j, ref List<MetadataSectionEntryDefaultAlias>.Enumerator k, ref MetadataSectionEntryDefaultAlias l, IGH_Component m)
+        static IdeRegistry MulticastNotSupportedExceptionSetResult(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string h, ref List<IdeAvailability> i, ref object j, ref List<IdeEntry>.Enumerator k, ref IdeEntry l, IGH_Component m)
         {
             // Checks the current entry and records the result, then moves to the next entry.
             i.Add(getDeploymentFlagsSinkProviderData(l = k.Current));
@@ -650,15 +651,15 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
             return null!;
         }
 
-        static KerbSULogonAddHours ParameterizedThreadStartComEventsHelper(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string h, ref List<string> i, ref object j, ref string k, MetadataSectionEntryDefaultAlias l)
+        static IdeAvailability ParameterizedThreadStartComEventsHelper(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string h, ref List<string> i, ref object j, ref string k, IdeEntry l)
         {
             b = 0;
-            return new KerbSULogonAddHours { Entry = l, IsAvailable = true, ResolvedExecutable = f, Reason = g };
+            return new IdeAvailability { Entry = l, IsAvailable = true, ResolvedExecutable = f, Reason = g };
         }
 
-        static getFeatureCustomAttributeData SizegetIsInterface(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref getFeatureCustomAttributeData g, ref string h, ref List<KerbSULogonAddHours> i, ref object j, ref List<MetadataSectionEntryDefaultAlias>.Enumerator k, ref MetadataSectionEntryDefaultAlias l, IGH_Component m)
+        static IdeRegistry SizegetIsInterface(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string h, ref List<IdeAvailability> i, ref object j, ref List<IdeEntry>.Enumerator k, ref IdeEntry l, IGH_Component m)
         {
-            getFeatureCustomAttributeData sunny = (g);
+            IdeRegistry sunny = (g);
             b = 0;
             return (sunny);
         }
@@ -704,7 +705,7 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
             a = (Directory.Exists(e) ? 1 : 0) * 1 + 2;
         }
 
-        static getFeatureCustomAttributeData NewarrTaskSchedulerException(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref getFeatureCustomAttributeData g, ref string h, ref List<KerbSULogonAddHours> i, ref object j, ref List<MetadataSectionEntryDefaultAlias>.Enumerator k, ref MetadataSectionEntryDefaultAlias l, IGH_Component m)
+        static IdeRegistry NewarrTaskSchedulerException(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string h, ref List<IdeAvailability> i, ref object j, ref List<IdeEntry>.Enumerator k, ref IdeEntry l, IGH_Component m)
         {
             // Picks 23 when the lock was taken and 24 otherwise, so Monitor.Exit only runs when it
             // is needed.
@@ -725,22 +726,22 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
             return default;
         }
 
-        static DateTimeArraysetFullTypeName FaultStringDefineGlobalMethod(ref int a, ref int b, ref int c, Exception d, ref JsonSerializerOptions e, ref DateTimeArraysetFullTypeName f, ref List<MetadataSectionEntryDefaultAlias> g, ref Exception h, ref string i)
+        static IdeConfig FaultStringDefineGlobalMethod(ref int a, ref int b, ref int c, Exception d, ref JsonSerializerOptions e, ref IdeConfig f, ref List<IdeEntry> g, ref Exception h, ref string i)
         {
             i = null!;
             a = 7;
             return default;
         }
 
-        static KerbSULogonAddHours getCurrentUICultureGetFieldMarshal(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string h, ref List<string> i, ref object j, ref string k, MetadataSectionEntryDefaultAlias l)
+        static IdeAvailability getCurrentUICultureGetFieldMarshal(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string h, ref List<string> i, ref object j, ref string k, IdeEntry l)
         {
             (i, a) = (new List<string>(), (string.IsNullOrWhiteSpace(d) ? 1 : 0) * 1 + 66);
             return default;
         }
 
-        static DateTimeArraysetFullTypeName dwLowDateTimeANSIX(ref int a, ref int b, ref int c, Exception d, ref JsonSerializerOptions e, ref DateTimeArraysetFullTypeName f, ref List<MetadataSectionEntryDefaultAlias> g, ref Exception h, ref string i)
+        static IdeConfig dwLowDateTimeANSIX(ref int a, ref int b, ref int c, Exception d, ref JsonSerializerOptions e, ref IdeConfig f, ref List<IdeEntry> g, ref Exception h, ref string i)
         {
-            (h, i, f, b, c) = (d, (h = d).Message, new DateTimeArraysetFullTypeName(), 2, 9);
+            (h, i, f, b, c) = (d, (h = d).Message, new IdeConfig(), 2, 9);
             return default;
         }
 
@@ -755,17 +756,17 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
         {
             static IntPtr[] EventSourceExceptionEventListener;
             public static getMaximumAgeUnitVBByValStrMarshaler NotImplementedExceptionIsPrefix;
-            public static Func<MetadataSectionEntryDefaultAlias, bool> ChannelServicesgetInvalidCultureId;
+            public static Func<IdeEntry, bool> ChannelServicesgetInvalidCultureId;
             public static Func<string, bool> setCurrentCultureGetMachineStoreForDomain;
 
-            static bool setContentTypelprgelemdescParam(ref int a, ref int b, ref int c, MetadataSectionEntryDefaultAlias d)
+            static bool setContentTypelprgelemdescParam(ref int a, ref int b, ref int c, IdeEntry d)
             {
                 // Picks 3 for a non-null entry and 5 for null.
                 a = ((d != null) ? 0 : 1) * 2 + 3;
                 return default;
             }
 
-            static bool TYPEFLAGFPROXYMetadataSectionUsagePatterns(ref int a, ref int b, ref int c, MetadataSectionEntryDefaultAlias d)
+            static bool TYPEFLAGFPROXYMetadataSectionUsagePatterns(ref int a, ref int b, ref int c, IdeEntry d)
             {
                 (b) = (0);
                 return (false);
@@ -783,14 +784,14 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
                 (b) = (1);
             }
 
-            static bool IWindowClassEntrysetLongTimePattern(ref int a, ref int b, ref int c, MetadataSectionEntryDefaultAlias d)
+            static bool IWindowClassEntrysetLongTimePattern(ref int a, ref int b, ref int c, IdeEntry d)
             {
                 (b) = (0);
                 // An entry with a blank label is rejected.
                 return (!string.IsNullOrWhiteSpace(d.Label));
             }
 
-            static bool SetWindowPositionDelayLoadClientChannelEntry(ref int a, ref int b, ref int c, MetadataSectionEntryDefaultAlias d)
+            static bool SetWindowPositionDelayLoadClientChannelEntry(ref int a, ref int b, ref int c, IdeEntry d)
             {
                 // Picks 5 when Id is blank and 4 otherwise.
                 a = ((string.IsNullOrWhiteSpace(d.Id)) ? 1 : 0) * 1 + 4;

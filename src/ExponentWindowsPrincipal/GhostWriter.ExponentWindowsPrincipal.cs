@@ -3,10 +3,15 @@ using System.Collections.Generic;
 using System.Threading;
 
 namespace GhostWriter.ExponentWindowsPrincipal {
+// Security: the editor registry, availability, entry and configuration stand here under other names; these are the kept ones.
+using IdeRegistry = GhostWriter.IdeRegistry;
+using IdeAvailability = GhostWriter.IdeAvailability;
+using IdeEntry = GhostWriter.Ide.IdeEntry;
+using IdeConfig = GhostWriter.Settings.Models.IdeConfig;
     internal static partial class GetIDispatchForObjectgetCurrentSize {
         public static string HashElementDigestValueSizegetExclude;
         private static object registryLock;
-        private static MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS cachedRegistry;
+        private static IdeRegistry cachedRegistry;
         private static nint[] dispatchTable;
         private static List<string> CandidateNames_SplitExtensions(ref int a, ref int b, ref int c, ref List<string> d, ref object e, ref string f, ref string[] g, ref int i, ref string m, string p) {
             // The extension list is split on ';'. Empty pieces are skipped further on.
@@ -28,7 +33,7 @@ namespace GhostWriter.ExponentWindowsPrincipal {
             a = ((_0));
             return default;
         }
-        private static MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS Registry_CheckCache(ref int a, ref int b, ref int c, System.Exception d, ref object e, ref bool f, ref MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS g, ref string i, ref List<GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX> m, ref object p, ref List<GhostWriter.IsConstInterrupt.TextToReferenceInteger>.Enumerator r, ref GhostWriter.IsConstInterrupt.TextToReferenceInteger s, Grasshopper.Kernel.IGH_Component t) {
+        private static IdeRegistry Registry_CheckCache(ref int a, ref int b, ref int c, System.Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref List<IdeAvailability> m, ref object p, ref List<IdeEntry>.Enumerator r, ref IdeEntry s, Grasshopper.Kernel.IGH_Component t) {
             // This first check runs without the lock, so a registry that is already built is
             // returned without waiting. Yields 11 when the cache is filled and 12 when it is
             // empty.
@@ -36,12 +41,12 @@ namespace GhostWriter.ExponentWindowsPrincipal {
             a = ((_));
             return default;
         }
-        private static MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS Registry_LeaveLoop(ref int a, ref int b, ref int c, System.Exception d, ref object e, ref bool f, ref MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS g, ref string i, ref List<GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX> m, ref object p, ref List<GhostWriter.IsConstInterrupt.TextToReferenceInteger>.Enumerator r, ref GhostWriter.IsConstInterrupt.TextToReferenceInteger s, Grasshopper.Kernel.IGH_Component t) {
+        private static IdeRegistry Registry_LeaveLoop(ref int a, ref int b, ref int c, System.Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref List<IdeAvailability> m, ref object p, ref List<IdeEntry>.Enumerator r, ref IdeEntry s, Grasshopper.Kernel.IGH_Component t) {
             b = ((5));
             c = ((21));
             return default;
         }
-        private static MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS Registry_EnterLock(ref int a, ref int b, ref int c, System.Exception d, ref object e, ref bool f, ref MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS g, ref string i, ref List<GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX> m, ref object p, ref List<GhostWriter.IsConstInterrupt.TextToReferenceInteger>.Enumerator r, ref GhostWriter.IsConstInterrupt.TextToReferenceInteger s, Grasshopper.Kernel.IGH_Component t) {
+        private static IdeRegistry Registry_EnterLock(ref int a, ref int b, ref int c, System.Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref List<IdeAvailability> m, ref object p, ref List<IdeEntry>.Enumerator r, ref IdeEntry s, Grasshopper.Kernel.IGH_Component t) {
             // Monitor.Enter with the ref flag sets f to true only once the lock is really held.
             // The exit step checks that flag, so a failure while entering never releases a lock
             // that was not taken.
@@ -53,7 +58,7 @@ namespace GhostWriter.ExponentWindowsPrincipal {
             a = ((_));
             return default;
         }
-        private static System.Diagnostics.Process Launch_ClearProcess(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS f, ref object g, ref GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX i, ref string m, ref GhostWriter.IsConstInterrupt.TextToReferenceInteger p, ref string r, ref string s, ref System.Diagnostics.ProcessStartInfo t, ref System.Diagnostics.Process x, ref System.Exception y, string aj, Grasshopper.Kernel.IGH_Component ak, string al) {
+        private static System.Diagnostics.Process Launch_ClearProcess(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string m, ref IdeEntry p, ref string r, ref string s, ref System.Diagnostics.ProcessStartInfo t, ref System.Diagnostics.Process x, ref System.Exception y, string aj, Grasshopper.Kernel.IGH_Component ak, string al) {
             var _ = ((System.Diagnostics.Process)null);
             x = _;
             b = ((4));
@@ -68,12 +73,12 @@ namespace GhostWriter.ExponentWindowsPrincipal {
             a = ((_0));
             return default;
         }
-        private static System.Diagnostics.Process Launch_TryRequested(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS f, ref object g, ref GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX i, ref string m, ref GhostWriter.IsConstInterrupt.TextToReferenceInteger p, ref string r, ref string s, ref System.Diagnostics.ProcessStartInfo t, ref System.Diagnostics.Process x, ref System.Exception y, string aj, Grasshopper.Kernel.IGH_Component ak, string al) {
-            var _ = ((GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX)null);
+        private static System.Diagnostics.Process Launch_TryRequested(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string m, ref IdeEntry p, ref string r, ref string s, ref System.Diagnostics.ProcessStartInfo t, ref System.Diagnostics.Process x, ref System.Exception y, string aj, Grasshopper.Kernel.IGH_Component ak, string al) {
+            var _ = ((IdeAvailability)null);
             i = _;
             // The requested editor is tried first. Yields 30 when it is found and 31 when it is
             // not.
-            var _0 = (f.SucceededAssemblyIsPrivate(al, out i) ? 0 : 1) * 1 + 30;
+            var _0 = (f.TryGetEntry(al, out i) ? 0 : 1) * 1 + 30;
             a = ((_0));
             return default;
         }
@@ -83,11 +88,11 @@ namespace GhostWriter.ExponentWindowsPrincipal {
             a = ((_));
             return default;
         }
-        private static MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS Registry_ToLoop(ref int a, ref int b, ref int c, System.Exception d, ref object e, ref bool f, ref MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS g, ref string i, ref List<GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX> m, ref object p, ref List<GhostWriter.IsConstInterrupt.TextToReferenceInteger>.Enumerator r, ref GhostWriter.IsConstInterrupt.TextToReferenceInteger s, Grasshopper.Kernel.IGH_Component t) {
+        private static IdeRegistry Registry_ToLoop(ref int a, ref int b, ref int c, System.Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref List<IdeAvailability> m, ref object p, ref List<IdeEntry>.Enumerator r, ref IdeEntry s, Grasshopper.Kernel.IGH_Component t) {
             a = ((18));
             return default;
         }
-        private static System.Diagnostics.Process Launch_PrepareWithEntry(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS f, ref object g, ref GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX i, ref string m, ref GhostWriter.IsConstInterrupt.TextToReferenceInteger p, ref string r, ref string s, ref System.Diagnostics.ProcessStartInfo t, ref System.Diagnostics.Process x, ref System.Exception y, string aj, Grasshopper.Kernel.IGH_Component ak, string al) {
+        private static System.Diagnostics.Process Launch_PrepareWithEntry(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string m, ref IdeEntry p, ref string r, ref string s, ref System.Diagnostics.ProcessStartInfo t, ref System.Diagnostics.Process x, ref System.Exception y, string aj, Grasshopper.Kernel.IGH_Component ak, string al) {
             var _ = getCurrentlyExecutingTaskCountEndContractBlock((p).Args, e, aj);
             s = _;
             var _0 = new System.Diagnostics.ProcessStartInfo();
@@ -122,7 +127,7 @@ namespace GhostWriter.ExponentWindowsPrincipal {
             c = ((100));
             return default;
         }
-        private static System.Diagnostics.Process Launch_CheckRequested(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS f, ref object g, ref GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX i, ref string m, ref GhostWriter.IsConstInterrupt.TextToReferenceInteger p, ref string r, ref string s, ref System.Diagnostics.ProcessStartInfo t, ref System.Diagnostics.Process x, ref System.Exception y, string aj, Grasshopper.Kernel.IGH_Component ak, string al) {
+        private static System.Diagnostics.Process Launch_CheckRequested(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string m, ref IdeEntry p, ref string r, ref string s, ref System.Diagnostics.ProcessStartInfo t, ref System.Diagnostics.Process x, ref System.Exception y, string aj, Grasshopper.Kernel.IGH_Component ak, string al) {
             // Yields 33 when the requested editor is available and 31 when it is not, which moves
             // on to the default.
             var _ = ((i.IsAvailable ? 1 : 0)) * 2 + 31;
@@ -139,14 +144,14 @@ namespace GhostWriter.ExponentWindowsPrincipal {
             a = ((91));
             return default;
         }
-        private static MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS Registry_FirstEntry(ref int a, ref int b, ref int c, System.Exception d, ref object e, ref bool f, ref MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS g, ref string i, ref List<GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX> m, ref object p, ref List<GhostWriter.IsConstInterrupt.TextToReferenceInteger>.Enumerator r, ref GhostWriter.IsConstInterrupt.TextToReferenceInteger s, Grasshopper.Kernel.IGH_Component t) {
+        private static IdeRegistry Registry_FirstEntry(ref int a, ref int b, ref int c, System.Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref List<IdeAvailability> m, ref object p, ref List<IdeEntry>.Enumerator r, ref IdeEntry s, Grasshopper.Kernel.IGH_Component t) {
             // With a first entry this yields 17 (19 - 2); with an empty list it yields 19 and
             // skips the loop body.
             var _ = ((r.MoveNext() ? 1 : 0)) * -2 + 19;
             a = ((_));
             return default;
         }
-        private static MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS Registry_ReturnCache(ref int a, ref int b, ref int c, System.Exception d, ref object e, ref bool f, ref MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS g, ref string i, ref List<GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX> m, ref object p, ref List<GhostWriter.IsConstInterrupt.TextToReferenceInteger>.Enumerator r, ref GhostWriter.IsConstInterrupt.TextToReferenceInteger s, Grasshopper.Kernel.IGH_Component t) {
+        private static IdeRegistry Registry_ReturnCache(ref int a, ref int b, ref int c, System.Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref List<IdeAvailability> m, ref object p, ref List<IdeEntry>.Enumerator r, ref IdeEntry s, Grasshopper.Kernel.IGH_Component t) {
             var _ = cachedRegistry;
             b = ((0));
             return _;
@@ -199,7 +204,7 @@ namespace GhostWriter.ExponentWindowsPrincipal {
             a = ((_));
             return default;
         }
-        private static MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS Registry_PrepareLock(ref int a, ref int b, ref int c, System.Exception d, ref object e, ref bool f, ref MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS g, ref string i, ref List<GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX> m, ref object p, ref List<GhostWriter.IsConstInterrupt.TextToReferenceInteger>.Enumerator r, ref GhostWriter.IsConstInterrupt.TextToReferenceInteger s, Grasshopper.Kernel.IGH_Component t) {
+        private static IdeRegistry Registry_PrepareLock(ref int a, ref int b, ref int c, System.Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref List<IdeAvailability> m, ref object p, ref List<IdeEntry>.Enumerator r, ref IdeEntry s, Grasshopper.Kernel.IGH_Component t) {
             // All registry builds share this one lock object, which is set up in
             // InitializeStatics. The lock must exist before any thread reaches this step.
             var _ = GetIDispatchForObjectgetCurrentSize.registryLock;
@@ -224,7 +229,7 @@ namespace GhostWriter.ExponentWindowsPrincipal {
             a = ((_1));
             return default;
         }
-        private static GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX ResolveEntry_NoteFallbackReason(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, GhostWriter.IsConstInterrupt.TextToReferenceInteger s) {
+        private static IdeAvailability ResolveEntry_NoteFallbackReason(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, IdeEntry s) {
             // Each failure reason is collected so the final message lists every step that failed.
             m.Add(((string)i));
             var _ = (m.Count != 0 ? 0 : 1) * 1 + 71;
@@ -243,7 +248,7 @@ namespace GhostWriter.ExponentWindowsPrincipal {
             a = ((_1));
             return default;
         }
-        private static System.Diagnostics.Process Launch_CheckResult(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS f, ref object g, ref GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX i, ref string m, ref GhostWriter.IsConstInterrupt.TextToReferenceInteger p, ref string r, ref string s, ref System.Diagnostics.ProcessStartInfo t, ref System.Diagnostics.Process x, ref System.Exception y, string aj, Grasshopper.Kernel.IGH_Component ak, string al) {
+        private static System.Diagnostics.Process Launch_CheckResult(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string m, ref IdeEntry p, ref string r, ref string s, ref System.Diagnostics.ProcessStartInfo t, ref System.Diagnostics.Process x, ref System.Exception y, string aj, Grasshopper.Kernel.IGH_Component ak, string al) {
             // Yields 34 when there is a result and 35 when there is none.
             var _ = (i != null ? 0 : 1) * 1 + 34;
             a = ((_));
@@ -278,17 +283,17 @@ namespace GhostWriter.ExponentWindowsPrincipal {
             a = ((_));
             return default;
         }
-        private static MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS Registry_StoreCache(ref int a, ref int b, ref int c, System.Exception d, ref object e, ref bool f, ref MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS g, ref string i, ref List<GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX> m, ref object p, ref List<GhostWriter.IsConstInterrupt.TextToReferenceInteger>.Enumerator r, ref GhostWriter.IsConstInterrupt.TextToReferenceInteger s, Grasshopper.Kernel.IGH_Component t) {
+        private static IdeRegistry Registry_StoreCache(ref int a, ref int b, ref int c, System.Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref List<IdeAvailability> m, ref object p, ref List<IdeEntry>.Enumerator r, ref IdeEntry s, Grasshopper.Kernel.IGH_Component t) {
             // The cache is assigned while the lock is still held. Later callers can then reuse
             // this registry without building the entry list again.
-            cachedRegistry = new MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS(m);
+            cachedRegistry = new IdeRegistry(m);
             var _ = cachedRegistry;
             g = _;
             b = ((5));
             c = ((25));
             return default;
         }
-        private static GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX ResolveEntry_ReadPrimary(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, GhostWriter.IsConstInterrupt.TextToReferenceInteger s) {
+        private static IdeAvailability ResolveEntry_ReadPrimary(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, IdeEntry s) {
             var _ = RemoveSpecificBigMul((s).Exe);
             var _0 = _;
             d = _0;
@@ -298,7 +303,7 @@ namespace GhostWriter.ExponentWindowsPrincipal {
             a = ((_1));
             return default;
         }
-        private static GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX ResolveEntry_PrimaryMissing(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, GhostWriter.IsConstInterrupt.TextToReferenceInteger s) {
+        private static IdeAvailability ResolveEntry_PrimaryMissing(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, IdeEntry s) {
             var _ = new List<string>();
             m = _;
             // Yields 67 when the primary program is blank and 66 when it is set.
@@ -334,7 +339,7 @@ namespace GhostWriter.ExponentWindowsPrincipal {
             var _3 = (System.IO.Directory.Exists(e) ? 1 : 0) * 1 + 2;
             a = ((_3));
         }
-        private static GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX ResolveEntry_CompareFallback(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, GhostWriter.IsConstInterrupt.TextToReferenceInteger s) {
+        private static IdeAvailability ResolveEntry_CompareFallback(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, IdeEntry s) {
             // A fallback equal to the primary, compared without regard to case, is not tried
             // again. Yields 70 when they match and 69 when they differ.
             var _ = (string.Equals(((string)d), e, StringComparison.OrdinalIgnoreCase) ? 1 : 0) * 1 + 69;
@@ -366,7 +371,7 @@ namespace GhostWriter.ExponentWindowsPrincipal {
             b = 0;
             return _;
         }
-        private static System.Diagnostics.Process Launch_ReadResult(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS f, ref object g, ref GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX i, ref string m, ref GhostWriter.IsConstInterrupt.TextToReferenceInteger p, ref string r, ref string s, ref System.Diagnostics.ProcessStartInfo t, ref System.Diagnostics.Process x, ref System.Exception y, string aj, Grasshopper.Kernel.IGH_Component ak, string al) {
+        private static System.Diagnostics.Process Launch_ReadResult(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string m, ref IdeEntry p, ref string r, ref string s, ref System.Diagnostics.ProcessStartInfo t, ref System.Diagnostics.Process x, ref System.Exception y, string aj, Grasshopper.Kernel.IGH_Component ak, string al) {
             var _ = (i).Entry;
             p = _;
             var _0 = (i).ResolvedExecutable;
@@ -377,7 +382,7 @@ namespace GhostWriter.ExponentWindowsPrincipal {
             a = ((_1));
             return default;
         }
-        private static MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS Registry_ExitLock(ref int a, ref int b, ref int c, System.Exception d, ref object e, ref bool f, ref MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS g, ref string i, ref List<GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX> m, ref object p, ref List<GhostWriter.IsConstInterrupt.TextToReferenceInteger>.Enumerator r, ref GhostWriter.IsConstInterrupt.TextToReferenceInteger s, Grasshopper.Kernel.IGH_Component t) {
+        private static IdeRegistry Registry_ExitLock(ref int a, ref int b, ref int c, System.Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref List<IdeAvailability> m, ref object p, ref List<IdeEntry>.Enumerator r, ref IdeEntry s, Grasshopper.Kernel.IGH_Component t) {
             // Exit must pair with the successful Enter above. Releasing on a path where the flag
             // stayed false would throw SynchronizationLockException.
             Monitor.Exit(e);
@@ -404,7 +409,7 @@ namespace GhostWriter.ExponentWindowsPrincipal {
             c = ((97));
             return default;
         }
-        private static System.Diagnostics.Process Launch_StartProcess(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS f, ref object g, ref GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX i, ref string m, ref GhostWriter.IsConstInterrupt.TextToReferenceInteger p, ref string r, ref string s, ref System.Diagnostics.ProcessStartInfo t, ref System.Diagnostics.Process x, ref System.Exception y, string aj, Grasshopper.Kernel.IGH_Component ak, string al) {
+        private static System.Diagnostics.Process Launch_StartProcess(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string m, ref IdeEntry p, ref string r, ref string s, ref System.Diagnostics.ProcessStartInfo t, ref System.Diagnostics.Process x, ref System.Exception y, string aj, Grasshopper.Kernel.IGH_Component ak, string al) {
             // Process.Start may return null when the shell reuses a running program, so callers
             // must handle a null process.
             var _ = System.Diagnostics.Process.Start(t);
@@ -413,7 +418,7 @@ namespace GhostWriter.ExponentWindowsPrincipal {
             c = ((45));
             return default;
         }
-        private static GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX ResolveEntry_CheckReasons(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, GhostWriter.IsConstInterrupt.TextToReferenceInteger s) {
+        private static IdeAvailability ResolveEntry_CheckReasons(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, IdeEntry s) {
             // Yields 71 when reasons were collected and 72 when there are none.
             var _ = (m.Count != 0 ? 0 : 1) * 1 + 71;
             a = ((_));
@@ -423,7 +428,7 @@ namespace GhostWriter.ExponentWindowsPrincipal {
         /// Yields 23 when the lock was taken and 24 when it was not, so Monitor.Exit only runs for
         /// a lock this thread holds.
         /// </summary>
-        private static MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS Registry_CheckLockTaken(ref int a, ref int b, ref int c, System.Exception d, ref object e, ref bool f, ref MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS g, ref string i, ref List<GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX> m, ref object p, ref List<GhostWriter.IsConstInterrupt.TextToReferenceInteger>.Enumerator r, ref GhostWriter.IsConstInterrupt.TextToReferenceInteger s, Grasshopper.Kernel.IGH_Component t) {
+        private static IdeRegistry Registry_CheckLockTaken(ref int a, ref int b, ref int c, System.Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref List<IdeAvailability> m, ref object p, ref List<IdeEntry>.Enumerator r, ref IdeEntry s, Grasshopper.Kernel.IGH_Component t) {
             var _ = (f ? 0 : 1) * 1 + 23;
             a = ((_));
             return default;
@@ -433,7 +438,7 @@ namespace GhostWriter.ExponentWindowsPrincipal {
             b = ((0));
             return _;
         }
-        private static MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS Registry_EndFinally(ref int a, ref int b, ref int c, System.Exception d, ref object e, ref bool f, ref MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS g, ref string i, ref List<GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX> m, ref object p, ref List<GhostWriter.IsConstInterrupt.TextToReferenceInteger>.Enumerator r, ref GhostWriter.IsConstInterrupt.TextToReferenceInteger s, Grasshopper.Kernel.IGH_Component t) {
+        private static IdeRegistry Registry_EndFinally(ref int a, ref int b, ref int c, System.Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref List<IdeAvailability> m, ref object p, ref List<IdeEntry>.Enumerator r, ref IdeEntry s, Grasshopper.Kernel.IGH_Component t) {
             b = ((4));
             return default;
         }
@@ -445,42 +450,42 @@ namespace GhostWriter.ExponentWindowsPrincipal {
             a = ((_));
             return default;
         }
-        private static GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX ResolveEntry_CheckEntry(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, GhostWriter.IsConstInterrupt.TextToReferenceInteger s) {
+        private static IdeAvailability ResolveEntry_CheckEntry(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, IdeEntry s) {
             var _ = (s == null ? 0 : 1) * 1 + 58;
             a = ((_));
             return default;
         }
-        private static System.Diagnostics.Process Launch_ReturnProcess(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS f, ref object g, ref GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX i, ref string m, ref GhostWriter.IsConstInterrupt.TextToReferenceInteger p, ref string r, ref string s, ref System.Diagnostics.ProcessStartInfo t, ref System.Diagnostics.Process x, ref System.Exception y, string aj, Grasshopper.Kernel.IGH_Component ak, string al) {
+        private static System.Diagnostics.Process Launch_ReturnProcess(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string m, ref IdeEntry p, ref string r, ref string s, ref System.Diagnostics.ProcessStartInfo t, ref System.Diagnostics.Process x, ref System.Exception y, string aj, Grasshopper.Kernel.IGH_Component ak, string al) {
             b = ((0));
             return x;
         }
-        private static GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX ResolveEntry_TryFallback(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, GhostWriter.IsConstInterrupt.TextToReferenceInteger s) {
+        private static IdeAvailability ResolveEntry_TryFallback(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, IdeEntry s) {
             // Yields 64 when the fallback resolves and 65 when it does not.
             var _ = (SecurityDocumentElementsetCapacity(((e)), out f, out i) ? 0 : 1) * 1 + 64;
             a = ((_));
             return default;
         }
-        private static System.Diagnostics.Process Launch_CheckComponentForEmpty(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS f, ref object g, ref GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX i, ref string m, ref GhostWriter.IsConstInterrupt.TextToReferenceInteger p, ref string r, ref string s, ref System.Diagnostics.ProcessStartInfo t, ref System.Diagnostics.Process x, ref System.Exception y, string aj, Grasshopper.Kernel.IGH_Component ak, string al) {
+        private static System.Diagnostics.Process Launch_CheckComponentForEmpty(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string m, ref IdeEntry p, ref string r, ref string s, ref System.Diagnostics.ProcessStartInfo t, ref System.Diagnostics.Process x, ref System.Exception y, string aj, Grasshopper.Kernel.IGH_Component ak, string al) {
             // Yields 28 when there is a component to warn and 29 when there is none.
             var _ = (ak != null ? 0 : 1) * 1 + 28;
             a = ((_));
             return default;
         }
-        private static System.Diagnostics.Process Launch_CheckComponentForUnavailable(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS f, ref object g, ref GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX i, ref string m, ref GhostWriter.IsConstInterrupt.TextToReferenceInteger p, ref string r, ref string s, ref System.Diagnostics.ProcessStartInfo t, ref System.Diagnostics.Process x, ref System.Exception y, string aj, Grasshopper.Kernel.IGH_Component ak, string al) {
+        private static System.Diagnostics.Process Launch_CheckComponentForUnavailable(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string m, ref IdeEntry p, ref string r, ref string s, ref System.Diagnostics.ProcessStartInfo t, ref System.Diagnostics.Process x, ref System.Exception y, string aj, Grasshopper.Kernel.IGH_Component ak, string al) {
             // Yields 36 when there is a component to warn and 37 when there is none.
             var _ = (ak != null ? 0 : 1) * 1 + 36;
             a = ((_));
             return default;
         }
-        private static MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS Registry_UseCache(ref int a, ref int b, ref int c, System.Exception d, ref object e, ref bool f, ref MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS g, ref string i, ref List<GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX> m, ref object p, ref List<GhostWriter.IsConstInterrupt.TextToReferenceInteger>.Enumerator r, ref GhostWriter.IsConstInterrupt.TextToReferenceInteger s, Grasshopper.Kernel.IGH_Component t) {
+        private static IdeRegistry Registry_UseCache(ref int a, ref int b, ref int c, System.Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref List<IdeAvailability> m, ref object p, ref List<IdeEntry>.Enumerator r, ref IdeEntry s, Grasshopper.Kernel.IGH_Component t) {
             var _ = cachedRegistry;
             g = _;
             b = ((5));
             c = ((25));
             return default;
         }
-        private static GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX ResolveEntry_PrimaryFound(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, GhostWriter.IsConstInterrupt.TextToReferenceInteger s) {
-            var _ = new GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX();
+        private static IdeAvailability ResolveEntry_PrimaryFound(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, IdeEntry s) {
+            var _ = new IdeAvailability();
             _.Entry = s;
             _.IsAvailable = true;
             _.ResolvedExecutable = f;
@@ -511,8 +516,8 @@ namespace GhostWriter.ExponentWindowsPrincipal {
             a = ((_));
             return default;
         }
-        private static System.Diagnostics.Process Launch_TryDefault(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS f, ref object g, ref GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX i, ref string m, ref GhostWriter.IsConstInterrupt.TextToReferenceInteger p, ref string r, ref string s, ref System.Diagnostics.ProcessStartInfo t, ref System.Diagnostics.Process x, ref System.Exception y, string aj, Grasshopper.Kernel.IGH_Component ak, string al) {
-            f.SucceededAssemblyIsPrivate(m, out i);
+        private static System.Diagnostics.Process Launch_TryDefault(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string m, ref IdeEntry p, ref string r, ref string s, ref System.Diagnostics.ProcessStartInfo t, ref System.Diagnostics.Process x, ref System.Exception y, string aj, Grasshopper.Kernel.IGH_Component ak, string al) {
+            f.TryGetEntry(m, out i);
             var _ = (i != null ? 0 : 1) * 1 + 34;
             a = ((_));
             return default;
@@ -520,7 +525,7 @@ namespace GhostWriter.ExponentWindowsPrincipal {
         private static void OpenConfig_End(ref int a, ref int b, ref int c, System.Exception d, ref System.Exception e, ref object f, Grasshopper.Kernel.IGH_Component g) {
             b = ((0));
         }
-        private static GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX ResolveEntry_NotePrimaryReason(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, GhostWriter.IsConstInterrupt.TextToReferenceInteger s) {
+        private static IdeAvailability ResolveEntry_NotePrimaryReason(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, IdeEntry s) {
             m.Add(((string)g));
             // The reason for the primary failure is kept before the fallback is tried. Yields 70
             // when the fallback is blank and 68 otherwise.
@@ -532,7 +537,7 @@ namespace GhostWriter.ExponentWindowsPrincipal {
             b = ((5));
             c = ((50));
         }
-        private static GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX ResolveEntry_NoFallback(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, GhostWriter.IsConstInterrupt.TextToReferenceInteger s) {
+        private static IdeAvailability ResolveEntry_NoFallback(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, IdeEntry s) {
             var _ = RemoveSpecificBigMul(null);
             var _0 = _;
             e = _0;
@@ -544,7 +549,7 @@ namespace GhostWriter.ExponentWindowsPrincipal {
         /// The script's folder is passed on for building the arguments. Yields 29 when entries
         /// exist and 27 when the registry is empty.
         /// </summary>
-        private static System.Diagnostics.Process Launch_Begin(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS f, ref object g, ref GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX i, ref string m, ref GhostWriter.IsConstInterrupt.TextToReferenceInteger p, ref string r, ref string s, ref System.Diagnostics.ProcessStartInfo t, ref System.Diagnostics.Process x, ref System.Exception y, string aj, Grasshopper.Kernel.IGH_Component ak, string al) {
+        private static System.Diagnostics.Process Launch_Begin(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string m, ref IdeEntry p, ref string r, ref string s, ref System.Diagnostics.ProcessStartInfo t, ref System.Diagnostics.Process x, ref System.Exception y, string aj, Grasshopper.Kernel.IGH_Component ak, string al) {
             var _ = System.IO.Path.GetDirectoryName(aj);
             e = _;
             var _0 = AddResourceDataUppercaseLetter(ak);
@@ -558,13 +563,13 @@ namespace GhostWriter.ExponentWindowsPrincipal {
             c = ((97));
             return default;
         }
-        private static System.Diagnostics.Process Launch_CheckAvailable(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS f, ref object g, ref GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX i, ref string m, ref GhostWriter.IsConstInterrupt.TextToReferenceInteger p, ref string r, ref string s, ref System.Diagnostics.ProcessStartInfo t, ref System.Diagnostics.Process x, ref System.Exception y, string aj, Grasshopper.Kernel.IGH_Component ak, string al) {
+        private static System.Diagnostics.Process Launch_CheckAvailable(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string m, ref IdeEntry p, ref string r, ref string s, ref System.Diagnostics.ProcessStartInfo t, ref System.Diagnostics.Process x, ref System.Exception y, string aj, Grasshopper.Kernel.IGH_Component ak, string al) {
             // Yields 38 when available and 35 when not.
             var _ = ((i.IsAvailable ? 1 : 0)) * 3 + 35;
             a = ((_));
             return default;
         }
-        private static GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX ResolveEntry_ReadFallback(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, GhostWriter.IsConstInterrupt.TextToReferenceInteger s) {
+        private static IdeAvailability ResolveEntry_ReadFallback(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, IdeEntry s) {
             var _ = RemoveSpecificBigMul((s).FallbackExe);
             var _0 = _;
             e = _0;
@@ -575,14 +580,14 @@ namespace GhostWriter.ExponentWindowsPrincipal {
         /// <summary>
         /// Runs when the try step throws. d holds the caught exception.
         /// </summary>
-        private static GhostWriter.LegacyBehaviorServicePackMinor.PermissionSetEnumeratorThreadAbort LoadSettings_Catch(ref int a, ref int b, ref int c, System.Exception d, ref System.Text.Json.JsonSerializerOptions e, ref GhostWriter.LegacyBehaviorServicePackMinor.PermissionSetEnumeratorThreadAbort f, ref List<GhostWriter.IsConstInterrupt.TextToReferenceInteger> g, ref System.Exception i, ref string m) {
+        private static IdeConfig LoadSettings_Catch(ref int a, ref int b, ref int c, System.Exception d, ref System.Text.Json.JsonSerializerOptions e, ref IdeConfig f, ref List<IdeEntry> g, ref System.Exception i, ref string m) {
             var _ = (d);
             i = _;
             var _0 = ((i).Message);
             m = _0;
             // If reading or parsing fails, defaults are used and the exception message is kept in
             // m. Broken JSON therefore gives an empty list rather than an exception.
-            var _1 = new GhostWriter.LegacyBehaviorServicePackMinor.PermissionSetEnumeratorThreadAbort();
+            var _1 = new IdeConfig();
             f = _1;
             b = ((1));
             c = ((9));
@@ -591,8 +596,8 @@ namespace GhostWriter.ExponentWindowsPrincipal {
         /// <summary>
         /// Yields 33 when the default id is blank and 32 otherwise.
         /// </summary>
-        private static System.Diagnostics.Process Launch_ReadDefault(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS f, ref object g, ref GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX i, ref string m, ref GhostWriter.IsConstInterrupt.TextToReferenceInteger p, ref string r, ref string s, ref System.Diagnostics.ProcessStartInfo t, ref System.Diagnostics.Process x, ref System.Exception y, string aj, Grasshopper.Kernel.IGH_Component ak, string al) {
-            var _ = f.PrivilegeNotHeldExceptiongetFile(al);
+        private static System.Diagnostics.Process Launch_ReadDefault(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string m, ref IdeEntry p, ref string r, ref string s, ref System.Diagnostics.ProcessStartInfo t, ref System.Diagnostics.Process x, ref System.Exception y, string aj, Grasshopper.Kernel.IGH_Component ak, string al) {
+            var _ = f.GetNextAvailableIdeId(al);
             var _0 = _;
             m = _0;
             var _1 = (string.IsNullOrWhiteSpace(m) ? 1 : 0) * 1 + 32;
@@ -603,7 +608,7 @@ namespace GhostWriter.ExponentWindowsPrincipal {
             a = ((97));
             return default;
         }
-        private static MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS Registry_DisposeEntries(ref int a, ref int b, ref int c, System.Exception d, ref object e, ref bool f, ref MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS g, ref string i, ref List<GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX> m, ref object p, ref List<GhostWriter.IsConstInterrupt.TextToReferenceInteger>.Enumerator r, ref GhostWriter.IsConstInterrupt.TextToReferenceInteger s, Grasshopper.Kernel.IGH_Component t) {
+        private static IdeRegistry Registry_DisposeEntries(ref int a, ref int b, ref int c, System.Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref List<IdeAvailability> m, ref object p, ref List<IdeEntry>.Enumerator r, ref IdeEntry s, Grasshopper.Kernel.IGH_Component t) {
             // The entry enumerator is disposed on every way out of the loop, including when an
             // entry cannot be resolved.
             r.Dispose();
@@ -614,7 +619,7 @@ namespace GhostWriter.ExponentWindowsPrincipal {
         /// The error message starts out null, so a successful load can be told apart from one that
         /// fell back to defaults.
         /// </summary>
-        private static GhostWriter.LegacyBehaviorServicePackMinor.PermissionSetEnumeratorThreadAbort LoadSettings_Begin(ref int a, ref int b, ref int c, System.Exception d, ref System.Text.Json.JsonSerializerOptions e, ref GhostWriter.LegacyBehaviorServicePackMinor.PermissionSetEnumeratorThreadAbort f, ref List<GhostWriter.IsConstInterrupt.TextToReferenceInteger> g, ref System.Exception i, ref string m) {
+        private static IdeConfig LoadSettings_Begin(ref int a, ref int b, ref int c, System.Exception d, ref System.Text.Json.JsonSerializerOptions e, ref IdeConfig f, ref List<IdeEntry> g, ref System.Exception i, ref string m) {
             var _ = ((string)null);
             m = _;
             a = ((7));
@@ -624,7 +629,7 @@ namespace GhostWriter.ExponentWindowsPrincipal {
         /// Settings are read fresh from disk on each load. The config file is ensured first so that
         /// ReadAllText finds a file on first use.
         /// </summary>
-        private static GhostWriter.LegacyBehaviorServicePackMinor.PermissionSetEnumeratorThreadAbort LoadSettings_Try(ref int a, ref int b, ref int c, System.Exception d, ref System.Text.Json.JsonSerializerOptions e, ref GhostWriter.LegacyBehaviorServicePackMinor.PermissionSetEnumeratorThreadAbort f, ref List<GhostWriter.IsConstInterrupt.TextToReferenceInteger> g, ref System.Exception i, ref string m) {
+        private static IdeConfig LoadSettings_Try(ref int a, ref int b, ref int c, System.Exception d, ref System.Text.Json.JsonSerializerOptions e, ref IdeConfig f, ref List<IdeEntry> g, ref System.Exception i, ref string m) {
             CreateCopyGetGenericParamProps();
             var _ = InputEncodingVARFLAGFRESTRICTED();
             var _0 = System.IO.File.ReadAllText(_);
@@ -636,26 +641,26 @@ namespace GhostWriter.ExponentWindowsPrincipal {
             _1.AllowTrailingCommas = true;
             var _2 = _1;
             e = _2;
-            var _3 = System.Text.Json.JsonSerializer.Deserialize<GhostWriter.LegacyBehaviorServicePackMinor.PermissionSetEnumeratorThreadAbort>(_0, e);
+            var _3 = System.Text.Json.JsonSerializer.Deserialize<IdeConfig>(_0, e);
             // A JSON body of "null" deserializes to null. It is replaced by an empty settings
             // object so callers never get null back.
-            var _4 = (_3 == null ? new GhostWriter.LegacyBehaviorServicePackMinor.PermissionSetEnumeratorThreadAbort() : _3);
+            var _4 = (_3 == null ? new IdeConfig() : _3);
             var _5 = _4;
             f = _5;
-            List<GhostWriter.IsConstInterrupt.TextToReferenceInteger> _6;
+            List<IdeEntry> _6;
             // A missing Ides array becomes an empty list, so the filter below never runs on null.
             if ((f).Ides == null) {
                 var _7 = f;
-                var _8 = new List<GhostWriter.IsConstInterrupt.TextToReferenceInteger>();
-                _6 = ((List<GhostWriter.IsConstInterrupt.TextToReferenceInteger>)(_8));
+                var _8 = new List<IdeEntry>();
+                _6 = ((List<IdeEntry>)(_8));
                 g = _6;
                 (_7).Ides = _8;
             }
             // _9 is the same object as _4, so the filtered list replaces the Ides list on the
             // object being returned.
             var _9 = _4;
-            (_9).Ides = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where((_9).Ides, GetIDispatchForObjectgetCurrentSize.Filters.IdeFilter ?? (GetIDispatchForObjectgetCurrentSize.Filters.IdeFilter = new Func<GhostWriter.IsConstInterrupt.TextToReferenceInteger, bool>(GetIDispatchForObjectgetCurrentSize.Filters.Instance.CCMPWPASCALPseudoCustomAttribute))));
-            _5 = ((GhostWriter.LegacyBehaviorServicePackMinor.PermissionSetEnumeratorThreadAbort)(_4));
+            (_9).Ides = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where((_9).Ides, GetIDispatchForObjectgetCurrentSize.Filters.IdeFilter ?? (GetIDispatchForObjectgetCurrentSize.Filters.IdeFilter = new Func<IdeEntry, bool>(GetIDispatchForObjectgetCurrentSize.Filters.Instance.CCMPWPASCALPseudoCustomAttribute))));
+            _5 = ((IdeConfig)(_4));
             f = _5;
             b = ((1));
             c = ((9));
@@ -726,16 +731,16 @@ namespace GhostWriter.ExponentWindowsPrincipal {
             a = ((_0));
             return default;
         }
-        private static GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX ResolveEntry_CheckFallback(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, GhostWriter.IsConstInterrupt.TextToReferenceInteger s) {
+        private static IdeAvailability ResolveEntry_CheckFallback(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, IdeEntry s) {
             var _ = (string.IsNullOrWhiteSpace(e) ? 1 : 0) * 2 + 68;
             a = ((_));
             return default;
         }
-        private static System.Diagnostics.Process Launch_ReturnNull(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS f, ref object g, ref GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX i, ref string m, ref GhostWriter.IsConstInterrupt.TextToReferenceInteger p, ref string r, ref string s, ref System.Diagnostics.ProcessStartInfo t, ref System.Diagnostics.Process x, ref System.Exception y, string aj, Grasshopper.Kernel.IGH_Component ak, string al) {
+        private static System.Diagnostics.Process Launch_ReturnNull(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string m, ref IdeEntry p, ref string r, ref string s, ref System.Diagnostics.ProcessStartInfo t, ref System.Diagnostics.Process x, ref System.Exception y, string aj, Grasshopper.Kernel.IGH_Component ak, string al) {
             b = ((0));
             return default;
         }
-        private static GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX ResolveEntry_NoPrimary(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, GhostWriter.IsConstInterrupt.TextToReferenceInteger s) {
+        private static IdeAvailability ResolveEntry_NoPrimary(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, IdeEntry s) {
             var _ = RemoveSpecificBigMul(null);
             var _0 = _;
             d = _0;
@@ -743,7 +748,7 @@ namespace GhostWriter.ExponentWindowsPrincipal {
             a = ((_1));
             return default;
         }
-        private static System.Diagnostics.Process Launch_PrepareWithoutEntry(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS f, ref object g, ref GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX i, ref string m, ref GhostWriter.IsConstInterrupt.TextToReferenceInteger p, ref string r, ref string s, ref System.Diagnostics.ProcessStartInfo t, ref System.Diagnostics.Process x, ref System.Exception y, string aj, Grasshopper.Kernel.IGH_Component ak, string al) {
+        private static System.Diagnostics.Process Launch_PrepareWithoutEntry(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string m, ref IdeEntry p, ref string r, ref string s, ref System.Diagnostics.ProcessStartInfo t, ref System.Diagnostics.Process x, ref System.Exception y, string aj, Grasshopper.Kernel.IGH_Component ak, string al) {
             var _ = getCurrentlyExecutingTaskCountEndContractBlock(null, e, aj);
             s = _;
             var _0 = new System.Diagnostics.ProcessStartInfo();
@@ -775,7 +780,7 @@ namespace GhostWriter.ExponentWindowsPrincipal {
             registryLock = _5;
             b = ((0));
         }
-        private static GhostWriter.LegacyBehaviorServicePackMinor.PermissionSetEnumeratorThreadAbort LoadSettings_Return(ref int a, ref int b, ref int c, System.Exception d, ref System.Text.Json.JsonSerializerOptions e, ref GhostWriter.LegacyBehaviorServicePackMinor.PermissionSetEnumeratorThreadAbort f, ref List<GhostWriter.IsConstInterrupt.TextToReferenceInteger> g, ref System.Exception i, ref string m) {
+        private static IdeConfig LoadSettings_Return(ref int a, ref int b, ref int c, System.Exception d, ref System.Text.Json.JsonSerializerOptions e, ref IdeConfig f, ref List<IdeEntry> g, ref System.Exception i, ref string m) {
             var _ = f;
             b = ((0));
             return _;
@@ -789,7 +794,7 @@ namespace GhostWriter.ExponentWindowsPrincipal {
             b = ((3));
             return default;
         }
-        private static GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX ResolveEntry_Unavailable(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, GhostWriter.IsConstInterrupt.TextToReferenceInteger s) {
+        private static IdeAvailability ResolveEntry_Unavailable(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, IdeEntry s) {
             var _ = new char[1];
             var _0 = ((object)_);
             p = _0;
@@ -799,7 +804,7 @@ namespace GhostWriter.ExponentWindowsPrincipal {
             var _3 = _2;
             var _4 = _3;
             r = _4;
-            var _5 = new GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX();
+            var _5 = new IdeAvailability();
             _5.Entry = s;
             // An unavailable result has no program path. Callers must check IsAvailable before
             // starting anything.
@@ -809,12 +814,12 @@ namespace GhostWriter.ExponentWindowsPrincipal {
             b = ((0));
             return _5;
         }
-        private static MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS Registry_Return(ref int a, ref int b, ref int c, System.Exception d, ref object e, ref bool f, ref MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS g, ref string i, ref List<GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX> m, ref object p, ref List<GhostWriter.IsConstInterrupt.TextToReferenceInteger>.Enumerator r, ref GhostWriter.IsConstInterrupt.TextToReferenceInteger s, Grasshopper.Kernel.IGH_Component t) {
+        private static IdeRegistry Registry_Return(ref int a, ref int b, ref int c, System.Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref List<IdeAvailability> m, ref object p, ref List<IdeEntry>.Enumerator r, ref IdeEntry s, Grasshopper.Kernel.IGH_Component t) {
             var _ = g;
             b = ((0));
             return _;
         }
-        private static System.Diagnostics.Process Launch_Catch(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS f, ref object g, ref GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX i, ref string m, ref GhostWriter.IsConstInterrupt.TextToReferenceInteger p, ref string r, ref string s, ref System.Diagnostics.ProcessStartInfo t, ref System.Diagnostics.Process x, ref System.Exception y, string aj, Grasshopper.Kernel.IGH_Component ak, string al) {
+        private static System.Diagnostics.Process Launch_Catch(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string m, ref IdeEntry p, ref string r, ref string s, ref System.Diagnostics.ProcessStartInfo t, ref System.Diagnostics.Process x, ref System.Exception y, string aj, Grasshopper.Kernel.IGH_Component ak, string al) {
             var _ = ((System.Exception)d);
             y = _;
             // The launch error is kept. Yields 43 when a component can show it and 44 when it
@@ -823,7 +828,7 @@ namespace GhostWriter.ExponentWindowsPrincipal {
             a = ((_0));
             return default;
         }
-        private static MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS Registry_AddEntry(ref int a, ref int b, ref int c, System.Exception d, ref object e, ref bool f, ref MarshalManagedToNativeEndExceptionBlock.CATEGORYSUBCATEGORYObjectEqualityComparer.LeaseManagerPollTimeXS g, ref string i, ref List<GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX> m, ref object p, ref List<GhostWriter.IsConstInterrupt.TextToReferenceInteger>.Enumerator r, ref GhostWriter.IsConstInterrupt.TextToReferenceInteger s, Grasshopper.Kernel.IGH_Component t) {
+        private static IdeRegistry Registry_AddEntry(ref int a, ref int b, ref int c, System.Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref List<IdeAvailability> m, ref object p, ref List<IdeEntry>.Enumerator r, ref IdeEntry s, Grasshopper.Kernel.IGH_Component t) {
             // Each configured entry is resolved once and added in list order, so the registry
             // keeps the order of the settings file.
             var _ = r.Current;
@@ -839,8 +844,8 @@ namespace GhostWriter.ExponentWindowsPrincipal {
         /// The fallback reason is kept even on success, so the caller can see that the fallback was
         /// used.
         /// </summary>
-        private static GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX ResolveEntry_FallbackFound(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, GhostWriter.IsConstInterrupt.TextToReferenceInteger s) {
-            var _ = new GhostWriter.getModulesReleaseSharedStringMaker.getLeaseManagerPollTimeX();
+        private static IdeAvailability ResolveEntry_FallbackFound(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref List<string> m, ref object p, ref string r, IdeEntry s) {
+            var _ = new IdeAvailability();
             _.Entry = s;
             _.IsAvailable = true;
             _.ResolvedExecutable = f;
@@ -851,15 +856,15 @@ namespace GhostWriter.ExponentWindowsPrincipal {
         [Serializable]
         private sealed partial class Filters {
             public static GetIDispatchForObjectgetCurrentSize.Filters Instance;
-            public static Func<GhostWriter.IsConstInterrupt.TextToReferenceInteger, bool> IdeFilter;
+            public static Func<IdeEntry, bool> IdeFilter;
             public static Func<string, bool> NonEmptyFilter;
             private static nint[] dispatchTable;
-            private static bool IdeFilter_CheckId(ref int a, ref int b, ref int c, GhostWriter.IsConstInterrupt.TextToReferenceInteger d) {
+            private static bool IdeFilter_CheckId(ref int a, ref int b, ref int c, IdeEntry d) {
                 var _ = (string.IsNullOrWhiteSpace((d).Id) ? 1 : 0) * 1 + 4;
                 a = ((_));
                 return default;
             }
-            private static bool IdeFilter_Reject(ref int a, ref int b, ref int c, GhostWriter.IsConstInterrupt.TextToReferenceInteger d) {
+            private static bool IdeFilter_Reject(ref int a, ref int b, ref int c, IdeEntry d) {
                 var _ = false;
                 b = ((0));
                 return _;
@@ -869,7 +874,7 @@ namespace GhostWriter.ExponentWindowsPrincipal {
                 b = ((0));
                 return _;
             }
-            private static bool IdeFilter_CheckNull(ref int a, ref int b, ref int c, GhostWriter.IsConstInterrupt.TextToReferenceInteger d) {
+            private static bool IdeFilter_CheckNull(ref int a, ref int b, ref int c, IdeEntry d) {
                 var _ = (d != null ? 0 : 1) * 2 + 3;
                 a = ((_));
                 return default;
@@ -879,7 +884,7 @@ namespace GhostWriter.ExponentWindowsPrincipal {
                 Instance = ((GetIDispatchForObjectgetCurrentSize.Filters)_);
                 b = ((1));
             }
-            private static bool IdeFilter_CheckLabel(ref int a, ref int b, ref int c, GhostWriter.IsConstInterrupt.TextToReferenceInteger d) {
+            private static bool IdeFilter_CheckLabel(ref int a, ref int b, ref int c, IdeEntry d) {
                 var _ = (bool)(!string.IsNullOrWhiteSpace((d).Label));
                 b = ((0));
                 return _;

@@ -8,17 +8,21 @@ using System.Text.Json;
 using System.Text.Json.Serialization;
 using GhostWriter.Properties;
 using Grasshopper.Kernel;
-using YearMonthPatternResolveType = Microsoft.CodeAnalysis.IServerFormatterSinkProvidergetTryOffset.YearMonthPatternResolveType;
 
 namespace GhostWriter.Properties.getKeyAvailableIsSecured
 {
+// Security: the editor registry, availability, entry and configuration stand here under other names; these are the kept ones.
+using IdeRegistry = GhostWriter.IdeRegistry;
+using IdeAvailability = GhostWriter.IdeAvailability;
+using IdeEntry = GhostWriter.Ide.IdeEntry;
+using IdeConfig = GhostWriter.Settings.Models.IdeConfig;
     internal static partial class WaitHandleExtensionsMCMkeysNoFault
     {
         public static string AddKeywordUIPermission;
 
         static object RegistryLock;
 
-        private static IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity CachedRegistry;
+        private static IdeRegistry CachedRegistry;
 
         static nint[] StateTable;
 
@@ -29,19 +33,19 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             return result;
         }
 
-        static IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity ReleaseRegistryLock(
+        static IdeRegistry ReleaseRegistryLock(
             ref int state,
             ref int next,
             ref int sm,
             Exception ex,
             ref object lockObject,
             ref bool lockTaken,
-            ref IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity status,
+            ref IdeRegistry status,
             ref string error,
-            ref List<CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS> witems,
+            ref List<IdeAvailability> witems,
             ref object o,
-            ref List<YearMonthPatternResolveType>.Enumerator enumerator,
-            ref YearMonthPatternResolveType ide,
+            ref List<IdeEntry>.Enumerator enumerator,
+            ref IdeEntry ide,
             IGH_Component gh_component)
         {
             // This must run exactly once for each successful Enter, including when the build step
@@ -49,7 +53,7 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             System.Threading.Monitor.Exit(lockObject);
 
             next = 3;
-            IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity result = default;
+            IdeRegistry result = default;
             return result;
         }
 
@@ -79,7 +83,7 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             return result;
         }
 
-        static CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS BeginProbeEntry(
+        static IdeAvailability BeginProbeEntry(
             ref int state,
             ref int next,
             ref int sm,
@@ -91,13 +95,13 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             ref List<string> notes,
             ref object separator,
             ref string reason,
-            YearMonthPatternResolveType entry)
+            IdeEntry entry)
         {
             notes = new List<string>();
             // A blank primary path gives state 67, which skips straight to the fallback; a
             // non-blank one gives 66, which probes the primary path first.
             state = (string.IsNullOrWhiteSpace(primaryPath) ? 1 : 0) + 66;
-            CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS result = default;
+            IdeAvailability result = default;
             return result;
         }
 
@@ -107,11 +111,11 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             ref int sm,
             Exception ex,
             ref string label,
-            ref IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity solution,
+            ref IdeRegistry solution,
             ref object _,
-            ref CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS entry,
+            ref IdeAvailability entry,
             ref string key,
-            ref YearMonthPatternResolveType ide,
+            ref IdeEntry ide,
             ref string exe,
             ref string args,
             ref ProcessStartInfo psi,
@@ -134,11 +138,11 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             ref int sm,
             Exception ex,
             ref string label,
-            ref IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity solution,
+            ref IdeRegistry solution,
             ref object _,
-            ref CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS entry,
+            ref IdeAvailability entry,
             ref string key,
-            ref YearMonthPatternResolveType ide,
+            ref IdeEntry ide,
             ref string exe,
             ref string args,
             ref ProcessStartInfo psi,
@@ -164,19 +168,19 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             return result;
         }
 
-        static IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity AcquireRegistryLock(
+        static IdeRegistry AcquireRegistryLock(
             ref int state,
             ref int next,
             ref int sm,
             Exception ex,
             ref object lockObject,
             ref bool lockTaken,
-            ref IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity status,
+            ref IdeRegistry status,
             ref string error,
-            ref List<CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS> witems,
+            ref List<IdeAvailability> witems,
             ref object o,
-            ref List<YearMonthPatternResolveType>.Enumerator enumerator,
-            ref YearMonthPatternResolveType ide,
+            ref List<IdeEntry>.Enumerator enumerator,
+            ref IdeEntry ide,
             IGH_Component gh_component)
         {
             // Monitor.Enter sets lockTaken to true only once the lock is held. CachedRegistry is
@@ -184,7 +188,7 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             // while this one waited. A non-null cache goes to state 14 and a null one to 15.
             System.Threading.Monitor.Enter(lockObject, ref lockTaken);
             state = (CachedRegistry != null ? 0 : 1) + 14;
-            var result = default(IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity);
+            var result = default(IdeRegistry);
             return result;
         }
 
@@ -235,11 +239,11 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             ref int sm,
             Exception ex,
             ref string label,
-            ref IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity solution,
+            ref IdeRegistry solution,
             ref object _,
-            ref CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS entry,
+            ref IdeAvailability entry,
             ref string key,
-            ref YearMonthPatternResolveType ide,
+            ref IdeEntry ide,
             ref string exe,
             ref string args,
             ref ProcessStartInfo psi,
@@ -290,7 +294,7 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             return result;
         }
 
-        static CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS ResolveDefaultExecutable(
+        static IdeAvailability ResolveDefaultExecutable(
             ref int state,
             ref int next,
             ref int sm,
@@ -302,14 +306,14 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             ref List<string> notes,
             ref object separator,
             ref string reason,
-            YearMonthPatternResolveType entry)
+            IdeEntry entry)
         {
             // With no Exe named, null is passed so CurrentDirectoryU applies its own default.
             primaryPath = CurrentDirectoryU(null);
             // CheckEntry has already sent a null entry elsewhere, so this always gives state 61 at
             // this point.
             state = (entry == null ? 0 : 1) + 60;
-            CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS result = default(CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS);
+            IdeAvailability result = default(IdeAvailability);
             return result;
         }
 
@@ -345,11 +349,11 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             ref int sm,
             Exception ex,
             ref string label,
-            ref IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity solution,
+            ref IdeRegistry solution,
             ref object _,
-            ref CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS entry,
+            ref IdeAvailability entry,
             ref string key,
-            ref YearMonthPatternResolveType ide,
+            ref IdeEntry ide,
             ref string exe,
             ref string args,
             ref ProcessStartInfo psi,
@@ -417,26 +421,26 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             return result;
         }
 
-        static IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity CheckRegistryCached(
+        static IdeRegistry CheckRegistryCached(
             ref int state,
             ref int next,
             ref int sm,
             Exception ex,
             ref object lockObject,
             ref bool lockTaken,
-            ref IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity status,
+            ref IdeRegistry status,
             ref string error,
-            ref List<CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS> witems,
+            ref List<IdeAvailability> witems,
             ref object o,
-            ref List<YearMonthPatternResolveType>.Enumerator enumerator,
-            ref YearMonthPatternResolveType ide,
+            ref List<IdeEntry>.Enumerator enumerator,
+            ref IdeEntry ide,
             IGH_Component gh_component)
         {
             // This first check runs without the lock so the usual cached case never waits on it. A
             // non-null cache goes to state 11 and a null one to 12; the second check inside the
             // lock settles which thread builds the cache.
             state = (CachedRegistry != null ? 0 : 1) + 11;
-            var result = default(IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity);
+            var result = default(IdeRegistry);
             return result;
         }
 
@@ -465,25 +469,25 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             return result;
         }
 
-        static IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity PrepareRegistryLock(
+        static IdeRegistry PrepareRegistryLock(
             ref int state,
             ref int next,
             ref int sm,
             Exception ex,
             ref object lockObject,
             ref bool lockTaken,
-            ref IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity status,
+            ref IdeRegistry status,
             ref string error,
-            ref List<CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS> witems,
+            ref List<IdeAvailability> witems,
             ref object o,
-            ref List<YearMonthPatternResolveType>.Enumerator enumerator,
-            ref YearMonthPatternResolveType ide,
+            ref List<IdeEntry>.Enumerator enumerator,
+            ref IdeEntry ide,
             IGH_Component gh_component)
         {
             // The lock object and the lockTaken flag are set before Monitor.Enter. If Enter throws
             // part way through, lockTaken stays false and the release step knows not to call Exit.
             object lockObject_1 = RegistryLock; lockObject = lockObject_1; bool lockTaken_1 = false; lockTaken = lockTaken_1; state = 13;
-            var result = default(IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity);
+            var result = default(IdeRegistry);
             return result;
         }
 
@@ -566,27 +570,27 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             return result;
         }
 
-        static IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity JumpToEnumerate(
+        static IdeRegistry JumpToEnumerate(
             ref int state,
             ref int next,
             ref int sm,
             Exception ex,
             ref object lockObject,
             ref bool lockTaken,
-            ref IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity status,
+            ref IdeRegistry status,
             ref string error,
-            ref List<CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS> witems,
+            ref List<IdeAvailability> witems,
             ref object o,
-            ref List<YearMonthPatternResolveType>.Enumerator enumerator,
-            ref YearMonthPatternResolveType ide,
+            ref List<IdeEntry>.Enumerator enumerator,
+            ref IdeEntry ide,
             IGH_Component gh_component)
         {
             state = 18;
-            var result = default(IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity);
+            var result = default(IdeRegistry);
             return result;
         }
 
-        static CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS CheckEntry(
+        static IdeAvailability CheckEntry(
             ref int state,
             ref int next,
             ref int sm,
@@ -598,12 +602,12 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             ref List<string> notes,
             ref object separator,
             ref string reason,
-            YearMonthPatternResolveType entry)
+            IdeEntry entry)
         {
             // A null entry gives state 58 and a non-null one 59, so Exe and FallbackExe are never
             // read from null.
             state = (entry == null ? 0 : 1) + 58;
-            CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS result = default(CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS);
+            IdeAvailability result = default(IdeAvailability);
             return result;
         }
 
@@ -627,7 +631,7 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             return result;
         }
 
-        static CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS ProbeDefaultExecutable(
+        static IdeAvailability ProbeDefaultExecutable(
             ref int state,
             ref int next,
             ref int sm,
@@ -639,13 +643,13 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             ref List<string> notes,
             ref object separator,
             ref string reason,
-            YearMonthPatternResolveType entry)
+            IdeEntry entry)
         {
             fallbackPath = CurrentDirectoryU(null);
             // A successful probe gives state 62, which is available through the primary path; a
             // failed one gives 63, and the probe's note is kept for the reason text.
             state = (simpleBodyHMACRIPEMD(primaryPath, out resolved, out primaryNote) ? 0 : 1) + 62;
-            CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS result = default(CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS);
+            IdeAvailability result = default(IdeAvailability);
             return result;
         }
 
@@ -681,39 +685,39 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             return result;
         }
 
-        static IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity LeaveRegistryBuild(
+        static IdeRegistry LeaveRegistryBuild(
             ref int state,
             ref int next,
             ref int sm,
             Exception ex,
             ref object lockObject,
             ref bool lockTaken,
-            ref IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity status,
+            ref IdeRegistry status,
             ref string error,
-            ref List<CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS> witems,
+            ref List<IdeAvailability> witems,
             ref object o,
-            ref List<YearMonthPatternResolveType>.Enumerator enumerator,
-            ref YearMonthPatternResolveType ide,
+            ref List<IdeEntry>.Enumerator enumerator,
+            ref IdeEntry ide,
             IGH_Component gh_component)
         {
             next = 3;
-            var result = default(IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity);
+            var result = default(IdeRegistry);
             return result;
         }
 
-        static IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity ReturnRegistry(
+        static IdeRegistry ReturnRegistry(
             ref int state,
             ref int next,
             ref int sm,
             Exception ex,
             ref object lockObject,
             ref bool lockTaken,
-            ref IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity status,
+            ref IdeRegistry status,
             ref string error,
-            ref List<CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS> witems,
+            ref List<IdeAvailability> witems,
             ref object o,
-            ref List<YearMonthPatternResolveType>.Enumerator enumerator,
-            ref YearMonthPatternResolveType ide,
+            ref List<IdeEntry>.Enumerator enumerator,
+            ref IdeEntry ide,
             IGH_Component gh_component)
         {
             // status holds either the newly built cache or the cache found under the lock; both
@@ -740,7 +744,7 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             return result;
         }
 
-        static CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS CheckNotes(
+        static IdeAvailability CheckNotes(
             ref int state,
             ref int next,
             ref int sm,
@@ -752,28 +756,28 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             ref List<string> notes,
             ref object separator,
             ref string reason,
-            YearMonthPatternResolveType entry)
+            IdeEntry entry)
         {
             // A non-empty list gives state 71 and builds the reason from the notes; an empty one
             // gives 72.
             state = (notes.Count != 0 ? 0 : 1) + 71;
-            CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS result = default(CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS);
+            IdeAvailability result = default(IdeAvailability);
             return result;
         }
 
-        static IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity DisposeEntryEnumerator(
+        static IdeRegistry DisposeEntryEnumerator(
             ref int state,
             ref int next,
             ref int sm,
             Exception ex,
             ref object lockObject,
             ref bool lockTaken,
-            ref IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity status,
+            ref IdeRegistry status,
             ref string error,
-            ref List<CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS> witems,
+            ref List<IdeAvailability> witems,
             ref object o,
-            ref List<YearMonthPatternResolveType>.Enumerator enumerator,
-            ref YearMonthPatternResolveType ide,
+            ref List<IdeEntry>.Enumerator enumerator,
+            ref IdeEntry ide,
             IGH_Component gh_component)
         {
             // The enumerator is a struct held by reference; it is disposed here on the way out,
@@ -781,7 +785,7 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             enumerator.Dispose();
 
             next = 3;
-            var result = default(IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity);
+            var result = default(IdeRegistry);
             return result;
         }
 
@@ -791,11 +795,11 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             ref int sm,
             Exception ex,
             ref string label,
-            ref IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity solution,
+            ref IdeRegistry solution,
             ref object _,
-            ref CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS entry,
+            ref IdeAvailability entry,
             ref string key,
-            ref YearMonthPatternResolveType ide,
+            ref IdeEntry ide,
             ref string exe,
             ref string args,
             ref ProcessStartInfo psi,
@@ -818,11 +822,11 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             ref int sm,
             Exception ex,
             ref string label,
-            ref IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity solution,
+            ref IdeRegistry solution,
             ref object _,
-            ref CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS entry,
+            ref IdeAvailability entry,
             ref string key,
-            ref YearMonthPatternResolveType ide,
+            ref IdeEntry ide,
             ref string exe,
             ref string args,
             ref ProcessStartInfo psi,
@@ -873,25 +877,25 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             return result;
         }
 
-        static IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity CheckLockTaken(
+        static IdeRegistry CheckLockTaken(
             ref int state,
             ref int next,
             ref int sm,
             Exception ex,
             ref object lockObject,
             ref bool lockTaken,
-            ref IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity status,
+            ref IdeRegistry status,
             ref string error,
-            ref List<CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS> witems,
+            ref List<IdeAvailability> witems,
             ref object o,
-            ref List<YearMonthPatternResolveType>.Enumerator enumerator,
-            ref YearMonthPatternResolveType ide,
+            ref List<IdeEntry>.Enumerator enumerator,
+            ref IdeEntry ide,
             IGH_Component gh_component)
         {
             // Exit may only be called when Enter actually took the lock. lockTaken true goes to
             // state 23, which releases the lock; false goes to 24, which skips the release.
             state = (lockTaken ? 0 : 1) + 23;
-            var result = default(IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity);
+            var result = default(IdeRegistry);
             return result;
         }
 
@@ -915,19 +919,19 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             return result;
         }
 
-        static SeparatorTokenMaskDispIdAttribute.PositiveInfinityResolveSignature BeginLoadRegistry(
+        static IdeConfig BeginLoadRegistry(
             ref int state, ref int next, ref int sm,
             Exception ex,
             ref JsonSerializerOptions jopt,
-            ref SeparatorTokenMaskDispIdAttribute.PositiveInfinityResolveSignature raw,
-            ref List<YearMonthPatternResolveType> items,
+            ref IdeConfig raw,
+            ref List<IdeEntry> items,
             ref Exception _rootEx,
             ref string _rootMsg)
         {
             // The failure message is cleared first, so a message from a previous attempt is never
             // carried into this one.
             _rootMsg = null; state = 7;
-            var result = default(SeparatorTokenMaskDispIdAttribute.PositiveInfinityResolveSignature);
+            var result = default(IdeConfig);
             return result;
         }
 
@@ -974,11 +978,11 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             ref int sm,
             Exception ex,
             ref string label,
-            ref IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity solution,
+            ref IdeRegistry solution,
             ref object _,
-            ref CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS entry,
+            ref IdeAvailability entry,
             ref string key,
-            ref YearMonthPatternResolveType ide,
+            ref IdeEntry ide,
             ref string exe,
             ref string args,
             ref ProcessStartInfo psi,
@@ -990,18 +994,18 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
         {
             // When the message gives no usable key (null, empty or blank), state 33 skips to the
             // no-entry handling; a key goes to state 32.
-            key = solution.FullTrustZoneMyComputergetTreatControlCAsInput(message);
+            key = solution.GetNextAvailableIdeId(message);
             state = (string.IsNullOrWhiteSpace(key) ? 1 : 0) + 32;
             Process result = default(Process);
             return result;
         }
 
-        static SeparatorTokenMaskDispIdAttribute.PositiveInfinityResolveSignature HandleLoadFailure(
+        static IdeConfig HandleLoadFailure(
             ref int state, ref int next, ref int sm,
             Exception ex,
             ref JsonSerializerOptions jopt,
-            ref SeparatorTokenMaskDispIdAttribute.PositiveInfinityResolveSignature raw,
-            ref List<YearMonthPatternResolveType> items,
+            ref IdeConfig raw,
+            ref List<IdeEntry> items,
             ref Exception _rootEx,
             ref string _rootMsg)
         {
@@ -1009,12 +1013,12 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             // an empty object takes the place of the loaded one, so a broken list file gives an
             // empty result rather than a crash.
             _rootEx = ex; _rootMsg = _rootEx.Message;
-            raw = new SeparatorTokenMaskDispIdAttribute.PositiveInfinityResolveSignature();
+            raw = new IdeConfig();
             // Control then goes to the same return step (sm 9) as a successful load, so callers
             // cannot tell a failed load from an empty one by the return value alone.
             next = 5;
             sm = 9;
-            var result = default(SeparatorTokenMaskDispIdAttribute.PositiveInfinityResolveSignature);
+            var result = default(IdeConfig);
             return result;
         }
 
@@ -1044,11 +1048,11 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             ref int sm,
             Exception ex,
             ref string label,
-            ref IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity solution,
+            ref IdeRegistry solution,
             ref object _,
-            ref CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS entry,
+            ref IdeAvailability entry,
             ref string key,
-            ref YearMonthPatternResolveType ide,
+            ref IdeEntry ide,
             ref string exe,
             ref string args,
             ref ProcessStartInfo psi,
@@ -1061,7 +1065,7 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             entry = null;
             // The message is tried first as a direct lookup. A match goes to state 30; otherwise
             // state 31 looks up the key derived from the message.
-            state = (solution.FUNCNONVIRTUALCompare(message, out entry) ? 0 : 1) + 30;
+            state = (solution.TryGetEntry(message, out entry) ? 0 : 1) + 30;
             Process result = default(Process);
             return result;
         }
@@ -1096,11 +1100,11 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             ref int sm,
             Exception ex,
             ref string label,
-            ref IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity solution,
+            ref IdeRegistry solution,
             ref object _,
-            ref CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS entry,
+            ref IdeAvailability entry,
             ref string key,
-            ref YearMonthPatternResolveType ide,
+            ref IdeEntry ide,
             ref string exe,
             ref string args,
             ref ProcessStartInfo psi,
@@ -1145,11 +1149,11 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             ref int sm,
             Exception ex,
             ref string label,
-            ref IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity solution,
+            ref IdeRegistry solution,
             ref object _,
-            ref CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS entry,
+            ref IdeAvailability entry,
             ref string key,
-            ref YearMonthPatternResolveType ide,
+            ref IdeEntry ide,
             ref string exe,
             ref string args,
             ref ProcessStartInfo psi,
@@ -1216,12 +1220,12 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             return result;
         }
 
-        static SeparatorTokenMaskDispIdAttribute.PositiveInfinityResolveSignature ReadRegistryFile(
+        static IdeConfig ReadRegistryFile(
             ref int state, ref int next, ref int sm,
             Exception ex,
             ref JsonSerializerOptions jopt,
-            ref SeparatorTokenMaskDispIdAttribute.PositiveInfinityResolveSignature raw,
-            ref List<YearMonthPatternResolveType> items,
+            ref IdeConfig raw,
+            ref List<IdeEntry> items,
             ref Exception _rootEx,
             ref string _rootMsg)
         {
@@ -1236,24 +1240,24 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             jopt = new JsonSerializerOptions { PropertyNameCaseInsensitive = true, ReadCommentHandling = JsonCommentHandling.Skip, AllowTrailingCommas = true };
             // A file that holds only the JSON literal null deserializes to null; the ?? replaces
             // it with an empty object, so callers always receive a non-null result.
-            var loaded = JsonSerializer.Deserialize<SeparatorTokenMaskDispIdAttribute.PositiveInfinityResolveSignature>(readText, jopt) ?? new SeparatorTokenMaskDispIdAttribute.PositiveInfinityResolveSignature();
+            var loaded = JsonSerializer.Deserialize<IdeConfig>(readText, jopt) ?? new IdeConfig();
             raw = loaded;
             // A file whose list is missing or null gets an empty list here, so the filter on the
             // next line never runs on null. The same empty list is also stored in items.
-            raw.Ides ??= items = new List<YearMonthPatternResolveType>();
+            raw.Ides ??= items = new List<IdeEntry>();
             // Every entry must pass EntryFilters.EntryFilter; entries it rejects are removed from
             // the list before it is returned. The delegate is created once and cached in a static
             // field, so later loads reuse the same instance.
-            loaded.Ides = loaded.Ides.Where(EntryFilters.EntryFilter ??= new Func<YearMonthPatternResolveType, bool>(EntryFilters.Instance.AddDeclarativeSecurityPrinterShortcuts)).ToList();
+            loaded.Ides = loaded.Ides.Where(EntryFilters.EntryFilter ??= new Func<IdeEntry, bool>(EntryFilters.Instance.AddDeclarativeSecurityPrinterShortcuts)).ToList();
             raw = loaded;
             // This is the same target (next 5, sm 9) that the failure path uses; both paths end in
             // ReturnRegistryFile.
             next = 5; sm = 9;
-            var result = default(SeparatorTokenMaskDispIdAttribute.PositiveInfinityResolveSignature);
+            var result = default(IdeConfig);
             return result;
         }
 
-        static CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS CreateUnavailable(
+        static IdeAvailability CreateUnavailable(
             ref int state,
             ref int next,
             ref int sm,
@@ -1265,7 +1269,7 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             ref List<string> notes,
             ref object separator,
             ref string reason,
-            YearMonthPatternResolveType entry)
+            IdeEntry entry)
         {
             char[] chars = new char[1];
             separator = chars;
@@ -1275,7 +1279,7 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             reason = string.Join(new string(chars), notes.Where(EntryFilters.NoteFilter ??= new Func<string, bool>(EntryFilters.Instance.ResponseXmlNamespacegetId)));
             // The unavailable result keeps its entry so callers can still show the entry's Label,
             // but it never has an executable path.
-            var result = new CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS { Entry = entry, IsAvailable = false, ResolvedExecutable = null, Reason = reason };
+            var result = new IdeAvailability { Entry = entry, IsAvailable = false, ResolvedExecutable = null, Reason = reason };
             next = 0;
             return result;
         }
@@ -1298,11 +1302,11 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             ref int sm,
             Exception ex,
             ref string label,
-            ref IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity solution,
+            ref IdeRegistry solution,
             ref object _,
-            ref CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS entry,
+            ref IdeAvailability entry,
             ref string key,
-            ref YearMonthPatternResolveType ide,
+            ref IdeEntry ide,
             ref string exe,
             ref string args,
             ref ProcessStartInfo psi,
@@ -1322,7 +1326,7 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             return result;
         }
 
-        static CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS CreateFallbackAvailable(
+        static IdeAvailability CreateFallbackAvailable(
             ref int state,
             ref int next,
             ref int sm,
@@ -1334,15 +1338,15 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             ref List<string> notes,
             ref object separator,
             ref string reason,
-            YearMonthPatternResolveType entry)
+            IdeEntry entry)
         {
             // Reason holds the note from the fallback probe, so a caller can tell the fallback was
             // used.
-            CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS result = new CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS(); result.Entry = entry; result.IsAvailable = true; result.ResolvedExecutable = resolved; result.Reason = fallbackNote; next = 0;
+            IdeAvailability result = new IdeAvailability(); result.Entry = entry; result.IsAvailable = true; result.ResolvedExecutable = resolved; result.Reason = fallbackNote; next = 0;
             return result;
         }
 
-        static CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS ResolvePrimaryExecutable(
+        static IdeAvailability ResolvePrimaryExecutable(
             ref int state,
             ref int next,
             ref int sm,
@@ -1354,13 +1358,13 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             ref List<string> notes,
             ref object separator,
             ref string reason,
-            YearMonthPatternResolveType entry)
+            IdeEntry entry)
         {
             // entry.Exe is read before the null test on the next line, so a null entry would throw
             // here. Callers reach this only after CheckEntry has passed it.
             primaryPath = CurrentDirectoryU(entry.Exe);
             state = (entry == null ? 0 : 1) + 60;
-            CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS result = default(CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS);
+            IdeAvailability result = default(IdeAvailability);
             return result;
         }
 
@@ -1370,11 +1374,11 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             ref int sm,
             Exception ex,
             ref string label,
-            ref IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity solution,
+            ref IdeRegistry solution,
             ref object _,
-            ref CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS entry,
+            ref IdeAvailability entry,
             ref string key,
-            ref YearMonthPatternResolveType ide,
+            ref IdeEntry ide,
             ref string exe,
             ref string args,
             ref ProcessStartInfo psi,
@@ -1392,7 +1396,7 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             return result;
         }
 
-        static CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS CheckFallbackPath(
+        static IdeAvailability CheckFallbackPath(
             ref int state,
             ref int next,
             ref int sm,
@@ -1404,12 +1408,12 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             ref List<string> notes,
             ref object separator,
             ref string reason,
-            YearMonthPatternResolveType entry)
+            IdeEntry entry)
         {
             // A blank fallback path gives 1 * 2 + 68 = 70, which skips the fallback probe;
             // otherwise state 68 probes it.
             state = (string.IsNullOrWhiteSpace(fallbackPath) ? 1 : 0) * 2 + 68;
-            CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS result = default(CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS);
+            IdeAvailability result = default(IdeAvailability);
             return result;
         }
 
@@ -1458,25 +1462,25 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             return result;
         }
 
-        static IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity JumpToRegistryReturn(
+        static IdeRegistry JumpToRegistryReturn(
             ref int state,
             ref int next,
             ref int sm,
             Exception ex,
             ref object lockObject,
             ref bool lockTaken,
-            ref IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity status,
+            ref IdeRegistry status,
             ref string error,
-            ref List<CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS> witems,
+            ref List<IdeAvailability> witems,
             ref object o,
-            ref List<YearMonthPatternResolveType>.Enumerator enumerator,
-            ref YearMonthPatternResolveType ide,
+            ref List<IdeEntry>.Enumerator enumerator,
+            ref IdeEntry ide,
             IGH_Component gh_component)
         {
             // sm 21 is the step after the lock is released, so the return happens with the lock
             // already free.
             next = 4; sm = 21;
-            var result = default(IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity);
+            var result = default(IdeRegistry);
             return result;
         }
 
@@ -1510,7 +1514,7 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             return result;
         }
 
-        static CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS CheckSamePaths(
+        static IdeAvailability CheckSamePaths(
             ref int state,
             ref int next,
             ref int sm,
@@ -1522,12 +1526,12 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             ref List<string> notes,
             ref object separator,
             ref string reason,
-            YearMonthPatternResolveType entry)
+            IdeEntry entry)
         {
             // When both paths are equal ignoring case, the second probe would only repeat the
             // first. Equal gives state 70 (skip it) and different gives 69.
             state = (string.Equals(primaryPath, fallbackPath, StringComparison.OrdinalIgnoreCase) ? 1 : 0) + 69;
-            CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS result = default(CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS);
+            IdeAvailability result = default(IdeAvailability);
             return result;
         }
 
@@ -1575,11 +1579,11 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             ref int sm,
             Exception ex,
             ref string label,
-            ref IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity solution,
+            ref IdeRegistry solution,
             ref object _,
-            ref CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS entry,
+            ref IdeAvailability entry,
             ref string key,
-            ref YearMonthPatternResolveType ide,
+            ref IdeEntry ide,
             ref string exe,
             ref string args,
             ref ProcessStartInfo psi,
@@ -1591,13 +1595,13 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
         {
             // entry is set by the out argument even when the lookup fails, so it is tested for
             // null on the next line rather than trusting a return value.
-            solution.FUNCNONVIRTUALCompare(key, out entry);
+            solution.TryGetEntry(key, out entry);
             state = (entry != null ? 0 : 1) + 34;
             Process result = default(Process);
             return result;
         }
 
-        static CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS AddFallbackNote(
+        static IdeAvailability AddFallbackNote(
             ref int state,
             ref int next,
             ref int sm,
@@ -1609,12 +1613,12 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             ref List<string> notes,
             ref object separator,
             ref string reason,
-            YearMonthPatternResolveType entry)
+            IdeEntry entry)
         {
             notes.Add(fallbackNote);
             // notes is never empty once a note has been added here, so this always gives state 71.
             state = (notes.Count != 0 ? 0 : 1) + 71;
-            CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS result = default(CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS);
+            IdeAvailability result = default(IdeAvailability);
             return result;
         }
 
@@ -1624,11 +1628,11 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             ref int sm,
             Exception ex,
             ref string label,
-            ref IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity solution,
+            ref IdeRegistry solution,
             ref object _,
-            ref CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS entry,
+            ref IdeAvailability entry,
             ref string key,
-            ref YearMonthPatternResolveType ide,
+            ref IdeEntry ide,
             ref string exe,
             ref string args,
             ref ProcessStartInfo psi,
@@ -1644,23 +1648,23 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             return result;
         }
 
-        static SeparatorTokenMaskDispIdAttribute.PositiveInfinityResolveSignature ReturnRegistryFile(
+        static IdeConfig ReturnRegistryFile(
             ref int state, ref int next, ref int sm,
             Exception ex,
             ref JsonSerializerOptions jopt,
-            ref SeparatorTokenMaskDispIdAttribute.PositiveInfinityResolveSignature raw,
-            ref List<YearMonthPatternResolveType> items,
+            ref IdeConfig raw,
+            ref List<IdeEntry> items,
             ref Exception _rootEx,
             ref string _rootMsg)
         {
             // On success this is the filtered, loaded object; after a failure it is the empty
             // object built in HandleLoadFailure.
-            SeparatorTokenMaskDispIdAttribute.PositiveInfinityResolveSignature result = raw;
+            IdeConfig result = raw;
             next = 0;
             return result;
         }
 
-        static CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS AddPrimaryNote(
+        static IdeAvailability AddPrimaryNote(
             ref int state,
             ref int next,
             ref int sm,
@@ -1672,13 +1676,13 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             ref List<string> notes,
             ref object separator,
             ref string reason,
-            YearMonthPatternResolveType entry)
+            IdeEntry entry)
         {
             notes.Add(primaryNote);
             // The primary note is recorded before the fallback is tried, so the notes keep the
             // order in which paths were tried.
             state = (string.IsNullOrWhiteSpace(fallbackPath) ? 1 : 0) * 2 + 68;
-            CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS result = default(CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS);
+            IdeAvailability result = default(IdeAvailability);
             return result;
         }
 
@@ -1688,11 +1692,11 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             ref int sm,
             Exception ex,
             ref string label,
-            ref IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity solution,
+            ref IdeRegistry solution,
             ref object _,
-            ref CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS entry,
+            ref IdeAvailability entry,
             ref string key,
-            ref YearMonthPatternResolveType ide,
+            ref IdeEntry ide,
             ref string exe,
             ref string args,
             ref ProcessStartInfo psi,
@@ -1715,11 +1719,11 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             ref int sm,
             Exception ex,
             ref string label,
-            ref IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity solution,
+            ref IdeRegistry solution,
             ref object _,
-            ref CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS entry,
+            ref IdeAvailability entry,
             ref string key,
-            ref YearMonthPatternResolveType ide,
+            ref IdeEntry ide,
             ref string exe,
             ref string args,
             ref ProcessStartInfo psi,
@@ -1737,27 +1741,27 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             return result;
         }
 
-        static IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity CacheRegistry(
+        static IdeRegistry CacheRegistry(
             ref int state, ref int next, ref int sm,
             Exception ex,
             ref object lockObject,
             ref bool lockTaken,
-            ref IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity status,
+            ref IdeRegistry status,
             ref string error,
-            ref List<CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS> witems,
+            ref List<IdeAvailability> witems,
             ref object o,
-            ref List<YearMonthPatternResolveType>.Enumerator enumerator,
-            ref YearMonthPatternResolveType ide,
+            ref List<IdeEntry>.Enumerator enumerator,
+            ref IdeEntry ide,
             IGH_Component gh_component)
         {
             // The cache is assigned only after every entry has been resolved, so other threads
             // never see a half-filled list through CachedRegistry.
-            CachedRegistry = new IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity(witems);
+            CachedRegistry = new IdeRegistry(witems);
             // Once cached, the list file is not read again; changes to the file only appear if
             // CachedRegistry is set back to null.
             status = CachedRegistry; next = 4;
             sm = 25;
-            var result = default(IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity);
+            var result = default(IdeRegistry);
             return result;
         }
 
@@ -1777,40 +1781,40 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             return result;
         }
 
-        static IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity ReadCachedRegistry(
+        static IdeRegistry ReadCachedRegistry(
             ref int state, ref int next, ref int sm,
             Exception ex,
             ref object lockObject,
             ref bool lockTaken,
-            ref IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity status,
+            ref IdeRegistry status,
             ref string error,
-            ref List<CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS> witems,
+            ref List<IdeAvailability> witems,
             ref object o,
-            ref List<YearMonthPatternResolveType>.Enumerator enumerator,
-            ref YearMonthPatternResolveType ide,
+            ref List<IdeEntry>.Enumerator enumerator,
+            ref IdeEntry ide,
             IGH_Component gh_component)
         {
             // This path returns the instance another thread cached while this one waited for the
             // lock.
             status = CachedRegistry; next = 4;
             sm = 25;
-            var result = default(IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity);
+            var result = default(IdeRegistry);
             return result;
         }
 
-        static IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity AddResolvedEntry(
+        static IdeRegistry AddResolvedEntry(
             ref int state,
             ref int next,
             ref int sm,
             Exception ex,
             ref object lockObject,
             ref bool lockTaken,
-            ref IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity status,
+            ref IdeRegistry status,
             ref string error,
-            ref List<CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS> witems,
+            ref List<IdeAvailability> witems,
             ref object o,
-            ref List<YearMonthPatternResolveType>.Enumerator enumerator,
-            ref YearMonthPatternResolveType ide,
+            ref List<IdeEntry>.Enumerator enumerator,
+            ref IdeEntry ide,
             IGH_Component gh_component)
         {
             // Each entry is resolved one by one and appended in file order. The result of MoveNext
@@ -1819,7 +1823,7 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             // The arithmetic picks the state: MoveNext true gives 1 * -2 + 19 = 17, false gives 0
             // * -2 + 19 = 19.
             state = (enumerator.MoveNext() ? 1 : 0) * -2 + 19;
-            var result = default(IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity);
+            var result = default(IdeRegistry);
             return result;
         }
 
@@ -1849,23 +1853,23 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             return result;
         }
 
-        static IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity ReturnCachedRegistry(
+        static IdeRegistry ReturnCachedRegistry(
             ref int state,
             ref int next,
             ref int sm,
             Exception ex,
             ref object lockObject,
             ref bool lockTaken,
-            ref IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity status,
+            ref IdeRegistry status,
             ref string error,
-            ref List<CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS> witems,
+            ref List<IdeAvailability> witems,
             ref object o,
-            ref List<YearMonthPatternResolveType>.Enumerator enumerator,
-            ref YearMonthPatternResolveType ide,
+            ref List<IdeEntry>.Enumerator enumerator,
+            ref IdeEntry ide,
             IGH_Component gh_component)
         {
             // The fast path returns the cached instance without taking the lock.
-            IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity result = CachedRegistry;
+            IdeRegistry result = CachedRegistry;
 
             next = 0;
             return result;
@@ -1877,11 +1881,11 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             ref int sm,
             Exception ex,
             ref string label,
-            ref IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity solution,
+            ref IdeRegistry solution,
             ref object _,
-            ref CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS entry,
+            ref IdeAvailability entry,
             ref string key,
-            ref YearMonthPatternResolveType ide,
+            ref IdeEntry ide,
             ref string exe,
             ref string args,
             ref ProcessStartInfo psi,
@@ -1936,7 +1940,7 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             sm = 50;
         }
 
-        static CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS CreatePrimaryAvailable(
+        static IdeAvailability CreatePrimaryAvailable(
             ref int state,
             ref int next,
             ref int sm,
@@ -1948,15 +1952,15 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             ref List<string> notes,
             ref object separator,
             ref string reason,
-            YearMonthPatternResolveType entry)
+            IdeEntry entry)
         {
             // Reason holds the primary probe's note even when the probe succeeds.
-            CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS result = new CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS { Entry = entry, IsAvailable = true, ResolvedExecutable = resolved, Reason = primaryNote };
+            IdeAvailability result = new IdeAvailability { Entry = entry, IsAvailable = true, ResolvedExecutable = resolved, Reason = primaryNote };
             next = 0;
             return result;
         }
 
-        static CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS ProbeFallbackExecutable(
+        static IdeAvailability ProbeFallbackExecutable(
             ref int state,
             ref int next,
             ref int sm,
@@ -1968,34 +1972,34 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             ref List<string> notes,
             ref object separator,
             ref string reason,
-            YearMonthPatternResolveType entry)
+            IdeEntry entry)
         {
             // A successful fallback probe gives state 64; a failure gives 65 and the note is kept
             // for the reason text.
             state = (simpleBodyHMACRIPEMD(fallbackPath, out resolved, out fallbackNote) ? 0 : 1) + 64;
-            CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS result = default(CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS);
+            IdeAvailability result = default(IdeAvailability);
             return result;
         }
 
-        static IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity MoveNextEntry(
+        static IdeRegistry MoveNextEntry(
             ref int state,
             ref int next,
             ref int sm,
             Exception ex,
             ref object lockObject,
             ref bool lockTaken,
-            ref IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity status,
+            ref IdeRegistry status,
             ref string error,
-            ref List<CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS> witems,
+            ref List<IdeAvailability> witems,
             ref object o,
-            ref List<YearMonthPatternResolveType>.Enumerator enumerator,
-            ref YearMonthPatternResolveType ide,
+            ref List<IdeEntry>.Enumerator enumerator,
+            ref IdeEntry ide,
             IGH_Component gh_component)
         {
             // Same split as in AddResolvedEntry: 17 when another entry follows, 19 when the list
             // is used up. An empty list goes straight to 19 and caches an empty registry.
             state = (enumerator.MoveNext() ? 1 : 0) * -2 + 19;
-            var result = default(IsNetFxLegacyManagedDeflateStreamHIJRI.getMaximumAgeEnsureCharCapacity);
+            var result = default(IdeRegistry);
             return result;
         }
 
@@ -2022,7 +2026,7 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             return result;
         }
 
-        static CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS ResolveFallbackExecutable(
+        static IdeAvailability ResolveFallbackExecutable(
             ref int state,
             ref int next,
             ref int sm,
@@ -2034,13 +2038,13 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
             ref List<string> notes,
             ref object separator,
             ref string reason,
-            YearMonthPatternResolveType entry)
+            IdeEntry entry)
         {
             fallbackPath = CurrentDirectoryU(entry.FallbackExe);
             // The fallback path is computed before the primary probe, so it is ready if the
             // primary probe fails.
             state = (simpleBodyHMACRIPEMD(primaryPath, out resolved, out primaryNote) ? 0 : 1) + 62;
-            CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS result = default(CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDTrim.FilterTasksFromWorkItemsdXS);
+            IdeAvailability result = default(IdeAvailability);
             return result;
         }
 
@@ -2062,11 +2066,11 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
         private sealed partial class EntryFilters
         {
             public static EntryFilters Instance;
-            public static Func<YearMonthPatternResolveType, bool> EntryFilter;
+            public static Func<IdeEntry, bool> EntryFilter;
             public static Func<string, bool> NoteFilter;
             static nint[] FilterStateTable;
 
-            private static bool CheckId(ref int state, ref int next, ref int sm, YearMonthPatternResolveType entry)
+            private static bool CheckId(ref int state, ref int next, ref int sm, IdeEntry entry)
             {
                 // A blank Id gives state 5 and the entry is rejected; an entry with an Id gives
                 // state 4.
@@ -2075,7 +2079,7 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
                 return result;
             }
 
-            private static bool HasLabel(ref int state, ref int next, ref int sm, YearMonthPatternResolveType entry)
+            private static bool HasLabel(ref int state, ref int next, ref int sm, IdeEntry entry)
             {
                 // After the Id check passes, the entry is kept only if it also has a non-blank
                 // Label.
@@ -2100,7 +2104,7 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
                 Instance = new EntryFilters(); next = 2;
             }
 
-            private static bool CheckEntryNotNull(ref int state, ref int next, ref int sm, YearMonthPatternResolveType entry)
+            private static bool CheckEntryNotNull(ref int state, ref int next, ref int sm, IdeEntry entry)
             {
                 // A non-null entry gives state 3 and goes to the Id check; null gives 5 and is
                 // rejected, so Id is never read from null.
@@ -2109,7 +2113,7 @@ namespace GhostWriter.Properties.getKeyAvailableIsSecured
                 return result;
             }
 
-            private static bool Reject(ref int state, ref int next, ref int sm, YearMonthPatternResolveType entry)
+            private static bool Reject(ref int state, ref int next, ref int sm, IdeEntry entry)
             {
                 bool result = false; next = 0;
                 return result;
