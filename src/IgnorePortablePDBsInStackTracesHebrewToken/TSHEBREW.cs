@@ -23,13 +23,18 @@ using Python.Runtime;
 
 namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 {
+// Security: the editor registry, availability, entry and configuration stand here under other names; these are the kept ones.
+using IdeRegistry = GhostWriter.IdeRegistry;
+using IdeAvailability = GhostWriter.IdeAvailability;
+using IdeEntry = GhostWriter.Ide.IdeEntry;
+using IdeConfig = GhostWriter.Settings.Models.IdeConfig;
     internal static partial class TSHEBREW
     {
         public static string CreateNewUIPermission = null;
 
         private static object SymAddressKindContextCallback;
 
-        private static NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence IDescriptionMetadataEntryPanic = (NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence)null;
+        private static IdeRegistry IDescriptionMetadataEntryPanic = (IdeRegistry)null;
 
         private static IntPtr[] NullStreamDESCryptoServiceProvider = null;
 
@@ -41,7 +46,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence getApartmentStategetRenewalTime(ref int state, ref int action, ref int target, System.Exception exception, ref object syncRoot, ref bool lockTaken, ref NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence registry, ref string text, ref System.Collections.Generic.List<NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand> statuses, ref object scratch, ref System.Collections.Generic.List<NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId>.Enumerator editors, ref NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry, Grasshopper.Kernel.IGH_Component component)
+        private static IdeRegistry getApartmentStategetRenewalTime(ref int state, ref int action, ref int target, System.Exception exception, ref object syncRoot, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref System.Collections.Generic.List<IdeAvailability> statuses, ref object scratch, ref System.Collections.Generic.List<IdeEntry>.Enumerator editors, ref IdeEntry entry, Grasshopper.Kernel.IGH_Component component)
         {
             // Releases the monitor taken on syncRoot. This must run only when lockTaken is true,
             // or Monitor.Exit throws SynchronizationLockException.
@@ -50,7 +55,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
             return null;
         }
 
-        private static Process ProgIDgetIsValueType(ref int state, ref int action, ref int target, System.Exception exception, ref string scriptDirectory, ref NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence registry, ref object scratch, ref NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand status, ref string editorId, ref NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry, ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string scriptPath, Grasshopper.Kernel.IGH_Component component, string requestedId)
+        private static Process ProgIDgetIsValueType(ref int state, ref int action, ref int target, System.Exception exception, ref string scriptDirectory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability status, ref string editorId, ref IdeEntry entry, ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string scriptPath, Grasshopper.Kernel.IGH_Component component, string requestedId)
         {
             // The component is optional. When it is null, no message can be attached to it, and
             // the flow goes straight on.
@@ -58,9 +63,9 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
             return (System.Diagnostics.Process)null;
         }
 
-        private static NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand DispatchMessageWinWindows(ref int state, ref int action, ref int target, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string primaryDetail, ref string fallbackDetail, ref System.Collections.Generic.List<string> details, ref object separator, ref string reason, NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry)
+        private static IdeAvailability DispatchMessageWinWindows(ref int state, ref int action, ref int target, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string primaryDetail, ref string fallbackDetail, ref System.Collections.Generic.List<string> details, ref object separator, ref string reason, IdeEntry entry)
         {
-            NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand command = new NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand();
+            IdeAvailability command = new IdeAvailability();
             command.Entry = entry;
             command.IsAvailable = true;
             command.ResolvedExecutable = resolvedPath;
@@ -83,7 +88,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand CRYPTOIDINFOgetLegalKeySizes(ref int state, ref int action, ref int target, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string primaryDetail, ref string fallbackDetail, ref System.Collections.Generic.List<string> details, ref object separator, ref string reason, NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry)
+        private static IdeAvailability CRYPTOIDINFOgetLegalKeySizes(ref int state, ref int action, ref int target, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string primaryDetail, ref string fallbackDetail, ref System.Collections.Generic.List<string> details, ref object separator, ref string reason, IdeEntry entry)
         {
             // A null entry gets no executable lookup.
             state = 58 + ((entry == null) ? 0 : 1);
@@ -92,7 +97,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence ThreadStartDispatchException(ref int state, ref int action, ref int target, System.Exception exception, ref object syncRoot, ref bool lockTaken, ref NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence registry, ref string text, ref System.Collections.Generic.List<NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand> statuses, ref object scratch, ref System.Collections.Generic.List<NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId>.Enumerator editors, ref NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry, Grasshopper.Kernel.IGH_Component component)
+        private static IdeRegistry ThreadStartDispatchException(ref int state, ref int action, ref int target, System.Exception exception, ref object syncRoot, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref System.Collections.Generic.List<IdeAvailability> statuses, ref object scratch, ref System.Collections.Generic.List<IdeEntry>.Enumerator editors, ref IdeEntry entry, Grasshopper.Kernel.IGH_Component component)
         {
             // Checks the cached registry before taking the lock. When it is already set, the lock
             // and the rebuild are both skipped.
@@ -111,7 +116,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
             return false;
         }
 
-        private static Process getCanBeCanceledSignatureHelper(ref int state, ref int action, ref int target, System.Exception exception, ref string scriptDirectory, ref NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence registry, ref object scratch, ref NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand status, ref string editorId, ref NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry, ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string scriptPath, Grasshopper.Kernel.IGH_Component component, string requestedId)
+        private static Process getCanBeCanceledSignatureHelper(ref int state, ref int action, ref int target, System.Exception exception, ref string scriptDirectory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability status, ref string editorId, ref IdeEntry entry, ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string scriptPath, Grasshopper.Kernel.IGH_Component component, string requestedId)
         {
             // Only an available editor moves on to the launch. An unavailable one is reported on
             // the component instead.
@@ -121,7 +126,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence LoadAssemblyFromStringIArraySortHelper(ref int state, ref int action, ref int target, System.Exception exception, ref object syncRoot, ref bool lockTaken, ref NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence registry, ref string text, ref System.Collections.Generic.List<NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand> statuses, ref object scratch, ref System.Collections.Generic.List<NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId>.Enumerator editors, ref NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry, Grasshopper.Kernel.IGH_Component component)
+        private static IdeRegistry LoadAssemblyFromStringIArraySortHelper(ref int state, ref int action, ref int target, System.Exception exception, ref object syncRoot, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref System.Collections.Generic.List<IdeAvailability> statuses, ref object scratch, ref System.Collections.Generic.List<IdeEntry>.Enumerator editors, ref IdeEntry entry, Grasshopper.Kernel.IGH_Component component)
         {
             // Starts the walk over the configured editors. An empty list skips straight to
             // building the registry, which then holds no statuses.
@@ -131,7 +136,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand FusionSetSignature(ref int state, ref int action, ref int target, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string primaryDetail, ref string fallbackDetail, ref System.Collections.Generic.List<string> details, ref object separator, ref string reason, NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry)
+        private static IdeAvailability FusionSetSignature(ref int state, ref int action, ref int target, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string primaryDetail, ref string fallbackDetail, ref System.Collections.Generic.List<string> details, ref object separator, ref string reason, IdeEntry entry)
         {
             // When the fallback names the same program as the primary (ignoring case), the second
             // lookup is skipped because it could only fail the same way.
@@ -141,7 +146,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence AgileAsyncWorkerItemActivityOptions(ref int state, ref int action, ref int target, System.Exception exception, ref object syncRoot, ref bool lockTaken, ref NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence registry, ref string text, ref System.Collections.Generic.List<NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand> statuses, ref object scratch, ref System.Collections.Generic.List<NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId>.Enumerator editors, ref NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry, Grasshopper.Kernel.IGH_Component component)
+        private static IdeRegistry AgileAsyncWorkerItemActivityOptions(ref int state, ref int action, ref int target, System.Exception exception, ref object syncRoot, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref System.Collections.Generic.List<IdeAvailability> statuses, ref object scratch, ref System.Collections.Generic.List<IdeEntry>.Enumerator editors, ref IdeEntry entry, Grasshopper.Kernel.IGH_Component component)
         {
             // Picks the exit path from lockTaken. Only a taken lock leads to the Monitor.Exit
             // step.
@@ -163,18 +168,18 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static Process optionsMethodImplAttributes(ref int state, ref int action, ref int target, System.Exception exception, ref string scriptDirectory, ref NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence registry, ref object scratch, ref NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand status, ref string editorId, ref NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry, ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string scriptPath, Grasshopper.Kernel.IGH_Component component, string requestedId)
+        private static Process optionsMethodImplAttributes(ref int state, ref int action, ref int target, System.Exception exception, ref string scriptDirectory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability status, ref string editorId, ref IdeEntry entry, ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string scriptPath, Grasshopper.Kernel.IGH_Component component, string requestedId)
         {
             status = null;
             // Looks up the requested id directly. If that fails, the flow falls back to the
             // resolved editor id.
-            state = 30 + ((registry.lpValueXmlSyntaxException(requestedId, out status)) ? 0 : 1);
+            state = 30 + ((registry.TryGetEntry(requestedId, out status)) ? 0 : 1);
             return (System.Diagnostics.Process)null;
         }
 
 
 
-        private static getCertificateUseLegacyPathHandling.getProductTimeZoneToken DoCallBackToday(ref int state, ref int action, ref int target, System.Exception exception, ref System.Text.Json.JsonSerializerOptions options, ref getCertificateUseLegacyPathHandling.getProductTimeZoneToken config, ref System.Collections.Generic.List<NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId> editors, ref System.Exception error, ref string errorMessage)
+        private static IdeConfig DoCallBackToday(ref int state, ref int action, ref int target, System.Exception exception, ref System.Text.Json.JsonSerializerOptions options, ref IdeConfig config, ref System.Collections.Generic.List<IdeEntry> editors, ref System.Exception error, ref string errorMessage)
         {
             System.Exception caught = exception;
             error = caught;
@@ -183,7 +188,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
             // exception reaches the caller.
             errorMessage = error.Message;
 
-            config = new getCertificateUseLegacyPathHandling.getProductTimeZoneToken();
+            config = new IdeConfig();
             action = 1;
             target = 9;
             return null;
@@ -191,9 +196,9 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand VTUINTHMAC(ref int state, ref int action, ref int target, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string primaryDetail, ref string fallbackDetail, ref System.Collections.Generic.List<string> details, ref object separator, ref string reason, NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry)
+        private static IdeAvailability VTUINTHMAC(ref int state, ref int action, ref int target, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string primaryDetail, ref string fallbackDetail, ref System.Collections.Generic.List<string> details, ref object separator, ref string reason, IdeEntry entry)
         {
-            NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand command = new NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand
+            IdeAvailability command = new IdeAvailability
             {
                 Entry = entry,
                 IsAvailable = true,
@@ -207,7 +212,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand MonitorgetdefaultPermissionSetID(ref int state, ref int action, ref int target, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string primaryDetail, ref string fallbackDetail, ref System.Collections.Generic.List<string> details, ref object separator, ref string reason, NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry)
+        private static IdeAvailability MonitorgetdefaultPermissionSetID(ref int state, ref int action, ref int target, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string primaryDetail, ref string fallbackDetail, ref System.Collections.Generic.List<string> details, ref object separator, ref string reason, IdeEntry entry)
         {
             fallbackExe = setResourceManagerControlUsedSize(entry.FallbackExe);
             // Tries the primary executable first. On success its path is stored with primaryDetail
@@ -218,7 +223,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static Process DivRemGetObjectValue(ref int state, ref int action, ref int target, System.Exception exception, ref string scriptDirectory, ref NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence registry, ref object scratch, ref NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand status, ref string editorId, ref NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry, ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string scriptPath, Grasshopper.Kernel.IGH_Component component, string requestedId)
+        private static Process DivRemGetObjectValue(ref int state, ref int action, ref int target, System.Exception exception, ref string scriptDirectory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability status, ref string editorId, ref IdeEntry entry, ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string scriptPath, Grasshopper.Kernel.IGH_Component component, string requestedId)
         {
             // UseShellExecute lets the system resolve and open the file itself. The executable
             // comes from the search-path lookup made when the status was built.
@@ -254,7 +259,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand GetDecoderTransformNames(ref int state, ref int action, ref int target, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string primaryDetail, ref string fallbackDetail, ref System.Collections.Generic.List<string> details, ref object separator, ref string reason, NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry)
+        private static IdeAvailability GetDecoderTransformNames(ref int state, ref int action, ref int target, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string primaryDetail, ref string fallbackDetail, ref System.Collections.Generic.List<string> details, ref object separator, ref string reason, IdeEntry entry)
         {
             details = new System.Collections.Generic.List<string>();
             // A blank primary executable is not looked up. The flow goes straight to the fallback.
@@ -283,7 +288,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static Process PARAMFLAGFOUTIEnvoyInfo(ref int state, ref int action, ref int target, System.Exception exception, ref string scriptDirectory, ref NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence registry, ref object scratch, ref NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand status, ref string editorId, ref NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry, ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string scriptPath, Grasshopper.Kernel.IGH_Component component, string requestedId)
+        private static Process PARAMFLAGFOUTIEnvoyInfo(ref int state, ref int action, ref int target, System.Exception exception, ref string scriptDirectory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability status, ref string editorId, ref IdeEntry entry, ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string scriptPath, Grasshopper.Kernel.IGH_Component component, string requestedId)
         {
             // Reporting is skipped when no component was passed.
             state = 36 + ((component != null) ? 0 : 1);
@@ -314,7 +319,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand UseMachineKeyStoreCreateKeyExchange(ref int state, ref int action, ref int target, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string primaryDetail, ref string fallbackDetail, ref System.Collections.Generic.List<string> details, ref object separator, ref string reason, NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry)
+        private static IdeAvailability UseMachineKeyStoreCreateKeyExchange(ref int state, ref int action, ref int target, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string primaryDetail, ref string fallbackDetail, ref System.Collections.Generic.List<string> details, ref object separator, ref string reason, IdeEntry entry)
         {
             // No fallback is configured, so only the detail from the primary lookup can explain
             // the failure.
@@ -373,7 +378,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand FileAccessOpcodes(ref int state, ref int action, ref int target, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string primaryDetail, ref string fallbackDetail, ref System.Collections.Generic.List<string> details, ref object separator, ref string reason, NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry)
+        private static IdeAvailability FileAccessOpcodes(ref int state, ref int action, ref int target, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string primaryDetail, ref string fallbackDetail, ref System.Collections.Generic.List<string> details, ref object separator, ref string reason, IdeEntry entry)
         {
             // entry is dereferenced here, before the null check on the next line. A null entry
             // therefore throws at this point.
@@ -385,7 +390,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand EraInfogetThreeLetterWindowsLanguageName(ref int state, ref int action, ref int target, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string primaryDetail, ref string fallbackDetail, ref System.Collections.Generic.List<string> details, ref object separator, ref string reason, NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry)
+        private static IdeAvailability EraInfogetThreeLetterWindowsLanguageName(ref int state, ref int action, ref int target, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string primaryDetail, ref string fallbackDetail, ref System.Collections.Generic.List<string> details, ref object separator, ref string reason, IdeEntry entry)
         {
             // With no details collected, the unavailable status carries an empty reason.
             state = 71 + ((details.Count != 0) ? 0 : 1);
@@ -394,7 +399,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static Process FoundYearPatternFlagISecurableChannel(ref int state, ref int action, ref int target, System.Exception exception, ref string scriptDirectory, ref NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence registry, ref object scratch, ref NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand status, ref string editorId, ref NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry, ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string scriptPath, Grasshopper.Kernel.IGH_Component component, string requestedId)
+        private static Process FoundYearPatternFlagISecurableChannel(ref int state, ref int action, ref int target, System.Exception exception, ref string scriptDirectory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability status, ref string editorId, ref IdeEntry entry, ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string scriptPath, Grasshopper.Kernel.IGH_Component component, string requestedId)
         {
             // Same availability gate as above, but on the path that used the resolved editor id.
             state = 35 + ((status.IsAvailable) ? 3 : 0);
@@ -411,7 +416,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence BuiltinSystemOperatorsSidVARFLAGFBINDABLE(ref int state, ref int action, ref int target, System.Exception exception, ref object syncRoot, ref bool lockTaken, ref NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence registry, ref string text, ref System.Collections.Generic.List<NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand> statuses, ref object scratch, ref System.Collections.Generic.List<NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId>.Enumerator editors, ref NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry, Grasshopper.Kernel.IGH_Component component)
+        private static IdeRegistry BuiltinSystemOperatorsSidVARFLAGFBINDABLE(ref int state, ref int action, ref int target, System.Exception exception, ref object syncRoot, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref System.Collections.Generic.List<IdeAvailability> statuses, ref object scratch, ref System.Collections.Generic.List<IdeEntry>.Enumerator editors, ref IdeEntry entry, Grasshopper.Kernel.IGH_Component component)
         {
             // All callers lock on the same shared object, so only one of them builds the registry
             // at a time. lockTaken starts false so that a failed Enter leaves nothing to release.
@@ -424,7 +429,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static Process ManifestRunnerTypeUnion(ref int state, ref int action, ref int target, System.Exception exception, ref string scriptDirectory, ref NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence registry, ref object scratch, ref NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand status, ref string editorId, ref NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry, ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string scriptPath, Grasshopper.Kernel.IGH_Component component, string requestedId)
+        private static Process ManifestRunnerTypeUnion(ref int state, ref int action, ref int target, System.Exception exception, ref string scriptDirectory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability status, ref string editorId, ref IdeEntry entry, ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string scriptPath, Grasshopper.Kernel.IGH_Component component, string requestedId)
         {
             System.Exception caught = exception;
             error = caught;
@@ -456,11 +461,11 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence MarshalByRefObjectDriveType(ref int state, ref int action, ref int target, System.Exception exception, ref object syncRoot, ref bool lockTaken, ref NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence registry, ref string text, ref System.Collections.Generic.List<NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand> statuses, ref object scratch, ref System.Collections.Generic.List<NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId>.Enumerator editors, ref NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry, Grasshopper.Kernel.IGH_Component component)
+        private static IdeRegistry MarshalByRefObjectDriveType(ref int state, ref int action, ref int target, System.Exception exception, ref object syncRoot, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref System.Collections.Generic.List<IdeAvailability> statuses, ref object scratch, ref System.Collections.Generic.List<IdeEntry>.Enumerator editors, ref IdeEntry entry, Grasshopper.Kernel.IGH_Component component)
         {
             // Builds the registry from the collected statuses and publishes it to the static cache
             // while the lock is still held. Later readers see a complete registry or none.
-            IDescriptionMetadataEntryPanic = new NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence(statuses);
+            IDescriptionMetadataEntryPanic = new IdeRegistry(statuses);
 
             // The caller's copy points at the same cached instance, so a later cache read returns
             // the same object.
@@ -492,7 +497,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static Process CMSSECTIONIDManifestEtw(ref int state, ref int action, ref int target, System.Exception exception, ref string scriptDirectory, ref NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence registry, ref object scratch, ref NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand status, ref string editorId, ref NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry, ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string scriptPath, Grasshopper.Kernel.IGH_Component component, string requestedId)
+        private static Process CMSSECTIONIDManifestEtw(ref int state, ref int action, ref int target, System.Exception exception, ref string scriptDirectory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability status, ref string editorId, ref IdeEntry entry, ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string scriptPath, Grasshopper.Kernel.IGH_Component component, string requestedId)
 
         {
             
@@ -502,7 +507,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence IIDIEnumSTOREASSEMBLYFILEResourceManagerNeutralResourcesNotFound(ref int state, ref int action, ref int target, System.Exception exception, ref object syncRoot, ref bool lockTaken, ref NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence registry, ref string text, ref System.Collections.Generic.List<NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand> statuses, ref object scratch, ref System.Collections.Generic.List<NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId>.Enumerator editors, ref NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry, Grasshopper.Kernel.IGH_Component component)
+        private static IdeRegistry IIDIEnumSTOREASSEMBLYFILEResourceManagerNeutralResourcesNotFound(ref int state, ref int action, ref int target, System.Exception exception, ref object syncRoot, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref System.Collections.Generic.List<IdeAvailability> statuses, ref object scratch, ref System.Collections.Generic.List<IdeEntry>.Enumerator editors, ref IdeEntry entry, Grasshopper.Kernel.IGH_Component component)
         {
             // Monitor.Enter with a ref flag sets lockTaken only once the lock is really held, so
             // the release step can test lockTaken and not risk exiting a lock it never got.
@@ -516,10 +521,10 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence setIsApplicationTrustedToRunObjectWithMap(ref int state, ref int action, ref int target, System.Exception exception, ref object syncRoot, ref bool lockTaken, ref NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence registry, ref string text, ref System.Collections.Generic.List<NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand> statuses, ref object scratch, ref System.Collections.Generic.List<NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId>.Enumerator editors, ref NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry, Grasshopper.Kernel.IGH_Component component)
+        private static IdeRegistry setIsApplicationTrustedToRunObjectWithMap(ref int state, ref int action, ref int target, System.Exception exception, ref object syncRoot, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref System.Collections.Generic.List<IdeAvailability> statuses, ref object scratch, ref System.Collections.Generic.List<IdeEntry>.Enumerator editors, ref IdeEntry entry, Grasshopper.Kernel.IGH_Component component)
         {
             // Returns whatever the cache holds. This is null if no registry was ever built.
-            NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence current = IDescriptionMetadataEntryPanic;
+            IdeRegistry current = IDescriptionMetadataEntryPanic;
 
             action = 0;
             return current;
@@ -541,7 +546,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand CancellationCallbackCoreWorkArgumentsAllowDecimalPoint(ref int state, ref int action, ref int target, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string primaryDetail, ref string fallbackDetail, ref System.Collections.Generic.List<string> details, ref object separator, ref string reason, NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry)
+        private static IdeAvailability CancellationCallbackCoreWorkArgumentsAllowDecimalPoint(ref int state, ref int action, ref int target, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string primaryDetail, ref string fallbackDetail, ref System.Collections.Generic.List<string> details, ref object separator, ref string reason, IdeEntry entry)
         {
             separator = new char[]
             {
@@ -555,7 +560,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
             // An unavailable status never carries a resolved path, so the launch step cannot start
             // a stale executable.
-            NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand command = new NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand
+            IdeAvailability command = new IdeAvailability
             {
                 Entry = entry,
                 IsAvailable = false,
@@ -586,15 +591,15 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static getCertificateUseLegacyPathHandling.getProductTimeZoneToken IgnoreKanaTypeGetValueList(ref int state, ref int action, ref int target, System.Exception exception, ref System.Text.Json.JsonSerializerOptions options, ref getCertificateUseLegacyPathHandling.getProductTimeZoneToken config, ref System.Collections.Generic.List<NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId> editors, ref System.Exception error, ref string errorMessage)
+        private static IdeConfig IgnoreKanaTypeGetValueList(ref int state, ref int action, ref int target, System.Exception exception, ref System.Text.Json.JsonSerializerOptions options, ref IdeConfig config, ref System.Collections.Generic.List<IdeEntry> editors, ref System.Exception error, ref string errorMessage)
         {
-            getCertificateUseLegacyPathHandling.getProductTimeZoneToken current = config;
+            IdeConfig current = config;
 
             action = 0;
             return current;
         }
 
-        private static NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence MonitoringTotalAllocatedMemorySizegetTextInfo(ref int state, ref int action, ref int target, System.Exception exception, ref object syncRoot, ref bool lockTaken, ref NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence registry, ref string text, ref System.Collections.Generic.List<NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand> statuses, ref object scratch, ref System.Collections.Generic.List<NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId>.Enumerator editors, ref NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry, Grasshopper.Kernel.IGH_Component component)
+        private static IdeRegistry MonitoringTotalAllocatedMemorySizegetTextInfo(ref int state, ref int action, ref int target, System.Exception exception, ref object syncRoot, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref System.Collections.Generic.List<IdeAvailability> statuses, ref object scratch, ref System.Collections.Generic.List<IdeEntry>.Enumerator editors, ref IdeEntry entry, Grasshopper.Kernel.IGH_Component component)
         {
             action = 6;
             target = 21;
@@ -647,7 +652,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand addReflectionOnlyAssemblyResolvedigits(ref int state, ref int action, ref int target, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string primaryDetail, ref string fallbackDetail, ref System.Collections.Generic.List<string> details, ref object separator, ref string reason, NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry)
+        private static IdeAvailability addReflectionOnlyAssemblyResolvedigits(ref int state, ref int action, ref int target, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string primaryDetail, ref string fallbackDetail, ref System.Collections.Generic.List<string> details, ref object separator, ref string reason, IdeEntry entry)
         {
             details.Add(primaryDetail);
             
@@ -658,7 +663,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static getCertificateUseLegacyPathHandling.getProductTimeZoneToken mownedInTypeVariableCountFlag(ref int state, ref int action, ref int target, System.Exception exception, ref System.Text.Json.JsonSerializerOptions options, ref getCertificateUseLegacyPathHandling.getProductTimeZoneToken config, ref System.Collections.Generic.List<NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId> editors, ref System.Exception error, ref string errorMessage)
+        private static IdeConfig mownedInTypeVariableCountFlag(ref int state, ref int action, ref int target, System.Exception exception, ref System.Text.Json.JsonSerializerOptions options, ref IdeConfig config, ref System.Collections.Generic.List<IdeEntry> editors, ref System.Exception error, ref string errorMessage)
         {
             setDigitSubstitutionCanResume();
             // Reads the settings from the same path that the default file is written to.
@@ -674,18 +679,18 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
             };
 
             // JSON "null" deserializes to null, which falls back to empty settings.
-            config = System.Text.Json.JsonSerializer.Deserialize<getCertificateUseLegacyPathHandling.getProductTimeZoneToken>(json, options) ?? new getCertificateUseLegacyPathHandling.getProductTimeZoneToken();
+            config = System.Text.Json.JsonSerializer.Deserialize<IdeConfig>(json, options) ?? new IdeConfig();
 
             // A missing "ides" array gives an empty list and not null, so later code can enumerate
             // it without checks.
             if (config.Ides == null)
             {
-                config.Ides = editors = new System.Collections.Generic.List<NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId>();
+                config.Ides = editors = new System.Collections.Generic.List<IdeEntry>();
             }
 
             // Entries that fail the filter are dropped here. Every later step sees only the
             // entries that are kept.
-            config.Ides = config.Ides.Where(TSHEBREW.SetupInformationControlBreak.setSizesetValue ?? (TSHEBREW.SetupInformationControlBreak.setSizesetValue = new Func<NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId, bool>(TSHEBREW.SetupInformationControlBreak.SiteServerAuthorityInstances.CompleteOnCountdownPromisegetResourceTypeResourcesDependency))).ToList();
+            config.Ides = config.Ides.Where(TSHEBREW.SetupInformationControlBreak.setSizesetValue ?? (TSHEBREW.SetupInformationControlBreak.setSizesetValue = new Func<IdeEntry, bool>(TSHEBREW.SetupInformationControlBreak.SiteServerAuthorityInstances.CompleteOnCountdownPromisegetResourceTypeResourcesDependency))).ToList();
             
             action = 1;
             target = 9;
@@ -705,7 +710,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static Process TaskNodeLUID(ref int state, ref int action, ref int target, System.Exception exception, ref string scriptDirectory, ref NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence registry, ref object scratch, ref NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand status, ref string editorId, ref NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry, ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string scriptPath, Grasshopper.Kernel.IGH_Component component, string requestedId)
+        private static Process TaskNodeLUID(ref int state, ref int action, ref int target, System.Exception exception, ref string scriptDirectory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability status, ref string editorId, ref IdeEntry entry, ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string scriptPath, Grasshopper.Kernel.IGH_Component component, string requestedId)
         {
             // The entry and the resolved executable are taken together from one status, so the
             // program that gets started matches the entry whose arguments are used.
@@ -728,7 +733,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand TypeLibConverterFileHashAlgorithm(ref int state, ref int action, ref int target, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string primaryDetail, ref string fallbackDetail, ref System.Collections.Generic.List<string> details, ref object separator, ref string reason, NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry)
+        private static IdeAvailability TypeLibConverterFileHashAlgorithm(ref int state, ref int action, ref int target, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string primaryDetail, ref string fallbackDetail, ref System.Collections.Generic.List<string> details, ref object separator, ref string reason, IdeEntry entry)
         {
             fallbackExe = setResourceManagerControlUsedSize(null);
             state = 62 + ((MetadataSectionResourceTypeResourcesDependencyDeclaredConstructors(exe, out resolvedPath, out primaryDetail)) ? 0 : 1);
@@ -751,7 +756,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static Process IClosableNotEnoughMemory(ref int state, ref int action, ref int target, System.Exception exception, ref string scriptDirectory, ref NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence registry, ref object scratch, ref NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand status, ref string editorId, ref NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry, ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string scriptPath, Grasshopper.Kernel.IGH_Component component, string requestedId)
+        private static Process IClosableNotEnoughMemory(ref int state, ref int action, ref int target, System.Exception exception, ref string scriptDirectory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability status, ref string editorId, ref IdeEntry entry, ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string scriptPath, Grasshopper.Kernel.IGH_Component component, string requestedId)
         {
             // A missing status ends the attempt without starting any process.
             state = 34 + ((status == null) ? 1 : 0);
@@ -781,10 +786,10 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence ResourceTableMappingEntryFieldIdDXNM(ref int state, ref int action, ref int target, System.Exception exception, ref object syncRoot, ref bool lockTaken, ref NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence registry, ref string text, ref System.Collections.Generic.List<NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand> statuses, ref object scratch, ref System.Collections.Generic.List<NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId>.Enumerator editors, ref NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry, Grasshopper.Kernel.IGH_Component component)
+        private static IdeRegistry ResourceTableMappingEntryFieldIdDXNM(ref int state, ref int action, ref int target, System.Exception exception, ref object syncRoot, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref System.Collections.Generic.List<IdeAvailability> statuses, ref object scratch, ref System.Collections.Generic.List<IdeEntry>.Enumerator editors, ref IdeEntry entry, Grasshopper.Kernel.IGH_Component component)
         {
             // Another caller already filled the cache, so that result is reused as is.
-            NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence current = IDescriptionMetadataEntryPanic;
+            IdeRegistry current = IDescriptionMetadataEntryPanic;
             registry = current;
 
             action = 6;
@@ -837,7 +842,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static Process SecureStringToGlobalAllocUnicodeRemotingServices(ref int state, ref int action, ref int target, System.Exception exception, ref string scriptDirectory, ref NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence registry, ref object scratch, ref NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand status, ref string editorId, ref NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry, ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string scriptPath, Grasshopper.Kernel.IGH_Component component, string requestedId)
+        private static Process SecureStringToGlobalAllocUnicodeRemotingServices(ref int state, ref int action, ref int target, System.Exception exception, ref string scriptDirectory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability status, ref string editorId, ref IdeEntry entry, ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string scriptPath, Grasshopper.Kernel.IGH_Component component, string requestedId)
         {
             // The failure path always yields a null process.
             System.Diagnostics.Process none = null;
@@ -851,7 +856,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static Process MarshaledObjectInterfaceMapping(ref int state, ref int action, ref int target, System.Exception exception, ref string scriptDirectory, ref NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence registry, ref object scratch, ref NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand status, ref string editorId, ref NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry, ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string scriptPath, Grasshopper.Kernel.IGH_Component component, string requestedId)
+        private static Process MarshaledObjectInterfaceMapping(ref int state, ref int action, ref int target, System.Exception exception, ref string scriptDirectory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability status, ref string editorId, ref IdeEntry entry, ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string scriptPath, Grasshopper.Kernel.IGH_Component component, string requestedId)
         {
             // Without an entry there is no template, so null goes in as the template.
             arguments = grfStateBitsTanh(null, scriptDirectory, scriptPath);
@@ -878,7 +883,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static getCertificateUseLegacyPathHandling.getProductTimeZoneToken EffectiveKeySizegetName(ref int state, ref int action, ref int target, System.Exception exception, ref System.Text.Json.JsonSerializerOptions options, ref getCertificateUseLegacyPathHandling.getProductTimeZoneToken config, ref System.Collections.Generic.List<NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId> editors, ref System.Exception error, ref string errorMessage)
+        private static IdeConfig EffectiveKeySizegetName(ref int state, ref int action, ref int target, System.Exception exception, ref System.Text.Json.JsonSerializerOptions options, ref IdeConfig config, ref System.Collections.Generic.List<IdeEntry> editors, ref System.Exception error, ref string errorMessage)
         {
             errorMessage = null;
             state = 7;
@@ -887,11 +892,11 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence MonthTokenGetTypeForITypeInfo(ref int state, ref int action, ref int target, System.Exception exception, ref object syncRoot, ref bool lockTaken, ref NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence registry, ref string text, ref System.Collections.Generic.List<NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand> statuses, ref object scratch, ref System.Collections.Generic.List<NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId>.Enumerator editors, ref NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry, Grasshopper.Kernel.IGH_Component component)
+        private static IdeRegistry MonthTokenGetTypeForITypeInfo(ref int state, ref int action, ref int target, System.Exception exception, ref object syncRoot, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref System.Collections.Generic.List<IdeAvailability> statuses, ref object scratch, ref System.Collections.Generic.List<IdeEntry>.Enumerator editors, ref IdeEntry entry, Grasshopper.Kernel.IGH_Component component)
         {
             // Records one availability status for each configured editor, in list order, and then
             // moves to the next editor.
-            NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId current = editors.Current;
+            IdeEntry current = editors.Current;
             entry = current;
 
 
@@ -905,13 +910,13 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence NegateWinRTClassActivator(ref int state, ref int action, ref int target, System.Exception exception, ref object syncRoot, ref bool lockTaken, ref NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence registry, ref string text, ref System.Collections.Generic.List<NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand> statuses, ref object scratch, ref System.Collections.Generic.List<NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId>.Enumerator editors, ref NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry, Grasshopper.Kernel.IGH_Component component)
+        private static IdeRegistry NegateWinRTClassActivator(ref int state, ref int action, ref int target, System.Exception exception, ref object syncRoot, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref System.Collections.Generic.List<IdeAvailability> statuses, ref object scratch, ref System.Collections.Generic.List<IdeEntry>.Enumerator editors, ref IdeEntry entry, Grasshopper.Kernel.IGH_Component component)
         {
             action = 0;
             return registry;
         }
 
-        private static Process SkipSizelpfuncdesc(ref int state, ref int action, ref int target, System.Exception exception, ref string scriptDirectory, ref NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence registry, ref object scratch, ref NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand status, ref string editorId, ref NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry, ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string scriptPath, Grasshopper.Kernel.IGH_Component component, string requestedId)
+        private static Process SkipSizelpfuncdesc(ref int state, ref int action, ref int target, System.Exception exception, ref string scriptDirectory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability status, ref string editorId, ref IdeEntry entry, ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string scriptPath, Grasshopper.Kernel.IGH_Component component, string requestedId)
         {
             scriptDirectory = System.IO.Path.GetDirectoryName(scriptPath);
             // The script's folder is computed first because the argument template may refer to
@@ -933,7 +938,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
         }
 
 
-        private static Process OemPeriodResourceManagerAddingCultureFromConfigFile(ref int state, ref int action, ref int target, System.Exception exception, ref string scriptDirectory, ref NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence registry, ref object scratch, ref NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand status, ref string editorId, ref NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry, ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string scriptPath, Grasshopper.Kernel.IGH_Component component, string requestedId)
+        private static Process OemPeriodResourceManagerAddingCultureFromConfigFile(ref int state, ref int action, ref int target, System.Exception exception, ref string scriptDirectory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability status, ref string editorId, ref IdeEntry entry, ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string scriptPath, Grasshopper.Kernel.IGH_Component component, string requestedId)
         {
             // Process.Start may return null when the shell hands the file to a process that is
             // already running. Callers must treat null as "nothing new started" and not as a
@@ -978,11 +983,11 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
             return false;
         }
 
-        private static Process PermissionStateFusion(ref int state, ref int action, ref int target, System.Exception exception, ref string scriptDirectory, ref NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence registry, ref object scratch, ref NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand status, ref string editorId, ref NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry, ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string scriptPath, Grasshopper.Kernel.IGH_Component component, string requestedId)
+        private static Process PermissionStateFusion(ref int state, ref int action, ref int target, System.Exception exception, ref string scriptDirectory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability status, ref string editorId, ref IdeEntry entry, ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string scriptPath, Grasshopper.Kernel.IGH_Component component, string requestedId)
         {
             // Second lookup, by the resolved editor id. A null status here means the editor is
             // unknown.
-            registry.lpValueXmlSyntaxException(editorId, out status);
+            registry.TryGetEntry(editorId, out status);
             state = 34 + ((status != null) ? 0 : 1);
             return (System.Diagnostics.Process)null;
         }
@@ -998,7 +1003,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence ValueStrongNameSignatureGenerationEx(ref int state, ref int action, ref int target, System.Exception exception, ref object syncRoot, ref bool lockTaken, ref NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence registry, ref string text, ref System.Collections.Generic.List<NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand> statuses, ref object scratch, ref System.Collections.Generic.List<NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId>.Enumerator editors, ref NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry, Grasshopper.Kernel.IGH_Component component)
+        private static IdeRegistry ValueStrongNameSignatureGenerationEx(ref int state, ref int action, ref int target, System.Exception exception, ref object syncRoot, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref System.Collections.Generic.List<IdeAvailability> statuses, ref object scratch, ref System.Collections.Generic.List<IdeEntry>.Enumerator editors, ref IdeEntry entry, Grasshopper.Kernel.IGH_Component component)
         {
             state = 18;
 
@@ -1040,7 +1045,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static Process ReadUIntgetIsConstructedGenericType(ref int state, ref int action, ref int target, System.Exception exception, ref string scriptDirectory, ref NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence registry, ref object scratch, ref NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand status, ref string editorId, ref NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry, ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string scriptPath, Grasshopper.Kernel.IGH_Component component, string requestedId)
+        private static Process ReadUIntgetIsConstructedGenericType(ref int state, ref int action, ref int target, System.Exception exception, ref string scriptDirectory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability status, ref string editorId, ref IdeEntry entry, ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string scriptPath, Grasshopper.Kernel.IGH_Component component, string requestedId)
 
         {
             System.Diagnostics.Process started = process;
@@ -1051,7 +1056,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence IsMetricIClientFormatterSink(ref int state, ref int action, ref int target, System.Exception exception, ref object syncRoot, ref bool lockTaken, ref NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence registry, ref string text, ref System.Collections.Generic.List<NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand> statuses, ref object scratch, ref System.Collections.Generic.List<NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId>.Enumerator editors, ref NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry, Grasshopper.Kernel.IGH_Component component)
+        private static IdeRegistry IsMetricIClientFormatterSink(ref int state, ref int action, ref int target, System.Exception exception, ref object syncRoot, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref System.Collections.Generic.List<IdeAvailability> statuses, ref object scratch, ref System.Collections.Generic.List<IdeEntry>.Enumerator editors, ref IdeEntry entry, Grasshopper.Kernel.IGH_Component component)
         {
             action = 4;
             return null;
@@ -1070,7 +1075,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand CMSFILEHASHALGORITHMSHAISTOREBINDREFERENCETOASSEMBLYFLAGS(ref int state, ref int action, ref int target, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string primaryDetail, ref string fallbackDetail, ref System.Collections.Generic.List<string> details, ref object separator, ref string reason, NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry)
+        private static IdeAvailability CMSFILEHASHALGORITHMSHAISTOREBINDREFERENCETOASSEMBLYFLAGS(ref int state, ref int action, ref int target, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string primaryDetail, ref string fallbackDetail, ref System.Collections.Generic.List<string> details, ref object separator, ref string reason, IdeEntry entry)
         {
             details.Add(fallbackDetail);
             state = 71 + ((details.Count != 0) ? 0 : 1);
@@ -1079,7 +1084,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand LiteralLPArray(ref int state, ref int action, ref int target, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string primaryDetail, ref string fallbackDetail, ref System.Collections.Generic.List<string> details, ref object separator, ref string reason, NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry)
+        private static IdeAvailability LiteralLPArray(ref int state, ref int action, ref int target, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string primaryDetail, ref string fallbackDetail, ref System.Collections.Generic.List<string> details, ref object separator, ref string reason, IdeEntry entry)
         {
             exe = setResourceManagerControlUsedSize(null);
             state = 60 + ((entry == null) ? 0 : 1);
@@ -1088,18 +1093,18 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
         
-        private static Process StrictGetParameters(ref int state, ref int action, ref int target, System.Exception exception, ref string scriptDirectory, ref NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence registry, ref object scratch, ref NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand status, ref string editorId, ref NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry, ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string scriptPath, Grasshopper.Kernel.IGH_Component component, string requestedId)
+        private static Process StrictGetParameters(ref int state, ref int action, ref int target, System.Exception exception, ref string scriptDirectory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability status, ref string editorId, ref IdeEntry entry, ref string executable, ref string arguments, ref System.Diagnostics.ProcessStartInfo startInfo, ref System.Diagnostics.Process process, ref System.Exception error, string scriptPath, Grasshopper.Kernel.IGH_Component component, string requestedId)
         {
             // Turns the requested id into the id actually used. A blank result means there is no
             // id to look up, so the launch cannot go on.
-            editorId = registry.PublicKeySerializationEventsCache(requestedId);
+            editorId = registry.GetNextAvailableIdeId(requestedId);
             state = 32 + ((string.IsNullOrWhiteSpace(editorId)) ? 1 : 0);
             return (System.Diagnostics.Process)null;
         }
 
 
 
-        private static NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence ContainsKeygetTypeInformation(ref int state, ref int action, ref int target, System.Exception exception, ref object syncRoot, ref bool lockTaken, ref NotSupportedKeyCollectionSetMethodReturn.INVOCATIONFLAGSSPECIALFIELDgetApplicationEvidence registry, ref string text, ref System.Collections.Generic.List<NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand> statuses, ref object scratch, ref System.Collections.Generic.List<NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId>.Enumerator editors, ref NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry, Grasshopper.Kernel.IGH_Component component)
+        private static IdeRegistry ContainsKeygetTypeInformation(ref int state, ref int action, ref int target, System.Exception exception, ref object syncRoot, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref System.Collections.Generic.List<IdeAvailability> statuses, ref object scratch, ref System.Collections.Generic.List<IdeEntry>.Enumerator editors, ref IdeEntry entry, Grasshopper.Kernel.IGH_Component component)
         {
             // The editor enumerator is disposed once the walk ends, so it is not left open after
             // the loop.
@@ -1111,7 +1116,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-        private static NotSupportedKeyCollectionSetMethodReturn.WarningLevelCommand getIsFaultedAngle(ref int state, ref int action, ref int target, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string primaryDetail, ref string fallbackDetail, ref System.Collections.Generic.List<string> details, ref object separator, ref string reason, NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry)
+        private static IdeAvailability getIsFaultedAngle(ref int state, ref int action, ref int target, ref string exe, ref string fallbackExe, ref string resolvedPath, ref string primaryDetail, ref string fallbackDetail, ref System.Collections.Generic.List<string> details, ref object separator, ref string reason, IdeEntry entry)
         {
             // The fallback is tried only after the primary has failed. On success its own detail
             // becomes the reason.
@@ -1145,7 +1150,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
         private sealed partial class SetupInformationControlBreak
         {
             public static TSHEBREW.SetupInformationControlBreak SiteServerAuthorityInstances;
-            public static Func<NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId, bool> setSizesetValue;
+            public static Func<IdeEntry, bool> setSizesetValue;
             public static Func<string, bool> TrySetExceptionANSIX;
             private static IntPtr[] FactoryIApplicationTrustManager;
 
@@ -1164,7 +1169,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
             }
 
 
-            private static bool BindingFlagsFormatWithInnerException(ref int state, ref int action, ref int target, NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry)
+            private static bool BindingFlagsFormatWithInnerException(ref int state, ref int action, ref int target, IdeEntry entry)
             {
                 // Keeps only entries with a non-blank Label.
                 bool result = !string.IsNullOrWhiteSpace(entry.Label);
@@ -1174,7 +1179,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-            private static bool getInputEncodingAssemblyBuilderLock(ref int state, ref int action, ref int target, NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry)
+            private static bool getInputEncodingAssemblyBuilderLock(ref int state, ref int action, ref int target, IdeEntry entry)
             {
                 // A null entry goes to the rejecting branch before any of its members is read.
                 state = 3 + ((entry != null) ? 0 : 2);
@@ -1183,7 +1188,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-            private static bool AlreadyInstalledDoNotAddrOfCspParentWindowHandle(ref int state, ref int action, ref int target, NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry)
+            private static bool AlreadyInstalledDoNotAddrOfCspParentWindowHandle(ref int state, ref int action, ref int target, IdeEntry entry)
             {
                 bool result = false;
                 action = 0;
@@ -1192,7 +1197,7 @@ namespace GhostWriter.IgnorePortablePDBsInStackTracesHebrewToken
 
 
 
-            private static bool ToTypePermissionSetName(ref int state, ref int action, ref int target, NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSecurity.setBinderAdjustSessionId entry)
+            private static bool ToTypePermissionSetName(ref int state, ref int action, ref int target, IdeEntry entry)
             {
                 // An entry with a blank Id is rejected, because editors are looked up by id.
                 state = 4 + ((string.IsNullOrWhiteSpace(entry.Id)) ? 1 : 0);
