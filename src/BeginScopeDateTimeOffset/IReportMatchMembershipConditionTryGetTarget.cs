@@ -9,10 +9,15 @@ using System.Threading;
 using Grasshopper.Kernel;
 using Grasshopper.Kernel.Parameters;
 namespace GhostWriter.BeginScopeDateTimeOffset {
+// Security: the editor registry, availability, entry and configuration stand here under other names; these are the kept ones.
+using IdeRegistry = GhostWriter.IdeRegistry;
+using IdeAvailability = GhostWriter.IdeAvailability;
+using IdeEntry = GhostWriter.Ide.IdeEntry;
+using IdeConfig = GhostWriter.Settings.Models.IdeConfig;
     static partial class IReportMatchMembershipConditionTryGetTarget {
         public static string ObjectAuditRuleEnableCount;
         static object StopRequestedCMSHASHTRANSFORMMANIFESTINVARIANT=new object();
-        static GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle setRenewOnCallTimeDump;
+        static IdeRegistry setRenewOnCallTimeDump;
         static nint[] ReplaceStringMacrosDynamicSecurityMethodAttribute;
         /// <summary>
         /// Final step of the settings-file routine when nothing more needs doing. Setting leave to
@@ -54,7 +59,7 @@ namespace GhostWriter.BeginScopeDateTimeOffset {
         /// Picks the launch branch for an existing resolution. An available editor continues at
         /// step 33 (1*2+31) and an unavailable one at step 31.
         /// </summary>
-        static Process VolatileReadConvertPermissionSet(ref int next,ref int leave,ref int target,Exception caught, ref string directory, ref GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle registry, ref object scratch, ref GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth resolution, ref string resolvedId, ref XmlNamespaceDelegateEntry.KeyCharAddOn entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, IGH_Component component, string requestedId) {
+        static Process VolatileReadConvertPermissionSet(ref int next,ref int leave,ref int target,Exception caught, ref string directory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string resolvedId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath, IGH_Component component, string requestedId) {
             next=(resolution.IsAvailable?1:0)*2+31;
             return default(Process);
         }
@@ -62,8 +67,8 @@ namespace GhostWriter.BeginScopeDateTimeOffset {
         /// Looks the editor up again under the normalised id from step 32. A hit continues at step
         /// 34 and a miss at step 35.
         /// </summary>
-        static Process setInputEncodingCryptoConfig(ref int next,ref int leave,ref int target, Exception caught, ref string directory,ref GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle registry, ref object scratch, ref GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth resolution, ref string resolvedId, ref XmlNamespaceDelegateEntry.KeyCharAddOn entry,ref string executable,ref string arguments,ref ProcessStartInfo startInfo,ref Process process, ref Exception error, string filePath,IGH_Component component, string requestedId) {
-            registry.FileAssociationDescriptionRoleClaimType(resolvedId,out resolution);
+        static Process setInputEncodingCryptoConfig(ref int next,ref int leave,ref int target, Exception caught, ref string directory,ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string resolvedId, ref IdeEntry entry,ref string executable,ref string arguments,ref ProcessStartInfo startInfo,ref Process process, ref Exception error, string filePath,IGH_Component component, string requestedId) {
+            registry.TryGetEntry(resolvedId,out resolution);
             next=(resolution!=null?0:1)*1+34;
             return default(Process);
         }
@@ -81,7 +86,7 @@ namespace GhostWriter.BeginScopeDateTimeOffset {
         /// with target 45 routes through the protected-region exit to the step that returns
         /// process.
         /// </summary>
-        static Process setOpcodegetSignedFile(ref int next,ref int leave,ref int target,Exception caught,ref string directory,ref GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle registry,ref object scratch,ref GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth resolution,ref string resolvedId,ref XmlNamespaceDelegateEntry.KeyCharAddOn entry,ref string executable,ref string arguments,ref ProcessStartInfo startInfo,ref Process process,ref  Exception error, string filePath,IGH_Component component, string requestedId) {
+        static Process setOpcodegetSignedFile(ref int next,ref int leave,ref int target,Exception caught,ref string directory,ref IdeRegistry registry,ref object scratch,ref IdeAvailability resolution,ref string resolvedId,ref IdeEntry entry,ref string executable,ref string arguments,ref ProcessStartInfo startInfo,ref Process process,ref  Exception error, string filePath,IGH_Component component, string requestedId) {
             process=Process.Start(startInfo);
             leave=6;
             target=45;
@@ -111,14 +116,14 @@ namespace GhostWriter.BeginScopeDateTimeOffset {
         /// Takes the shared lock before testing the cached registry. Two threads then cannot both
         /// find it null and build it twice.
         /// </summary>
-        static GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle EUCJPEncodinggetIsAllocated(ref int next, ref int leave, ref int target,Exception caught,ref object lockObject, ref bool lockTaken, ref GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle registry, ref string text, ref List<GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth> resolutions, ref object scratch, ref List<XmlNamespaceDelegateEntry.KeyCharAddOn>.Enumerator enumerator, ref XmlNamespaceDelegateEntry.KeyCharAddOn entry, IGH_Component component) {
+        static IdeRegistry EUCJPEncodinggetIsAllocated(ref int next, ref int leave, ref int target,Exception caught,ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator enumerator, ref IdeEntry entry, IGH_Component component) {
             // Monitor.Enter sets lockTaken to true only once the lock is held. The release step
             // checks that flag, so a failed Enter never leads to a Monitor.Exit.
             Monitor.Enter(lockObject,ref lockTaken);
             // A cached registry goes to step 14, which returns it; a null one goes to step 15 to
             // build it.
             next=(setRenewOnCallTimeDump!=null?0:1)*1+14;
-            return default(GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle);
+            return default(IdeRegistry);
         }
         /// <summary>
         /// Leaves the directory loop early through the protected-region exit to step 100.
@@ -145,9 +150,9 @@ namespace GhostWriter.BeginScopeDateTimeOffset {
         /// An empty reasons list goes to step 72, a non-empty one to step 71, where the reasons are
         /// joined for the unavailable result.
         /// </summary>
-        static GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth getDefaultContextgetHasFlushedFinalBlock(ref int next, ref int leave, ref int target, ref string primaryExecutable, ref string fallbackExecutable, ref string executable, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string text, XmlNamespaceDelegateEntry.KeyCharAddOn entry) {
+        static IdeAvailability getDefaultContextgetHasFlushedFinalBlock(ref int next, ref int leave, ref int target, ref string primaryExecutable, ref string fallbackExecutable, ref string executable, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string text, IdeEntry entry) {
             next=(reasons.Count!=0?0:1)*1+71;
-            return default(GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth);
+            return default(IdeAvailability);
         }
         /// <summary>
         /// Opens the settings file with the system's default handler, for example the text editor
@@ -182,7 +187,7 @@ namespace GhostWriter.BeginScopeDateTimeOffset {
         /// The component is only used for reporting. A null component skips the message and goes to
         /// step 29.
         /// </summary>
-        static Process UCOMIConnectionPointContainerCMSCOMSERVERFLAG(ref int next, ref int leave, ref int target,Exception caught,ref string directory, ref  GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle registry, ref object scratch, ref GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth resolution, ref string resolvedId, ref XmlNamespaceDelegateEntry.KeyCharAddOn entry, ref string executable,ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath,IGH_Component component, string requestedId) {
+        static Process UCOMIConnectionPointContainerCMSCOMSERVERFLAG(ref int next, ref int leave, ref int target,Exception caught,ref string directory, ref  IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string resolvedId, ref IdeEntry entry, ref string executable,ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath,IGH_Component component, string requestedId) {
             next=(component!=null?0:1)*1+28;
             return default(Process);
         }
@@ -215,7 +220,7 @@ namespace GhostWriter.BeginScopeDateTimeOffset {
         /// Failure path of the launch. The null process tells the caller nothing was started, and
         /// the routine leaves the protected region toward step 45.
         /// </summary>
-        static Process SyncTextWritergetAceFlags(ref int next, ref int leave, ref int target,Exception caught,ref string directory, ref GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle registry, ref object scratch, ref GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth resolution, ref string resolvedId, ref XmlNamespaceDelegateEntry.KeyCharAddOn entry, ref string executable,ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath,IGH_Component component, string requestedId) {
+        static Process SyncTextWritergetAceFlags(ref int next, ref int leave, ref int target,Exception caught,ref string directory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string resolvedId, ref IdeEntry entry, ref string executable,ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath,IGH_Component component, string requestedId) {
             process=null;
             leave=6;
             target=45;
@@ -225,15 +230,15 @@ namespace GhostWriter.BeginScopeDateTimeOffset {
         /// Starts the walk over the configured entries. A non-empty list goes to step 17 (-2+19)
         /// and an empty one to step 19, leaving the resolutions list empty.
         /// </summary>
-        static GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle SerializationInfoEnumeratorTimeOfDay(ref int next, ref int leave, ref int target,Exception caught,ref object lockObject, ref bool lockTaken, ref GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle registry, ref string text, ref List<GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth> resolutions, ref object scratch, ref List<XmlNamespaceDelegateEntry.KeyCharAddOn>.Enumerator enumerator, ref XmlNamespaceDelegateEntry.KeyCharAddOn entry, IGH_Component component) {
+        static IdeRegistry SerializationInfoEnumeratorTimeOfDay(ref int next, ref int leave, ref int target,Exception caught,ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator enumerator, ref IdeEntry entry, IGH_Component component) {
             next=(enumerator.MoveNext()?1:0)*-2+19;
-            return default(GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle);
+            return default(IdeRegistry);
         }
         /// <summary>
         /// A resolution exists goes to step 34; none goes to step 35, which reports the id as
         /// unknown.
         /// </summary>
-        static Process MuiResourceMapResourceTypeIdStringSizeSpecialFolder(ref int next, ref int leave, ref int target,Exception caught,ref string directory, ref GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle registry, ref object scratch, ref  GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth resolution, ref string resolvedId, ref XmlNamespaceDelegateEntry.KeyCharAddOn entry, ref string executable,ref string arguments,ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath,IGH_Component component, string requestedId) {
+        static Process MuiResourceMapResourceTypeIdStringSizeSpecialFolder(ref int next, ref int leave, ref int target,Exception caught,ref string directory, ref IdeRegistry registry, ref object scratch, ref  IdeAvailability resolution, ref string resolvedId, ref IdeEntry entry, ref string executable,ref string arguments,ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath,IGH_Component component, string requestedId) {
             next=(resolution!=null?0:1)*1+34;
             return default(Process);
         }
@@ -241,18 +246,18 @@ namespace GhostWriter.BeginScopeDateTimeOffset {
         /// lockTaken must be false before Monitor.Enter(object, ref bool); passing true makes Enter
         /// throw.
         /// </summary>
-        static GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle SurrogateHashtableAccountCertAdminsSid(ref int next, ref int leave, ref int target,Exception caught,ref object lockObject, ref bool lockTaken, ref GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle registry, ref string text, ref List<GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth> resolutions, ref object scratch, ref List<XmlNamespaceDelegateEntry.KeyCharAddOn>.Enumerator enumerator, ref XmlNamespaceDelegateEntry.KeyCharAddOn entry, IGH_Component component) {
+        static IdeRegistry SurrogateHashtableAccountCertAdminsSid(ref int next, ref int leave, ref int target,Exception caught,ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator enumerator, ref IdeEntry entry, IGH_Component component) {
             lockObject=StopRequestedCMSHASHTRANSFORMMANIFESTINVARIANT;
             lockTaken=false;
             next=13;
-            return default(GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle);
+            return default(IdeRegistry);
         }
         /// <summary>
         /// Retries with the registry's normalised form of the requested id. A blank result goes to
         /// step 33 and a usable one to step 32.
         /// </summary>
-        static Process getUniqueKeyContainerNameTypeUnloadedException(ref int next, ref int leave, ref int target, Exception caught,ref string directory, ref GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle registry, ref object scratch, ref GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth resolution, ref string resolvedId, ref XmlNamespaceDelegateEntry.KeyCharAddOn entry, ref string executable,ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath,IGH_Component component, string requestedId) {
-            resolvedId=registry.IntrospectiveSortUtilitiesUTFDecoder(requestedId);
+        static Process getUniqueKeyContainerNameTypeUnloadedException(ref int next, ref int leave, ref int target, Exception caught,ref string directory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string resolvedId, ref IdeEntry entry, ref string executable,ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath,IGH_Component component, string requestedId) {
+            resolvedId=registry.GetNextAvailableIdeId(requestedId);
             next=(string.IsNullOrWhiteSpace(resolvedId)?1:0)*1+32;
             return default(Process);
         }
@@ -260,7 +265,7 @@ namespace GhostWriter.BeginScopeDateTimeOffset {
         /// An available editor goes to step 38 (1*3+35) and launches. Otherwise step 35 reports why
         /// it is unavailable.
         /// </summary>
-        static Process EventKeywordsPack(ref int next, ref int leave, ref int target, Exception caught, ref string directory, ref GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle registry, ref object scratch, ref GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth resolution, ref string resolvedId, ref XmlNamespaceDelegateEntry.KeyCharAddOn entry, ref string executable,ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath,IGH_Component component, string requestedId) {
+        static Process EventKeywordsPack(ref int next, ref int leave, ref int target, Exception caught, ref string directory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string resolvedId, ref IdeEntry entry, ref string executable,ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath,IGH_Component component, string requestedId) {
             next=(resolution.IsAvailable?1:0)*3+35;
             return default(Process);
         }
@@ -277,15 +282,15 @@ namespace GhostWriter.BeginScopeDateTimeOffset {
         /// resolution is cleared first so that a failed lookup leaves no stale value from a
         /// previous call. Found goes to step 30, not found to step 31.
         /// </summary>
-        static Process setCreationTimeUtcGetIUnknownForObject(ref int next, ref int leave, ref int target,Exception caught,ref string directory, ref GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle registry, ref object scratch, ref GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth resolution, ref string resolvedId, ref XmlNamespaceDelegateEntry.KeyCharAddOn entry, ref string executable,ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath,IGH_Component component, string requestedId) {
+        static Process setCreationTimeUtcGetIUnknownForObject(ref int next, ref int leave, ref int target,Exception caught,ref string directory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string resolvedId, ref IdeEntry entry, ref string executable,ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath,IGH_Component component, string requestedId) {
             resolution=null;
-            next=(registry.FileAssociationDescriptionRoleClaimType(requestedId,out resolution)?0:1)*1+30;
+            next=(registry.TryGetEntry(requestedId,out resolution)?0:1)*1+30;
             return default(Process);
         }
         /// <summary>
         /// Returns the cached registry built by an earlier call.
         /// </summary>
-        static GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle ObjectReaderGetComponentManifest(ref int next, ref int leave, ref int target,Exception caught,ref object lockObject, ref bool lockTaken, ref GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle registry, ref string text, ref List<GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth> resolutions, ref object scratch, ref List<XmlNamespaceDelegateEntry.KeyCharAddOn>.Enumerator enumerator, ref XmlNamespaceDelegateEntry.KeyCharAddOn entry,IGH_Component component) {
+        static IdeRegistry ObjectReaderGetComponentManifest(ref int next, ref int leave, ref int target,Exception caught,ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator enumerator, ref IdeEntry entry,IGH_Component component) {
             leave=0;
             return setRenewOnCallTimeDump;
         }
@@ -310,7 +315,7 @@ namespace GhostWriter.BeginScopeDateTimeOffset {
         /// Normal end of the launch routine. The result may be null, both when the start failed and
         /// when the shell reused an existing process.
         /// </summary>
-        static Process SafeTopLevelWindowsConvOvfUUn(ref int next, ref int leave, ref int target, Exception caught,ref string directory, ref GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle registry, ref object scratch, ref GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth resolution, ref string resolvedId, ref XmlNamespaceDelegateEntry.KeyCharAddOn entry, ref string executable,ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath,IGH_Component component, string requestedId) {
+        static Process SafeTopLevelWindowsConvOvfUUn(ref int next, ref int leave, ref int target, Exception caught,ref string directory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string resolvedId, ref IdeEntry entry, ref string executable,ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath,IGH_Component component, string requestedId) {
             leave=0;
             return process;
         }
@@ -318,7 +323,7 @@ namespace GhostWriter.BeginScopeDateTimeOffset {
         /// Arguments later refer to the script's folder, taken here from filePath. An empty editor
         /// list goes to step 27 (0*2+27) for a message; otherwise the flow goes to step 29.
         /// </summary>
-        static Process PersistenceEnsures(ref int next, ref int leave, ref int target,Exception caught,ref string directory, ref GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle registry, ref object scratch, ref GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth resolution, ref string resolvedId, ref XmlNamespaceDelegateEntry.KeyCharAddOn entry, ref string executable,ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath,IGH_Component component,string requestedId) {
+        static Process PersistenceEnsures(ref int next, ref int leave, ref int target,Exception caught,ref string directory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string resolvedId, ref IdeEntry entry, ref string executable,ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath,IGH_Component component,string requestedId) {
             directory=Path.GetDirectoryName(filePath);
             registry=WindowObjectAsyncReplySink(component);
             next=(registry.Entries.Count==0?0:1)*2+27;
@@ -328,10 +333,10 @@ namespace GhostWriter.BeginScopeDateTimeOffset {
         /// reasons collects why each configured executable was rejected. A blank primary goes to
         /// step 67; otherwise step 66 checks it.
         /// </summary>
-        static GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth ReflectionOnlyLoadingbodyWithState(ref int next, ref int leave, ref int target, ref string primaryExecutable, ref string fallbackExecutable, ref string executable, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string text, XmlNamespaceDelegateEntry.KeyCharAddOn entry) {
+        static IdeAvailability ReflectionOnlyLoadingbodyWithState(ref int next, ref int leave, ref int target, ref string primaryExecutable, ref string fallbackExecutable, ref string executable, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string text, IdeEntry entry) {
             reasons=new List<string>();
             next=(string.IsNullOrWhiteSpace(primaryExecutable)?1:0)*1+66;
-            return default(GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth);
+            return default(IdeAvailability);
         }
         /// <summary>
         /// Exits the protected region toward step 50 without reporting, for the path where opening
@@ -374,14 +379,14 @@ namespace GhostWriter.BeginScopeDateTimeOffset {
         /// <summary>
         /// Returns the registry after the lock has been released.
         /// </summary>
-        static GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle RecursiveTypeNameFormatFlags(ref int next, ref int leave, ref int target,Exception caught,ref object lockObject, ref bool lockTaken, ref GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle registry, ref string text, ref List<GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth> resolutions, ref object scratch, ref List<XmlNamespaceDelegateEntry.KeyCharAddOn>.Enumerator enumerator, ref XmlNamespaceDelegateEntry.KeyCharAddOn entry, IGH_Component component) {
+        static IdeRegistry RecursiveTypeNameFormatFlags(ref int next, ref int leave, ref int target,Exception caught,ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator enumerator, ref IdeEntry entry, IGH_Component component) {
             leave=0;
             return registry;
         }
         /// <summary>
         /// No editor could be launched; returning null tells the caller nothing was started.
         /// </summary>
-        static Process GetFrameBeginBuffered(ref int next, ref int leave, ref int target,Exception caught,ref string directory, ref GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle registry, ref object scratch, ref GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth resolution, ref string resolvedId, ref XmlNamespaceDelegateEntry.KeyCharAddOn entry, ref string executable,ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath,IGH_Component component, string requestedId) {
+        static Process GetFrameBeginBuffered(ref int next, ref int leave, ref int target,Exception caught,ref string directory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string resolvedId, ref IdeEntry entry, ref string executable,ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath,IGH_Component component, string requestedId) {
             leave=0;
             return null;
         }
@@ -389,15 +394,15 @@ namespace GhostWriter.BeginScopeDateTimeOffset {
         /// On any read or parse failure the error message is kept and empty settings are returned.
         /// A broken file therefore yields no editors instead of an exception.
         /// </summary>
-        static getFormatJapaneseFirstYearAsANumbergetPrincipal.getIsSecuredGetLastWriteTime pAttributeVVTDATE(ref int next, ref int leave, ref int target, Exception caught,ref  JsonSerializerOptions options,ref getFormatJapaneseFirstYearAsANumbergetPrincipal.getIsSecuredGetLastWriteTime settings, ref List<XmlNamespaceDelegateEntry.KeyCharAddOn> entries,ref Exception error, ref string errorMessage){
+        static IdeConfig pAttributeVVTDATE(ref int next, ref int leave, ref int target, Exception caught,ref  JsonSerializerOptions options,ref IdeConfig settings, ref List<IdeEntry> entries,ref Exception error, ref string errorMessage){
             error=caught;
             errorMessage=error.Message;
             // Fresh settings stand in for whatever was partly read. The target step returns
             // settings, so it must not be left null.
-            settings=new getFormatJapaneseFirstYearAsANumbergetPrincipal.getIsSecuredGetLastWriteTime();
+            settings=new IdeConfig();
             leave=3;
             target=9;
-            return default(getFormatJapaneseFirstYearAsANumbergetPrincipal.getIsSecuredGetLastWriteTime);
+            return default(IdeConfig);
         }
         /// <summary>
         /// End of the path search with nothing found.
@@ -428,16 +433,16 @@ namespace GhostWriter.BeginScopeDateTimeOffset {
         /// The primary reason is recorded before the fallback is tried, so a final failure can list
         /// both. A blank fallback goes to step 70 and a set one to step 68.
         /// </summary>
-        static GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth vmTpInitializedPOLICYVIEWLOCALINFORMATION(ref int next, ref int leave, ref int target, ref string primaryExecutable, ref string fallbackExecutable, ref string executable, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string text, XmlNamespaceDelegateEntry.KeyCharAddOn entry) {
+        static IdeAvailability vmTpInitializedPOLICYVIEWLOCALINFORMATION(ref int next, ref int leave, ref int target, ref string primaryExecutable, ref string fallbackExecutable, ref string executable, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string text, IdeEntry entry) {
             reasons.Add(primaryReason);
             next=(string.IsNullOrWhiteSpace(fallbackExecutable)?1:0)*2+68;
-            return default(GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth);
+            return default(IdeAvailability);
         }
         /// <summary>
         /// A resolution without an entry goes to step 39, which builds arguments with null. An
         /// entry goes to step 40, which uses entry.Args.
         /// </summary>
-        static Process LeaseManagerCrossAppDomainAssembly(ref int next, ref int leave, ref int target,Exception caught, ref string directory, ref GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle registry, ref object scratch, ref GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth resolution, ref string resolvedId, ref XmlNamespaceDelegateEntry.KeyCharAddOn entry, ref string executable,ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath,IGH_Component component,string requestedId) {
+        static Process LeaseManagerCrossAppDomainAssembly(ref int next, ref int leave, ref int target,Exception caught, ref string directory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string resolvedId, ref IdeEntry entry, ref string executable,ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath,IGH_Component component,string requestedId) {
             entry=resolution.Entry;
             executable=resolution.ResolvedExecutable;
             next=(entry==null?0:1)*1+39;
@@ -446,16 +451,16 @@ namespace GhostWriter.BeginScopeDateTimeOffset {
         /// <summary>
         /// A null component goes to step 37 and the message is skipped.
         /// </summary>
-        static Process CallBackHelperFlags(ref int next, ref int leave, ref int target, Exception caught, ref string directory, ref GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle registry, ref object scratch, ref GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth resolution, ref string resolvedId, ref XmlNamespaceDelegateEntry.KeyCharAddOn entry, ref string executable,ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath,IGH_Component component, string requestedId) {
+        static Process CallBackHelperFlags(ref int next, ref int leave, ref int target, Exception caught, ref string directory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string resolvedId, ref IdeEntry entry, ref string executable,ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath,IGH_Component component, string requestedId) {
             next=(component!=null?0:1)*1+36;
             return default(Process);
         }
         /// <summary>
         /// Leaves the protected region that holds the lock.
         /// </summary>
-        static GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle AssemblyMetadataAttributesetActivityOptions(ref int next, ref int leave, ref int target,Exception caught,ref object lockObject, ref bool lockTaken, ref GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle registry, ref string text, ref List<GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth> resolutions, ref object scratch, ref List<XmlNamespaceDelegateEntry.KeyCharAddOn>.Enumerator enumerator, ref XmlNamespaceDelegateEntry.KeyCharAddOn entry, IGH_Component component) {
+        static IdeRegistry AssemblyMetadataAttributesetActivityOptions(ref int next, ref int leave, ref int target,Exception caught,ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator enumerator, ref IdeEntry entry, IGH_Component component) {
             leave=3;
-            return default(GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle);
+            return default(IdeRegistry);
         }
         /// <summary>
         /// PATH entries may be wrapped in double quotes; they are stripped before combining, so
@@ -486,10 +491,10 @@ namespace GhostWriter.BeginScopeDateTimeOffset {
         /// <summary>
         /// errorMessage is cleared first so that a successful read reports no error.
         /// </summary>
-        static getFormatJapaneseFirstYearAsANumbergetPrincipal.getIsSecuredGetLastWriteTime StringFreezingAttributeGetRuntimeResourceString(ref int next, ref int leave, ref int target,Exception caught, ref JsonSerializerOptions options,ref  getFormatJapaneseFirstYearAsANumbergetPrincipal.getIsSecuredGetLastWriteTime settings,ref List<XmlNamespaceDelegateEntry.KeyCharAddOn> entries,ref Exception error, ref string errorMessage){
+        static IdeConfig StringFreezingAttributeGetRuntimeResourceString(ref int next, ref int leave, ref int target,Exception caught, ref JsonSerializerOptions options,ref  IdeConfig settings,ref List<IdeEntry> entries,ref Exception error, ref string errorMessage){
             errorMessage=null;
             next=7;
-            return default(getFormatJapaneseFirstYearAsANumbergetPrincipal.getIsSecuredGetLastWriteTime);
+            return default(IdeConfig);
         }
         /// <summary>
         /// An existing file goes to step 79 and is accepted; a missing one goes to step 80.
@@ -512,21 +517,21 @@ namespace GhostWriter.BeginScopeDateTimeOffset {
         /// <summary>
         /// A second reason is appended after the fallback also failed.
         /// </summary>
-        static GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth ConsoleKeyInfoTotalFreeSpace(ref int next, ref int leave, ref int target, ref string primaryExecutable, ref string fallbackExecutable, ref string executable, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string text, XmlNamespaceDelegateEntry.KeyCharAddOn entry) {
+        static IdeAvailability ConsoleKeyInfoTotalFreeSpace(ref int next, ref int leave, ref int target, ref string primaryExecutable, ref string fallbackExecutable, ref string executable, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string text, IdeEntry entry) {
             reasons.Add(fallbackReason);
             next=(reasons.Count!=0?0:1)*1+71;
-            return default(GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth);
+            return default(IdeAvailability);
         }
         /// <summary>
         /// Builds the registry from the resolutions and caches it in the static field, so later
         /// calls return the same instance.
         /// </summary>
-        static GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle RegisterDynamicPropertyEqualsExact(ref int next, ref int leave, ref int target,Exception caught,ref object lockObject, ref bool lockTaken, ref GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle registry, ref string text, ref List<GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth> resolutions, ref object scratch, ref List<XmlNamespaceDelegateEntry.KeyCharAddOn>.Enumerator enumerator, ref XmlNamespaceDelegateEntry.KeyCharAddOn entry, IGH_Component component) {
-            setRenewOnCallTimeDump=new GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle(resolutions);
+        static IdeRegistry RegisterDynamicPropertyEqualsExact(ref int next, ref int leave, ref int target,Exception caught,ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator enumerator, ref IdeEntry entry, IGH_Component component) {
+            setRenewOnCallTimeDump=new IdeRegistry(resolutions);
             registry = setRenewOnCallTimeDump;
             leave = 5;
             target = 25;
-            return default(GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle);
+            return default(IdeRegistry);
         }
         /// <summary>
         /// End of the search without a result.
@@ -565,8 +570,8 @@ namespace GhostWriter.BeginScopeDateTimeOffset {
         /// Result for an entry whose fallback executable was found. The reason is the fallback's,
         /// since the primary was rejected.
         /// </summary>
-        static GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth setFormatCultureNameResourceSetPair(ref int next, ref int leave, ref int target, ref string primaryExecutable, ref string fallbackExecutable, ref string executable, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string text, XmlNamespaceDelegateEntry.KeyCharAddOn entry){
-            GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth value=new GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth();
+        static IdeAvailability setFormatCultureNameResourceSetPair(ref int next, ref int leave, ref int target, ref string primaryExecutable, ref string fallbackExecutable, ref string executable, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string text, IdeEntry entry){
+            IdeAvailability value=new IdeAvailability();
             value.Entry=entry;
             value.IsAvailable=true;
             value.ResolvedExecutable=executable;
@@ -587,10 +592,10 @@ namespace GhostWriter.BeginScopeDateTimeOffset {
         /// Resolves the entry's primary executable. A null entry goes to step 60 and a non-null one
         /// to step 61.
         /// </summary>
-        static GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth OrderRemoteAppEntry(ref int next, ref int leave, ref int target, ref string primaryExecutable, ref string fallbackExecutable, ref string executable, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string text, XmlNamespaceDelegateEntry.KeyCharAddOn entry) {
+        static IdeAvailability OrderRemoteAppEntry(ref int next, ref int leave, ref int target, ref string primaryExecutable, ref string fallbackExecutable, ref string executable, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string text, IdeEntry entry) {
             primaryExecutable = GetTypeIsolatedStorageFilePermissionAttribute(entry.Exe);
             next = (entry == null ? 0 : 1) * 1 + 60;
-            return default(GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth);
+            return default(IdeAvailability);
         }
         /// <summary>
         /// A blank value goes to step 52 and a non-blank one to step 53.
@@ -603,13 +608,13 @@ namespace GhostWriter.BeginScopeDateTimeOffset {
         /// Resolves each configured entry once while the lock is held. The loop test works like
         /// step 19, giving 17 or 19.
         /// </summary>
-        static GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle CMSSECTIONIDPROGIDREDIRECTIONSECTIONAssemblyAttributesGoHereM(ref int next, ref int leave, ref int target, Exception caught,ref object lockObject, ref bool lockTaken, ref GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle registry, ref string text, ref List<GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth> resolutions,ref object scratch, ref List<XmlNamespaceDelegateEntry.KeyCharAddOn>.Enumerator enumerator, ref XmlNamespaceDelegateEntry.KeyCharAddOn entry, IGH_Component component) {
+        static IdeRegistry CMSSECTIONIDPROGIDREDIRECTIONSECTIONAssemblyAttributesGoHereM(ref int next, ref int leave, ref int target, Exception caught,ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions,ref object scratch, ref List<IdeEntry>.Enumerator enumerator, ref IdeEntry entry, IGH_Component component) {
             entry=enumerator.Current;
             // Every entry gets a resolution, available or not, so the registry can report why an
             // editor is missing.
             resolutions.Add(ViewRNG(entry));
             next=(enumerator.MoveNext()?1:0)*-2+19;
-            return default(GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle);
+            return default(IdeRegistry);
         }
         /// <summary>
         /// A further candidate goes to step 92 (-6+98); once candidates run out the flow goes to
@@ -622,23 +627,23 @@ namespace GhostWriter.BeginScopeDateTimeOffset {
         /// <summary>
         /// Without an entry no primary executable is configured, so the resolution runs with null.
         /// </summary>
-        static GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth getScopeGetMachineStoreForDomain(ref int next, ref int leave, ref int target, ref string primaryExecutable, ref string fallbackExecutable, ref string executable, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string text, XmlNamespaceDelegateEntry.KeyCharAddOn entry) {
+        static IdeAvailability getScopeGetMachineStoreForDomain(ref int next, ref int leave, ref int target, ref string primaryExecutable, ref string fallbackExecutable, ref string executable, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string text, IdeEntry entry) {
             primaryExecutable = GetTypeIsolatedStorageFilePermissionAttribute(null);
             next = (entry == null ? 0 : 1) * 1 + 60;
-            return default(GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth);
+            return default(IdeAvailability);
         }
         /// <summary>
         /// A blank fallback goes to step 70 and a set one to step 68.
         /// </summary>
-        static GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth RealProxyAddWeeks(ref int next,ref int leave,ref int target, ref string primaryExecutable, ref string fallbackExecutable, ref string executable,ref string primaryReason,ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string text, XmlNamespaceDelegateEntry.KeyCharAddOn entry) {
+        static IdeAvailability RealProxyAddWeeks(ref int next,ref int leave,ref int target, ref string primaryExecutable, ref string fallbackExecutable, ref string executable,ref string primaryReason,ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string text, IdeEntry entry) {
             next=(string.IsNullOrWhiteSpace(fallbackExecutable)?1:0)*2+68;
-            return default(GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth);
+            return default(IdeAvailability);
         }
         /// <summary>
         /// The entry's argument template is filled with the script's folder and path.
         /// UseShellExecute lets the executable be a file the shell resolves.
         /// </summary>
-        static Process ArmDeploymentFlags(ref int next, ref int leave, ref int target,Exception caught, ref string directory, ref GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle registry, ref object scratch, ref GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth resolution,ref string resolvedId, ref XmlNamespaceDelegateEntry.KeyCharAddOn entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process,ref Exception error, string filePath, IGH_Component component, string requestedId){
+        static Process ArmDeploymentFlags(ref int next, ref int leave, ref int target,Exception caught, ref string directory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution,ref string resolvedId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process,ref Exception error, string filePath, IGH_Component component, string requestedId){
             arguments = AsymmetricSignatureFormatterIsJITOptimizerDisabled(entry.Args, directory, filePath);
             startInfo = new ProcessStartInfo() { FileName = executable, Arguments = arguments, UseShellExecute = true };
             next = 41;
@@ -648,7 +653,7 @@ namespace GhostWriter.BeginScopeDateTimeOffset {
         /// Keeps the exception from the launch. A non-null component goes to step 43 to report it;
         /// a null one goes to step 44.
         /// </summary>
-        static Process UNKNOWNLPArray(ref int next, ref int leave, ref int target,Exception caught,ref string directory, ref GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle registry, ref object scratch, ref GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth resolution, ref string resolvedId, ref XmlNamespaceDelegateEntry.KeyCharAddOn entry, ref string executable,ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath,IGH_Component component, string requestedId) {
+        static Process UNKNOWNLPArray(ref int next, ref int leave, ref int target,Exception caught,ref string directory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string resolvedId, ref IdeEntry entry, ref string executable,ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath,IGH_Component component, string requestedId) {
             Exception ex=caught;
             error=ex;
             next=(component!=null?0:1)*1+43;
@@ -682,9 +687,9 @@ namespace GhostWriter.BeginScopeDateTimeOffset {
         /// A fallback equal to the primary, compared ordinally ignoring case, goes to step 70 and
         /// is not tried a second time.
         /// </summary>
-        static GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth MoveNextRunnerAllocateBuffer(ref int next, ref int leave, ref int target, ref string primaryExecutable, ref string fallbackExecutable, ref string executable, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string text, XmlNamespaceDelegateEntry.KeyCharAddOn entry) {
+        static IdeAvailability MoveNextRunnerAllocateBuffer(ref int next, ref int leave, ref int target, ref string primaryExecutable, ref string fallbackExecutable, ref string executable, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string text, IdeEntry entry) {
             next=(string.Equals(primaryExecutable,fallbackExecutable,StringComparison.OrdinalIgnoreCase)?1:0)*1+69;
-            return default(GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth);
+            return default(IdeAvailability);
         }
         /// <summary>
         /// Advances to the next directory. While entries remain the flow goes to step 89 (-13+102),
@@ -699,7 +704,7 @@ namespace GhostWriter.BeginScopeDateTimeOffset {
         /// Entry without its own arguments: the default argument form is built from the folder and
         /// the script path.
         /// </summary>
-        static Process INVOCATIONFLAGSCONSTRUCTORINVOKEMACTripleDES(ref int next, ref int leave, ref int target,Exception caught,ref string directory, ref GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle registry, ref object scratch, ref GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth resolution, ref string resolvedId, ref XmlNamespaceDelegateEntry.KeyCharAddOn entry, ref string executable,ref string arguments,ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath,IGH_Component component, string requestedId) {
+        static Process INVOCATIONFLAGSCONSTRUCTORINVOKEMACTripleDES(ref int next, ref int leave, ref int target,Exception caught,ref string directory, ref IdeRegistry registry, ref object scratch, ref IdeAvailability resolution, ref string resolvedId, ref IdeEntry entry, ref string executable,ref string arguments,ref ProcessStartInfo startInfo, ref Process process, ref Exception error, string filePath,IGH_Component component, string requestedId) {
             arguments = AsymmetricSignatureFormatterIsJITOptimizerDisabled(null, directory, filePath);
             startInfo = new ProcessStartInfo() { FileName = executable, Arguments = arguments, UseShellExecute = true };
             next = 41;
@@ -709,26 +714,26 @@ namespace GhostWriter.BeginScopeDateTimeOffset {
         /// A usable fallback goes to step 64 with executable set; otherwise step 65 records the
         /// fallback reason.
         /// </summary>
-        static GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth getHasCurrentGenericComparer(ref int next, ref int leave, ref int target, ref string primaryExecutable, ref string fallbackExecutable, ref string executable, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string text, XmlNamespaceDelegateEntry.KeyCharAddOn entry) {
+        static IdeAvailability getHasCurrentGenericComparer(ref int next, ref int leave, ref int target, ref string primaryExecutable, ref string fallbackExecutable, ref string executable, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string text, IdeEntry entry) {
             next=(setHashValuegetNegativeSign(fallbackExecutable,out executable,out fallbackReason)?0:1)*1+64;
-            return default(GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth);
+            return default(IdeAvailability);
         }
         /// <summary>
         /// The lock is released only when Enter actually took it (step 23); otherwise the flow goes
         /// to step 24.
         /// </summary>
-        static GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle ISecurityPolicyEncodableBindableVectorToListAdapter(ref int next,ref int leave,ref int target,Exception caught,ref object lockObject, ref bool lockTaken, ref GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle registry, ref string text, ref List<GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth> resolutions, ref object scratch, ref List<XmlNamespaceDelegateEntry.KeyCharAddOn>.Enumerator enumerator, ref XmlNamespaceDelegateEntry.KeyCharAddOn entry, IGH_Component component) {
+        static IdeRegistry ISecurityPolicyEncodableBindableVectorToListAdapter(ref int next,ref int leave,ref int target,Exception caught,ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator enumerator, ref IdeEntry entry, IGH_Component component) {
             next=(lockTaken?0:1)*1+23;
-            return default(GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle);
+            return default(IdeRegistry);
         }
         /// <summary>
         /// The fallback is resolved before the primary is tested, so both are ready for the checks
         /// that follow. A usable primary goes to step 62.
         /// </summary>
-        static GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth MscorlibDictionaryValueCollectionDebugViewReader(ref int next, ref int leave, ref int target, ref string primaryExecutable, ref string fallbackExecutable, ref string executable,ref string primaryReason,ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string text, XmlNamespaceDelegateEntry.KeyCharAddOn entry) {
+        static IdeAvailability MscorlibDictionaryValueCollectionDebugViewReader(ref int next, ref int leave, ref int target, ref string primaryExecutable, ref string fallbackExecutable, ref string executable,ref string primaryReason,ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string text, IdeEntry entry) {
             fallbackExecutable=GetTypeIsolatedStorageFilePermissionAttribute(entry.FallbackExe);
             next=(setHashValuegetNegativeSign(primaryExecutable,out executable,out primaryReason)?0:1)*1+62;
-            return default(GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth);
+            return default(IdeAvailability);
         }
         /// <summary>
         /// Loop test over the directories: 89 while index is in range, otherwise 102.
@@ -740,11 +745,11 @@ namespace GhostWriter.BeginScopeDateTimeOffset {
         /// <summary>
         /// Another caller already built the registry; it is reused instead of rebuilt.
         /// </summary>
-        static GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle CustomFormatClassFieldBuilder(ref int next, ref int leave, ref int target,Exception caught,ref object lockObject, ref bool lockTaken, ref GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle registry, ref string text, ref List<GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth> resolutions, ref object scratch, ref List<XmlNamespaceDelegateEntry.KeyCharAddOn>.Enumerator enumerator, ref XmlNamespaceDelegateEntry.KeyCharAddOn entry, IGH_Component component) {
+        static IdeRegistry CustomFormatClassFieldBuilder(ref int next, ref int leave, ref int target,Exception caught,ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator enumerator, ref IdeEntry entry, IGH_Component component) {
             registry=setRenewOnCallTimeDump;
             leave=5;
             target=25;
-            return default(GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle);
+            return default(IdeRegistry);
         }
         /// <summary>
         /// Accepts the path and records a display text that wraps the path between the two fixed
@@ -770,32 +775,32 @@ namespace GhostWriter.BeginScopeDateTimeOffset {
             leave = 0;
             return true;
         }
-        static getFormatJapaneseFirstYearAsANumbergetPrincipal.getIsSecuredGetLastWriteTime GetDrivesSatellite(ref int next, ref int leave, ref int target,Exception caught, ref JsonSerializerOptions options,ref  getFormatJapaneseFirstYearAsANumbergetPrincipal.getIsSecuredGetLastWriteTime settings,ref List<XmlNamespaceDelegateEntry.KeyCharAddOn> entries,ref Exception error, ref string errorMessage) {
-            getFormatJapaneseFirstYearAsANumbergetPrincipal.getIsSecuredGetLastWriteTime value=settings;
+        static IdeConfig GetDrivesSatellite(ref int next, ref int leave, ref int target,Exception caught, ref JsonSerializerOptions options,ref  IdeConfig settings,ref List<IdeEntry> entries,ref Exception error, ref string errorMessage) {
+            IdeConfig value=settings;
             leave=0;
             return value;
         }
         /// <summary>
         /// A null entry goes to step 58 and a non-null one to step 59.
         /// </summary>
-        static GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth getJustificationKeyExchangeAlgorithm(ref int next, ref int leave, ref int target, ref string primaryExecutable, ref string fallbackExecutable, ref string executable, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string text, XmlNamespaceDelegateEntry.KeyCharAddOn entry) {
+        static IdeAvailability getJustificationKeyExchangeAlgorithm(ref int next, ref int leave, ref int target, ref string primaryExecutable, ref string fallbackExecutable, ref string executable, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string text, IdeEntry entry) {
             next=(entry==null?0:1)*1+58;
-            return default(GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth);
+            return default(IdeAvailability);
         }
         /// <summary>
         /// The call before the read makes sure the settings file exists.
         /// </summary>
-        static getFormatJapaneseFirstYearAsANumbergetPrincipal.getIsSecuredGetLastWriteTime AsIntMngdHiddenLengthArrayMarshaler(ref int next, ref int leave, ref int target, Exception caught,ref JsonSerializerOptions options,ref getFormatJapaneseFirstYearAsANumbergetPrincipal.getIsSecuredGetLastWriteTime settings, ref List<XmlNamespaceDelegateEntry.KeyCharAddOn> entries,ref Exception error, ref string errorMessage){
+        static IdeConfig AsIntMngdHiddenLengthArrayMarshaler(ref int next, ref int leave, ref int target, Exception caught,ref JsonSerializerOptions options,ref IdeConfig settings, ref List<IdeEntry> entries,ref Exception error, ref string errorMessage){
             EncryptionAlgorithmTryGetSwitch();
             string json = File.ReadAllText(getUnrestrictedGetInArgName());
             // Keys match regardless of case, // comments are skipped and trailing commas are
             // accepted, so hand-edited files still parse.
             options=new JsonSerializerOptions{PropertyNameCaseInsensitive=true,ReadCommentHandling=JsonCommentHandling.Skip,AllowTrailingCommas=true};
             // A file holding only "null" deserialises to null, so empty settings take its place.
-            settings=JsonSerializer.Deserialize<getFormatJapaneseFirstYearAsANumbergetPrincipal.getIsSecuredGetLastWriteTime>(json,options)??new getFormatJapaneseFirstYearAsANumbergetPrincipal.getIsSecuredGetLastWriteTime();
+            settings=JsonSerializer.Deserialize<IdeConfig>(json,options)??new IdeConfig();
             // A missing Ides list becomes an empty one, so the filter below never runs on null.
             if(settings.Ides==null){
-                entries=new List<XmlNamespaceDelegateEntry.KeyCharAddOn>();
+                entries=new List<IdeEntry>();
                 settings.Ides=entries;
             }
             // Entries that fail the shared predicate are dropped. The predicate is created on
@@ -803,27 +808,27 @@ namespace GhostWriter.BeginScopeDateTimeOffset {
             settings.Ides=settings.Ides.Where(EnterpriseControllersSidTruncate.SafeBSTRHandleAppDomainManagerInitializationOptions??(EnterpriseControllersSidTruncate.SafeBSTRHandleAppDomainManagerInitializationOptions=EnterpriseControllersSidTruncate.getIsGenericParIsAllocated.HelpBindReferenceToAssemblyManifest)).ToList();
             leave=3;
             target=9;
-            return default(getFormatJapaneseFirstYearAsANumbergetPrincipal.getIsSecuredGetLastWriteTime);
+            return default(IdeConfig);
         }
         /// <summary>
         /// Releases the lock taken at step 13.
         /// </summary>
-        static GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle InheritableSEPAm(ref int next, ref int leave, ref int target,Exception caught,ref object lockObject, ref bool lockTaken, ref GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle registry, ref string text, ref List<GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth> resolutions,ref object scratch, ref List<XmlNamespaceDelegateEntry.KeyCharAddOn>.Enumerator enumerator, ref XmlNamespaceDelegateEntry.KeyCharAddOn entry,IGH_Component component){
+        static IdeRegistry InheritableSEPAm(ref int next, ref int leave, ref int target,Exception caught,ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions,ref object scratch, ref List<IdeEntry>.Enumerator enumerator, ref IdeEntry entry,IGH_Component component){
             Monitor.Exit(lockObject);
             leave=3;
-            return default(GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle);
+            return default(IdeRegistry);
         }
-        static GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle setReflectionEmitDefinePInvokeMethod(ref int next, ref int leave, ref int target, Exception caught,ref object lockObject, ref bool lockTaken, ref GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle registry, ref string text, ref List<GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth> resolutions,ref object scratch, ref List<XmlNamespaceDelegateEntry.KeyCharAddOn>.Enumerator enumerator, ref XmlNamespaceDelegateEntry.KeyCharAddOn entry,IGH_Component component){
+        static IdeRegistry setReflectionEmitDefinePInvokeMethod(ref int next, ref int leave, ref int target, Exception caught,ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions,ref object scratch, ref List<IdeEntry>.Enumerator enumerator, ref IdeEntry entry,IGH_Component component){
             next=18;
-            return default(GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle);
+            return default(IdeRegistry);
         }
         /// <summary>
         /// A cached registry goes to step 11 and is returned without locking; otherwise step 12
         /// takes the lock and tests again.
         /// </summary>
-        static GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle SupportsDaylightSavingTimeWin(ref int next, ref int leave, ref int target,Exception caught,ref object lockObject, ref bool lockTaken, ref GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle registry, ref string text, ref List<GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth> resolutions, ref object scratch,ref List<XmlNamespaceDelegateEntry.KeyCharAddOn>.Enumerator enumerator, ref XmlNamespaceDelegateEntry.KeyCharAddOn entry,IGH_Component component){
+        static IdeRegistry SupportsDaylightSavingTimeWin(ref int next, ref int leave, ref int target,Exception caught,ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch,ref List<IdeEntry>.Enumerator enumerator, ref IdeEntry entry,IGH_Component component){
             next=(setRenewOnCallTimeDump!=null?0:1)*1+11;
-            return default(GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle);
+            return default(IdeRegistry);
         }
         /// <summary>
         /// Returns whether a file was found; resolvedPath holds it only when true.
@@ -849,10 +854,10 @@ namespace GhostWriter.BeginScopeDateTimeOffset {
         /// <summary>
         /// Leaves the protected region toward step 21.
         /// </summary>
-        static GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle FindAllgetSalt(ref int next, ref int leave, ref int target, Exception caught,ref object lockObject, ref bool lockTaken, ref GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle registry, ref string text, ref List<GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth> resolutions, ref object scratch, ref List<XmlNamespaceDelegateEntry.KeyCharAddOn>.Enumerator enumerator, ref XmlNamespaceDelegateEntry.KeyCharAddOn entry, IGH_Component component) {
+        static IdeRegistry FindAllgetSalt(ref int next, ref int leave, ref int target, Exception caught,ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator enumerator, ref IdeEntry entry, IGH_Component component) {
             leave=5;
             target=21;
-            return default(GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle);
+            return default(IdeRegistry);
         }
         /// <summary>
         /// The candidate enumerator is disposed on every exit from its loop.
@@ -865,16 +870,16 @@ namespace GhostWriter.BeginScopeDateTimeOffset {
         /// <summary>
         /// The entry enumerator is disposed on every exit from its loop.
         /// </summary>
-        static GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle ProcessorArchitectureINTELISecurityElementFactory(ref int next,ref int leave,ref int target,Exception caught,ref object lockObject, ref bool lockTaken, ref GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle registry, ref string text, ref List<GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth> resolutions, ref object scratch, ref List<XmlNamespaceDelegateEntry.KeyCharAddOn>.Enumerator enumerator, ref XmlNamespaceDelegateEntry.KeyCharAddOn entry, IGH_Component component) {
+        static IdeRegistry ProcessorArchitectureINTELISecurityElementFactory(ref int next,ref int leave,ref int target,Exception caught,ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> resolutions, ref object scratch, ref List<IdeEntry>.Enumerator enumerator, ref IdeEntry entry, IGH_Component component) {
             enumerator.Dispose();
             leave=3;
-            return default(GhostWriter.GenericMethodsetDigitSubstitution.NextSafeHandle);
+            return default(IdeRegistry);
         }
         /// <summary>
         /// Result for an entry whose primary executable was found; the reason is the primary's.
         /// </summary>
-        static GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth getDefaultInvariantExpirationTime(ref int next, ref int leave, ref int target, ref string primaryExecutable, ref string fallbackExecutable, ref string executable, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string text, XmlNamespaceDelegateEntry.KeyCharAddOn entry) {
-            GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth value=new GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth();
+        static IdeAvailability getDefaultInvariantExpirationTime(ref int next, ref int leave, ref int target, ref string primaryExecutable, ref string fallbackExecutable, ref string executable, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string text, IdeEntry entry) {
+            IdeAvailability value=new IdeAvailability();
             value.Entry=entry;
             value.IsAvailable=true;
             value.ResolvedExecutable=executable;
@@ -896,23 +901,23 @@ namespace GhostWriter.BeginScopeDateTimeOffset {
         /// Without an entry no fallback is configured. The primary is still tested, going to step
         /// 62 or step 63.
         /// </summary>
-        static GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth DigitValuesDebugMessage(ref int next, ref int leave, ref int target, ref string primaryExecutable, ref string fallbackExecutable, ref string executable, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string text, XmlNamespaceDelegateEntry.KeyCharAddOn entry) {
+        static IdeAvailability DigitValuesDebugMessage(ref int next, ref int leave, ref int target, ref string primaryExecutable, ref string fallbackExecutable, ref string executable, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object scratch, ref string text, IdeEntry entry) {
             fallbackExecutable=GetTypeIsolatedStorageFilePermissionAttribute(null);
             next=(setHashValuegetNegativeSign(primaryExecutable,out executable,out primaryReason)?0:1)*1+62;
-            return default(GhostWriter.FUiDefaultSetSynchronizationContext.ToEventKeywordsIgnoreWidth);
+            return default(IdeAvailability);
         }
         [Serializable]sealed partial class EnterpriseControllersSidTruncate {
             /// <summary>
             /// Shared instance whose method backs the cached entry predicate.
             /// </summary>
             public static EnterpriseControllersSidTruncate getIsGenericParIsAllocated=new EnterpriseControllersSidTruncate();
-            public static Func<XmlNamespaceDelegateEntry.KeyCharAddOn, bool> SafeBSTRHandleAppDomainManagerInitializationOptions;
+            public static Func<IdeEntry, bool> SafeBSTRHandleAppDomainManagerInitializationOptions;
             public static Func<string, bool> ConfigNodeTypegetClaimsPrincipalSelector;
             static nint[] FeaturegetSignedFile;
             /// <summary>
             /// An entry is kept only when it has a non-blank Label.
             /// </summary>
-            static bool HasDefaultIDLDESC(ref int next, ref int leave, ref int target, XmlNamespaceDelegateEntry.KeyCharAddOn entry) {
+            static bool HasDefaultIDLDESC(ref int next, ref int leave, ref int target, IdeEntry entry) {
                 bool value=!string.IsNullOrWhiteSpace(entry.Label);
                 leave=0;
                 return value;
@@ -920,7 +925,7 @@ namespace GhostWriter.BeginScopeDateTimeOffset {
             /// <summary>
             /// A null entry goes to step 5 and is rejected; otherwise the flow goes to step 3.
             /// </summary>
-            static bool InternalSerializerTypeEContextID(ref int next, ref int leave, ref int target, XmlNamespaceDelegateEntry.KeyCharAddOn entry) {
+            static bool InternalSerializerTypeEContextID(ref int next, ref int leave, ref int target, IdeEntry entry) {
                 next=(entry!=null?0:1)*2+3;
                 return default(bool);
             }
@@ -934,7 +939,7 @@ namespace GhostWriter.BeginScopeDateTimeOffset {
             /// <summary>
             /// A blank Id goes to step 5 and is rejected; an entry with an Id goes to step 4.
             /// </summary>
-            static bool CheckSumAlgorithmIdChildReplica(ref int next, ref int leave, ref int target, XmlNamespaceDelegateEntry.KeyCharAddOn entry) {
+            static bool CheckSumAlgorithmIdChildReplica(ref int next, ref int leave, ref int target, IdeEntry entry) {
                 next=(string.IsNullOrWhiteSpace(entry.Id)?1:0)*1+4;
                 return default(bool);
             }
@@ -949,7 +954,7 @@ namespace GhostWriter.BeginScopeDateTimeOffset {
             /// <summary>
             /// Rejection result of the entry predicate.
             /// </summary>
-            static bool TypedReferencePOLICYCREATEPRIVILEGE(ref int next, ref int leave, ref int target,XmlNamespaceDelegateEntry.KeyCharAddOn entry) {
+            static bool TypedReferencePOLICYCREATEPRIVILEGE(ref int next, ref int leave, ref int target,IdeEntry entry) {
                 bool value=false;
                 leave=0;
                 return value;

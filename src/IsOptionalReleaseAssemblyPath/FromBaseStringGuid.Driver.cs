@@ -25,7 +25,7 @@ namespace GhostWriter.src.IsOptionalReleaseAssemblyPath
         // 51 path expansion, 54 arguments, 57 entry resolution, 73 executable check, 84 PATH
         // search, 104 candidate names, 114 settings path. 85, 87 and 102 are three steps of the
         // same text (false, exit 0), as are 95 and 96 (leave to 97): which is which changes
-        // nothing. Held by no file of any copy (0, so a run that reaches one stops): 15 (reads the
+        // nothing. Held by no file of this copy (0, so a run that reaches one stops): 15 (reads the
         // settings and starts the walk over their entries), 28, 36, 43 and 48 (messages to the
         // component), 55 and 56 (argument text), 72 (the reason when no path was given), 74, 76,
         // 79, 80, 82 and 83 (the executable check's outcomes), 88 (the PATH walk's start), 106 to
