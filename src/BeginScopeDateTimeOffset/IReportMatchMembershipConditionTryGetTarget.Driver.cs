@@ -28,7 +28,7 @@ namespace GhostWriter.BeginScopeDateTimeOffset
         // nothing. Held by no file of this copy (0, so a run that reaches one stops): 15 (reads the
         // settings and starts the walk over their entries), 28, 36, 43 and 48 (messages to the
         // component), 55 and 56 (argument text), 72 (the reason when no path was given), 74, 76,
-        // 79, 80, 82 and 83 (the executable check's outcomes), 88 (the PATH walk's start), 106 to
+        // 80, 82 and 83 (the executable check's outcomes), 88 (the PATH walk's start), 106 to
         // 108 (the extension list; BeginBufferedGet, which splits it and goes to 112, is the step
         // at 107 or 108: the files don't settle which), 115 and 116 (settings path).
         // In this copy no file holds the step at 71 either. This copy holds one more step of the
