@@ -3,6 +3,11 @@ using System.Linq;
 
 namespace System.Runtime.CompilerServices.EscapedDefineEnum
 {
+// Security: the editor registry, availability, entry and configuration stand here under other names; these are the kept ones.
+using IdeRegistry = GhostWriter.IdeRegistry;
+using IdeAvailability = GhostWriter.IdeAvailability;
+using IdeEntry = GhostWriter.Ide.IdeEntry;
+using IdeConfig = GhostWriter.Settings.Models.IdeConfig;
     internal static partial class getExceptionTypesetAppDomainManagerAssembly
     {
         /// <summary>
@@ -19,7 +24,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// Null until the first registry build stores it. Every later call returns this instance
         /// without reading the settings again.
         /// </summary>
-        private static global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt CachedRegistry;
+        private static IdeRegistry CachedRegistry;
         private static nint[] StepTable;
 
         /// <summary>
@@ -27,7 +32,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// routine with the returned value. Here a missing component goes to step 37 and a present
         /// one to step 36.
         /// </summary>
-        private static System.Diagnostics.Process LaunchCheckComponentForMissingEditor(ref int a, ref int b, ref int c, Exception d, ref string e, ref global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt f, ref object g, ref global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate i, ref string j, ref global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables k, ref string l, ref string m, ref global::System.Diagnostics.ProcessStartInfo n, ref global::System.Diagnostics.Process o, ref Exception p, string q, Grasshopper.Kernel.IGH_Component r, string s)
+        private static System.Diagnostics.Process LaunchCheckComponentForMissingEditor(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string j, ref IdeEntry k, ref string l, ref string m, ref global::System.Diagnostics.ProcessStartInfo n, ref global::System.Diagnostics.Process o, ref Exception p, string q, Grasshopper.Kernel.IGH_Component r, string s)
         {
             // Branch by arithmetic: r present gives 36 + 0, r null gives 36 + 1 = 37.
             a = 36 + (r is not null ? 0 : 1);
@@ -49,7 +54,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// <summary>
         /// A null entry goes to step 58 and a non-null entry to step 59.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate ResolveCheckEntry(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref global::System.Collections.Generic.List<string> j, ref object k, ref string l, global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables m)
+        private static IdeAvailability ResolveCheckEntry(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref global::System.Collections.Generic.List<string> j, ref object k, ref string l, IdeEntry m)
         {
             a = 58 + (m is null ? 0 : 1);
             return default;
@@ -102,7 +107,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// Expands the entry's Exe value. m is dereferenced before the null test on the next line,
         /// so a null entry throws here rather than branching.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate ResolveExpandExe(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref global::System.Collections.Generic.List<string> j, ref object k, ref string l, global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables m)
+        private static IdeAvailability ResolveExpandExe(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref global::System.Collections.Generic.List<string> j, ref object k, ref string l, IdeEntry m)
         {
             d = IsFamilyGetVarCustData(m.Exe);
 
@@ -113,7 +118,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// Builds the start info for a resolved entry. The entry's Args template is filled with the
         /// folder and the file path before use.
         /// </summary>
-        private static System.Diagnostics.Process LaunchPrepareWithEntry(ref int a, ref int b, ref int c, Exception d, ref string e, ref global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt f, ref object g, ref global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate i, ref string j, ref global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables k, ref string l, ref string m, ref global::System.Diagnostics.ProcessStartInfo n, ref global::System.Diagnostics.Process o, ref Exception p, string q, Grasshopper.Kernel.IGH_Component r, string s)
+        private static System.Diagnostics.Process LaunchPrepareWithEntry(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string j, ref IdeEntry k, ref string l, ref string m, ref global::System.Diagnostics.ProcessStartInfo n, ref global::System.Diagnostics.Process o, ref Exception p, string q, Grasshopper.Kernel.IGH_Component r, string s)
         {
             m = getHasInfoClone(k.Args, e, q);
             n = new global::System.Diagnostics.ProcessStartInfo
@@ -130,7 +135,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// A missing resolution goes to step 35, which tries the fallback. A present one goes to
         /// step 34.
         /// </summary>
-        private static System.Diagnostics.Process LaunchCheckResolution(ref int a, ref int b, ref int c, Exception d, ref string e, ref global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt f, ref object g, ref global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate i, ref string j, ref global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables k, ref string l, ref string m, ref global::System.Diagnostics.ProcessStartInfo n, ref global::System.Diagnostics.Process o, ref Exception p, string q, Grasshopper.Kernel.IGH_Component r, string s)
+        private static System.Diagnostics.Process LaunchCheckResolution(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string j, ref IdeEntry k, ref string l, ref string m, ref global::System.Diagnostics.ProcessStartInfo n, ref global::System.Diagnostics.Process o, ref Exception p, string q, Grasshopper.Kernel.IGH_Component r, string s)
         {
             a = 34 + (i is not null ? 0 : 1);
             return null;
@@ -141,7 +146,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// If the primary and fallback paths are equal (ignoring case), step 70 skips the duplicate
         /// probe. Otherwise step 69 runs.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate ResolveCompareFallback(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref global::System.Collections.Generic.List<string> j, ref object k, ref string l, global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables m)
+        private static IdeAvailability ResolveCompareFallback(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref global::System.Collections.Generic.List<string> j, ref object k, ref string l, IdeEntry m)
         {
             // Example: "C:\Tools\ed.exe" and "c:\tools\ED.EXE" compare equal, giving 69 + 1 = 70.
             a = 69 + (string.Equals(d, e, StringComparison.OrdinalIgnoreCase) ? 1 : 0);
@@ -165,7 +170,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// Adds one resolved result per settings entry, in list order. MoveNext true loops back to
         /// step 17, and the end of the list goes to step 19.
         /// </summary>
-        private static global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt RegistryResolveEntry(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt g, ref string i, ref global::System.Collections.Generic.List<global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate> j, ref object k, ref global::System.Collections.Generic.List<global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables>.Enumerator l, ref global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables m, Grasshopper.Kernel.IGH_Component n)
+        private static IdeRegistry RegistryResolveEntry(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref global::System.Collections.Generic.List<IdeAvailability> j, ref object k, ref global::System.Collections.Generic.List<IdeEntry>.Enumerator l, ref IdeEntry m, Grasshopper.Kernel.IGH_Component n)
         {
             m = l.Current;
             j.Add(CapsLockGetDoubleArray(m));
@@ -188,7 +193,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// Records the fallback's reason, then checks whether any reasons were gathered. The list
         /// is never empty here because one was just added.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate ResolveRecordFallbackReason(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref global::System.Collections.Generic.List<string> j, ref object k, ref string l, global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables m)
+        private static IdeAvailability ResolveRecordFallbackReason(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref global::System.Collections.Generic.List<string> j, ref object k, ref string l, IdeEntry m)
         {
             j.Add(i);
             a = 71 + (j.Count != 0 ? 0 : 1);
@@ -199,7 +204,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// Lock-free first check. A cached registry goes to step 11, and a missing one to step 12
         /// to take the lock.
         /// </summary>
-        private static global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt RegistryCheckCache(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt g, ref string i, ref global::System.Collections.Generic.List<global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate> j, ref object k, ref global::System.Collections.Generic.List<global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables>.Enumerator l, ref global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables m, Grasshopper.Kernel.IGH_Component n)
+        private static IdeRegistry RegistryCheckCache(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref global::System.Collections.Generic.List<IdeAvailability> j, ref object k, ref global::System.Collections.Generic.List<IdeEntry>.Enumerator l, ref IdeEntry m, Grasshopper.Kernel.IGH_Component n)
         {
             a = 11 + (CachedRegistry is not null ? 0 : 1);
             return default;
@@ -219,7 +224,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// <summary>
         /// Returns the registry held in g, which is either the cached one or the one just built.
         /// </summary>
-        private static global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt RegistryReturnResult(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt g, ref string i, ref global::System.Collections.Generic.List<global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate> j, ref object k, ref global::System.Collections.Generic.List<global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables>.Enumerator l, ref global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables m, Grasshopper.Kernel.IGH_Component n)
+        private static IdeRegistry RegistryReturnResult(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref global::System.Collections.Generic.List<IdeAvailability> j, ref object k, ref global::System.Collections.Generic.List<IdeEntry>.Enumerator l, ref IdeEntry m, Grasshopper.Kernel.IGH_Component n)
         {
             b = 0;
             return g;
@@ -244,7 +249,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// No fallback path goes to step 70, which skips the fallback probe. A fallback path goes
         /// to step 68.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate ResolveCheckFallbackEmpty(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref global::System.Collections.Generic.List<string> j, ref object k, ref string l, global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables m)
+        private static IdeAvailability ResolveCheckFallbackEmpty(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref global::System.Collections.Generic.List<string> j, ref object k, ref string l, IdeEntry m)
         {
             a = 68 + (string.IsNullOrWhiteSpace(e) ? 1 : 0) * 2;
             return default;
@@ -252,7 +257,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// <summary>
         /// Ensures the returned process is null on the error path before resuming at step 45.
         /// </summary>
-        private static System.Diagnostics.Process LaunchClearProcess(ref int a, ref int b, ref int c, Exception d, ref string e, ref global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt f, ref object g, ref global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate i, ref string j, ref global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables k, ref string l, ref string m, ref global::System.Diagnostics.ProcessStartInfo n, ref global::System.Diagnostics.Process o, ref Exception p, string q, Grasshopper.Kernel.IGH_Component r, string s)
+        private static System.Diagnostics.Process LaunchClearProcess(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string j, ref IdeEntry k, ref string l, ref string m, ref global::System.Diagnostics.ProcessStartInfo n, ref global::System.Diagnostics.Process o, ref Exception p, string q, Grasshopper.Kernel.IGH_Component r, string s)
         {
             o = null;
             b = 3;
@@ -263,7 +268,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// Jumps straight to the loop test at step 18, so an empty entry list builds an empty
         /// registry.
         /// </summary>
-        private static global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt RegistryGoToBuild(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt g, ref string i, ref global::System.Collections.Generic.List<global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate> j, ref object k, ref global::System.Collections.Generic.List<global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables>.Enumerator l, ref global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables m, Grasshopper.Kernel.IGH_Component n)
+        private static IdeRegistry RegistryGoToBuild(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref global::System.Collections.Generic.List<IdeAvailability> j, ref object k, ref global::System.Collections.Generic.List<IdeEntry>.Enumerator l, ref IdeEntry m, Grasshopper.Kernel.IGH_Component n)
         {
             a = 18;
             return default;
@@ -288,7 +293,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// Prepares to lock SyncRoot. The taken flag starts false, so the exit step can tell
         /// whether Monitor.Enter actually acquired the lock.
         /// </summary>
-        private static global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt RegistryPrepareLock(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt g, ref string i, ref global::System.Collections.Generic.List<global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate> j, ref object k, ref global::System.Collections.Generic.List<global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables>.Enumerator l, ref global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables m, Grasshopper.Kernel.IGH_Component n)
+        private static IdeRegistry RegistryPrepareLock(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref global::System.Collections.Generic.List<IdeAvailability> j, ref object k, ref global::System.Collections.Generic.List<IdeEntry>.Enumerator l, ref IdeEntry m, Grasshopper.Kernel.IGH_Component n)
         {
             e = SyncRoot;
             f = new bool();
@@ -298,7 +303,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// <summary>
         /// A missing component goes to step 29 and a present one to step 28.
         /// </summary>
-        private static System.Diagnostics.Process LaunchCheckComponentForEmptyRegistry(ref int a, ref int b, ref int c, Exception d, ref string e, ref global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt f, ref object g, ref global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate i, ref string j, ref global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables k, ref string l, ref string m, ref global::System.Diagnostics.ProcessStartInfo n, ref global::System.Diagnostics.Process o, ref Exception p, string q, Grasshopper.Kernel.IGH_Component r, string s)
+        private static System.Diagnostics.Process LaunchCheckComponentForEmptyRegistry(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string j, ref IdeEntry k, ref string l, ref string m, ref global::System.Diagnostics.ProcessStartInfo n, ref global::System.Diagnostics.Process o, ref Exception p, string q, Grasshopper.Kernel.IGH_Component r, string s)
         {
             a = 28 + (r is not null ? 0 : 1);
             return default;
@@ -307,9 +312,9 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// Result when the primary executable was found. The reason is the one reported by the
         /// primary probe.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate ResolveReturnPrimary(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref global::System.Collections.Generic.List<string> j, ref object k, ref string l, global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables m)
+        private static IdeAvailability ResolveReturnPrimary(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref global::System.Collections.Generic.List<string> j, ref object k, ref string l, IdeEntry m)
         {
-            var res = new global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate
+            var res = new IdeAvailability
             {
                 Entry = m,
                 IsAvailable = true,
@@ -335,10 +340,10 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// i is cleared first so that a failed lookup leaves null, not a previous value. Found goes
         /// to step 30, not found to step 31.
         /// </summary>
-        private static System.Diagnostics.Process LaunchTryGetRequested(ref int a, ref int b, ref int c, Exception d, ref string e, ref global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt f, ref object g, ref global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate i, ref string j, ref global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables k, ref string l, ref string m, ref global::System.Diagnostics.ProcessStartInfo n, ref global::System.Diagnostics.Process o, ref Exception p, string q, Grasshopper.Kernel.IGH_Component r, string s)
+        private static System.Diagnostics.Process LaunchTryGetRequested(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string j, ref IdeEntry k, ref string l, ref string m, ref global::System.Diagnostics.ProcessStartInfo n, ref global::System.Diagnostics.Process o, ref Exception p, string q, Grasshopper.Kernel.IGH_Component r, string s)
         {
             i = null;
-            a = 30 + (f.AwaitTaskContinuationScheduledGeneratedTypeNamePostfix(s, out i) ? 0 : 1);
+            a = 30 + (f.TryGetEntry(s, out i) ? 0 : 1);
             return default;
         }
         /// <summary>
@@ -354,14 +359,14 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// Another thread built the registry while this one waited for the lock, so that instance
         /// is reused rather than rebuilt.
         /// </summary>
-        private static global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt RegistryUseCache(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt g, ref string i, ref global::System.Collections.Generic.List<global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate> j, ref object k, ref global::System.Collections.Generic.List<global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables>.Enumerator l, ref global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables m, Grasshopper.Kernel.IGH_Component n)
+        private static IdeRegistry RegistryUseCache(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref global::System.Collections.Generic.List<IdeAvailability> j, ref object k, ref global::System.Collections.Generic.List<IdeEntry>.Enumerator l, ref IdeEntry m, Grasshopper.Kernel.IGH_Component n)
         {
             g = CachedRegistry;
             b = 5;
             c = 25;
             return default;
         }
-        private static System.Diagnostics.Process LaunchReturnProcess(ref int a, ref int b, ref int c, Exception d, ref string e, ref global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt f, ref object g, ref global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate i, ref string j, ref global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables k, ref string l, ref string m, ref global::System.Diagnostics.ProcessStartInfo n, ref global::System.Diagnostics.Process o, ref Exception p, string q, Grasshopper.Kernel.IGH_Component r, string s)
+        private static System.Diagnostics.Process LaunchReturnProcess(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string j, ref IdeEntry k, ref string l, ref string m, ref global::System.Diagnostics.ProcessStartInfo n, ref global::System.Diagnostics.Process o, ref Exception p, string q, Grasshopper.Kernel.IGH_Component r, string s)
         {
             b = 0;
             return o;
@@ -371,7 +376,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// Starts with an empty reasons list. A blank primary path goes to step 67 and a given one
         /// to step 66.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate ResolveStart(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref global::System.Collections.Generic.List<string> j, ref object k, ref string l, global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables m)
+        private static IdeAvailability ResolveStart(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref global::System.Collections.Generic.List<string> j, ref object k, ref string l, IdeEntry m)
         {
             j = new();
             a = 66 + (string.IsNullOrWhiteSpace(d) ? 1 : 0);
@@ -383,17 +388,17 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// default settings. The caller therefore still gets a usable object instead of an
         /// exception.
         /// </summary>
-        private static getKeyNamesetPolicyStatement SettingsHandleError(ref int a, ref int b, ref int c, Exception d, ref global::System.Text.Json.JsonSerializerOptions e, ref getKeyNamesetPolicyStatement f, ref global::System.Collections.Generic.List<global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables> g, ref Exception i, ref string j)
+        private static IdeConfig SettingsHandleError(ref int a, ref int b, ref int c, Exception d, ref global::System.Text.Json.JsonSerializerOptions e, ref IdeConfig f, ref global::System.Collections.Generic.List<IdeEntry> g, ref Exception i, ref string j)
         {
             i = d;
             j = i.Message;
-            f = new getKeyNamesetPolicyStatement();
+            f = new IdeConfig();
             b = 4;
             c = 9;
             return default;
         }
 
-        private static System.Diagnostics.Process LaunchReturnNull(ref int a, ref int b, ref int c, Exception d, ref string e, ref global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt f, ref object g, ref global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate i, ref string j, ref global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables k, ref string l, ref string m, ref global::System.Diagnostics.ProcessStartInfo n, ref global::System.Diagnostics.Process o, ref Exception p, string q, Grasshopper.Kernel.IGH_Component r, string s)
+        private static System.Diagnostics.Process LaunchReturnNull(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string j, ref IdeEntry k, ref string l, ref string m, ref global::System.Diagnostics.ProcessStartInfo n, ref global::System.Diagnostics.Process o, ref Exception p, string q, Grasshopper.Kernel.IGH_Component r, string s)
         {
             b = 0;
             return null;
@@ -434,7 +439,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
             a = 76 + (g.Contains('%') ? 0 : 1);
             return default;
         }
-        private static System.Diagnostics.Process LaunchStartProcess(ref int a, ref int b, ref int c, Exception d, ref string e, ref global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt f, ref object g, ref global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate i, ref string j, ref global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables k, ref string l, ref string m, ref global::System.Diagnostics.ProcessStartInfo n, ref global::System.Diagnostics.Process o, ref Exception p, string q, Grasshopper.Kernel.IGH_Component r, string s)
+        private static System.Diagnostics.Process LaunchStartProcess(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string j, ref IdeEntry k, ref string l, ref string m, ref global::System.Diagnostics.ProcessStartInfo n, ref global::System.Diagnostics.Process o, ref Exception p, string q, Grasshopper.Kernel.IGH_Component r, string s)
         {
             // Process.Start can return null when the shell hands the file to an already running
             // program. That null is returned as is.
@@ -512,12 +517,12 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// <summary>
         /// An available fallback goes to step 38. An unavailable one goes to step 35.
         /// </summary>
-        private static System.Diagnostics.Process LaunchCheckFallbackAvailable(ref int a, ref int b, ref int c, Exception d, ref string e, ref global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt f, ref object g, ref global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate i, ref string j, ref global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables k, ref string l, ref string m, ref global::System.Diagnostics.ProcessStartInfo n, ref global::System.Diagnostics.Process o, ref Exception p, string q, Grasshopper.Kernel.IGH_Component r, string s)
+        private static System.Diagnostics.Process LaunchCheckFallbackAvailable(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string j, ref IdeEntry k, ref string l, ref string m, ref global::System.Diagnostics.ProcessStartInfo n, ref global::System.Diagnostics.Process o, ref Exception p, string q, Grasshopper.Kernel.IGH_Component r, string s)
         {
             a = 35 + (i.IsAvailable ? 1 : 0) * 3;
             return default;
         }
-        private static global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt RegistryEndFinally(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt g, ref string i, ref global::System.Collections.Generic.List<global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate> j, ref object k, ref global::System.Collections.Generic.List<global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables>.Enumerator l, ref global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables m, Grasshopper.Kernel.IGH_Component n)
+        private static IdeRegistry RegistryEndFinally(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref global::System.Collections.Generic.List<IdeAvailability> j, ref object k, ref global::System.Collections.Generic.List<IdeEntry>.Enumerator l, ref IdeEntry m, Grasshopper.Kernel.IGH_Component n)
         {
             b = 6;
             return default;
@@ -542,7 +547,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// <summary>
         /// Releases the lock. This step is reached only when the taken flag is true.
         /// </summary>
-        private static global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt RegistryExitLock(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt g, ref string i, ref global::System.Collections.Generic.List<global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate> j, ref object k, ref global::System.Collections.Generic.List<global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables>.Enumerator l, ref global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables m, Grasshopper.Kernel.IGH_Component n)
+        private static IdeRegistry RegistryExitLock(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref global::System.Collections.Generic.List<IdeAvailability> j, ref object k, ref global::System.Collections.Generic.List<IdeEntry>.Enumerator l, ref IdeEntry m, Grasshopper.Kernel.IGH_Component n)
         {
             global::System.Threading.Monitor.Exit(e);
             b = 6;
@@ -585,7 +590,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// <summary>
         /// Leaves the locked region and resumes at step 21, where the lock is released.
         /// </summary>
-        private static global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt RegistryLeaveTry(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt g, ref string i, ref global::System.Collections.Generic.List<global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate> j, ref object k, ref global::System.Collections.Generic.List<global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables>.Enumerator l, ref global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables m, Grasshopper.Kernel.IGH_Component n)
+        private static IdeRegistry RegistryLeaveTry(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref global::System.Collections.Generic.List<IdeAvailability> j, ref object k, ref global::System.Collections.Generic.List<IdeEntry>.Enumerator l, ref IdeEntry m, Grasshopper.Kernel.IGH_Component n)
         {
             b = 5;
             c = 21;
@@ -596,7 +601,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// Double-checked lock: the cache is tested again under the lock so that only one thread
         /// builds it. Cached goes to step 14, not cached to step 15.
         /// </summary>
-        private static global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt RegistryEnterLock(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt g, ref string i, ref global::System.Collections.Generic.List<global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate> j, ref object k, ref global::System.Collections.Generic.List<global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables>.Enumerator l, ref global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables m, Grasshopper.Kernel.IGH_Component n)
+        private static IdeRegistry RegistryEnterLock(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref global::System.Collections.Generic.List<IdeAvailability> j, ref object k, ref global::System.Collections.Generic.List<IdeEntry>.Enumerator l, ref IdeEntry m, Grasshopper.Kernel.IGH_Component n)
         {
             global::System.Threading.Monitor.Enter(e,ref f);
             a = 14 + (CachedRegistry is not null ? 0 : 1);
@@ -606,7 +611,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// <summary>
         /// With no fallback, probes only the primary path. The fallback slot is expanded from null.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate ResolveLocatePrimaryWithoutFallback(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref global::System.Collections.Generic.List<string> j, ref object k, ref string l, global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables m)
+        private static IdeAvailability ResolveLocatePrimaryWithoutFallback(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref global::System.Collections.Generic.List<string> j, ref object k, ref string l, IdeEntry m)
         {
             e = IsFamilyGetVarCustData(null);
             a = 62 
@@ -629,7 +634,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// The registry gets its own list built from the gathered results, then becomes the shared
         /// cache.
         /// </summary>
-        private static global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt RegistryStoreCache(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt g, ref string i, ref global::System.Collections.Generic.List<global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate> j, ref object k, ref global::System.Collections.Generic.List<global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables>.Enumerator l, ref global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables m, Grasshopper.Kernel.IGH_Component n)
+        private static IdeRegistry RegistryStoreCache(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref global::System.Collections.Generic.List<IdeAvailability> j, ref object k, ref global::System.Collections.Generic.List<IdeEntry>.Enumerator l, ref IdeEntry m, Grasshopper.Kernel.IGH_Component n)
         {
             CachedRegistry = new(j);
             g = CachedRegistry;
@@ -640,7 +645,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// <summary>
         /// Expands a null value, which is used when there is no entry.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate ResolveExpandDefault(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref global::System.Collections.Generic.List<string> j, ref object k, ref string l, global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables m)
+        private static IdeAvailability ResolveExpandDefault(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref global::System.Collections.Generic.List<string> j, ref object k, ref string l, IdeEntry m)
         {
             d = IsFamilyGetVarCustData(null);
             a = 60 + (m is null ? 0 : 1);
@@ -671,7 +676,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// <summary>
         /// Reasons gathered go to step 71, and none go to step 72.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate ResolveCheckReasons(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref global::System.Collections.Generic.List<string> j, ref object k, ref string l, global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables m)
+        private static IdeAvailability ResolveCheckReasons(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref global::System.Collections.Generic.List<string> j, ref object k, ref string l, IdeEntry m)
         {
             a = 71 + (j.Count != 0 ? 0 : 1);
             return default;
@@ -679,9 +684,9 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// <summary>
         /// Result when only the fallback was found. It reports the fallback's reason.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate ResolveReturnFallback(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref global::System.Collections.Generic.List<string> j, ref object k, ref string l, global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables m)
+        private static IdeAvailability ResolveReturnFallback(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref global::System.Collections.Generic.List<string> j, ref object k, ref string l, IdeEntry m)
         {
-            var res = new global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate
+            var res = new IdeAvailability
             {
                 Entry = m,
                 IsAvailable = true,
@@ -691,7 +696,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
             b = 0;
             return res;
         }
-        private static global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt RegistryMoveNext(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt g, ref string i, ref global::System.Collections.Generic.List<global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate> j, ref object k, ref global::System.Collections.Generic.List<global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables>.Enumerator l, ref global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables m, Grasshopper.Kernel.IGH_Component n)
+        private static IdeRegistry RegistryMoveNext(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref global::System.Collections.Generic.List<IdeAvailability> j, ref object k, ref global::System.Collections.Generic.List<IdeEntry>.Enumerator l, ref IdeEntry m, Grasshopper.Kernel.IGH_Component n)
         {
             a = 19 + (l.MoveNext() ? 1 : 0) * -2;
             return default;
@@ -710,7 +715,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// e holds the folder of the file being opened. An empty registry goes to step 27 and a
         /// non-empty one to step 29.
         /// </summary>
-        private static System.Diagnostics.Process LaunchLoadRegistry(ref int a, ref int b, ref int c, Exception d, ref string e, ref global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt f, ref object g, ref global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate i, ref string j, ref global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables k, ref string l, ref string m, ref global::System.Diagnostics.ProcessStartInfo n, ref global::System.Diagnostics.Process o, ref Exception p, string q, Grasshopper.Kernel.IGH_Component r, string s)
+        private static System.Diagnostics.Process LaunchLoadRegistry(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string j, ref IdeEntry k, ref string l, ref string m, ref global::System.Diagnostics.ProcessStartInfo n, ref global::System.Diagnostics.Process o, ref Exception p, string q, Grasshopper.Kernel.IGH_Component r, string s)
         {
             e = System.IO.Path.GetDirectoryName(q);
             f = IsConsoleEnabledRegistryPermissionAccess(r);
@@ -739,7 +744,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// <summary>
         /// Clears the error message so a successful load reports none.
         /// </summary>
-        private static getKeyNamesetPolicyStatement SettingsStart(ref int a, ref int b, ref int c, Exception d, ref global::System.Text.Json.JsonSerializerOptions e, ref getKeyNamesetPolicyStatement f, ref global::System.Collections.Generic.List<global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables> g, ref Exception i, ref string j)
+        private static IdeConfig SettingsStart(ref int a, ref int b, ref int c, Exception d, ref global::System.Text.Json.JsonSerializerOptions e, ref IdeConfig f, ref global::System.Collections.Generic.List<IdeEntry> g, ref Exception i, ref string j)
         {
             j = null;
             a = 7;
@@ -775,7 +780,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// The settings file is ensured to exist before it is read, so a first run reads the
         /// default that was just written.
         /// </summary>
-        private static getKeyNamesetPolicyStatement SettingsLoad(ref int a, ref int b, ref int c, Exception d, ref global::System.Text.Json.JsonSerializerOptions e, ref getKeyNamesetPolicyStatement f, ref global::System.Collections.Generic.List<global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables> g, ref Exception i, ref string j)
+        private static IdeConfig SettingsLoad(ref int a, ref int b, ref int c, Exception d, ref global::System.Text.Json.JsonSerializerOptions e, ref IdeConfig f, ref global::System.Collections.Generic.List<IdeEntry> g, ref Exception i, ref string j)
         {
             TKINDENUMResourceManagerCreatingResourceSet();
             var configFilenull = VARFLAGFREQUESTEDITContractReferenceAssemblyAttribute();
@@ -788,7 +793,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
                 AllowTrailingCommas = true,
             };
             var settings = // Deserialize configuration.
-                System.Text.Json.JsonSerializer.Deserialize<getKeyNamesetPolicyStatement>(json, e) ?? new getKeyNamesetPolicyStatement();
+                System.Text.Json.JsonSerializer.Deserialize<IdeConfig>(json, e) ?? new IdeConfig();
             f = settings;
             // An absent list in the JSON leaves Ides null. It is replaced with an empty list so
             // the filter below cannot fail.
@@ -807,9 +812,9 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// Looks up the configured fallback id for the requested one. A blank result goes to step
         /// 33, and any other result goes to step 32.
         /// </summary>
-        private static System.Diagnostics.Process LaunchResolveFallbackId(ref int a, ref int b, ref int c, Exception d, ref string e, ref global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt f, ref object g, ref global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate i, ref string j, ref global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables k, ref string l, ref string m, ref global::System.Diagnostics.ProcessStartInfo n, ref global::System.Diagnostics.Process o, ref Exception p, string q, Grasshopper.Kernel.IGH_Component r, string s)
+        private static System.Diagnostics.Process LaunchResolveFallbackId(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string j, ref IdeEntry k, ref string l, ref string m, ref global::System.Diagnostics.ProcessStartInfo n, ref global::System.Diagnostics.Process o, ref Exception p, string q, Grasshopper.Kernel.IGH_Component r, string s)
         {
-            j = f.UnstartedPropertyBuilder(s);
+            j = f.GetNextAvailableIdeId(s);
             a = 32 + (string.IsNullOrWhiteSpace(j) ? 1 : 0) * 1;
             return default;
         }
@@ -835,7 +840,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// Records the primary's reason, then branches on whether a fallback path exists: none goes
         /// to step 70, one goes to step 68.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate ResolveRecordPrimaryReason(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref global::System.Collections.Generic.List<string> j, ref object k, ref string l, global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables m)
+        private static IdeAvailability ResolveRecordPrimaryReason(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref global::System.Collections.Generic.List<string> j, ref object k, ref string l, IdeEntry m)
         {
             j.Add(g);
             a = 68 + (string.IsNullOrWhiteSpace(e) ? 1 : 0) * 2;
@@ -855,13 +860,13 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// <summary>
         /// An unresolved fallback goes to step 35 and a resolved one to step 34.
         /// </summary>
-        private static System.Diagnostics.Process LaunchTryGetFallback(ref int a, ref int b, ref int c, Exception d, ref string e, ref global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt f, ref object g, ref global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate i, ref string j, ref global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables k, ref string l, ref string m, ref global::System.Diagnostics.ProcessStartInfo n, ref global::System.Diagnostics.Process o, ref Exception p, string q, Grasshopper.Kernel.IGH_Component r, string s)
+        private static System.Diagnostics.Process LaunchTryGetFallback(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string j, ref IdeEntry k, ref string l, ref string m, ref global::System.Diagnostics.ProcessStartInfo n, ref global::System.Diagnostics.Process o, ref Exception p, string q, Grasshopper.Kernel.IGH_Component r, string s)
         {
-            f.AwaitTaskContinuationScheduledGeneratedTypeNamePostfix(j, out i);
+            f.TryGetEntry(j, out i);
             a = 34 + (i is not null ? 0 : 1);
             return default;
         }
-        private static getKeyNamesetPolicyStatement SettingsReturn(ref int a, ref int b, ref int c, Exception d, ref global::System.Text.Json.JsonSerializerOptions e, ref getKeyNamesetPolicyStatement f, ref global::System.Collections.Generic.List<global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables> g, ref Exception i, ref string j)
+        private static IdeConfig SettingsReturn(ref int a, ref int b, ref int c, Exception d, ref global::System.Text.Json.JsonSerializerOptions e, ref IdeConfig f, ref global::System.Collections.Generic.List<IdeEntry> g, ref Exception i, ref string j)
         {
             var result = f;
             b = 0;
@@ -871,7 +876,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// Keeps the start failure so it can be reported. A component present goes to step 43, none
         /// to step 44.
         /// </summary>
-        private static System.Diagnostics.Process LaunchCaptureError(ref int a, ref int b, ref int c, Exception d, ref string e, ref global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt f, ref object g, ref global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate i, ref string j, ref global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables k, ref string l, ref string m, ref global::System.Diagnostics.ProcessStartInfo n, ref global::System.Diagnostics.Process o, ref Exception p, string q, Grasshopper.Kernel.IGH_Component r, string s)
+        private static System.Diagnostics.Process LaunchCaptureError(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string j, ref IdeEntry k, ref string l, ref string m, ref global::System.Diagnostics.ProcessStartInfo n, ref global::System.Diagnostics.Process o, ref Exception p, string q, Grasshopper.Kernel.IGH_Component r, string s)
         {
             p = d;
             a = 43 + (r is not null ? 0 : 1);
@@ -897,7 +902,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// Expands the fallback path before probing the primary, so both are ready for the equality
         /// test.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate ResolveLocatePrimary(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref global::System.Collections.Generic.List<string> j, ref object k, ref string l, global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables m)
+        private static IdeAvailability ResolveLocatePrimary(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref global::System.Collections.Generic.List<string> j, ref object k, ref string l, IdeEntry m)
         {
             e = IsFamilyGetVarCustData(m.FallbackExe);
             a = 62 
@@ -909,7 +914,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// <summary>
         /// A fallback found goes to step 64, and a missing one to step 65.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate ResolveLocateFallback(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref global::System.Collections.Generic.List<string> j, ref object k, ref string l, global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables m)
+        private static IdeAvailability ResolveLocateFallback(ref int a, ref int b, ref int c, ref string d, ref string e, ref string f, ref string g, ref string i, ref global::System.Collections.Generic.List<string> j, ref object k, ref string l, IdeEntry m)
         {
             a = 64 + (CriticalHandleaddFirstChanceException(e, out f, out i) ? 0 : 1);
             return default;
@@ -918,7 +923,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// A resolution without an entry goes to step 39, which builds the arguments without entry
         /// data. One with an entry goes to step 40.
         /// </summary>
-        private static System.Diagnostics.Process LaunchReadResolution(ref int a, ref int b, ref int c, Exception d, ref string e, ref global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt f, ref object g, ref global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate i, ref string j, ref global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables k, ref string l, ref string m, ref global::System.Diagnostics.ProcessStartInfo n, ref global::System.Diagnostics.Process o, ref Exception p, string q, Grasshopper.Kernel.IGH_Component r, string s)
+        private static System.Diagnostics.Process LaunchReadResolution(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string j, ref IdeEntry k, ref string l, ref string m, ref global::System.Diagnostics.ProcessStartInfo n, ref global::System.Diagnostics.Process o, ref Exception p, string q, Grasshopper.Kernel.IGH_Component r, string s)
         {
             k = i.Entry;
             l = i.ResolvedExecutable;
@@ -927,7 +932,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         }
 
 
-        private static global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt RegistryReturnCache(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt g, ref string i, ref global::System.Collections.Generic.List<global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate> j, ref object k, ref global::System.Collections.Generic.List<global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables>.Enumerator l, ref global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables m, Grasshopper.Kernel.IGH_Component n)
+        private static IdeRegistry RegistryReturnCache(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref global::System.Collections.Generic.List<IdeAvailability> j, ref object k, ref global::System.Collections.Generic.List<IdeEntry>.Enumerator l, ref IdeEntry m, Grasshopper.Kernel.IGH_Component n)
         {
             b = 0;
             return CachedRegistry;
@@ -962,7 +967,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// Exits the monitor only if Enter actually took it. Calling Monitor.Exit without owning
         /// the lock would throw.
         /// </summary>
-        private static global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt RegistryCheckLockTaken(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt g, ref string i, ref global::System.Collections.Generic.List<global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate> j, ref object k, ref global::System.Collections.Generic.List<global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables>.Enumerator l, ref global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables m, Grasshopper.Kernel.IGH_Component n)
+        private static IdeRegistry RegistryCheckLockTaken(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref global::System.Collections.Generic.List<IdeAvailability> j, ref object k, ref global::System.Collections.Generic.List<IdeEntry>.Enumerator l, ref IdeEntry m, Grasshopper.Kernel.IGH_Component n)
         {
             a = 23 + (f ? 0 : 1);
             return default;
@@ -976,7 +981,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// <summary>
         /// Used when no entry was resolved, so the argument template is null.
         /// </summary>
-        private static System.Diagnostics.Process LaunchPrepareWithoutEntry(ref int a, ref int b, ref int c, Exception d, ref string e, ref global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt f, ref object g, ref global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate i, ref string j, ref global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables k, ref string l, ref string m, ref global::System.Diagnostics.ProcessStartInfo n, ref global::System.Diagnostics.Process o, ref Exception p, string q, Grasshopper.Kernel.IGH_Component r, string s)
+        private static System.Diagnostics.Process LaunchPrepareWithoutEntry(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string j, ref IdeEntry k, ref string l, ref string m, ref global::System.Diagnostics.ProcessStartInfo n, ref global::System.Diagnostics.Process o, ref Exception p, string q, Grasshopper.Kernel.IGH_Component r, string s)
         {
             m = getHasInfoClone(null, e, q);
             n = new global::System.Diagnostics.ProcessStartInfo
@@ -992,7 +997,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// <summary>
         /// Disposes the settings-entry enumerator after the registry loop, including on early exit.
         /// </summary>
-        private static global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt RegistryDisposeEntries(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt g, ref string i, ref global::System.Collections.Generic.List<global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate> j, ref object k, ref global::System.Collections.Generic.List<global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables>.Enumerator l, ref global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables m, Grasshopper.Kernel.IGH_Component n)
+        private static IdeRegistry RegistryDisposeEntries(ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref IdeRegistry g, ref string i, ref global::System.Collections.Generic.List<IdeAvailability> j, ref object k, ref global::System.Collections.Generic.List<IdeEntry>.Enumerator l, ref IdeEntry m, Grasshopper.Kernel.IGH_Component n)
         {
             l.Dispose();
             b = 6;
@@ -1002,7 +1007,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
         /// An available requested editor goes to step 33. An unavailable one goes to step 31, which
         /// tries the fallback.
         /// </summary>
-        private static System.Diagnostics.Process LaunchCheckRequestedAvailable(ref int a, ref int b, ref int c, Exception d, ref string e, ref global::Microsoft.CodeAnalysis.INVOCATIONFLAGSNEEDSECURITYASMNAME.AllocateDataSlotObjectUrt f, ref object g, ref global::System.Runtime.CompilerServices.CloseNamespacegetIsByRef.cArgsGenerate i, ref string j, ref global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables k, ref string l, ref string m, ref global::System.Diagnostics.ProcessStartInfo n, ref global::System.Diagnostics.Process o, ref Exception p, string q, Grasshopper.Kernel.IGH_Component r, string s)
+        private static System.Diagnostics.Process LaunchCheckRequestedAvailable(ref int a, ref int b, ref int c, Exception d, ref string e, ref IdeRegistry f, ref object g, ref IdeAvailability i, ref string j, ref IdeEntry k, ref string l, ref string m, ref global::System.Diagnostics.ProcessStartInfo n, ref global::System.Diagnostics.Process o, ref Exception p, string q, Grasshopper.Kernel.IGH_Component r, string s)
         {
             a = 31 + (i.IsAvailable ? 1 : 0) * 2;
             return default;
@@ -1020,7 +1025,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
             /// <summary>
             /// Entry filter cached on first use by the settings load.
             /// </summary>
-            public static Func<global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables, bool> AllowExponentAssemblyCopyrightAttribute;
+            public static Func<IdeEntry, bool> AllowExponentAssemblyCopyrightAttribute;
             public static Func<string, bool> CleanUpManagedDataRemotingSurrogateSelector;
             private static nint[] StepTable;
 
@@ -1030,13 +1035,13 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
                 b = 1;
             }
 
-            private static bool EntryHasLabel(ref int a, ref int b, ref int c, global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables d)
+            private static bool EntryHasLabel(ref int a, ref int b, ref int c, IdeEntry d)
             {
                 var res = !string.IsNullOrWhiteSpace(d.Label);
                 b = default;
                 return res;
             }
-            private static bool EntryRejected(ref int a, ref int b, ref int c, global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables d)
+            private static bool EntryRejected(ref int a, ref int b, ref int c, IdeEntry d)
             {
                 var res = default(bool);
                 b = default;
@@ -1046,7 +1051,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
             /// <summary>
             /// Null entries go to step 5 and are rejected. Non-null entries go to step 3.
             /// </summary>
-            private static bool EntryCheckNull(ref int a, ref int b, ref int c, global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables d)
+            private static bool EntryCheckNull(ref int a, ref int b, ref int c, IdeEntry d)
             {
                 a = 3 + (d is not null ? 0 : 1) * 2;
                 return default;
@@ -1062,7 +1067,7 @@ namespace System.Runtime.CompilerServices.EscapedDefineEnum
             /// <summary>
             /// Entries with a blank Id go to step 5 and are rejected. Others go to step 4.
             /// </summary>
-            private static bool EntryCheckId(ref int a, ref int b, ref int c, global::Microsoft.CodeAnalysis.IsLeapMonthgetSignedFile.AccessControlSectionsTables d)
+            private static bool EntryCheckId(ref int a, ref int b, ref int c, IdeEntry d)
             {
                 a = 4 + (string.IsNullOrWhiteSpace(d.Id) ? 1 : 0) * 1;
                 return default;
