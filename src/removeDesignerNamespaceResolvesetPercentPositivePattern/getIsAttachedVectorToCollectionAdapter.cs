@@ -10,24 +10,29 @@ using System.Text.Json;
 
 namespace GhostWriter.src.removeDesignerNamespaceResolvesetPercentPositivePattern
 {
+// Security: the editor registry, availability, entry and configuration stand here under other names; these are the kept ones.
+using IdeRegistry = GhostWriter.IdeRegistry;
+using IdeAvailability = GhostWriter.IdeAvailability;
+using IdeEntry = GhostWriter.Ide.IdeEntry;
+using IdeConfig = GhostWriter.Settings.Models.IdeConfig;
     static partial class getIsAttachedVectorToCollectionAdapter
     {
         public static string RecursivegetIsNestedAssembly;
         static object CleanupUnusedObjectsInCurrentContextMagenta;
-        static Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData getArgsgetLargeObjectHeapCompactionMode;
+        static IdeRegistry getArgsgetLargeObjectHeapCompactionMode;
         private static IntPtr[] ContainedInManifestFileNumLocalTimeMark;
         /// <summary>
         /// Releases the registry lock. This step runs only when the lock was actually taken, so
         /// Exit never runs on an unheld monitor.
         /// </summary>
-        static Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData getRightsReflectionContext(ref int state, ref int control, ref int target, Exception error, ref object lockObject, ref bool lockTaken, ref Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData registry, ref string text, ref List<Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific> statuses, ref object tag, ref List<Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime>.Enumerator entries, ref Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry, IGH_Component component)
+        static IdeRegistry getRightsReflectionContext(ref int state, ref int control, ref int target, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> statuses, ref object tag, ref List<IdeEntry>.Enumerator entries, ref IdeEntry entry, IGH_Component component)
         {
             Monitor.Exit(lockObject);
 
             // Leaves the guarded region after the lock is released. The registry result comes back
             // through the ref argument, not through this return value.
             control = 4;
-            return default(Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData);
+            return default(IdeRegistry);
         }
 
         private static bool GetBooleanEncodedArrayType(ref int state, ref int control, ref int target, Exception error, ref List<string> candidateNames, ref object tag, ref string[] directories, ref int index, ref string rawDirectory, ref string directory, ref List<string>.Enumerator names, ref string candidateName, ref string candidatePath, ref bool found, ref string foundPath, string executable)
@@ -37,7 +42,7 @@ namespace GhostWriter.src.removeDesignerNamespaceResolvesetPercentPositivePatter
             return default(bool);
         }
 
-        private static Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific MuiResourceTypeIdIntIntegerIdsUndefined(ref int state, ref int control, ref int target, ref string primary, ref string fallback, ref string resolved, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry)
+        private static IdeAvailability MuiResourceTypeIdIntIntegerIdsUndefined(ref int state, ref int control, ref int target, ref string primary, ref string fallback, ref string resolved, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, IdeEntry entry)
         {
             // Resolves the primary executable with a null input. The branch below then picks
             // between state 60 and 61.
@@ -45,16 +50,16 @@ namespace GhostWriter.src.removeDesignerNamespaceResolvesetPercentPositivePatter
 
             // A non-null entry gives 1*1+60 = 61. A null entry gives 60.
             state = (null != entry ? 1 : 0) * 1 + 60;
-            return default(Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific);
+            return default(IdeAvailability);
         }
         
-        private static Properties.DXNDSgetCurrent.EventBuildergetPartialTrustVisibleAssemblies CurrencyNegativePatternTokenType(ref int state, ref int control, ref int target, Exception error, ref JsonSerializerOptions options, ref Properties.DXNDSgetCurrent.EventBuildergetPartialTrustVisibleAssemblies settings, ref List<Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime> ides, ref Exception caught, ref string message)
+        private static IdeConfig CurrencyNegativePatternTokenType(ref int state, ref int control, ref int target, Exception error, ref JsonSerializerOptions options, ref IdeConfig settings, ref List<IdeEntry> ides, ref Exception caught, ref string message)
         {
             // Clears the message before loading, so a leftover value from an earlier call is never
             // reported as the load error.
             message = null;
             state = 7;
-            return default(Properties.DXNDSgetCurrent.EventBuildergetPartialTrustVisibleAssemblies);
+            return default(IdeConfig);
         }
 
         private static bool GetRegisteredWellKnownServiceTypesNP(ref int state, ref int control, ref int target, Exception error, ref List<string> candidateNames, ref object tag, ref string[] directories, ref int index, ref string rawDirectory, ref string directory, ref List<string>.Enumerator names, ref string candidateName, ref string candidatePath, ref bool found, ref string foundPath, string executable)
@@ -66,7 +71,7 @@ namespace GhostWriter.src.removeDesignerNamespaceResolvesetPercentPositivePatter
             return result;
         }
         
-        private static Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData getCurrentUICultureQueryInterface(ref int state, ref int control, ref int target, Exception error, ref object lockObject, ref bool lockTaken, ref Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData registry, ref string text, ref List<Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific> statuses, ref object tag, ref List<Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime>.Enumerator entries, ref Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry, IGH_Component component)
+        private static IdeRegistry getCurrentUICultureQueryInterface(ref int state, ref int control, ref int target, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> statuses, ref object tag, ref List<IdeEntry>.Enumerator entries, ref IdeEntry entry, IGH_Component component)
         {
             // Enters with the lockTaken flag, so the exit step can tell whether the monitor is
             // really held.
@@ -74,10 +79,10 @@ namespace GhostWriter.src.removeDesignerNamespaceResolvesetPercentPositivePatter
             // Double-checked build inside the lock. If another caller already built the registry,
             // this gives 0+14 = 14. If it is still null, this gives 15 and the registry is built.
             state = (getArgsgetLargeObjectHeapCompactionMode == null ? 1 : 0) * 1 + 14;
-            return default(Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData);
+            return default(IdeRegistry);
         }
 
-        private static Properties.DXNDSgetCurrent.EventBuildergetPartialTrustVisibleAssemblies IsolatedStorageExceptionFrameSecurityDescriptorWithResolver(ref int state, ref int control, ref int target, Exception error, ref JsonSerializerOptions options, ref Properties.DXNDSgetCurrent.EventBuildergetPartialTrustVisibleAssemblies settings, ref List<Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime> ides, ref Exception caught, ref string message)
+        private static IdeConfig IsolatedStorageExceptionFrameSecurityDescriptorWithResolver(ref int state, ref int control, ref int target, Exception error, ref JsonSerializerOptions options, ref IdeConfig settings, ref List<IdeEntry> ides, ref Exception caught, ref string message)
         {
             // A failed read or parse is kept, not rethrown. Its message is reported and empty
             // default settings take the place of the file's contents.
@@ -85,10 +90,10 @@ namespace GhostWriter.src.removeDesignerNamespaceResolvesetPercentPositivePatter
             message = caught.Message;
             // Replaces the settings with a fresh instance, so the caller never receives a
             // half-filled object.
-            settings = new Properties.DXNDSgetCurrent.EventBuildergetPartialTrustVisibleAssemblies();
+            settings = new IdeConfig();
             control = 5;
             target = 9;
-            return default(Properties.DXNDSgetCurrent.EventBuildergetPartialTrustVisibleAssemblies);
+            return default(IdeConfig);
         }
 
         private static bool getIsFixedSizeINVOCATIONFLAGSFIELDSPECIALCAST(ref int state, ref int control, ref int target, Exception error, ref List<string> candidateNames, ref object tag, ref string[] directories, ref int index, ref string rawDirectory, ref string directory, ref List<string>.Enumerator names, ref string candidateName, ref string candidatePath, ref bool found, ref string foundPath, string executable)
@@ -125,14 +130,14 @@ namespace GhostWriter.src.removeDesignerNamespaceResolvesetPercentPositivePatter
             return names;
         }
 
-        private static Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData AreAccessRulesCanonicalRegistrationConnectionType(ref int state, ref int control, ref int target, Exception error, ref object lockObject, ref bool lockTaken, ref Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData registry, ref string text, ref List<Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific> statuses, ref object tag, ref List<Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime>.Enumerator entries, ref Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry, IGH_Component component)
+        private static IdeRegistry AreAccessRulesCanonicalRegistrationConnectionType(ref int state, ref int control, ref int target, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> statuses, ref object tag, ref List<IdeEntry>.Enumerator entries, ref IdeEntry entry, IGH_Component component)
         {
             // Reuses the registry already cached in the static field. No entries are resolved
             // again.
             registry = getArgsgetLargeObjectHeapCompactionMode;
             control = 3;
             target = 25;
-            return default(Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData);
+            return default(IdeRegistry);
         }
 
         private static List<string> TrySetResultSurname(ref int state, ref int control, ref int target, ref List<string> names, ref object tag, ref string pathExt, ref string[] extensions, ref int index, ref string extension, string name)
@@ -143,7 +148,7 @@ namespace GhostWriter.src.removeDesignerNamespaceResolvesetPercentPositivePatter
             return default(List<string>);
         }
 
-        private static Process DriveInfoAsyncCausalityRelation(ref int state, ref int control, ref int target, Exception error, ref string directory, ref Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData registry, ref object tag, ref Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific status, ref string ideId, ref Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requested)
+        private static Process DriveInfoAsyncCausalityRelation(ref int state, ref int control, ref int target, Exception error, ref string directory, ref IdeRegistry registry, ref object tag, ref IdeAvailability status, ref string ideId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requested)
         {
             // With UseShellExecute, Process.Start can return null when no new process is created,
             // so the result may be null.
@@ -167,20 +172,20 @@ namespace GhostWriter.src.removeDesignerNamespaceResolvesetPercentPositivePatter
             return default(bool);
         }
 
-        private static Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific IsMethodDefgetPackingSize(ref int state, ref int control, ref int target, ref string primary, ref string fallback, ref string resolved, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry)
+        private static IdeAvailability IsMethodDefgetPackingSize(ref int state, ref int control, ref int target, ref string primary, ref string fallback, ref string resolved, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, IdeEntry entry)
         {
             // A fallback equal to the primary, ignoring case, gives 70 and is not tried twice.
             // Otherwise this gives 69.
             state = (string.Equals(primary, fallback, StringComparison.OrdinalIgnoreCase) ? 1 : 0) * 1 + 69;
-            return default(Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific);
+            return default(IdeAvailability);
         }
         
-        private static Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific ExternalProcessMgmtBle(ref int state, ref int control, ref int target, ref string primary, ref string fallback, ref string resolved, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry)
+        private static IdeAvailability ExternalProcessMgmtBle(ref int state, ref int control, ref int target, ref string primary, ref string fallback, ref string resolved, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, IdeEntry entry)
         {
             // Success through the primary executable. Its reason is returned and any fallback
             // reason is dropped.
             control = 0;
-            return new Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific() { 
+            return new IdeAvailability() { 
                 Entry = entry, 
                 IsAvailable = true, 
                 ResolvedExecutable = resolved, 
@@ -195,12 +200,12 @@ namespace GhostWriter.src.removeDesignerNamespaceResolvesetPercentPositivePatter
             return default(bool);
         }
 
-        private static Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific getMinorVersionWI(ref int state, ref int control, ref int target, ref string primary, ref string fallback, ref string resolved, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry)
+        private static IdeAvailability getMinorVersionWI(ref int state, ref int control, ref int target, ref string primary, ref string fallback, ref string resolved, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, IdeEntry entry)
         {
             // No fallback gives 1*2+68 = 70, which goes straight to the failure summary. Otherwise
             // this gives 68.
             state = (string.IsNullOrWhiteSpace(fallback) ? 1 : 0) * 2 + 68;
-            return default(Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific);
+            return default(IdeAvailability);
         }
 
         private static void ComparisonResultGetBindOptions(ref int state, ref int control, ref int target, Exception error, ref Exception caught, ref object tag, IGH_Component component)
@@ -211,7 +216,7 @@ namespace GhostWriter.src.removeDesignerNamespaceResolvesetPercentPositivePatter
             target = 50;
         }
 
-        private static Process TraceOperationCompletionlpfuncdesc(ref int state, ref int control, ref int target, Exception error, ref string directory, ref Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData registry, ref object tag, ref Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific status, ref string ideId, ref Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requested)
+        private static Process TraceOperationCompletionlpfuncdesc(ref int state, ref int control, ref int target, Exception error, ref string directory, ref IdeRegistry registry, ref object tag, ref IdeAvailability status, ref string ideId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requested)
         {
             // Reports to the component when there is one, 28. Otherwise this gives 29.
             state = (component != null ? 0 : 1) * 1 + 28;
@@ -234,11 +239,11 @@ namespace GhostWriter.src.removeDesignerNamespaceResolvesetPercentPositivePatter
             control = 0;
         }
 
-        private static Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData EntryPointIdentitySetURI(ref int state, ref int control, ref int target, Exception error, ref object lockObject, ref bool lockTaken, ref Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData registry, ref string text, ref List<Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific> statuses, ref object tag, ref List<Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime>.Enumerator entries, ref Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry, IGH_Component component)
+        private static IdeRegistry EntryPointIdentitySetURI(ref int state, ref int control, ref int target, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> statuses, ref object tag, ref List<IdeEntry>.Enumerator entries, ref IdeEntry entry, IGH_Component component)
         {
             // Primes the entry loop. A first element gives 17, an empty list gives 19.
             state = (entries.MoveNext() ? 1 : 0) * -2 + 19;
-            return default(Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData);
+            return default(IdeRegistry);
         }
 
         private static List<string> GetSatelliteAssemblyClear(ref int state, ref int control, ref int target, ref List<string> names, ref object tag, ref string pathExt, ref string[] extensions, ref int index, ref string extension, string name)
@@ -262,7 +267,7 @@ namespace GhostWriter.src.removeDesignerNamespaceResolvesetPercentPositivePatter
             return default(bool);
         }
 
-        private static Process CaseInsensitiveHashCodeProviderAsCy(ref int state, ref int control, ref int target, Exception error, ref string directory, ref Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData registry, ref object tag, ref Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific status, ref string ideId, ref Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requested)
+        private static Process CaseInsensitiveHashCodeProviderAsCy(ref int state, ref int control, ref int target, Exception error, ref string directory, ref IdeRegistry registry, ref object tag, ref IdeAvailability status, ref string ideId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requested)
         {
             // Takes the executable from the resolved status, not from the entry, so expansion and
             // PATH lookup are already applied.
@@ -275,11 +280,11 @@ namespace GhostWriter.src.removeDesignerNamespaceResolvesetPercentPositivePatter
             return default(Process);
         }
 
-        private static Process SynchronizeOidGroup(ref int state, ref int control, ref int target, Exception error, ref string directory, ref Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData registry, ref object tag, ref Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific status, ref string ideId, ref Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requested)
+        private static Process SynchronizeOidGroup(ref int state, ref int control, ref int target, Exception error, ref string directory, ref IdeRegistry registry, ref object tag, ref IdeAvailability status, ref string ideId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requested)
         {
             // Maps the requested id to a registry id. A blank result gives 33 and falls back to
             // the default editor handling.
-            ideId = registry.EventSourcegetLocalVariables(requested);
+            ideId = registry.GetNextAvailableIdeId(requested);
 
             // A blank id gives 1*1+32 = 33. Otherwise this gives 32.
             state = (string.IsNullOrWhiteSpace(ideId) ? 1 : 0) * 1 + 32;
@@ -287,10 +292,10 @@ namespace GhostWriter.src.removeDesignerNamespaceResolvesetPercentPositivePatter
             return default(Process);
         }
 
-        private static Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData IdManagerSwitchValueState(ref int state, ref int control, ref int target, Exception error, ref object lockObject, ref bool lockTaken, ref Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData registry, ref string text, ref List<Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific> statuses, ref object tag, ref List<Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime>.Enumerator entries, ref Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry, IGH_Component component)
+        private static IdeRegistry IdManagerSwitchValueState(ref int state, ref int control, ref int target, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> statuses, ref object tag, ref List<IdeEntry>.Enumerator entries, ref IdeEntry entry, IGH_Component component)
         {
             state = 18;
-            return default(Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData);
+            return default(IdeRegistry);
         }
 
         private static string GetDeclaredMethodsMuiResourceIdLookupMapEntry(ref int state, ref int control, ref int target, ref DefaultInterpolatedStringHandler builder, ref object tag, string value, string first, string second)
@@ -300,7 +305,7 @@ namespace GhostWriter.src.removeDesignerNamespaceResolvesetPercentPositivePatter
             return default(string);
         }
 
-        private static Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData GetMethodSignatureGetBindOptions(ref int state, ref int control, ref int target, Exception error, ref object lockObject, ref bool lockTaken, ref Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData registry, ref string text, ref List<Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific> statuses, ref object tag, ref List<Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime>.Enumerator entries, ref Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry, IGH_Component component)
+        private static IdeRegistry GetMethodSignatureGetBindOptions(ref int state, ref int control, ref int target, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> statuses, ref object tag, ref List<IdeEntry>.Enumerator entries, ref IdeEntry entry, IGH_Component component)
         {
             control = 0;
             // The registry is returned only after the lock section has ended.
@@ -313,14 +318,14 @@ namespace GhostWriter.src.removeDesignerNamespaceResolvesetPercentPositivePatter
             return false;
         }
 
-        private static Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific GetModulesIsEqualDomainSid(ref int state, ref int control, ref int target, ref string primary, ref string fallback, ref string resolved, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry)
+        private static IdeAvailability GetModulesIsEqualDomainSid(ref int state, ref int control, ref int target, ref string primary, ref string fallback, ref string resolved, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, IdeEntry entry)
         {
             // The primary failure reason is kept, so the final message names both attempts.
             reasons.Add(primaryReason);
             
             // With no fallback this gives 70. With a fallback it gives 68.
             state = (string.IsNullOrWhiteSpace(fallback) ? 1 : 0) * 2 + 68;
-            return default(Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific);
+            return default(IdeAvailability);
         }
 
         private static bool HasElementTypegetAccess(ref int state, ref int control, ref int target, Exception error, ref List<string> candidateNames, ref object tag, ref string[] directories, ref int index, ref string rawDirectory, ref string directory, ref List<string>.Enumerator names, ref string candidateName, ref string candidatePath, ref bool found, ref string foundPath, string executable)
@@ -331,20 +336,20 @@ namespace GhostWriter.src.removeDesignerNamespaceResolvesetPercentPositivePatter
             return default(bool);
         }
 
-        private static Process ScopeActionCMSSECTIONIDDIRECTORYSECTION(ref int state, ref int control, ref int target, Exception error, ref string directory, ref Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData registry, ref object tag, ref Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific status, ref string ideId, ref Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requested)
+        private static Process ScopeActionCMSSECTIONIDDIRECTORYSECTION(ref int state, ref int control, ref int target, Exception error, ref string directory, ref IdeRegistry registry, ref object tag, ref IdeAvailability status, ref string ideId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requested)
         {
             // An available editor gives 38. An unavailable one gives 35.
             state = (status.IsAvailable ? 1 : 0) * 3 + 35;
             return default(Process);
         }
 
-        private static Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific ResourceManagerLookupFailedgetFieldType(ref int state, ref int control, ref int target, ref string primary, ref string fallback, ref string resolved, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry)
+        private static IdeAvailability ResourceManagerLookupFailedgetFieldType(ref int state, ref int control, ref int target, ref string primary, ref string fallback, ref string resolved, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, IdeEntry entry)
         {
             // Expands the entry's primary executable before it is resolved.
             primary = getIsAttachedVectorToCollectionAdapter.DoubleToIntBitsReaderWriterLock(entry.Exe);
 
             state = (null != entry ? 1 : 0) * 1 + 60;
-            return default(Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific);
+            return default(IdeAvailability);
         }
        
         private static List<string> getLargestWindowWidthgetExceptionFallback(ref int state, ref int control, ref int target, ref List<string> names, ref object tag, ref string pathExt, ref string[] extensions, ref int index, ref string extension, string name)
@@ -405,7 +410,7 @@ namespace GhostWriter.src.removeDesignerNamespaceResolvesetPercentPositivePatter
             return default(bool);
         }
 
-        private static Process setSecurityZoneJ(ref int state, ref int control, ref int target, Exception error, ref string directory, ref Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData registry, ref object tag, ref Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific status, ref string ideId, ref Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requested)
+        private static Process setSecurityZoneJ(ref int state, ref int control, ref int target, Exception error, ref string directory, ref IdeRegistry registry, ref object tag, ref IdeAvailability status, ref string ideId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requested)
         {
             // Builds the arguments from the entry's Args template together with the script's
             // directory and file path.
@@ -436,7 +441,7 @@ namespace GhostWriter.src.removeDesignerNamespaceResolvesetPercentPositivePatter
             state = (File.Exists(settingsPath) ? 0 : 1) * 1 + 4;
         }
 
-        private static Process getAceFlagsResourceTypeIdInt(ref int state, ref int control, ref int target, Exception error, ref string directory, ref Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData registry, ref object tag, ref Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific status, ref string ideId, ref Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requested)
+        private static Process getAceFlagsResourceTypeIdInt(ref int state, ref int control, ref int target, Exception error, ref string directory, ref IdeRegistry registry, ref object tag, ref IdeAvailability status, ref string ideId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requested)
         {
             // No process was started. The caller gets null and the error has already been
             // reported.
@@ -447,23 +452,23 @@ namespace GhostWriter.src.removeDesignerNamespaceResolvesetPercentPositivePatter
             return default(Process);
         }
 
-        private static Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData ContextPropertiesClose(ref int state, ref int control, ref int target, Exception error, ref object lockObject, ref bool lockTaken, ref Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData registry, ref string text, ref List<Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific> statuses, ref object tag, ref List<Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime>.Enumerator entries, ref Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry, IGH_Component component)
+        private static IdeRegistry ContextPropertiesClose(ref int state, ref int control, ref int target, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> statuses, ref object tag, ref List<IdeEntry>.Enumerator entries, ref IdeEntry entry, IGH_Component component)
         {
             // The registry is built only once, from the statuses of every entry, and then cached
             // for later calls.
-            getArgsgetLargeObjectHeapCompactionMode = new Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData(statuses);
+            getArgsgetLargeObjectHeapCompactionMode = new IdeRegistry(statuses);
             registry = getArgsgetLargeObjectHeapCompactionMode;
             control = 3;
             target = 25;
-            return default(Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData);
+            return default(IdeRegistry);
         }
         
-        private static Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData SharedIntIsFamilyAndAssembly(ref int state, ref int control, ref int target, Exception error, ref object lockObject, ref bool lockTaken, ref Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData registry, ref string text, ref List<Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific> statuses, ref object tag, ref List<Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime>.Enumerator entries, ref Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry, IGH_Component component)
+        private static IdeRegistry SharedIntIsFamilyAndAssembly(ref int state, ref int control, ref int target, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> statuses, ref object tag, ref List<IdeEntry>.Enumerator entries, ref IdeEntry entry, IGH_Component component)
         {
             // The entry enumerator is disposed once the loop has finished.
             entries.Dispose();
             control = 4;
-            return default(Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData);
+            return default(IdeRegistry);
         }
 
         private static string SurrogateForCyclicalReferenceVolatileBool(ref int state, ref int control, ref int target, string value)
@@ -474,12 +479,12 @@ namespace GhostWriter.src.removeDesignerNamespaceResolvesetPercentPositivePatter
             return default(string);
         }
         
-        private static Process PrinterSetException(ref int state, ref int control, ref int target, Exception error, ref string directory, ref Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData registry, ref object tag, ref Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific status, ref string ideId, ref Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requested)
+        private static Process PrinterSetException(ref int state, ref int control, ref int target, Exception error, ref string directory, ref IdeRegistry registry, ref object tag, ref IdeAvailability status, ref string ideId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requested)
         {
             // Cleared before the lookup, so a failed lookup cannot leave a stale status behind.
             status = null;
             // A hit gives 30. A miss gives 31.
-            state = (registry.mallSystemTimeZonesReadEventChannelAttribute(requested, out status) ? 0 : 1) * 1 + 30;
+            state = (registry.TryGetEntry(requested, out status) ? 0 : 1) * 1 + 30;
             return default(Process);
         }
 
@@ -490,26 +495,26 @@ namespace GhostWriter.src.removeDesignerNamespaceResolvesetPercentPositivePatter
             return false;
         }
 
-        private static Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific FormatAngleBracketsEncodingProvider(ref int state, ref int control, ref int target, ref string primary, ref string fallback, ref string resolved, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry)
+        private static IdeAvailability FormatAngleBracketsEncodingProvider(ref int state, ref int control, ref int target, ref string primary, ref string fallback, ref string resolved, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, IdeEntry entry)
         {
             // Some reasons give 71 and are joined. None gives 72.
             state = (reasons.Count != 0 ? 0 : 1) * 1 + 71;
-            return default(Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific);
+            return default(IdeAvailability);
         }
-        private static Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific MustUnderstandDirectoryInfoResultHandler(ref int state, ref int control, ref int target, ref string primary, ref string fallback, ref string resolved, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry)
+        private static IdeAvailability MustUnderstandDirectoryInfoResultHandler(ref int state, ref int control, ref int target, ref string primary, ref string fallback, ref string resolved, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, IdeEntry entry)
         {
             // The fallback reason is added after the primary one, so the message reads in the
             // order of the attempts.
             reasons.Add(fallbackReason);
 
             state = (reasons.Count != 0 ? 0 : 1) * 1 + 71;
-            return default(Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific);
+            return default(IdeAvailability);
         }
 
-        private static Process getUserReadAllText(ref int state, ref int control, ref int target, Exception error, ref string directory, ref Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData registry, ref object tag, ref Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific status, ref string ideId, ref Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requested)
+        private static Process getUserReadAllText(ref int state, ref int control, ref int target, Exception error, ref string directory, ref IdeRegistry registry, ref object tag, ref IdeAvailability status, ref string ideId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requested)
         {
             // Looks the editor up again by the id it was mapped to.
-            registry.mallSystemTimeZonesReadEventChannelAttribute(ideId, out status);
+            registry.TryGetEntry(ideId, out status);
 
             // A found status gives 34. A missing one gives 35.
             state = (status != null ? 0 : 1) * 1 + 34;
@@ -517,7 +522,7 @@ namespace GhostWriter.src.removeDesignerNamespaceResolvesetPercentPositivePatter
             return default(Process);
         }
 
-        private static Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific TokenAppContainerSidSuppressIldasmAttribute(ref int state, ref int control, ref int target, ref string primary, ref string fallback, ref string resolved, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry)
+        private static IdeAvailability TokenAppContainerSidSuppressIldasmAttribute(ref int state, ref int control, ref int target, ref string primary, ref string fallback, ref string resolved, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, IdeEntry entry)
         {
             // The reason separator is held as a character code, not as a literal.
             separator = new[] { Convert.ToChar(183 ^ 151) };
@@ -526,7 +531,7 @@ namespace GhostWriter.src.removeDesignerNamespaceResolvesetPercentPositivePatter
             control = 0;
             
             // Returned when both attempts fail. ResolvedExecutable is always null here.
-            return new Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific() {
+            return new IdeAvailability() {
                 Entry = entry,
                 IsAvailable = false,
                 ResolvedExecutable = null,
@@ -541,15 +546,15 @@ namespace GhostWriter.src.removeDesignerNamespaceResolvesetPercentPositivePatter
             return default(bool);
         }
 
-        private static Properties.DXNDSgetCurrent.EventBuildergetPartialTrustVisibleAssemblies ConsoleGetGenericParameterConstraints(ref int state, ref int control, ref int target, Exception error, ref JsonSerializerOptions options, ref Properties.DXNDSgetCurrent.EventBuildergetPartialTrustVisibleAssemblies settings, ref List<Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime> ides, ref Exception caught, ref string message)
+        private static IdeConfig ConsoleGetGenericParameterConstraints(ref int state, ref int control, ref int target, Exception error, ref JsonSerializerOptions options, ref IdeConfig settings, ref List<IdeEntry> ides, ref Exception caught, ref string message)
         {
             // Returns the loaded settings, or the defaults when loading failed.
-            Properties.DXNDSgetCurrent.EventBuildergetPartialTrustVisibleAssemblies result = settings;
+            IdeConfig result = settings;
             control = 0;
             return result;
         }
 
-        private static Process CountdownEventAssemblyAlgorithmIdAttribute(ref int state, ref int control, ref int target, Exception error, ref string directory, ref Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData registry, ref object tag, ref Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific status, ref string ideId, ref Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requested)
+        private static Process CountdownEventAssemblyAlgorithmIdAttribute(ref int state, ref int control, ref int target, Exception error, ref string directory, ref IdeRegistry registry, ref object tag, ref IdeAvailability status, ref string ideId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requested)
         {
             // Returns the started process, which may be null.
             Process result = process;
@@ -574,7 +579,7 @@ namespace GhostWriter.src.removeDesignerNamespaceResolvesetPercentPositivePatter
             return default(List<string>);
         }
 
-        private static Properties.DXNDSgetCurrent.EventBuildergetPartialTrustVisibleAssemblies ToByteArrayUnadvise(ref int state, ref int control, ref int target, Exception error, ref JsonSerializerOptions options, ref Properties.DXNDSgetCurrent.EventBuildergetPartialTrustVisibleAssemblies settings, ref List<Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime> ides, ref Exception caught, ref string message)
+        private static IdeConfig ToByteArrayUnadvise(ref int state, ref int control, ref int target, Exception error, ref JsonSerializerOptions options, ref IdeConfig settings, ref List<IdeEntry> ides, ref Exception caught, ref string message)
         {
             // Makes sure the settings file exists before it is read, so a first run loads the
             // defaults.
@@ -587,12 +592,12 @@ namespace GhostWriter.src.removeDesignerNamespaceResolvesetPercentPositivePatter
             };
             // A file that contains only "null" deserializes to null. It falls back to empty
             // settings.
-            Properties.DXNDSgetCurrent.EventBuildergetPartialTrustVisibleAssemblies loaded = JsonSerializer.Deserialize<Properties.DXNDSgetCurrent.EventBuildergetPartialTrustVisibleAssemblies>(json, options) ?? new Properties.DXNDSgetCurrent.EventBuildergetPartialTrustVisibleAssemblies();
+            IdeConfig loaded = JsonSerializer.Deserialize<IdeConfig>(json, options) ?? new IdeConfig();
             settings = loaded;
             // Ides can be absent from the JSON. It must be non-null before the Where call below.
             if (settings.Ides == null)
             {
-                ides = new List<Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime>();
+                ides = new List<IdeEntry>();
                 settings.Ides = ides;
             }
             // Entries that have no Id or Label cannot be selected or shown, so they are dropped.
@@ -600,10 +605,10 @@ namespace GhostWriter.src.removeDesignerNamespaceResolvesetPercentPositivePatter
             settings = loaded;
             control = 5;
             target = 9;
-            return default(Properties.DXNDSgetCurrent.EventBuildergetPartialTrustVisibleAssemblies);
+            return default(IdeConfig);
         }
 
-        private static Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific getSerializationFormatterLongLength(ref int state, ref int control, ref int target, ref string primary, ref string fallback, ref string resolved, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry)
+        private static IdeAvailability getSerializationFormatterLongLength(ref int state, ref int control, ref int target, ref string primary, ref string fallback, ref string resolved, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, IdeEntry entry)
         {
             // The fallback is expanded before the primary is tested, so both are ready for the
             // duplicate check.
@@ -611,31 +616,31 @@ namespace GhostWriter.src.removeDesignerNamespaceResolvesetPercentPositivePatter
 
             // A resolved primary gives 62. A failed one gives 63.
             state = (getIsAttachedVectorToCollectionAdapter.InvalidOperationEnumEndedGetFieldFromHandle(primary, out resolved, out primaryReason) ? 0 : 1) * 1 + 62;
-            return default(Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific);
+            return default(IdeAvailability);
         }
 
-        private static Process ProgIdAttributeIServerChannelSinkProvider(ref int state, ref int control, ref int target, Exception error, ref string directory, ref Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData registry, ref object tag, ref Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific status, ref string ideId, ref Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requested)
+        private static Process ProgIdAttributeIServerChannelSinkProvider(ref int state, ref int control, ref int target, Exception error, ref string directory, ref IdeRegistry registry, ref object tag, ref IdeAvailability status, ref string ideId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requested)
         {
             // Reports to the component when there is one, 36. Otherwise this gives 37.
             state = (component != null ? 0 : 1) * 1 + 36;
             return default(Process);
         }
 
-        private static Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData TransformMetadataTryGet(ref int state, ref int control, ref int target, Exception error, ref object lockObject, ref bool lockTaken, ref Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData registry, ref string text, ref List<Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific> statuses, ref object tag, ref List<Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime>.Enumerator entries, ref Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry, IGH_Component component)
+        private static IdeRegistry TransformMetadataTryGet(ref int state, ref int control, ref int target, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> statuses, ref object tag, ref List<IdeEntry>.Enumerator entries, ref IdeEntry entry, IGH_Component component)
         {
             // The fast path checks without the lock. A cached registry gives 11, and null gives 12
             // to build it.
             state = (getArgsgetLargeObjectHeapCompactionMode != null ? 0 : 1) * 1 + 11;
-            return default(Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData);
+            return default(IdeRegistry);
         }
 
         /// <summary>
         /// Success through the fallback executable. The fallback's reason is reported.
         /// </summary>
-        private static Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific FileGroupSysInt(ref int state, ref int control, ref int target, ref string primary, ref string fallback, ref string resolved, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry)
+        private static IdeAvailability FileGroupSysInt(ref int state, ref int control, ref int target, ref string primary, ref string fallback, ref string resolved, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, IdeEntry entry)
         {
             control = 0;
-            return new Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific() {
+            return new IdeAvailability() {
                 Entry = entry,
                 IsAvailable = true,
                 ResolvedExecutable = resolved,
@@ -670,7 +675,7 @@ namespace GhostWriter.src.removeDesignerNamespaceResolvesetPercentPositivePatter
             return default(bool);
         }
 
-        private static Process DXYMNInternalElementTypeE(ref int state, ref int control, ref int target, Exception error, ref string directory, ref Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData registry, ref object tag, ref Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific status, ref string ideId, ref Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requested)
+        private static Process DXYMNInternalElementTypeE(ref int state, ref int control, ref int target, Exception error, ref string directory, ref IdeRegistry registry, ref object tag, ref IdeAvailability status, ref string ideId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requested)
         {
             // The launch error is kept for the warning.
             caught = error;
@@ -679,34 +684,34 @@ namespace GhostWriter.src.removeDesignerNamespaceResolvesetPercentPositivePatter
             return default(Process);
         }
 
-        private static Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData ISOContext(ref int state, ref int control, ref int target, Exception error, ref object lockObject, ref bool lockTaken, ref Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData registry, ref string text, ref List<Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific> statuses, ref object tag, ref List<Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime>.Enumerator entries, ref Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry, IGH_Component component)
+        private static IdeRegistry ISOContext(ref int state, ref int control, ref int target, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> statuses, ref object tag, ref List<IdeEntry>.Enumerator entries, ref IdeEntry entry, IGH_Component component)
         {
             // Each entry gets a status once, while the registry is being built.
             entry = entries.Current;
             statuses.Add(LatinEncodingPow(entry));
             state = (entries.MoveNext() ? 1 : 0) * -2 + 19;
-            return default(Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData);
+            return default(IdeRegistry);
         }
 
-        private static Process GetMethodFUNCFLAGFIMMEDIATEBIND(ref int state, ref int control, ref int target, Exception error, ref string directory, ref Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData registry, ref object tag, ref Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific status, ref string ideId, ref Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requested)
+        private static Process GetMethodFUNCFLAGFIMMEDIATEBIND(ref int state, ref int control, ref int target, Exception error, ref string directory, ref IdeRegistry registry, ref object tag, ref IdeAvailability status, ref string ideId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requested)
         {
             // Found gives 34. Missing gives 35.
             state = (status != null ? 0 : 1) * 1 + 34;
             return default(Process);
         }
 
-        private static Process AllDirectoriesTypedReference(ref int state, ref int control, ref int target, Exception error, ref string directory, ref Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData registry, ref object tag, ref Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific status, ref string ideId, ref Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requested)
+        private static Process AllDirectoriesTypedReference(ref int state, ref int control, ref int target, Exception error, ref string directory, ref IdeRegistry registry, ref object tag, ref IdeAvailability status, ref string ideId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requested)
         {
             control = 0;
             return null;
         }
 
-        private static Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific IPathLockHasValue(ref int state, ref int control, ref int target, ref string primary, ref string fallback, ref string resolved, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry)
+        private static IdeAvailability IPathLockHasValue(ref int state, ref int control, ref int target, ref string primary, ref string fallback, ref string resolved, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, IdeEntry entry)
         {
             reasons = new List<string>();
             // A blank primary gives 67 and is not attempted. Otherwise this gives 66.
             state = (string.IsNullOrWhiteSpace(primary) ? 1 : 0) * 1 + 66;
-            return default(Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific);
+            return default(IdeAvailability);
         }
 
         private static bool GregorianCalendarHelperINVOCATIONFLAGSCONSTRUCTORINVOKE(ref int state, ref int control, ref int target, Exception error, ref List<string> candidateNames, ref object tag, ref string[] directories, ref int index, ref string rawDirectory, ref string directory, ref List<string>.Enumerator names, ref string candidateName, ref string candidatePath, ref bool found, ref string foundPath, string executable)
@@ -725,14 +730,14 @@ namespace GhostWriter.src.removeDesignerNamespaceResolvesetPercentPositivePatter
             return expanded;
         }
 
-        private static Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific getPropertyAllGroups(ref int state, ref int control, ref int target, ref string primary, ref string fallback, ref string resolved, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry)
+        private static IdeAvailability getPropertyAllGroups(ref int state, ref int control, ref int target, ref string primary, ref string fallback, ref string resolved, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, IdeEntry entry)
         {
             // A resolved fallback gives 64. A failed one gives 65.
             state = (getIsAttachedVectorToCollectionAdapter.InvalidOperationEnumEndedGetFieldFromHandle(fallback, out resolved, out fallbackReason) ? 0 : 1) * 1 + 64;
-            return default(Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific);
+            return default(IdeAvailability);
         }
 
-        private static Process GetBaseDefinitionIMapViewToIReadOnlyDictionaryAdapter(ref int state, ref int control, ref int target, Exception error, ref string directory, ref Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData registry, ref object tag, ref Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific status, ref string ideId, ref Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requested)
+        private static Process GetBaseDefinitionIMapViewToIReadOnlyDictionaryAdapter(ref int state, ref int control, ref int target, Exception error, ref string directory, ref IdeRegistry registry, ref object tag, ref IdeAvailability status, ref string ideId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requested)
         {
             // With no entry, null is passed as the template, so only the directory and file path
             // are used.
@@ -754,29 +759,29 @@ namespace GhostWriter.src.removeDesignerNamespaceResolvesetPercentPositivePatter
             return default(bool);
         }
 
-        private static Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData IgnoreSectInheritOnly(ref int state, ref int control, ref int target, Exception error, ref object lockObject, ref bool lockTaken, ref Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData registry, ref string text, ref List<Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific> statuses, ref object tag, ref List<Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime>.Enumerator entries, ref Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry, IGH_Component component)
+        private static IdeRegistry IgnoreSectInheritOnly(ref int state, ref int control, ref int target, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> statuses, ref object tag, ref List<IdeEntry>.Enumerator entries, ref IdeEntry entry, IGH_Component component)
         {
             // lockTaken must start false, because Monitor.Enter rejects a true flag.
             lockObject = CleanupUnusedObjectsInCurrentContextMagenta;
             lockTaken = false;
             // Goes on to enter the lock.
             state = 13;
-            return default(Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData);
+            return default(IdeRegistry);
         }
 
-        private static Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData EVENTACTIVITYCTRLGETIDVolatileBool(ref int state, ref int control, ref int target, Exception error, ref object lockObject, ref bool lockTaken, ref Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData registry, ref string text, ref List<Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific> statuses, ref object tag, ref List<Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime>.Enumerator entries, ref Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry, IGH_Component component)
+        private static IdeRegistry EVENTACTIVITYCTRLGETIDVolatileBool(ref int state, ref int control, ref int target, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> statuses, ref object tag, ref List<IdeEntry>.Enumerator entries, ref IdeEntry entry, IGH_Component component)
         {
             control = 3;
             // Jumps to 21 so the lock is released.
             target = 21;
-            return default(Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData);
+            return default(IdeRegistry);
         }
 
-        private static Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific RevisionVersionAddArray(ref int state, ref int control, ref int target, ref string primary, ref string fallback, ref string resolved, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry)
+        private static IdeAvailability RevisionVersionAddArray(ref int state, ref int control, ref int target, ref string primary, ref string fallback, ref string resolved, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, IdeEntry entry)
         {
             // A present entry gives 59. A null one gives 58.
             state = (entry != null ? 1 : 0) * 1 + 58;
-            return default(Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific);
+            return default(IdeAvailability);
         }
 
         private static void SubstringEqualsVectorViewToReadOnlyCollectionAdapter(ref int state, ref int control, ref int target, Exception error, ref Exception caught, ref object tag, IGH_Component component)
@@ -791,10 +796,10 @@ namespace GhostWriter.src.removeDesignerNamespaceResolvesetPercentPositivePatter
             target = 50;
         }
 
-        private static Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData ScavengeReadToEndAsyncd(ref int state, ref int control, ref int target, Exception error, ref object lockObject, ref bool lockTaken, ref Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData registry, ref string text, ref List<Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific> statuses, ref object tag, ref List<Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime>.Enumerator entries, ref Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry, IGH_Component component)
+        private static IdeRegistry ScavengeReadToEndAsyncd(ref int state, ref int control, ref int target, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> statuses, ref object tag, ref List<IdeEntry>.Enumerator entries, ref IdeEntry entry, IGH_Component component)
         {
             control = 4;
-            return default(Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData);
+            return default(IdeRegistry);
         }
 
         private static bool TotalMillisecondsStoreOperationSetCanonicalizationContext(ref int state, ref int control, ref int target, Exception error, ref List<string> candidateNames, ref object tag, ref string[] directories, ref int index, ref string rawDirectory, ref string directory, ref List<string>.Enumerator names, ref string candidateName, ref string candidatePath, ref bool found, ref string foundPath, string executable)
@@ -838,7 +843,7 @@ namespace GhostWriter.src.removeDesignerNamespaceResolvesetPercentPositivePatter
             return default(bool);
         }
 
-        private static Process IDLFLAGFRETVALGetFuncIndexOfMemId(ref int state, ref int control, ref int target, Exception error, ref string directory, ref Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData registry, ref object tag, ref Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific status, ref string ideId, ref Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requested)
+        private static Process IDLFLAGFRETVALGetFuncIndexOfMemId(ref int state, ref int control, ref int target, Exception error, ref string directory, ref IdeRegistry registry, ref object tag, ref IdeAvailability status, ref string ideId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requested)
         {
             // The script's folder is passed along to the argument template.
             directory = Path.GetDirectoryName(filePath);
@@ -871,31 +876,31 @@ namespace GhostWriter.src.removeDesignerNamespaceResolvesetPercentPositivePatter
             control = 0;
         }
 
-        private static Process IsActivationAllowedReadInt(ref int state, ref int control, ref int target, Exception error, ref string directory, ref Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData registry, ref object tag, ref Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific status, ref string ideId, ref Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requested)
+        private static Process IsActivationAllowedReadInt(ref int state, ref int control, ref int target, Exception error, ref string directory, ref IdeRegistry registry, ref object tag, ref IdeAvailability status, ref string ideId, ref IdeEntry entry, ref string executable, ref string arguments, ref ProcessStartInfo startInfo, ref Process process, ref Exception caught, string filePath, IGH_Component component, string requested)
         {
             // An available editor gives 33. An unavailable one gives 31.
             state = (status.IsAvailable ? 1 : 0) * 2 + 31;
             return default(Process);
         }
 
-        private static Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific DefineLabelUrlValue(ref int state, ref int control, ref int target, ref string primary, ref string fallback, ref string resolved, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry)
+        private static IdeAvailability DefineLabelUrlValue(ref int state, ref int control, ref int target, ref string primary, ref string fallback, ref string resolved, ref string primaryReason, ref string fallbackReason, ref List<string> reasons, ref object separator, ref string reason, IdeEntry entry)
         {
             // There is no fallback here, so only the primary is tried.
             fallback = getIsAttachedVectorToCollectionAdapter.DoubleToIntBitsReaderWriterLock(null);
 
             // A resolved primary gives 62. A failed one gives 63.
             state = (getIsAttachedVectorToCollectionAdapter.InvalidOperationEnumEndedGetFieldFromHandle(primary, out resolved, out primaryReason) ? 0 : 1) * 1 + 62;
-            return default(Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific);
+            return default(IdeAvailability);
         }
         
-        private static Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData getDefinedTypesLdindU(ref int state, ref int control, ref int target, Exception error, ref object lockObject, ref bool lockTaken, ref Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData registry, ref string text, ref List<Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific> statuses, ref object tag, ref List<Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime>.Enumerator entries, ref Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry, IGH_Component component)
+        private static IdeRegistry getDefinedTypesLdindU(ref int state, ref int control, ref int target, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> statuses, ref object tag, ref List<IdeEntry>.Enumerator entries, ref IdeEntry entry, IGH_Component component)
         {
             // Exits only if the lock was taken: taken gives 23, not taken gives 24.
             state = (lockTaken ? 0 : 1) * 1 + 23;
-            return default(Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData);
+            return default(IdeRegistry);
         }
 
-        private static Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData NullSidsetAsyncResult(ref int state, ref int control, ref int target, Exception error, ref object lockObject, ref bool lockTaken, ref Properties.CopyFromSecurityContextDisableFlow.GetConnectAccessRulesRemotingMethodCachedData registry, ref string text, ref List<Properties.CopyFromSecurityContextDisableFlow.GetCurrentThreadIdRemoveAccessSpecific> statuses, ref object tag, ref List<Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime>.Enumerator entries, ref Properties.CopyFromSecurityContextDisableFlow.SetAllDateTimePatternsTransitionTime entry, IGH_Component component)
+        private static IdeRegistry NullSidsetAsyncResult(ref int state, ref int control, ref int target, Exception error, ref object lockObject, ref bool lockTaken, ref IdeRegistry registry, ref string text, ref List<IdeAvailability> statuses, ref object tag, ref List<IdeEntry>.Enumerator entries, ref IdeEntry entry, IGH_Component component)
         {
             control = 0;
             // The cached registry is returned without the lock, once it is already built.
