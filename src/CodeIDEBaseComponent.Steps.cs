@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Grasshopper.GUI;
+using GhostWriter.Packages;
 using GhostWriter.Properties.IdeLaunching;
 using IdeEntry = GhostWriter.IdeAvailability;
 
@@ -33,6 +34,133 @@ namespace GhostWriter
             return table;
         }
 
+        // The loops that run a method's steps, written once for the kept types and the copies in the
+        // .Copies.cs files: one per shape of the steps' arguments (the locals the steps share, typed
+        // A to D, then the closure or value S they read). A run starts at the method's first number
+        // and ends when a step sets the exit to 0; a step that no file holds stops it (StepFlow.At).
+        private static unsafe void RunSteps<S>(nint[] table, int next, S self)
+        {
+            int exitKind, resumeAt = 0;
+            do
+            {
+                exitKind = -1;
+                ((delegate*<ref int, ref int, ref int, S, void>)StepFlow.At(table, next))(ref next, ref exitKind, ref resumeAt, self);
+            }
+            while (exitKind != 0);
+        }
+
+        private static unsafe void RunSteps<A, B, S>(nint[] table, int next, S self)
+        {
+            int exitKind, resumeAt = 0;
+            A a = default;
+            B b = default;
+            do
+            {
+                exitKind = -1;
+                ((delegate*<ref int, ref int, ref int, ref A, ref B, S, void>)StepFlow.At(table, next))(ref next, ref exitKind, ref resumeAt, ref a, ref b, self);
+            }
+            while (exitKind != 0);
+        }
+
+        private static unsafe void RunSteps<A, B, C, D, S>(nint[] table, int next, S self)
+        {
+            int exitKind, resumeAt = 0;
+            A a = default;
+            B b = default;
+            C c = default;
+            D d = default;
+            do
+            {
+                exitKind = -1;
+                ((delegate*<ref int, ref int, ref int, ref A, ref B, ref C, ref D, S, void>)StepFlow.At(table, next))(
+                    ref next, ref exitKind, ref resumeAt, ref a, ref b, ref c, ref d, self);
+            }
+            while (exitKind != 0);
+        }
+
+        private static unsafe R StepResult<A, S, R>(nint[] table, int next, S self)
+        {
+            int exitKind, resumeAt = 0;
+            A a = default;
+            R result;
+            do
+            {
+                exitKind = -1;
+                result = ((delegate*<ref int, ref int, ref int, ref A, S, R>)StepFlow.At(table, next))(ref next, ref exitKind, ref resumeAt, ref a, self);
+            }
+            while (exitKind != 0);
+            return result;
+        }
+
+        private static unsafe R StepResult<A, B, S, R>(nint[] table, int next, S self)
+        {
+            int exitKind, resumeAt = 0;
+            A a = default;
+            B b = default;
+            R result;
+            do
+            {
+                exitKind = -1;
+                result = ((delegate*<ref int, ref int, ref int, ref A, ref B, S, R>)StepFlow.At(table, next))(ref next, ref exitKind, ref resumeAt, ref a, ref b, self);
+            }
+            while (exitKind != 0);
+            return result;
+        }
+
+        private static unsafe R StepResult<A, B, C, S, R>(nint[] table, int next, S self)
+        {
+            int exitKind, resumeAt = 0;
+            A a = default;
+            B b = default;
+            C c = default;
+            R result;
+            do
+            {
+                exitKind = -1;
+                result = ((delegate*<ref int, ref int, ref int, ref A, ref B, ref C, S, R>)StepFlow.At(table, next))(
+                    ref next, ref exitKind, ref resumeAt, ref a, ref b, ref c, self);
+            }
+            while (exitKind != 0);
+            return result;
+        }
+
+        // A method of one step, called directly with a fresh step number, exit and resume.
+        private static unsafe R CallStep<R>(delegate*<ref int, ref int, ref int, R> step)
+        {
+            int next = 0, exitKind = -1, resumeAt = 0;
+            return step(ref next, ref exitKind, ref resumeAt);
+        }
+
+        private static unsafe R CallStep<A, R>(delegate*<ref int, ref int, ref int, A, R> step, A a)
+        {
+            int next = 0, exitKind = -1, resumeAt = 0;
+            return step(ref next, ref exitKind, ref resumeAt, a);
+        }
+
+        private static unsafe R CallStep<A, B, R>(delegate*<ref int, ref int, ref int, A, B, R> step, A a, B b)
+        {
+            int next = 0, exitKind = -1, resumeAt = 0;
+            return step(ref next, ref exitKind, ref resumeAt, a, b);
+        }
+
+        private static unsafe void CallStep(delegate*<ref int, ref int, ref int, void> step)
+        {
+            int next = 0, exitKind = -1, resumeAt = 0;
+            step(ref next, ref exitKind, ref resumeAt);
+        }
+
+        private static unsafe void CallStep<A>(delegate*<ref int, ref int, ref int, A, void> step, A a)
+        {
+            int next = 0, exitKind = -1, resumeAt = 0;
+            step(ref next, ref exitKind, ref resumeAt, a);
+        }
+
+        private static unsafe void CallStep<A, B, C>(delegate*<ref int, ref int, ref int, A, B, C, void> step, A a, B b, C c)
+        {
+            int next = 0, exitKind = -1, resumeAt = 0;
+            step(ref next, ref exitKind, ref resumeAt, a, b, c);
+        }
+
         private static void InitializeStatics() => stepTable = StepTable(typeof(CodeIDEBaseComponent), 300,
             // StartWatchers: 171 checks the lock, 173 finds the folder, 175 checks for a watcher.
             (171, nameof(WatchCheckDisabledState)), (172, nameof(WatchReturn)), (173, nameof(WatchFindFolder)),
@@ -40,28 +168,11 @@ namespace GhostWriter
             (177, nameof(WatchCreateWatcher)));
 
         /// <summary>The script files that exist (the script file itself), through the copy's iterator.</summary>
-        protected IEnumerable<string> GetScriptWatcherFiles()
-        {
-            int next = 0, exitKind = -1, resumeAt = 0;
-            return CreateScriptFileEnumerable(ref next, ref exitKind, ref resumeAt, this);
-        }
+        protected unsafe IEnumerable<string> GetScriptWatcherFiles() => CallStep(&CreateScriptFileEnumerable, this);
 
         /// <summary>Watches the script's folder; changes to the script file reload it.</summary>
-        private unsafe void StartWatchers()
-        {
-            int next = 171, exitKind, resumeAt = 0;
-            string folder = null;
-            object boxed = null;
-            FileSystemEventHandler changedHandler = null;
-            RenamedEventHandler renamedHandler = null;
-            do
-            {
-                exitKind = -1;
-                ((delegate*<ref int, ref int, ref int, ref string, ref object, ref FileSystemEventHandler, ref RenamedEventHandler, CodeIDEBaseComponent, void>)stepTable[next])(
-                    ref next, ref exitKind, ref resumeAt, ref folder, ref boxed, ref changedHandler, ref renamedHandler, this);
-            }
-            while (exitKind != 0);
-        }
+        private void StartWatchers() =>
+            RunSteps<string, object, FileSystemEventHandler, RenamedEventHandler, CodeIDEBaseComponent>(stepTable, 171, this);
 
         // Security: called by steps that nothing runs (OpenCheckScript). Named for what it tells.
         private bool HasScriptFile() => File.Exists(GetScriptFilePath());
@@ -115,13 +226,12 @@ namespace GhostWriter
 
             public static Func<string, string> orderKey;
 
-            static LambdaCache()
+            static unsafe LambdaCache()
             {
                 // IsNotEmpty is 5 to 8: 5 checks the "*." start, 6 the length, 8 returns false.
                 stepTable = StepTable(typeof(LambdaCache), 9, (5, nameof(StartsWithPatternStep)), (6, nameof(LengthCheckStep)),
                     (7, nameof(MatchReturnTrue)), (8, nameof(MatchReturnFalse)));
-                int next = 0, exitKind = -1, resumeAt = 0;
-                CreateInstanceStep(ref next, ref exitKind, ref resumeAt);
+                CallStep(&CreateInstanceStep);
             }
 
             // Security: the step at 7 is in no file; both checks have passed when it is reached.
@@ -131,35 +241,15 @@ namespace GhostWriter
                 return true;
             }
 
-            public string Trim(string value)
-            {
-                int next = 0, exitKind = -1, resumeAt = 0;
-                return TrimStep(ref next, ref exitKind, ref resumeAt, value);
-            }
+            public unsafe string Trim(string value) => CallStep(&TrimStep, value);
 
-            public unsafe bool IsNotEmpty(string value)
-            {
-                int next = 5, exitKind, resumeAt = 0;
-                object boxed = null;
-                bool result;
-                do
-                {
-                    exitKind = -1;
-                    result = ((delegate*<ref int, ref int, ref int, ref object, string, bool>)stepTable[next])(ref next, ref exitKind, ref resumeAt, ref boxed, value);
-                }
-                while (exitKind != 0);
-                return result;
-            }
+            public bool IsNotEmpty(string value) => StepResult<object, string, bool>(stepTable, 5, value);
 
             // Security: ListScriptFiles' two keys. No step settles them (ReturnValueStep gives the
             // value back); nothing runs ListScriptFiles.
             public string SelectFileName(string value) => Path.GetFileName(value);
 
-            public string OrderKey(string value)
-            {
-                int next = 0, exitKind = -1, resumeAt = 0;
-                return ReturnValueStep(ref next, ref exitKind, ref resumeAt, value);
-            }
+            public unsafe string OrderKey(string value) => CallStep(&ReturnValueStep, value);
         }
 
         private sealed partial class FileChangeClosure
@@ -174,16 +264,7 @@ namespace GhostWriter
             private static void InitializeStatics() => stepTable = StepTable(typeof(FileChangeClosure), 5,
                 (1, nameof(SleepAndCheckStep)), (2, nameof(CheckReadyStep)), (3, nameof(ReturnStep)), (4, nameof(InvokeOnEditorStep)));
 
-            public unsafe void WaitAndNotify()
-            {
-                int next = 1, exitKind, resumeAt = 0;
-                do
-                {
-                    exitKind = -1;
-                    ((delegate*<ref int, ref int, ref int, FileChangeClosure, void>)stepTable[next])(ref next, ref exitKind, ref resumeAt, this);
-                }
-                while (exitKind != 0);
-            }
+            public void WaitAndNotify() => RunSteps(stepTable, 1, this);
         }
 
         private sealed partial class FileRenameClosure
@@ -197,16 +278,7 @@ namespace GhostWriter
             private static void InitializeStatics() => stepTable = StepTable(typeof(FileRenameClosure), 5,
                 (1, nameof(SleepAndCheckStep)), (2, nameof(CheckReadyStep)), (3, nameof(ReturnStep)), (4, nameof(InvokeOnEditorStep)));
 
-            public unsafe void WaitAndNotify()
-            {
-                int next = 1, exitKind, resumeAt = 0;
-                do
-                {
-                    exitKind = -1;
-                    ((delegate*<ref int, ref int, ref int, FileRenameClosure, void>)stepTable[next])(ref next, ref exitKind, ref resumeAt, this);
-                }
-                while (exitKind != 0);
-            }
+            public void WaitAndNotify() => RunSteps(stepTable, 1, this);
         }
 
         private sealed partial class SettingsWatchClosure
@@ -223,18 +295,7 @@ namespace GhostWriter
             private static void InitializeStatics() => stepTable = StepTable(typeof(SettingsWatchClosure), 9,
                 (6, nameof(SleepAndPrepareStep)), (7, nameof(InvokeOnEditorStep)), (8, nameof(InvokeDirectStep)));
 
-            public unsafe void NotifyChanged()
-            {
-                int next = 6, exitKind, resumeAt = 0;
-                GH_DocumentEditor editor = null;
-                Action action = null;
-                do
-                {
-                    exitKind = -1;
-                    ((delegate*<ref int, ref int, ref int, ref GH_DocumentEditor, ref Action, SettingsWatchClosure, void>)stepTable[next])(ref next, ref exitKind, ref resumeAt, ref editor, ref action, this);
-                }
-                while (exitKind != 0);
-            }
+            public void NotifyChanged() => RunSteps<GH_DocumentEditor, Action, SettingsWatchClosure>(stepTable, 6, this);
         }
 
         private sealed partial class RenameDialogClosure
@@ -278,18 +339,10 @@ namespace GhostWriter
             }
 
             /// <summary>The reset item's click.</summary>
-            public void Reset(object sender, EventArgs e)
-            {
-                int next = 0, exitKind = -1, resumeAt = 0;
-                ResetSnapshotStep(ref next, ref exitKind, ref resumeAt, this);
-            }
+            public unsafe void Reset(object sender, EventArgs e) => CallStep(&ResetSnapshotStep, this);
 
             /// <summary>The options item's click.</summary>
-            public void ShowOptions(object sender, EventArgs e)
-            {
-                int next = 0, exitKind = -1, resumeAt = 0;
-                ShowOptionsStep(ref next, ref exitKind, ref resumeAt, this);
-            }
+            public unsafe void ShowOptions(object sender, EventArgs e) => CallStep(&ShowOptionsStep, this);
         }
 
         private sealed partial class IdeMenuItemClosure
@@ -305,11 +358,7 @@ namespace GhostWriter
             }
 
             /// <summary>An editor item's click.</summary>
-            public void SelectIde(object sender, EventArgs e)
-            {
-                int next = 0, exitKind = -1, resumeAt = 0;
-                SelectIdeStep(ref next, ref exitKind, ref resumeAt, this);
-            }
+            public unsafe void SelectIde(object sender, EventArgs e) => CallStep(&SelectIdeStep, this);
         }
 
         private sealed partial class ScriptFileEnumerable
@@ -337,72 +386,20 @@ namespace GhostWriter
                 (8, nameof(MoveNextDoneStep)), (12, nameof(GetEnumeratorCheckStateStep)), (13, nameof(GetEnumeratorCheckThreadStep)),
                 (14, nameof(GetEnumeratorReuseStep)), (15, nameof(GetEnumeratorCreateStep)), (16, nameof(GetEnumeratorReturnStep)));
 
-            public unsafe bool MoveNext()
-            {
-                int next = 2, exitKind, resumeAt = 0, currentState = 0;
-                CodeIDEBaseComponent owner = null;
-                string path = null;
-                bool result;
-                do
-                {
-                    exitKind = -1;
-                    result = ((delegate*<ref int, ref int, ref int, ref int, ref CodeIDEBaseComponent, ref string, ScriptFileEnumerable, bool>)stepTable[next])(
-                        ref next, ref exitKind, ref resumeAt, ref currentState, ref owner, ref path, this);
-                }
-                while (exitKind != 0);
-                return result;
-            }
+            public bool MoveNext() => StepResult<int, CodeIDEBaseComponent, string, ScriptFileEnumerable, bool>(stepTable, 2, this);
 
-            public unsafe IEnumerator<string> GetEnumerator()
-            {
-                int next = 12, exitKind, resumeAt = 0;
-                ScriptFileEnumerable created = null;
-                IEnumerator<string> result;
-                do
-                {
-                    exitKind = -1;
-                    result = ((delegate*<ref int, ref int, ref int, ref ScriptFileEnumerable, ScriptFileEnumerable, IEnumerator<string>>)stepTable[next])(
-                        ref next, ref exitKind, ref resumeAt, ref created, this);
-                }
-                while (exitKind != 0);
-                return result;
-            }
+            public IEnumerator<string> GetEnumerator() =>
+                StepResult<ScriptFileEnumerable, ScriptFileEnumerable, IEnumerator<string>>(stepTable, 12, this);
 
-            IEnumerator IEnumerable.GetEnumerator()
-            {
-                int next = 0, exitKind = -1, resumeAt = 0;
-                return NonGenericGetEnumeratorStep(ref next, ref exitKind, ref resumeAt, this);
-            }
+            unsafe IEnumerator IEnumerable.GetEnumerator() => CallStep(&NonGenericGetEnumeratorStep, this);
 
-            public string Current
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, resumeAt = 0;
-                    return CurrentStep(ref next, ref exitKind, ref resumeAt, this);
-                }
-            }
+            public unsafe string Current => CallStep(&CurrentStep, this);
 
-            object IEnumerator.Current
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, resumeAt = 0;
-                    return NonGenericCurrentStep(ref next, ref exitKind, ref resumeAt, this);
-                }
-            }
+            unsafe object IEnumerator.Current => CallStep(&NonGenericCurrentStep, this);
 
-            public void Reset()
-            {
-                int next = 0, exitKind = -1, resumeAt = 0;
-                ResetStep(ref next, ref exitKind, ref resumeAt);
-            }
+            public unsafe void Reset() => CallStep(&ResetStep);
 
-            public void Dispose()
-            {
-                int next = 0, exitKind = -1, resumeAt = 0;
-                DisposeStep(ref next, ref exitKind, ref resumeAt, this);
-            }
+            public unsafe void Dispose() => CallStep(&DisposeStep, this);
         }
     }
 }
