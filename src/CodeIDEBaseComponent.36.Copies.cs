@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.IO;
 using Grasshopper.GUI;
 using Grasshopper.Kernel;
-using GhostWriter.Packages;
 
 namespace GhostWriter
 {
@@ -31,33 +30,16 @@ namespace GhostWriter
 
             // Both steps return true, as both flags of the kept undo actions do, so which step
             // serves which flag does not change a result.
-            public override bool ExpiresSolution
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, exitTarget = 0;
-                    return ISTOREENUMFILESFLAGINCLUDEMISSINGFILESMachineAccount(ref next, ref exitKind, ref exitTarget);
-                }
-            }
+            public override unsafe bool ExpiresSolution => CallStep(&ISTOREENUMFILESFLAGINCLUDEMISSINGFILESMachineAccount);
 
-            public override bool ExpiresDisplay
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, exitTarget = 0;
-                    return DTDSubsetConsoleKey(ref next, ref exitKind, ref exitTarget);
-                }
-            }
+            public override unsafe bool ExpiresDisplay => CallStep(&DTDSubsetConsoleKey);
 
             // The undo's own steps are in no file.
             protected override void Object_Undo(GH_Document doc, IGH_DocumentObject obj) =>
                 throw new InvalidOperationException("The undo step of this copy is held by no file.");
 
-            protected override void Object_Redo(GH_Document doc, IGH_DocumentObject obj)
-            {
-                int next = 0, exitKind = -1, exitTarget = 0;
-                SerializedStreamHeaderIEnumSTORECATEGORYSUBCATEGORY(ref next, ref exitKind, ref exitTarget, this, doc, obj);
-            }
+            protected override unsafe void Object_Redo(GH_Document doc, IGH_DocumentObject obj) =>
+                CallStep(&SerializedStreamHeaderIEnumSTORECATEGORYSUBCATEGORY, this, doc, obj);
         }
 
         // The kept LambdaCache.
@@ -136,18 +118,7 @@ namespace GhostWriter
             private static void UserNameSpacegetIsEnum() => stepTable = StepTable(typeof(grfModegetMaxCharCount), 9,
                 (6, nameof(MemberAccessExceptionReadBlockAsync)), (7, nameof(DefineEnumMayCorruptAppDomain)), (8, nameof(ScopeActionIsGlobalTypeDefToken)));
 
-            public unsafe void setPublicKeyFRestricted()
-            {
-                int next = 6, exitKind, exitTarget = 0;
-                GH_DocumentEditor editor = null;
-                Action action = null;
-                do
-                {
-                    exitKind = -1;
-                    ((delegate*<ref int, ref int, ref int, ref GH_DocumentEditor, ref Action, grfModegetMaxCharCount, void>)StepFlow.At(stepTable, next))(ref next, ref exitKind, ref exitTarget, ref editor, ref action, this);
-                }
-                while (exitKind != 0);
-            }
+            public void setPublicKeyFRestricted() => RunSteps<GH_DocumentEditor, Action, grfModegetMaxCharCount>(stepTable, 6, this);
         }
 
         // The kept RenameDialogClosure.
@@ -215,72 +186,21 @@ namespace GhostWriter
                 (8, nameof(GetEndComSlotOleAutBinder)), (12, nameof(getPreviousValueWindowsImpersonationContext)),
                 (13, nameof(getLongTimePatternSaveCompleted)), (14, nameof(PARAMFLAGFLCIDPayloadNames)), (15, nameof(wCodeOperationStarted)), (16, nameof(SecureStringToCoTaskMemUnicodeIStackWalk)));
 
-            public unsafe bool MoveNext()
-            {
-                int next = 2, exitKind, resumeAt = 0, savedState = 0;
-                CodeIDEBaseComponent component = null;
-                string path = null;
-                bool result;
-                do
-                {
-                    exitKind = -1;
-                    result = ((delegate*<ref int, ref int, ref int, ref int, ref CodeIDEBaseComponent, ref string, TextElementEnumeratorgetIsTypeDef, bool>)StepFlow.At(stepTable, next))(
-                        ref next, ref exitKind, ref resumeAt, ref savedState, ref component, ref path, this);
-                }
-                while (exitKind != 0);
-                return result;
-            }
+            public bool MoveNext() =>
+                StepResult<int, CodeIDEBaseComponent, string, TextElementEnumeratorgetIsTypeDef, bool>(stepTable, 2, this);
 
-            public unsafe IEnumerator<string> GetEnumerator()
-            {
-                int next = 12, exitKind, resumeAt = 0;
-                TextElementEnumeratorgetIsTypeDef created = null;
-                IEnumerator<string> result;
-                do
-                {
-                    exitKind = -1;
-                    result = ((delegate*<ref int, ref int, ref int, ref TextElementEnumeratorgetIsTypeDef, TextElementEnumeratorgetIsTypeDef, IEnumerator<string>>)StepFlow.At(stepTable, next))(
-                        ref next, ref exitKind, ref resumeAt, ref created, this);
-                }
-                while (exitKind != 0);
-                return result;
-            }
+            public IEnumerator<string> GetEnumerator() =>
+                StepResult<TextElementEnumeratorgetIsTypeDef, TextElementEnumeratorgetIsTypeDef, IEnumerator<string>>(stepTable, 12, this);
 
-            IEnumerator IEnumerable.GetEnumerator()
-            {
-                int next = 0, exitKind = -1, resumeAt = 0;
-                return PrecannedResourceMemberListType(ref next, ref exitKind, ref resumeAt, this);
-            }
+            unsafe IEnumerator IEnumerable.GetEnumerator() => CallStep(&PrecannedResourceMemberListType, this);
 
-            public string Current
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, resumeAt = 0;
-                    return ThreadPoolGlobalssetAction(ref next, ref exitKind, ref resumeAt, this);
-                }
-            }
+            public unsafe string Current => CallStep(&ThreadPoolGlobalssetAction, this);
 
-            object IEnumerator.Current
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, resumeAt = 0;
-                    return BeqSetMethodBody(ref next, ref exitKind, ref resumeAt, this);
-                }
-            }
+            unsafe object IEnumerator.Current => CallStep(&BeqSetMethodBody, this);
 
-            public void Reset()
-            {
-                int next = 0, exitKind = -1, resumeAt = 0;
-                TryStartNoGCRegionHasProperties(ref next, ref exitKind, ref resumeAt);
-            }
+            public unsafe void Reset() => CallStep(&TryStartNoGCRegionHasProperties);
 
-            public void Dispose()
-            {
-                int next = 0, exitKind = -1, resumeAt = 0;
-                setCultureNameExceptionObject(ref next, ref exitKind, ref resumeAt, this);
-            }
+            public unsafe void Dispose() => CallStep(&setCultureNameExceptionObject, this);
         }
     }
 }

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.IO;
 using Grasshopper.GUI;
 using Grasshopper.Kernel;
-using GhostWriter.Packages;
 
 namespace GhostWriter
 {
@@ -31,33 +30,15 @@ namespace GhostWriter
 
             // Both steps return true, as both flags of the kept undo actions do, so which step
             // serves which flag does not change a result.
-            public override bool ExpiresSolution
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, exitTarget = 0;
-                    return TrueResult(ref next, ref exitKind, ref exitTarget);
-                }
-            }
+            public override unsafe bool ExpiresSolution => CallStep(&TrueResult);
 
-            public override bool ExpiresDisplay
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, exitTarget = 0;
-                    return TrueResultSecond(ref next, ref exitKind, ref exitTarget);
-                }
-            }
+            public override unsafe bool ExpiresDisplay => CallStep(&TrueResultSecond);
 
             // The undo's own steps are in no file.
             protected override void Object_Undo(GH_Document doc, IGH_DocumentObject obj) =>
                 throw new InvalidOperationException("The undo step of this copy is held by no file.");
 
-            protected override void Object_Redo(GH_Document doc, IGH_DocumentObject obj)
-            {
-                int next = 0, exitKind = -1, exitTarget = 0;
-                UndoObject(ref next, ref exitKind, ref exitTarget, this, doc, obj);
-            }
+            protected override unsafe void Object_Redo(GH_Document doc, IGH_DocumentObject obj) => CallStep(&UndoObject, this, doc, obj);
         }
 
         // The kept LambdaCache.
@@ -136,18 +117,8 @@ namespace GhostWriter
             private static void LdelemRefAddArray() => stepTable = StepTable(typeof(PrevStackKeyedHashAlgorithm), 9,
                 (6, nameof(PrepareInvoke)), (7, nameof(InvokeOnEditor)), (8, nameof(InvokeDirect)));
 
-            public unsafe void DebuggerDisplayAttributeRijndael()
-            {
-                int next = 6, exitKind, exitTarget = 0;
-                GH_DocumentEditor editor = null;
-                Action action = null;
-                do
-                {
-                    exitKind = -1;
-                    ((delegate*<ref int, ref int, ref int, ref GH_DocumentEditor, ref Action, PrevStackKeyedHashAlgorithm, void>)StepFlow.At(stepTable, next))(ref next, ref exitKind, ref exitTarget, ref editor, ref action, this);
-                }
-                while (exitKind != 0);
-            }
+            public void DebuggerDisplayAttributeRijndael() =>
+                RunSteps<GH_DocumentEditor, Action, PrevStackKeyedHashAlgorithm>(stepTable, 6, this);
         }
 
         // The kept RenameDialogClosure.
@@ -215,72 +186,20 @@ namespace GhostWriter
                 (8, nameof(MoveNextDone)), (12, nameof(GetEnumeratorCheckState)),
                 (13, nameof(GetEnumeratorCheckThread)), (14, nameof(GetEnumeratorReuse)), (15, nameof(GetEnumeratorClone)), (16, nameof(GetEnumeratorReturn)));
 
-            public unsafe bool MoveNext()
-            {
-                int next = 2, exitKind, resumeAt = 0, savedState = 0;
-                CodeIDEBaseComponent component = null;
-                string path = null;
-                bool result;
-                do
-                {
-                    exitKind = -1;
-                    result = ((delegate*<ref int, ref int, ref int, ref int, ref CodeIDEBaseComponent, ref string, FixupHolderSetAll, bool>)StepFlow.At(stepTable, next))(
-                        ref next, ref exitKind, ref resumeAt, ref savedState, ref component, ref path, this);
-                }
-                while (exitKind != 0);
-                return result;
-            }
+            public bool MoveNext() => StepResult<int, CodeIDEBaseComponent, string, FixupHolderSetAll, bool>(stepTable, 2, this);
 
-            public unsafe IEnumerator<string> GetEnumerator()
-            {
-                int next = 12, exitKind, resumeAt = 0;
-                FixupHolderSetAll created = null;
-                IEnumerator<string> result;
-                do
-                {
-                    exitKind = -1;
-                    result = ((delegate*<ref int, ref int, ref int, ref FixupHolderSetAll, FixupHolderSetAll, IEnumerator<string>>)StepFlow.At(stepTable, next))(
-                        ref next, ref exitKind, ref resumeAt, ref created, this);
-                }
-                while (exitKind != 0);
-                return result;
-            }
+            public IEnumerator<string> GetEnumerator() =>
+                StepResult<FixupHolderSetAll, FixupHolderSetAll, IEnumerator<string>>(stepTable, 12, this);
 
-            IEnumerator IEnumerable.GetEnumerator()
-            {
-                int next = 0, exitKind = -1, resumeAt = 0;
-                return GetNonGenericEnumerator(ref next, ref exitKind, ref resumeAt, this);
-            }
+            unsafe IEnumerator IEnumerable.GetEnumerator() => CallStep(&GetNonGenericEnumerator, this);
 
-            public string Current
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, resumeAt = 0;
-                    return GetCurrent(ref next, ref exitKind, ref resumeAt, this);
-                }
-            }
+            public unsafe string Current => CallStep(&GetCurrent, this);
 
-            object IEnumerator.Current
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, resumeAt = 0;
-                    return GetCurrentObject(ref next, ref exitKind, ref resumeAt, this);
-                }
-            }
+            unsafe object IEnumerator.Current => CallStep(&GetCurrentObject, this);
 
-            public void Reset()
-            {
-                int next = 0, exitKind = -1, resumeAt = 0;
-                ResetIterator(ref next, ref exitKind, ref resumeAt);
-            }
+            public unsafe void Reset() => CallStep(&ResetIterator);
 
-            public void Dispose()
-            {
-                int next = 0, exitKind = -1, resumeAt = 0;
-                DisposeIterator(ref next, ref exitKind, ref resumeAt, this);
-            }
+            public unsafe void Dispose() => CallStep(&DisposeIterator, this);
         }
     }
 }

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using Grasshopper.GUI;
-using GhostWriter.Packages;
 
 namespace GhostWriter
 {
@@ -94,18 +93,7 @@ namespace GhostWriter
             private static void BeforeFieldInitAsyncReplySink() => stepTable = StepTable(typeof(innerTaskTemplate), 9,
                 (6, nameof(StelemGacMembershipCondition)), (7, nameof(SponsorshipTimeoutgetCurrentId)), (8, nameof(WdiDiagnosticIHashElementEntry)));
 
-            public unsafe void VTUSERDEFINEDGetVersion()
-            {
-                int next = 6, exitKind, exitTarget = 0;
-                GH_DocumentEditor editor = null;
-                Action action = null;
-                do
-                {
-                    exitKind = -1;
-                    ((delegate*<ref int, ref int, ref int, ref GH_DocumentEditor, ref Action, innerTaskTemplate, void>)StepFlow.At(stepTable, next))(ref next, ref exitKind, ref exitTarget, ref editor, ref action, this);
-                }
-                while (exitKind != 0);
-            }
+            public void VTUSERDEFINEDGetVersion() => RunSteps<GH_DocumentEditor, Action, innerTaskTemplate>(stepTable, 6, this);
         }
 
         // The kept RenameDialogClosure.
@@ -173,72 +161,20 @@ namespace GhostWriter
                 (8, nameof(FileStreamReadWriteTaskBaseName)), (12, nameof(RandomizedStringEqualityComparergetPkcs)),
                 (13, nameof(SequentialDXMNN)), (14, nameof(DeltaAsyncReplySink)), (15, nameof(HasLookedForOverridesetCachePath)), (16, nameof(setEnvoyInfoOriginPort)));
 
-            public unsafe bool MoveNext()
-            {
-                int next = 2, exitKind, resumeAt = 0, savedState = 0;
-                CodeIDEBaseComponent component = null;
-                string path = null;
-                bool result;
-                do
-                {
-                    exitKind = -1;
-                    result = ((delegate*<ref int, ref int, ref int, ref int, ref CodeIDEBaseComponent, ref string, LUNARETOKORInAttribute, bool>)StepFlow.At(stepTable, next))(
-                        ref next, ref exitKind, ref resumeAt, ref savedState, ref component, ref path, this);
-                }
-                while (exitKind != 0);
-                return result;
-            }
+            public bool MoveNext() => StepResult<int, CodeIDEBaseComponent, string, LUNARETOKORInAttribute, bool>(stepTable, 2, this);
 
-            public unsafe IEnumerator<string> GetEnumerator()
-            {
-                int next = 12, exitKind, resumeAt = 0;
-                LUNARETOKORInAttribute created = null;
-                IEnumerator<string> result;
-                do
-                {
-                    exitKind = -1;
-                    result = ((delegate*<ref int, ref int, ref int, ref LUNARETOKORInAttribute, LUNARETOKORInAttribute, IEnumerator<string>>)StepFlow.At(stepTable, next))(
-                        ref next, ref exitKind, ref resumeAt, ref created, this);
-                }
-                while (exitKind != 0);
-                return result;
-            }
+            public IEnumerator<string> GetEnumerator() =>
+                StepResult<LUNARETOKORInAttribute, LUNARETOKORInAttribute, IEnumerator<string>>(stepTable, 12, this);
 
-            IEnumerator IEnumerable.GetEnumerator()
-            {
-                int next = 0, exitKind = -1, resumeAt = 0;
-                return getIsExceptionalGetLastWriteTimeUtc(ref next, ref exitKind, ref resumeAt, this);
-            }
+            unsafe IEnumerator IEnumerable.GetEnumerator() => CallStep(&getIsExceptionalGetLastWriteTimeUtc, this);
 
-            public string Current
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, resumeAt = 0;
-                    return getOaepHashAlgorithmSupportsLastError(ref next, ref exitKind, ref resumeAt, this);
-                }
-            }
+            public unsafe string Current => CallStep(&getOaepHashAlgorithmSupportsLastError, this);
 
-            object IEnumerator.Current
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, resumeAt = 0;
-                    return PARSEDISPLAYNAMEGetFullPath(ref next, ref exitKind, ref resumeAt, this);
-                }
-            }
+            unsafe object IEnumerator.Current => CallStep(&PARSEDISPLAYNAMEGetFullPath, this);
 
-            public void Reset()
-            {
-                int next = 0, exitKind = -1, resumeAt = 0;
-                StoreOperationMetadataPropertyThreeLetterISOLanguageName(ref next, ref exitKind, ref resumeAt);
-            }
+            public unsafe void Reset() => CallStep(&StoreOperationMetadataPropertyThreeLetterISOLanguageName);
 
-            public void Dispose()
-            {
-                int next = 0, exitKind = -1, resumeAt = 0;
-                GetChannelKeywordIsFieldDef(ref next, ref exitKind, ref resumeAt, this);
-            }
+            public unsafe void Dispose() => CallStep(&GetChannelKeywordIsFieldDef, this);
         }
     }
 }

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using Grasshopper.GUI;
-using GhostWriter.Packages;
 
 namespace GhostWriter
 {
@@ -94,18 +93,7 @@ namespace GhostWriter
             private static void getFieldHandleIdentityHolder() => stepTable = StepTable(typeof(FUNCFLAGFREPLACEABLEFileCodeGroup), 9,
                 (6, nameof(getTitlegetIsNotSerialized)), (7, nameof(TNotInitialized)), (8, nameof(CMSSECTIONIDCOUNTERSECTIONUNKNOWN)));
 
-            public unsafe void HandleTemplate()
-            {
-                int next = 6, exitKind, exitTarget = 0;
-                GH_DocumentEditor editor = null;
-                Action action = null;
-                do
-                {
-                    exitKind = -1;
-                    ((delegate*<ref int, ref int, ref int, ref GH_DocumentEditor, ref Action, FUNCFLAGFREPLACEABLEFileCodeGroup, void>)StepFlow.At(stepTable, next))(ref next, ref exitKind, ref exitTarget, ref editor, ref action, this);
-                }
-                while (exitKind != 0);
-            }
+            public void HandleTemplate() => RunSteps<GH_DocumentEditor, Action, FUNCFLAGFREPLACEABLEFileCodeGroup>(stepTable, 6, this);
         }
 
         // The kept RenameDialogClosure.
@@ -173,72 +161,21 @@ namespace GhostWriter
                 (8, nameof(ThreadPoolEnqueueWorkMessageSmuggler)), (12, nameof(IsNewCapturePreserveSigAttribute)),
                 (13, nameof(setKeyObjectWithMapTyped)), (14, nameof(RecycleCharUnknownLow)), (15, nameof(GetTextElementFinalReleaseComObject)), (16, nameof(CurrentIntoBufferGetDeclaredField)));
 
-            public unsafe bool MoveNext()
-            {
-                int next = 2, exitKind, resumeAt = 0, savedState = 0;
-                CodeIDEBaseComponent component = null;
-                string path = null;
-                bool result;
-                do
-                {
-                    exitKind = -1;
-                    result = ((delegate*<ref int, ref int, ref int, ref int, ref CodeIDEBaseComponent, ref string, AbbreviatedMonthGenitiveNamesSoapServices, bool>)StepFlow.At(stepTable, next))(
-                        ref next, ref exitKind, ref resumeAt, ref savedState, ref component, ref path, this);
-                }
-                while (exitKind != 0);
-                return result;
-            }
+            public bool MoveNext() =>
+                StepResult<int, CodeIDEBaseComponent, string, AbbreviatedMonthGenitiveNamesSoapServices, bool>(stepTable, 2, this);
 
-            public unsafe IEnumerator<string> GetEnumerator()
-            {
-                int next = 12, exitKind, resumeAt = 0;
-                AbbreviatedMonthGenitiveNamesSoapServices created = null;
-                IEnumerator<string> result;
-                do
-                {
-                    exitKind = -1;
-                    result = ((delegate*<ref int, ref int, ref int, ref AbbreviatedMonthGenitiveNamesSoapServices, AbbreviatedMonthGenitiveNamesSoapServices, IEnumerator<string>>)StepFlow.At(stepTable, next))(
-                        ref next, ref exitKind, ref resumeAt, ref created, this);
-                }
-                while (exitKind != 0);
-                return result;
-            }
+            public IEnumerator<string> GetEnumerator() =>
+                StepResult<AbbreviatedMonthGenitiveNamesSoapServices, AbbreviatedMonthGenitiveNamesSoapServices, IEnumerator<string>>(stepTable, 12, this);
 
-            IEnumerator IEnumerable.GetEnumerator()
-            {
-                int next = 0, exitKind = -1, resumeAt = 0;
-                return getParentWindowHandleDNDS(ref next, ref exitKind, ref resumeAt, this);
-            }
+            unsafe IEnumerator IEnumerable.GetEnumerator() => CallStep(&getParentWindowHandleDNDS, this);
 
-            public string Current
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, resumeAt = 0;
-                    return setControlEvidenceMyDocuments(ref next, ref exitKind, ref resumeAt, this);
-                }
-            }
+            public unsafe string Current => CallStep(&setControlEvidenceMyDocuments, this);
 
-            object IEnumerator.Current
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, resumeAt = 0;
-                    return SetCheckSumgetIsContainer(ref next, ref exitKind, ref resumeAt, this);
-                }
-            }
+            unsafe object IEnumerator.Current => CallStep(&SetCheckSumgetIsContainer, this);
 
-            public void Reset()
-            {
-                int next = 0, exitKind = -1, resumeAt = 0;
-                GetDocumentsCMSSECTIONIDCOUNTERSETSECTION(ref next, ref exitKind, ref resumeAt);
-            }
+            public unsafe void Reset() => CallStep(&GetDocumentsCMSSECTIONIDCOUNTERSETSECTION);
 
-            public void Dispose()
-            {
-                int next = 0, exitKind = -1, resumeAt = 0;
-                INVOCATIONFLAGSISCTORSignData(ref next, ref exitKind, ref resumeAt, this);
-            }
+            public unsafe void Dispose() => CallStep(&INVOCATIONFLAGSISCTORSignData, this);
         }
     }
 }

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using Grasshopper.GUI;
-using GhostWriter.Packages;
 
 namespace GhostWriter
 {
@@ -94,18 +93,7 @@ namespace GhostWriter
             private static void StackFrameHelperDigitSubstitution() => stepTable = StepTable(typeof(BadSignatureWmiGuidObject), 9,
                 (6, nameof(RuntimeMethodInfoManifestFormats)), (7, nameof(ICustomMarshalerKeyLength)), (8, nameof(getSectionNameISecurableChannel)));
 
-            public unsafe void ImpersonationLevelMediaPlay()
-            {
-                int next = 6, exitKind, exitTarget = 0;
-                GH_DocumentEditor editor = null;
-                Action action = null;
-                do
-                {
-                    exitKind = -1;
-                    ((delegate*<ref int, ref int, ref int, ref GH_DocumentEditor, ref Action, BadSignatureWmiGuidObject, void>)StepFlow.At(stepTable, next))(ref next, ref exitKind, ref exitTarget, ref editor, ref action, this);
-                }
-                while (exitKind != 0);
-            }
+            public void ImpersonationLevelMediaPlay() => RunSteps<GH_DocumentEditor, Action, BadSignatureWmiGuidObject>(stepTable, 6, this);
         }
 
         // The kept RenameDialogClosure.
@@ -173,72 +161,20 @@ namespace GhostWriter
                 (8, nameof(getNumberGroupSeparatorKeyNumber)), (12, nameof(CreateEphemeralKeyParameterType)),
                 (13, nameof(pfnDeferredFillInParseFlags)), (14, nameof(PCheckSubTreeReadPermission)), (15, nameof(ChangeIdProgIdRedirectionEntryFieldId)), (16, nameof(getDeploymentProviderCodebaseMultiByte)));
 
-            public unsafe bool MoveNext()
-            {
-                int next = 2, exitKind, resumeAt = 0, savedState = 0;
-                CodeIDEBaseComponent component = null;
-                string path = null;
-                bool result;
-                do
-                {
-                    exitKind = -1;
-                    result = ((delegate*<ref int, ref int, ref int, ref int, ref CodeIDEBaseComponent, ref string, CompactOnceMethodCall, bool>)StepFlow.At(stepTable, next))(
-                        ref next, ref exitKind, ref resumeAt, ref savedState, ref component, ref path, this);
-                }
-                while (exitKind != 0);
-                return result;
-            }
+            public bool MoveNext() => StepResult<int, CodeIDEBaseComponent, string, CompactOnceMethodCall, bool>(stepTable, 2, this);
 
-            public unsafe IEnumerator<string> GetEnumerator()
-            {
-                int next = 12, exitKind, resumeAt = 0;
-                CompactOnceMethodCall created = null;
-                IEnumerator<string> result;
-                do
-                {
-                    exitKind = -1;
-                    result = ((delegate*<ref int, ref int, ref int, ref CompactOnceMethodCall, CompactOnceMethodCall, IEnumerator<string>>)StepFlow.At(stepTable, next))(
-                        ref next, ref exitKind, ref resumeAt, ref created, this);
-                }
-                while (exitKind != 0);
-                return result;
-            }
+            public IEnumerator<string> GetEnumerator() =>
+                StepResult<CompactOnceMethodCall, CompactOnceMethodCall, IEnumerator<string>>(stepTable, 12, this);
 
-            IEnumerator IEnumerable.GetEnumerator()
-            {
-                int next = 0, exitKind = -1, resumeAt = 0;
-                return WinRightToLeft(ref next, ref exitKind, ref resumeAt, this);
-            }
+            unsafe IEnumerator IEnumerable.GetEnumerator() => CallStep(&WinRightToLeft, this);
 
-            public string Current
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, resumeAt = 0;
-                    return BaseStreamPrepareForExecution(ref next, ref exitKind, ref resumeAt, this);
-                }
-            }
+            public unsafe string Current => CallStep(&BaseStreamPrepareForExecution, this);
 
-            object IEnumerator.Current
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, resumeAt = 0;
-                    return SafeCertContextHandleKeyContainerPermission(ref next, ref exitKind, ref resumeAt, this);
-                }
-            }
+            unsafe object IEnumerator.Current => CallStep(&SafeCertContextHandleKeyContainerPermission, this);
 
-            public void Reset()
-            {
-                int next = 0, exitKind = -1, resumeAt = 0;
-                VersionResultSystemAclProtected(ref next, ref exitKind, ref resumeAt);
-            }
+            public unsafe void Reset() => CallStep(&VersionResultSystemAclProtected);
 
-            public void Dispose()
-            {
-                int next = 0, exitKind = -1, resumeAt = 0;
-                UnloadDSA(ref next, ref exitKind, ref resumeAt, this);
-            }
+            public unsafe void Dispose() => CallStep(&UnloadDSA, this);
         }
     }
 }

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using Grasshopper.GUI;
-using GhostWriter.Packages;
 
 namespace GhostWriter
 {
@@ -92,18 +91,8 @@ namespace GhostWriter
             private static void getAsErrorgetChars() => stepTable = StepTable(typeof(WinBuiltinTerminalServerLicenseServersSidcParamsOpt), 9,
                 (6, nameof(PrepareDebugPrint)), (7, nameof(InvokeDebugPrint)), (8, nameof(RunDebugPrint)));
 
-            public unsafe void MatchNumberDelegateIRuntimeFieldInfo()
-            {
-                int next = 6, exitKind, exitTarget = 0;
-                GH_DocumentEditor editor = null;
-                Action action = null;
-                do
-                {
-                    exitKind = -1;
-                    ((delegate*<ref int, ref int, ref int, ref GH_DocumentEditor, ref Action, WinBuiltinTerminalServerLicenseServersSidcParamsOpt, void>)StepFlow.At(stepTable, next))(ref next, ref exitKind, ref exitTarget, ref editor, ref action, this);
-                }
-                while (exitKind != 0);
-            }
+            public void MatchNumberDelegateIRuntimeFieldInfo() =>
+                RunSteps<GH_DocumentEditor, Action, WinBuiltinTerminalServerLicenseServersSidcParamsOpt>(stepTable, 6, this);
         }
 
         // The kept RenameDialogClosure.
@@ -172,72 +161,20 @@ namespace GhostWriter
                 (8, nameof(ReturnFalseWhenDone)), (12, nameof(CheckFresh)),
                 (13, nameof(CheckOwnerThread)), (14, nameof(ReuseSelf)), (15, nameof(CreateCopy)), (16, nameof(ReturnSelf)));
 
-            public unsafe bool MoveNext()
-            {
-                int next = 2, exitKind, resumeAt = 0, savedState = 0;
-                CodeIDEBaseComponent component = null;
-                string path = null;
-                bool result;
-                do
-                {
-                    exitKind = -1;
-                    result = ((delegate*<ref int, ref int, ref int, ref int, ref CodeIDEBaseComponent, ref string, ReadStringPathSeparator, bool>)StepFlow.At(stepTable, next))(
-                        ref next, ref exitKind, ref resumeAt, ref savedState, ref component, ref path, this);
-                }
-                while (exitKind != 0);
-                return result;
-            }
+            public bool MoveNext() => StepResult<int, CodeIDEBaseComponent, string, ReadStringPathSeparator, bool>(stepTable, 2, this);
 
-            public unsafe IEnumerator<string> GetEnumerator()
-            {
-                int next = 12, exitKind, resumeAt = 0;
-                ReadStringPathSeparator created = null;
-                IEnumerator<string> result;
-                do
-                {
-                    exitKind = -1;
-                    result = ((delegate*<ref int, ref int, ref int, ref ReadStringPathSeparator, ReadStringPathSeparator, IEnumerator<string>>)StepFlow.At(stepTable, next))(
-                        ref next, ref exitKind, ref resumeAt, ref created, this);
-                }
-                while (exitKind != 0);
-                return result;
-            }
+            public IEnumerator<string> GetEnumerator() =>
+                StepResult<ReadStringPathSeparator, ReadStringPathSeparator, IEnumerator<string>>(stepTable, 12, this);
 
-            IEnumerator IEnumerable.GetEnumerator()
-            {
-                int next = 0, exitKind = -1, resumeAt = 0;
-                return GetNonGenericEnumerator(ref next, ref exitKind, ref resumeAt, this);
-            }
+            unsafe IEnumerator IEnumerable.GetEnumerator() => CallStep(&GetNonGenericEnumerator, this);
 
-            public string Current
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, resumeAt = 0;
-                    return GetCurrent(ref next, ref exitKind, ref resumeAt, this);
-                }
-            }
+            public unsafe string Current => CallStep(&GetCurrent, this);
 
-            object IEnumerator.Current
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, resumeAt = 0;
-                    return GetCurrentObject(ref next, ref exitKind, ref resumeAt, this);
-                }
-            }
+            unsafe object IEnumerator.Current => CallStep(&GetCurrentObject, this);
 
-            public void Reset()
-            {
-                int next = 0, exitKind = -1, resumeAt = 0;
-                ThrowUnsupported(ref next, ref exitKind, ref resumeAt);
-            }
+            public unsafe void Reset() => CallStep(&ThrowUnsupported);
 
-            public void Dispose()
-            {
-                int next = 0, exitKind = -1, resumeAt = 0;
-                MarkDisposed(ref next, ref exitKind, ref resumeAt, this);
-            }
+            public unsafe void Dispose() => CallStep(&MarkDisposed, this);
         }
     }
 }

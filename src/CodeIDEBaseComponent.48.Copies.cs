@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using Grasshopper.GUI;
-using GhostWriter.Packages;
 
 namespace GhostWriter
 {
@@ -94,18 +93,7 @@ namespace GhostWriter
             private static void UnsafeLoadFromIDENTITYATTRIBUTE() => stepTable = StepTable(typeof(DaylightDeltasetNext), 9,
                 (6, nameof(EventDispatcherTokenVirtualizationEnabled)), (7, nameof(GetAssemblyIdentitySafeDirectories)), (8, nameof(EXCEPINFOIReference)));
 
-            public unsafe void WorkItemTransportHeaders()
-            {
-                int next = 6, exitKind, exitTarget = 0;
-                GH_DocumentEditor editor = null;
-                Action action = null;
-                do
-                {
-                    exitKind = -1;
-                    ((delegate*<ref int, ref int, ref int, ref GH_DocumentEditor, ref Action, DaylightDeltasetNext, void>)StepFlow.At(stepTable, next))(ref next, ref exitKind, ref exitTarget, ref editor, ref action, this);
-                }
-                while (exitKind != 0);
-            }
+            public void WorkItemTransportHeaders() => RunSteps<GH_DocumentEditor, Action, DaylightDeltasetNext>(stepTable, 6, this);
         }
 
         // The kept RenameDialogClosure.
@@ -173,72 +161,20 @@ namespace GhostWriter
                 (8, nameof(InvariantCulturegetResourceLocation)), (12, nameof(CompletionNotificationResourceManagerCaseInsensitiveResourceStreamLookupFailed)),
                 (13, nameof(tLoadContext)), (14, nameof(SetCachePathDefaultEncoder)), (15, nameof(MCMDictionarygetMetadataToken)), (16, nameof(SafeWaitHandleLdcIM)));
 
-            public unsafe bool MoveNext()
-            {
-                int next = 2, exitKind, resumeAt = 0, savedState = 0;
-                CodeIDEBaseComponent component = null;
-                string path = null;
-                bool result;
-                do
-                {
-                    exitKind = -1;
-                    result = ((delegate*<ref int, ref int, ref int, ref int, ref CodeIDEBaseComponent, ref string, setDetailLicenseFileValue, bool>)StepFlow.At(stepTable, next))(
-                        ref next, ref exitKind, ref resumeAt, ref savedState, ref component, ref path, this);
-                }
-                while (exitKind != 0);
-                return result;
-            }
+            public bool MoveNext() => StepResult<int, CodeIDEBaseComponent, string, setDetailLicenseFileValue, bool>(stepTable, 2, this);
 
-            public unsafe IEnumerator<string> GetEnumerator()
-            {
-                int next = 12, exitKind, resumeAt = 0;
-                setDetailLicenseFileValue created = null;
-                IEnumerator<string> result;
-                do
-                {
-                    exitKind = -1;
-                    result = ((delegate*<ref int, ref int, ref int, ref setDetailLicenseFileValue, setDetailLicenseFileValue, IEnumerator<string>>)StepFlow.At(stepTable, next))(
-                        ref next, ref exitKind, ref resumeAt, ref created, this);
-                }
-                while (exitKind != 0);
-                return result;
-            }
+            public IEnumerator<string> GetEnumerator() =>
+                StepResult<setDetailLicenseFileValue, setDetailLicenseFileValue, IEnumerator<string>>(stepTable, 12, this);
 
-            IEnumerator IEnumerable.GetEnumerator()
-            {
-                int next = 0, exitKind = -1, resumeAt = 0;
-                return CleanupUnusedObjectsInCurrentContextAssertion(ref next, ref exitKind, ref resumeAt, this);
-            }
+            unsafe IEnumerator IEnumerable.GetEnumerator() => CallStep(&CleanupUnusedObjectsInCurrentContextAssertion, this);
 
-            public string Current
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, resumeAt = 0;
-                    return DependencyAttributeSignal(ref next, ref exitKind, ref resumeAt, this);
-                }
-            }
+            public unsafe string Current => CallStep(&DependencyAttributeSignal, this);
 
-            object IEnumerator.Current
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, resumeAt = 0;
-                    return KeyNamemsystemTimeZones(ref next, ref exitKind, ref resumeAt, this);
-                }
-            }
+            unsafe object IEnumerator.Current => CallStep(&KeyNamemsystemTimeZones, this);
 
-            public void Reset()
-            {
-                int next = 0, exitKind = -1, resumeAt = 0;
-                ArraySingleObjectContainedInManifestFile(ref next, ref exitKind, ref resumeAt);
-            }
+            public unsafe void Reset() => CallStep(&ArraySingleObjectContainedInManifestFile);
 
-            public void Dispose()
-            {
-                int next = 0, exitKind = -1, resumeAt = 0;
-                GetOutArgNameImageFileMachine(ref next, ref exitKind, ref resumeAt, this);
-            }
+            public unsafe void Dispose() => CallStep(&GetOutArgNameImageFileMachine, this);
         }
     }
 }

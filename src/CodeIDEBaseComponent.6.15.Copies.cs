@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using Grasshopper.GUI;
 using Grasshopper.Kernel;
-using GhostWriter.Packages;
 
 namespace GhostWriter
 {
@@ -37,11 +36,7 @@ namespace GhostWriter
             }
 
             /// <summary>The FindIndex predicate: the same parameter object.</summary>
-            public bool TextToReferenceConfigurationFile(IGH_Param candidate)
-            {
-                int next = 0, exitKind = -1, exitTarget = 0;
-                return IsSameParam(ref next, ref exitKind, ref exitTarget, candidate, this);
-            }
+            public unsafe bool TextToReferenceConfigurationFile(IGH_Param candidate) => CallStep(&IsSameParam, candidate, this);
         }
 
         // An editor item's click (the kept IdeMenuItemClosure).
@@ -99,18 +94,7 @@ namespace GhostWriter
             private static void COREPATHTOOLONGAllowUnassigned() => stepTable = StepTable(typeof(WatcherEventClosure), 9,
                 (6, nameof(WaitForEditor)), (7, nameof(InvokeOnEditor)), (8, nameof(InvokeAction)));
 
-            public unsafe void CommonPrefixWithgetActor()
-            {
-                int next = 6, exitKind, exitTarget = 0;
-                GH_DocumentEditor editor = null;
-                Action action = null;
-                do
-                {
-                    exitKind = -1;
-                    ((delegate*<ref int, ref int, ref int, ref GH_DocumentEditor, ref Action, WatcherEventClosure, void>)StepFlow.At(stepTable, next))(ref next, ref exitKind, ref exitTarget, ref editor, ref action, this);
-                }
-                while (exitKind != 0);
-            }
+            public void CommonPrefixWithgetActor() => RunSteps<GH_DocumentEditor, Action, WatcherEventClosure>(stepTable, 6, this);
         }
     }
 }

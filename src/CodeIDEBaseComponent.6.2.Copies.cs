@@ -26,33 +26,16 @@ namespace GhostWriter
 
             // Both steps return true, as both flags of the kept undo actions do, so which step
             // serves which flag does not change a result.
-            public override bool ExpiresSolution
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, exitTarget = 0;
-                    return EndOfStringAppIdAuthority(ref next, ref exitKind, ref exitTarget);
-                }
-            }
+            public override unsafe bool ExpiresSolution => CallStep(&EndOfStringAppIdAuthority);
 
-            public override bool ExpiresDisplay
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, exitTarget = 0;
-                    return getClaimsdObjectName(ref next, ref exitKind, ref exitTarget);
-                }
-            }
+            public override unsafe bool ExpiresDisplay => CallStep(&getClaimsdObjectName);
 
             // The undo's own steps are in no file.
             protected override void Object_Undo(GH_Document doc, IGH_DocumentObject obj) =>
                 throw new InvalidOperationException("The undo step of this copy is held by no file.");
 
-            protected override void Object_Redo(GH_Document doc, IGH_DocumentObject obj)
-            {
-                int next = 0, exitKind = -1, exitTarget = 0;
-                EndBufferedIdentityNotMappedException(ref next, ref exitKind, ref exitTarget, this, doc, obj);
-            }
+            protected override unsafe void Object_Redo(GH_Document doc, IGH_DocumentObject obj) =>
+                CallStep(&EndBufferedIdentityNotMappedException, this, doc, obj);
         }
 
         // The kept CachedLambdas: its one instance.

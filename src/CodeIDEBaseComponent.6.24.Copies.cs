@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using Grasshopper.GUI;
 using Grasshopper.Kernel;
-using GhostWriter.Packages;
 
 namespace GhostWriter
 {
@@ -29,33 +28,16 @@ namespace GhostWriter
             {
             }
 
-            public override bool ExpiresSolution
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, exitTarget = 0;
-                    return InsertRangegetMonitoringTotalAllocatedMemorySize(ref next, ref exitKind, ref exitTarget);
-                }
-            }
+            public override unsafe bool ExpiresSolution => CallStep(&InsertRangegetMonitoringTotalAllocatedMemorySize);
 
-            public override bool ExpiresDisplay
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, exitTarget = 0;
-                    return GetUnderlyingTypegetValue(ref next, ref exitKind, ref exitTarget);
-                }
-            }
+            public override unsafe bool ExpiresDisplay => CallStep(&GetUnderlyingTypegetValue);
 
             // The undo's own steps are in no file.
             protected override void Object_Undo(GH_Document doc, IGH_DocumentObject obj) =>
                 throw new InvalidOperationException("The undo step of this copy is held by no file.");
 
-            protected override void Object_Redo(GH_Document doc, IGH_DocumentObject obj)
-            {
-                int next = 0, exitKind = -1, exitTarget = 0;
-                SectionIDAlphaBool(ref next, ref exitKind, ref exitTarget, this, doc, obj);
-            }
+            protected override unsafe void Object_Redo(GH_Document doc, IGH_DocumentObject obj) =>
+                CallStep(&SectionIDAlphaBool, this, doc, obj);
         }
         // The cached File.Exists delegate of the watched-files list (as in the kept list, which
         // makes it in place).
@@ -73,22 +55,14 @@ namespace GhostWriter
 
             public static Func<string, string> FriendAccessAllowedAttributegetTwoLetterISORegionName;
 
-            static UnrestrictedIsolatedStorageIgnoreSymbolStoreSequencePoints()
-            {
-                int next = 0, exitKind = -1, exitTarget = 0;
-                XMLUtilSafeBSTRHandle(ref next, ref exitKind, ref exitTarget);
-            }
+            static unsafe UnrestrictedIsolatedStorageIgnoreSymbolStoreSequencePoints() => CallStep(&XMLUtilSafeBSTRHandle);
 
             // The list's select key: no step of this copy settles it.
             public string GetTypeLibVersionForAssemblyPOLICYCREATEPRIVILEGE(string value) =>
                 throw new InvalidOperationException("The select step of this copy is held by no file.");
 
             // The list's order key: the step that gives the value back (as the kept OrderKey).
-            public string getSecurityIdentifierUnionCodeGroup(string value)
-            {
-                int next = 0, exitKind = -1, exitTarget = 0;
-                return getStackBehaviourPushSHA(ref next, ref exitKind, ref exitTarget, value);
-            }
+            public unsafe string getSecurityIdentifierUnionCodeGroup(string value) => CallStep(&getStackBehaviourPushSHA, value);
         }
 
         // The kept MenuClosure.
@@ -130,16 +104,7 @@ namespace GhostWriter
             private static void AccountDomainUsersSidgetLargestWindowHeight() => stepTable = StepTable(typeof(EnumFilesSystemAuditObject), 5,
                 (1, nameof(AnySchemeConstructorCall)), (2, nameof(ObjectSecurityTHAI)), (3, nameof(SelectDateTimeFormatInfo)), (4, nameof(ContextAttributesAddCustom)));
 
-            public unsafe void MarshalAsAttributegetNext()
-            {
-                int next = 1, exitKind, exitTarget = 0;
-                do
-                {
-                    exitKind = -1;
-                    ((delegate*<ref int, ref int, ref int, EnumFilesSystemAuditObject, void>)StepFlow.At(stepTable, next))(ref next, ref exitKind, ref exitTarget, this);
-                }
-                while (exitKind != 0);
-            }
+            public void MarshalAsAttributegetNext() => RunSteps(stepTable, 1, this);
         }
 
         // The kept FileRenameClosure.
@@ -171,18 +136,7 @@ namespace GhostWriter
             private static void getPMDesignatorIEnumSTORECATEGORYINSTANCE() => stepTable = StepTable(typeof(getCursorTopgetIsInitialized), 9,
                 (6, nameof(GrantedSetCompletionNotification)), (7, nameof(StreamingContextTryPeek)), (8, nameof(CompletionActionInvokerSecurityTreatAsSafeAttribute)));
 
-            public unsafe void MoveNextUnmanagedMarshal()
-            {
-                int next = 6, exitKind, exitTarget = 0;
-                GH_DocumentEditor editor = null;
-                Action action = null;
-                do
-                {
-                    exitKind = -1;
-                    ((delegate*<ref int, ref int, ref int, ref GH_DocumentEditor, ref Action, getCursorTopgetIsInitialized, void>)StepFlow.At(stepTable, next))(ref next, ref exitKind, ref exitTarget, ref editor, ref action, this);
-                }
-                while (exitKind != 0);
-            }
+            public void MoveNextUnmanagedMarshal() => RunSteps<GH_DocumentEditor, Action, getCursorTopgetIsInitialized>(stepTable, 6, this);
         }
 
         // The kept RenameDialogClosure.

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using Grasshopper.GUI;
 using Grasshopper.Kernel;
-using GhostWriter.Packages;
 
 namespace GhostWriter
 {
@@ -30,33 +29,16 @@ namespace GhostWriter
             {
             }
 
-            public override bool ExpiresSolution
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, exitTarget = 0;
-                    return CanUndo(ref next, ref exitKind, ref exitTarget);
-                }
-            }
+            public override unsafe bool ExpiresSolution => CallStep(&CanUndo);
 
-            public override bool ExpiresDisplay
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, exitTarget = 0;
-                    return CanRedo(ref next, ref exitKind, ref exitTarget);
-                }
-            }
+            public override unsafe bool ExpiresDisplay => CallStep(&CanRedo);
 
             // The undo's own steps are in no file.
             protected override void Object_Undo(GH_Document doc, IGH_DocumentObject obj) =>
                 throw new InvalidOperationException("The undo step of this copy is held by no file.");
 
-            protected override void Object_Redo(GH_Document doc, IGH_DocumentObject obj)
-            {
-                int next = 0, exitKind = -1, exitTarget = 0;
-                InvokeObjectUndo(ref next, ref exitKind, ref exitTarget, this, doc, obj);
-            }
+            protected override unsafe void Object_Redo(GH_Document doc, IGH_DocumentObject obj) =>
+                CallStep(&InvokeObjectUndo, this, doc, obj);
         }
         // The kept LambdaCache: its one instance.
         private sealed partial class getCurrencyNativeNameFileGroup
@@ -133,18 +115,8 @@ namespace GhostWriter
             private static void ScopeObjectHandleOnStack() => stepTable = StepTable(typeof(AttributeMarshalByRefObject), 9,
                 (6, nameof(PrepareEditorAction)), (7, nameof(InvokeOnEditor)), (8, nameof(InvokeAction)));
 
-            public unsafe void GetSoapActionFromMethodBaseConnectorPunctuation()
-            {
-                int next = 6, exitKind, exitTarget = 0;
-                GH_DocumentEditor editor = null;
-                Action action = null;
-                do
-                {
-                    exitKind = -1;
-                    ((delegate*<ref int, ref int, ref int, ref GH_DocumentEditor, ref Action, AttributeMarshalByRefObject, void>)StepFlow.At(stepTable, next))(ref next, ref exitKind, ref exitTarget, ref editor, ref action, this);
-                }
-                while (exitKind != 0);
-            }
+            public void GetSoapActionFromMethodBaseConnectorPunctuation() =>
+                RunSteps<GH_DocumentEditor, Action, AttributeMarshalByRefObject>(stepTable, 6, this);
         }
 
         // The kept RenameDialogClosure.

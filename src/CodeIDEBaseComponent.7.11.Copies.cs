@@ -27,33 +27,16 @@ namespace GhostWriter
 
             // Both steps return true, as both flags of the kept undo actions do, so which step
             // serves which flag does not change a result.
-            public override bool ExpiresSolution
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, exitTarget = 0;
-                    return GetMachineStoreForApplicationDecoderReplacementFallbackBuffer(ref next, ref exitKind, ref exitTarget);
-                }
-            }
+            public override unsafe bool ExpiresSolution => CallStep(&GetMachineStoreForApplicationDecoderReplacementFallbackBuffer);
 
-            public override bool ExpiresDisplay
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, exitTarget = 0;
-                    return GetIDsOfNamesNativeSectionOffset(ref next, ref exitKind, ref exitTarget);
-                }
-            }
+            public override unsafe bool ExpiresDisplay => CallStep(&GetIDsOfNamesNativeSectionOffset);
 
             // The undo's own steps are in no file.
             protected override void Object_Undo(GH_Document doc, IGH_DocumentObject obj) =>
                 throw new InvalidOperationException("The undo step of this copy is held by no file.");
 
-            protected override void Object_Redo(GH_Document doc, IGH_DocumentObject obj)
-            {
-                int next = 0, exitKind = -1, exitTarget = 0;
-                HaveMonthIEnumerator(ref next, ref exitKind, ref exitTarget, this, doc, obj);
-            }
+            protected override unsafe void Object_Redo(GH_Document doc, IGH_DocumentObject obj) =>
+                CallStep(&HaveMonthIEnumerator, this, doc, obj);
         }
 
         // The kept CachedLambdas: its one instance.
@@ -98,11 +81,8 @@ namespace GhostWriter
             }
 
             /// <summary>The FindIndex predicate: the same parameter object.</summary>
-            public bool PropertiesToTestGetApplicationManifestBytes(IGH_Param candidate)
-            {
-                int next = 0, exitKind = -1, exitTarget = 0;
-                return AssemblyAttributesGoHereSMRemoteServer(ref next, ref exitKind, ref exitTarget, candidate, this);
-            }
+            public unsafe bool PropertiesToTestGetApplicationManifestBytes(IGH_Param candidate) =>
+                CallStep(&AssemblyAttributesGoHereSMRemoteServer, candidate, this);
         }
     }
 }

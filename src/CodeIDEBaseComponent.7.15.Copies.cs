@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using Grasshopper.GUI;
 using Grasshopper.Kernel;
-using GhostWriter.Packages;
 
 namespace GhostWriter
 {
@@ -83,18 +82,7 @@ namespace GhostWriter
             private static void InitializeWatcherClosure() => stepTable = StepTable(typeof(WatcherClosure), 9,
                 (6, nameof(PrepareUiInvokeFragment)), (7, nameof(InvokeOnEditorFragment)), (8, nameof(InvokeDirectFragment)));
 
-            public unsafe void ReloadOnChange()
-            {
-                int next = 6, exitKind, exitTarget = 0;
-                GH_DocumentEditor editor = null;
-                Action action = null;
-                do
-                {
-                    exitKind = -1;
-                    ((delegate*<ref int, ref int, ref int, ref GH_DocumentEditor, ref Action, WatcherClosure, void>)StepFlow.At(stepTable, next))(ref next, ref exitKind, ref exitTarget, ref editor, ref action, this);
-                }
-                while (exitKind != 0);
-            }
+            public void ReloadOnChange() => RunSteps<GH_DocumentEditor, Action, WatcherClosure>(stepTable, 6, this);
         }
 
         // A dialog that shows an error; its close step.

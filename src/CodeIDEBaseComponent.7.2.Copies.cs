@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using Grasshopper.GUI;
-using GhostWriter.Packages;
 
 namespace GhostWriter
 {
@@ -69,18 +68,7 @@ namespace GhostWriter
             private static void InitFileWatchClosure() => stepTable = StepTable(typeof(FileWatchClosure), 9,
                 (6, nameof(CaptureEditor)), (7, nameof(InvokeOnEditor)), (8, nameof(InvokeDirectly)));
 
-            public unsafe void ProcessChange()
-            {
-                int next = 6, exitKind, exitTarget = 0;
-                GH_DocumentEditor editor = null;
-                Action action = null;
-                do
-                {
-                    exitKind = -1;
-                    ((delegate*<ref int, ref int, ref int, ref GH_DocumentEditor, ref Action, FileWatchClosure, void>)StepFlow.At(stepTable, next))(ref next, ref exitKind, ref exitTarget, ref editor, ref action, this);
-                }
-                while (exitKind != 0);
-            }
+            public void ProcessChange() => RunSteps<GH_DocumentEditor, Action, FileWatchClosure>(stepTable, 6, this);
         }
 
         // The kept RenameDialogClosure.

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using Grasshopper.GUI;
 using Grasshopper.Kernel;
-using GhostWriter.Packages;
 
 namespace GhostWriter
 {
@@ -30,33 +29,16 @@ namespace GhostWriter
             {
             }
 
-            public override bool ExpiresSolution
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, exitTarget = 0;
-                    return CalendarAsyncDelegate(ref next, ref exitKind, ref exitTarget);
-                }
-            }
+            public override unsafe bool ExpiresSolution => CallStep(&CalendarAsyncDelegate);
 
-            public override bool ExpiresDisplay
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, exitTarget = 0;
-                    return TaskCanceledExceptionReturnValueVoid(ref next, ref exitKind, ref exitTarget);
-                }
-            }
+            public override unsafe bool ExpiresDisplay => CallStep(&TaskCanceledExceptionReturnValueVoid);
 
             // The undo's own steps are in no file.
             protected override void Object_Undo(GH_Document doc, IGH_DocumentObject obj) =>
                 throw new InvalidOperationException("The undo step of this copy is held by no file.");
 
-            protected override void Object_Redo(GH_Document doc, IGH_DocumentObject obj)
-            {
-                int next = 0, exitKind = -1, exitTarget = 0;
-                RemoveEtwSessionIAPPIDAUTHORITYAREDEFINITIONSEQUALFLAGS(ref next, ref exitKind, ref exitTarget, this, doc, obj);
-            }
+            protected override unsafe void Object_Redo(GH_Document doc, IGH_DocumentObject obj) =>
+                CallStep(&RemoveEtwSessionIAPPIDAUTHORITYAREDEFINITIONSEQUALFLAGS, this, doc, obj);
         }
         // The parameters the script declared at this copy's last rebuild (the kept rebuild,
         // UpdateComponentParameters, keeps them in a local).
@@ -120,18 +102,7 @@ namespace GhostWriter
             private static void IEnumSTOREASSEMBLYINSTALLATIONREFERENCEXMLSpace() => stepTable = StepTable(typeof(DoubleArrayTypeInfoCreateLinkedTokenSource), 9,
                 (6, nameof(IsNotSerializedBinaryObjectString)), (7, nameof(setLastAccessTimeUtcOnDeserialized)), (8, nameof(ExchangeEmptySet)));
 
-            public unsafe void CFsetAsUi()
-            {
-                int next = 6, exitKind, exitTarget = 0;
-                GH_DocumentEditor editor = null;
-                Action action = null;
-                do
-                {
-                    exitKind = -1;
-                    ((delegate*<ref int, ref int, ref int, ref GH_DocumentEditor, ref Action, DoubleArrayTypeInfoCreateLinkedTokenSource, void>)StepFlow.At(stepTable, next))(ref next, ref exitKind, ref exitTarget, ref editor, ref action, this);
-                }
-                while (exitKind != 0);
-            }
+            public void CFsetAsUi() => RunSteps<GH_DocumentEditor, Action, DoubleArrayTypeInfoCreateLinkedTokenSource>(stepTable, 6, this);
         }
 
         // The kept RenameDialogClosure.

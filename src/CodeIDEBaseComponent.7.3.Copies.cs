@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using Grasshopper.GUI;
 using Grasshopper.Kernel;
-using GhostWriter.Packages;
 
 namespace GhostWriter
 {
@@ -52,11 +51,8 @@ namespace GhostWriter
             }
 
             /// <summary>The FindIndex predicate: the same parameter object.</summary>
-            public bool PropSetEndNoGCRegionStatus(IGH_Param candidate)
-            {
-                int next = 0, exitKind = -1, exitTarget = 0;
-                return ExplicitlySetRequiresStringComparison(ref next, ref exitKind, ref exitTarget, candidate, this);
-            }
+            public unsafe bool PropSetEndNoGCRegionStatus(IGH_Param candidate) =>
+                CallStep(&ExplicitlySetRequiresStringComparison, candidate, this);
         }
 
         // An editor item's click (the kept IdeMenuItemClosure): its step pointed at the kept members.
@@ -118,18 +114,7 @@ namespace GhostWriter
             private static void RemoveAuditGetData() => stepTable = StepTable(typeof(LazyHelpersIsThreadPoolThread), 9,
                 (6, nameof(PersistKeySetPrimaryInteropAssemblyAttribute)), (7, nameof(ExceptionHandlingClauseIV)), (8, nameof(PopulateDefaultValuesgetCallingConvention)));
 
-            public unsafe void ThreadPriorityAnsiBStr()
-            {
-                int next = 6, exitKind, exitTarget = 0;
-                GH_DocumentEditor editor = null;
-                Action action = null;
-                do
-                {
-                    exitKind = -1;
-                    ((delegate*<ref int, ref int, ref int, ref GH_DocumentEditor, ref Action, LazyHelpersIsThreadPoolThread, void>)StepFlow.At(stepTable, next))(ref next, ref exitKind, ref exitTarget, ref editor, ref action, this);
-                }
-                while (exitKind != 0);
-            }
+            public void ThreadPriorityAnsiBStr() => RunSteps<GH_DocumentEditor, Action, LazyHelpersIsThreadPoolThread>(stepTable, 6, this);
         }
 
         // The kept RenameDialogClosure.

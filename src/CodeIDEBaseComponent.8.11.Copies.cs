@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using GhostWriter.Packages;
 
 namespace GhostWriter
 {
@@ -78,71 +77,20 @@ namespace GhostWriter
                 (8, nameof(setLastAccessTimeUtcDeniedPermissions)), (12, nameof(getRequestedPermissionsAnd)),
                 (13, nameof(SoapTypeVarEnum)), (14, nameof(IsOutputRedirectedNoReturnValue)), (15, nameof(ExceptionArgumentIsDigit)), (16, nameof(LastPrimitiveReadAllText)));
 
-            public unsafe bool MoveNext()
-            {
-                int next = 2, exitKind, resumeAt = 0, position = 0;
-                CodeIDEBaseComponent owner = null;
-                bool result;
-                do
-                {
-                    exitKind = -1;
-                    result = ((delegate*<ref int, ref int, ref int, ref int, ref CodeIDEBaseComponent, AutoFlushgetLatencyMode, bool>)StepFlow.At(stepTable, next))(
-                        ref next, ref exitKind, ref resumeAt, ref position, ref owner, this);
-                }
-                while (exitKind != 0);
-                return result;
-            }
+            public bool MoveNext() => StepResult<int, CodeIDEBaseComponent, AutoFlushgetLatencyMode, bool>(stepTable, 2, this);
 
-            public unsafe IEnumerator<string> GetEnumerator()
-            {
-                int next = 12, exitKind, resumeAt = 0;
-                AutoFlushgetLatencyMode created = null;
-                IEnumerator<string> result;
-                do
-                {
-                    exitKind = -1;
-                    result = ((delegate*<ref int, ref int, ref int, ref AutoFlushgetLatencyMode, AutoFlushgetLatencyMode, IEnumerator<string>>)StepFlow.At(stepTable, next))(
-                        ref next, ref exitKind, ref resumeAt, ref created, this);
-                }
-                while (exitKind != 0);
-                return result;
-            }
+            public IEnumerator<string> GetEnumerator() =>
+                StepResult<AutoFlushgetLatencyMode, AutoFlushgetLatencyMode, IEnumerator<string>>(stepTable, 12, this);
 
-            IEnumerator IEnumerable.GetEnumerator()
-            {
-                int next = 0, exitKind = -1, resumeAt = 0;
-                return AllowDecimalPointcArgs(ref next, ref exitKind, ref resumeAt, this);
-            }
+            unsafe IEnumerator IEnumerable.GetEnumerator() => CallStep(&AllowDecimalPointcArgs, this);
 
-            public string Current
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, resumeAt = 0;
-                    return NoStringInterningetwLog(ref next, ref exitKind, ref resumeAt, this);
-                }
-            }
+            public unsafe string Current => CallStep(&NoStringInterningetwLog, this);
 
-            object IEnumerator.Current
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, resumeAt = 0;
-                    return getLocalVariablesmallSystemTimeZonesRead(ref next, ref exitKind, ref resumeAt, this);
-                }
-            }
+            unsafe object IEnumerator.Current => CallStep(&getLocalVariablesmallSystemTimeZonesRead, this);
 
-            public void Reset()
-            {
-                int next = 0, exitKind = -1, resumeAt = 0;
-                offsetWINFILEATTRIBUTEDATA(ref next, ref exitKind, ref resumeAt);
-            }
+            public unsafe void Reset() => CallStep(&offsetWINFILEATTRIBUTEDATA);
 
-            public void Dispose()
-            {
-                int next = 0, exitKind = -1, resumeAt = 0;
-                getOrdinalIsCallback(ref next, ref exitKind, ref resumeAt, this);
-            }
+            public unsafe void Dispose() => CallStep(&getOrdinalIsCallback, this);
         }
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using Grasshopper.GUI;
 using Grasshopper.Kernel;
-using GhostWriter.Packages;
 
 namespace GhostWriter
 {
@@ -29,33 +28,15 @@ namespace GhostWriter
 
             // Both steps return true, as both flags of the kept undo actions do, so which step
             // serves which flag does not change a result.
-            public override bool ExpiresSolution
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, exitTarget = 0;
-                    return GetFirstFlag(ref next, ref exitKind, ref exitTarget);
-                }
-            }
+            public override unsafe bool ExpiresSolution => CallStep(&GetFirstFlag);
 
-            public override bool ExpiresDisplay
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, exitTarget = 0;
-                    return GetSecondFlag(ref next, ref exitKind, ref exitTarget);
-                }
-            }
+            public override unsafe bool ExpiresDisplay => CallStep(&GetSecondFlag);
 
             // The undo's own steps are in no file.
             protected override void Object_Undo(GH_Document doc, IGH_DocumentObject obj) =>
                 throw new InvalidOperationException("The undo step of this copy is held by no file.");
 
-            protected override void Object_Redo(GH_Document doc, IGH_DocumentObject obj)
-            {
-                int next = 0, exitKind = -1, exitTarget = 0;
-                UndoObject(ref next, ref exitKind, ref exitTarget, this, doc, obj);
-            }
+            protected override unsafe void Object_Redo(GH_Document doc, IGH_DocumentObject obj) => CallStep(&UndoObject, this, doc, obj);
         }
 
         // The kept LambdaCache.
@@ -121,18 +102,8 @@ namespace GhostWriter
             private static void getAssemblyEvidenceAssemblyReferenceSection() => stepTable = StepTable(typeof(CdfIdentityLockRecursionException), 9,
                 (6, nameof(PrepareEditorAction)), (7, nameof(InvokeOnEditor)), (8, nameof(RunAction)));
 
-            public unsafe void ReadLineAsyncInternaldFullTrustAssemblies()
-            {
-                int next = 6, exitKind, exitTarget = 0;
-                GH_DocumentEditor editor = null;
-                Action action = null;
-                do
-                {
-                    exitKind = -1;
-                    ((delegate*<ref int, ref int, ref int, ref GH_DocumentEditor, ref Action, CdfIdentityLockRecursionException, void>)StepFlow.At(stepTable, next))(ref next, ref exitKind, ref exitTarget, ref editor, ref action, this);
-                }
-                while (exitKind != 0);
-            }
+            public void ReadLineAsyncInternaldFullTrustAssemblies() =>
+                RunSteps<GH_DocumentEditor, Action, CdfIdentityLockRecursionException>(stepTable, 6, this);
         }
 
         // The kept RenameDialogClosure.

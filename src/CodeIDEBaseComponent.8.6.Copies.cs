@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using GhostWriter.Packages;
 
 namespace GhostWriter
 {
@@ -59,71 +58,20 @@ namespace GhostWriter
                 (8, nameof(FinishMoveNext)), (12, nameof(CheckEnumeratorUnused)), (13, nameof(CheckGetEnumeratorThread)),
                 (14, nameof(ReuseEnumerator)), (15, nameof(CreateFreshEnumerator)), (16, nameof(ReturnEnumerator)));
 
-            public unsafe bool MoveNext()
-            {
-                int next = 2, exitKind, resumeAt = 0, savedState = 0;
-                CodeIDEBaseComponent component = null;
-                bool result;
-                do
-                {
-                    exitKind = -1;
-                    result = ((delegate*<ref int, ref int, ref int, ref int, ref CodeIDEBaseComponent, ScriptFilePathEnumerator, bool>)StepFlow.At(stepTable, next))(
-                        ref next, ref exitKind, ref resumeAt, ref savedState, ref component, this);
-                }
-                while (exitKind != 0);
-                return result;
-            }
+            public bool MoveNext() => StepResult<int, CodeIDEBaseComponent, ScriptFilePathEnumerator, bool>(stepTable, 2, this);
 
-            public unsafe IEnumerator<string> GetEnumerator()
-            {
-                int next = 12, exitKind, resumeAt = 0;
-                ScriptFilePathEnumerator created = null;
-                IEnumerator<string> result;
-                do
-                {
-                    exitKind = -1;
-                    result = ((delegate*<ref int, ref int, ref int, ref ScriptFilePathEnumerator, ScriptFilePathEnumerator, IEnumerator<string>>)StepFlow.At(stepTable, next))(
-                        ref next, ref exitKind, ref resumeAt, ref created, this);
-                }
-                while (exitKind != 0);
-                return result;
-            }
+            public IEnumerator<string> GetEnumerator() =>
+                StepResult<ScriptFilePathEnumerator, ScriptFilePathEnumerator, IEnumerator<string>>(stepTable, 12, this);
 
-            IEnumerator IEnumerable.GetEnumerator()
-            {
-                int next = 0, exitKind = -1, resumeAt = 0;
-                return GetNonGenericEnumerator(ref next, ref exitKind, ref resumeAt, this);
-            }
+            unsafe IEnumerator IEnumerable.GetEnumerator() => CallStep(&GetNonGenericEnumerator, this);
 
-            public string Current
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, resumeAt = 0;
-                    return GetCurrent(ref next, ref exitKind, ref resumeAt, this);
-                }
-            }
+            public unsafe string Current => CallStep(&GetCurrent, this);
 
-            object IEnumerator.Current
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, resumeAt = 0;
-                    return GetCurrentObject(ref next, ref exitKind, ref resumeAt, this);
-                }
-            }
+            unsafe object IEnumerator.Current => CallStep(&GetCurrentObject, this);
 
-            public void Reset()
-            {
-                int next = 0, exitKind = -1, resumeAt = 0;
-                ResetUnsupported(ref next, ref exitKind, ref resumeAt);
-            }
+            public unsafe void Reset() => CallStep(&ResetUnsupported);
 
-            public void Dispose()
-            {
-                int next = 0, exitKind = -1, resumeAt = 0;
-                DisposeIterator(ref next, ref exitKind, ref resumeAt, this);
-            }
+            public unsafe void Dispose() => CallStep(&DisposeIterator, this);
         }
     }
 }

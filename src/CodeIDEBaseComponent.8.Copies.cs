@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using GhostWriter.Packages;
 
 namespace GhostWriter
 {
@@ -56,71 +55,20 @@ namespace GhostWriter
                 (8, nameof(CompleteIteration)), (12, nameof(CheckUnstarted)),
                 (13, nameof(CheckOwningThread)), (14, nameof(ReuseIterator)), (15, nameof(CreateIteratorCopy)), (16, nameof(ReturnIterator)));
 
-            public unsafe bool MoveNext()
-            {
-                int next = 2, exitKind, resumeAt = 0, position = 0;
-                CodeIDEBaseComponent owner = null;
-                bool result;
-                do
-                {
-                    exitKind = -1;
-                    result = ((delegate*<ref int, ref int, ref int, ref int, ref CodeIDEBaseComponent, GetOutArgNameUseNonExportableKey, bool>)StepFlow.At(stepTable, next))(
-                        ref next, ref exitKind, ref resumeAt, ref position, ref owner, this);
-                }
-                while (exitKind != 0);
-                return result;
-            }
+            public bool MoveNext() => StepResult<int, CodeIDEBaseComponent, GetOutArgNameUseNonExportableKey, bool>(stepTable, 2, this);
 
-            public unsafe IEnumerator<string> GetEnumerator()
-            {
-                int next = 12, exitKind, resumeAt = 0;
-                GetOutArgNameUseNonExportableKey created = null;
-                IEnumerator<string> result;
-                do
-                {
-                    exitKind = -1;
-                    result = ((delegate*<ref int, ref int, ref int, ref GetOutArgNameUseNonExportableKey, GetOutArgNameUseNonExportableKey, IEnumerator<string>>)StepFlow.At(stepTable, next))(
-                        ref next, ref exitKind, ref resumeAt, ref created, this);
-                }
-                while (exitKind != 0);
-                return result;
-            }
+            public IEnumerator<string> GetEnumerator() =>
+                StepResult<GetOutArgNameUseNonExportableKey, GetOutArgNameUseNonExportableKey, IEnumerator<string>>(stepTable, 12, this);
 
-            IEnumerator IEnumerable.GetEnumerator()
-            {
-                int next = 0, exitKind = -1, resumeAt = 0;
-                return GetNonGenericEnumerator(ref next, ref exitKind, ref resumeAt, this);
-            }
+            unsafe IEnumerator IEnumerable.GetEnumerator() => CallStep(&GetNonGenericEnumerator, this);
 
-            public string Current
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, resumeAt = 0;
-                    return GetCurrentPath(ref next, ref exitKind, ref resumeAt, this);
-                }
-            }
+            public unsafe string Current => CallStep(&GetCurrentPath, this);
 
-            object IEnumerator.Current
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, resumeAt = 0;
-                    return GetCurrentObject(ref next, ref exitKind, ref resumeAt, this);
-                }
-            }
+            unsafe object IEnumerator.Current => CallStep(&GetCurrentObject, this);
 
-            public void Reset()
-            {
-                int next = 0, exitKind = -1, resumeAt = 0;
-                ResetIterator(ref next, ref exitKind, ref resumeAt);
-            }
+            public unsafe void Reset() => CallStep(&ResetIterator);
 
-            public void Dispose()
-            {
-                int next = 0, exitKind = -1, resumeAt = 0;
-                DisposeIterator(ref next, ref exitKind, ref resumeAt, this);
-            }
+            public unsafe void Dispose() => CallStep(&DisposeIterator, this);
         }
     }
 }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using Grasshopper.GUI;
 using Grasshopper.Kernel;
-using GhostWriter.Packages;
 
 namespace GhostWriter
 {
@@ -55,11 +54,7 @@ namespace GhostWriter
             }
 
             /// <summary>The FindIndex predicate: the same parameter object.</summary>
-            public bool StreetAddressToSingle(IGH_Param candidate)
-            {
-                int next = 0, exitKind = -1, exitTarget = 0;
-                return MemberNameTOKENSOURCE(ref next, ref exitKind, ref exitTarget, candidate, this);
-            }
+            public unsafe bool StreetAddressToSingle(IGH_Param candidate) => CallStep(&MemberNameTOKENSOURCE, candidate, this);
         }
 
         // src/CodeIDEBaseComponent.7.13.cs: an editor item's click (the kept IdeMenuItemClosure).
@@ -119,18 +114,7 @@ namespace GhostWriter
             private static void NoCurrentDateDefaultSupportsLastError() => stepTable = StepTable(typeof(LazyThreadSafetyModeNoBuffering), 9,
                 (6, nameof(AllowEventSourceOverrideUpgrade)), (7, nameof(LogLevelGetSafeUninitializedObject)), (8, nameof(StrongNameSignatureGenerationGetDeclaredEvent)));
 
-            public unsafe void GetSecondSTATSTG()
-            {
-                int next = 6, exitKind, exitTarget = 0;
-                GH_DocumentEditor editor = null;
-                Action action = null;
-                do
-                {
-                    exitKind = -1;
-                    ((delegate*<ref int, ref int, ref int, ref GH_DocumentEditor, ref Action, LazyThreadSafetyModeNoBuffering, void>)StepFlow.At(stepTable, next))(ref next, ref exitKind, ref exitTarget, ref editor, ref action, this);
-                }
-                while (exitKind != 0);
-            }
+            public void GetSecondSTATSTG() => RunSteps<GH_DocumentEditor, Action, LazyThreadSafetyModeNoBuffering>(stepTable, 6, this);
         }
 
         // src/CodeIDEBaseComponent.7.13.cs: the kept RenameDialogClosure.
@@ -181,19 +165,13 @@ namespace GhostWriter
             protected override void Object_Undo(GH_Document doc, IGH_DocumentObject obj) =>
                 throw new InvalidOperationException("The undo step of this copy is held by no file.");
 
-            protected override void Object_Redo(GH_Document doc, IGH_DocumentObject obj)
-            {
-                int next = 0, exitKind = -1, exitTarget = 0;
-                CreateProxyBestFitMapping(ref next, ref exitKind, ref exitTarget, this, doc, obj);
-            }
+            protected override unsafe void Object_Redo(GH_Document doc, IGH_DocumentObject obj) =>
+                CallStep(&CreateProxyBestFitMapping, this, doc, obj);
         }
 
         /// <summary>src/CodeIDEBaseComponent.8.8.cs: whether another component shares this one's id.</summary>
-        private bool GetComponentManifestStrongNameTokenFromPublicKey(CodeIDEBaseComponent component)
-        {
-            int next = 0, exitKind = -1, exitTarget = 0;
-            return SchemeFileDialogPermission(ref next, ref exitKind, ref exitTarget, this, component);
-        }
+        private unsafe bool GetComponentManifestStrongNameTokenFromPublicKey(CodeIDEBaseComponent component) =>
+            CallStep(&SchemeFileDialogPermission, this, component);
 
         // src/CodeIDEBaseComponent.8.8.cs: the kept LambdaCache.
         sealed partial class DuplicateIdentityOptionAsyncReplySink
@@ -235,11 +213,7 @@ namespace GhostWriter
             }
 
             /// <summary>The FindIndex predicate: the same parameter object.</summary>
-            public bool FromBaseTransformTryDequeueIf(IGH_Param input)
-            {
-                int next = 0, exitKind = -1, exitTarget = 0;
-                return IsSddlConversionSupportedPublic(ref next, ref exitKind, ref exitTarget, input, this);
-            }
+            public unsafe bool FromBaseTransformTryDequeueIf(IGH_Param input) => CallStep(&IsSddlConversionSupportedPublic, input, this);
         }
 
         // src/CodeIDEBaseComponent.8.8.cs: an editor item's click (the kept IdeMenuItemClosure).
@@ -299,18 +273,7 @@ namespace GhostWriter
             private static void MscorlibKeyedCollectionDebugViewgetMajor() => stepTable = StepTable(typeof(SelectStrongName), 9,
                 (6, nameof(getSynchronizationIterableToEnumerableAdapter)), (7, nameof(TimeZoneKeyNamegetIsNested)), (8, nameof(BgtSCorrelationHint)));
 
-            public unsafe void FindTokenOriginalException()
-            {
-                int next = 6, exitKind, exitTarget = 0;
-                GH_DocumentEditor editor = null;
-                Action action = null;
-                do
-                {
-                    exitKind = -1;
-                    ((delegate*<ref int, ref int, ref int, ref GH_DocumentEditor, ref Action, SelectStrongName, void>)StepFlow.At(stepTable, next))(ref next, ref exitKind, ref exitTarget, ref editor, ref action, this);
-                }
-                while (exitKind != 0);
-            }
+            public void FindTokenOriginalException() => RunSteps<GH_DocumentEditor, Action, SelectStrongName>(stepTable, 6, this);
         }
 
         // src/CodeIDEBaseComponent.8.8.cs: the kept RenameDialogClosure.
@@ -358,18 +321,7 @@ namespace GhostWriter
             private static void InitializeFileWatcherClosure() => stepTable = StepTable(typeof(FileWatcherClosure), 9,
                 (6, nameof(PrepareEditorInvokeStep)), (7, nameof(InvokeOnEditorStep)), (8, nameof(InvokeDirectStep)));
 
-            public unsafe void ReloadInBackground()
-            {
-                int state = 6, exit, resume = 0;
-                GH_DocumentEditor editor = null;
-                Action action = null;
-                do
-                {
-                    exit = -1;
-                    ((delegate*<ref int, ref int, ref int, ref GH_DocumentEditor, ref Action, FileWatcherClosure, void>)StepFlow.At(stepTable, state))(ref state, ref exit, ref resume, ref editor, ref action, this);
-                }
-                while (exit != 0);
-            }
+            public void ReloadInBackground() => RunSteps<GH_DocumentEditor, Action, FileWatcherClosure>(stepTable, 6, this);
         }
 
         // src/CodeIDEBaseComponent.5.27.cs: the kept RenameDialogClosure.

@@ -22,11 +22,7 @@ namespace GhostWriter
             }
 
             /// <summary>The FindIndex predicate: the same parameter object.</summary>
-            public bool RemoteShutdownExists(IGH_Param candidate)
-            {
-                int next = 0, exitKind = -1, exitTarget = 0;
-                return IsSameParam(ref next, ref exitKind, ref exitTarget, candidate, this);
-            }
+            public unsafe bool RemoteShutdownExists(IGH_Param candidate) => CallStep(&IsSameParam, candidate, this);
         }
 
         // An editor item's click (the kept IdeMenuItemClosure).

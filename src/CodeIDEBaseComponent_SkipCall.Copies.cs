@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using Grasshopper.GUI;
 using Grasshopper.Kernel;
-using GhostWriter.Packages;
 
 namespace GhostWriter
 {
@@ -31,33 +30,16 @@ namespace GhostWriter
 
             // Both steps return true, as both flags of the kept undo actions do, so which step
             // serves which flag does not change a result.
-            public override bool ExpiresSolution
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, exitTarget = 0;
-                    return FileEntryFieldIdgetOpen(ref next, ref exitKind, ref exitTarget);
-                }
-            }
+            public override unsafe bool ExpiresSolution => CallStep(&FileEntryFieldIdgetOpen);
 
-            public override bool ExpiresDisplay
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, exitTarget = 0;
-                    return IsValidTargetTypeIsAnonymous(ref next, ref exitKind, ref exitTarget);
-                }
-            }
+            public override unsafe bool ExpiresDisplay => CallStep(&IsValidTargetTypeIsAnonymous);
 
             // The undo's own steps are in no file.
             protected override void Object_Undo(GH_Document doc, IGH_DocumentObject obj) =>
                 throw new InvalidOperationException("The undo step of this copy is held by no file.");
 
-            protected override void Object_Redo(GH_Document doc, IGH_DocumentObject obj)
-            {
-                int next = 0, exitKind = -1, exitTarget = 0;
-                typeNameISTOREENUMASSEMBLIESFLAGS(ref next, ref exitKind, ref exitTarget, this, doc, obj);
-            }
+            protected override unsafe void Object_Redo(GH_Document doc, IGH_DocumentObject obj) =>
+                CallStep(&typeNameISTOREENUMASSEMBLIESFLAGS, this, doc, obj);
         }
 
         // The kept CachedLambdas: its one instance.
@@ -102,11 +84,8 @@ namespace GhostWriter
             }
 
             /// <summary>The FindIndex predicate: the same parameter object.</summary>
-            public bool setSerializationFormatterIAsyncStateMachine(IGH_Param candidate)
-            {
-                int next = 0, exitKind = -1, exitTarget = 0;
-                return IsSubclassOfSynchronizedClientContextSink(ref next, ref exitKind, ref exitTarget, candidate, this);
-            }
+            public unsafe bool setSerializationFormatterIAsyncStateMachine(IGH_Param candidate) =>
+                CallStep(&IsSubclassOfSynchronizedClientContextSink, candidate, this);
         }
 
         // An editor item's click (the kept IdeMenuItemClosure): its step pointed at the kept members.
@@ -168,18 +147,7 @@ namespace GhostWriter
             private static void DataCollectionStartWhitespace() => stepTable = StepTable(typeof(getPssRijndaelManaged), 9,
                 (6, nameof(GetTargetEventSourceActivity)), (7, nameof(IsInitOnlyCausalitySynchronousWork)), (8, nameof(ProviderNameSortedListDebugView)));
 
-            public unsafe void AddKeywordsetRefusedSet()
-            {
-                int next = 6, exitKind, exitTarget = 0;
-                GH_DocumentEditor editor = null;
-                Action action = null;
-                do
-                {
-                    exitKind = -1;
-                    ((delegate*<ref int, ref int, ref int, ref GH_DocumentEditor, ref Action, getPssRijndaelManaged, void>)StepFlow.At(stepTable, next))(ref next, ref exitKind, ref exitTarget, ref editor, ref action, this);
-                }
-                while (exitKind != 0);
-            }
+            public void AddKeywordsetRefusedSet() => RunSteps<GH_DocumentEditor, Action, getPssRijndaelManaged>(stepTable, 6, this);
         }
 
         // The kept RenameDialogClosure.

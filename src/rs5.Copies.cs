@@ -39,11 +39,8 @@ namespace GhostWriter
             }
 
             /// <summary>The FindIndex predicate: the same parameter object.</summary>
-            public bool setEffectiveKeySizeINVOCATIONFLAGSNEEDSECURITY(IGH_Param candidate)
-            {
-                int next = 0, exitKind = -1, exitTarget = 0;
-                return ReadObjectInfoRelaxedSignature(ref next, ref exitKind, ref exitTarget, candidate, this);
-            }
+            public unsafe bool setEffectiveKeySizeINVOCATIONFLAGSNEEDSECURITY(IGH_Param candidate) =>
+                CallStep(&ReadObjectInfoRelaxedSignature, candidate, this);
         }
 
         // src/rs5.GetHashFromAssemblyFileRole.cs: the kept FileRenameClosure; its steps 1 and 2
@@ -110,33 +107,16 @@ namespace GhostWriter
 
             // Both steps return true, as both flags of the kept undo actions do, so which step
             // serves which flag does not change a result.
-            public override bool ExpiresSolution
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, exitTarget = 0;
-                    return LookForMyCallergetPadding(ref next, ref exitKind, ref exitTarget);
-                }
-            }
+            public override unsafe bool ExpiresSolution => CallStep(&LookForMyCallergetPadding);
 
-            public override bool ExpiresDisplay
-            {
-                get
-                {
-                    int next = 0, exitKind = -1, exitTarget = 0;
-                    return IsHomogenousIHashCodeProvider(ref next, ref exitKind, ref exitTarget);
-                }
-            }
+            public override unsafe bool ExpiresDisplay => CallStep(&IsHomogenousIHashCodeProvider);
 
             // The undo's own steps are in no file.
             protected override void Object_Undo(GH_Document doc, IGH_DocumentObject obj) =>
                 throw new InvalidOperationException("The undo step of this copy is held by no file.");
 
-            protected override void Object_Redo(GH_Document doc, IGH_DocumentObject obj)
-            {
-                int next = 0, exitKind = -1, exitTarget = 0;
-                StrongNameIdentityPermissionCurrentIntoBuffer(ref next, ref exitKind, ref exitTarget, this, doc, obj);
-            }
+            protected override unsafe void Object_Redo(GH_Document doc, IGH_DocumentObject obj) =>
+                CallStep(&StrongNameIdentityPermissionCurrentIntoBuffer, this, doc, obj);
         }
     }
 }
