@@ -8,11 +8,8 @@ using Grasshopper.Kernel;
 namespace GhostWriter
 {
     // Security: the parts of the nested types in src/CodeIDEBaseComponent.36.cs (a fragment copy of
-    // CodeIDEBaseComponent; the kept ones are in src/CodeIDEBaseComponent.Steps.cs) that no file
-    // holds: the fields their steps read and write, the initializers their static constructors
-    // call, and the members that run their steps. Nothing runs them. As in
-    // CodeIDEBaseComponent.Copies.cs, a method starts at the one number of its range that no step
-    // names.
+    // CodeIDEBaseComponent; the kept ones are in src/CodeIDEBaseComponent.Steps.cs) that no file holds, as in
+    // CodeIDEBaseComponent.Copies.cs. Nothing runs them.
     public abstract partial class CodeIDEBaseComponent
     {
         // An undo action of this copy (the kept ScriptUndoAction).
@@ -23,13 +20,11 @@ namespace GhostWriter
             {
             }
 
-            // Its steps are called directly: no table.
             private static void ExpiredAddressField()
             {
             }
 
-            // Both steps return true, as both flags of the kept undo actions do, so which step
-            // serves which flag does not change a result.
+            // No file settles which step serves which flag; both return true.
             public override unsafe bool ExpiresSolution => CallStep(&ISTOREENUMFILESFLAGINCLUDEMISSINGFILESMachineAccount);
 
             public override unsafe bool ExpiresDisplay => CallStep(&DTDSubsetConsoleKey);
@@ -55,7 +50,6 @@ namespace GhostWriter
 
             public string ImageFileMachineCOREENDOFSTREAM;
 
-            // Its steps are called directly: no table.
             private static void PurgeAuditRulesEndCriticalRegion()
             {
             }
@@ -68,15 +62,12 @@ namespace GhostWriter
 
             public GhostWriter.Ide.IdeEntry ThreadPoolWaitOrTimerCallbackTimeZone;
 
-            // Its one step is called directly: no table.
             private static void cPropertiesToTestAllocateNamedDataSlot()
             {
             }
         }
 
-        // The kept FileChangeClosure and FileRenameClosure. Which reload each of the two runs is
-        // settled by no file; the kept ReloadRenamedScript runs ReloadChangedScript, so either
-        // choice gives the same result.
+        // The kept FileChangeClosure and FileRenameClosure; no file settles which is which (same result).
         private sealed partial class CustomErrorsModeEnumObjectParam
         {
             private static nint[] stepTable;
@@ -85,7 +76,6 @@ namespace GhostWriter
 
             public int ResourceSetMessage;
 
-            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
             private static void ConstructionLevelActivatorMarshalDirectiveException() => stepTable = StepTable(typeof(CustomErrorsModeEnumObjectParam), 5,
                 (1, nameof(WinWindowsPersistKeySet)), (2, nameof(ObjectHolderTXN)), (3, nameof(ExtensionTargetInvocationException)), (4, nameof(GetKeyAlgorithmParametersStringDXNDS)));
         }
@@ -113,8 +103,7 @@ namespace GhostWriter
 
             public FileSystemEventHandler RuntimeTypeCacheSoapYearMonth;
 
-            // The notify method is 6 to 8: 6 waits and finds the editor, 7 invokes on it, 8 runs
-            // directly. The numbers of the change handler's two steps are in no step.
+            // The numbers of the change handler's two steps are in no step.
             private static void UserNameSpacegetIsEnum() => stepTable = StepTable(typeof(grfModegetMaxCharCount), 9,
                 (6, nameof(MemberAccessExceptionReadBlockAsync)), (7, nameof(DefineEnumMayCorruptAppDomain)), (8, nameof(ScopeActionIsGlobalTypeDefToken)));
 
@@ -132,8 +121,7 @@ namespace GhostWriter
 
             public string GetOutArgNameSingleProducerSingleConsumerQueueDebugView;
 
-            // The key handler: its check names 4 (Enter) and 5 (other keys); the check's own number
-            // is in no step, so it stays 0.
+            // The key check names 4 (Enter) and 5 (other keys); its own number is in no step (0).
             private static void CspProviderFlagsReleaseFuncDesc() => stepTable = StepTable(typeof(DateTimeTokenComEventsInfo), 6,
                 (4, nameof(ObjectHandleTuesday)), (5, nameof(UniongetPkcs)));
         }
@@ -177,9 +165,7 @@ namespace GhostWriter
                 ConstructorCreateFile = Environment.CurrentManagedThreadId;
             }
 
-            // MoveNext is 2 to 8, GetEnumerator 12 to 16 (each starts at the one number of its
-            // range that no step names); the one-step members stand outside. 4 and 8 both end the
-            // sequence with false; the numbers do not settle which is which, and it changes no result.
+            // 4 and 8 both end the sequence with false; no number settles which is which (same result).
             private static void NumberDateWordToken() => stepTable = StepTable(typeof(TextElementEnumeratorgetIsTypeDef), 17,
                 (2, nameof(WriteTosetKeepAlive)), (3, nameof(TicksPerSecondGetDirectories)), (4, nameof(ForegroundGreenHasRelatedActivityID)),
                 (5, nameof(TaskFactorysetEventHandleIntPtr)), (6, nameof(ILegacyEvidenceAdapterHostCanGenerate)), (7, nameof(FlushAsyncPanic)),

@@ -8,11 +8,8 @@ using Grasshopper.Kernel;
 namespace GhostWriter
 {
     // Security: the parts of the nested types in src/CodeIDEBaseComponent.39.cs (a fragment copy of
-    // CodeIDEBaseComponent; the kept ones are in src/CodeIDEBaseComponent.Steps.cs) that no file
-    // holds: the fields their steps read and write, the initializers their static constructors
-    // call, and the members that run their steps. Nothing runs them. As in
-    // CodeIDEBaseComponent.Copies.cs, a method starts at the one number of its range that no step
-    // names.
+    // CodeIDEBaseComponent; the kept ones are in src/CodeIDEBaseComponent.Steps.cs) that no file holds, as in
+    // CodeIDEBaseComponent.Copies.cs. Nothing runs them.
     public abstract partial class CodeIDEBaseComponent
     {
         // An undo action of this copy (the kept ScriptUndoAction).
@@ -23,13 +20,11 @@ namespace GhostWriter
             {
             }
 
-            // Its steps are called directly: no table.
             private static void ParentFieldOpCode()
             {
             }
 
-            // Both steps return true, as both flags of the kept undo actions do, so which step
-            // serves which flag does not change a result.
+            // No file settles which step serves which flag; both return true.
             public override unsafe bool ExpiresSolution => CallStep(&TrueResult);
 
             public override unsafe bool ExpiresDisplay => CallStep(&TrueResultSecond);
@@ -54,7 +49,6 @@ namespace GhostWriter
 
             public string GetSubKeyNamesGetPackagePropertyFlags;
 
-            // Its steps are called directly: no table.
             private static void GetMachineStoreForDomaingetArrayValue()
             {
             }
@@ -67,15 +61,12 @@ namespace GhostWriter
 
             public GhostWriter.Ide.IdeEntry getDeniedPermissionsTypeNAssembly;
 
-            // Its one step is called directly: no table.
             private static void TextWriterSeed()
             {
             }
         }
 
-        // The kept FileChangeClosure and FileRenameClosure. Which reload each of the two runs is
-        // settled by no file; the kept ReloadRenamedScript runs ReloadChangedScript, so either
-        // choice gives the same result.
+        // The kept FileChangeClosure and FileRenameClosure; no file settles which is which (same result).
         private sealed partial class SoapMonthKeyValuePairTypeInfo
         {
             private static nint[] stepTable;
@@ -84,7 +75,6 @@ namespace GhostWriter
 
             public int AvailableFreeSpacegetIsMemberRef;
 
-            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
             private static void IActivatorWrapIUnknownWithComObject() => stepTable = StepTable(typeof(SoapMonthKeyValuePairTypeInfo), 5,
                 (1, nameof(WaitForQuiet)), (2, nameof(CheckBusy)), (3, nameof(End)), (4, nameof(InvokeOnEditor)));
         }
@@ -112,8 +102,7 @@ namespace GhostWriter
 
             public FileSystemEventHandler ReturnEventSinkHelperWriter;
 
-            // The notify method is 6 to 8: 6 waits and finds the editor, 7 invokes on it, 8 runs
-            // directly. The numbers of the change handler's two steps are in no step.
+            // The numbers of the change handler's two steps are in no step.
             private static void LdelemRefAddArray() => stepTable = StepTable(typeof(PrevStackKeyedHashAlgorithm), 9,
                 (6, nameof(PrepareInvoke)), (7, nameof(InvokeOnEditor)), (8, nameof(InvokeDirect)));
 
@@ -132,8 +121,7 @@ namespace GhostWriter
 
             public string LeaseStateNotYetChecked;
 
-            // The key handler: its check names 4 (Enter) and 5 (other keys); the check's own number
-            // is in no step, so it stays 0.
+            // The key check names 4 (Enter) and 5 (other keys); its own number is in no step (0).
             private static void CountrygetStackTrace() => stepTable = StepTable(typeof(getIndexCurrentEra), 6,
                 (4, nameof(AcceptOnKey)), (5, nameof(KeyEnd)));
         }
@@ -177,9 +165,7 @@ namespace GhostWriter
                 EnumParamsHasSameRules = Environment.CurrentManagedThreadId;
             }
 
-            // MoveNext is 2 to 8, GetEnumerator 12 to 16 (each starts at the one number of its
-            // range that no step names); the one-step members stand outside. 4 and 8 both end the
-            // sequence with false; the numbers do not settle which is which, and it changes no result.
+            // 4 and 8 both end the sequence with false; no number settles which is which (same result).
             private static void TransformerUseUserOverride() => stepTable = StepTable(typeof(FixupHolderSetAll), 17,
                 (2, nameof(MoveNextBegin)), (3, nameof(MoveNextCheckState)), (4, nameof(MoveNextFalse)),
                 (5, nameof(MoveNextLocate)), (6, nameof(MoveNextYield)), (7, nameof(MoveNextFinish)),

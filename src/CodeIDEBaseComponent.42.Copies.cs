@@ -7,11 +7,8 @@ using Grasshopper.GUI;
 namespace GhostWriter
 {
     // Security: the parts of the nested types in src/CodeIDEBaseComponent.42.cs (a fragment copy of
-    // CodeIDEBaseComponent; the kept ones are in src/CodeIDEBaseComponent.Steps.cs) that no file
-    // holds: the fields their steps read and write, the initializers their static constructors
-    // call, and the members that run their steps. Nothing runs them. As in
-    // CodeIDEBaseComponent.Copies.cs, a method starts at the one number of its range that no step
-    // names.
+    // CodeIDEBaseComponent; the kept ones are in src/CodeIDEBaseComponent.Steps.cs) that no file holds, as in
+    // CodeIDEBaseComponent.Copies.cs. Nothing runs them.
     public abstract partial class CodeIDEBaseComponent
     {
         // The kept LambdaCache.
@@ -28,7 +25,6 @@ namespace GhostWriter
 
             public string ITracingStatusChangedEventArgsTEraToken;
 
-            // Its step is called directly: no table.
             private static void getIsMetricGetOrderablePartitions()
             {
             }
@@ -41,15 +37,12 @@ namespace GhostWriter
 
             public GhostWriter.Ide.IdeEntry DescriptionDataCheckedOverloaded;
 
-            // Its one step is called directly: no table.
             private static void ICloneablegetTryOffset()
             {
             }
         }
 
-        // The kept FileChangeClosure and FileRenameClosure. Which reload each of the two runs is
-        // settled by no file; the kept ReloadRenamedScript runs ReloadChangedScript, so either
-        // choice gives the same result.
+        // The kept FileChangeClosure and FileRenameClosure; no file settles which is which (same result).
         private sealed partial class AddAttributeToChar
         {
             private static nint[] stepTable;
@@ -58,7 +51,6 @@ namespace GhostWriter
 
             public int ExportablegetTryLength;
 
-            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
             private static void NoKeyAccessRuleFactory() => stepTable = StepTable(typeof(AddAttributeToChar), 5,
                 (1, nameof(AllFilesgetIntegerIds)), (2, nameof(ModuleBuilderGetDateTime)),
                 (3, nameof(XmlNsForClrTypeWithAssemblyFormCDisallowUnassigned)), (4, nameof(MyVideosComparison)));
@@ -88,8 +80,7 @@ namespace GhostWriter
 
             public FileSystemEventHandler getHandleRequires;
 
-            // The notify method is 6 to 8: 6 waits and finds the editor, 7 invokes on it, 8 runs
-            // directly. The numbers of the change handler's two steps are in no step.
+            // The numbers of the change handler's two steps are in no step.
             private static void BeforeFieldInitAsyncReplySink() => stepTable = StepTable(typeof(innerTaskTemplate), 9,
                 (6, nameof(StelemGacMembershipCondition)), (7, nameof(SponsorshipTimeoutgetCurrentId)), (8, nameof(WdiDiagnosticIHashElementEntry)));
 
@@ -152,9 +143,7 @@ namespace GhostWriter
                 InsertAtThreadStateException = Environment.CurrentManagedThreadId;
             }
 
-            // MoveNext is 2 to 8, GetEnumerator 12 to 16 (each starts at the one number of its
-            // range that no step names); the one-step members stand outside. 4 and 8 both end the
-            // sequence with false; the numbers do not settle which is which, and it changes no result.
+            // 4 and 8 both end the sequence with false; no number settles which is which (same result).
             private static void SetFieldInvocationList() => stepTable = StepTable(typeof(LUNARETOKORInAttribute), 17,
                 (2, nameof(IsErrorRedirectedThrowExceptionForHR)), (3, nameof(MaximumAllowedAtNmToken)), (4, nameof(OnlyOnFaultedInvalidHebrewNumber)),
                 (5, nameof(ReAllocHGlobalSetEntryPoint)), (6, nameof(ReserveProcessorFullTrust)), (7, nameof(ArmCountedUtfString)),

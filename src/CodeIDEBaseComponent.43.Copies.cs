@@ -7,11 +7,8 @@ using Grasshopper.GUI;
 namespace GhostWriter
 {
     // Security: the parts of the nested types in src/CodeIDEBaseComponent.43.cs (a fragment copy of
-    // CodeIDEBaseComponent; the kept ones are in src/CodeIDEBaseComponent.Steps.cs) that no file
-    // holds: the fields their steps read and write, the initializers their static constructors
-    // call, and the members that run their steps. Nothing runs them. As in
-    // CodeIDEBaseComponent.Copies.cs, a method starts at the one number of its range that no step
-    // names.
+    // CodeIDEBaseComponent; the kept ones are in src/CodeIDEBaseComponent.Steps.cs) that no file holds, as in
+    // CodeIDEBaseComponent.Copies.cs. Nothing runs them.
     public abstract partial class CodeIDEBaseComponent
     {
         // The kept LambdaCache.
@@ -28,7 +25,6 @@ namespace GhostWriter
 
             public string HasTrueValueIsLastFrameFromForeignExceptionStackTrace;
 
-            // Its step is called directly: no table.
             private static void OperatingSystemsetHex()
             {
             }
@@ -41,15 +37,12 @@ namespace GhostWriter
 
             public GhostWriter.Ide.IdeEntry FromSecondsOwnerThreadID;
 
-            // Its one step is called directly: no table.
             private static void ExplicitThisSourceValid()
             {
             }
         }
 
-        // The kept FileChangeClosure and FileRenameClosure. Which reload each of the two runs is
-        // settled by no file; the kept ReloadRenamedScript runs ReloadChangedScript, so either
-        // choice gives the same result.
+        // The kept FileChangeClosure and FileRenameClosure; no file settles which is which (same result).
         private sealed partial class GetRootSectionEntrysetOpen
         {
             private static nint[] stepTable;
@@ -58,7 +51,6 @@ namespace GhostWriter
 
             public int AsErrorWriteByte;
 
-            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
             private static void getInitialLeaseTimeMda() => stepTable = StepTable(typeof(GetRootSectionEntrysetOpen), 5,
                 (1, nameof(VTARRAYMemberReference)), (2, nameof(TaskWrapperAsyncResultAtan)),
                 (3, nameof(IsAppEarlierThanWindowsPhonegetEventTagSection)), (4, nameof(StaticIndexRangePartitionerForIListFailure)));
@@ -88,8 +80,7 @@ namespace GhostWriter
 
             public FileSystemEventHandler setAttributesIClientChannelSink;
 
-            // The notify method is 6 to 8: 6 waits and finds the editor, 7 invokes on it, 8 runs
-            // directly. The numbers of the change handler's two steps are in no step.
+            // The numbers of the change handler's two steps are in no step.
             private static void getFieldHandleIdentityHolder() => stepTable = StepTable(typeof(FUNCFLAGFREPLACEABLEFileCodeGroup), 9,
                 (6, nameof(getTitlegetIsNotSerialized)), (7, nameof(TNotInitialized)), (8, nameof(CMSSECTIONIDCOUNTERSECTIONUNKNOWN)));
 
@@ -107,8 +98,7 @@ namespace GhostWriter
 
             public string InternalEncoderBestFitFallbackBufferGetCOMIUnknown;
 
-            // The key handler: its check names 4 (Enter) and 5 (other keys); the check's own number
-            // is in no step, so it stays 0.
+            // The key check names 4 (Enter) and 5 (other keys); its own number is in no step (0).
             private static void CreateFromNameFormatBadDateTimeCalendar() => stepTable = StepTable(typeof(ContextPropertygetClassType), 6,
                 (4, nameof(TYPEDESCAutoLayout)), (5, nameof(etwLoggetIsNestedFamANDAssem)));
         }
@@ -152,9 +142,7 @@ namespace GhostWriter
                 SerializationEventHandlersetVolumeLabel = Environment.CurrentManagedThreadId;
             }
 
-            // MoveNext is 2 to 8, GetEnumerator 12 to 16 (each starts at the one number of its
-            // range that no step names); the one-step members stand outside. 4 and 8 both end the
-            // sequence with false; the numbers do not settle which is which, and it changes no result.
+            // 4 and 8 both end the sequence with false; no number settles which is which (same result).
             private static void MatchDeploymentData() => stepTable = StepTable(typeof(AbbreviatedMonthGenitiveNamesSoapServices), 17,
                 (2, nameof(getTaggetEntry)), (3, nameof(AttributeTypeOn)), (4, nameof(IsValueTypegetEmbedded)),
                 (5, nameof(UndoEnumerateDirectories)), (6, nameof(setConfigurationFileGetSignatureFromToken)), (7, nameof(SelfReplicatinggetFactory)),

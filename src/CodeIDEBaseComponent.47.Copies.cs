@@ -7,11 +7,8 @@ using Grasshopper.GUI;
 namespace GhostWriter
 {
     // Security: the parts of the nested types in src/CodeIDEBaseComponent.47.cs (a fragment copy of
-    // CodeIDEBaseComponent; the kept ones are in src/CodeIDEBaseComponent.Steps.cs) that no file
-    // holds: the fields their steps read and write, the initializers their static constructors
-    // call, and the members that run their steps. Nothing runs them. As in
-    // CodeIDEBaseComponent.Copies.cs, a method starts at the one number of its range that no step
-    // names.
+    // CodeIDEBaseComponent; the kept ones are in src/CodeIDEBaseComponent.Steps.cs) that no file holds, as in
+    // CodeIDEBaseComponent.Copies.cs. Nothing runs them.
     public abstract partial class CodeIDEBaseComponent
     {
         // The kept LambdaCache.
@@ -28,7 +25,6 @@ namespace GhostWriter
 
             public string getCancelBinaryCompatibility;
 
-            // Its steps are called directly: no table.
             private static void getHasElementTypeFromEventKeywords()
             {
             }
@@ -41,15 +37,12 @@ namespace GhostWriter
 
             public GhostWriter.Ide.IdeEntry getViewFirstFourDayWeek;
 
-            // Its one step is called directly: no table.
             private static void IIdentityEvidenceBase()
             {
             }
         }
 
-        // The kept FileChangeClosure and FileRenameClosure. Which reload each of the two runs is
-        // settled by no file; the kept ReloadRenamedScript runs ReloadChangedScript, so either
-        // choice gives the same result.
+        // The kept FileChangeClosure and FileRenameClosure; no file settles which is which (same result).
         sealed partial class AllowPartiallyTrustedCallersAttributeStoreOperationInstallDeployment
         {
             private static nint[] stepTable;
@@ -58,7 +51,6 @@ namespace GhostWriter
 
             public int DependentAssemblygetIsFlowSuppressed;
 
-            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
             private static void ClsidCMSASSEMBLYDEPLOYMENTFLAGRUNAFTERINSTALL() => stepTable = StepTable(typeof(AllowPartiallyTrustedCallersAttributeStoreOperationInstallDeployment), 5,
                 (1, nameof(DelayAndCheckLatest)), (2, nameof(CheckDisabled)), (3, nameof(Finish)), (4, nameof(InvokeRefreshOnCanvas)));
         }
@@ -86,8 +78,7 @@ namespace GhostWriter
 
             public FileSystemEventHandler FromResultGetRawCertData;
 
-            // The notify method is 6 to 8: 6 waits and finds the editor, 7 invokes on it, 8 runs
-            // directly. The numbers of the change handler's two steps are in no step.
+            // The numbers of the change handler's two steps are in no step.
             private static void getAsErrorgetChars() => stepTable = StepTable(typeof(WinBuiltinTerminalServerLicenseServersSidcParamsOpt), 9,
                 (6, nameof(PrepareDebugPrint)), (7, nameof(InvokeDebugPrint)), (8, nameof(RunDebugPrint)));
 
@@ -106,8 +97,8 @@ namespace GhostWriter
 
             public string ModuleResolveEventHandlerINVOCATIONFLAGSNOCTORINVOKE;
 
-            // The key handler: its check names 4 (the key it accepts on) and 5 (other keys); the
-            // check's own number is in no step, so it stays 0.
+            // The key check names 4 (the key it accepts on) and 5 (other keys); its own number is in no step
+            // (0).
             private static void internalOptionsForReplicasDefineGlobalVariable() => stepTable = StepTable(typeof(MonthDayPatternSiteString), 6,
                 (4, nameof(ConfirmInputFromKey)), (5, nameof(FinishKey)));
         }

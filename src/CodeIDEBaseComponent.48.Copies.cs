@@ -7,11 +7,8 @@ using Grasshopper.GUI;
 namespace GhostWriter
 {
     // Security: the parts of the nested types in src/CodeIDEBaseComponent.48.cs (a fragment copy of
-    // CodeIDEBaseComponent; the kept ones are in src/CodeIDEBaseComponent.Steps.cs) that no file
-    // holds: the fields their steps read and write, the initializers their static constructors
-    // call, and the members that run their steps. Nothing runs them. As in
-    // CodeIDEBaseComponent.Copies.cs, a method starts at the one number of its range that no step
-    // names.
+    // CodeIDEBaseComponent; the kept ones are in src/CodeIDEBaseComponent.Steps.cs) that no file holds, as in
+    // CodeIDEBaseComponent.Copies.cs. Nothing runs them.
     public abstract partial class CodeIDEBaseComponent
     {
         // The kept LambdaCache.
@@ -28,7 +25,6 @@ namespace GhostWriter
 
             public string ToTypeLoadFrom;
 
-            // Its steps are called directly: no table.
             private static void MuiResourceTypeIdIntEntryFieldIdARM()
             {
             }
@@ -41,15 +37,12 @@ namespace GhostWriter
 
             public GhostWriter.Ide.IdeEntry OwnerThreadIDSetLastError;
 
-            // Its one step is called directly: no table.
             private static void UseExistingRemoveMemoryPressure()
             {
             }
         }
 
-        // The kept FileChangeClosure and FileRenameClosure. Which reload each of the two runs is
-        // settled by no file; the kept ReloadRenamedScript runs ReloadChangedScript, so either
-        // choice gives the same result.
+        // The kept FileChangeClosure and FileRenameClosure; no file settles which is which (same result).
         private sealed partial class OverflowExceptionBindableIterableToEnumerableAdapter
         {
             private static nint[] stepTable;
@@ -58,7 +51,6 @@ namespace GhostWriter
 
             public int CollectFromClientContextGetTypeFromProgID;
 
-            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
             private static void ThreadTransferSendActivityTracker() => stepTable = StepTable(typeof(OverflowExceptionBindableIterableToEnumerableAdapter), 5,
                 (1, nameof(PrivateBinPathProbeValueDependentOSMetadataSupportUrl)), (2, nameof(GetSingleArrayt)),
                 (3, nameof(getTypeInformationEnsuresOnThrow)), (4, nameof(AllowOnlyFipsAlgorithmsTS)));
@@ -88,8 +80,7 @@ namespace GhostWriter
 
             public FileSystemEventHandler IEnumIDENTITYATTRIBUTEgetCultureInfo;
 
-            // The notify method is 6 to 8: 6 waits and finds the editor, 7 invokes on it, 8 runs
-            // directly. The numbers of the change handler's two steps are in no step.
+            // The numbers of the change handler's two steps are in no step.
             private static void UnsafeLoadFromIDENTITYATTRIBUTE() => stepTable = StepTable(typeof(DaylightDeltasetNext), 9,
                 (6, nameof(EventDispatcherTokenVirtualizationEnabled)), (7, nameof(GetAssemblyIdentitySafeDirectories)), (8, nameof(EXCEPINFOIReference)));
 
@@ -107,8 +98,7 @@ namespace GhostWriter
 
             public string ContainsNonCodeAccessPermissionsInsufficientMemoryException;
 
-            // The key handler: its check names 4 (Enter) and 5 (other keys); the check's own number
-            // is in no step, so it stays 0.
+            // The key check names 4 (Enter) and 5 (other keys); its own number is in no step (0).
             private static void FieldOnTypeBuilderInstantiationLUID() => stepTable = StepTable(typeof(IsOutputRedirectedTokenSessionReference), 6,
                 (4, nameof(SecureStringASSEMBLYFLAGSTOKENMASK)), (5, nameof(setPreviousApplicationIdentityParentWindowHandle)));
         }
@@ -152,9 +142,7 @@ namespace GhostWriter
                 AssemblyDelaySignAttributeSetAll = Environment.CurrentManagedThreadId;
             }
 
-            // MoveNext is 2 to 8, GetEnumerator 12 to 16 (each starts at the one number of its
-            // range that no step names); the one-step members stand outside. 4 and 8 both end the
-            // sequence with false; the numbers do not settle which is which, and it changes no result.
+            // 4 and 8 both end the sequence with false; no number settles which is which (same result).
             private static void AllButOverflowEpsilon() => stepTable = StepTable(typeof(setDetailLicenseFileValue), 17,
                 (2, nameof(FormatPtrgetUrl)), (3, nameof(OperationCanceledExceptionMessageData)), (4, nameof(ObjectEndDefaultInterfaceAttribute)),
                 (5, nameof(ResourceSetFRestricted)), (6, nameof(getIdentityGetEndComSlot)), (7, nameof(OperationsStripAfterObfuscation)),

@@ -6,14 +6,9 @@ using Grasshopper.Kernel;
 
 namespace GhostWriter
 {
-    // Security: the parts of the fragment copy src/CodeIDEBaseComponent.5.26.cs (another build of the
-    // copy in src/CodeIDEBaseComponent.46.cs, under its own names) that no file holds: the fields its
-    // steps read and write, the initializers its static constructors call, and the members that its
-    // steps make delegates of. Nothing runs this copy; the kept closures in
-    // src/CodeIDEBaseComponent.Steps.cs do the same jobs. Method as in CodeIDEBaseComponent.Copies.cs:
-    // a table holds a step at the number that the other steps of its method give; a method starts at
-    // the one number of its range that no step names; an entry the numbers do not settle stays 0,
-    // and a run that reaches it fails (StepFlow.At).
+    // Security: the parts of the fragment copy src/CodeIDEBaseComponent.5.26.cs (another build of the copy in
+    // src/CodeIDEBaseComponent.46.cs, under its own names) that no file holds, as in
+    // CodeIDEBaseComponent.Copies.cs. Nothing runs them.
     public abstract partial class CodeIDEBaseComponent
     {
         // An undo action of this copy (the kept ScriptUndoAction).
@@ -24,7 +19,6 @@ namespace GhostWriter
             {
             }
 
-            // Its steps are called directly: no table.
             private static void IsCopyConstructedVARKIND()
             {
             }
@@ -54,7 +48,6 @@ namespace GhostWriter
             // The script path that the editor items open.
             public string AllocateBufferFromNotGenWindowLeft;
 
-            // Its steps are called directly: no table.
             private static void SecurityDocumentRanToCompletion()
             {
             }
@@ -81,7 +74,6 @@ namespace GhostWriter
 
             public int getUnicodeExceptionDispatchInfo;
 
-            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
             private static void getUsagePatternsVTSTREAM() => stepTable = StepTable(typeof(WaitClosure), 5,
                 (1, nameof(SleepAndCompare)), (2, nameof(CheckFilesCreated)), (3, nameof(Finish)), (4, nameof(InvokeOnEditor)));
         }
@@ -110,8 +102,7 @@ namespace GhostWriter
 
             public string GetEnumeratordGetSerialNumber;
 
-            // The key handler: its check names 4 (Enter) and 5 (other keys); the check's own
-            // number is in no step, so it stays 0.
+            // The key check names 4 (Enter) and 5 (other keys); its own number is in no step (0).
             private static void pUintStandardTaskContinuation() => stepTable = StepTable(typeof(DialogClosure), 6,
                 (4, nameof(ConfirmOnKey)), (5, nameof(FinishKey)));
         }

@@ -5,14 +5,9 @@ using Grasshopper.Kernel;
 
 namespace GhostWriter
 {
-    // Security: the parts of the fragment copy src/CodeIDEBaseComponent.6.24.cs (another build of the
-    // copy in src/CodeIDEBaseComponent.46.cs, under its own names) that no file holds: the fields its
-    // steps read and write, the initializers its static constructors call, and the members that its
-    // steps make delegates of. Nothing runs this copy; the kept closures in
-    // src/CodeIDEBaseComponent.Steps.cs do the same jobs. Method as in CodeIDEBaseComponent.Copies.cs:
-    // a table holds a step at the number that the other steps of its method give; a method starts at
-    // the one number of its range that no step names; an entry the numbers do not settle stays 0,
-    // and a run that reaches it fails (StepFlow.At).
+    // Security: the parts of the fragment copy src/CodeIDEBaseComponent.6.24.cs (another build of the copy in
+    // src/CodeIDEBaseComponent.46.cs, under its own names) that no file holds, as in
+    // CodeIDEBaseComponent.Copies.cs. Nothing runs them.
     public abstract partial class CodeIDEBaseComponent
     {
         // An undo action of this copy (the kept ScriptUndoAction).
@@ -23,7 +18,6 @@ namespace GhostWriter
             {
             }
 
-            // Its steps are called directly: no table.
             private static void SyncTextReadergetApplicationTrustManager()
             {
             }
@@ -73,7 +67,6 @@ namespace GhostWriter
             // The script path that the editor items open.
             public string BinaryLengthFreeHGlobal;
 
-            // Its steps are called directly: no table.
             private static void TimerCallbackGetTypeFromProgID()
             {
             }
@@ -100,7 +93,6 @@ namespace GhostWriter
 
             public int setEndInvokeCalledMuiResourceTypeIdIntIntegerIdsSize;
 
-            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
             private static void AccountDomainUsersSidgetLargestWindowHeight() => stepTable = StepTable(typeof(EnumFilesSystemAuditObject), 5,
                 (1, nameof(AnySchemeConstructorCall)), (2, nameof(ObjectSecurityTHAI)), (3, nameof(SelectDateTimeFormatInfo)), (4, nameof(ContextAttributesAddCustom)));
 
@@ -131,8 +123,7 @@ namespace GhostWriter
 
             public FileSystemEventHandler setNumberNegativePatternCancel;
 
-            // The notify method is 6 to 8: 6 waits and finds the editor, 7 invokes on it, 8 runs
-            // directly. The numbers of the change handler's two steps are in no step.
+            // The numbers of the change handler's two steps are in no step.
             private static void getPMDesignatorIEnumSTORECATEGORYINSTANCE() => stepTable = StepTable(typeof(getCursorTopgetIsInitialized), 9,
                 (6, nameof(GrantedSetCompletionNotification)), (7, nameof(StreamingContextTryPeek)), (8, nameof(CompletionActionInvokerSecurityTreatAsSafeAttribute)));
 
@@ -150,8 +141,7 @@ namespace GhostWriter
 
             public string AddResourceFileCMSUSAGEPATTERNSCOPEAPPLICATION;
 
-            // The key handler: its check names 4 (the key) and 5 (other keys); the check's own
-            // number is in no step, so it stays 0.
+            // The key check names 4 (the key) and 5 (other keys); its own number is in no step (0).
             private static void ModuleResolveEventHandlerAssert() => stepTable = StepTable(typeof(EvidenceCollectionUnregisterDynamicProperty), 6,
                 (4, nameof(RunModuleConstructorBinaryTypeEnum)), (5, nameof(IsDiscretionaryAclCanonicalGetManifestResourceStream)));
         }

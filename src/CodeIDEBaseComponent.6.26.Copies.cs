@@ -6,14 +6,9 @@ using Grasshopper.Kernel;
 
 namespace GhostWriter
 {
-    // Security: the parts of the fragment copy src/CodeIDEBaseComponent.6.26.cs (another build of the
-    // copy in src/CodeIDEBaseComponent.46.cs, under its own names) that no file holds: the fields its
-    // steps read and write, the initializers its static constructors call, and the members that its
-    // steps make delegates of. Nothing runs this copy; the kept closures in
-    // src/CodeIDEBaseComponent.Steps.cs do the same jobs. Method as in CodeIDEBaseComponent.Copies.cs:
-    // a table holds a step at the number that the other steps of its method give; a method starts at
-    // the one number of its range that no step names; an entry the numbers do not settle stays 0,
-    // and a run that reaches it fails (StepFlow.At).
+    // Security: the parts of the fragment copy src/CodeIDEBaseComponent.6.26.cs (another build of the copy in
+    // src/CodeIDEBaseComponent.46.cs, under its own names) that no file holds, as in
+    // CodeIDEBaseComponent.Copies.cs. Nothing runs them.
     public abstract partial class CodeIDEBaseComponent
     {
         // An undo action of this copy (the kept ScriptUndoAction).
@@ -24,7 +19,6 @@ namespace GhostWriter
             {
             }
 
-            // Its steps are called directly: no table.
             private static void SecureStringSX()
             {
             }
@@ -54,7 +48,6 @@ namespace GhostWriter
             // The script path that the editor items open.
             public string GetMemberRefPropsCreateText;
 
-            // Its steps are called directly: no table.
             private static void getCurrentUICultureStartDTDSubset()
             {
             }
@@ -81,7 +74,6 @@ namespace GhostWriter
 
             public int FieldInfoTCEAdapterGenerator;
 
-            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
             private static void mnamegetIsClass() => stepTable = StepTable(typeof(MayFailKeyValuePairComparator), 5,
                 (1, nameof(WaitAndCompare)), (2, nameof(CheckComponentState)), (3, nameof(Finish)), (4, nameof(InvokeOnEditor)));
         }
@@ -110,8 +102,7 @@ namespace GhostWriter
 
             public FileSystemEventHandler NumberLockUpn;
 
-            // The notify method is 6 to 8: 6 waits and finds the editor, 7 invokes on it, 8 runs
-            // directly. The numbers of the change handler's two steps are in no step.
+            // The numbers of the change handler's two steps are in no step.
             private static void ScopeObjectHandleOnStack() => stepTable = StepTable(typeof(AttributeMarshalByRefObject), 9,
                 (6, nameof(PrepareEditorAction)), (7, nameof(InvokeOnEditor)), (8, nameof(InvokeAction)));
 

@@ -16,13 +16,11 @@ namespace GhostWriter
             {
             }
 
-            // Its steps are called directly: no table.
             private static void MathNewGuid()
             {
             }
 
-            // Both steps return true, as both flags of the kept undo actions do, so which step
-            // serves which flag does not change a result.
+            // No file settles which step serves which flag; both return true.
             public override unsafe bool ExpiresSolution => CallStep(&ReadDatasetProviderType);
 
             public override unsafe bool ExpiresDisplay => CallStep(&NativeNameLeftToRightEmbedding);

@@ -5,11 +5,8 @@ using Grasshopper.Kernel;
 namespace GhostWriter
 {
     // Security: the parts of the nested types in src/CodeIDEBaseComponent.7.11.cs (a fragment copy of
-    // CodeIDEBaseComponent; the kept ones are in src/CodeIDEBaseComponent.5.26.cs, .6.15.cs and
-    // .7.15.cs) that no file holds: the fields their steps read and write, the initializers their
-    // static constructors call, and the members that run their steps. Nothing runs them. A table
-    // holds a step at the number that the other steps of its method give; an entry the numbers do
-    // not settle stays 0, and a run that reaches it fails (StepFlow.At).
+    // CodeIDEBaseComponent; the kept ones are in src/CodeIDEBaseComponent.5.26.cs, .6.15.cs and .7.15.cs)
+    // that no file holds, as in CodeIDEBaseComponent.Copies.cs. Nothing runs them.
     public abstract partial class CodeIDEBaseComponent
     {
         // An undo action of this copy (the kept ComponentUndoAction).
@@ -20,13 +17,11 @@ namespace GhostWriter
             {
             }
 
-            // Its steps are called directly: no table.
             private static void AddHostEvidenceSingleArray()
             {
             }
 
-            // Both steps return true, as both flags of the kept undo actions do, so which step
-            // serves which flag does not change a result.
+            // No file settles which step serves which flag; both return true.
             public override unsafe bool ExpiresSolution => CallStep(&GetMachineStoreForApplicationDecoderReplacementFallbackBuffer);
 
             public override unsafe bool ExpiresDisplay => CallStep(&GetIDsOfNamesNativeSectionOffset);
@@ -54,8 +49,7 @@ namespace GhostWriter
 
             public ParamInfo InstallDeploymentAddrOfPinnedObject;
 
-            // The check names 2 (same type: compare names) and 3 (false); the check's own number is
-            // in no step, so it stays 0.
+            // The check names 2 (same type: compare names) and 3 (false); its own number is in no step (0).
             private static void IsVirtualJ() => stepTable = StepTable(typeof(getDeclaredMembersTryGetBuffer), 4,
                 (2, nameof(digitsopModulus)), (3, nameof(cbSizeVftNotSupportedInComparableType)));
         }
@@ -65,7 +59,6 @@ namespace GhostWriter
         {
             public List<IGH_Param> getUserMessageWindowsDeviceGroup;
 
-            // Its one step is called directly: no table.
             private static void DisposePrimaryGroupSid()
             {
             }

@@ -5,12 +5,8 @@ using Grasshopper.GUI;
 namespace GhostWriter
 {
     // Security: the parts of the nested types in src/CodeIDEBaseComponent.7.2.cs (a fragment copy of
-    // CodeIDEBaseComponent's closures; the kept ones are in src/CodeIDEBaseComponent.Steps.cs) that
-    // no file holds: the fields their steps read and write, the initializers their static
-    // constructors call, and the members that run their steps. Nothing runs them. A table holds a
-    // step at the number that the other steps of its method give; a method starts at the one number
-    // of its range that no step names; an entry the numbers do not settle stays 0, and a run that
-    // reaches it fails (StepFlow.At).
+    // CodeIDEBaseComponent's closures; the kept ones are in src/CodeIDEBaseComponent.Steps.cs) that no file
+    // holds, as in CodeIDEBaseComponent.Copies.cs. Nothing runs them.
     public abstract partial class CodeIDEBaseComponent
     {
         // An editor item's click (the kept IdeMenuItemClosure): its step pointed at the kept members.
@@ -20,7 +16,6 @@ namespace GhostWriter
 
             public GhostWriter.Ide.IdeEntry IdSource;
 
-            // Its one step is called directly: no table.
             private static void InitScriptKeyClosure()
             {
             }
@@ -35,7 +30,6 @@ namespace GhostWriter
 
             public int Stamp;
 
-            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
             private static void InitFileRefreshClosure() => stepTable = StepTable(typeof(FileRefreshClosure), 5,
                 (1, nameof(WaitForQuietFile)), (2, nameof(CheckCanRefresh)), (3, nameof(SkipFileRefresh)), (4, nameof(RefreshFileOnEditor)));
         }

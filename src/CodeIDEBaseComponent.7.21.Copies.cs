@@ -6,14 +6,9 @@ using Grasshopper.Kernel;
 
 namespace GhostWriter
 {
-    // Security: the parts of the fragment copy src/CodeIDEBaseComponent.7.21.cs (another build of the
-    // copy in src/CodeIDEBaseComponent.46.cs, under its own names) that no file holds: the fields its
-    // steps read and write, the initializers its static constructors call, and the members that its
-    // steps make delegates of. Nothing runs this copy; the kept closures in
-    // src/CodeIDEBaseComponent.Steps.cs do the same jobs. Method as in CodeIDEBaseComponent.Copies.cs:
-    // a table holds a step at the number that the other steps of its method give; a method starts at
-    // the one number of its range that no step names; an entry the numbers do not settle stays 0,
-    // and a run that reaches it fails (StepFlow.At).
+    // Security: the parts of the fragment copy src/CodeIDEBaseComponent.7.21.cs (another build of the copy in
+    // src/CodeIDEBaseComponent.46.cs, under its own names) that no file holds, as in
+    // CodeIDEBaseComponent.Copies.cs. Nothing runs them.
     public abstract partial class CodeIDEBaseComponent
     {
         // An undo action of this copy (the kept ScriptUndoAction).
@@ -24,7 +19,6 @@ namespace GhostWriter
             {
             }
 
-            // Its steps are called directly: no table.
             private static void CSTRMarshalerDeny()
             {
             }
@@ -51,7 +45,6 @@ namespace GhostWriter
 
             public GhostWriter.Ide.IdeEntry DecoderUTFFallbackArgumentOutOfRangeInvalidThreshold;
 
-            // Its one step is called directly: no table.
             private static void getCharCapacitygetMinSize()
             {
             }
@@ -66,7 +59,6 @@ namespace GhostWriter
 
             public int TryStealBinaryCompatibility;
 
-            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
             private static void CalendarIdIsExplicitLayout() => stepTable = StepTable(typeof(SuppressFlowLunarCalendar), 5,
                 (1, nameof(ToUniversalTimeInitblk)), (2, nameof(getPropertyTokenIOCompletionCallback)),
                 (3, nameof(ListToBindableVectorAdaptergetThreadingModel)), (4, nameof(AddEventHandlergetArray)));
@@ -97,8 +89,7 @@ namespace GhostWriter
 
             public FileSystemEventHandler ToLongTimeStringXmlTypeName;
 
-            // The notify method is 6 to 8: 6 waits and finds the editor, 7 invokes on it, 8 runs
-            // directly. The numbers of the change handler's two steps are in no step.
+            // The numbers of the change handler's two steps are in no step.
             private static void IEnumSTOREASSEMBLYINSTALLATIONREFERENCEXMLSpace() => stepTable = StepTable(typeof(DoubleArrayTypeInfoCreateLinkedTokenSource), 9,
                 (6, nameof(IsNotSerializedBinaryObjectString)), (7, nameof(setLastAccessTimeUtcOnDeserialized)), (8, nameof(ExchangeEmptySet)));
 
@@ -116,8 +107,7 @@ namespace GhostWriter
 
             public string IsContainerNativeRegisterStack;
 
-            // The key handler: its check names 4 (Enter) and 5 (other keys); the check's own
-            // number is in no step, so it stays 0.
+            // The key check names 4 (Enter) and 5 (other keys); its own number is in no step (0).
             private static void TokenAppContainerSidListDirectory() => stepTable = StepTable(typeof(LocalDataStoreMgrworkStealingQueue), 6,
                 (4, nameof(EnumSubcategoriesFlagsControlC)), (5, nameof(ResourceEnumeratorChannelDataStore)));
         }

@@ -7,12 +7,8 @@ using Grasshopper.Kernel;
 namespace GhostWriter
 {
     // Security: the parts of the nested types in src/CodeIDEBaseComponent.7.3.cs (a fragment copy of
-    // CodeIDEBaseComponent's closures; the kept ones are in src/CodeIDEBaseComponent.Steps.cs,
-    // .6.15.cs and .7.15.cs) that no file holds: the fields their steps read and write, the
-    // initializers their static constructors call, and the members that run their steps. Nothing
-    // runs them. A table holds a step at the number that the other steps of its method give; a
-    // method starts at the one number of its range that no step names; an entry the numbers do not
-    // settle stays 0, and a run that reaches it fails (StepFlow.At).
+    // CodeIDEBaseComponent's closures; the kept ones are in src/CodeIDEBaseComponent.Steps.cs, .6.15.cs and
+    // .7.15.cs) that no file holds, as in CodeIDEBaseComponent.Copies.cs. Nothing runs them.
     public abstract partial class CodeIDEBaseComponent
     {
         // The kept ParamMatchClosure of the parameter update: a parameter of the declared type and name.
@@ -24,8 +20,7 @@ namespace GhostWriter
 
             public ParamInfo getRefusedSetAsyncStateMachineAttribute;
 
-            // The check names 2 (same type: compare names) and 3 (false); the check's own number is
-            // in no step, so it stays 0.
+            // The check names 2 (same type: compare names) and 3 (false); its own number is in no step (0).
             private static void IsMailNewsSavePEFileKinds() => stepTable = StepTable(typeof(setCursorSizeCrossContextChannel), 4,
                 (2, nameof(setDefaultThreadCurrentUICultureTimer)), (3, nameof(RemoveAtEndSectionName)));
         }
@@ -35,7 +30,6 @@ namespace GhostWriter
         {
             public List<IGH_Param> setBufferHeightsetAppDomainManagerAssembly;
 
-            // Its one step is called directly: no table.
             private static void getSettingSetParameters()
             {
             }
@@ -62,15 +56,12 @@ namespace GhostWriter
 
             public GhostWriter.Ide.IdeEntry IFileEntryAlgorithmType;
 
-            // Its one step is called directly: no table.
             private static void ImportParametersFileAssociationProgID()
             {
             }
         }
 
-        // The kept FileChangeClosure and FileRenameClosure. Which reload each of the two runs is
-        // settled by no file; the kept ReloadRenamedScript runs ReloadChangedScript, so either
-        // choice gives the same result.
+        // The kept FileChangeClosure and FileRenameClosure; no file settles which is which (same result).
         private sealed partial class ArraySinglePrimitivesetXmlElementName
         {
             private static nint[] stepTable;
@@ -79,7 +70,6 @@ namespace GhostWriter
 
             public int DivideByZeroExceptiongetResolvedAssemblyFiles;
 
-            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
             private static void GetUnicodeLCIDConversionAttribute() => stepTable = StepTable(typeof(ArraySinglePrimitivesetXmlElementName), 5,
                 (1, nameof(getPrioritySyncTextReader)), (2, nameof(StateManagerRunningStateRoleClaimType)),
                 (3, nameof(BuiltinIncomingForestTrustBuildersSidLogAlways)), (4, nameof(SafeProcessHandleMayCorruptInstance)));
@@ -109,8 +99,7 @@ namespace GhostWriter
 
             public FileSystemEventHandler SetOwnerGetActivationContextData;
 
-            // The notify method is 6 to 8: 6 waits and finds the editor, 7 invokes on it, 8 runs
-            // directly. The numbers of the change handler's two steps are in no step.
+            // The numbers of the change handler's two steps are in no step.
             private static void RemoveAuditGetData() => stepTable = StepTable(typeof(LazyHelpersIsThreadPoolThread), 9,
                 (6, nameof(PersistKeySetPrimaryInteropAssemblyAttribute)), (7, nameof(ExceptionHandlingClauseIV)), (8, nameof(PopulateDefaultValuesgetCallingConvention)));
 
@@ -128,8 +117,7 @@ namespace GhostWriter
 
             public string SyncRootGetMachineStoreForApplication;
 
-            // The key handler: its check names 4 (Enter) and 5 (other keys); the check's own number
-            // is in no step, so it stays 0.
+            // The key check names 4 (Enter) and 5 (other keys); its own number is in no step (0).
             private static void ReadOnlyArrayListgetValueType() => stepTable = StepTable(typeof(ProtectedResourcesoptions), 6,
                 (4, nameof(EncryptgetCompatibleFrameworksData)), (5, nameof(NativeOverlappedBeginChildrenCallback)));
         }

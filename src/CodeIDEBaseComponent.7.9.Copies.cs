@@ -48,8 +48,6 @@ namespace GhostWriter
                 initialThreadId = Environment.CurrentManagedThreadId;
             }
 
-            // MoveNext is 2 to 8, GetEnumerator 12 to 16 (each starts at the one number of its
-            // range that no step names); the one-step members stand outside.
             private static void InitializeIterator() => stepTable = StepTable(typeof(ScriptPathIterator), 17,
                 (2, nameof(MoveNextReadState)), (3, nameof(MoveNextCheckResumed)), (4, nameof(MoveNextFinished)),
                 (5, nameof(MoveNextCheckFolder)), (6, nameof(MoveNextNoFolder)), (7, nameof(MoveNextYieldPath)),

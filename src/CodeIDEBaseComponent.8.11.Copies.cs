@@ -4,14 +4,10 @@ using System.Collections.Generic;
 
 namespace GhostWriter
 {
-    // Security: the parts of the nested types in src/CodeIDEBaseComponent.8.11.cs (a fragment copy of
-    // three nested types of CodeIDEBaseComponent; the kept ones are in
-    // src/CodeIDEBaseComponent.Steps.cs and src/CodeIDEBaseComponent.6.15.cs) that no file holds:
-    // the fields their steps read and write, the initializers their static constructors call, and
-    // the members that run their steps. Nothing runs them. A table holds a step at the number that
-    // the other steps of its method give; a method starts at the one number of its range that no
-    // step names; an entry the numbers do not settle stays 0, and a run that reaches it fails
-    // (StepFlow.At).
+    // Security: the parts of the nested types in src/CodeIDEBaseComponent.8.11.cs (a fragment copy of three
+    // nested types of CodeIDEBaseComponent; the kept ones are in src/CodeIDEBaseComponent.Steps.cs and
+    // src/CodeIDEBaseComponent.6.15.cs) that no file holds, as in CodeIDEBaseComponent.Copies.cs. Nothing
+    // runs them.
     public abstract partial class CodeIDEBaseComponent
     {
         // The kept PathDialogClosure: nothing runs its steps, so no table (as for the kept one).
@@ -43,8 +39,7 @@ namespace GhostWriter
 
             public ParamInfo StackBuilderSinkPartialTrustVisibilityLevel;
 
-            // The check names 2 (same type: compare names) and 3 (false); the check's own number is
-            // in no step, so it stays 0.
+            // The check names 2 (same type: compare names) and 3 (false); its own number is in no step (0).
             private static void InternalHighsetFile() => stepTable = StepTable(typeof(getOSXgetActivationType), 4,
                 (2, nameof(readPosgetContextProperties)), (3, nameof(GenerateAssemblyEvidencesetOpcode)));
         }
@@ -68,9 +63,7 @@ namespace GhostWriter
                 TYPEFLAGFDUALTimeZoneUsed = Environment.CurrentManagedThreadId;
             }
 
-            // MoveNext is 2 to 8, GetEnumerator 12 to 16 (each starts at the one number of its
-            // range that no step names); the one-step members stand outside. 4 and 6 both end the
-            // sequence with false; the numbers do not settle which is which, and it changes no result.
+            // 4 and 6 both end the sequence with false; no number settles which is which (same result).
             private static void setHelpLinkgetBinaryLength() => stepTable = StepTable(typeof(AutoFlushgetLatencyMode), 17,
                 (2, nameof(opSubtractionGetUnicodeCategory)), (3, nameof(getIsNestedAssemblyAttribs)), (4, nameof(LookForThreadCngSignatureID)),
                 (5, nameof(ArgumentNullgetHelpLink)), (6, nameof(LdcIHASHVALUE)), (7, nameof(MuiResourceMapResourceTypeIdIntE)),

@@ -6,11 +6,8 @@ using Grasshopper.Kernel;
 namespace GhostWriter
 {
     // Security: the parts of the nested types in src/CodeIDEBaseComponent.8.13.cs (a fragment copy of
-    // CodeIDEBaseComponent; the kept ones are in src/CodeIDEBaseComponent.Steps.cs) that no file
-    // holds: the fields their steps read and write, the initializers their static constructors
-    // call, and the members their steps make delegates of. Nothing runs them. As in
-    // CodeIDEBaseComponent.Copies.cs, a method starts at the one number of its range that no step
-    // names.
+    // CodeIDEBaseComponent; the kept ones are in src/CodeIDEBaseComponent.Steps.cs) that no file holds, as in
+    // CodeIDEBaseComponent.Copies.cs. Nothing runs them.
     public abstract partial class CodeIDEBaseComponent
     {
         // An undo action of this copy (the kept ScriptUndoAction).
@@ -21,13 +18,11 @@ namespace GhostWriter
             {
             }
 
-            // Its steps are called directly: no table.
             private static void HandlerLengthTokenizerStream()
             {
             }
 
-            // Both steps return true, as both flags of the kept undo actions do, so which step
-            // serves which flag does not change a result.
+            // No file settles which step serves which flag; both return true.
             public override unsafe bool ExpiresSolution => CallStep(&GetFirstFlag);
 
             public override unsafe bool ExpiresDisplay => CallStep(&GetSecondFlag);
@@ -52,15 +47,12 @@ namespace GhostWriter
 
             public GhostWriter.Ide.IdeEntry AddChannelRemoveAt;
 
-            // Its one step is called directly: no table.
             private static void AccessControlModificationSystemAudit()
             {
             }
         }
 
-        // The kept FileChangeClosure and FileRenameClosure. Which reload each of the two runs is
-        // settled by no file; the kept ReloadRenamedScript runs ReloadChangedScript, so either
-        // choice gives the same result.
+        // The kept FileChangeClosure and FileRenameClosure; no file settles which is which (same result).
         private sealed partial class IsParamDefgetClipboard
         {
             private static nint[] stepTable;
@@ -69,7 +61,6 @@ namespace GhostWriter
 
             public int wsQueuesgetOutArgCount;
 
-            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
             private static void LeftAltPressedObjectHolderListEnumerator() => stepTable = StepTable(typeof(IsParamDefgetClipboard), 5,
                 (1, nameof(WaitForChange)), (2, nameof(CheckReady)), (3, nameof(Finish)), (4, nameof(InvokeOnEditor)));
         }
@@ -97,8 +88,7 @@ namespace GhostWriter
 
             public FileSystemEventHandler SecuritySkipVerificationgetMillisecond;
 
-            // The notify method is 6 to 8: 6 waits and finds the editor, 7 invokes on it, 8 runs
-            // directly. The numbers of the change handler's two steps are in no step.
+            // The numbers of the change handler's two steps are in no step.
             private static void getAssemblyEvidenceAssemblyReferenceSection() => stepTable = StepTable(typeof(CdfIdentityLockRecursionException), 9,
                 (6, nameof(PrepareEditorAction)), (7, nameof(InvokeOnEditor)), (8, nameof(RunAction)));
 
@@ -117,8 +107,8 @@ namespace GhostWriter
 
             public string CompletingServerProcessing;
 
-            // The key handler: its check names 4 (the key it accepts on) and 5 (other keys); the
-            // check's own number is in no step, so it stays 0.
+            // The key check names 4 (the key it accepts on) and 5 (other keys); its own number is in no step
+            // (0).
             private static void UnicodeRuntimeMethodHandle() => stepTable = StepTable(typeof(RegisterInteropXmlElementToPointer), 6,
                 (4, nameof(AcceptOnKey)), (5, nameof(IgnoreKey)));
         }

@@ -49,9 +49,7 @@ namespace GhostWriter
                 InitialThreadId = Environment.CurrentManagedThreadId;
             }
 
-            // MoveNext is 2 to 8, GetEnumerator 12 to 16 (each starts at the one number of its
-            // range that no step names); the one-step members stand outside. 4 and 6 both end the
-            // sequence with false; the numbers do not settle which is which, and it changes no result.
+            // 4 and 6 both end the sequence with false; no number settles which is which (same result).
             private static void InitializeEnumeratorStatics() => stepTable = StepTable(typeof(ScriptFilePathEnumerator), 17,
                 (2, nameof(ReadMoveNextState)), (3, nameof(CheckResumedState)), (4, nameof(MoveNextDone)),
                 (5, nameof(StartMoveNext)), (6, nameof(MoveNextNoResult)), (7, nameof(YieldScriptFilePath)),

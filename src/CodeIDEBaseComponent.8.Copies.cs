@@ -4,14 +4,9 @@ using System.Collections.Generic;
 
 namespace GhostWriter
 {
-    // Security: the parts of the nested types in src/CodeIDEBaseComponent.8.cs (a fragment copy of
-    // two nested types of CodeIDEBaseComponent; the kept ones are in
-    // src/CodeIDEBaseComponent.Steps.cs) that no file holds:
-    // the fields their steps read and write, the initializers their static constructors call, and
-    // the members that run their steps. Nothing runs them. A table holds a step at the number that
-    // the other steps of its method give; a method starts at the one number of its range that no
-    // step names; an entry the numbers do not settle stays 0, and a run that reaches it fails
-    // (StepFlow.At).
+    // Security: the parts of the nested types in src/CodeIDEBaseComponent.8.cs (a fragment copy of two nested
+    // types of CodeIDEBaseComponent; the kept ones are in src/CodeIDEBaseComponent.Steps.cs) that no file
+    // holds, as in CodeIDEBaseComponent.Copies.cs. Nothing runs them.
     public abstract partial class CodeIDEBaseComponent
     {
         // The kept PathDialogClosure (the part of it this copy holds): nothing runs its steps, so no
@@ -46,9 +41,7 @@ namespace GhostWriter
                 AssemblyKeyNameAttributeDynamicTypeUsage = Environment.CurrentManagedThreadId;
             }
 
-            // MoveNext is 2 to 8, GetEnumerator 12 to 16 (each starts at the one number of its
-            // range that no step names); the one-step members stand outside. 4 and 6 both end the
-            // sequence with false; the numbers do not settle which is which, and it changes no result.
+            // 4 and 6 both end the sequence with false; no number settles which is which (same result).
             private static void DeploymentIdGetService() => stepTable = StepTable(typeof(GetOutArgNameUseNonExportableKey), 17,
                 (2, nameof(LoadIteratorState)), (3, nameof(CheckResumeState)), (4, nameof(FinishWithoutItem)),
                 (5, nameof(CheckScriptFolder)), (6, nameof(FinishEmpty)), (7, nameof(YieldScriptFilePath)),

@@ -13,7 +13,11 @@ namespace GhostWriter
     // src/CodeIDEBaseComponent.Steps.cs do the same jobs. A table holds a step at the number that the
     // other steps of its method give; a method starts at the one number of its range that no step
     // names (as in Steps.cs). Where the numbers do not settle a step, its entry stays 0, and a run
-    // that reaches it fails (StepFlow.At).
+    // that reaches it fails (StepFlow.At). So for all the .Copies.cs files of CodeIDEBaseComponent's
+    // copies: their loops and one-step members go through the runners in Steps.cs (RunSteps,
+    // StepResult, CallStep); a type whose steps are called directly has no table, and its
+    // initializer is empty; "the kept X" names the type whose numbers and fields it matches, whose
+    // comments say what each step does.
     public abstract partial class CodeIDEBaseComponent
     {
         // src/CodeIDEBaseComponent.7.13.cs: the flag that marks the one selected component of a
@@ -39,7 +43,6 @@ namespace GhostWriter
         {
             public List<IGH_Param> WarningUnitySerializationHolder;
 
-            // Its one step is called directly: no table.
             private static void getTicksHasClaim()
             {
             }
@@ -78,7 +81,6 @@ namespace GhostWriter
 
             public int ResourceManagerStreamFoundEventSourceOptions;
 
-            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
             private static void CompilerMarshalOverrideUnsafeToStringArray() => stepTable = StepTable(typeof(ChangeIdgetInstances), 5,
                 (1, nameof(ArrayListEnumeratorStart)), (2, nameof(MetadataSectionCompatibleFrameworksDataAssemblyLoadEventArgs)),
                 (3, nameof(ICollectionDXNNY)), (4, nameof(LaunchMediaSelectLIBFLAGFHASDISKIMAGE)));
@@ -109,8 +111,7 @@ namespace GhostWriter
 
             public FileSystemEventHandler NotSpecifiedByteEqualityComparer;
 
-            // The notify method is 6 to 8: 6 waits and finds the editor, 7 invokes on it, 8 runs
-            // directly. The numbers of the change handler's two steps are in no step.
+            // The numbers of the change handler's two steps are in no step.
             private static void NoCurrentDateDefaultSupportsLastError() => stepTable = StepTable(typeof(LazyThreadSafetyModeNoBuffering), 9,
                 (6, nameof(AllowEventSourceOverrideUpgrade)), (7, nameof(LogLevelGetSafeUninitializedObject)), (8, nameof(StrongNameSignatureGenerationGetDeclaredEvent)));
 
@@ -128,8 +129,7 @@ namespace GhostWriter
 
             public string removeProcessExitEventHandlerType;
 
-            // The key handler: its check names 4 (Escape) and 5 (other keys); the check's own
-            // number is in no step, so it stays 0.
+            // The key check names 4 (Escape) and 5 (other keys); its own number is in no step (0).
             private static void StringReaderIteratorStateMachineAttribute() => stepTable = StepTable(typeof(TimeZoneIsControl), 6,
                 (4, nameof(DMPreferFairness)), (5, nameof(BinaryCrossAppDomainStringBSTRMarshaler)));
         }
@@ -156,7 +156,6 @@ namespace GhostWriter
             {
             }
 
-            // Its steps are called directly: no table.
             private static void KeyContainerPermissionAccessEntryEnumeratorMemberHolder()
             {
             }
@@ -198,7 +197,6 @@ namespace GhostWriter
         {
             public List<IGH_Param> UIntPtrgetHasEmbeddedSource;
 
-            // Its one step is called directly: no table.
             private static void getExceptionRegisterWaitForSingleObject()
             {
             }
@@ -237,7 +235,6 @@ namespace GhostWriter
 
             public int ModelLongPathFile;
 
-            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
             private static void TracingStatusChangedEventArgsObjmodel() => stepTable = StepTable(typeof(PinnedBufferMemoryStreamsetHandle), 5,
                 (1, nameof(CreateActContextParametersSourceDefinitionAppidWinRTClassActivator)), (2, nameof(getNumberGroupSizesgetMetadataToken)),
                 (3, nameof(UniversalTimeDiscretionaryAclUntrusted)), (4, nameof(NestedStringsFileAssociationParameter)));
@@ -268,8 +265,7 @@ namespace GhostWriter
 
             public FileSystemEventHandler SystemEnvironmentCheckTypeSecurity;
 
-            // The notify method is 6 to 8: 6 waits and finds the editor, 7 invokes on it, 8 runs
-            // directly. The numbers of the change handler's two steps are in no step.
+            // The numbers of the change handler's two steps are in no step.
             private static void MscorlibKeyedCollectionDebugViewgetMajor() => stepTable = StepTable(typeof(SelectStrongName), 9,
                 (6, nameof(getSynchronizationIterableToEnumerableAdapter)), (7, nameof(TimeZoneKeyNamegetIsNested)), (8, nameof(BgtSCorrelationHint)));
 
@@ -287,8 +283,7 @@ namespace GhostWriter
 
             public string NoKeyMetadataSectionManifestFlags;
 
-            // The key handler: its check names 4 (Escape) and 5 (other keys); the check's own
-            // number is in no step, so it stays 0.
+            // The key check names 4 (Escape) and 5 (other keys); its own number is in no step (0).
             private static void OfflineSystemAudit() => stepTable = StepTable(typeof(RemotingProfilerEventLength), 6,
                 (4, nameof(GetFilterAsTupledISymbolVariable)), (5, nameof(GroupSidPersistKeyInCsp)));
         }
@@ -316,7 +311,6 @@ namespace GhostWriter
 
             public FileSystemEventHandler ChangedHandler;
 
-            // The reload is 6 to 8: 6 waits and finds the editor, 7 invokes on it, 8 runs directly.
             // The numbers of the change handler's two steps are in no step.
             private static void InitializeFileWatcherClosure() => stepTable = StepTable(typeof(FileWatcherClosure), 9,
                 (6, nameof(PrepareEditorInvokeStep)), (7, nameof(InvokeOnEditorStep)), (8, nameof(InvokeDirectStep)));
@@ -335,8 +329,7 @@ namespace GhostWriter
 
             public string Result;
 
-            // The key handler: its check names 4 (Enter) and 5 (other keys); the check's own
-            // number is in no step, so it stays 0.
+            // The key check names 4 (Enter) and 5 (other keys); its own number is in no step (0).
             private static void InitializeInputDialogClosure() => stepTable = StepTable(typeof(InputDialogClosure), 6,
                 (4, nameof(AcceptOnKeyStep)), (5, nameof(IgnoreKeyStep)));
         }

@@ -5,12 +5,9 @@ using Grasshopper.Kernel;
 
 namespace GhostWriter
 {
-    // Security: the parts of the nested types in src/CodeIDEBaseComponentGHComponent.cs (a fragment
-    // copy of CodeIDEBaseComponent; the kept ones are in src/CodeIDEBaseComponent.Steps.cs) that no
-    // file holds: the fields their steps read and write, the initializers their static constructors
-    // call, and the members their steps make delegates of. Nothing runs them. As in
-    // CodeIDEBaseComponent.Copies.cs, a method starts at the one number of its range that no step
-    // names.
+    // Security: the parts of the nested types in src/CodeIDEBaseComponentGHComponent.cs (a fragment copy of
+    // CodeIDEBaseComponent; the kept ones are in src/CodeIDEBaseComponent.Steps.cs) that no file holds, as in
+    // CodeIDEBaseComponent.Copies.cs. Nothing runs them.
     public abstract partial class CodeIDEBaseComponent
     {
         // An undo action of this copy (the kept ScriptUndoAction).
@@ -21,13 +18,11 @@ namespace GhostWriter
             {
             }
 
-            // Its steps are called directly: no table.
             private static void AddressOfMemberFamANDAssem()
             {
             }
 
-            // Both steps return true, as both flags of the kept undo actions do, so which step
-            // serves which flag does not change a result.
+            // No file settles which step serves which flag; both return true.
             public override unsafe bool ExpiresSolution => CallStep(&GACDecimal);
 
             public override unsafe bool ExpiresDisplay => CallStep(&getFieldNamesTokenHasRestrictions);
@@ -53,7 +48,6 @@ namespace GhostWriter
 
             public string TypeUnionCAPTCASearcher;
 
-            // Its steps are called directly: no table.
             private static void ToShortTimeStringPARAMFLAGFLCID()
             {
             }
@@ -66,15 +60,12 @@ namespace GhostWriter
 
             public GhostWriter.Ide.IdeEntry LdlocSsetPercentGroupSizes;
 
-            // Its one step is called directly: no table.
             private static void DeclaredMembersRegisterWithHost()
             {
             }
         }
 
-        // The kept FileChangeClosure and FileRenameClosure. Which reload each of the two runs is
-        // settled by no file; the kept ReloadRenamedScript runs ReloadChangedScript, so either
-        // choice gives the same result.
+        // The kept FileChangeClosure and FileRenameClosure; no file settles which is which (same result).
         private sealed partial class ExternalProcessMgmtGregorianCalendarTypes
         {
             private static nint[] stepTable;
@@ -83,7 +74,6 @@ namespace GhostWriter
 
             public int getResolverDefaultPort;
 
-            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
             private static void setApartmentStateGetCertHash() => stepTable = StepTable(typeof(ExternalProcessMgmtGregorianCalendarTypes), 5,
                 (1, nameof(getActivationContextprocessorCount)), (2, nameof(GetKeyAlgorithmParametersgetWebName)),
                 (3, nameof(HeaderfVersioned)), (4, nameof(getFieldHandleTYPEFLAGFLICENSED)));
@@ -113,8 +103,7 @@ namespace GhostWriter
 
             public FileSystemEventHandler GetComInterfaceForObjectStsfld;
 
-            // The notify method is 6 to 8: 6 waits and finds the editor, 7 invokes on it, 8 runs
-            // directly. The numbers of the change handler's two steps are in no step.
+            // The numbers of the change handler's two steps are in no step.
             private static void ShortInlineVarAngle() => stepTable = StepTable(typeof(UIntPtrHOSTED), 9,
                 (6, nameof(getCompoundAceTypeCategoryMembershipDataEntryFieldId)), (7, nameof(getAlgorithmTypeFlushAsyncInternald)),
                 (8, nameof(FreeBufferStillTooYoungFallback)));
@@ -133,8 +122,7 @@ namespace GhostWriter
 
             public string FieldputCodebase;
 
-            // The key handler: its check names 4 (Escape) and 5 (other keys); the check's own
-            // number is in no step, so it stays 0.
+            // The key check names 4 (Escape) and 5 (other keys); its own number is in no step (0).
             private static void PathSeparatorTrySteal() => stepTable = StepTable(typeof(CerHashtablegetIsAllocated), 6,
                 (4, nameof(FullyQualifiedNamegetCustomErrorsMode)), (5, nameof(SoapQNameIBindableIterator)));
         }

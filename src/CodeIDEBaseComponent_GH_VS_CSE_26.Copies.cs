@@ -4,12 +4,9 @@ using Grasshopper.Kernel;
 
 namespace GhostWriter
 {
-    // Security: the parts of the closures in src/CodeIDEBaseComponent_GH_VS_CSE_26.cs (a fragment
-    // copy of CodeIDEBaseComponent; the kept closures are in src/CodeIDEBaseComponent.Steps.cs) that
-    // no file holds: the fields their steps read and write, the initializers their static
-    // constructors call, and the members their steps make delegates of. Nothing runs them. As in
-    // CodeIDEBaseComponent.Copies.cs, a method starts at the one number of its range that no step
-    // names.
+    // Security: the parts of the closures in src/CodeIDEBaseComponent_GH_VS_CSE_26.cs (a fragment copy of
+    // CodeIDEBaseComponent; the kept closures are in src/CodeIDEBaseComponent.Steps.cs) that no file holds,
+    // as in CodeIDEBaseComponent.Copies.cs. Nothing runs them.
     public abstract partial class CodeIDEBaseComponent
     {
         // The FindIndex predicate of the kept ParamIndexClosure's job.
@@ -32,7 +29,6 @@ namespace GhostWriter
 
             public GhostWriter.Ide.IdeEntry AuditRulegetAssemblyFormat;
 
-            // Its one step is called directly: no table.
             private static void InvariantCultureAsI()
             {
             }
@@ -49,7 +45,6 @@ namespace GhostWriter
 
             public int INVOCATIONFLAGSFIELDSPECIALCASTMissingMethodException;
 
-            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
             private static void LdargaSgetDisallowCodeDownload() => stepTable = StepTable(typeof(ScriptWaitClosure), 5,
                 (1, nameof(WaitAndCompare)), (2, nameof(BranchOnCheck)), (3, nameof(Finish)), (4, nameof(InvokeOnEditor)));
         }

@@ -6,13 +6,9 @@ using Grasshopper.Kernel;
 
 namespace GhostWriter
 {
-    // Security: the parts of the nested types in src/CodeIDEBaseComponent_SkipCall.cs (a fragment copy
-    // of CodeIDEBaseComponent; the kept ones are in src/CodeIDEBaseComponent.Steps.cs, .5.26.cs,
-    // .6.15.cs and .7.15.cs) that no file holds: the fields their steps read and write, the
-    // initializers their static constructors call, and the members that run their steps. Nothing
-    // runs them. A table holds a step at the number that the other steps of its method give; a
-    // method starts at the one number of its range that no step names; an entry the numbers do not
-    // settle stays 0, and a run that reaches it fails (StepFlow.At).
+    // Security: the parts of the nested types in src/CodeIDEBaseComponent_SkipCall.cs (a fragment copy of
+    // CodeIDEBaseComponent; the kept ones are in src/CodeIDEBaseComponent.Steps.cs, .5.26.cs, .6.15.cs and
+    // .7.15.cs) that no file holds, as in CodeIDEBaseComponent.Copies.cs. Nothing runs them.
     public abstract partial class CodeIDEBaseComponent
     {
         // An undo action of this copy (the kept ComponentUndoAction).
@@ -23,13 +19,11 @@ namespace GhostWriter
             {
             }
 
-            // Its steps are called directly: no table.
             private static void DisallowCodeDownloadValueRemotingConfigHandler()
             {
             }
 
-            // Both steps return true, as both flags of the kept undo actions do, so which step
-            // serves which flag does not change a result.
+            // No file settles which step serves which flag; both return true.
             public override unsafe bool ExpiresSolution => CallStep(&FileEntryFieldIdgetOpen);
 
             public override unsafe bool ExpiresDisplay => CallStep(&IsValidTargetTypeIsAnonymous);
@@ -57,8 +51,7 @@ namespace GhostWriter
 
             public ParamInfo CastBinaryAssembly;
 
-            // The check names 2 (same type: compare names) and 3 (false); the check's own number is
-            // in no step, so it stays 0.
+            // The check names 2 (same type: compare names) and 3 (false); its own number is in no step (0).
             private static void ModeHZAllowTrailingSign() => stepTable = StepTable(typeof(TimeZoneInformationReflectionOnlyLoad), 4,
                 (2, nameof(GetUserStoreForDomainGetFullPath)), (3, nameof(TimeSpanStandardStylesCipherMode)));
         }
@@ -68,7 +61,6 @@ namespace GhostWriter
         {
             public List<IGH_Param> IsUdtReturnCoClassAttribute;
 
-            // Its one step is called directly: no table.
             private static void MscorlibDictionaryValueCollectionDebugViewgetIsEnabled()
             {
             }
@@ -95,15 +87,12 @@ namespace GhostWriter
 
             public GhostWriter.Ide.IdeEntry SynchronizedServerContextSinkDefaultKeySet;
 
-            // Its one step is called directly: no table.
             private static void SymDocumentTypegetCustomAttributes()
             {
             }
         }
 
-        // The kept FileChangeClosure and FileRenameClosure. Which reload each of the two runs is
-        // settled by no file; the kept ReloadRenamedScript runs ReloadChangedScript, so either
-        // choice gives the same result.
+        // The kept FileChangeClosure and FileRenameClosure; no file settles which is which (same result).
         private sealed partial class getChannelDataAsymmetricAlgorithm
         {
             private static nint[] stepTable;
@@ -112,7 +101,6 @@ namespace GhostWriter
 
             public int OffsetHighCodeGroupStack;
 
-            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
             private static void setLargeObjectHeapCompactionModeMaxTraceSetInfoClass() => stepTable = StepTable(typeof(getChannelDataAsymmetricAlgorithm), 5,
                 (1, nameof(LogLevelEnumerateFileSystemEntries)), (2, nameof(BestFitMappingAttributeGetDelegateForFunctionPointer)),
                 (3, nameof(TargetSiteProfileSingleProcess)), (4, nameof(DefaultStringResourceTypeCode)));
@@ -142,8 +130,7 @@ namespace GhostWriter
 
             public FileSystemEventHandler FUNCPUREVIRTUALAddArgument;
 
-            // The notify method is 6 to 8: 6 waits and finds the editor, 7 invokes on it, 8 runs
-            // directly. The numbers of the change handler's two steps are in no step.
+            // The numbers of the change handler's two steps are in no step.
             private static void DataCollectionStartWhitespace() => stepTable = StepTable(typeof(getPssRijndaelManaged), 9,
                 (6, nameof(GetTargetEventSourceActivity)), (7, nameof(IsInitOnlyCausalitySynchronousWork)), (8, nameof(ProviderNameSortedListDebugView)));
 

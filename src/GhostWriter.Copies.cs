@@ -3,11 +3,9 @@ using Grasshopper.Kernel;
 
 namespace GhostWriter
 {
-    // Security: the parts of the closures in src/GhostWriter.cs (a fragment copy of
-    // CodeIDEBaseComponent; the kept closures are in src/CodeIDEBaseComponent.Steps.cs) that no file
-    // holds: the fields their steps read and write and the initializers their static constructors
-    // call. Nothing runs them. As in CodeIDEBaseComponent.Copies.cs, a method starts at the one
-    // number of its range that no step names.
+    // Security: the parts of the closures in src/GhostWriter.cs (a fragment copy of CodeIDEBaseComponent; the
+    // kept closures are in src/CodeIDEBaseComponent.Steps.cs) that no file holds, as in
+    // CodeIDEBaseComponent.Copies.cs. Nothing runs them.
     public abstract partial class CodeIDEBaseComponent
     {
         // Finds a parameter's index in the list.
@@ -15,7 +13,6 @@ namespace GhostWriter
         {
             public List<IGH_Param> parameters;
 
-            // Its one step is called directly: no table.
             private static void InitializeParamListClosure()
             {
             }
@@ -28,15 +25,12 @@ namespace GhostWriter
 
             public GhostWriter.Ide.IdeEntry editor;
 
-            // Its one step is called directly: no table.
             private static void InitializeEditorSelectionClosure()
             {
             }
         }
 
-        // The kept FileChangeClosure and FileRenameClosure. Which reload each of the two runs is
-        // settled by no file; the kept ReloadRenamedScript runs ReloadChangedScript, so either
-        // choice gives the same result.
+        // The kept FileChangeClosure and FileRenameClosure; no file settles which is which (same result).
         private sealed partial class ScriptReloadClosure
         {
             private static nint[] stepTable;
@@ -45,7 +39,6 @@ namespace GhostWriter
 
             public int expectedVersion;
 
-            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
             private static void InitializeScriptReloadClosure() => stepTable = StepTable(typeof(ScriptReloadClosure), 5,
                 (1, nameof(WaitForLatestChange)), (2, nameof(TryReload)), (3, nameof(Exit)), (4, nameof(ExpireOnEditor)));
         }

@@ -4,12 +4,9 @@ using Grasshopper.Kernel;
 
 namespace GhostWriter
 {
-    // Security: the parts of the step types in src/rs5.*.cs and src/rs3.userPath.cs (nested types of
-    // fragment copies of CodeIDEBaseComponent that are not built) that no file holds: the fields
-    // their steps read and write, the initializers their static constructors call, and the members
-    // their steps make delegates of. Nothing runs them; the kept closures in
-    // src/CodeIDEBaseComponent.Steps.cs do the same jobs. As in CodeIDEBaseComponent.Copies.cs, a
-    // method starts at the one number of its range that no step names.
+    // Security: the parts of the step types in src/rs5.*.cs and src/rs3.userPath.cs (nested types of fragment
+    // copies of CodeIDEBaseComponent that are not built) that no file holds, as in
+    // CodeIDEBaseComponent.Copies.cs. Nothing runs them.
     public abstract partial class CodeIDEBaseComponent
     {
         // src/rs5.AnnotationgetChannelInfo.cs: the copy's lambda cache (the kept LambdaCache).
@@ -23,7 +20,6 @@ namespace GhostWriter
         {
             public List<IGH_Param> getReferenceCountValueGetResourceString;
 
-            // Its one step is called directly: no table.
             private static void getAttributeTypegetInstance()
             {
             }
@@ -59,7 +55,6 @@ namespace GhostWriter
 
             public int ClaimsPrincipalSelectorDTSubStringType;
 
-            // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
             private static void ListToBindableVectorAdaptergetTypeInfo() => stepTable = StepTable(typeof(GetVariablesIsolationInterop), 5,
                 (1, nameof(GetRuntimeFieldgetExportable)), (2, nameof(StringToIntToXml)), (3, nameof(ThreadingModelFullName)), (4, nameof(EventListenerICMS)));
         }
@@ -86,7 +81,6 @@ namespace GhostWriter
 
             public GhostWriter.Ide.IdeEntry FORMATFLAGSgetLicenseFile;
 
-            // Its one step is called directly: no table.
             private static void TryUpdatesetTargetTypeName()
             {
             }
@@ -100,13 +94,11 @@ namespace GhostWriter
             {
             }
 
-            // Its steps are called directly: no table.
             private static void GetCelestialStemsign()
             {
             }
 
-            // Both steps return true, as both flags of the kept undo actions do, so which step
-            // serves which flag does not change a result.
+            // No file settles which step serves which flag; both return true.
             public override unsafe bool ExpiresSolution => CallStep(&LookForMyCallergetPadding);
 
             public override unsafe bool ExpiresDisplay => CallStep(&IsHomogenousIHashCodeProvider);
