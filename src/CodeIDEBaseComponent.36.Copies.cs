@@ -76,8 +76,9 @@ namespace GhostWriter
 
             public int ResourceSetMessage;
 
-            private static void ConstructionLevelActivatorMarshalDirectiveException() => stepTable = StepTable(typeof(CustomErrorsModeEnumObjectParam), 5,
-                (1, nameof(WinWindowsPersistKeySet)), (2, nameof(ObjectHolderTXN)), (3, nameof(ExtensionTargetInvocationException)), (4, nameof(GetKeyAlgorithmParametersStringDXNDS)));
+            private static void ConstructionLevelActivatorMarshalDirectiveException() => stepTable = StepTableFrom(typeof(CustomErrorsModeEnumObjectParam), 1,
+                nameof(WinWindowsPersistKeySet), nameof(ObjectHolderTXN), nameof(ExtensionTargetInvocationException),
+                nameof(GetKeyAlgorithmParametersStringDXNDS));
         }
 
         private sealed partial class VARCONSTSetUserEntryPoint
@@ -88,8 +89,9 @@ namespace GhostWriter
 
             public int GetTransparentProxygetIsThreadPoolThread;
 
-            private static void LinuxFUiDefault() => stepTable = StepTable(typeof(VARCONSTSetUserEntryPoint), 5,
-                (1, nameof(ReadOnlygetStackTrace)), (2, nameof(LdindIMapAssembly)), (3, nameof(MemberAccessExceptionGregorianCalendarTypes)), (4, nameof(AsReadOnlyMultiSeparate)));
+            private static void LinuxFUiDefault() => stepTable = StepTableFrom(typeof(VARCONSTSetUserEntryPoint), 1,
+                nameof(ReadOnlygetStackTrace), nameof(LdindIMapAssembly), nameof(MemberAccessExceptionGregorianCalendarTypes),
+                nameof(AsReadOnlyMultiSeparate));
         }
 
         // The kept SettingsWatchClosure.
@@ -104,8 +106,8 @@ namespace GhostWriter
             public FileSystemEventHandler RuntimeTypeCacheSoapYearMonth;
 
             // The numbers of the change handler's two steps are in no step.
-            private static void UserNameSpacegetIsEnum() => stepTable = StepTable(typeof(grfModegetMaxCharCount), 9,
-                (6, nameof(MemberAccessExceptionReadBlockAsync)), (7, nameof(DefineEnumMayCorruptAppDomain)), (8, nameof(ScopeActionIsGlobalTypeDefToken)));
+            private static void UserNameSpacegetIsEnum() => stepTable = StepTableFrom(typeof(grfModegetMaxCharCount), 6,
+                nameof(MemberAccessExceptionReadBlockAsync), nameof(DefineEnumMayCorruptAppDomain), nameof(ScopeActionIsGlobalTypeDefToken));
 
             public void setPublicKeyFRestricted() => RunSteps<GH_DocumentEditor, Action, grfModegetMaxCharCount>(stepTable, 6, this);
         }
@@ -122,8 +124,8 @@ namespace GhostWriter
             public string GetOutArgNameSingleProducerSingleConsumerQueueDebugView;
 
             // The key check names 4 (Enter) and 5 (other keys); its own number is in no step (0).
-            private static void CspProviderFlagsReleaseFuncDesc() => stepTable = StepTable(typeof(DateTimeTokenComEventsInfo), 6,
-                (4, nameof(ObjectHandleTuesday)), (5, nameof(UniongetPkcs)));
+            private static void CspProviderFlagsReleaseFuncDesc() => stepTable = StepTableFrom(typeof(DateTimeTokenComEventsInfo), 4,
+                nameof(ObjectHandleTuesday), nameof(UniongetPkcs));
         }
 
         // The kept PathDialogClosure: nothing runs its steps, so no table (as for the kept one).

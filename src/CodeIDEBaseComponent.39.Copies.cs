@@ -75,8 +75,8 @@ namespace GhostWriter
 
             public int AvailableFreeSpacegetIsMemberRef;
 
-            private static void IActivatorWrapIUnknownWithComObject() => stepTable = StepTable(typeof(SoapMonthKeyValuePairTypeInfo), 5,
-                (1, nameof(WaitForQuiet)), (2, nameof(CheckBusy)), (3, nameof(End)), (4, nameof(InvokeOnEditor)));
+            private static void IActivatorWrapIUnknownWithComObject() => stepTable = StepTableFrom(typeof(SoapMonthKeyValuePairTypeInfo), 1,
+                nameof(WaitForQuiet), nameof(CheckBusy), nameof(End), nameof(InvokeOnEditor));
         }
 
         private sealed partial class ICategoryMembershipDataEntryGetNativeOffset
@@ -87,8 +87,8 @@ namespace GhostWriter
 
             public int SIDANDATTRIBUTESLaunch;
 
-            private static void WindowClassfVersionedIFormatterConverter() => stepTable = StepTable(typeof(ICategoryMembershipDataEntryGetNativeOffset), 5,
-                (1, nameof(WaitForQuiet)), (2, nameof(CheckBusy)), (3, nameof(End)), (4, nameof(InvokeOnEditor)));
+            private static void WindowClassfVersionedIFormatterConverter() => stepTable = StepTableFrom(typeof(ICategoryMembershipDataEntryGetNativeOffset), 1,
+                nameof(WaitForQuiet), nameof(CheckBusy), nameof(End), nameof(InvokeOnEditor));
         }
 
         // The kept SettingsWatchClosure.
@@ -103,8 +103,8 @@ namespace GhostWriter
             public FileSystemEventHandler ReturnEventSinkHelperWriter;
 
             // The numbers of the change handler's two steps are in no step.
-            private static void LdelemRefAddArray() => stepTable = StepTable(typeof(PrevStackKeyedHashAlgorithm), 9,
-                (6, nameof(PrepareInvoke)), (7, nameof(InvokeOnEditor)), (8, nameof(InvokeDirect)));
+            private static void LdelemRefAddArray() => stepTable = StepTableFrom(typeof(PrevStackKeyedHashAlgorithm), 6,
+                nameof(PrepareInvoke), nameof(InvokeOnEditor), nameof(InvokeDirect));
 
             public void DebuggerDisplayAttributeRijndael() =>
                 RunSteps<GH_DocumentEditor, Action, PrevStackKeyedHashAlgorithm>(stepTable, 6, this);
@@ -122,8 +122,8 @@ namespace GhostWriter
             public string LeaseStateNotYetChecked;
 
             // The key check names 4 (Enter) and 5 (other keys); its own number is in no step (0).
-            private static void CountrygetStackTrace() => stepTable = StepTable(typeof(getIndexCurrentEra), 6,
-                (4, nameof(AcceptOnKey)), (5, nameof(KeyEnd)));
+            private static void CountrygetStackTrace() => stepTable = StepTableFrom(typeof(getIndexCurrentEra), 4,
+                nameof(AcceptOnKey), nameof(KeyEnd));
         }
 
         // The kept PathDialogClosure: nothing runs its steps, so no table (as for the kept one).

@@ -51,9 +51,9 @@ namespace GhostWriter
 
             public int ExportablegetTryLength;
 
-            private static void NoKeyAccessRuleFactory() => stepTable = StepTable(typeof(AddAttributeToChar), 5,
-                (1, nameof(AllFilesgetIntegerIds)), (2, nameof(ModuleBuilderGetDateTime)),
-                (3, nameof(XmlNsForClrTypeWithAssemblyFormCDisallowUnassigned)), (4, nameof(MyVideosComparison)));
+            private static void NoKeyAccessRuleFactory() => stepTable = StepTableFrom(typeof(AddAttributeToChar), 1,
+                nameof(AllFilesgetIntegerIds), nameof(ModuleBuilderGetDateTime), nameof(XmlNsForClrTypeWithAssemblyFormCDisallowUnassigned),
+                nameof(MyVideosComparison));
         }
 
         private sealed partial class getPercentPositivePatternRequestOptional
@@ -64,9 +64,9 @@ namespace GhostWriter
 
             public int getAssemblyFlagsUniversalSortableDateTimePattern;
 
-            private static void getMonitoringSurvivedProcessMemorySizeMSIL() => stepTable = StepTable(typeof(getPercentPositivePatternRequestOptional), 5,
-                (1, nameof(MetadataForStringProvideAppDomainEvidence)), (2, nameof(OriginSchemePutDispProperty)),
-                (3, nameof(CharsDoNotVerify)), (4, nameof(LdindRefArgumentWithParameter)));
+            private static void getMonitoringSurvivedProcessMemorySizeMSIL() => stepTable = StepTableFrom(typeof(getPercentPositivePatternRequestOptional), 1,
+                nameof(MetadataForStringProvideAppDomainEvidence), nameof(OriginSchemePutDispProperty), nameof(CharsDoNotVerify),
+                nameof(LdindRefArgumentWithParameter));
         }
 
         // The kept SettingsWatchClosure.
@@ -81,8 +81,8 @@ namespace GhostWriter
             public FileSystemEventHandler getHandleRequires;
 
             // The numbers of the change handler's two steps are in no step.
-            private static void BeforeFieldInitAsyncReplySink() => stepTable = StepTable(typeof(innerTaskTemplate), 9,
-                (6, nameof(StelemGacMembershipCondition)), (7, nameof(SponsorshipTimeoutgetCurrentId)), (8, nameof(WdiDiagnosticIHashElementEntry)));
+            private static void BeforeFieldInitAsyncReplySink() => stepTable = StepTableFrom(typeof(innerTaskTemplate), 6,
+                nameof(StelemGacMembershipCondition), nameof(SponsorshipTimeoutgetCurrentId), nameof(WdiDiagnosticIHashElementEntry));
 
             public void VTUSERDEFINEDGetVersion() => RunSteps<GH_DocumentEditor, Action, innerTaskTemplate>(stepTable, 6, this);
         }

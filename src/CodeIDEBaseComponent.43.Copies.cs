@@ -51,9 +51,9 @@ namespace GhostWriter
 
             public int AsErrorWriteByte;
 
-            private static void getInitialLeaseTimeMda() => stepTable = StepTable(typeof(GetRootSectionEntrysetOpen), 5,
-                (1, nameof(VTARRAYMemberReference)), (2, nameof(TaskWrapperAsyncResultAtan)),
-                (3, nameof(IsAppEarlierThanWindowsPhonegetEventTagSection)), (4, nameof(StaticIndexRangePartitionerForIListFailure)));
+            private static void getInitialLeaseTimeMda() => stepTable = StepTableFrom(typeof(GetRootSectionEntrysetOpen), 1,
+                nameof(VTARRAYMemberReference), nameof(TaskWrapperAsyncResultAtan), nameof(IsAppEarlierThanWindowsPhonegetEventTagSection),
+                nameof(StaticIndexRangePartitionerForIListFailure));
         }
 
         private sealed partial class ControlPolicyTokenPrivileges
@@ -64,9 +64,9 @@ namespace GhostWriter
 
             public int EnumAttributesArraySingleObject;
 
-            private static void PrincipalPolicyPoprefpopipopref() => stepTable = StepTable(typeof(ControlPolicyTokenPrivileges), 5,
-                (1, nameof(callbackEnumAssemblyInstallReferenceFlags)), (2, nameof(DefineGenericParametersgetTypedValue)),
-                (3, nameof(ActivationTypeReturnValue)), (4, nameof(SourceNameCODEBASELASTMOD)));
+            private static void PrincipalPolicyPoprefpopipopref() => stepTable = StepTableFrom(typeof(ControlPolicyTokenPrivileges), 1,
+                nameof(callbackEnumAssemblyInstallReferenceFlags), nameof(DefineGenericParametersgetTypedValue), nameof(ActivationTypeReturnValue),
+                nameof(SourceNameCODEBASELASTMOD));
         }
 
         // The kept SettingsWatchClosure.
@@ -81,8 +81,8 @@ namespace GhostWriter
             public FileSystemEventHandler setAttributesIClientChannelSink;
 
             // The numbers of the change handler's two steps are in no step.
-            private static void getFieldHandleIdentityHolder() => stepTable = StepTable(typeof(FUNCFLAGFREPLACEABLEFileCodeGroup), 9,
-                (6, nameof(getTitlegetIsNotSerialized)), (7, nameof(TNotInitialized)), (8, nameof(CMSSECTIONIDCOUNTERSECTIONUNKNOWN)));
+            private static void getFieldHandleIdentityHolder() => stepTable = StepTableFrom(typeof(FUNCFLAGFREPLACEABLEFileCodeGroup), 6,
+                nameof(getTitlegetIsNotSerialized), nameof(TNotInitialized), nameof(CMSSECTIONIDCOUNTERSECTIONUNKNOWN));
 
             public void HandleTemplate() => RunSteps<GH_DocumentEditor, Action, FUNCFLAGFREPLACEABLEFileCodeGroup>(stepTable, 6, this);
         }
@@ -99,8 +99,8 @@ namespace GhostWriter
             public string InternalEncoderBestFitFallbackBufferGetCOMIUnknown;
 
             // The key check names 4 (Enter) and 5 (other keys); its own number is in no step (0).
-            private static void CreateFromNameFormatBadDateTimeCalendar() => stepTable = StepTable(typeof(ContextPropertygetClassType), 6,
-                (4, nameof(TYPEDESCAutoLayout)), (5, nameof(etwLoggetIsNestedFamANDAssem)));
+            private static void CreateFromNameFormatBadDateTimeCalendar() => stepTable = StepTableFrom(typeof(ContextPropertygetClassType), 4,
+                nameof(TYPEDESCAutoLayout), nameof(etwLoggetIsNestedFamANDAssem));
         }
 
         // The kept PathDialogClosure: nothing runs its steps, so no table (as for the kept one).

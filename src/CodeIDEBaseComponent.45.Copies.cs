@@ -51,9 +51,9 @@ namespace GhostWriter
 
             public int CurrentgetIsSecured;
 
-            private static void asyncWaiterLeftAltPressed() => stepTable = StepTable(typeof(ParentWindowHandleUpdateTimeOut), 5,
-                (1, nameof(UseArchivableKeyHEBREW)), (2, nameof(ProcessorFallbackListValidgetNumberLock)),
-                (3, nameof(BeginExceptionBlockManifestEtw)), (4, nameof(valueCdsSyncEtwBCLProvider)));
+            private static void asyncWaiterLeftAltPressed() => stepTable = StepTableFrom(typeof(ParentWindowHandleUpdateTimeOut), 1,
+                nameof(UseArchivableKeyHEBREW), nameof(ProcessorFallbackListValidgetNumberLock), nameof(BeginExceptionBlockManifestEtw),
+                nameof(valueCdsSyncEtwBCLProvider));
         }
 
         private sealed partial class IRegistrationServicesCreateInstance
@@ -64,9 +64,9 @@ namespace GhostWriter
 
             public int DefineUninitializedDataIntSizedArray;
 
-            private static void FriendlyNameDateOfBirth() => stepTable = StepTable(typeof(IRegistrationServicesCreateInstance), 5,
-                (1, nameof(VersionAddedFormDDisallowUnassigned)), (2, nameof(ReleaseWriterLocksetAbbreviatedMonthGenitiveNames)),
-                (3, nameof(VTDATECulture)), (4, nameof(ServerIdentityObjectGetMethodBase)));
+            private static void FriendlyNameDateOfBirth() => stepTable = StepTableFrom(typeof(IRegistrationServicesCreateInstance), 1,
+                nameof(VersionAddedFormDDisallowUnassigned), nameof(ReleaseWriterLocksetAbbreviatedMonthGenitiveNames), nameof(VTDATECulture),
+                nameof(ServerIdentityObjectGetMethodBase));
         }
 
         // The kept SettingsWatchClosure.
@@ -81,8 +81,8 @@ namespace GhostWriter
             public FileSystemEventHandler CustomAttributeEncodingGetHRForLastWinError;
 
             // The numbers of the change handler's two steps are in no step.
-            private static void StackFrameHelperDigitSubstitution() => stepTable = StepTable(typeof(BadSignatureWmiGuidObject), 9,
-                (6, nameof(RuntimeMethodInfoManifestFormats)), (7, nameof(ICustomMarshalerKeyLength)), (8, nameof(getSectionNameISecurableChannel)));
+            private static void StackFrameHelperDigitSubstitution() => stepTable = StepTableFrom(typeof(BadSignatureWmiGuidObject), 6,
+                nameof(RuntimeMethodInfoManifestFormats), nameof(ICustomMarshalerKeyLength), nameof(getSectionNameISecurableChannel));
 
             public void ImpersonationLevelMediaPlay() => RunSteps<GH_DocumentEditor, Action, BadSignatureWmiGuidObject>(stepTable, 6, this);
         }
@@ -99,8 +99,8 @@ namespace GhostWriter
             public string StructuralComparerExpired;
 
             // The key check names 4 (Enter) and 5 (other keys); its own number is in no step (0).
-            private static void mownedLimitSize() => stepTable = StepTable(typeof(getResourceManagerControlResourceManagerFoundResourceSetInCacheUnexpected), 6,
-                (4, nameof(InterfaceImplUppercaseLetter)), (5, nameof(StoreOperationStageComponentAbortRequested)));
+            private static void mownedLimitSize() => stepTable = StepTableFrom(typeof(getResourceManagerControlResourceManagerFoundResourceSetInCacheUnexpected), 4,
+                nameof(InterfaceImplUppercaseLetter), nameof(StoreOperationStageComponentAbortRequested));
         }
 
         // The kept PathDialogClosure: nothing runs its steps, so no table (as for the kept one).

@@ -51,8 +51,8 @@ namespace GhostWriter
 
             public int DependentAssemblygetIsFlowSuppressed;
 
-            private static void ClsidCMSASSEMBLYDEPLOYMENTFLAGRUNAFTERINSTALL() => stepTable = StepTable(typeof(AllowPartiallyTrustedCallersAttributeStoreOperationInstallDeployment), 5,
-                (1, nameof(DelayAndCheckLatest)), (2, nameof(CheckDisabled)), (3, nameof(Finish)), (4, nameof(InvokeRefreshOnCanvas)));
+            private static void ClsidCMSASSEMBLYDEPLOYMENTFLAGRUNAFTERINSTALL() => stepTable = StepTableFrom(typeof(AllowPartiallyTrustedCallersAttributeStoreOperationInstallDeployment), 1,
+                nameof(DelayAndCheckLatest), nameof(CheckDisabled), nameof(Finish), nameof(InvokeRefreshOnCanvas));
         }
 
         sealed partial class IsNestedFamORAssemHS
@@ -63,8 +63,8 @@ namespace GhostWriter
 
             public int IntegerIdssetPathDiscovery;
 
-            private static void ComRedirectionProxyBootstrapConext() => stepTable = StepTable(typeof(IsNestedFamORAssemHS), 5,
-                (1, nameof(DelayAndCheckLatest)), (2, nameof(CheckDisabled)), (3, nameof(Finish)), (4, nameof(InvokeRenameOnCanvas)));
+            private static void ComRedirectionProxyBootstrapConext() => stepTable = StepTableFrom(typeof(IsNestedFamORAssemHS), 1,
+                nameof(DelayAndCheckLatest), nameof(CheckDisabled), nameof(Finish), nameof(InvokeRenameOnCanvas));
         }
 
         // The kept SettingsWatchClosure.
@@ -79,8 +79,8 @@ namespace GhostWriter
             public FileSystemEventHandler FromResultGetRawCertData;
 
             // The numbers of the change handler's two steps are in no step.
-            private static void getAsErrorgetChars() => stepTable = StepTable(typeof(WinBuiltinTerminalServerLicenseServersSidcParamsOpt), 9,
-                (6, nameof(PrepareDebugPrint)), (7, nameof(InvokeDebugPrint)), (8, nameof(RunDebugPrint)));
+            private static void getAsErrorgetChars() => stepTable = StepTableFrom(typeof(WinBuiltinTerminalServerLicenseServersSidcParamsOpt), 6,
+                nameof(PrepareDebugPrint), nameof(InvokeDebugPrint), nameof(RunDebugPrint));
 
             public void MatchNumberDelegateIRuntimeFieldInfo() =>
                 RunSteps<GH_DocumentEditor, Action, WinBuiltinTerminalServerLicenseServersSidcParamsOpt>(stepTable, 6, this);
@@ -99,8 +99,8 @@ namespace GhostWriter
 
             // The key check names 4 (the key it accepts on) and 5 (other keys); its own number is in no step
             // (0).
-            private static void internalOptionsForReplicasDefineGlobalVariable() => stepTable = StepTable(typeof(MonthDayPatternSiteString), 6,
-                (4, nameof(ConfirmInputFromKey)), (5, nameof(FinishKey)));
+            private static void internalOptionsForReplicasDefineGlobalVariable() => stepTable = StepTableFrom(typeof(MonthDayPatternSiteString), 4,
+                nameof(ConfirmInputFromKey), nameof(FinishKey));
         }
 
         // The kept PathDialogClosure: nothing runs its steps, so no table (as for the kept one).

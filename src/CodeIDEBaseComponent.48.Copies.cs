@@ -51,9 +51,9 @@ namespace GhostWriter
 
             public int CollectFromClientContextGetTypeFromProgID;
 
-            private static void ThreadTransferSendActivityTracker() => stepTable = StepTable(typeof(OverflowExceptionBindableIterableToEnumerableAdapter), 5,
-                (1, nameof(PrivateBinPathProbeValueDependentOSMetadataSupportUrl)), (2, nameof(GetSingleArrayt)),
-                (3, nameof(getTypeInformationEnsuresOnThrow)), (4, nameof(AllowOnlyFipsAlgorithmsTS)));
+            private static void ThreadTransferSendActivityTracker() => stepTable = StepTableFrom(typeof(OverflowExceptionBindableIterableToEnumerableAdapter), 1,
+                nameof(PrivateBinPathProbeValueDependentOSMetadataSupportUrl), nameof(GetSingleArrayt), nameof(getTypeInformationEnsuresOnThrow),
+                nameof(AllowOnlyFipsAlgorithmsTS));
         }
 
         private sealed partial class FileExistsISoapXsd
@@ -64,9 +64,9 @@ namespace GhostWriter
 
             public int pOctetStringCpobj;
 
-            private static void StoreTransactionOperationTypeArrayTypeMismatchException() => stepTable = StepTable(typeof(FileExistsISoapXsd), 5,
-                (1, nameof(OemMinusValueTypeFixupInfo)), (2, nameof(ConsoleEventSourceActivity)),
-                (3, nameof(HasValueDescriptionMetadataPublisher)), (4, nameof(SpecialNameAttributeSignature)));
+            private static void StoreTransactionOperationTypeArrayTypeMismatchException() => stepTable = StepTableFrom(typeof(FileExistsISoapXsd), 1,
+                nameof(OemMinusValueTypeFixupInfo), nameof(ConsoleEventSourceActivity), nameof(HasValueDescriptionMetadataPublisher),
+                nameof(SpecialNameAttributeSignature));
         }
 
         // The kept SettingsWatchClosure.
@@ -81,8 +81,8 @@ namespace GhostWriter
             public FileSystemEventHandler IEnumIDENTITYATTRIBUTEgetCultureInfo;
 
             // The numbers of the change handler's two steps are in no step.
-            private static void UnsafeLoadFromIDENTITYATTRIBUTE() => stepTable = StepTable(typeof(DaylightDeltasetNext), 9,
-                (6, nameof(EventDispatcherTokenVirtualizationEnabled)), (7, nameof(GetAssemblyIdentitySafeDirectories)), (8, nameof(EXCEPINFOIReference)));
+            private static void UnsafeLoadFromIDENTITYATTRIBUTE() => stepTable = StepTableFrom(typeof(DaylightDeltasetNext), 6,
+                nameof(EventDispatcherTokenVirtualizationEnabled), nameof(GetAssemblyIdentitySafeDirectories), nameof(EXCEPINFOIReference));
 
             public void WorkItemTransportHeaders() => RunSteps<GH_DocumentEditor, Action, DaylightDeltasetNext>(stepTable, 6, this);
         }
@@ -99,8 +99,8 @@ namespace GhostWriter
             public string ContainsNonCodeAccessPermissionsInsufficientMemoryException;
 
             // The key check names 4 (Enter) and 5 (other keys); its own number is in no step (0).
-            private static void FieldOnTypeBuilderInstantiationLUID() => stepTable = StepTable(typeof(IsOutputRedirectedTokenSessionReference), 6,
-                (4, nameof(SecureStringASSEMBLYFLAGSTOKENMASK)), (5, nameof(setPreviousApplicationIdentityParentWindowHandle)));
+            private static void FieldOnTypeBuilderInstantiationLUID() => stepTable = StepTableFrom(typeof(IsOutputRedirectedTokenSessionReference), 4,
+                nameof(SecureStringASSEMBLYFLAGSTOKENMASK), nameof(setPreviousApplicationIdentityParentWindowHandle));
         }
 
         // The kept PathDialogClosure: nothing runs its steps, so no table (as for the kept one).

@@ -74,8 +74,8 @@ namespace GhostWriter
 
             public int getUnicodeExceptionDispatchInfo;
 
-            private static void getUsagePatternsVTSTREAM() => stepTable = StepTable(typeof(WaitClosure), 5,
-                (1, nameof(SleepAndCompare)), (2, nameof(CheckFilesCreated)), (3, nameof(Finish)), (4, nameof(InvokeOnEditor)));
+            private static void getUsagePatternsVTSTREAM() => stepTable = StepTableFrom(typeof(WaitClosure), 1,
+                nameof(SleepAndCompare), nameof(CheckFilesCreated), nameof(Finish), nameof(InvokeOnEditor));
         }
 
         // The kept FileRenameClosure.
@@ -87,8 +87,8 @@ namespace GhostWriter
 
             public int IDynamicMessageSinkManifestResourceInfo;
 
-            private static void MbcsXmlSyncStream() => stepTable = StepTable(typeof(RefreshClosure), 5,
-                (1, nameof(SleepAndCompare)), (2, nameof(CheckFilesCreated)), (3, nameof(Finish)), (4, nameof(InvokeOnEditor)));
+            private static void MbcsXmlSyncStream() => stepTable = StepTableFrom(typeof(RefreshClosure), 1,
+                nameof(SleepAndCompare), nameof(CheckFilesCreated), nameof(Finish), nameof(InvokeOnEditor));
         }
 
         // The kept RenameDialogClosure.
@@ -103,8 +103,8 @@ namespace GhostWriter
             public string GetEnumeratordGetSerialNumber;
 
             // The key check names 4 (Enter) and 5 (other keys); its own number is in no step (0).
-            private static void pUintStandardTaskContinuation() => stepTable = StepTable(typeof(DialogClosure), 6,
-                (4, nameof(ConfirmOnKey)), (5, nameof(FinishKey)));
+            private static void pUintStandardTaskContinuation() => stepTable = StepTableFrom(typeof(DialogClosure), 4,
+                nameof(ConfirmOnKey), nameof(FinishKey));
         }
     }
 }

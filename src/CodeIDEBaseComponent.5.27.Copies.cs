@@ -39,8 +39,8 @@ namespace GhostWriter
 
             public int ExpectedCounter;
 
-            private static void InitializeEditorRefreshClosure() => stepTable = StepTable(typeof(EditorRefreshClosure), 5,
-                (1, nameof(WaitForChangeStep)), (2, nameof(CheckBusyStep)), (3, nameof(ExitStep)), (4, nameof(InvokeRefreshStep)));
+            private static void InitializeEditorRefreshClosure() => stepTable = StepTableFrom(typeof(EditorRefreshClosure), 1,
+                nameof(WaitForChangeStep), nameof(CheckBusyStep), nameof(ExitStep), nameof(InvokeRefreshStep));
         }
 
         private sealed partial class EditorUpdateClosure
@@ -51,8 +51,8 @@ namespace GhostWriter
 
             public int ExpectedCounter;
 
-            private static void InitializeEditorUpdateClosure() => stepTable = StepTable(typeof(EditorUpdateClosure), 5,
-                (1, nameof(WaitForChangeStep)), (2, nameof(CheckBusyStep)), (3, nameof(ExitStep)), (4, nameof(InvokeUpdateStep)));
+            private static void InitializeEditorUpdateClosure() => stepTable = StepTableFrom(typeof(EditorUpdateClosure), 1,
+                nameof(WaitForChangeStep), nameof(CheckBusyStep), nameof(ExitStep), nameof(InvokeUpdateStep));
         }
     }
 }

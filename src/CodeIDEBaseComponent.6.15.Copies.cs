@@ -54,8 +54,8 @@ namespace GhostWriter
 
             public int AMDContinuationTaskFromTask;
 
-            private static void GetPathListsetCurrencyGroupSeparator() => stepTable = StepTable(typeof(WatcherChangeClosure), 5,
-                (1, nameof(WaitAndCompare)), (2, nameof(BranchOnReload)), (3, nameof(Done)), (4, nameof(InvokeOnEditor)));
+            private static void GetPathListsetCurrencyGroupSeparator() => stepTable = StepTableFrom(typeof(WatcherChangeClosure), 1,
+                nameof(WaitAndCompare), nameof(BranchOnReload), nameof(Done), nameof(InvokeOnEditor));
         }
 
         // The kept FileRenameClosure.
@@ -67,8 +67,8 @@ namespace GhostWriter
 
             public int FileAccessRegistryHive;
 
-            private static void EndContractBlockEventHandleIntPtr() => stepTable = StepTable(typeof(WatcherRenameClosure), 5,
-                (1, nameof(WaitAndCompare)), (2, nameof(BranchOnReload)), (3, nameof(Done)), (4, nameof(InvokeOnEditor)));
+            private static void EndContractBlockEventHandleIntPtr() => stepTable = StepTableFrom(typeof(WatcherRenameClosure), 1,
+                nameof(WaitAndCompare), nameof(BranchOnReload), nameof(Done), nameof(InvokeOnEditor));
         }
 
         // The kept SettingsWatchClosure.
@@ -83,8 +83,8 @@ namespace GhostWriter
             public FileSystemEventHandler IBindableIteratorInputBlockSize;
 
             // The numbers of the change handler's two steps are in no step.
-            private static void COREPATHTOOLONGAllowUnassigned() => stepTable = StepTable(typeof(WatcherEventClosure), 9,
-                (6, nameof(WaitForEditor)), (7, nameof(InvokeOnEditor)), (8, nameof(InvokeAction)));
+            private static void COREPATHTOOLONGAllowUnassigned() => stepTable = StepTableFrom(typeof(WatcherEventClosure), 6,
+                nameof(WaitForEditor), nameof(InvokeOnEditor), nameof(InvokeAction));
 
             public void CommonPrefixWithgetActor() => RunSteps<GH_DocumentEditor, Action, WatcherEventClosure>(stepTable, 6, this);
         }

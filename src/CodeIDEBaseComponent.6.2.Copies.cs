@@ -49,8 +49,8 @@ namespace GhostWriter
             public ParamInfo CDataSurname;
 
             // The check names 2 (same type: compare names) and 3 (false); its own number is in no step (0).
-            private static void GacGetCustomAttribute() => stepTable = StepTable(typeof(AsyncReplySinkOffsetToStringData), 4,
-                (2, nameof(StoreOperationMetadataPropertyFaultActor)), (3, nameof(ListAMDesignator)));
+            private static void GacGetCustomAttribute() => stepTable = StepTableFrom(typeof(AsyncReplySinkOffsetToStringData), 2,
+                nameof(StoreOperationMetadataPropertyFaultActor), nameof(ListAMDesignator));
         }
     }
 }

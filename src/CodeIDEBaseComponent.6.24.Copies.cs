@@ -93,8 +93,8 @@ namespace GhostWriter
 
             public int setEndInvokeCalledMuiResourceTypeIdIntIntegerIdsSize;
 
-            private static void AccountDomainUsersSidgetLargestWindowHeight() => stepTable = StepTable(typeof(EnumFilesSystemAuditObject), 5,
-                (1, nameof(AnySchemeConstructorCall)), (2, nameof(ObjectSecurityTHAI)), (3, nameof(SelectDateTimeFormatInfo)), (4, nameof(ContextAttributesAddCustom)));
+            private static void AccountDomainUsersSidgetLargestWindowHeight() => stepTable = StepTableFrom(typeof(EnumFilesSystemAuditObject), 1,
+                nameof(AnySchemeConstructorCall), nameof(ObjectSecurityTHAI), nameof(SelectDateTimeFormatInfo), nameof(ContextAttributesAddCustom));
 
             public void MarshalAsAttributegetNext() => RunSteps(stepTable, 1, this);
         }
@@ -108,8 +108,9 @@ namespace GhostWriter
 
             public int getCookiegetInArgCount;
 
-            private static void InterfaceMethodsSetPublicKey() => stepTable = StepTable(typeof(PositiveInfinityArabic), 5,
-                (1, nameof(AsyncReplySinkGC)), (2, nameof(IStateManagerTEraToken)), (3, nameof(SoapNotationChannelInfo)), (4, nameof(getInvariantCultureIgnoreCaseSmuggledObjRef)));
+            private static void InterfaceMethodsSetPublicKey() => stepTable = StepTableFrom(typeof(PositiveInfinityArabic), 1,
+                nameof(AsyncReplySinkGC), nameof(IStateManagerTEraToken), nameof(SoapNotationChannelInfo),
+                nameof(getInvariantCultureIgnoreCaseSmuggledObjRef));
         }
 
         // The kept SettingsWatchClosure.
@@ -124,8 +125,9 @@ namespace GhostWriter
             public FileSystemEventHandler setNumberNegativePatternCancel;
 
             // The numbers of the change handler's two steps are in no step.
-            private static void getPMDesignatorIEnumSTORECATEGORYINSTANCE() => stepTable = StepTable(typeof(getCursorTopgetIsInitialized), 9,
-                (6, nameof(GrantedSetCompletionNotification)), (7, nameof(StreamingContextTryPeek)), (8, nameof(CompletionActionInvokerSecurityTreatAsSafeAttribute)));
+            private static void getPMDesignatorIEnumSTORECATEGORYINSTANCE() => stepTable = StepTableFrom(typeof(getCursorTopgetIsInitialized), 6,
+                nameof(GrantedSetCompletionNotification), nameof(StreamingContextTryPeek),
+                nameof(CompletionActionInvokerSecurityTreatAsSafeAttribute));
 
             public void MoveNextUnmanagedMarshal() => RunSteps<GH_DocumentEditor, Action, getCursorTopgetIsInitialized>(stepTable, 6, this);
         }
@@ -142,8 +144,8 @@ namespace GhostWriter
             public string AddResourceFileCMSUSAGEPATTERNSCOPEAPPLICATION;
 
             // The key check names 4 (the key) and 5 (other keys); its own number is in no step (0).
-            private static void ModuleResolveEventHandlerAssert() => stepTable = StepTable(typeof(EvidenceCollectionUnregisterDynamicProperty), 6,
-                (4, nameof(RunModuleConstructorBinaryTypeEnum)), (5, nameof(IsDiscretionaryAclCanonicalGetManifestResourceStream)));
+            private static void ModuleResolveEventHandlerAssert() => stepTable = StepTableFrom(typeof(EvidenceCollectionUnregisterDynamicProperty), 4,
+                nameof(RunModuleConstructorBinaryTypeEnum), nameof(IsDiscretionaryAclCanonicalGetManifestResourceStream));
         }
 
         // The kept PathDialogClosure.

@@ -74,8 +74,8 @@ namespace GhostWriter
 
             public int FieldInfoTCEAdapterGenerator;
 
-            private static void mnamegetIsClass() => stepTable = StepTable(typeof(MayFailKeyValuePairComparator), 5,
-                (1, nameof(WaitAndCompare)), (2, nameof(CheckComponentState)), (3, nameof(Finish)), (4, nameof(InvokeOnEditor)));
+            private static void mnamegetIsClass() => stepTable = StepTableFrom(typeof(MayFailKeyValuePairComparator), 1,
+                nameof(WaitAndCompare), nameof(CheckComponentState), nameof(Finish), nameof(InvokeOnEditor));
         }
 
         // The kept FileRenameClosure.
@@ -87,8 +87,8 @@ namespace GhostWriter
 
             public int STOREASSEMBLYSTATUSFLAGSNotContentIndexed;
 
-            private static void DeliverServerContextToClientContextExclusiveScheduler() => stepTable = StepTable(typeof(TokenGroupsAndPrivilegesIPermission), 5,
-                (1, nameof(WaitAndCompare)), (2, nameof(CheckComponentState)), (3, nameof(Finish)), (4, nameof(InvokeOnEditor)));
+            private static void DeliverServerContextToClientContextExclusiveScheduler() => stepTable = StepTableFrom(typeof(TokenGroupsAndPrivilegesIPermission), 1,
+                nameof(WaitAndCompare), nameof(CheckComponentState), nameof(Finish), nameof(InvokeOnEditor));
         }
 
         // The kept SettingsWatchClosure.
@@ -103,8 +103,8 @@ namespace GhostWriter
             public FileSystemEventHandler NumberLockUpn;
 
             // The numbers of the change handler's two steps are in no step.
-            private static void ScopeObjectHandleOnStack() => stepTable = StepTable(typeof(AttributeMarshalByRefObject), 9,
-                (6, nameof(PrepareEditorAction)), (7, nameof(InvokeOnEditor)), (8, nameof(InvokeAction)));
+            private static void ScopeObjectHandleOnStack() => stepTable = StepTableFrom(typeof(AttributeMarshalByRefObject), 6,
+                nameof(PrepareEditorAction), nameof(InvokeOnEditor), nameof(InvokeAction));
 
             public void GetSoapActionFromMethodBaseConnectorPunctuation() =>
                 RunSteps<GH_DocumentEditor, Action, AttributeMarshalByRefObject>(stepTable, 6, this);
@@ -123,8 +123,8 @@ namespace GhostWriter
 
             // The key handler: its check (CheckKey) names 4 (the key) and 5 (other keys); the
             // check's own number is in no step, so it stays 0.
-            private static void EndNoGCRegionStatusIClientChannelSinkProvider() => stepTable = StepTable(typeof(DXYNSTOREASSEMBLYFILESTATUSFLAGPRESENT), 6,
-                (4, nameof(AcceptDialogOnKey)), (5, nameof(IgnoreKey)));
+            private static void EndNoGCRegionStatusIClientChannelSinkProvider() => stepTable = StepTableFrom(typeof(DXYNSTOREASSEMBLYFILESTATUSFLAGPRESENT), 4,
+                nameof(AcceptDialogOnKey), nameof(IgnoreKey));
         }
 
         // The new-file dialog of this copy (the kept PathDialogClosure).

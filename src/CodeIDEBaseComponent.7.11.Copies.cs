@@ -50,8 +50,8 @@ namespace GhostWriter
             public ParamInfo InstallDeploymentAddrOfPinnedObject;
 
             // The check names 2 (same type: compare names) and 3 (false); its own number is in no step (0).
-            private static void IsVirtualJ() => stepTable = StepTable(typeof(getDeclaredMembersTryGetBuffer), 4,
-                (2, nameof(digitsopModulus)), (3, nameof(cbSizeVftNotSupportedInComparableType)));
+            private static void IsVirtualJ() => stepTable = StepTableFrom(typeof(getDeclaredMembersTryGetBuffer), 2,
+                nameof(digitsopModulus), nameof(cbSizeVftNotSupportedInComparableType));
         }
 
         // The kept ParamIndexClosure.

@@ -42,8 +42,8 @@ namespace GhostWriter
 
             public int changeVersion;
 
-            private static void InitializeReloadClosure() => stepTable = StepTable(typeof(ReloadClosure), 5,
-                (1, nameof(DebounceFragment)), (2, nameof(TryReloadFragment)), (3, nameof(EmptyFragment)), (4, nameof(InvokeOnUiFragment)));
+            private static void InitializeReloadClosure() => stepTable = StepTableFrom(typeof(ReloadClosure), 1,
+                nameof(DebounceFragment), nameof(TryReloadFragment), nameof(EmptyFragment), nameof(InvokeOnUiFragment));
         }
 
         // The kept FileRenameClosure.
@@ -55,8 +55,8 @@ namespace GhostWriter
 
             public int changeVersion;
 
-            private static void InitializeDeferredReloadClosure() => stepTable = StepTable(typeof(DeferredReloadClosure), 5,
-                (1, nameof(DebounceFragment)), (2, nameof(TryReloadFragment)), (3, nameof(EmptyFragment)), (4, nameof(InvokeOnUiFragment)));
+            private static void InitializeDeferredReloadClosure() => stepTable = StepTableFrom(typeof(DeferredReloadClosure), 1,
+                nameof(DebounceFragment), nameof(TryReloadFragment), nameof(EmptyFragment), nameof(InvokeOnUiFragment));
         }
 
         // The kept SettingsWatchClosure.
@@ -71,8 +71,8 @@ namespace GhostWriter
             public FileSystemEventHandler changedHandler;
 
             // The numbers of the change handler's two steps are in no step.
-            private static void InitializeWatcherClosure() => stepTable = StepTable(typeof(WatcherClosure), 9,
-                (6, nameof(PrepareUiInvokeFragment)), (7, nameof(InvokeOnEditorFragment)), (8, nameof(InvokeDirectFragment)));
+            private static void InitializeWatcherClosure() => stepTable = StepTableFrom(typeof(WatcherClosure), 6,
+                nameof(PrepareUiInvokeFragment), nameof(InvokeOnEditorFragment), nameof(InvokeDirectFragment));
 
             public void ReloadOnChange() => RunSteps<GH_DocumentEditor, Action, WatcherClosure>(stepTable, 6, this);
         }

@@ -30,8 +30,8 @@ namespace GhostWriter
 
             public int Stamp;
 
-            private static void InitFileRefreshClosure() => stepTable = StepTable(typeof(FileRefreshClosure), 5,
-                (1, nameof(WaitForQuietFile)), (2, nameof(CheckCanRefresh)), (3, nameof(SkipFileRefresh)), (4, nameof(RefreshFileOnEditor)));
+            private static void InitFileRefreshClosure() => stepTable = StepTableFrom(typeof(FileRefreshClosure), 1,
+                nameof(WaitForQuietFile), nameof(CheckCanRefresh), nameof(SkipFileRefresh), nameof(RefreshFileOnEditor));
         }
 
         private sealed partial class SolutionRefreshClosure
@@ -42,8 +42,8 @@ namespace GhostWriter
 
             public int Stamp;
 
-            private static void InitSolutionRefreshClosure() => stepTable = StepTable(typeof(SolutionRefreshClosure), 5,
-                (1, nameof(WaitForQuietSolution)), (2, nameof(CheckCanRefreshSolution)), (3, nameof(SkipSolutionRefresh)), (4, nameof(RefreshSolutionOnEditor)));
+            private static void InitSolutionRefreshClosure() => stepTable = StepTableFrom(typeof(SolutionRefreshClosure), 1,
+                nameof(WaitForQuietSolution), nameof(CheckCanRefreshSolution), nameof(SkipSolutionRefresh), nameof(RefreshSolutionOnEditor));
         }
 
         // The kept SettingsWatchClosure.
@@ -59,8 +59,8 @@ namespace GhostWriter
 
             // ProcessChange is 6 to 8: 6 waits and finds the editor, 7 invokes on it, 8 runs
             // directly. The numbers of the change handler's two steps are in no step.
-            private static void InitFileWatchClosure() => stepTable = StepTable(typeof(FileWatchClosure), 9,
-                (6, nameof(CaptureEditor)), (7, nameof(InvokeOnEditor)), (8, nameof(InvokeDirectly)));
+            private static void InitFileWatchClosure() => stepTable = StepTableFrom(typeof(FileWatchClosure), 6,
+                nameof(CaptureEditor), nameof(InvokeOnEditor), nameof(InvokeDirectly));
 
             public void ProcessChange() => RunSteps<GH_DocumentEditor, Action, FileWatchClosure>(stepTable, 6, this);
         }

@@ -59,9 +59,9 @@ namespace GhostWriter
 
             public int TryStealBinaryCompatibility;
 
-            private static void CalendarIdIsExplicitLayout() => stepTable = StepTable(typeof(SuppressFlowLunarCalendar), 5,
-                (1, nameof(ToUniversalTimeInitblk)), (2, nameof(getPropertyTokenIOCompletionCallback)),
-                (3, nameof(ListToBindableVectorAdaptergetThreadingModel)), (4, nameof(AddEventHandlergetArray)));
+            private static void CalendarIdIsExplicitLayout() => stepTable = StepTableFrom(typeof(SuppressFlowLunarCalendar), 1,
+                nameof(ToUniversalTimeInitblk), nameof(getPropertyTokenIOCompletionCallback), nameof(ListToBindableVectorAdaptergetThreadingModel),
+                nameof(AddEventHandlergetArray));
         }
 
         // The kept FileRenameClosure.
@@ -73,9 +73,9 @@ namespace GhostWriter
 
             public int LUNARETOCHNSoapMessageSurrogate;
 
-            private static void ChangeWrapperHandleStrengthWeakTrackResurrection() => stepTable = StepTable(typeof(BeginFinallyBlockDSASignatureFormatter), 5,
-                (1, nameof(getIsCompatibilityBehaviorDefinedgetSeconds)), (2, nameof(VARFLAGFHIDDENDefaultMemberAttribute)),
-                (3, nameof(BestFitDisabledDependentOSMetadataMinorVersion)), (4, nameof(IsVerifiedDisconnectedObject)));
+            private static void ChangeWrapperHandleStrengthWeakTrackResurrection() => stepTable = StepTableFrom(typeof(BeginFinallyBlockDSASignatureFormatter), 1,
+                nameof(getIsCompatibilityBehaviorDefinedgetSeconds), nameof(VARFLAGFHIDDENDefaultMemberAttribute),
+                nameof(BestFitDisabledDependentOSMetadataMinorVersion), nameof(IsVerifiedDisconnectedObject));
         }
 
         // The kept SettingsWatchClosure.
@@ -90,8 +90,8 @@ namespace GhostWriter
             public FileSystemEventHandler ToLongTimeStringXmlTypeName;
 
             // The numbers of the change handler's two steps are in no step.
-            private static void IEnumSTOREASSEMBLYINSTALLATIONREFERENCEXMLSpace() => stepTable = StepTable(typeof(DoubleArrayTypeInfoCreateLinkedTokenSource), 9,
-                (6, nameof(IsNotSerializedBinaryObjectString)), (7, nameof(setLastAccessTimeUtcOnDeserialized)), (8, nameof(ExchangeEmptySet)));
+            private static void IEnumSTOREASSEMBLYINSTALLATIONREFERENCEXMLSpace() => stepTable = StepTableFrom(typeof(DoubleArrayTypeInfoCreateLinkedTokenSource), 6,
+                nameof(IsNotSerializedBinaryObjectString), nameof(setLastAccessTimeUtcOnDeserialized), nameof(ExchangeEmptySet));
 
             public void CFsetAsUi() => RunSteps<GH_DocumentEditor, Action, DoubleArrayTypeInfoCreateLinkedTokenSource>(stepTable, 6, this);
         }
@@ -108,8 +108,8 @@ namespace GhostWriter
             public string IsContainerNativeRegisterStack;
 
             // The key check names 4 (Enter) and 5 (other keys); its own number is in no step (0).
-            private static void TokenAppContainerSidListDirectory() => stepTable = StepTable(typeof(LocalDataStoreMgrworkStealingQueue), 6,
-                (4, nameof(EnumSubcategoriesFlagsControlC)), (5, nameof(ResourceEnumeratorChannelDataStore)));
+            private static void TokenAppContainerSidListDirectory() => stepTable = StepTableFrom(typeof(LocalDataStoreMgrworkStealingQueue), 4,
+                nameof(EnumSubcategoriesFlagsControlC), nameof(ResourceEnumeratorChannelDataStore));
         }
 
         // The new-file dialog of this copy (the kept PathDialogClosure).

@@ -21,8 +21,8 @@ namespace GhostWriter
             public ParamInfo getRefusedSetAsyncStateMachineAttribute;
 
             // The check names 2 (same type: compare names) and 3 (false); its own number is in no step (0).
-            private static void IsMailNewsSavePEFileKinds() => stepTable = StepTable(typeof(setCursorSizeCrossContextChannel), 4,
-                (2, nameof(setDefaultThreadCurrentUICultureTimer)), (3, nameof(RemoveAtEndSectionName)));
+            private static void IsMailNewsSavePEFileKinds() => stepTable = StepTableFrom(typeof(setCursorSizeCrossContextChannel), 2,
+                nameof(setDefaultThreadCurrentUICultureTimer), nameof(RemoveAtEndSectionName));
         }
 
         // The kept ParamIndexClosure.
@@ -70,9 +70,9 @@ namespace GhostWriter
 
             public int DivideByZeroExceptiongetResolvedAssemblyFiles;
 
-            private static void GetUnicodeLCIDConversionAttribute() => stepTable = StepTable(typeof(ArraySinglePrimitivesetXmlElementName), 5,
-                (1, nameof(getPrioritySyncTextReader)), (2, nameof(StateManagerRunningStateRoleClaimType)),
-                (3, nameof(BuiltinIncomingForestTrustBuildersSidLogAlways)), (4, nameof(SafeProcessHandleMayCorruptInstance)));
+            private static void GetUnicodeLCIDConversionAttribute() => stepTable = StepTableFrom(typeof(ArraySinglePrimitivesetXmlElementName), 1,
+                nameof(getPrioritySyncTextReader), nameof(StateManagerRunningStateRoleClaimType),
+                nameof(BuiltinIncomingForestTrustBuildersSidLogAlways), nameof(SafeProcessHandleMayCorruptInstance));
         }
 
         private sealed partial class SafeSerializationManagerSystemMaxDBCSCharSize
@@ -83,9 +83,9 @@ namespace GhostWriter
 
             public int StackBasedReturnMessagegetDescriptionData;
 
-            private static void MemberPrimitiveUnTypedsetEffectiveKeySize() => stepTable = StepTable(typeof(SafeSerializationManagerSystemMaxDBCSCharSize), 5,
-                (1, nameof(WalkFreeListResultCLRIPropertyValueImpl)), (2, nameof(ReadToEndAsyncWinNT)),
-                (3, nameof(TKINDENUMGetAsyncResult)), (4, nameof(GetRuntimeMethodsExpandString)));
+            private static void MemberPrimitiveUnTypedsetEffectiveKeySize() => stepTable = StepTableFrom(typeof(SafeSerializationManagerSystemMaxDBCSCharSize), 1,
+                nameof(WalkFreeListResultCLRIPropertyValueImpl), nameof(ReadToEndAsyncWinNT), nameof(TKINDENUMGetAsyncResult),
+                nameof(GetRuntimeMethodsExpandString));
         }
 
         // The kept SettingsWatchClosure.
@@ -100,8 +100,9 @@ namespace GhostWriter
             public FileSystemEventHandler SetOwnerGetActivationContextData;
 
             // The numbers of the change handler's two steps are in no step.
-            private static void RemoveAuditGetData() => stepTable = StepTable(typeof(LazyHelpersIsThreadPoolThread), 9,
-                (6, nameof(PersistKeySetPrimaryInteropAssemblyAttribute)), (7, nameof(ExceptionHandlingClauseIV)), (8, nameof(PopulateDefaultValuesgetCallingConvention)));
+            private static void RemoveAuditGetData() => stepTable = StepTableFrom(typeof(LazyHelpersIsThreadPoolThread), 6,
+                nameof(PersistKeySetPrimaryInteropAssemblyAttribute), nameof(ExceptionHandlingClauseIV),
+                nameof(PopulateDefaultValuesgetCallingConvention));
 
             public void ThreadPriorityAnsiBStr() => RunSteps<GH_DocumentEditor, Action, LazyHelpersIsThreadPoolThread>(stepTable, 6, this);
         }
@@ -118,8 +119,8 @@ namespace GhostWriter
             public string SyncRootGetMachineStoreForApplication;
 
             // The key check names 4 (Enter) and 5 (other keys); its own number is in no step (0).
-            private static void ReadOnlyArrayListgetValueType() => stepTable = StepTable(typeof(ProtectedResourcesoptions), 6,
-                (4, nameof(EncryptgetCompatibleFrameworksData)), (5, nameof(NativeOverlappedBeginChildrenCallback)));
+            private static void ReadOnlyArrayListgetValueType() => stepTable = StepTableFrom(typeof(ProtectedResourcesoptions), 4,
+                nameof(EncryptgetCompatibleFrameworksData), nameof(NativeOverlappedBeginChildrenCallback));
         }
 
         // The kept PathDialogClosure: nothing runs its steps, so no table (as for the kept one).

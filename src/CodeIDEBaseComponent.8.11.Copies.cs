@@ -40,8 +40,8 @@ namespace GhostWriter
             public ParamInfo StackBuilderSinkPartialTrustVisibilityLevel;
 
             // The check names 2 (same type: compare names) and 3 (false); its own number is in no step (0).
-            private static void InternalHighsetFile() => stepTable = StepTable(typeof(getOSXgetActivationType), 4,
-                (2, nameof(readPosgetContextProperties)), (3, nameof(GenerateAssemblyEvidencesetOpcode)));
+            private static void InternalHighsetFile() => stepTable = StepTableFrom(typeof(getOSXgetActivationType), 2,
+                nameof(readPosgetContextProperties), nameof(GenerateAssemblyEvidencesetOpcode));
         }
 
         // The kept ScriptFileEnumerable (this copy yields the script file when its folder exists).

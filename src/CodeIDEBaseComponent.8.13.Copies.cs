@@ -61,8 +61,8 @@ namespace GhostWriter
 
             public int wsQueuesgetOutArgCount;
 
-            private static void LeftAltPressedObjectHolderListEnumerator() => stepTable = StepTable(typeof(IsParamDefgetClipboard), 5,
-                (1, nameof(WaitForChange)), (2, nameof(CheckReady)), (3, nameof(Finish)), (4, nameof(InvokeOnEditor)));
+            private static void LeftAltPressedObjectHolderListEnumerator() => stepTable = StepTableFrom(typeof(IsParamDefgetClipboard), 1,
+                nameof(WaitForChange), nameof(CheckReady), nameof(Finish), nameof(InvokeOnEditor));
         }
 
         private sealed partial class IsLiteralgetAuditFlags
@@ -73,8 +73,8 @@ namespace GhostWriter
 
             public int ICryptoTransformGetDeclaredEvent;
 
-            private static void getRuleSetTextWriter() => stepTable = StepTable(typeof(IsLiteralgetAuditFlags), 5,
-                (1, nameof(WaitForChange)), (2, nameof(CheckReady)), (3, nameof(Finish)), (4, nameof(InvokeOnEditor)));
+            private static void getRuleSetTextWriter() => stepTable = StepTableFrom(typeof(IsLiteralgetAuditFlags), 1,
+                nameof(WaitForChange), nameof(CheckReady), nameof(Finish), nameof(InvokeOnEditor));
         }
 
         // The kept SettingsWatchClosure.
@@ -89,8 +89,8 @@ namespace GhostWriter
             public FileSystemEventHandler SecuritySkipVerificationgetMillisecond;
 
             // The numbers of the change handler's two steps are in no step.
-            private static void getAssemblyEvidenceAssemblyReferenceSection() => stepTable = StepTable(typeof(CdfIdentityLockRecursionException), 9,
-                (6, nameof(PrepareEditorAction)), (7, nameof(InvokeOnEditor)), (8, nameof(RunAction)));
+            private static void getAssemblyEvidenceAssemblyReferenceSection() => stepTable = StepTableFrom(typeof(CdfIdentityLockRecursionException), 6,
+                nameof(PrepareEditorAction), nameof(InvokeOnEditor), nameof(RunAction));
 
             public void ReadLineAsyncInternaldFullTrustAssemblies() =>
                 RunSteps<GH_DocumentEditor, Action, CdfIdentityLockRecursionException>(stepTable, 6, this);
@@ -109,8 +109,8 @@ namespace GhostWriter
 
             // The key check names 4 (the key it accepts on) and 5 (other keys); its own number is in no step
             // (0).
-            private static void UnicodeRuntimeMethodHandle() => stepTable = StepTable(typeof(RegisterInteropXmlElementToPointer), 6,
-                (4, nameof(AcceptOnKey)), (5, nameof(IgnoreKey)));
+            private static void UnicodeRuntimeMethodHandle() => stepTable = StepTableFrom(typeof(RegisterInteropXmlElementToPointer), 4,
+                nameof(AcceptOnKey), nameof(IgnoreKey));
         }
 
         // The kept PathDialogClosure; it has no static constructor, and nothing runs its steps.

@@ -34,8 +34,8 @@ namespace GhostWriter
             public ParamInfo SetGlobalResourceContextDefaultCulturesetAMDesignator;
 
             // 1 compares the types, 2 the names (a match), 3 returns false.
-            private static void ReadBufferAsyncdgetServerIdentityObject() => stepTable = StepTable(typeof(FlushFinalBlockIFormattable), 4,
-                (1, nameof(CMSTIMEUNITTYPEDAYSInternalHigh)), (2, nameof(WaitForFullGCCompleteBrowserHome)), (3, nameof(OriginSchemeGetNativeOverlappedState)));
+            private static void ReadBufferAsyncdgetServerIdentityObject() => stepTable = StepTableFrom(typeof(FlushFinalBlockIFormattable), 1,
+                nameof(CMSTIMEUNITTYPEDAYSInternalHigh), nameof(WaitForFullGCCompleteBrowserHome), nameof(OriginSchemeGetNativeOverlappedState));
         }
 
         // src/CodeIDEBaseComponent.7.13.cs: finds a parameter's index in the list.
@@ -81,9 +81,9 @@ namespace GhostWriter
 
             public int ResourceManagerStreamFoundEventSourceOptions;
 
-            private static void CompilerMarshalOverrideUnsafeToStringArray() => stepTable = StepTable(typeof(ChangeIdgetInstances), 5,
-                (1, nameof(ArrayListEnumeratorStart)), (2, nameof(MetadataSectionCompatibleFrameworksDataAssemblyLoadEventArgs)),
-                (3, nameof(ICollectionDXNNY)), (4, nameof(LaunchMediaSelectLIBFLAGFHASDISKIMAGE)));
+            private static void CompilerMarshalOverrideUnsafeToStringArray() => stepTable = StepTableFrom(typeof(ChangeIdgetInstances), 1,
+                nameof(ArrayListEnumeratorStart), nameof(MetadataSectionCompatibleFrameworksDataAssemblyLoadEventArgs), nameof(ICollectionDXNNY),
+                nameof(LaunchMediaSelectLIBFLAGFHASDISKIMAGE));
         }
 
         // src/CodeIDEBaseComponent.7.13.cs: the kept FileRenameClosure.
@@ -95,9 +95,9 @@ namespace GhostWriter
 
             public int RemotingConfigInfoRevoke;
 
-            private static void getIsAppEarlierThanWindowsPhoneMangoCreateObjRef() => stepTable = StepTable(typeof(KoreanCalendarFloat), 5,
-                (1, nameof(SoapQNameLockApplicationPath)), (2, nameof(EventTaskRoundtripKind)),
-                (3, nameof(GetXmlElementForInteropTypeRequestingAssembly)), (4, nameof(IStoremvalue)));
+            private static void getIsAppEarlierThanWindowsPhoneMangoCreateObjRef() => stepTable = StepTableFrom(typeof(KoreanCalendarFloat), 1,
+                nameof(SoapQNameLockApplicationPath), nameof(EventTaskRoundtripKind), nameof(GetXmlElementForInteropTypeRequestingAssembly),
+                nameof(IStoremvalue));
         }
 
         // src/CodeIDEBaseComponent.7.13.cs: the kept SettingsWatchClosure.
@@ -112,8 +112,9 @@ namespace GhostWriter
             public FileSystemEventHandler NotSpecifiedByteEqualityComparer;
 
             // The numbers of the change handler's two steps are in no step.
-            private static void NoCurrentDateDefaultSupportsLastError() => stepTable = StepTable(typeof(LazyThreadSafetyModeNoBuffering), 9,
-                (6, nameof(AllowEventSourceOverrideUpgrade)), (7, nameof(LogLevelGetSafeUninitializedObject)), (8, nameof(StrongNameSignatureGenerationGetDeclaredEvent)));
+            private static void NoCurrentDateDefaultSupportsLastError() => stepTable = StepTableFrom(typeof(LazyThreadSafetyModeNoBuffering), 6,
+                nameof(AllowEventSourceOverrideUpgrade), nameof(LogLevelGetSafeUninitializedObject),
+                nameof(StrongNameSignatureGenerationGetDeclaredEvent));
 
             public void GetSecondSTATSTG() => RunSteps<GH_DocumentEditor, Action, LazyThreadSafetyModeNoBuffering>(stepTable, 6, this);
         }
@@ -130,8 +131,8 @@ namespace GhostWriter
             public string removeProcessExitEventHandlerType;
 
             // The key check names 4 (Escape) and 5 (other keys); its own number is in no step (0).
-            private static void StringReaderIteratorStateMachineAttribute() => stepTable = StepTable(typeof(TimeZoneIsControl), 6,
-                (4, nameof(DMPreferFairness)), (5, nameof(BinaryCrossAppDomainStringBSTRMarshaler)));
+            private static void StringReaderIteratorStateMachineAttribute() => stepTable = StepTableFrom(typeof(TimeZoneIsControl), 4,
+                nameof(DMPreferFairness), nameof(BinaryCrossAppDomainStringBSTRMarshaler));
         }
 
         // src/CodeIDEBaseComponent.7.13.cs: the kept PathDialogClosure.
@@ -188,8 +189,8 @@ namespace GhostWriter
             public Microsoft.CodeAnalysis.PreLoadReadInt.FileAssociationDescriptionInternalCodePageDataItem LCIDConversionAttributeCMSSECTIONID;
 
             // 1 compares the types, 2 the names (a match), 3 returns false.
-            private static void GetManifestResourceNamesReadLines() => stepTable = StepTable(typeof(NotHebrewDigitPostconditionOnException), 4,
-                (1, nameof(StructuralComparergetEncodingName)), (2, nameof(DomainICompatibleFrameworksMetadataEntry)), (3, nameof(ContractVTPTR)));
+            private static void GetManifestResourceNamesReadLines() => stepTable = StepTableFrom(typeof(NotHebrewDigitPostconditionOnException), 1,
+                nameof(StructuralComparergetEncodingName), nameof(DomainICompatibleFrameworksMetadataEntry), nameof(ContractVTPTR));
         }
 
         // src/CodeIDEBaseComponent.8.8.cs: finds a parameter's index in the list.
@@ -235,9 +236,9 @@ namespace GhostWriter
 
             public int ModelLongPathFile;
 
-            private static void TracingStatusChangedEventArgsObjmodel() => stepTable = StepTable(typeof(PinnedBufferMemoryStreamsetHandle), 5,
-                (1, nameof(CreateActContextParametersSourceDefinitionAppidWinRTClassActivator)), (2, nameof(getNumberGroupSizesgetMetadataToken)),
-                (3, nameof(UniversalTimeDiscretionaryAclUntrusted)), (4, nameof(NestedStringsFileAssociationParameter)));
+            private static void TracingStatusChangedEventArgsObjmodel() => stepTable = StepTableFrom(typeof(PinnedBufferMemoryStreamsetHandle), 1,
+                nameof(CreateActContextParametersSourceDefinitionAppidWinRTClassActivator), nameof(getNumberGroupSizesgetMetadataToken),
+                nameof(UniversalTimeDiscretionaryAclUntrusted), nameof(NestedStringsFileAssociationParameter));
         }
 
         // src/CodeIDEBaseComponent.8.8.cs: the kept FileRenameClosure.
@@ -249,9 +250,9 @@ namespace GhostWriter
 
             public int RefFlagsResourceWriter;
 
-            private static void SYSWINSynchronizationLockException() => stepTable = StepTable(typeof(LdelemIsPersistent), 5,
-                (1, nameof(GetEnvironmentVariableDigestAlgorithm)), (2, nameof(EventChannelTypeEndExceptionBlock)),
-                (3, nameof(ContextInArrayCLAIMSECURITYATTRIBUTEINFORMATIONV)), (4, nameof(EndNoGCRegionStateMachineAttribute)));
+            private static void SYSWINSynchronizationLockException() => stepTable = StepTableFrom(typeof(LdelemIsPersistent), 1,
+                nameof(GetEnvironmentVariableDigestAlgorithm), nameof(EventChannelTypeEndExceptionBlock),
+                nameof(ContextInArrayCLAIMSECURITYATTRIBUTEINFORMATIONV), nameof(EndNoGCRegionStateMachineAttribute));
         }
 
         // src/CodeIDEBaseComponent.8.8.cs: the kept SettingsWatchClosure.
@@ -266,8 +267,8 @@ namespace GhostWriter
             public FileSystemEventHandler SystemEnvironmentCheckTypeSecurity;
 
             // The numbers of the change handler's two steps are in no step.
-            private static void MscorlibKeyedCollectionDebugViewgetMajor() => stepTable = StepTable(typeof(SelectStrongName), 9,
-                (6, nameof(getSynchronizationIterableToEnumerableAdapter)), (7, nameof(TimeZoneKeyNamegetIsNested)), (8, nameof(BgtSCorrelationHint)));
+            private static void MscorlibKeyedCollectionDebugViewgetMajor() => stepTable = StepTableFrom(typeof(SelectStrongName), 6,
+                nameof(getSynchronizationIterableToEnumerableAdapter), nameof(TimeZoneKeyNamegetIsNested), nameof(BgtSCorrelationHint));
 
             public void FindTokenOriginalException() => RunSteps<GH_DocumentEditor, Action, SelectStrongName>(stepTable, 6, this);
         }
@@ -284,8 +285,8 @@ namespace GhostWriter
             public string NoKeyMetadataSectionManifestFlags;
 
             // The key check names 4 (Escape) and 5 (other keys); its own number is in no step (0).
-            private static void OfflineSystemAudit() => stepTable = StepTable(typeof(RemotingProfilerEventLength), 6,
-                (4, nameof(GetFilterAsTupledISymbolVariable)), (5, nameof(GroupSidPersistKeyInCsp)));
+            private static void OfflineSystemAudit() => stepTable = StepTableFrom(typeof(RemotingProfilerEventLength), 4,
+                nameof(GetFilterAsTupledISymbolVariable), nameof(GroupSidPersistKeyInCsp));
         }
 
         // src/CodeIDEBaseComponent.8.8.cs: the kept PathDialogClosure.
@@ -312,8 +313,8 @@ namespace GhostWriter
             public FileSystemEventHandler ChangedHandler;
 
             // The numbers of the change handler's two steps are in no step.
-            private static void InitializeFileWatcherClosure() => stepTable = StepTable(typeof(FileWatcherClosure), 9,
-                (6, nameof(PrepareEditorInvokeStep)), (7, nameof(InvokeOnEditorStep)), (8, nameof(InvokeDirectStep)));
+            private static void InitializeFileWatcherClosure() => stepTable = StepTableFrom(typeof(FileWatcherClosure), 6,
+                nameof(PrepareEditorInvokeStep), nameof(InvokeOnEditorStep), nameof(InvokeDirectStep));
 
             public void ReloadInBackground() => RunSteps<GH_DocumentEditor, Action, FileWatcherClosure>(stepTable, 6, this);
         }
@@ -330,8 +331,8 @@ namespace GhostWriter
             public string Result;
 
             // The key check names 4 (Enter) and 5 (other keys); its own number is in no step (0).
-            private static void InitializeInputDialogClosure() => stepTable = StepTable(typeof(InputDialogClosure), 6,
-                (4, nameof(AcceptOnKeyStep)), (5, nameof(IgnoreKeyStep)));
+            private static void InitializeInputDialogClosure() => stepTable = StepTableFrom(typeof(InputDialogClosure), 4,
+                nameof(AcceptOnKeyStep), nameof(IgnoreKeyStep));
         }
 
         // src/CodeIDEBaseComponent.5.27.cs: the kept PathDialogClosure.

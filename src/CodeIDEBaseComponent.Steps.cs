@@ -34,6 +34,10 @@ namespace GhostWriter
             return table;
         }
 
+        // A table whose steps stand at consecutive numbers from the first, in that order.
+        private static nint[] StepTableFrom(Type type, int first, params string[] steps) =>
+            StepTable(type, first + steps.Length, steps.Select((step, i) => (first + i, step)).ToArray());
+
         // The loops that run a method's steps, written once for the kept types and the copies in the
         // .Copies.cs files: one per shape of the steps' arguments (the locals the steps share, typed
         // A to D, then the closure or value S they read). A run starts at the method's first number
@@ -229,8 +233,8 @@ namespace GhostWriter
             static unsafe LambdaCache()
             {
                 // IsNotEmpty is 5 to 8: 5 checks the "*." start, 6 the length, 8 returns false.
-                stepTable = StepTable(typeof(LambdaCache), 9, (5, nameof(StartsWithPatternStep)), (6, nameof(LengthCheckStep)),
-                    (7, nameof(MatchReturnTrue)), (8, nameof(MatchReturnFalse)));
+                stepTable = StepTableFrom(typeof(LambdaCache), 5,
+                    nameof(StartsWithPatternStep), nameof(LengthCheckStep), nameof(MatchReturnTrue), nameof(MatchReturnFalse));
                 CallStep(&CreateInstanceStep);
             }
 
@@ -261,8 +265,8 @@ namespace GhostWriter
             public int version;
 
             // 1 waits and compares versions, 2 checks the files, 3 returns, 4 reloads on the editor.
-            private static void InitializeStatics() => stepTable = StepTable(typeof(FileChangeClosure), 5,
-                (1, nameof(SleepAndCheckStep)), (2, nameof(CheckReadyStep)), (3, nameof(ReturnStep)), (4, nameof(InvokeOnEditorStep)));
+            private static void InitializeStatics() => stepTable = StepTableFrom(typeof(FileChangeClosure), 1,
+                nameof(SleepAndCheckStep), nameof(CheckReadyStep), nameof(ReturnStep), nameof(InvokeOnEditorStep));
 
             public void WaitAndNotify() => RunSteps(stepTable, 1, this);
         }
@@ -275,8 +279,8 @@ namespace GhostWriter
 
             public int version;
 
-            private static void InitializeStatics() => stepTable = StepTable(typeof(FileRenameClosure), 5,
-                (1, nameof(SleepAndCheckStep)), (2, nameof(CheckReadyStep)), (3, nameof(ReturnStep)), (4, nameof(InvokeOnEditorStep)));
+            private static void InitializeStatics() => stepTable = StepTableFrom(typeof(FileRenameClosure), 1,
+                nameof(SleepAndCheckStep), nameof(CheckReadyStep), nameof(ReturnStep), nameof(InvokeOnEditorStep));
 
             public void WaitAndNotify() => RunSteps(stepTable, 1, this);
         }
@@ -292,8 +296,8 @@ namespace GhostWriter
             public FileSystemEventHandler changedHandler;
 
             // NotifyChanged is 6 to 8: 6 waits and finds the editor, 7 invokes on it, 8 runs directly.
-            private static void InitializeStatics() => stepTable = StepTable(typeof(SettingsWatchClosure), 9,
-                (6, nameof(SleepAndPrepareStep)), (7, nameof(InvokeOnEditorStep)), (8, nameof(InvokeDirectStep)));
+            private static void InitializeStatics() => stepTable = StepTableFrom(typeof(SettingsWatchClosure), 6,
+                nameof(SleepAndPrepareStep), nameof(InvokeOnEditorStep), nameof(InvokeDirectStep));
 
             public void NotifyChanged() => RunSteps<GH_DocumentEditor, Action, SettingsWatchClosure>(stepTable, 6, this);
         }

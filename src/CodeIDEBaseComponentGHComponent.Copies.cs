@@ -74,9 +74,9 @@ namespace GhostWriter
 
             public int getResolverDefaultPort;
 
-            private static void setApartmentStateGetCertHash() => stepTable = StepTable(typeof(ExternalProcessMgmtGregorianCalendarTypes), 5,
-                (1, nameof(getActivationContextprocessorCount)), (2, nameof(GetKeyAlgorithmParametersgetWebName)),
-                (3, nameof(HeaderfVersioned)), (4, nameof(getFieldHandleTYPEFLAGFLICENSED)));
+            private static void setApartmentStateGetCertHash() => stepTable = StepTableFrom(typeof(ExternalProcessMgmtGregorianCalendarTypes), 1,
+                nameof(getActivationContextprocessorCount), nameof(GetKeyAlgorithmParametersgetWebName), nameof(HeaderfVersioned),
+                nameof(getFieldHandleTYPEFLAGFLICENSED));
         }
 
         private sealed partial class ExtensibleClassFactoryNotInProgress
@@ -87,9 +87,9 @@ namespace GhostWriter
 
             public int MemberInfoCacheTimeSpan;
 
-            private static void removeReflectionOnlyNamespaceResolvegetTypeName() => stepTable = StepTable(typeof(ExtensibleClassFactoryNotInProgress), 5,
-                (1, nameof(setEffectiveKeySizegetException)), (2, nameof(GreaterThanResourceManagerCultureFoundInConfigFile)),
-                (3, nameof(ContextPropertygetDynamicDirectory)), (4, nameof(SpecialFoldercallback)));
+            private static void removeReflectionOnlyNamespaceResolvegetTypeName() => stepTable = StepTableFrom(typeof(ExtensibleClassFactoryNotInProgress), 1,
+                nameof(setEffectiveKeySizegetException), nameof(GreaterThanResourceManagerCultureFoundInConfigFile),
+                nameof(ContextPropertygetDynamicDirectory), nameof(SpecialFoldercallback));
         }
 
         // The kept SettingsWatchClosure.
@@ -104,9 +104,9 @@ namespace GhostWriter
             public FileSystemEventHandler GetComInterfaceForObjectStsfld;
 
             // The numbers of the change handler's two steps are in no step.
-            private static void ShortInlineVarAngle() => stepTable = StepTable(typeof(UIntPtrHOSTED), 9,
-                (6, nameof(getCompoundAceTypeCategoryMembershipDataEntryFieldId)), (7, nameof(getAlgorithmTypeFlushAsyncInternald)),
-                (8, nameof(FreeBufferStillTooYoungFallback)));
+            private static void ShortInlineVarAngle() => stepTable = StepTableFrom(typeof(UIntPtrHOSTED), 6,
+                nameof(getCompoundAceTypeCategoryMembershipDataEntryFieldId), nameof(getAlgorithmTypeFlushAsyncInternald),
+                nameof(FreeBufferStillTooYoungFallback));
 
             public void TimeSpanParseLocalDataStoreHolder() => RunSteps<GH_DocumentEditor, Action, UIntPtrHOSTED>(stepTable, 6, this);
         }
@@ -123,8 +123,8 @@ namespace GhostWriter
             public string FieldputCodebase;
 
             // The key check names 4 (Escape) and 5 (other keys); its own number is in no step (0).
-            private static void PathSeparatorTrySteal() => stepTable = StepTable(typeof(CerHashtablegetIsAllocated), 6,
-                (4, nameof(FullyQualifiedNamegetCustomErrorsMode)), (5, nameof(SoapQNameIBindableIterator)));
+            private static void PathSeparatorTrySteal() => stepTable = StepTableFrom(typeof(CerHashtablegetIsAllocated), 4,
+                nameof(FullyQualifiedNamegetCustomErrorsMode), nameof(SoapQNameIBindableIterator));
         }
 
         // The kept PathDialogClosure; it has no static constructor, and nothing runs its steps.

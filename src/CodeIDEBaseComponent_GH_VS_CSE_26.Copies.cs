@@ -45,8 +45,8 @@ namespace GhostWriter
 
             public int INVOCATIONFLAGSFIELDSPECIALCASTMissingMethodException;
 
-            private static void LdargaSgetDisallowCodeDownload() => stepTable = StepTable(typeof(ScriptWaitClosure), 5,
-                (1, nameof(WaitAndCompare)), (2, nameof(BranchOnCheck)), (3, nameof(Finish)), (4, nameof(InvokeOnEditor)));
+            private static void LdargaSgetDisallowCodeDownload() => stepTable = StepTableFrom(typeof(ScriptWaitClosure), 1,
+                nameof(WaitAndCompare), nameof(BranchOnCheck), nameof(Finish), nameof(InvokeOnEditor));
         }
 
         private sealed partial class ScriptRefreshClosure
@@ -57,8 +57,8 @@ namespace GhostWriter
 
             public int WriteToIMPFASTFLOW;
 
-            private static void GetExecutingAssemblyDYM() => stepTable = StepTable(typeof(ScriptRefreshClosure), 5,
-                (1, nameof(WaitAndCompare)), (2, nameof(BranchOnCheck)), (3, nameof(Finish)), (4, nameof(InvokeOnEditor)));
+            private static void GetExecutingAssemblyDYM() => stepTable = StepTableFrom(typeof(ScriptRefreshClosure), 1,
+                nameof(WaitAndCompare), nameof(BranchOnCheck), nameof(Finish), nameof(InvokeOnEditor));
         }
 
         // The kept PathDialogClosure; it has no static constructor, and nothing runs its steps.

@@ -52,8 +52,8 @@ namespace GhostWriter
             public ParamInfo CastBinaryAssembly;
 
             // The check names 2 (same type: compare names) and 3 (false); its own number is in no step (0).
-            private static void ModeHZAllowTrailingSign() => stepTable = StepTable(typeof(TimeZoneInformationReflectionOnlyLoad), 4,
-                (2, nameof(GetUserStoreForDomainGetFullPath)), (3, nameof(TimeSpanStandardStylesCipherMode)));
+            private static void ModeHZAllowTrailingSign() => stepTable = StepTableFrom(typeof(TimeZoneInformationReflectionOnlyLoad), 2,
+                nameof(GetUserStoreForDomainGetFullPath), nameof(TimeSpanStandardStylesCipherMode));
         }
 
         // The kept ParamIndexClosure.
@@ -101,9 +101,9 @@ namespace GhostWriter
 
             public int OffsetHighCodeGroupStack;
 
-            private static void setLargeObjectHeapCompactionModeMaxTraceSetInfoClass() => stepTable = StepTable(typeof(getChannelDataAsymmetricAlgorithm), 5,
-                (1, nameof(LogLevelEnumerateFileSystemEntries)), (2, nameof(BestFitMappingAttributeGetDelegateForFunctionPointer)),
-                (3, nameof(TargetSiteProfileSingleProcess)), (4, nameof(DefaultStringResourceTypeCode)));
+            private static void setLargeObjectHeapCompactionModeMaxTraceSetInfoClass() => stepTable = StepTableFrom(typeof(getChannelDataAsymmetricAlgorithm), 1,
+                nameof(LogLevelEnumerateFileSystemEntries), nameof(BestFitMappingAttributeGetDelegateForFunctionPointer),
+                nameof(TargetSiteProfileSingleProcess), nameof(DefaultStringResourceTypeCode));
         }
 
         private sealed partial class EndThreadAffinityVTCARRAY
@@ -114,9 +114,9 @@ namespace GhostWriter
 
             public int StopListeningsetWindowLeft;
 
-            private static void workQueueToEventKeywords() => stepTable = StepTable(typeof(EndThreadAffinityVTCARRAY), 5,
-                (1, nameof(UserApplicationTrustsRemoveAce)), (2, nameof(DispatchExceptionEVENTACTIVITYCTRLCREATEID)),
-                (3, nameof(DoNotAddrOfCspParentWindowHandleRequestMinimum)), (4, nameof(IsStoppedgetEntryAssembly)));
+            private static void workQueueToEventKeywords() => stepTable = StepTableFrom(typeof(EndThreadAffinityVTCARRAY), 1,
+                nameof(UserApplicationTrustsRemoveAce), nameof(DispatchExceptionEVENTACTIVITYCTRLCREATEID),
+                nameof(DoNotAddrOfCspParentWindowHandleRequestMinimum), nameof(IsStoppedgetEntryAssembly));
         }
 
         // The kept SettingsWatchClosure.
@@ -131,8 +131,8 @@ namespace GhostWriter
             public FileSystemEventHandler FUNCPUREVIRTUALAddArgument;
 
             // The numbers of the change handler's two steps are in no step.
-            private static void DataCollectionStartWhitespace() => stepTable = StepTable(typeof(getPssRijndaelManaged), 9,
-                (6, nameof(GetTargetEventSourceActivity)), (7, nameof(IsInitOnlyCausalitySynchronousWork)), (8, nameof(ProviderNameSortedListDebugView)));
+            private static void DataCollectionStartWhitespace() => stepTable = StepTableFrom(typeof(getPssRijndaelManaged), 6,
+                nameof(GetTargetEventSourceActivity), nameof(IsInitOnlyCausalitySynchronousWork), nameof(ProviderNameSortedListDebugView));
 
             public void AddKeywordsetRefusedSet() => RunSteps<GH_DocumentEditor, Action, getPssRijndaelManaged>(stepTable, 6, this);
         }

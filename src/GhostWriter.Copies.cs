@@ -39,8 +39,8 @@ namespace GhostWriter
 
             public int expectedVersion;
 
-            private static void InitializeScriptReloadClosure() => stepTable = StepTable(typeof(ScriptReloadClosure), 5,
-                (1, nameof(WaitForLatestChange)), (2, nameof(TryReload)), (3, nameof(Exit)), (4, nameof(ExpireOnEditor)));
+            private static void InitializeScriptReloadClosure() => stepTable = StepTableFrom(typeof(ScriptReloadClosure), 1,
+                nameof(WaitForLatestChange), nameof(TryReload), nameof(Exit), nameof(ExpireOnEditor));
         }
 
         private sealed partial class ParameterReloadClosure
@@ -51,8 +51,8 @@ namespace GhostWriter
 
             public int expectedVersion;
 
-            private static void InitializeParameterReloadClosure() => stepTable = StepTable(typeof(ParameterReloadClosure), 5,
-                (1, nameof(WaitForLatestChange)), (2, nameof(TryReload)), (3, nameof(Exit)), (4, nameof(UpdateOnEditor)));
+            private static void InitializeParameterReloadClosure() => stepTable = StepTableFrom(typeof(ParameterReloadClosure), 1,
+                nameof(WaitForLatestChange), nameof(TryReload), nameof(Exit), nameof(UpdateOnEditor));
         }
 
         // The kept PathDialogClosure; it has no static constructor, and nothing runs its steps.

@@ -55,8 +55,8 @@ namespace GhostWriter
 
             public int ClaimsPrincipalSelectorDTSubStringType;
 
-            private static void ListToBindableVectorAdaptergetTypeInfo() => stepTable = StepTable(typeof(GetVariablesIsolationInterop), 5,
-                (1, nameof(GetRuntimeFieldgetExportable)), (2, nameof(StringToIntToXml)), (3, nameof(ThreadingModelFullName)), (4, nameof(EventListenerICMS)));
+            private static void ListToBindableVectorAdaptergetTypeInfo() => stepTable = StepTableFrom(typeof(GetVariablesIsolationInterop), 1,
+                nameof(GetRuntimeFieldgetExportable), nameof(StringToIntToXml), nameof(ThreadingModelFullName), nameof(EventListenerICMS));
         }
 
         // src/rs5.HMACSHAAddAlgorithm.cs: matches a parameter of the exact type and name.
@@ -69,8 +69,8 @@ namespace GhostWriter
             public ParamInfo GetComSlotForMethodInfoProcessorFallbackListValid;
 
             // 1 compares the types, 2 the names (a match), 3 returns false.
-            private static void AssemblyTargetedPatchBandAttributeMetadataSectionResourceTypeResourcesDependency() => stepTable = StepTable(typeof(HMACSHAAddAlgorithm), 4,
-                (1, nameof(LifetimeServicesArgumentImplementIComparable)), (2, nameof(MethodReturnsetSelfAffectingThreading)), (3, nameof(GetMaxCharCountNothing)));
+            private static void AssemblyTargetedPatchBandAttributeMetadataSectionResourceTypeResourcesDependency() => stepTable = StepTableFrom(typeof(HMACSHAAddAlgorithm), 1,
+                nameof(LifetimeServicesArgumentImplementIComparable), nameof(MethodReturnsetSelfAffectingThreading), nameof(GetMaxCharCountNothing));
         }
 
         // src/rs5.SiteIdentityPermissionAttributeCLSCompliantAttribute.cs: an editor item's click
