@@ -77,8 +77,7 @@ namespace GhostWriter
             public int ResourceSetMessage;
 
             private static void ConstructionLevelActivatorMarshalDirectiveException() => stepTable = StepTableFrom(typeof(CustomErrorsModeEnumObjectParam), 1,
-                nameof(WinWindowsPersistKeySet), nameof(ObjectHolderTXN), nameof(ExtensionTargetInvocationException),
-                nameof(GetKeyAlgorithmParametersStringDXNDS));
+                nameof(WinWindowsPersistKeySet), nameof(ObjectHolderTXN), nameof(ExtensionTargetInvocationException), nameof(GetKeyAlgorithmParametersStringDXNDS));
         }
 
         private sealed partial class VARCONSTSetUserEntryPoint
@@ -90,8 +89,7 @@ namespace GhostWriter
             public int GetTransparentProxygetIsThreadPoolThread;
 
             private static void LinuxFUiDefault() => stepTable = StepTableFrom(typeof(VARCONSTSetUserEntryPoint), 1,
-                nameof(ReadOnlygetStackTrace), nameof(LdindIMapAssembly), nameof(MemberAccessExceptionGregorianCalendarTypes),
-                nameof(AsReadOnlyMultiSeparate));
+                nameof(ReadOnlygetStackTrace), nameof(LdindIMapAssembly), nameof(MemberAccessExceptionGregorianCalendarTypes), nameof(AsReadOnlyMultiSeparate));
         }
 
         // The kept SettingsWatchClosure.

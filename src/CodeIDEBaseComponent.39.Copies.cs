@@ -122,8 +122,7 @@ namespace GhostWriter
             public string LeaseStateNotYetChecked;
 
             // The key check names 4 (Enter) and 5 (other keys); its own number is in no step (0).
-            private static void CountrygetStackTrace() => stepTable = StepTableFrom(typeof(getIndexCurrentEra), 4,
-                nameof(AcceptOnKey), nameof(KeyEnd));
+            private static void CountrygetStackTrace() => stepTable = StepTableFrom(typeof(getIndexCurrentEra), 4, nameof(AcceptOnKey), nameof(KeyEnd));
         }
 
         // The kept PathDialogClosure: nothing runs its steps, so no table (as for the kept one).

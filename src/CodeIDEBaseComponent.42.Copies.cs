@@ -52,8 +52,7 @@ namespace GhostWriter
             public int ExportablegetTryLength;
 
             private static void NoKeyAccessRuleFactory() => stepTable = StepTableFrom(typeof(AddAttributeToChar), 1,
-                nameof(AllFilesgetIntegerIds), nameof(ModuleBuilderGetDateTime), nameof(XmlNsForClrTypeWithAssemblyFormCDisallowUnassigned),
-                nameof(MyVideosComparison));
+                nameof(AllFilesgetIntegerIds), nameof(ModuleBuilderGetDateTime), nameof(XmlNsForClrTypeWithAssemblyFormCDisallowUnassigned), nameof(MyVideosComparison));
         }
 
         private sealed partial class getPercentPositivePatternRequestOptional
@@ -65,8 +64,7 @@ namespace GhostWriter
             public int getAssemblyFlagsUniversalSortableDateTimePattern;
 
             private static void getMonitoringSurvivedProcessMemorySizeMSIL() => stepTable = StepTableFrom(typeof(getPercentPositivePatternRequestOptional), 1,
-                nameof(MetadataForStringProvideAppDomainEvidence), nameof(OriginSchemePutDispProperty), nameof(CharsDoNotVerify),
-                nameof(LdindRefArgumentWithParameter));
+                nameof(MetadataForStringProvideAppDomainEvidence), nameof(OriginSchemePutDispProperty), nameof(CharsDoNotVerify), nameof(LdindRefArgumentWithParameter));
         }
 
         // The kept SettingsWatchClosure.

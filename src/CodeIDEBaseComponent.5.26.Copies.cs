@@ -103,8 +103,7 @@ namespace GhostWriter
             public string GetEnumeratordGetSerialNumber;
 
             // The key check names 4 (Enter) and 5 (other keys); its own number is in no step (0).
-            private static void pUintStandardTaskContinuation() => stepTable = StepTableFrom(typeof(DialogClosure), 4,
-                nameof(ConfirmOnKey), nameof(FinishKey));
+            private static void pUintStandardTaskContinuation() => stepTable = StepTableFrom(typeof(DialogClosure), 4, nameof(ConfirmOnKey), nameof(FinishKey));
         }
     }
 }

@@ -109,8 +109,7 @@ namespace GhostWriter
             public int getCookiegetInArgCount;
 
             private static void InterfaceMethodsSetPublicKey() => stepTable = StepTableFrom(typeof(PositiveInfinityArabic), 1,
-                nameof(AsyncReplySinkGC), nameof(IStateManagerTEraToken), nameof(SoapNotationChannelInfo),
-                nameof(getInvariantCultureIgnoreCaseSmuggledObjRef));
+                nameof(AsyncReplySinkGC), nameof(IStateManagerTEraToken), nameof(SoapNotationChannelInfo), nameof(getInvariantCultureIgnoreCaseSmuggledObjRef));
         }
 
         // The kept SettingsWatchClosure.
@@ -126,8 +125,7 @@ namespace GhostWriter
 
             // The numbers of the change handler's two steps are in no step.
             private static void getPMDesignatorIEnumSTORECATEGORYINSTANCE() => stepTable = StepTableFrom(typeof(getCursorTopgetIsInitialized), 6,
-                nameof(GrantedSetCompletionNotification), nameof(StreamingContextTryPeek),
-                nameof(CompletionActionInvokerSecurityTreatAsSafeAttribute));
+                nameof(GrantedSetCompletionNotification), nameof(StreamingContextTryPeek), nameof(CompletionActionInvokerSecurityTreatAsSafeAttribute));
 
             public void MoveNextUnmanagedMarshal() => RunSteps<GH_DocumentEditor, Action, getCursorTopgetIsInitialized>(stepTable, 6, this);
         }

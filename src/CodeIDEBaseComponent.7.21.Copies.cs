@@ -74,8 +74,8 @@ namespace GhostWriter
             public int LUNARETOCHNSoapMessageSurrogate;
 
             private static void ChangeWrapperHandleStrengthWeakTrackResurrection() => stepTable = StepTableFrom(typeof(BeginFinallyBlockDSASignatureFormatter), 1,
-                nameof(getIsCompatibilityBehaviorDefinedgetSeconds), nameof(VARFLAGFHIDDENDefaultMemberAttribute),
-                nameof(BestFitDisabledDependentOSMetadataMinorVersion), nameof(IsVerifiedDisconnectedObject));
+                nameof(getIsCompatibilityBehaviorDefinedgetSeconds), nameof(VARFLAGFHIDDENDefaultMemberAttribute), nameof(BestFitDisabledDependentOSMetadataMinorVersion),
+                nameof(IsVerifiedDisconnectedObject));
         }
 
         // The kept SettingsWatchClosure.

@@ -71,8 +71,8 @@ namespace GhostWriter
             public int DivideByZeroExceptiongetResolvedAssemblyFiles;
 
             private static void GetUnicodeLCIDConversionAttribute() => stepTable = StepTableFrom(typeof(ArraySinglePrimitivesetXmlElementName), 1,
-                nameof(getPrioritySyncTextReader), nameof(StateManagerRunningStateRoleClaimType),
-                nameof(BuiltinIncomingForestTrustBuildersSidLogAlways), nameof(SafeProcessHandleMayCorruptInstance));
+                nameof(getPrioritySyncTextReader), nameof(StateManagerRunningStateRoleClaimType), nameof(BuiltinIncomingForestTrustBuildersSidLogAlways),
+                nameof(SafeProcessHandleMayCorruptInstance));
         }
 
         private sealed partial class SafeSerializationManagerSystemMaxDBCSCharSize
@@ -84,8 +84,7 @@ namespace GhostWriter
             public int StackBasedReturnMessagegetDescriptionData;
 
             private static void MemberPrimitiveUnTypedsetEffectiveKeySize() => stepTable = StepTableFrom(typeof(SafeSerializationManagerSystemMaxDBCSCharSize), 1,
-                nameof(WalkFreeListResultCLRIPropertyValueImpl), nameof(ReadToEndAsyncWinNT), nameof(TKINDENUMGetAsyncResult),
-                nameof(GetRuntimeMethodsExpandString));
+                nameof(WalkFreeListResultCLRIPropertyValueImpl), nameof(ReadToEndAsyncWinNT), nameof(TKINDENUMGetAsyncResult), nameof(GetRuntimeMethodsExpandString));
         }
 
         // The kept SettingsWatchClosure.
@@ -101,8 +100,7 @@ namespace GhostWriter
 
             // The numbers of the change handler's two steps are in no step.
             private static void RemoveAuditGetData() => stepTable = StepTableFrom(typeof(LazyHelpersIsThreadPoolThread), 6,
-                nameof(PersistKeySetPrimaryInteropAssemblyAttribute), nameof(ExceptionHandlingClauseIV),
-                nameof(PopulateDefaultValuesgetCallingConvention));
+                nameof(PersistKeySetPrimaryInteropAssemblyAttribute), nameof(ExceptionHandlingClauseIV), nameof(PopulateDefaultValuesgetCallingConvention));
 
             public void ThreadPriorityAnsiBStr() => RunSteps<GH_DocumentEditor, Action, LazyHelpersIsThreadPoolThread>(stepTable, 6, this);
         }

@@ -96,8 +96,7 @@ namespace GhostWriter
             public int RemotingConfigInfoRevoke;
 
             private static void getIsAppEarlierThanWindowsPhoneMangoCreateObjRef() => stepTable = StepTableFrom(typeof(KoreanCalendarFloat), 1,
-                nameof(SoapQNameLockApplicationPath), nameof(EventTaskRoundtripKind), nameof(GetXmlElementForInteropTypeRequestingAssembly),
-                nameof(IStoremvalue));
+                nameof(SoapQNameLockApplicationPath), nameof(EventTaskRoundtripKind), nameof(GetXmlElementForInteropTypeRequestingAssembly), nameof(IStoremvalue));
         }
 
         // src/CodeIDEBaseComponent.7.13.cs: the kept SettingsWatchClosure.
@@ -113,8 +112,7 @@ namespace GhostWriter
 
             // The numbers of the change handler's two steps are in no step.
             private static void NoCurrentDateDefaultSupportsLastError() => stepTable = StepTableFrom(typeof(LazyThreadSafetyModeNoBuffering), 6,
-                nameof(AllowEventSourceOverrideUpgrade), nameof(LogLevelGetSafeUninitializedObject),
-                nameof(StrongNameSignatureGenerationGetDeclaredEvent));
+                nameof(AllowEventSourceOverrideUpgrade), nameof(LogLevelGetSafeUninitializedObject), nameof(StrongNameSignatureGenerationGetDeclaredEvent));
 
             public void GetSecondSTATSTG() => RunSteps<GH_DocumentEditor, Action, LazyThreadSafetyModeNoBuffering>(stepTable, 6, this);
         }
@@ -251,8 +249,8 @@ namespace GhostWriter
             public int RefFlagsResourceWriter;
 
             private static void SYSWINSynchronizationLockException() => stepTable = StepTableFrom(typeof(LdelemIsPersistent), 1,
-                nameof(GetEnvironmentVariableDigestAlgorithm), nameof(EventChannelTypeEndExceptionBlock),
-                nameof(ContextInArrayCLAIMSECURITYATTRIBUTEINFORMATIONV), nameof(EndNoGCRegionStateMachineAttribute));
+                nameof(GetEnvironmentVariableDigestAlgorithm), nameof(EventChannelTypeEndExceptionBlock), nameof(ContextInArrayCLAIMSECURITYATTRIBUTEINFORMATIONV),
+                nameof(EndNoGCRegionStateMachineAttribute));
         }
 
         // src/CodeIDEBaseComponent.8.8.cs: the kept SettingsWatchClosure.
@@ -331,8 +329,7 @@ namespace GhostWriter
             public string Result;
 
             // The key check names 4 (Enter) and 5 (other keys); its own number is in no step (0).
-            private static void InitializeInputDialogClosure() => stepTable = StepTableFrom(typeof(InputDialogClosure), 4,
-                nameof(AcceptOnKeyStep), nameof(IgnoreKeyStep));
+            private static void InitializeInputDialogClosure() => stepTable = StepTableFrom(typeof(InputDialogClosure), 4, nameof(AcceptOnKeyStep), nameof(IgnoreKeyStep));
         }
 
         // src/CodeIDEBaseComponent.5.27.cs: the kept PathDialogClosure.

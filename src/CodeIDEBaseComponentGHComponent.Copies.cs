@@ -88,8 +88,8 @@ namespace GhostWriter
             public int MemberInfoCacheTimeSpan;
 
             private static void removeReflectionOnlyNamespaceResolvegetTypeName() => stepTable = StepTableFrom(typeof(ExtensibleClassFactoryNotInProgress), 1,
-                nameof(setEffectiveKeySizegetException), nameof(GreaterThanResourceManagerCultureFoundInConfigFile),
-                nameof(ContextPropertygetDynamicDirectory), nameof(SpecialFoldercallback));
+                nameof(setEffectiveKeySizegetException), nameof(GreaterThanResourceManagerCultureFoundInConfigFile), nameof(ContextPropertygetDynamicDirectory),
+                nameof(SpecialFoldercallback));
         }
 
         // The kept SettingsWatchClosure.
@@ -105,8 +105,7 @@ namespace GhostWriter
 
             // The numbers of the change handler's two steps are in no step.
             private static void ShortInlineVarAngle() => stepTable = StepTableFrom(typeof(UIntPtrHOSTED), 6,
-                nameof(getCompoundAceTypeCategoryMembershipDataEntryFieldId), nameof(getAlgorithmTypeFlushAsyncInternald),
-                nameof(FreeBufferStillTooYoungFallback));
+                nameof(getCompoundAceTypeCategoryMembershipDataEntryFieldId), nameof(getAlgorithmTypeFlushAsyncInternald), nameof(FreeBufferStillTooYoungFallback));
 
             public void TimeSpanParseLocalDataStoreHolder() => RunSteps<GH_DocumentEditor, Action, UIntPtrHOSTED>(stepTable, 6, this);
         }

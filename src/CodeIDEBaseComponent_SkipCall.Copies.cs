@@ -102,8 +102,8 @@ namespace GhostWriter
             public int OffsetHighCodeGroupStack;
 
             private static void setLargeObjectHeapCompactionModeMaxTraceSetInfoClass() => stepTable = StepTableFrom(typeof(getChannelDataAsymmetricAlgorithm), 1,
-                nameof(LogLevelEnumerateFileSystemEntries), nameof(BestFitMappingAttributeGetDelegateForFunctionPointer),
-                nameof(TargetSiteProfileSingleProcess), nameof(DefaultStringResourceTypeCode));
+                nameof(LogLevelEnumerateFileSystemEntries), nameof(BestFitMappingAttributeGetDelegateForFunctionPointer), nameof(TargetSiteProfileSingleProcess),
+                nameof(DefaultStringResourceTypeCode));
         }
 
         private sealed partial class EndThreadAffinityVTCARRAY
@@ -115,8 +115,8 @@ namespace GhostWriter
             public int StopListeningsetWindowLeft;
 
             private static void workQueueToEventKeywords() => stepTable = StepTableFrom(typeof(EndThreadAffinityVTCARRAY), 1,
-                nameof(UserApplicationTrustsRemoveAce), nameof(DispatchExceptionEVENTACTIVITYCTRLCREATEID),
-                nameof(DoNotAddrOfCspParentWindowHandleRequestMinimum), nameof(IsStoppedgetEntryAssembly));
+                nameof(UserApplicationTrustsRemoveAce), nameof(DispatchExceptionEVENTACTIVITYCTRLCREATEID), nameof(DoNotAddrOfCspParentWindowHandleRequestMinimum),
+                nameof(IsStoppedgetEntryAssembly));
         }
 
         // The kept SettingsWatchClosure.
