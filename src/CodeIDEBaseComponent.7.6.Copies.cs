@@ -15,8 +15,7 @@ namespace GhostWriter
             {
             }
 
-            protected override void Object_Undo(GH_Document doc, IGH_DocumentObject obj) =>
-                throw new InvalidOperationException("The undo step of this copy is held by no file.");
+            protected override void Object_Undo(GH_Document doc, IGH_DocumentObject obj) => throw UndoHeldByNoFile();
         }
     }
 }

@@ -28,8 +28,7 @@ namespace GhostWriter
             public override unsafe bool ExpiresDisplay => CallStep(&GetSecondFlag);
 
             // The undo's own steps are in no file.
-            protected override void Object_Undo(GH_Document doc, IGH_DocumentObject obj) =>
-                throw new InvalidOperationException("The undo step of this copy is held by no file.");
+            protected override void Object_Undo(GH_Document doc, IGH_DocumentObject obj) => throw UndoHeldByNoFile();
 
             protected override unsafe void Object_Redo(GH_Document doc, IGH_DocumentObject obj) => CallStep(&UndoObject, this, doc, obj);
         }

@@ -20,6 +20,10 @@ namespace GhostWriter
     // comments say what each step does.
     public abstract partial class CodeIDEBaseComponent
     {
+        // What the copies' undo actions throw: their undo steps are in no file.
+        private static InvalidOperationException UndoHeldByNoFile() =>
+            new InvalidOperationException("The undo step of this copy is held by no file.");
+
         // src/CodeIDEBaseComponent.7.13.cs: the flag that marks the one selected component of a
         // document; the copy's steps that set it are in files not built, so it stays false.
         private bool FUNCFLAGFDEFAULTCOLLELEMgetMonitoringTotalAllocatedMemorySize;
@@ -160,8 +164,7 @@ namespace GhostWriter
             }
 
             // The undo's own steps are in no file.
-            protected override void Object_Undo(GH_Document doc, IGH_DocumentObject obj) =>
-                throw new InvalidOperationException("The undo step of this copy is held by no file.");
+            protected override void Object_Undo(GH_Document doc, IGH_DocumentObject obj) => throw UndoHeldByNoFile();
 
             protected override unsafe void Object_Redo(GH_Document doc, IGH_DocumentObject obj) =>
                 CallStep(&CreateProxyBestFitMapping, this, doc, obj);
