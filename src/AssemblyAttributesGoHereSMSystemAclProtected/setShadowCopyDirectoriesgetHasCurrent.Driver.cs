@@ -13,15 +13,12 @@ namespace GhostWriter.src.AssemblyAttributesGoHereSMSystemAclProtected
     using IdeEntry = GhostWriter.Ide.IdeEntry;
     using IdeConfig = GhostWriter.Settings.Models.IdeConfig;
     // Written for Security: the parts of this launcher copy that no file holds (its state tables,
-    // the loops that run its steps, its type initializers, the closure's predicates). The copy is
-    // called by nothing; the launcher the jobs run through is GhostWriter.Properties.IdeLaunching.IdeLauncher.
+    // its type initializers, the closure's predicates, and its entries into the shared loops in
+    // IdeLauncherSteps). The copy is called by nothing; the launcher the jobs run through is GhostWriter.Properties.IdeLaunching.IdeLauncher.
     static partial class setShadowCopyDirectoriesgetHasCurrent
     {
         // No file of this copy declares its state tables.
         private static nint[] stateTable;
-
-        private static nint[] Table(Type type, params string[] steps) =>
-            steps.Select<string, nint>(name => name == null ? 0 : type.GetMethod(name, BindingFlags.NonPublic | BindingFlags.Static).MethodHandle.GetFunctionPointer()).ToArray();
 
         // States as the steps' own branches and comments give them. Entry states: 0 type
         // initializer, 1 settings file, 6 settings read, 10 registry, 26 launch, 46 open settings,
@@ -34,7 +31,7 @@ namespace GhostWriter.src.AssemblyAttributesGoHereSMSystemAclProtected
         // 79, 80, 82 and 83 (the executable check's outcomes), 88 (the PATH walk's start), 106 to
         // 108 (the extension list; BeginBufferedGet, which splits it and goes to 112, is the step
         // at 107 or 108: the files don't settle which), 115 and 116 (settings path).
-        private static void InitializeStateTable() => stateTable = Table(typeof(setShadowCopyDirectoriesgetHasCurrent),
+        private static void InitializeStateTable() => stateTable = IdeLauncherSteps.Table(typeof(setShadowCopyDirectoriesgetHasCurrent),
             "InitializeStatics",
             "EnsureConfigStart", "EnsureConfigCreateDirectory", "EnsureConfigCheckFile", "EnsureConfigReturn", "EnsureConfigWriteDefault",
             "LoadConfigStart", "LoadConfigRead", "LoadConfigCatch", "LoadConfigReturn",
@@ -64,274 +61,33 @@ namespace GhostWriter.src.AssemblyAttributesGoHereSMSystemAclProtected
             "CandidatesAddWithExtension", "CandidatesNextExtension", "CandidatesCheckIndex", "CandidatesAddName",
             "ConfigDirectoryCheckMac", null, null);
 
-        static unsafe setShadowCopyDirectoriesgetHasCurrent()
+        static setShadowCopyDirectoriesgetHasCurrent()
         {
             InitializeStateTable();
-            int state = 0, exit = -1, target = 0;
-            object buffer = null;
-            ((delegate*<ref int, ref int, ref int, ref object, void>)StepFlow.At(stateTable, state))(ref state, ref exit, ref target, ref buffer);
+            IdeLauncherSteps.Initialize(stateTable);
         }
 
         // The default settings text is hidden and no file holds it.
         private static string IStreamablePOLICYCREATEPRIVILEGE() => throw new InvalidOperationException("The default settings text is held by no file.");
 
-        private static unsafe void NumberTokengetMacCodePage()
-        {
-            int state = 1, exit, target = 0;
-            string settingsPath = null, settingsDirectory = null;
-            do
-            {
-                exit = -1;
-                ((delegate*<ref int, ref int, ref int, ref string, ref string, void>)StepFlow.At(stateTable, state))(ref state, ref exit, ref target, ref settingsPath, ref settingsDirectory);
-            }
-            while (exit != 0);
-        }
+        private static void NumberTokengetMacCodePage() => IdeLauncherSteps.EnsureSettings(stateTable);
 
         // Called by state 15, which no file holds.
-        private static unsafe IdeConfig LoadSettings(out string message)
-        {
-            int state = 6, exit, target = 0;
-            Exception error = null, caught = null;
-            JsonSerializerOptions options = null;
-            IdeConfig settings = null;
-            List<IdeEntry> entries = null;
-            message = null;
-            while (true)
-            {
-                exit = -1;
-                IdeConfig result;
-                try
-                {
-                    result = ((delegate*<ref int, ref int, ref int, Exception, ref JsonSerializerOptions, ref IdeConfig, ref List<IdeEntry>, ref Exception, ref string, IdeConfig>)StepFlow.At(stateTable, state))(
-                        ref state, ref exit, ref target, error, ref options, ref settings, ref entries, ref caught, ref message);
-                }
-                catch (Exception thrown) when (state == 7)
-                {
-                    error = thrown;
-                    state = 8;
-                    continue;
-                }
-                if (exit == 0) return result;
-                if (exit == 4) state = target;
-            }
-        }
+        private static IdeConfig LoadSettings(out string message) => IdeLauncherSteps.LoadSettings(stateTable, 4, out message);
 
-        private static unsafe IdeRegistry setParametersgetReflectionOnly(IGH_Component component)
-        {
-            int state = 10, exit = -1, target = 0;
-            Exception error = null;
-            object lockObject = null, spare = null;
-            bool lockTaken = false;
-            IdeRegistry registry = null;
-            string text = null;
-            List<IdeAvailability> resolutions = null;
-            List<IdeEntry>.Enumerator entryEnumerator = default;
-            IdeEntry current = null;
-            // The lock is held over 13 to 21 with its finally at 22; the walk over the entries is
-            // 16 to 19 with its finally at 20.
-            StepFlow flow = new StepFlow(4, 3, 13, 21, 22, 1, 16, 19, 20, 1);
-            while (true)
-            {
-                int step = state;
-                IdeRegistry result;
-                try
-                {
-                    result = ((delegate*<ref int, ref int, ref int, Exception, ref object, ref bool, ref IdeRegistry, ref string, ref List<IdeAvailability>, ref object, ref List<IdeEntry>.Enumerator, ref IdeEntry, IGH_Component, IdeRegistry>)StepFlow.At(stateTable, step))(
-                        ref state, ref exit, ref target, error, ref lockObject, ref lockTaken, ref registry, ref text, ref resolutions, ref spare, ref entryEnumerator, ref current, component);
-                }
-                catch (Exception thrown)
-                {
-                    error = thrown;
-                    state = flow.Throw(step, thrown);
-                    continue;
-                }
-                if (exit == 0) return result;
-                flow.After(step, ref state, ref exit, target);
-            }
-        }
-
-        // The catch covers the start of the process (state 41), as in the kept launcher; the files
-        // don't settle whether it also covers the building of the start info (38 to 40).
-        internal static unsafe Process Launch(string filePath, IGH_Component component, string requestedId)
-        {
-            int state = 26, exit, target = 0;
-            Exception error = null, caught = null;
-            string workingDirectory = null, editorId = null, executable = null, arguments = null;
-            IdeRegistry registry = null;
-            object spare = null;
-            IdeAvailability resolution = null;
-            IdeEntry entry = null;
-            ProcessStartInfo startInfo = null;
-            Process process = null;
-            while (true)
-            {
-                exit = -1;
-                Process result;
-                try
-                {
-                    result = ((delegate*<ref int, ref int, ref int, Exception, ref string, ref IdeRegistry, ref object, ref IdeAvailability, ref string, ref IdeEntry, ref string, ref string, ref ProcessStartInfo, ref Process, ref Exception, string, IGH_Component, string, Process>)StepFlow.At(stateTable, state))(
-                        ref state, ref exit, ref target, error, ref workingDirectory, ref registry, ref spare, ref resolution, ref editorId, ref entry, ref executable, ref arguments, ref startInfo, ref process, ref caught, filePath, component, requestedId);
-                }
-                catch (Exception thrown) when (state == 41)
-                {
-                    error = thrown;
-                    state = 42;
-                    continue;
-                }
-                if (exit == 0) return result;
-                if (exit == 6) state = target;
-            }
-        }
-
-        internal static unsafe void OpenSettings(IGH_Component component)
-        {
-            int state = 46, exit, target = 0;
-            Exception error = null, caught = null;
-            object spare = null;
-            while (true)
-            {
-                exit = -1;
-                try
-                {
-                    ((delegate*<ref int, ref int, ref int, Exception, ref Exception, ref object, IGH_Component, void>)StepFlow.At(stateTable, state))(ref state, ref exit, ref target, error, ref caught, ref spare, component);
-                }
-                catch (Exception thrown) when (state == 46)
-                {
-                    error = thrown;
-                    state = 47;
-                    continue;
-                }
-                if (exit == 0) return;
-                if (exit == 6) state = target;
-            }
-        }
-
-        private static unsafe string EnumerableTypeInfoNOTIFTYPECONVERTED(string value)
-        {
-            int state = 51, exit, target = 0;
-            string result;
-            do
-            {
-                exit = -1;
-                result = ((delegate*<ref int, ref int, ref int, string, string>)StepFlow.At(stateTable, state))(ref state, ref exit, ref target, value);
-            }
-            while (exit != 0);
-            return result;
-        }
-
-        private static unsafe string PtrToStringAnsigetIsAttached(string template, string path, string extra)
-        {
-            int state = 54, exit, target = 0;
-            DefaultInterpolatedStringHandler builder = default;
-            object spare = null;
-            string result;
-            do
-            {
-                exit = -1;
-                result = ((delegate*<ref int, ref int, ref int, ref DefaultInterpolatedStringHandler, ref object, string, string, string, string>)StepFlow.At(stateTable, state))(ref state, ref exit, ref target, ref builder, ref spare, template, path, extra);
-            }
-            while (exit != 0);
-            return result;
-        }
-
-        private static unsafe IdeAvailability StageComponentFileCreateFlags(IdeEntry entry)
-        {
-            int state = 57, exit, target = 0;
-            string primaryPath = null, fallbackPath = null, resolvedPath = null, primaryFailure = null, fallbackFailure = null, reason = null;
-            List<string> failures = null;
-            object separatorBuffer = null;
-            IdeAvailability result;
-            do
-            {
-                exit = -1;
-                result = ((delegate*<ref int, ref int, ref int, ref string, ref string, ref string, ref string, ref string, ref List<string>, ref object, ref string, IdeEntry, IdeAvailability>)StepFlow.At(stateTable, state))(
-                    ref state, ref exit, ref target, ref primaryPath, ref fallbackPath, ref resolvedPath, ref primaryFailure, ref fallbackFailure, ref failures, ref separatorBuffer, ref reason, entry);
-            }
-            while (exit != 0);
-            return result;
-        }
-
-        private static unsafe bool UCOMIExpandoDYM(string path, out string resolved, out string failure)
-        {
-            int state = 73, exit, target = 0;
-            object spare = null;
-            resolved = null;
-            failure = null;
-            bool result;
-            do
-            {
-                exit = -1;
-                result = ((delegate*<ref int, ref int, ref int, ref object, ref string, ref string, string, bool>)StepFlow.At(stateTable, state))(ref state, ref exit, ref target, ref spare, ref resolved, ref failure, path);
-            }
-            while (exit != 0);
-            return result;
-        }
-
-        private static unsafe bool SystemThreadingTasksTaskDebugViewsetContext(string fileName, out string foundPath)
-        {
-            int state = 84, exit = -1, target = 0, partIndex = 0;
-            Exception error = null;
-            List<string> names = null;
-            object spare = null;
-            string[] pathParts = null;
-            string part = null, directory = null, name = null, candidatePath = null;
-            List<string>.Enumerator nameEnumerator = default;
-            bool found = false;
-            foundPath = null;
-            // The walk over the names is 91 to 98 with its finally at 99.
-            StepFlow flow = new StepFlow(5, 3, 91, 98, 99, 1);
-            while (true)
-            {
-                int step = state;
-                bool result;
-                try
-                {
-                    result = ((delegate*<ref int, ref int, ref int, Exception, ref List<string>, ref object, ref string[], ref int, ref string, ref string, ref List<string>.Enumerator, ref string, ref string, ref bool, ref string, string, bool>)StepFlow.At(stateTable, step))(
-                        ref state, ref exit, ref target, error, ref names, ref spare, ref pathParts, ref partIndex, ref part, ref directory, ref nameEnumerator, ref name, ref candidatePath, ref found, ref foundPath, fileName);
-                }
-                catch (Exception thrown)
-                {
-                    error = thrown;
-                    state = flow.Throw(step, thrown);
-                    continue;
-                }
-                if (exit == 0) return result;
-                flow.After(step, ref state, ref exit, target);
-            }
-        }
+        private static IdeRegistry setParametersgetReflectionOnly(IGH_Component component) => IdeLauncherSteps.Registry(stateTable, 4, 3, component);
+        internal static Process Launch(string filePath, IGH_Component component, string requestedId) => IdeLauncherSteps.Launch(stateTable, 6, filePath, component, requestedId);
+        internal static void OpenSettings(IGH_Component component) => IdeLauncherSteps.OpenSettings(stateTable, 46, 6, component);
+        private static string EnumerableTypeInfoNOTIFTYPECONVERTED(string value) => IdeLauncherSteps.ExpandPath(stateTable, 51, value);
+        private static string PtrToStringAnsigetIsAttached(string template, string path, string extra) => IdeLauncherSteps.Arguments(stateTable, 54, template, path, extra);
+        private static IdeAvailability StageComponentFileCreateFlags(IdeEntry entry) => IdeLauncherSteps.ResolveEntry(stateTable, entry);
+        private static bool UCOMIExpandoDYM(string path, out string resolved, out string failure) => IdeLauncherSteps.CheckExecutable(stateTable, path, out resolved, out failure);
+        private static bool SystemThreadingTasksTaskDebugViewsetContext(string fileName, out string foundPath) => IdeLauncherSteps.SearchPath(stateTable, 5, 3, fileName, out foundPath);
 
         // Called by state 88, which no file holds.
-        private static unsafe List<string> ExecutableCandidates(string fileName)
-        {
-            int state = 104, exit, target = 0, extensionIndex = 0;
-            List<string> candidates = null;
-            object spare = null;
-            string extensionList = null, extension = null;
-            string[] extensions = null;
-            List<string> result;
-            do
-            {
-                exit = -1;
-                result = ((delegate*<ref int, ref int, ref int, ref List<string>, ref object, ref string, ref string[], ref int, ref string, string, List<string>>)StepFlow.At(stateTable, state))(
-                    ref state, ref exit, ref target, ref candidates, ref spare, ref extensionList, ref extensions, ref extensionIndex, ref extension, fileName);
-            }
-            while (exit != 0);
-            return result;
-        }
+        private static List<string> ExecutableCandidates(string fileName) => IdeLauncherSteps.ExecutableCandidates(stateTable, fileName);
 
-        private static unsafe string GetOneYearLocalFromUtcIsObjectOutOfAppDomain()
-        {
-            int state = 114, exit, target = 0;
-            object spare = null;
-            string result;
-            do
-            {
-                exit = -1;
-                result = ((delegate*<ref int, ref int, ref int, ref object, string>)StepFlow.At(stateTable, state))(ref state, ref exit, ref target, ref spare);
-            }
-            while (exit != 0);
-            return result;
-        }
+        private static string GetOneYearLocalFromUtcIsObjectOutOfAppDomain() => IdeLauncherSteps.SettingsPath(stateTable, 114);
 
         sealed partial class IsValueTypeLocalPush
         {
@@ -339,33 +95,16 @@ namespace GhostWriter.src.AssemblyAttributesGoHereSMSystemAclProtected
 
             // 1 makes the shared instance; 2 to 5 test an entry (non-null, with an Id and a
             // Label); 6 tests a text for being non-blank.
-            static unsafe IsValueTypeLocalPush()
+            static IsValueTypeLocalPush()
             {
-                stateTable = Table(typeof(IsValueTypeLocalPush),
+                stateTable = IdeLauncherSteps.Table(typeof(IsValueTypeLocalPush),
                     null, "InitializeInstance", "IsValidIdeCheckNull", "IsValidIdeCheckId",
                     "IsValidIdeCheckLabel", "IsValidIdeReturnFalse", "IsNotBlank");
-                int state = 1, exit = -1, target = 0;
-                ((delegate*<ref int, ref int, ref int, void>)StepFlow.At(stateTable, state))(ref state, ref exit, ref target);
+                IdeLauncherSteps.Once(stateTable, 1);
             }
 
-            internal unsafe bool EtwSelfDescribingEventFormatQueueEnumerator(IdeEntry entry)
-            {
-                int state = 2, exit, target = 0;
-                bool result;
-                do
-                {
-                    exit = -1;
-                    result = ((delegate*<ref int, ref int, ref int, IdeEntry, bool>)StepFlow.At(stateTable, state))(ref state, ref exit, ref target, entry);
-                }
-                while (exit != 0);
-                return result;
-            }
-
-            internal unsafe bool NativeOrStaticEventRegistrationImplUIntArrayTypeInfo(string value)
-            {
-                int state = 6, exit = -1, target = 0;
-                return ((delegate*<ref int, ref int, ref int, string, bool>)StepFlow.At(stateTable, state))(ref state, ref exit, ref target, value);
-            }
+            internal bool EtwSelfDescribingEventFormatQueueEnumerator(IdeEntry entry) => IdeLauncherSteps.TestEntry(stateTable, entry);
+            internal bool NativeOrStaticEventRegistrationImplUIntArrayTypeInfo(string value) => IdeLauncherSteps.TestText(stateTable, value);
         }
     }
 }
