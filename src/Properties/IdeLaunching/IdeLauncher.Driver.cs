@@ -7,12 +7,14 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using GhostWriter.Ide;
+using GhostWriter.Packages;
 using GhostWriter.Settings.Models;
 
 namespace GhostWriter.Properties.IdeLaunching
 {
-    // The parts of the launcher that no file held: the state tables, the loops that run the steps,
-    // the steps whose text was hidden, and the entry points the base component calls.
+    // The parts of the launcher that no file held: the state tables, the launch loop (its other loops
+    // are shared with its copies in GhostWriter.Packages.IdeLauncherSteps), the steps whose text was
+    // hidden, and the entry points the base component calls.
     internal partial class IdeLauncher
     {
         /// <summary>The launcher the base component uses.</summary>
@@ -36,10 +38,7 @@ namespace GhostWriter.Properties.IdeLaunching
             "CheckMacPlatform", "GetMacConfigPath", "GetAppDataConfigPath"
         };
 
-        private static nint[] Table(Type type, params string[] steps) =>
-            steps.Select<string, nint>(name => name == null ? 0 : type.GetMethod(name, BindingFlags.NonPublic | BindingFlags.Static).MethodHandle.GetFunctionPointer()).ToArray();
-
-        private static void InitializeStateTable() => stateTable = Table(typeof(IdeLauncher), StateSteps);
+        private static void InitializeStateTable() => stateTable = IdeLauncherSteps.Table(typeof(IdeLauncher), StateSteps);
 
         private static void InitializeIdMatcherTable() => IdMatcher.Initialize();
 
@@ -79,28 +78,7 @@ namespace GhostWriter.Properties.IdeLaunching
         }
 
         /// <summary>Opens the editors' configuration file through the shell.</summary>
-        public unsafe void ShowOptions(IGH_Component component)
-        {
-            int state = 50, exit, target = 0;
-            Exception exception = null, error = null;
-            object messageArg = null;
-            while (true)
-            {
-                exit = -1;
-                try
-                {
-                    ((delegate*<ref int, ref int, ref int, Exception, ref Exception, ref object, IGH_Component, void>)stateTable[state])(ref state, ref exit, ref target, exception, ref error, ref messageArg, component);
-                }
-                catch (Exception caught) when (state == 50)
-                {
-                    exception = caught;
-                    state = 51;
-                    continue;
-                }
-                if (exit == 0) return;
-                if (exit == 4) state = target;
-            }
-        }
+        public void ShowOptions(IGH_Component component) => IdeLauncherSteps.OpenSettings(stateTable, 50, 4, component);
 
         /// <summary>
         /// The configured editors, each marked available when its executable or its fallback is
@@ -125,88 +103,16 @@ namespace GhostWriter.Properties.IdeLaunching
                 .Select(folder => Path.Combine(folder.Trim('"'), exe)).FirstOrDefault(File.Exists);
         }
 
-        private static unsafe void EnsureConfigFile()
-        {
-            int state = 1, exit, target = 0;
-            string configPath = null, configDirectory = null;
-            do
-            {
-                exit = -1;
-                ((delegate*<ref int, ref int, ref int, ref string, ref string, void>)stateTable[state])(ref state, ref exit, ref target, ref configPath, ref configDirectory);
-            }
-            while (exit != 0);
-        }
+        private static void EnsureConfigFile() => IdeLauncherSteps.EnsureSettings(stateTable);
 
         /// <summary>Reads the configuration; a failure gives an empty one and its message.</summary>
-        private static unsafe IdeConfig LoadConfig(out string errorMessage)
-        {
-            int state = 6, exit, target = 0;
-            Exception exception = null, error = null;
-            System.Text.Json.JsonSerializerOptions options = null;
-            IdeConfig config = null;
-            List<IdeEntry> emptyList = null;
-            errorMessage = null;
-            while (true)
-            {
-                exit = -1;
-                IdeConfig result;
-                try
-                {
-                    result = ((delegate*<ref int, ref int, ref int, Exception, ref System.Text.Json.JsonSerializerOptions, ref IdeConfig, ref List<IdeEntry>, ref Exception, ref string, IdeConfig>)stateTable[state])(
-                        ref state, ref exit, ref target, exception, ref options, ref config, ref emptyList, ref error, ref errorMessage);
-                }
-                catch (Exception caught) when (state == 7)
-                {
-                    exception = caught;
-                    state = 8;
-                    continue;
-                }
-                if (exit == 0) return result;
-                if (exit == 4) state = target;
-            }
-        }
+        private static IdeConfig LoadConfig(out string errorMessage) => IdeLauncherSteps.LoadSettings(stateTable, 4, out errorMessage);
 
-        private static unsafe string ResolveExecutable(string path)
-        {
-            int state = 55, exit, target = 0;
-            string result;
-            do
-            {
-                exit = -1;
-                result = ((delegate*<ref int, ref int, ref int, string, string>)stateTable[state])(ref state, ref exit, ref target, path);
-            }
-            while (exit != 0);
-            return result;
-        }
+        private static string ResolveExecutable(string path) => IdeLauncherSteps.ExpandPath(stateTable, 55, path);
 
-        private static unsafe string BuildArguments(string template, string directory, string filePath)
-        {
-            int state = 58, exit, target = 0;
-            DefaultInterpolatedStringHandler message = default;
-            object messageArg = null;
-            string result;
-            do
-            {
-                exit = -1;
-                result = ((delegate*<ref int, ref int, ref int, ref DefaultInterpolatedStringHandler, ref object, string, string, string, string>)stateTable[state])(ref state, ref exit, ref target, ref message, ref messageArg, template, directory, filePath);
-            }
-            while (exit != 0);
-            return result;
-        }
+        private static string BuildArguments(string template, string directory, string filePath) => IdeLauncherSteps.Arguments(stateTable, 58, template, directory, filePath);
 
-        private static unsafe string GetConfigPath()
-        {
-            int state = 61, exit, target = 0;
-            object value = null;
-            string result;
-            do
-            {
-                exit = -1;
-                result = ((delegate*<ref int, ref int, ref int, ref object, string>)stateTable[state])(ref state, ref exit, ref target, ref value);
-            }
-            while (exit != 0);
-            return result;
-        }
+        private static string GetConfigPath() => IdeLauncherSteps.SettingsPath(stateTable, 61);
 
         // The default file's text is hidden; an empty list of editors is written in its place.
         private static string GetDefaultConfigJson() =>
@@ -285,23 +191,11 @@ namespace GhostWriter.Properties.IdeLaunching
         {
             static IdeFilters()
             {
-                filterStateTable = Table(typeof(IdeFilters), null, "CreateInstance", "CheckEntryNotNull", "CheckEntryId", "HasLabel", "RejectEntry");
+                filterStateTable = IdeLauncherSteps.Table(typeof(IdeFilters), null, "CreateInstance", "CheckEntryNotNull", "CheckEntryId", "HasLabel", "RejectEntry");
                 Run(1, null);
             }
 
-            private static unsafe bool Run(int state, GhostWriter.Ide.IdeEntry entry)
-            {
-                int exit, target = 0;
-                bool result = false;
-                do
-                {
-                    exit = -1;
-                    if (state == 1) ((delegate*<ref int, ref int, ref int, void>)filterStateTable[state])(ref state, ref exit, ref target);
-                    else result = ((delegate*<ref int, ref int, ref int, GhostWriter.Ide.IdeEntry, bool>)filterStateTable[state])(ref state, ref exit, ref target, entry);
-                }
-                while (exit < 0);
-                return result;
-            }
+            private static bool Run(int state, GhostWriter.Ide.IdeEntry entry) => IdeLauncherSteps.Filter(filterStateTable, state, entry);
 
             /// <summary>Kept entries are non-null and have an Id and a Label.</summary>
             public bool IsValidEntry(GhostWriter.Ide.IdeEntry entry) => Run(2, entry);
@@ -314,24 +208,16 @@ namespace GhostWriter.Properties.IdeLaunching
 
         private sealed partial class IdMatcher
         {
-            internal static void Initialize() => idMatcherStateTable = Table(typeof(IdMatcher), null, "MatchesId");
+            internal static void Initialize() => idMatcherStateTable = IdeLauncherSteps.Table(typeof(IdMatcher), null, "MatchesId");
 
-            public unsafe bool Matches(GhostWriter.Ide.IdeEntry entry)
-            {
-                int state = 1, exit = -1, target = 0;
-                return ((delegate*<ref int, ref int, ref int, GhostWriter.Ide.IdeEntry, IdMatcher, bool>)idMatcherStateTable[state])(ref state, ref exit, ref target, entry, this);
-            }
+            public bool Matches(GhostWriter.Ide.IdeEntry entry) => IdeLauncherSteps.Match(idMatcherStateTable, entry, this);
         }
 
         private sealed partial class RequestedIdMatcher
         {
-            internal static void Initialize() => requestedStateTable = Table(typeof(RequestedIdMatcher), null, "MatchesId");
+            internal static void Initialize() => requestedStateTable = IdeLauncherSteps.Table(typeof(RequestedIdMatcher), null, "MatchesId");
 
-            public unsafe bool Matches(GhostWriter.Ide.IdeEntry entry)
-            {
-                int state = 1, exit = -1, target = 0;
-                return ((delegate*<ref int, ref int, ref int, GhostWriter.Ide.IdeEntry, RequestedIdMatcher, bool>)requestedStateTable[state])(ref state, ref exit, ref target, entry, this);
-            }
+            public bool Matches(GhostWriter.Ide.IdeEntry entry) => IdeLauncherSteps.Match(requestedStateTable, entry, this);
         }
     }
 }
