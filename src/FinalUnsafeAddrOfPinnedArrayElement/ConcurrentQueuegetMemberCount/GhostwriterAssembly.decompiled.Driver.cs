@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using System.Diagnostics;
-using System.Linq;
-using System.Reflection;
-using System.Text.Json;
 using GhostWriter.Packages;
 using Grasshopper.Kernel;
 

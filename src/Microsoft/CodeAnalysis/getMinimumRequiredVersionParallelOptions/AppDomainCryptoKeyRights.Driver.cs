@@ -1,7 +1,4 @@
 using System;
-using System.Linq;
-using System.Reflection;
-using System.Text.Json;
 using System.Collections.Generic;
 using GhostWriter.Packages;
 using IdeConfig = GhostWriter.Settings.Models.IdeConfig;
