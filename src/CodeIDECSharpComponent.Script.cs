@@ -481,7 +481,7 @@ namespace GhostWriter
             }
         }
 
-        private static object Unwrap(object value) => value is IGH_Goo goo ? goo.ScriptVariable() : value;
+        private static object Unwrap(object value) => value is IGH_Goo ? System.Runtime.CompilerServices.CheckLevelAttention.GooConverter.ToScriptValue(value) : value;
 
         private static object ToType(object value, Type type)
         {
