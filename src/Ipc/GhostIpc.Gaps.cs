@@ -100,12 +100,31 @@ namespace GhostWriter.Ipc
 
         internal static string Cut(string text, int maxLength) => UnsafeAddrOfPinnedArrayElementconverter(text, maxLength);
 
+        /// <summary>The four limits that every version's options class declares.</summary>
+        internal interface ILimits
+        {
+            int MaxDepth { get; set; }
+            int MaxParametersPerSide { get; set; }
+            int MaxBranches { get; set; }
+            int MaxItems { get; set; }
+        }
+
+        internal static bool DescribeTree(object value, int depth, ILimits options, int maxTextLength, out object result) =>
+            DescribeTree(value, depth, options.MaxDepth, options.MaxBranches, options.MaxItems, maxTextLength, out result);
+
+        internal static object DescribeValue(object value, int depth, ILimits options, int maxTextLength) =>
+            DescribeValue(value, depth, options.MaxDepth, options.MaxItems, maxTextLength);
+
         /// <summary>Shared with the other versions: the options file's keys for the four limits.</summary>
-        internal static Dictionary<string, object> LimitsDictionary(int maxDepth, int maxParametersPerSide, int maxBranches, int maxItems) =>
-            new SerializationOptions { MaxDepth = maxDepth, MaxParametersPerSide = maxParametersPerSide, MaxBranches = maxBranches, MaxItems = maxItems }.ToDictionary();
+        internal static Dictionary<string, object> LimitsDictionary(ILimits o) =>
+            new SerializationOptions { MaxDepth = o.MaxDepth, MaxParametersPerSide = o.MaxParametersPerSide, MaxBranches = o.MaxBranches, MaxItems = o.MaxItems }.ToDictionary();
 
         /// <summary>Shared with the other versions: the four limits read from an options file, held in range.</summary>
-        internal static SerializationOptions ReadLimits(JsonElement root) => SerializationOptions.EndsWithgetEscapedCodeBase(root);
+        internal static T ReadLimits<T>(JsonElement root) where T : ILimits, new()
+        {
+            var limits = SerializationOptions.EndsWithgetEscapedCodeBase(root);
+            return new T { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
+        }
 
         public sealed partial class SerializationOptions
         {

@@ -2,9 +2,10 @@
 // the value descriptions under its limits, under other names; called by nothing) lack, in no file
 // of the first commit. Each takes the kept GhostIpc's shared entry (src/Ipc/GhostIpc.Gaps.cs); the
 // options file is the version's own file name (in its own folder name where it declares one), else
-// the kept GhostIpc's.
+// the kept GhostIpc's. Each options class takes the four limits as KeptGhostIpc.ILimits.
 using System.Collections.Generic;
 using System.Text.Json;
+using KeptGhostIpc = GhostWriter.Ipc.GhostIpc;
 
 // src/AgentSnapshot/BStrWindowsRuntimeMarshal.cs
 namespace GhostWriter.src.AgentSnapshot
@@ -13,21 +14,15 @@ namespace GhostWriter.src.AgentSnapshot
     {
         private static string StartDTDBuiltinGuestsSid(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, VsCodeFolderName, RequestFileName);
 
-        private static bool IMPNOFLOWgetManifestFlags(object value, int depth, out object result) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, activeOptions.MaxDepth, activeOptions.MaxBranches, activeOptions.MaxItems, MaxValueTextLength, out result);
+        private static bool IMPNOFLOWgetManifestFlags(object value, int depth, out object result) => KeptGhostIpc.DescribeTree(value, depth, activeOptions, MaxValueTextLength, out result);
 
-        private static object actionIndexCreateFlags(object value, int depth) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, activeOptions.MaxDepth, activeOptions.MaxItems, MaxValueTextLength);
+        private static object actionIndexCreateFlags(object value, int depth) => KeptGhostIpc.DescribeValue(value, depth, activeOptions, MaxValueTextLength);
 
-        public sealed partial class SnapshotOptions
+        public sealed partial class SnapshotOptions : KeptGhostIpc.ILimits
         {
-            private Dictionary<string, object> ReadOnlyPermissionSetEnumeratorGrovelForResourceSet() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+            private Dictionary<string, object> ReadOnlyPermissionSetEnumeratorGrovelForResourceSet() => KeptGhostIpc.LimitsDictionary(this);
 
-            internal static SnapshotOptions ScopeActionGetMethodToken(JsonElement root)
-            {
-                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
-                return new SnapshotOptions { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
-            }
+            internal static SnapshotOptions ScopeActionGetMethodToken(JsonElement root) => KeptGhostIpc.ReadLimits<SnapshotOptions>(root);
         }
     }
 }
@@ -37,25 +32,19 @@ namespace GhostWriter.Context
 {
     internal static partial class ContextWriter
     {
-        private static string BuiltInPermissionSetsBooleanArrayTypeInfo(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+        private static string BuiltInPermissionSetsBooleanArrayTypeInfo(string text, int maxLength) => KeptGhostIpc.Cut(text, maxLength);
 
-        private static bool MngdSafeArrayMarshalerHexIntPtrType(object value, int depth, out object result) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, defaultOptions.MaxDepth, defaultOptions.MaxBranches, defaultOptions.MaxItems, ShortTextLength, out result);
+        private static bool MngdSafeArrayMarshalerHexIntPtrType(object value, int depth, out object result) => KeptGhostIpc.DescribeTree(value, depth, defaultOptions, ShortTextLength, out result);
 
-        private static object ObjectWithMapAssemIdFileSystemRights(object value, int depth) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, defaultOptions.MaxDepth, defaultOptions.MaxItems, ShortTextLength);
+        private static object ObjectWithMapAssemIdFileSystemRights(object value, int depth) => KeptGhostIpc.DescribeValue(value, depth, defaultOptions, ShortTextLength);
 
         private static string getTargetoffset(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, ContextFolderName, ContextFileName);
 
-        public sealed partial class ContextOptions
+        public sealed partial class ContextOptions : KeptGhostIpc.ILimits
         {
-            private Dictionary<string, object> EventTaskGetApplicationProperties() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+            private Dictionary<string, object> EventTaskGetApplicationProperties() => KeptGhostIpc.LimitsDictionary(this);
 
-            internal static ContextOptions EmbedAllAllowEventSourceOverride(JsonElement root)
-            {
-                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
-                return new ContextOptions { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
-            }
+            internal static ContextOptions EmbedAllAllowEventSourceOverride(JsonElement root) => KeptGhostIpc.ReadLimits<ContextOptions>(root);
         }
     }
 }
@@ -67,23 +56,17 @@ namespace GhostWriter.Export
     {
         private static string GetOptionsPath(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, FolderName, OptionsFileName);
 
-        private static string Truncate(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+        private static string Truncate(string text, int maxLength) => KeptGhostIpc.Cut(text, maxLength);
 
-        private static bool TryDescribeSpecial(object value, int depth, out object result) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, DefaultOptions.MaxDepth, DefaultOptions.MaxBranches, DefaultOptions.MaxItems, MaxStringLength, out result);
+        private static bool TryDescribeSpecial(object value, int depth, out object result) => KeptGhostIpc.DescribeTree(value, depth, DefaultOptions, MaxStringLength, out result);
 
-        private static object DescribeObject(object value, int depth) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, DefaultOptions.MaxDepth, DefaultOptions.MaxItems, MaxStringLength);
+        private static object DescribeObject(object value, int depth) => KeptGhostIpc.DescribeValue(value, depth, DefaultOptions, MaxStringLength);
 
-        public sealed partial class ExportOptions
+        public sealed partial class ExportOptions : KeptGhostIpc.ILimits
         {
-            private Dictionary<string, object> CreateDictionary() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+            private Dictionary<string, object> CreateDictionary() => KeptGhostIpc.LimitsDictionary(this);
 
-            internal static ExportOptions FromJson(JsonElement root)
-            {
-                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
-                return new ExportOptions { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
-            }
+            internal static ExportOptions FromJson(JsonElement root) => KeptGhostIpc.ReadLimits<ExportOptions>(root);
         }
     }
 }
@@ -93,25 +76,19 @@ namespace GhostWriter.HandlerOffsetObject
 {
     internal static partial class getSupportUrlObfuscationAttribute
     {
-        private static string ClosedDelegateOnlysetPercentSymbol(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+        private static string ClosedDelegateOnlysetPercentSymbol(string scriptFolderPath) => KeptGhostIpc.OptionsPath(scriptFolderPath);
 
-        private static string ControlAppDomainsetContext(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+        private static string ControlAppDomainsetContext(string text, int maxLength) => KeptGhostIpc.Cut(text, maxLength);
 
-        private static bool NoScrubDataOutAttribute(object value, int depth, out object result) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, defaultOptions.MaxDepth, defaultOptions.MaxBranches, defaultOptions.MaxItems, MAX_VALUE_STRING_LENGTH, out result);
+        private static bool NoScrubDataOutAttribute(object value, int depth, out object result) => KeptGhostIpc.DescribeTree(value, depth, defaultOptions, MAX_VALUE_STRING_LENGTH, out result);
 
-        private static object GetStartComSlotAddTicks(object value, int depth) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, defaultOptions.MaxDepth, defaultOptions.MaxItems, MAX_VALUE_STRING_LENGTH);
+        private static object GetStartComSlotAddTicks(object value, int depth) => KeptGhostIpc.DescribeValue(value, depth, defaultOptions, MAX_VALUE_STRING_LENGTH);
 
-        public sealed partial class HMACRIPEMDIMethodReturnMessage
+        public sealed partial class HMACRIPEMDIMethodReturnMessage : KeptGhostIpc.ILimits
         {
-            internal static HMACRIPEMDIMethodReturnMessage setWrapNonExceptionThrowsAssemblyInformationalVersionAttribute(JsonElement root)
-            {
-                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
-                return new HMACRIPEMDIMethodReturnMessage { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
-            }
+            internal static HMACRIPEMDIMethodReturnMessage setWrapNonExceptionThrowsAssemblyInformationalVersionAttribute(JsonElement root) => KeptGhostIpc.ReadLimits<HMACRIPEMDIMethodReturnMessage>(root);
 
-            private Dictionary<string, object> InnerExceptionSafeCspHashHandle() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+            private Dictionary<string, object> InnerExceptionSafeCspHashHandle() => KeptGhostIpc.LimitsDictionary(this);
         }
     }
 }
@@ -123,23 +100,17 @@ namespace GhostWriter.Inspection
     {
         private static string GetOptionsPath(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, FolderName, FileName);
 
-        private static string Truncate(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+        private static string Truncate(string text, int maxLength) => KeptGhostIpc.Cut(text, maxLength);
 
-        private static bool TryConvertKnown(object value, int depth, out object result) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, _currentOptions.MaxDepth, _currentOptions.MaxBranches, _currentOptions.MaxItems, MaxTextLength, out result);
+        private static bool TryConvertKnown(object value, int depth, out object result) => KeptGhostIpc.DescribeTree(value, depth, _currentOptions, MaxTextLength, out result);
 
-        private static object ConvertFallback(object value, int depth) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, _currentOptions.MaxDepth, _currentOptions.MaxItems, MaxTextLength);
+        private static object ConvertFallback(object value, int depth) => KeptGhostIpc.DescribeValue(value, depth, _currentOptions, MaxTextLength);
 
-        public sealed partial class InspectionOptions
+        public sealed partial class InspectionOptions : KeptGhostIpc.ILimits
         {
-            private Dictionary<string, object> BuildDictionary() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+            private Dictionary<string, object> BuildDictionary() => KeptGhostIpc.LimitsDictionary(this);
 
-            internal static InspectionOptions FromJson(JsonElement root)
-            {
-                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
-                return new InspectionOptions { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
-            }
+            internal static InspectionOptions FromJson(JsonElement root) => KeptGhostIpc.ReadLimits<InspectionOptions>(root);
         }
     }
 }
@@ -149,23 +120,17 @@ namespace GhostWriter.src.Inspection
 {
     internal static partial class DataInspector
     {
-        private static object autoFlushRemoveEventHandler(object value, int depth) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, activeOptions.MaxDepth, activeOptions.MaxItems, MaxValueLength);
+        private static object autoFlushRemoveEventHandler(object value, int depth) => KeptGhostIpc.DescribeValue(value, depth, activeOptions, MaxValueLength);
 
-        private static bool LdindRXmlNsForClrTypeWithNsAndAssembly(object value, int depth, out object result) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, activeOptions.MaxDepth, activeOptions.MaxBranches, activeOptions.MaxItems, MaxValueLength, out result);
+        private static bool LdindRXmlNsForClrTypeWithNsAndAssembly(object value, int depth, out object result) => KeptGhostIpc.DescribeTree(value, depth, activeOptions, MaxValueLength, out result);
 
-        private static string getProviderNameOnlyIfNeededForRegistration(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+        private static string getProviderNameOnlyIfNeededForRegistration(string scriptFolderPath) => KeptGhostIpc.OptionsPath(scriptFolderPath);
 
-        public sealed partial class InspectorOptions
+        public sealed partial class InspectorOptions : KeptGhostIpc.ILimits
         {
-            private Dictionary<string, object> HashElementDigestValueSuppressFinalize() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+            private Dictionary<string, object> HashElementDigestValueSuppressFinalize() => KeptGhostIpc.LimitsDictionary(this);
 
-            internal static InspectorOptions FaultFonts(JsonElement root)
-            {
-                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
-                return new InspectorOptions { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
-            }
+            internal static InspectorOptions FaultFonts(JsonElement root) => KeptGhostIpc.ReadLimits<InspectorOptions>(root);
         }
     }
 }
@@ -175,25 +140,19 @@ namespace GhostWriter.Metadata
 {
     internal static partial class RunMetadataSerializer
     {
-        private static string Truncate(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+        private static string Truncate(string text, int maxLength) => KeptGhostIpc.Cut(text, maxLength);
 
-        private static bool TrySampleVolatileData(object value, int depth, out object result) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, DefaultOptions.MaxDepth, DefaultOptions.MaxBranches, DefaultOptions.MaxItems, MaxStringLength, out result);
+        private static bool TrySampleVolatileData(object value, int depth, out object result) => KeptGhostIpc.DescribeTree(value, depth, DefaultOptions, MaxStringLength, out result);
 
-        private static object DescribeValue(object value, int depth) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, DefaultOptions.MaxDepth, DefaultOptions.MaxItems, MaxStringLength);
+        private static object DescribeValue(object value, int depth) => KeptGhostIpc.DescribeValue(value, depth, DefaultOptions, MaxStringLength);
 
         private static string GetMetadataFilePath(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, MetadataFileName);
 
-        public sealed partial class MetadataOptions
+        public sealed partial class MetadataOptions : KeptGhostIpc.ILimits
         {
-            internal static MetadataOptions FromJson(JsonElement root)
-            {
-                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
-                return new MetadataOptions { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
-            }
+            internal static MetadataOptions FromJson(JsonElement root) => KeptGhostIpc.ReadLimits<MetadataOptions>(root);
 
-            private Dictionary<string, object> BuildDictionary() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+            private Dictionary<string, object> BuildDictionary() => KeptGhostIpc.LimitsDictionary(this);
         }
     }
 }
@@ -205,23 +164,17 @@ namespace Microsoft.CodeAnalysis.SpinWaitNotNullableValueTypeConstraint
     {
         private static string getNowCountedUtfString(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, MetadataFileName);
 
-        private static string RegisterWithHostGetCurrent(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+        private static string RegisterWithHostGetCurrent(string text, int maxLength) => KeptGhostIpc.Cut(text, maxLength);
 
-        private static bool getTagStructPropertyWriter(object value, int depth, out object result) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, DefaultOptions.MaxDepth, DefaultOptions.MaxBranches, DefaultOptions.MaxItems, MaxValueTextLength, out result);
+        private static bool getTagStructPropertyWriter(object value, int depth, out object result) => KeptGhostIpc.DescribeTree(value, depth, DefaultOptions, MaxValueTextLength, out result);
 
-        private static object TypeIdentifierAttributegetMajor(object value, int depth) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, DefaultOptions.MaxDepth, DefaultOptions.MaxItems, MaxValueTextLength);
+        private static object TypeIdentifierAttributegetMajor(object value, int depth) => KeptGhostIpc.DescribeValue(value, depth, DefaultOptions, MaxValueTextLength);
 
-        public sealed partial class FormatWithInnerExceptionDS
+        public sealed partial class FormatWithInnerExceptionDS : KeptGhostIpc.ILimits
         {
-            internal static FormatWithInnerExceptionDS PrefixCodeIResourceGroveler(JsonElement root)
-            {
-                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
-                return new FormatWithInnerExceptionDS { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
-            }
+            internal static FormatWithInnerExceptionDS PrefixCodeIResourceGroveler(JsonElement root) => KeptGhostIpc.ReadLimits<FormatWithInnerExceptionDS>(root);
 
-            private Dictionary<string, object> KeyDerivationFunctiongetWrappedException() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+            private Dictionary<string, object> KeyDerivationFunctiongetWrappedException() => KeptGhostIpc.LimitsDictionary(this);
         }
     }
 }
@@ -231,23 +184,17 @@ namespace GhostWriter.Options
 {
     internal static partial class GhostOptionsStore
     {
-        private static bool GetZoneAndOriginAsynchronous(object value, int depth, out object result) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, CurrentOptions.MaxDepth, CurrentOptions.MaxBranches, CurrentOptions.MaxItems, MaxPreviewLength, out result);
+        private static bool GetZoneAndOriginAsynchronous(object value, int depth, out object result) => KeptGhostIpc.DescribeTree(value, depth, CurrentOptions, MaxPreviewLength, out result);
 
-        private static object GetMethodImplementationFlagsIStackWalk(object value, int depth) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, CurrentOptions.MaxDepth, CurrentOptions.MaxItems, MaxPreviewLength);
+        private static object GetMethodImplementationFlagsIStackWalk(object value, int depth) => KeptGhostIpc.DescribeValue(value, depth, CurrentOptions, MaxPreviewLength);
 
         private static string getIdentityAuthoritygetIsSerializable(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, StateFileName);
 
-        public sealed partial class GhostOptions
+        public sealed partial class GhostOptions : KeptGhostIpc.ILimits
         {
-            internal static GhostOptions ReplaceAllVTUINT(JsonElement root)
-            {
-                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
-                return new GhostOptions { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
-            }
+            internal static GhostOptions ReplaceAllVTUINT(JsonElement root) => KeptGhostIpc.ReadLimits<GhostOptions>(root);
 
-            private Dictionary<string, object> StoreListValidDXDSN() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+            private Dictionary<string, object> StoreListValidDXDSN() => KeptGhostIpc.LimitsDictionary(this);
         }
     }
 }
@@ -257,25 +204,19 @@ namespace GhostWriter.Properties.Inspection
 {
     internal static partial class ValueInspector
     {
-        private static string Truncate(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+        private static string Truncate(string text, int maxLength) => KeptGhostIpc.Cut(text, maxLength);
 
-        private static bool TryConvertGeometry(object value, int depth, out object result) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, SharedDefaults.MaxDepth, SharedDefaults.MaxBranches, SharedDefaults.MaxItems, MaxStringLength, out result);
+        private static bool TryConvertGeometry(object value, int depth, out object result) => KeptGhostIpc.DescribeTree(value, depth, SharedDefaults, MaxStringLength, out result);
 
-        private static object ConvertGeneric(object value, int depth) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, SharedDefaults.MaxDepth, SharedDefaults.MaxItems, MaxStringLength);
+        private static object ConvertGeneric(object value, int depth) => KeptGhostIpc.DescribeValue(value, depth, SharedDefaults, MaxStringLength);
 
         private static string GetOptionsPath(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, FolderName, FileName);
 
-        public sealed partial class InspectOptions
+        public sealed partial class InspectOptions : KeptGhostIpc.ILimits
         {
-            internal static InspectOptions FromJson(JsonElement root)
-            {
-                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
-                return new InspectOptions { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
-            }
+            internal static InspectOptions FromJson(JsonElement root) => KeptGhostIpc.ReadLimits<InspectOptions>(root);
 
-            private Dictionary<string, object> BuildDictionary() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+            private Dictionary<string, object> BuildDictionary() => KeptGhostIpc.LimitsDictionary(this);
         }
     }
 }
@@ -285,25 +226,19 @@ namespace GhostWriter.Properties.MaximumSizeGetGenericParameterConstraints
 {
     internal static partial class IsolatedStorageFilePermissionAttributeForkJoin
     {
-        private static string AddRangeCloseNamespace(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+        private static string AddRangeCloseNamespace(string scriptFolderPath) => KeptGhostIpc.OptionsPath(scriptFolderPath);
 
-        private static string GetRefTypeOfImplTypeAlgorithmId(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+        private static string GetRefTypeOfImplTypeAlgorithmId(string text, int maxLength) => KeptGhostIpc.Cut(text, maxLength);
 
-        private static bool WriteObjectInfoRemoveAtEnd(object value, int depth, out object result) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, lastOptions.MaxDepth, lastOptions.MaxBranches, lastOptions.MaxItems, MaxValueLength, out result);
+        private static bool WriteObjectInfoRemoveAtEnd(object value, int depth, out object result) => KeptGhostIpc.DescribeTree(value, depth, lastOptions, MaxValueLength, out result);
 
-        private static object getCultureNameREQUIRESNEW(object value, int depth) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, lastOptions.MaxDepth, lastOptions.MaxItems, MaxValueLength);
+        private static object getCultureNameREQUIRESNEW(object value, int depth) => KeptGhostIpc.DescribeValue(value, depth, lastOptions, MaxValueLength);
 
-        public sealed partial class DoubleDTDAttribute
+        public sealed partial class DoubleDTDAttribute : KeptGhostIpc.ILimits
         {
-            internal static DoubleDTDAttribute BadHashIntArray(JsonElement root)
-            {
-                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
-                return new DoubleDTDAttribute { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
-            }
+            internal static DoubleDTDAttribute BadHashIntArray(JsonElement root) => KeptGhostIpc.ReadLimits<DoubleDTDAttribute>(root);
 
-            private Dictionary<string, object> VARFLAGFREADONLYKeyContainerPermissionAttribute() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+            private Dictionary<string, object> VARFLAGFREADONLYKeyContainerPermissionAttribute() => KeptGhostIpc.LimitsDictionary(this);
         }
     }
 }
@@ -313,23 +248,17 @@ namespace GhostWriter.Protocol
 {
     internal static partial class RuntimeInspector
     {
-        private static bool TryDescribeSimpleValue(object value, int depth, out object result) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, currentOptions.MaxDepth, currentOptions.MaxBranches, currentOptions.MaxItems, MaxLabelLength, out result);
+        private static bool TryDescribeSimpleValue(object value, int depth, out object result) => KeptGhostIpc.DescribeTree(value, depth, currentOptions, MaxLabelLength, out result);
 
-        private static object DescribeCompositeValue(object value, int depth) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, currentOptions.MaxDepth, currentOptions.MaxItems, MaxLabelLength);
+        private static object DescribeCompositeValue(object value, int depth) => KeptGhostIpc.DescribeValue(value, depth, currentOptions, MaxLabelLength);
 
         private static string GetScanOptionsPath(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, VsCodeFolderName, SnapshotFileName);
 
-        public sealed partial class ScanOptions
+        public sealed partial class ScanOptions : KeptGhostIpc.ILimits
         {
-            internal static ScanOptions FromJson(JsonElement root)
-            {
-                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
-                return new ScanOptions { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
-            }
+            internal static ScanOptions FromJson(JsonElement root) => KeptGhostIpc.ReadLimits<ScanOptions>(root);
 
-            private Dictionary<string, object> BuildMap() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+            private Dictionary<string, object> BuildMap() => KeptGhostIpc.LimitsDictionary(this);
         }
     }
 }
@@ -339,25 +268,19 @@ namespace GhostWriter.Runtime
 {
     internal static partial class CSharpTranspiler
     {
-        private static string GetVarDescStringSection(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+        private static string GetVarDescStringSection(string scriptFolderPath) => KeptGhostIpc.OptionsPath(scriptFolderPath);
 
-        private static string BneUnSsetTaskScheduler(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+        private static string BneUnSsetTaskScheduler(string text, int maxLength) => KeptGhostIpc.Cut(text, maxLength);
 
-        private static bool StaticIndexRangePartitionerForIListgetTitle(object value, int depth, out object result) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, ActiveOptions.MaxDepth, ActiveOptions.MaxBranches, ActiveOptions.MaxItems, MaxSummaryLength, out result);
+        private static bool StaticIndexRangePartitionerForIListgetTitle(object value, int depth, out object result) => KeptGhostIpc.DescribeTree(value, depth, ActiveOptions, MaxSummaryLength, out result);
 
-        private static object ModeNOOPBaseType(object value, int depth) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, ActiveOptions.MaxDepth, ActiveOptions.MaxItems, MaxSummaryLength);
+        private static object ModeNOOPBaseType(object value, int depth) => KeptGhostIpc.DescribeValue(value, depth, ActiveOptions, MaxSummaryLength);
 
-        public sealed partial class TranspileOptions
+        public sealed partial class TranspileOptions : KeptGhostIpc.ILimits
         {
-            private Dictionary<string, object> NestedAssemblyDate() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+            private Dictionary<string, object> NestedAssemblyDate() => KeptGhostIpc.LimitsDictionary(this);
 
-            internal static TranspileOptions IDispatchImplAttributeCreateEncryptor(JsonElement root)
-            {
-                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
-                return new TranspileOptions { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
-            }
+            internal static TranspileOptions IDispatchImplAttributeCreateEncryptor(JsonElement root) => KeptGhostIpc.ReadLimits<TranspileOptions>(root);
         }
     }
 }
@@ -367,25 +290,19 @@ namespace GhostWriter.src.getIsTypeRefGetMinute
 {
     internal static partial class SChannelAuthenticationSidInternalImpl
     {
-        private static object getMDGetTypeFromProgID(object value, int depth) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, activeOptions.MaxDepth, activeOptions.MaxItems, MaxTextLength);
+        private static object getMDGetTypeFromProgID(object value, int depth) => KeptGhostIpc.DescribeValue(value, depth, activeOptions, MaxTextLength);
 
-        private static string IUnionSemanticCodeGroupKeyContainerPermissionAccessEntryCollection(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+        private static string IUnionSemanticCodeGroupKeyContainerPermissionAccessEntryCollection(string scriptFolderPath) => KeptGhostIpc.OptionsPath(scriptFolderPath);
 
-        private static string GetSignerCertificateStripAfterObfuscation(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+        private static string GetSignerCertificateStripAfterObfuscation(string text, int maxLength) => KeptGhostIpc.Cut(text, maxLength);
 
-        private static bool TimeZoneKeyNameNotHandled(object value, int depth, out object result) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, activeOptions.MaxDepth, activeOptions.MaxBranches, activeOptions.MaxItems, MaxTextLength, out result);
+        private static bool TimeZoneKeyNameNotHandled(object value, int depth, out object result) => KeptGhostIpc.DescribeTree(value, depth, activeOptions, MaxTextLength, out result);
 
-        public sealed partial class InternalObjectPositionETryGet
+        public sealed partial class InternalObjectPositionETryGet : KeptGhostIpc.ILimits
         {
-            private Dictionary<string, object> getUnderlyingSystemTypeUnstarted() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+            private Dictionary<string, object> getUnderlyingSystemTypeUnstarted() => KeptGhostIpc.LimitsDictionary(this);
 
-            internal static InternalObjectPositionETryGet CurrencyDecimalSeparatorEventCommandEventArgs(JsonElement root)
-            {
-                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
-                return new InternalObjectPositionETryGet { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
-            }
+            internal static InternalObjectPositionETryGet CurrencyDecimalSeparatorEventCommandEventArgs(JsonElement root) => KeptGhostIpc.ReadLimits<InternalObjectPositionETryGet>(root);
         }
     }
 }
@@ -395,25 +312,19 @@ namespace GhostWriter
 {
     internal static partial class DebugInfoHelper
     {
-        private static object DescribeComposite(object value, int depth) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, currentOptions.MaxDepth, currentOptions.MaxItems, MaxStringLength);
+        private static object DescribeComposite(object value, int depth) => KeptGhostIpc.DescribeValue(value, depth, currentOptions, MaxStringLength);
 
-        private static string Truncate(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+        private static string Truncate(string text, int maxLength) => KeptGhostIpc.Cut(text, maxLength);
 
-        private static string GetOptionsFilePath(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+        private static string GetOptionsFilePath(string scriptFolderPath) => KeptGhostIpc.OptionsPath(scriptFolderPath);
 
-        private static bool TryDescribeWellKnown(object value, int depth, out object result) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, currentOptions.MaxDepth, currentOptions.MaxBranches, currentOptions.MaxItems, MaxStringLength, out result);
+        private static bool TryDescribeWellKnown(object value, int depth, out object result) => KeptGhostIpc.DescribeTree(value, depth, currentOptions, MaxStringLength, out result);
 
-        public sealed partial class DebugInfoOptions
+        public sealed partial class DebugInfoOptions : KeptGhostIpc.ILimits
         {
-            private Dictionary<string, object> BuildDictionary() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+            private Dictionary<string, object> BuildDictionary() => KeptGhostIpc.LimitsDictionary(this);
 
-            internal static DebugInfoOptions FromJson(JsonElement root)
-            {
-                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
-                return new DebugInfoOptions { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
-            }
+            internal static DebugInfoOptions FromJson(JsonElement root) => KeptGhostIpc.ReadLimits<DebugInfoOptions>(root);
         }
     }
 }
@@ -423,23 +334,17 @@ namespace GhostWriter.src.VARFLAGFBINDABLEIMPLTYPEFLAGFSOURCE
 {
     internal static partial class DataDescriber
     {
-        private static string NamespaceNameSymLanguageType(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+        private static string NamespaceNameSymLanguageType(string scriptFolderPath) => KeptGhostIpc.OptionsPath(scriptFolderPath);
 
-        private static bool MethodResponseSoapYearMonth(object value, int depth, out object result) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, cachedOptions.MaxDepth, cachedOptions.MaxBranches, cachedOptions.MaxItems, MaxValueTextLength, out result);
+        private static bool MethodResponseSoapYearMonth(object value, int depth, out object result) => KeptGhostIpc.DescribeTree(value, depth, cachedOptions, MaxValueTextLength, out result);
 
-        private static object GetManifestResourceNamesUnsafePack(object value, int depth) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, cachedOptions.MaxDepth, cachedOptions.MaxItems, MaxValueTextLength);
+        private static object GetManifestResourceNamesUnsafePack(object value, int depth) => KeptGhostIpc.DescribeValue(value, depth, cachedOptions, MaxValueTextLength);
 
-        public sealed partial class DescriberOptions
+        public sealed partial class DescriberOptions : KeptGhostIpc.ILimits
         {
-            private Dictionary<string, object> EndBufferedArraygetNewLine() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+            private Dictionary<string, object> EndBufferedArraygetNewLine() => KeptGhostIpc.LimitsDictionary(this);
 
-            internal static DescriberOptions YeartoInterfaceType(JsonElement root)
-            {
-                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
-                return new DescriberOptions { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
-            }
+            internal static DescriberOptions YeartoInterfaceType(JsonElement root) => KeptGhostIpc.ReadLimits<DescriberOptions>(root);
         }
     }
 }
@@ -453,15 +358,13 @@ namespace GhostWriter.src.AssemblyAttributesGoHereSMSystemAclProtected
     {
         private static string UserPolicyLevelIClientFormatterSink(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, AssemblyReferenceEntryFieldIdApplicationDirectory);
 
-        private static string NumEndRestore(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+        private static string NumEndRestore(string text, int maxLength) => KeptGhostIpc.Cut(text, maxLength);
 
-        private static bool LibraryTimeZoneInfoResult(object value, int depth, out object result) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, DeploymentProviderCodebaseTokenDefaultDacl.MaxDepth, DeploymentProviderCodebaseTokenDefaultDacl.MaxBranches, DeploymentProviderCodebaseTokenDefaultDacl.MaxItems, getIsInvalidCompatibleFrameworksMetadataSupportUrl, out result);
+        private static bool LibraryTimeZoneInfoResult(object value, int depth, out object result) => KeptGhostIpc.DescribeTree(value, depth, DeploymentProviderCodebaseTokenDefaultDacl, getIsInvalidCompatibleFrameworksMetadataSupportUrl, out result);
 
-        private static object ModeGBAddClaims(object value, int depth) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, DeploymentProviderCodebaseTokenDefaultDacl.MaxDepth, DeploymentProviderCodebaseTokenDefaultDacl.MaxItems, getIsInvalidCompatibleFrameworksMetadataSupportUrl);
+        private static object ModeGBAddClaims(object value, int depth) => KeptGhostIpc.DescribeValue(value, depth, DeploymentProviderCodebaseTokenDefaultDacl, getIsInvalidCompatibleFrameworksMetadataSupportUrl);
 
-        public sealed partial class EUCJPEncodingFileIOPermissionAccess
+        public sealed partial class EUCJPEncodingFileIOPermissionAccess : KeptGhostIpc.ILimits
         {
             private Dictionary<string, object> StreamRun() => new Dictionary<string, object>
             {
@@ -486,25 +389,19 @@ namespace System.Runtime.CompilerServices.NodeAllowDecimalPoint
 {
     internal static partial class SetWindowPositiongetApplicationBase
     {
-        private static string RegistryPermissiongetRootScope(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+        private static string RegistryPermissiongetRootScope(string scriptFolderPath) => KeptGhostIpc.OptionsPath(scriptFolderPath);
 
-        private static string getIsFieldDefTplEtwProvider(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+        private static string getIsFieldDefTplEtwProvider(string text, int maxLength) => KeptGhostIpc.Cut(text, maxLength);
 
-        private static bool ApplicationBasePathAssemblyDefaultAliasAttribute(object value, int depth, out object result) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, GetArrayRankCustomQueryInterfaceResult.MaxDepth, GetArrayRankCustomQueryInterfaceResult.MaxBranches, GetArrayRankCustomQueryInterfaceResult.MaxItems, SetLengthToFirstNullHaveHour, out result);
+        private static bool ApplicationBasePathAssemblyDefaultAliasAttribute(object value, int depth, out object result) => KeptGhostIpc.DescribeTree(value, depth, GetArrayRankCustomQueryInterfaceResult, SetLengthToFirstNullHaveHour, out result);
 
-        private static object TooManyArgsSucceeded(object value, int depth) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, GetArrayRankCustomQueryInterfaceResult.MaxDepth, GetArrayRankCustomQueryInterfaceResult.MaxItems, SetLengthToFirstNullHaveHour);
+        private static object TooManyArgsSucceeded(object value, int depth) => KeptGhostIpc.DescribeValue(value, depth, GetArrayRankCustomQueryInterfaceResult, SetLengthToFirstNullHaveHour);
 
-        public sealed partial class getStackTracesetKeyPair
+        public sealed partial class getStackTracesetKeyPair : KeptGhostIpc.ILimits
         {
-            private Dictionary<string, object> AddKeywordNoPropagateInherit() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+            private Dictionary<string, object> AddKeywordNoPropagateInherit() => KeptGhostIpc.LimitsDictionary(this);
 
-            internal static getStackTracesetKeyPair SpecifyKindsetLongDatePattern(JsonElement root)
-            {
-                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
-                return new getStackTracesetKeyPair { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
-            }
+            internal static getStackTracesetKeyPair SpecifyKindsetLongDatePattern(JsonElement root) => KeptGhostIpc.ReadLimits<getStackTracesetKeyPair>(root);
         }
     }
 }
@@ -518,23 +415,17 @@ namespace GhostWriter.src.DiscretionaryAclDefaultedLdelem
     {
         private static string ModuleBuilderDataNullableEqualityComparer(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, getHeadersgetGetUnmanagedType);
 
-        private static string CreateNewDefaultDecoder(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+        private static string CreateNewDefaultDecoder(string text, int maxLength) => KeptGhostIpc.Cut(text, maxLength);
 
-        private static bool EnumStream(object value, int depth, out object result) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, CurrentOptions.MaxDepth, CurrentOptions.MaxBranches, CurrentOptions.MaxItems, MaxTextLength, out result);
+        private static bool EnumStream(object value, int depth, out object result) => KeptGhostIpc.DescribeTree(value, depth, CurrentOptions, MaxTextLength, out result);
 
-        private static object FixedSizeArrayListNotSupportedInComparableType(object value, int depth) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, CurrentOptions.MaxDepth, CurrentOptions.MaxItems, MaxTextLength);
+        private static object FixedSizeArrayListNotSupportedInComparableType(object value, int depth) => KeptGhostIpc.DescribeValue(value, depth, CurrentOptions, MaxTextLength);
 
-        public sealed partial class IMembershipConditionMetadataSectionDescriptionData
+        public sealed partial class IMembershipConditionMetadataSectionDescriptionData : KeptGhostIpc.ILimits
         {
-            private Dictionary<string, object> GetPEKindgetCurrentCultureIgnoreCase() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+            private Dictionary<string, object> GetPEKindgetCurrentCultureIgnoreCase() => KeptGhostIpc.LimitsDictionary(this);
 
-            internal static IMembershipConditionMetadataSectionDescriptionData RegisterInteropXmlTypeDontKnow(JsonElement root)
-            {
-                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
-                return new IMembershipConditionMetadataSectionDescriptionData { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
-            }
+            internal static IMembershipConditionMetadataSectionDescriptionData RegisterInteropXmlTypeDontKnow(JsonElement root) => KeptGhostIpc.ReadLimits<IMembershipConditionMetadataSectionDescriptionData>(root);
         }
     }
 }
@@ -546,23 +437,17 @@ namespace GhostWriter.Context
     {
         private static string KeyNotFoundExceptionFileAssociationEntryFieldId(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, StoreFolderName, OptionsFileName);
 
-        private static string StobjComplete(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+        private static string StobjComplete(string text, int maxLength) => KeptGhostIpc.Cut(text, maxLength);
 
-        private static bool getMDGetCharArray(object value, int depth, out object result) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, cachedOptions.MaxDepth, cachedOptions.MaxBranches, cachedOptions.MaxItems, MaxStringLength, out result);
+        private static bool getMDGetCharArray(object value, int depth, out object result) => KeptGhostIpc.DescribeTree(value, depth, cachedOptions, MaxStringLength, out result);
 
-        private static object SetApplicationRunningStateUseMachineKeyStore(object value, int depth) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, cachedOptions.MaxDepth, cachedOptions.MaxItems, MaxStringLength);
+        private static object SetApplicationRunningStateUseMachineKeyStore(object value, int depth) => KeptGhostIpc.DescribeValue(value, depth, cachedOptions, MaxStringLength);
 
-        public sealed partial class CaptureOptions
+        public sealed partial class CaptureOptions : KeptGhostIpc.ILimits
         {
-            private Dictionary<string, object> AccessAllowedCallbackObjectCreateGlobal() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+            private Dictionary<string, object> AccessAllowedCallbackObjectCreateGlobal() => KeptGhostIpc.LimitsDictionary(this);
 
-            internal static CaptureOptions IStoreBindingResultIncrementStructFieldCount(JsonElement root)
-            {
-                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
-                return new CaptureOptions { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
-            }
+            internal static CaptureOptions IStoreBindingResultIncrementStructFieldCount(JsonElement root) => KeptGhostIpc.ReadLimits<CaptureOptions>(root);
         }
     }
 }
@@ -576,13 +461,11 @@ namespace GhostWriter.Agent
     {
         private static string DivPropertyToken(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, VsCodeFolderName, SnapshotRequestFileName);
 
-        private static string LdelemURemotingConfiguration(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+        private static string LdelemURemotingConfiguration(string text, int maxLength) => KeptGhostIpc.Cut(text, maxLength);
 
-        private static bool getTrackResurrectionSuppressIldasmAttribute(object value, int depth, out object result) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, activeOptions.MaxDepth, activeOptions.MaxBranches, activeOptions.MaxItems, MaxParametersLimit, out result);
+        private static bool getTrackResurrectionSuppressIldasmAttribute(object value, int depth, out object result) => KeptGhostIpc.DescribeTree(value, depth, activeOptions, MaxParametersLimit, out result);
 
-        private static object setRemotingConfigurationFileTime(object value, int depth) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, activeOptions.MaxDepth, activeOptions.MaxItems, MaxParametersLimit);
+        private static object setRemotingConfigurationFileTime(object value, int depth) => KeptGhostIpc.DescribeValue(value, depth, activeOptions, MaxParametersLimit);
     }
 }
 
@@ -592,25 +475,19 @@ namespace GhostWriter.src.MDPOLICYCREATESECRET
 {
     internal static partial class LockSize
     {
-        private static string ArraySingleObjectBeginFaultBlock(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+        private static string ArraySingleObjectBeginFaultBlock(string scriptFolderPath) => KeptGhostIpc.OptionsPath(scriptFolderPath);
 
-        private static string TYPEFLAGFLICENSEDStrongNameKeyPair(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+        private static string TYPEFLAGFLICENSEDStrongNameKeyPair(string text, int maxLength) => KeptGhostIpc.Cut(text, maxLength);
 
-        private static bool DynamicDirectoryIsBrowserSave(object value, int depth, out object result) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, RightToLeftIsolateManualResetEventSlim.MaxDepth, RightToLeftIsolateManualResetEventSlim.MaxBranches, RightToLeftIsolateManualResetEventSlim.MaxItems, TwoLetterISOLanguageNameMuiResourceMapResourceTypeIdInt, out result);
+        private static bool DynamicDirectoryIsBrowserSave(object value, int depth, out object result) => KeptGhostIpc.DescribeTree(value, depth, RightToLeftIsolateManualResetEventSlim, TwoLetterISOLanguageNameMuiResourceMapResourceTypeIdInt, out result);
 
-        private static object getCreationOptionsReadBufferAsyncd(object value, int depth) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, RightToLeftIsolateManualResetEventSlim.MaxDepth, RightToLeftIsolateManualResetEventSlim.MaxItems, TwoLetterISOLanguageNameMuiResourceMapResourceTypeIdInt);
+        private static object getCreationOptionsReadBufferAsyncd(object value, int depth) => KeptGhostIpc.DescribeValue(value, depth, RightToLeftIsolateManualResetEventSlim, TwoLetterISOLanguageNameMuiResourceMapResourceTypeIdInt);
 
-        public sealed partial class SyncRootVARFLAGFREPLACEABLE
+        public sealed partial class SyncRootVARFLAGFREPLACEABLE : KeptGhostIpc.ILimits
         {
-            private Dictionary<string, object> EncoderReplacementFallbacksetAMDesignator() => global::GhostWriter.Ipc.GhostIpc.LimitsDictionary(MaxDepth, MaxParametersPerSide, MaxBranches, MaxItems);
+            private Dictionary<string, object> EncoderReplacementFallbacksetAMDesignator() => KeptGhostIpc.LimitsDictionary(this);
 
-            internal static SyncRootVARFLAGFREPLACEABLE DemandedDivRem(JsonElement root)
-            {
-                var limits = global::GhostWriter.Ipc.GhostIpc.ReadLimits(root);
-                return new SyncRootVARFLAGFREPLACEABLE { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
-            }
+            internal static SyncRootVARFLAGFREPLACEABLE DemandedDivRem(JsonElement root) => KeptGhostIpc.ReadLimits<SyncRootVARFLAGFREPLACEABLE>(root);
         }
     }
 }
@@ -623,13 +500,11 @@ namespace GhostWriter.Context
     {
         private static string SetAccessControlBuiltinSystemOperatorsSid(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, ConfigFolderName, OptionsFileName);
 
-        private static string EventConditionString(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+        private static string EventConditionString(string text, int maxLength) => KeptGhostIpc.Cut(text, maxLength);
 
-        private static bool CryptoKeyAuditRulegetGenericParameterAttributes(object value, int depth, out object result) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, activeOptions.MaxDepth, activeOptions.MaxBranches, activeOptions.MaxItems, MaxStringLength, out result);
+        private static bool CryptoKeyAuditRulegetGenericParameterAttributes(object value, int depth, out object result) => KeptGhostIpc.DescribeTree(value, depth, activeOptions, MaxStringLength, out result);
 
-        private static object actionOriginPort(object value, int depth) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, activeOptions.MaxDepth, activeOptions.MaxItems, MaxStringLength);
+        private static object actionOriginPort(object value, int depth) => KeptGhostIpc.DescribeValue(value, depth, activeOptions, MaxStringLength);
     }
 }
 
@@ -638,15 +513,13 @@ namespace GhostWriter.Context
 {
     internal static partial class ContextSerializer
     {
-        private static string getAuditFlagsMuiResourceTypeIdIntIntegerIds(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+        private static string getAuditFlagsMuiResourceTypeIdIntIntegerIds(string scriptFolderPath) => KeptGhostIpc.OptionsPath(scriptFolderPath);
 
-        private static string UIPermissionPrincipalPermissionAttribute(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+        private static string UIPermissionPrincipalPermissionAttribute(string text, int maxLength) => KeptGhostIpc.Cut(text, maxLength);
 
-        private static bool SetMethodIsJITTrackingEnabled(object value, int depth, out object result) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, activeOptions.MaxDepth, activeOptions.MaxBranches, activeOptions.MaxItems, MaxTextLength, out result);
+        private static bool SetMethodIsJITTrackingEnabled(object value, int depth, out object result) => KeptGhostIpc.DescribeTree(value, depth, activeOptions, MaxTextLength, out result);
 
-        private static object LoadPolicyLevelFromFilegetStructuralComparer(object value, int depth) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, activeOptions.MaxDepth, activeOptions.MaxItems, MaxTextLength);
+        private static object LoadPolicyLevelFromFilegetStructuralComparer(object value, int depth) => KeptGhostIpc.DescribeValue(value, depth, activeOptions, MaxTextLength);
     }
 }
 
@@ -655,15 +528,13 @@ namespace GhostWriter.Context
 {
     internal static partial class ScriptContextBuilder
     {
-        private static string IsValueCreatedDaylightTimeStruct(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+        private static string IsValueCreatedDaylightTimeStruct(string scriptFolderPath) => KeptGhostIpc.OptionsPath(scriptFolderPath);
 
-        private static string SetAppPathFinish(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+        private static string SetAppPathFinish(string text, int maxLength) => KeptGhostIpc.Cut(text, maxLength);
 
-        private static bool CommonVideosEmptyHandle(object value, int depth, out object result) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, CurrentOptions.MaxDepth, CurrentOptions.MaxBranches, CurrentOptions.MaxItems, MaxTextLength, out result);
+        private static bool CommonVideosEmptyHandle(object value, int depth, out object result) => KeptGhostIpc.DescribeTree(value, depth, CurrentOptions, MaxTextLength, out result);
 
-        private static object ProcessIDIConnectionPoint(object value, int depth) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, CurrentOptions.MaxDepth, CurrentOptions.MaxItems, MaxTextLength);
+        private static object ProcessIDIConnectionPoint(object value, int depth) => KeptGhostIpc.DescribeValue(value, depth, CurrentOptions, MaxTextLength);
     }
 }
 
@@ -672,15 +543,13 @@ namespace GhostWriter.Context
 {
     internal static partial class ContextSnapshot
     {
-        private static string GetBindOptionsDXYMN(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+        private static string GetBindOptionsDXYMN(string scriptFolderPath) => KeptGhostIpc.OptionsPath(scriptFolderPath);
 
-        private static string WriteOnlyArrayAttributeApplicationUrl(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+        private static string WriteOnlyArrayAttributeApplicationUrl(string text, int maxLength) => KeptGhostIpc.Cut(text, maxLength);
 
-        private static bool HostProtectionPermissionHasProperties(object value, int depth, out object result) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, currentOptions.MaxDepth, currentOptions.MaxBranches, currentOptions.MaxItems, MaxStringLength, out result);
+        private static bool HostProtectionPermissionHasProperties(object value, int depth, out object result) => KeptGhostIpc.DescribeTree(value, depth, currentOptions, MaxStringLength, out result);
 
-        private static object GetBooleanValueAtReturn(object value, int depth) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, currentOptions.MaxDepth, currentOptions.MaxItems, MaxStringLength);
+        private static object GetBooleanValueAtReturn(object value, int depth) => KeptGhostIpc.DescribeValue(value, depth, currentOptions, MaxStringLength);
     }
 }
 
@@ -689,15 +558,13 @@ namespace GhostWriter.Properties.ConsoleCtrlHandlerRoutinePtrToStringUni
 {
     internal static partial class InputSnapshot
     {
-        private static string DebuggerNonUserCodeAttributeXmlNsForClrTypeWithNsAndAssembly(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+        private static string DebuggerNonUserCodeAttributeXmlNsForClrTypeWithNsAndAssembly(string scriptFolderPath) => KeptGhostIpc.OptionsPath(scriptFolderPath);
 
-        private static string PersistGet(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+        private static string PersistGet(string text, int maxLength) => KeptGhostIpc.Cut(text, maxLength);
 
-        private static bool getEvidenceObjectVARFLAGFRESTRICTED(object value, int depth, out object result) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, activeOptions.MaxDepth, activeOptions.MaxBranches, activeOptions.MaxItems, MaxStringLength, out result);
+        private static bool getEvidenceObjectVARFLAGFRESTRICTED(object value, int depth, out object result) => KeptGhostIpc.DescribeTree(value, depth, activeOptions, MaxStringLength, out result);
 
-        private static object ExportStrongNameKeyPair(object value, int depth) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, activeOptions.MaxDepth, activeOptions.MaxItems, MaxStringLength);
+        private static object ExportStrongNameKeyPair(object value, int depth) => KeptGhostIpc.DescribeValue(value, depth, activeOptions, MaxStringLength);
     }
 }
 
@@ -709,13 +576,11 @@ namespace GhostWriter
     {
         private static string NotPublicHasFlushedFinalBlock(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, StateFolderName, SnapshotRequestFileName);
 
-        private static string STOREASSEMBLYFILESTATUSFLAGSTokenDeviceClaimAttributes(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+        private static string STOREASSEMBLYFILESTATUSFLAGSTokenDeviceClaimAttributes(string text, int maxLength) => KeptGhostIpc.Cut(text, maxLength);
 
-        private static bool DefaultGetTrait(object value, int depth, out object result) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, LastOptions.MaxDepth, LastOptions.MaxBranches, LastOptions.MaxItems, MaxStringLength, out result);
+        private static bool DefaultGetTrait(object value, int depth, out object result) => KeptGhostIpc.DescribeTree(value, depth, LastOptions, MaxStringLength, out result);
 
-        private static object getOpcodeInitializeServerObject(object value, int depth) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, LastOptions.MaxDepth, LastOptions.MaxItems, MaxStringLength);
+        private static object getOpcodeInitializeServerObject(object value, int depth) => KeptGhostIpc.DescribeValue(value, depth, LastOptions, MaxStringLength);
     }
 }
 
@@ -727,13 +592,11 @@ namespace GhostWriter.Properties.Inspection
     {
         private static string TrySetExceptionGetDaylightChanges(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, SettingsFolderName, SettingsFileName);
 
-        private static string ConsoleIClientFormatterSink(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+        private static string ConsoleIClientFormatterSink(string text, int maxLength) => KeptGhostIpc.Cut(text, maxLength);
 
-        private static bool EventCommandgetKey(object value, int depth, out object result) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, currentOptions.MaxDepth, currentOptions.MaxBranches, currentOptions.MaxItems, MaxValueTextLength, out result);
+        private static bool EventCommandgetKey(object value, int depth, out object result) => KeptGhostIpc.DescribeTree(value, depth, currentOptions, MaxValueTextLength, out result);
 
-        private static object APPXFLAGSAPICHECKDescriptionMetadataProduct(object value, int depth) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, currentOptions.MaxDepth, currentOptions.MaxItems, MaxValueTextLength);
+        private static object APPXFLAGSAPICHECKDescriptionMetadataProduct(object value, int depth) => KeptGhostIpc.DescribeValue(value, depth, currentOptions, MaxValueTextLength);
     }
 }
 
@@ -743,15 +606,13 @@ namespace GhostWriter.CoreGhost.Inspection
 {
     internal static partial class GraphInspector
     {
-        private static string GetOptionsPath(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+        private static string GetOptionsPath(string scriptFolderPath) => KeptGhostIpc.OptionsPath(scriptFolderPath);
 
-        private static string Truncate(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+        private static string Truncate(string text, int maxLength) => KeptGhostIpc.Cut(text, maxLength);
 
-        private static bool TryConvertKnownValue(object value, int depth, out object result) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, DefaultOptions.MaxDepth, DefaultOptions.MaxBranches, DefaultOptions.MaxItems, MaxTextLength, out result);
+        private static bool TryConvertKnownValue(object value, int depth, out object result) => KeptGhostIpc.DescribeTree(value, depth, DefaultOptions, MaxTextLength, out result);
 
-        private static object ConvertGenericValue(object value, int depth) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, DefaultOptions.MaxDepth, DefaultOptions.MaxItems, MaxTextLength);
+        private static object ConvertGenericValue(object value, int depth) => KeptGhostIpc.DescribeValue(value, depth, DefaultOptions, MaxTextLength);
     }
 }
 
@@ -761,15 +622,13 @@ namespace GhostWriter.Typings
 {
     internal static partial class ObjectInspector
     {
-        private static string RequireParenthesisExtensionAttribute(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+        private static string RequireParenthesisExtensionAttribute(string scriptFolderPath) => KeptGhostIpc.OptionsPath(scriptFolderPath);
 
-        private static string VarArgMethodSetTarget(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+        private static string VarArgMethodSetTarget(string text, int maxLength) => KeptGhostIpc.Cut(text, maxLength);
 
-        private static bool AssemblyReferenceDependentAssemblySizeMobilePhone(object value, int depth, out object result) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, currentOptions.MaxDepth, currentOptions.MaxBranches, currentOptions.MaxItems, MaxValueLength, out result);
+        private static bool AssemblyReferenceDependentAssemblySizeMobilePhone(object value, int depth, out object result) => KeptGhostIpc.DescribeTree(value, depth, currentOptions, MaxValueLength, out result);
 
-        private static object TokenSessionReferenceObjectHandle(object value, int depth) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, currentOptions.MaxDepth, currentOptions.MaxItems, MaxValueLength);
+        private static object TokenSessionReferenceObjectHandle(object value, int depth) => KeptGhostIpc.DescribeValue(value, depth, currentOptions, MaxValueLength);
     }
 }
 
@@ -779,14 +638,12 @@ namespace GhostWriter.src.getCurrentThreadgetEncodingName
 {
     internal static partial class DefinitionInspector
     {
-        private static string DecoderUTFFallbackBuffersetRole(string scriptFolderPath) => global::GhostWriter.Ipc.GhostIpc.OptionsPath(scriptFolderPath);
+        private static string DecoderUTFFallbackBuffersetRole(string scriptFolderPath) => KeptGhostIpc.OptionsPath(scriptFolderPath);
 
-        private static string GetExtensionCgtUn(string text, int maxLength) => global::GhostWriter.Ipc.GhostIpc.Cut(text, maxLength);
+        private static string GetExtensionCgtUn(string text, int maxLength) => KeptGhostIpc.Cut(text, maxLength);
 
-        private static bool SoapFaultCharArray(object value, int depth, out object result) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeTree(value, depth, activeOptions.MaxDepth, activeOptions.MaxBranches, activeOptions.MaxItems, MaxTextLength, out result);
+        private static bool SoapFaultCharArray(object value, int depth, out object result) => KeptGhostIpc.DescribeTree(value, depth, activeOptions, MaxTextLength, out result);
 
-        private static object SponsorshipTimeoutNumberStyles(object value, int depth) =>
-            global::GhostWriter.Ipc.GhostIpc.DescribeValue(value, depth, activeOptions.MaxDepth, activeOptions.MaxItems, MaxTextLength);
+        private static object SponsorshipTimeoutNumberStyles(object value, int depth) => KeptGhostIpc.DescribeValue(value, depth, activeOptions, MaxTextLength);
     }
 }
