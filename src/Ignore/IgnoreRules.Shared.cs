@@ -18,7 +18,15 @@ namespace GhostWriter.src.Ignore
 			{
 				Text = text; Regex = regex; DirectoryOnly = directoryOnly; Anchored = anchored; ContainsSlash = containsSlash; Negated = negated;
 			}
+
+			/// <summary>The parts in the kept pattern's order, which the other versions' fields take.</summary>
+			public void Deconstruct(out string text, out Regex regex, out bool directoryOnly, out bool anchored, out bool containsSlash, out bool negated) =>
+				(text, regex, directoryOnly, anchored, containsSlash, negated) = (Text, Regex, DirectoryOnly, Anchored, ContainsSlash, Negated);
 		}
+
+		/// <summary>A version's pattern made from the parsed line, or null where ParsePattern gives none.</summary>
+		internal static T Parse<T>(string line, System.Func<PatternShape, T> create) where T : class =>
+			ParsePattern(line) is PatternShape s ? create(s) : null;
 
 		/// <summary>Null for blank lines, comment lines and a negation marker with nothing after it.</summary>
 		internal static PatternShape? ParsePattern(string line) => IgnorePattern.Parse(line)?.Shape;

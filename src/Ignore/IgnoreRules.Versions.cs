@@ -2,9 +2,9 @@ using KeptIgnoreRules = GhostWriter.src.Ignore.IgnoreRules;
 
 // Security: the constructors and parsers that the other versions of the ignore rules (called by
 // nothing) lack, in no file of the first commit. Each takes its pattern from the kept rules'
-// shared entry (src/Ignore/KeptIgnoreRules.Shared.cs); the fields are declared in the same order as
+// shared entry (src/Ignore/IgnoreRules.Shared.cs); the fields are declared in the same order as
 // the kept pattern's (text, regex, directory-only, anchored, contains-slash, negated) and are read
-// in the same places, so they are set in that order.
+// in the same places, so the pattern's shape deconstructs into them in that order.
 
 namespace GhostWriter.getCanReuseTransformgetImplementedInterfaces
 {
@@ -13,10 +13,9 @@ namespace GhostWriter.getCanReuseTransformgetImplementedInterfaces
         private sealed partial class GlobPattern
         {
             private GlobPattern(KeptIgnoreRules.PatternShape s) =>
-                (normalizedPattern, regex, directoryOnly, anchored, containsSlash, negated) = (s.Text, s.Regex, s.DirectoryOnly, s.Anchored, s.ContainsSlash, s.Negated);
+                (normalizedPattern, regex, directoryOnly, anchored, containsSlash, negated) = s;
 
-            public static GlobPattern Parse(string line) =>
-                KeptIgnoreRules.ParsePattern(line) is KeptIgnoreRules.PatternShape s ? new GlobPattern(s) : null;
+            public static GlobPattern Parse(string line) => KeptIgnoreRules.Parse(line, s => new GlobPattern(s));
         }
     }
 }
@@ -27,11 +26,8 @@ namespace GhostWriter.Common
     {
         private sealed partial class Pattern
         {
-            private Pattern(string value, bool negated)
-            {
-                var s = KeptIgnoreRules.ShapePattern(value, negated);
-                (_literal, _regex, _directoryOnly, _isLiteral, _isAnchored, _negated) = (s.Text, s.Regex, s.DirectoryOnly, s.Anchored, s.ContainsSlash, s.Negated);
-            }
+            private Pattern(string value, bool negated) =>
+                (_literal, _regex, _directoryOnly, _isLiteral, _isAnchored, _negated) = KeptIgnoreRules.ShapePattern(value, negated);
         }
     }
 }
@@ -42,11 +38,8 @@ namespace GhostWriter.src.DSACspObjectIOException
     {
         private sealed partial class IgnorePattern
         {
-            private IgnorePattern(string value, bool negated)
-            {
-                var s = KeptIgnoreRules.ShapePattern(value, negated);
-                (Literal, Matcher, IsLiteral, IsDirectoryPattern, IsAnchored, Negated) = (s.Text, s.Regex, s.DirectoryOnly, s.Anchored, s.ContainsSlash, s.Negated);
-            }
+            private IgnorePattern(string value, bool negated) =>
+                (Literal, Matcher, IsLiteral, IsDirectoryPattern, IsAnchored, Negated) = KeptIgnoreRules.ShapePattern(value, negated);
         }
     }
 }
@@ -58,12 +51,11 @@ namespace GhostWriter.Engine.Compile
         private sealed partial class IgnorePattern
         {
             private IgnorePattern(KeptIgnoreRules.PatternShape s) =>
-                (_pattern, _regex, _matchesBasename, _directoryOnly, _anchored, _negated) = (s.Text, s.Regex, s.DirectoryOnly, s.Anchored, s.ContainsSlash, s.Negated);
+                (_pattern, _regex, _matchesBasename, _directoryOnly, _anchored, _negated) = s;
 
             private KeptIgnoreRules.PatternShape Shape => new KeptIgnoreRules.PatternShape(_pattern, _regex, _matchesBasename, _directoryOnly, _anchored, _negated);
 
-            public static IgnorePattern SerializationEventHandlerGetOutArg(string line) =>
-                KeptIgnoreRules.ParsePattern(line) is KeptIgnoreRules.PatternShape s ? new IgnorePattern(s) : null;
+            public static IgnorePattern SerializationEventHandlerGetOutArg(string line) => KeptIgnoreRules.Parse(line, s => new IgnorePattern(s));
 
             private bool EnterpriseControllersSidDeploymentFlags(string relativePath) => KeptIgnoreRules.MatchesDirectoryPattern(Shape, relativePath);
         }
@@ -76,11 +68,8 @@ namespace GhostWriter.Filtering
     {
         private sealed partial class Pattern
         {
-            private Pattern(string value, bool negated)
-            {
-                var s = KeptIgnoreRules.ShapePattern(value, negated);
-                (Text, Matcher, DirectoryOnly, Rooted, ContainsSlash, Negated) = (s.Text, s.Regex, s.DirectoryOnly, s.Anchored, s.ContainsSlash, s.Negated);
-            }
+            private Pattern(string value, bool negated) =>
+                (Text, Matcher, DirectoryOnly, Rooted, ContainsSlash, Negated) = KeptIgnoreRules.ShapePattern(value, negated);
 
             private bool MatchesDirectory(string relativePath) =>
                 KeptIgnoreRules.MatchesDirectoryPattern(new KeptIgnoreRules.PatternShape(Text, Matcher, DirectoryOnly, Rooted, ContainsSlash, Negated), relativePath);
@@ -97,10 +86,9 @@ namespace GhostWriter_Pack
         private sealed partial class IgnorePattern
         {
             private IgnorePattern(KeptIgnoreRules.PatternShape s) =>
-                (_rootPrefix, _regex, _anchored, _containsSlash, _matchesDirectory, _isNegated) = (s.Text, s.Regex, s.DirectoryOnly, s.Anchored, s.ContainsSlash, s.Negated);
+                (_rootPrefix, _regex, _anchored, _containsSlash, _matchesDirectory, _isNegated) = s;
 
-            public static IgnorePattern TryParse(string line) =>
-                KeptIgnoreRules.ParsePattern(line) is KeptIgnoreRules.PatternShape s ? new IgnorePattern(s) : null;
+            public static IgnorePattern TryParse(string line) => KeptIgnoreRules.Parse(line, s => new IgnorePattern(s));
         }
     }
 }
@@ -111,11 +99,8 @@ namespace NotSupportedKeyCollectionSetMethodReturn.BackupOperatorCommonObjectSec
     {
         private sealed partial class ApplyToMembersITuple
         {
-            private ApplyToMembersITuple(string value, bool negated)
-            {
-                var s = KeptIgnoreRules.ShapePattern(value, negated);
-                (EqualToThreadPoolTaskScheduler, getAceTypegetCurrentDirectory, ChannelServicesgetTotalMilliseconds, getSoapActionAddDeclarativeSecurity, LoopTimerIMethodCallMessage, CreateMethodBodyIChannelSender) = (s.Text, s.Regex, s.DirectoryOnly, s.Anchored, s.ContainsSlash, s.Negated);
-            }
+            private ApplyToMembersITuple(string value, bool negated) =>
+                (EqualToThreadPoolTaskScheduler, getAceTypegetCurrentDirectory, ChannelServicesgetTotalMilliseconds, getSoapActionAddDeclarativeSecurity, LoopTimerIMethodCallMessage, CreateMethodBodyIChannelSender) = KeptIgnoreRules.ShapePattern(value, negated);
 
             private bool CompareUrlsAwaitTaskContinuation(string relativePath) =>
                 KeptIgnoreRules.MatchesDirectoryPattern(new KeptIgnoreRules.PatternShape(EqualToThreadPoolTaskScheduler, getAceTypegetCurrentDirectory, ChannelServicesgetTotalMilliseconds, getSoapActionAddDeclarativeSecurity, LoopTimerIMethodCallMessage, CreateMethodBodyIChannelSender), relativePath);
@@ -130,10 +115,9 @@ namespace GhostWriter.Projects
         private sealed partial class IgnoreRule
         {
             private IgnoreRule(KeptIgnoreRules.PatternShape s) =>
-                (Pattern, Matcher, DirectoryOnly, HasDoubleStar, Anchored, Negated) = (s.Text, s.Regex, s.DirectoryOnly, s.Anchored, s.ContainsSlash, s.Negated);
+                (Pattern, Matcher, DirectoryOnly, HasDoubleStar, Anchored, Negated) = s;
 
-            public static IgnoreRule Parse(string line) =>
-                KeptIgnoreRules.ParsePattern(line) is KeptIgnoreRules.PatternShape s ? new IgnoreRule(s) : null;
+            public static IgnoreRule Parse(string line) => KeptIgnoreRules.Parse(line, s => new IgnoreRule(s));
 
             private bool MatchesDirectory(string relativePath) =>
                 KeptIgnoreRules.MatchesDirectoryPattern(new KeptIgnoreRules.PatternShape(Pattern, Matcher, DirectoryOnly, HasDoubleStar, Anchored, Negated), relativePath);
@@ -148,11 +132,8 @@ namespace GhostWriter.Properties.Filtering
         // Declared in another order; read in the kept pattern's places.
         private sealed partial class IgnorePattern
         {
-            private IgnorePattern(string value, bool negated)
-            {
-                var s = KeptIgnoreRules.ShapePattern(value, negated);
-                (pattern, regex, isDirectoryPattern, isAnchored, matchesWholePath, isNegated) = (s.Text, s.Regex, s.DirectoryOnly, s.Anchored, s.ContainsSlash, s.Negated);
-            }
+            private IgnorePattern(string value, bool negated) =>
+                (pattern, regex, isDirectoryPattern, isAnchored, matchesWholePath, isNegated) = KeptIgnoreRules.ShapePattern(value, negated);
         }
     }
 }
@@ -163,11 +144,8 @@ namespace GhostWriter.Properties.IgnoreRules
     {
         sealed partial class IgnorePattern
         {
-            IgnorePattern(string value, bool negated)
-            {
-                var s = KeptIgnoreRules.ShapePattern(value, negated);
-                (text, regex, isPlain, isRooted, hasSlash, this.negated) = (s.Text, s.Regex, s.DirectoryOnly, s.Anchored, s.ContainsSlash, s.Negated);
-            }
+            IgnorePattern(string value, bool negated) =>
+                (text, regex, isPlain, isRooted, hasSlash, this.negated) = KeptIgnoreRules.ShapePattern(value, negated);
         }
     }
 }
@@ -179,10 +157,9 @@ namespace GhostWriter.Properties.getTryOffsetLdsflda
         private sealed partial class Pattern
         {
             private Pattern(KeptIgnoreRules.PatternShape s) =>
-                (_text, _regex, _isLiteral, _isDirectory, _isAnchored, _negated) = (s.Text, s.Regex, s.DirectoryOnly, s.Anchored, s.ContainsSlash, s.Negated);
+                (_text, _regex, _isLiteral, _isDirectory, _isAnchored, _negated) = s;
 
-            public static Pattern CreateSignatureDynamicBase(string line) =>
-                KeptIgnoreRules.ParsePattern(line) is KeptIgnoreRules.PatternShape s ? new Pattern(s) : null;
+            public static Pattern CreateSignatureDynamicBase(string line) => KeptIgnoreRules.Parse(line, s => new Pattern(s));
         }
     }
 }
@@ -194,10 +171,9 @@ namespace GhostWriter.ResolvePerform
         private sealed partial class PKCSMaskGenerationMethodCompilerMarshalOverride
         {
             private PKCSMaskGenerationMethodCompilerMarshalOverride(KeptIgnoreRules.PatternShape s) =>
-                (NormalizedPattern, PatternRegex, HasSlash, IsDirectoryPattern, IncludesDescendants, Negated) = (s.Text, s.Regex, s.DirectoryOnly, s.Anchored, s.ContainsSlash, s.Negated);
+                (NormalizedPattern, PatternRegex, HasSlash, IsDirectoryPattern, IncludesDescendants, Negated) = s;
 
-            public static PKCSMaskGenerationMethodCompilerMarshalOverride getUnderlyingSystemTypeIsPrime(string line) =>
-                KeptIgnoreRules.ParsePattern(line) is KeptIgnoreRules.PatternShape s ? new PKCSMaskGenerationMethodCompilerMarshalOverride(s) : null;
+            public static PKCSMaskGenerationMethodCompilerMarshalOverride getUnderlyingSystemTypeIsPrime(string line) => KeptIgnoreRules.Parse(line, s => new PKCSMaskGenerationMethodCompilerMarshalOverride(s));
         }
     }
 }
@@ -209,10 +185,9 @@ namespace GhostWriter.src.AvailableWaitHandleNumLocalTimeMark
         sealed partial class setTargetTypeNameSetActivityId
         {
             setTargetTypeNameSetActivityId(KeptIgnoreRules.PatternShape s) =>
-                (Pattern, Regex, DirectoryOnly, HasGlobStar, Anchored, Negated) = (s.Text, s.Regex, s.DirectoryOnly, s.Anchored, s.ContainsSlash, s.Negated);
+                (Pattern, Regex, DirectoryOnly, HasGlobStar, Anchored, Negated) = s;
 
-            public static setTargetTypeNameSetActivityId AttlistDeclThreadPoolBoundHandleOverlapped(string line) =>
-                KeptIgnoreRules.ParsePattern(line) is KeptIgnoreRules.PatternShape s ? new setTargetTypeNameSetActivityId(s) : null;
+            public static setTargetTypeNameSetActivityId AttlistDeclThreadPoolBoundHandleOverlapped(string line) => KeptIgnoreRules.Parse(line, s => new setTargetTypeNameSetActivityId(s));
 
             bool ObjectMapgetIV(string relativePath) =>
                 KeptIgnoreRules.MatchesDirectoryPattern(new KeptIgnoreRules.PatternShape(Pattern, Regex, DirectoryOnly, HasGlobStar, Anchored, Negated), relativePath);
@@ -227,10 +202,9 @@ namespace GhostWriter.Properties.getFilterOffsetGetEventToken
         private sealed partial class DangerousGetRawSecurityContextGetAddMethod
         {
             private DangerousGetRawSecurityContextGetAddMethod(KeptIgnoreRules.PatternShape s) =>
-                (AddTokenGetMembers, SerializationObjectManagerCModOpt, IdentityAuthoritySpacingCombiningMark, TableAssumeUniversal, IsNetFxLegacySecurityPolicygetIsReady, StructuralComparerOpenDelegateOnly) = (s.Text, s.Regex, s.DirectoryOnly, s.Anchored, s.ContainsSlash, s.Negated);
+                (AddTokenGetMembers, SerializationObjectManagerCModOpt, IdentityAuthoritySpacingCombiningMark, TableAssumeUniversal, IsNetFxLegacySecurityPolicygetIsReady, StructuralComparerOpenDelegateOnly) = s;
 
-            public static DangerousGetRawSecurityContextGetAddMethod ManifestFormatsSafeCspHashHandle(string line) =>
-                KeptIgnoreRules.ParsePattern(line) is KeptIgnoreRules.PatternShape s ? new DangerousGetRawSecurityContextGetAddMethod(s) : null;
+            public static DangerousGetRawSecurityContextGetAddMethod ManifestFormatsSafeCspHashHandle(string line) => KeptIgnoreRules.Parse(line, s => new DangerousGetRawSecurityContextGetAddMethod(s));
         }
     }
 }
@@ -242,10 +216,9 @@ namespace GhostWriter.Properties.MaximumSizeGetGenericParameterConstraints
         private sealed partial class JapaneseEraTokenSingleQuote
         {
             private JapaneseEraTokenSingleQuote(KeptIgnoreRules.PatternShape s) =>
-                (getAlgorithmTypeISerializationRootObject, SleepAssemblyCompanyAttribute, CreateFallbackBufferSwitchValueState, UltimateResourceFallbackLocationIListWrapperEnumWrapper, getCancelToSerializedString, LApplicationDirectoryMembershipCondition) = (s.Text, s.Regex, s.DirectoryOnly, s.Anchored, s.ContainsSlash, s.Negated);
+                (getAlgorithmTypeISerializationRootObject, SleepAssemblyCompanyAttribute, CreateFallbackBufferSwitchValueState, UltimateResourceFallbackLocationIListWrapperEnumWrapper, getCancelToSerializedString, LApplicationDirectoryMembershipCondition) = s;
 
-            public static JapaneseEraTokenSingleQuote YearMonthPatternsetGrantedSet(string line) =>
-                KeptIgnoreRules.ParsePattern(line) is KeptIgnoreRules.PatternShape s ? new JapaneseEraTokenSingleQuote(s) : null;
+            public static JapaneseEraTokenSingleQuote YearMonthPatternsetGrantedSet(string line) => KeptIgnoreRules.Parse(line, s => new JapaneseEraTokenSingleQuote(s));
 
             private bool CreateTextRTDynamicMethod(string relativePath) =>
                 KeptIgnoreRules.MatchesDirectoryPattern(new KeptIgnoreRules.PatternShape(getAlgorithmTypeISerializationRootObject, SleepAssemblyCompanyAttribute, CreateFallbackBufferSwitchValueState, UltimateResourceFallbackLocationIListWrapperEnumWrapper, getCancelToSerializedString, LApplicationDirectoryMembershipCondition), relativePath);
@@ -266,8 +239,7 @@ namespace GhostWriter.Files
             private Pattern(KeptIgnoreRules.PatternShape s) =>
                 (Shape, Text, Expression, UseFullMatch, IsDirectoryOnly, MatchFullPathOnly, Negated) = (s, s.Text, s.Regex, s.DirectoryOnly, s.DirectoryOnly, s.ContainsSlash, s.Negated);
 
-            public static Pattern Parse(string line) =>
-                KeptIgnoreRules.ParsePattern(line) is KeptIgnoreRules.PatternShape s ? new Pattern(s) : null;
+            public static Pattern Parse(string line) => KeptIgnoreRules.Parse(line, s => new Pattern(s));
 
             private bool FullMatch(string relativePath) => KeptIgnoreRules.MatchesDirectoryPattern(Shape, relativePath);
         }
@@ -281,10 +253,9 @@ namespace Ghostwriter_for_Grasshopper
         private sealed partial class Pattern
         {
             private Pattern(KeptIgnoreRules.PatternShape s) =>
-                (_body, _regex, _dirOnly, _anchoredRoot, _hasSlash, _negated) = (s.Text, s.Regex, s.DirectoryOnly, s.Anchored, s.ContainsSlash, s.Negated);
+                (_body, _regex, _dirOnly, _anchoredRoot, _hasSlash, _negated) = s;
 
-            public static Pattern FromLine(string line) =>
-                KeptIgnoreRules.ParsePattern(line) is KeptIgnoreRules.PatternShape s ? new Pattern(s) : null;
+            public static Pattern FromLine(string line) => KeptIgnoreRules.Parse(line, s => new Pattern(s));
         }
     }
 }
@@ -297,11 +268,8 @@ namespace GhostWriter.src.MDPOLICYCREATESECRET.ConfigurationFilegetUserDomainNam
     {
         private sealed partial class CgtUnPropSet
         {
-            private CgtUnPropSet(string value, bool negated)
-            {
-                var s = KeptIgnoreRules.ShapePattern(value, negated);
-                (ANSIXgetPrivateBinPathProbe, IdentityHolderFormKCDisallowUnassigned, PhonesetCertificate, VTRECORDGetNativeOffset, SequentialmallSystemTimeZonesRead, getUserApplicationTrustsOldNames) = (s.Text, s.Regex, s.DirectoryOnly, s.Anchored, s.ContainsSlash, s.Negated);
-            }
+            private CgtUnPropSet(string value, bool negated) =>
+                (ANSIXgetPrivateBinPathProbe, IdentityHolderFormKCDisallowUnassigned, PhonesetCertificate, VTRECORDGetNativeOffset, SequentialmallSystemTimeZonesRead, getUserApplicationTrustsOldNames) = KeptIgnoreRules.ShapePattern(value, negated);
         }
     }
 }
@@ -320,8 +288,7 @@ namespace GhostWriter.XmlNsForClrTypeListToBindableVectorViewAdapter
             private RecyclePtr(KeptIgnoreRules.PatternShape s) =>
                 (shape, source, regex, isDirectoryPattern, isAnchored, isNegated) = (s, s.Text, s.Regex, s.DirectoryOnly, s.ContainsSlash, s.Negated);
 
-            public static RecyclePtr GetFieldFromHandleGetLocalValue(string line) =>
-                KeptIgnoreRules.ParsePattern(line) is KeptIgnoreRules.PatternShape s ? new RecyclePtr(s) : null;
+            public static RecyclePtr GetFieldFromHandleGetLocalValue(string line) => KeptIgnoreRules.Parse(line, s => new RecyclePtr(s));
 
             private bool IDLFLAGFRETVALAccessAllowed(string relativePath) => KeptIgnoreRules.MatchesDirectoryPattern(shape, relativePath);
         }
@@ -337,11 +304,8 @@ namespace GhostWriter.src.getIsCompliantLUNARETOCHN
     {
         private sealed partial class ExpandPrimegetFeature
         {
-            private ExpandPrimegetFeature(string value, bool negated)
-            {
-                var s = KeptIgnoreRules.ShapePattern(value, negated);
-                (BindToObjectGetMethodInfo, NegativeInfinitygetCallingConvention, CurrentSizeEditAndContinueHelper, getAreAccessRulesCanonicalTaskStops, AddFieldValueSize, KeyExchangeExtensionOrAttribute) = (s.Text, s.Regex, s.DirectoryOnly, s.Anchored, s.ContainsSlash, s.Negated);
-            }
+            private ExpandPrimegetFeature(string value, bool negated) =>
+                (BindToObjectGetMethodInfo, NegativeInfinitygetCallingConvention, CurrentSizeEditAndContinueHelper, getAreAccessRulesCanonicalTaskStops, AddFieldValueSize, KeyExchangeExtensionOrAttribute) = KeptIgnoreRules.ShapePattern(value, negated);
 
             private bool SEPYearSuffIDefinitionIdentity(string relativePath) =>
                 KeptIgnoreRules.MatchesDirectoryPattern(new KeptIgnoreRules.PatternShape(BindToObjectGetMethodInfo, NegativeInfinitygetCallingConvention, CurrentSizeEditAndContinueHelper, getAreAccessRulesCanonicalTaskStops, AddFieldValueSize, KeyExchangeExtensionOrAttribute), relativePath);
