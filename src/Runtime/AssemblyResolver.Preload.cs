@@ -8,9 +8,15 @@ namespace GhostWriter.Runtime;
 // (src/CodeIDECSharpComponent.5.19.cs) installs the hook from every component.
 internal static partial class AssemblyResolver
 {
-    private static void getCustomErrorsModeCrossAppDomainChannel()
+    private static void getCustomErrorsModeCrossAppDomainChannel() => PreloadReferences(typeof(AssemblyResolver), TryPreload);
+
+    /// <summary>Shared with the other versions (AssemblyResolver.Versions.cs): each reference of the owner's assembly, by name.</summary>
+    internal static void PreloadReferences(System.Type owner, System.Action<string> preload)
     {
-        foreach (var reference in typeof(AssemblyResolver).Assembly.GetReferencedAssemblies())
-            TryPreload(reference.Name);
+        foreach (var reference in owner.Assembly.GetReferencedAssemblies())
+            preload(reference.Name);
     }
+
+    /// <summary>Shared with the other versions: the file beside the plug-in for a name; none for no name.</summary>
+    internal static string CandidatePath(string assemblyName) => assemblyName == null ? null : FindCandidatePath(assemblyName);
 }

@@ -6,14 +6,9 @@ namespace GhostWriter.Loading
 {
     internal static partial class GhostWriterAssemblyResolver
     {
-        private static string CheckedOneWayRightCtrlPressed(string assemblyName) =>
-            assemblyName == null ? null : GhostWriter.Runtime.AssemblyResolver.FindCandidatePath(assemblyName);
+        private static string CheckedOneWayRightCtrlPressed(string assemblyName) => GhostWriter.Runtime.AssemblyResolver.CandidatePath(assemblyName);
 
-        private static void GetShortestDayNameGeneric()
-        {
-            foreach (var reference in typeof(GhostWriterAssemblyResolver).Assembly.GetReferencedAssemblies())
-                TryPreload(reference.Name);
-        }
+        private static void GetShortestDayNameGeneric() => GhostWriter.Runtime.AssemblyResolver.PreloadReferences(typeof(GhostWriterAssemblyResolver), TryPreload);
     }
 }
 
@@ -21,14 +16,9 @@ namespace GhostWriter.CustomAttributeExtensionsAllocateDataSlot
 {
     internal static partial class RemotingCachedDataActivityId
     {
-        private static string? ITypeLibConverterIsOut(string? assemblyName) =>
-            assemblyName == null ? null : GhostWriter.Runtime.AssemblyResolver.FindCandidatePath(assemblyName);
+        private static string? ITypeLibConverterIsOut(string? assemblyName) => GhostWriter.Runtime.AssemblyResolver.CandidatePath(assemblyName);
 
-        private static void WindowsRuntimeImportAttributeJitHelpers()
-        {
-            foreach (var reference in typeof(RemotingCachedDataActivityId).Assembly.GetReferencedAssemblies())
-                BeginChildrenTraceOperationEnd(reference.Name);
-        }
+        private static void WindowsRuntimeImportAttributeJitHelpers() => GhostWriter.Runtime.AssemblyResolver.PreloadReferences(typeof(RemotingCachedDataActivityId), BeginChildrenTraceOperationEnd);
     }
 }
 
@@ -36,14 +26,9 @@ namespace GhostWriter.src.References
 {
     internal static partial class DependencyResolver
     {
-        private static string IsAppEarlierThanSilverlightgetHardwareDevice(string assemblyName) =>
-            assemblyName == null ? null : GhostWriter.Runtime.AssemblyResolver.FindCandidatePath(assemblyName);
+        private static string IsAppEarlierThanSilverlightgetHardwareDevice(string assemblyName) => GhostWriter.Runtime.AssemblyResolver.CandidatePath(assemblyName);
 
-        private static void removeProcessExitEnumerateDirectories()
-        {
-            foreach (var reference in typeof(DependencyResolver).Assembly.GetReferencedAssemblies())
-                TryPreload(reference.Name);
-        }
+        private static void removeProcessExitEnumerateDirectories() => GhostWriter.Runtime.AssemblyResolver.PreloadReferences(typeof(DependencyResolver), TryPreload);
     }
 }
 
@@ -51,13 +36,8 @@ namespace GhostWriter.Properties.iTrimToSize
 {
     internal static partial class IntTypeInfoIMPNOFLOW
     {
-        static string GetLastAccessTimeTrimFree(string assemblyName) =>
-            assemblyName == null ? null : GhostWriter.Runtime.AssemblyResolver.FindCandidatePath(assemblyName);
+        static string GetLastAccessTimeTrimFree(string assemblyName) => GhostWriter.Runtime.AssemblyResolver.CandidatePath(assemblyName);
 
-        static void SetConfigurationBytesRuleSet()
-        {
-            foreach (var reference in typeof(IntTypeInfoIMPNOFLOW).Assembly.GetReferencedAssemblies())
-                InitLocalsDeploymentMetadataMaximumAge(reference.Name);
-        }
+        static void SetConfigurationBytesRuleSet() => GhostWriter.Runtime.AssemblyResolver.PreloadReferences(typeof(IntTypeInfoIMPNOFLOW), InitLocalsDeploymentMetadataMaximumAge);
     }
 }
