@@ -70,46 +70,11 @@ namespace GhostWriter.Packages
 
             private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<(string, string)>, ref (string, string), ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<PackageInfo>, ref Exception, ref ResolvePackagesStateMachine, void> step) => (nint)step;
 
-            void IAsyncStateMachine.MoveNext()
-            {
-                int next = 0, exit = -1, target = 0, currentState = 0;
-                Exception error = null, caught = null;
-                XDocument document = null;
-                IReadOnlyList<(string, string)> references = null;
-                (string, string) reference = default;
-                TaskAwaiter restoreAwaiter = default;
-                IReadOnlyList<string> referencePaths = null, assemblies = null;
-                IReadOnlyList<PackageInfo> result = null;
-                // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
-                StepFlow flow = new StepFlow(29, 27, 1, 20, 21, 0, 4, 15, 16, 1);
-                while (true)
-                {
-                    int step = next;
-                    try
-                    {
-                        ((delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<(string, string)>, ref (string, string), ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<PackageInfo>, ref Exception, ref ResolvePackagesStateMachine, void>)StepFlow.At(handleTable, step))(ref next, ref exit, ref target, error, ref currentState, ref document, ref references, ref reference, ref restoreAwaiter, ref referencePaths, ref assemblies, ref result, ref caught, ref this);
-                    }
-                    catch (Exception ex)
-                    {
-                        error = ex;
-                        next = flow.Throw(step, ex);
-                        continue;
-                    }
+            // Returns at exit 25; leave 29, end of finally 27. Outer try 1-20 with its catch at 21; the
+            // reference loop 4-15 with its finally at 16.
+            void IAsyncStateMachine.MoveNext() => StepRunner.Run<ResolvePackagesStateMachine, ResolveStepLocals<PackageInfo>>(handleTable, ref this, 25, 29, 27, 1, 20, 21, 0, 4, 15, 16, 1);
 
-                    if (exit == 25)
-                    {
-                        return;
-                    }
-
-                    flow.After(step, ref next, ref exit, target);
-                }
-            }
-
-            void IAsyncStateMachine.SetStateMachine(IAsyncStateMachine stateMachine)
-            {
-                int next = 24, exit = -1, target = 0;
-                ((delegate*<ref int, ref int, ref int, ref ResolvePackagesStateMachine, IAsyncStateMachine, void>)StepFlow.At(handleTable, next))(ref next, ref exit, ref target, ref this, stateMachine);
-            }
+            void IAsyncStateMachine.SetStateMachine(IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(handleTable, 24, ref this, stateMachine);
         }
 
         private partial struct DownloadPackageStateMachine
@@ -160,54 +125,11 @@ namespace GhostWriter.Packages
 
             private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGetVersion, ref DefaultInterpolatedStringHandler, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref DefaultInterpolatedStringHandler, ref ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref DefaultInterpolatedStringHandler, ref Exception, ref DownloadPackageStateMachine, void> step) => (nint)step;
 
-            void IAsyncStateMachine.MoveNext()
-            {
-                int next = 0, exit = -1, target = 0, currentState = 0;
-                Exception error = null, extractError = null, caught = null;
-                object scratch = null;
-                NuGetVersion parsedVersion = null;
-                DefaultInterpolatedStringHandler message = default, statusMessage = default, errorMessage = default;
-                IEnumerable<Lazy<INuGetResourceProvider>> providers = null;
-                TaskAwaiter<DownloadResource> resourceAwaiter = default;
-                PackageDownloadContext downloadContext = null;
-                TaskAwaiter<DownloadResourceResult> downloadAwaiter = default;
-                DownloadResourceResult downloadResult = null;
-                ISettings settings = null;
-                PackagePathResolver pathResolver = null;
-                PackageExtractionContext extractionContext = null;
-                Guid parentId = default;
-                TaskAwaiter<IEnumerable<string>> extractAwaiter = default;
-                // Outer try 1-30 with its catch at 31; 16-28 with its catch at 29; the downloaded
-                // package's using block 17-23 with its finally at 24.
-                StepFlow flow = new StepFlow(43, 40, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
-                while (true)
-                {
-                    int step = next;
-                    try
-                    {
-                        ((delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGetVersion, ref DefaultInterpolatedStringHandler, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref DefaultInterpolatedStringHandler, ref ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref DefaultInterpolatedStringHandler, ref Exception, ref DownloadPackageStateMachine, void>)StepFlow.At(handleTable, step))(ref next, ref exit, ref target, error, ref currentState, ref scratch, ref parsedVersion, ref message, ref providers, ref resourceAwaiter, ref downloadContext, ref downloadAwaiter, ref downloadResult, ref statusMessage, ref settings, ref pathResolver, ref extractionContext, ref parentId, ref extractAwaiter, ref extractError, ref errorMessage, ref caught, ref this);
-                    }
-                    catch (Exception ex)
-                    {
-                        error = ex;
-                        next = flow.Throw(step, ex);
-                        continue;
-                    }
+            // Returns at exit 38; leave 43, end of finally 40. Outer try 1-30 with its catch at 31; 16-28 with
+            // its catch at 29; the downloaded package's using block 17-23 with its finally at 24.
+            void IAsyncStateMachine.MoveNext() => StepRunner.RunDownload(handleTable, ref this, 38, 43, 40, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
 
-                    if (exit == 38)
-                    {
-                        return;
-                    }
-
-                    flow.After(step, ref next, ref exit, target);
-                }
-            }
-
-            void IAsyncStateMachine.SetStateMachine(IAsyncStateMachine stateMachine)
-            {
-                int next = 38, exit = -1, target = 0;
-                ((delegate*<ref int, ref int, ref int, ref DownloadPackageStateMachine, IAsyncStateMachine, void>)StepFlow.At(handleTable, next))(ref next, ref exit, ref target, ref this, stateMachine);
-            }
+            void IAsyncStateMachine.SetStateMachine(IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(handleTable, 38, ref this, stateMachine);
 
             private static void ThrowNoSource(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref NuGetVersion parsedVersion, ref DefaultInterpolatedStringHandler message, ref IEnumerable<Lazy<INuGetResourceProvider>> providers, ref TaskAwaiter<DownloadResource> resourceAwaiter, ref PackageDownloadContext downloadContext, ref TaskAwaiter<DownloadResourceResult> downloadAwaiter, ref DownloadResourceResult downloadResult, ref DefaultInterpolatedStringHandler statusMessage, ref ISettings settings, ref PackagePathResolver pathResolver, ref PackageExtractionContext extractionContext, ref Guid parentId, ref TaskAwaiter<IEnumerable<string>> extractAwaiter, ref Exception extractError, ref DefaultInterpolatedStringHandler errorMessage, ref Exception caught, ref DownloadPackageStateMachine machine)
             {
@@ -260,29 +182,10 @@ namespace GhostWriter.Packages
                 handleTable = t;
             }
 
-            void IAsyncStateMachine.MoveNext()
-            {
-                int next = 0, exit = -1, target = 0, currentState = 0;
-                object scratch = null;
-                string projectXml = null, lookupMessage = null, resolveMessage = null, directoryMessage = null;
-                CancellationToken cancellationToken = default;
-                TaskAwaiter<IReadOnlyList<PackageInfo>> resolveAwaiter = default;
-                IReadOnlyList<PackageInfo> packages = null;
-                Exception lookupFailure = null, resolveFailure = null, directoryFailure = null, otherFailure = null, caught = null;
-                PackageLookupError lookupError = null;
-                AssemblyResolutionError assemblyError = null;
-                DirectoryCreationError directoryError = null;
-                while (exit != 41)
-                {
-                    ((delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref string, ref CancellationToken, ref TaskAwaiter<IReadOnlyList<PackageInfo>>, ref IReadOnlyList<PackageInfo>, ref Exception, ref string, ref PackageLookupError, ref Exception, ref string, ref AssemblyResolutionError, ref Exception, ref string, ref DirectoryCreationError, ref Exception, ref Exception, ref RestoreStateMachine, void>)StepFlow.At(handleTable, next))(ref next, ref exit, ref target, null, ref currentState, ref scratch, ref projectXml, ref cancellationToken, ref resolveAwaiter, ref packages, ref lookupFailure, ref lookupMessage, ref lookupError, ref resolveFailure, ref resolveMessage, ref assemblyError, ref directoryFailure, ref directoryMessage, ref directoryError, ref otherFailure, ref caught, ref this);
-                }
-            }
+            // Returns at exit 41.
+            void IAsyncStateMachine.MoveNext() => StepRunner.RunWithoutRegions<RestoreStateMachine, RestoreStepLocals<PackageInfo, PackageLookupError, AssemblyResolutionError, DirectoryCreationError>>(handleTable, ref this, 41);
 
-            void IAsyncStateMachine.SetStateMachine(IAsyncStateMachine stateMachine)
-            {
-                int next = 44, exit = -1, target = 0;
-                ((delegate*<ref int, ref int, ref int, ref RestoreStateMachine, IAsyncStateMachine, void>)StepFlow.At(handleTable, next))(ref next, ref exit, ref target, ref this, stateMachine);
-            }
+            void IAsyncStateMachine.SetStateMachine(IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(handleTable, 44, ref this, stateMachine);
         }
     }
 }
