@@ -155,49 +155,10 @@ namespace GhostWriter.ComputeHashgetOrdinal
 
             private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<(string, string)>, ref (string, string), ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage>, ref Exception, ref MaxChunkSizeProcess, void> step) => (nint)step;
 
-            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
-            {
-                int next = 0, exit = -1, target = 0;
-                System.Exception error = null;
-                int v4 = default;
-                XDocument v5 = default;
-                IReadOnlyList<(string, string)> v6 = default;
-                (string, string) v7 = default;
-                TaskAwaiter v8 = default;
-                IReadOnlyList<string> v9 = default;
-                IReadOnlyList<string> v10 = default;
-                IReadOnlyList<GhostWriter.Packages.ResolvedPackage> v11 = default;
-                Exception v12 = default;
-                // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
-                StepFlow flow = new StepFlow(27, 24, 1, 20, 21, 0, 4, 15, 16, 1);
-                while (true)
-                {
-                    int step = next;
-                    try
-                    {
-                        ((delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<(string, string)>, ref (string, string), ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage>, ref Exception, ref MaxChunkSizeProcess, void>)StepFlow.At(getPublisherMyDocuments, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref this);
-                    }
-                    catch (System.Exception ex)
-                    {
-                        error = ex;
-                        next = flow.Throw(step, ex);
-                        continue;
-                    }
+            // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.Run<MaxChunkSizeProcess, ResolveStepLocals<GhostWriter.Packages.ResolvedPackage>>(getPublisherMyDocuments, ref this, 28, 27, 24, 1, 20, 21, 0, 4, 15, 16, 1);
 
-                    if (exit == 28)
-                    {
-                        return;
-                    }
-
-                    flow.After(step, ref next, ref exit, target);
-                }
-            }
-
-            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
-            {
-                int next = 24, exit = -1, target = 0;
-                ((delegate*<ref int, ref int, ref int, ref MaxChunkSizeProcess, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(getPublisherMyDocuments, next))(ref next, ref exit, ref target, ref this, stateMachine);
-            }
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(getPublisherMyDocuments, 24, ref this, stateMachine);
         }
 
         private partial struct setPositiveInfinitySymbolEVENTACTIVITYCTRLSETID
@@ -242,58 +203,10 @@ namespace GhostWriter.ComputeHashgetOrdinal
 
             private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGetVersion, ref DefaultInterpolatedStringHandler, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref DefaultInterpolatedStringHandler, ref ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref DefaultInterpolatedStringHandler, ref Exception, ref setPositiveInfinitySymbolEVENTACTIVITYCTRLSETID, void> step) => (nint)step;
 
-            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
-            {
-                int next = 0, exit = -1, target = 0;
-                System.Exception error = null;
-                int v4 = default;
-                object v5 = default;
-                NuGetVersion v6 = default;
-                DefaultInterpolatedStringHandler v7 = default;
-                IEnumerable<Lazy<INuGetResourceProvider>> v8 = default;
-                TaskAwaiter<DownloadResource> v9 = default;
-                PackageDownloadContext v10 = default;
-                TaskAwaiter<DownloadResourceResult> v11 = default;
-                DownloadResourceResult v12 = default;
-                DefaultInterpolatedStringHandler v13 = default;
-                ISettings v14 = default;
-                PackagePathResolver v15 = default;
-                PackageExtractionContext v16 = default;
-                Guid v17 = default;
-                TaskAwaiter<IEnumerable<string>> v18 = default;
-                Exception v19 = default;
-                DefaultInterpolatedStringHandler v20 = default;
-                Exception v21 = default;
-                // Outer try 1-30 with its catch at 31; 16-28 with its catch at 29; the using block 17-23 with its finally at 24.
-                StepFlow flow = new StepFlow(43, 42, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
-                while (true)
-                {
-                    int step = next;
-                    try
-                    {
-                        ((delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGetVersion, ref DefaultInterpolatedStringHandler, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref DefaultInterpolatedStringHandler, ref ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref DefaultInterpolatedStringHandler, ref Exception, ref setPositiveInfinitySymbolEVENTACTIVITYCTRLSETID, void>)StepFlow.At(OperandTypeArgumentException, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref v13, ref v14, ref v15, ref v16, ref v17, ref v18, ref v19, ref v20, ref v21, ref this);
-                    }
-                    catch (System.Exception ex)
-                    {
-                        error = ex;
-                        next = flow.Throw(step, ex);
-                        continue;
-                    }
+            // Outer try 1-30 with its catch at 31; 16-28 with its catch at 29; the using block 17-23 with its finally at 24.
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.RunDownload(OperandTypeArgumentException, ref this, 38, 43, 42, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
 
-                    if (exit == 38)
-                    {
-                        return;
-                    }
-
-                    flow.After(step, ref next, ref exit, target);
-                }
-            }
-
-            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
-            {
-                int next = 38, exit = -1, target = 0;
-                ((delegate*<ref int, ref int, ref int, ref setPositiveInfinitySymbolEVENTACTIVITYCTRLSETID, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(OperandTypeArgumentException, next))(ref next, ref exit, ref target, ref this, stateMachine);
-            }
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(OperandTypeArgumentException, 38, ref this, stateMachine);
         }
 
         private partial struct getCapacityTickCount
@@ -320,39 +233,9 @@ namespace GhostWriter.ComputeHashgetOrdinal
 
             private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref string, ref CancellationToken, ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>>, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage>, ref Exception, ref string, ref GhostWriter.Packages.PackageResolutionException, ref Exception, ref string, ref GhostWriter.Packages.PackageResolutionException, ref Exception, ref string, ref GhostWriter.Build.HintPathResolutionException, ref Exception, ref Exception, ref getCapacityTickCount, void> step) => (nint)step;
 
-            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
-            {
-                int next = 0, exit = -1, target = 0;
-                System.Exception error = null;
-                int v4 = default;
-                object v5 = default;
-                string v6 = default;
-                CancellationToken v7 = default;
-                TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> v8 = default;
-                IReadOnlyList<GhostWriter.Packages.ResolvedPackage> v9 = default;
-                Exception v10 = default;
-                string v11 = default;
-                GhostWriter.Packages.PackageResolutionException v12 = default;
-                Exception v13 = default;
-                string v14 = default;
-                GhostWriter.Packages.PackageResolutionException v15 = default;
-                Exception v16 = default;
-                string v17 = default;
-                GhostWriter.Build.HintPathResolutionException v18 = default;
-                Exception v19 = default;
-                Exception v20 = default;
-                while (exit != 40)
-                {
-                    int step = next;
-                    ((delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref string, ref CancellationToken, ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>>, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage>, ref Exception, ref string, ref GhostWriter.Packages.PackageResolutionException, ref Exception, ref string, ref GhostWriter.Packages.PackageResolutionException, ref Exception, ref string, ref GhostWriter.Build.HintPathResolutionException, ref Exception, ref Exception, ref getCapacityTickCount, void>)StepFlow.At(FromAsyncInlineMethod, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref v13, ref v14, ref v15, ref v16, ref v17, ref v18, ref v19, ref v20, ref this);
-                }
-            }
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.RunWithoutRegions<getCapacityTickCount, RestoreStepLocals<GhostWriter.Packages.ResolvedPackage, GhostWriter.Packages.PackageResolutionException, GhostWriter.Packages.PackageResolutionException, GhostWriter.Build.HintPathResolutionException>>(FromAsyncInlineMethod, ref this, 40);
 
-            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
-            {
-                int next = 44, exit = -1, target = 0;
-                ((delegate*<ref int, ref int, ref int, ref getCapacityTickCount, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(FromAsyncInlineMethod, next))(ref next, ref exit, ref target, ref this, stateMachine);
-            }
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(FromAsyncInlineMethod, 44, ref this, stateMachine);
         }
 
         private sealed partial class CurrentPrincipalGetComInterfaceForObject

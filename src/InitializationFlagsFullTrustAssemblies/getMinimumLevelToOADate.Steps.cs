@@ -149,49 +149,10 @@ namespace GhostWriter.src.InitializationFlagsFullTrustAssemblies
 
             private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<(string, string)>, ref (string, string), ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<HandlerOffsetAwaitUnsafeOnCompleted>, ref Exception, ref LoadHintLogLevel, void> step) => (nint)step;
 
-            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
-            {
-                int next = 0, exit = -1, target = 0;
-                System.Exception error = null;
-                int v4 = default;
-                XDocument v5 = default;
-                IReadOnlyList<(string, string)> v6 = default;
-                (string, string) v7 = default;
-                TaskAwaiter v8 = default;
-                IReadOnlyList<string> v9 = default;
-                IReadOnlyList<string> v10 = default;
-                IReadOnlyList<HandlerOffsetAwaitUnsafeOnCompleted> v11 = default;
-                Exception v12 = default;
-                // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
-                StepFlow flow = new StepFlow(28, 26, 1, 20, 21, 0, 4, 15, 16, 1);
-                while (true)
-                {
-                    int step = next;
-                    try
-                    {
-                        ((delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<(string, string)>, ref (string, string), ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<HandlerOffsetAwaitUnsafeOnCompleted>, ref Exception, ref LoadHintLogLevel, void>)StepFlow.At(GenericEqualityComparerInherited, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref this);
-                    }
-                    catch (System.Exception ex)
-                    {
-                        error = ex;
-                        next = flow.Throw(step, ex);
-                        continue;
-                    }
+            // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.Run<LoadHintLogLevel, ResolveStepLocals<HandlerOffsetAwaitUnsafeOnCompleted>>(GenericEqualityComparerInherited, ref this, 24, 28, 26, 1, 20, 21, 0, 4, 15, 16, 1);
 
-                    if (exit == 24)
-                    {
-                        return;
-                    }
-
-                    flow.After(step, ref next, ref exit, target);
-                }
-            }
-
-            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
-            {
-                int next = 24, exit = -1, target = 0;
-                ((delegate*<ref int, ref int, ref int, ref LoadHintLogLevel, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(GenericEqualityComparerInherited, next))(ref next, ref exit, ref target, ref this, stateMachine);
-            }
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(GenericEqualityComparerInherited, 24, ref this, stateMachine);
         }
 
         private partial struct getIsAutoLayoutBgtS
@@ -238,58 +199,10 @@ namespace GhostWriter.src.InitializationFlagsFullTrustAssemblies
 
             private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGetVersion, ref DefaultInterpolatedStringHandler, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref DefaultInterpolatedStringHandler, ref ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref DefaultInterpolatedStringHandler, ref Exception, ref getIsAutoLayoutBgtS, void> step) => (nint)step;
 
-            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
-            {
-                int next = 0, exit = -1, target = 0;
-                System.Exception error = null;
-                int v4 = default;
-                object v5 = default;
-                NuGetVersion v6 = default;
-                DefaultInterpolatedStringHandler v7 = default;
-                IEnumerable<Lazy<INuGetResourceProvider>> v8 = default;
-                TaskAwaiter<DownloadResource> v9 = default;
-                PackageDownloadContext v10 = default;
-                TaskAwaiter<DownloadResourceResult> v11 = default;
-                DownloadResourceResult v12 = default;
-                DefaultInterpolatedStringHandler v13 = default;
-                ISettings v14 = default;
-                PackagePathResolver v15 = default;
-                PackageExtractionContext v16 = default;
-                Guid v17 = default;
-                TaskAwaiter<IEnumerable<string>> v18 = default;
-                Exception v19 = default;
-                DefaultInterpolatedStringHandler v20 = default;
-                Exception v21 = default;
-                // Outer try 1-30 with its catch at 31; 16-28 with its catch at 29; the using block 17-23 with its finally at 24.
-                StepFlow flow = new StepFlow(41, 42, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
-                while (true)
-                {
-                    int step = next;
-                    try
-                    {
-                        ((delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGetVersion, ref DefaultInterpolatedStringHandler, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref DefaultInterpolatedStringHandler, ref ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref DefaultInterpolatedStringHandler, ref Exception, ref getIsAutoLayoutBgtS, void>)StepFlow.At(RunningFirstTimeUCOMIEnumerable, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref v13, ref v14, ref v15, ref v16, ref v17, ref v18, ref v19, ref v20, ref v21, ref this);
-                    }
-                    catch (System.Exception ex)
-                    {
-                        error = ex;
-                        next = flow.Throw(step, ex);
-                        continue;
-                    }
+            // Outer try 1-30 with its catch at 31; 16-28 with its catch at 29; the using block 17-23 with its finally at 24.
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.RunDownload(RunningFirstTimeUCOMIEnumerable, ref this, 38, 41, 42, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
 
-                    if (exit == 38)
-                    {
-                        return;
-                    }
-
-                    flow.After(step, ref next, ref exit, target);
-                }
-            }
-
-            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
-            {
-                int next = 38, exit = -1, target = 0;
-                ((delegate*<ref int, ref int, ref int, ref getIsAutoLayoutBgtS, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(RunningFirstTimeUCOMIEnumerable, next))(ref next, ref exit, ref target, ref this, stateMachine);
-            }
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(RunningFirstTimeUCOMIEnumerable, 38, ref this, stateMachine);
         }
 
         private partial struct setIsApplicationTrustedToRunaddEventSourceCreated
@@ -315,39 +228,9 @@ namespace GhostWriter.src.InitializationFlagsFullTrustAssemblies
 
             private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref string, ref CancellationToken, ref TaskAwaiter<IReadOnlyList<HandlerOffsetAwaitUnsafeOnCompleted>>, ref IReadOnlyList<HandlerOffsetAwaitUnsafeOnCompleted>, ref Exception, ref string, ref IsStateAvailableSerializationInfo, ref Exception, ref string, ref LockTypeSetBaseTypeConstraint, ref Exception, ref string, ref NumDatesepDefineDefaultConstructor, ref Exception, ref Exception, ref setIsApplicationTrustedToRunaddEventSourceCreated, void> step) => (nint)step;
 
-            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
-            {
-                int next = 0, exit = -1, target = 0;
-                System.Exception error = null;
-                int v4 = default;
-                object v5 = default;
-                string v6 = default;
-                CancellationToken v7 = default;
-                TaskAwaiter<IReadOnlyList<HandlerOffsetAwaitUnsafeOnCompleted>> v8 = default;
-                IReadOnlyList<HandlerOffsetAwaitUnsafeOnCompleted> v9 = default;
-                Exception v10 = default;
-                string v11 = default;
-                IsStateAvailableSerializationInfo v12 = default;
-                Exception v13 = default;
-                string v14 = default;
-                LockTypeSetBaseTypeConstraint v15 = default;
-                Exception v16 = default;
-                string v17 = default;
-                NumDatesepDefineDefaultConstructor v18 = default;
-                Exception v19 = default;
-                Exception v20 = default;
-                while (exit != 40)
-                {
-                    int step = next;
-                    ((delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref string, ref CancellationToken, ref TaskAwaiter<IReadOnlyList<HandlerOffsetAwaitUnsafeOnCompleted>>, ref IReadOnlyList<HandlerOffsetAwaitUnsafeOnCompleted>, ref Exception, ref string, ref IsStateAvailableSerializationInfo, ref Exception, ref string, ref LockTypeSetBaseTypeConstraint, ref Exception, ref string, ref NumDatesepDefineDefaultConstructor, ref Exception, ref Exception, ref setIsApplicationTrustedToRunaddEventSourceCreated, void>)StepFlow.At(IManifestParseErrorCallbackIsSecurityCritical, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref v13, ref v14, ref v15, ref v16, ref v17, ref v18, ref v19, ref v20, ref this);
-                }
-            }
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.RunWithoutRegions<setIsApplicationTrustedToRunaddEventSourceCreated, RestoreStepLocals<HandlerOffsetAwaitUnsafeOnCompleted, IsStateAvailableSerializationInfo, LockTypeSetBaseTypeConstraint, NumDatesepDefineDefaultConstructor>>(IManifestParseErrorCallbackIsSecurityCritical, ref this, 40);
 
-            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
-            {
-                int next = 44, exit = -1, target = 0;
-                ((delegate*<ref int, ref int, ref int, ref setIsApplicationTrustedToRunaddEventSourceCreated, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(IManifestParseErrorCallbackIsSecurityCritical, next))(ref next, ref exit, ref target, ref this, stateMachine);
-            }
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(IManifestParseErrorCallbackIsSecurityCritical, 44, ref this, stateMachine);
         }
 
         private sealed partial class ISafeSerializationDataGetNativeDataSize

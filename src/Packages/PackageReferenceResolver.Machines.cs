@@ -70,8 +70,7 @@ namespace GhostWriter.Packages
 
             private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<(string, string)>, ref (string, string), ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<PackageInfo>, ref Exception, ref ResolvePackagesStateMachine, void> step) => (nint)step;
 
-            // Returns at exit 25; leave 29, end of finally 27. Outer try 1-20 with its catch at 21; the
-            // reference loop 4-15 with its finally at 16.
+            // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
             void IAsyncStateMachine.MoveNext() => StepRunner.Run<ResolvePackagesStateMachine, ResolveStepLocals<PackageInfo>>(handleTable, ref this, 25, 29, 27, 1, 20, 21, 0, 4, 15, 16, 1);
 
             void IAsyncStateMachine.SetStateMachine(IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(handleTable, 24, ref this, stateMachine);
@@ -125,8 +124,8 @@ namespace GhostWriter.Packages
 
             private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGetVersion, ref DefaultInterpolatedStringHandler, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref DefaultInterpolatedStringHandler, ref ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref DefaultInterpolatedStringHandler, ref Exception, ref DownloadPackageStateMachine, void> step) => (nint)step;
 
-            // Returns at exit 38; leave 43, end of finally 40. Outer try 1-30 with its catch at 31; 16-28 with
-            // its catch at 29; the downloaded package's using block 17-23 with its finally at 24.
+            // Outer try 1-30 with its catch at 31; 16-28 with its catch at 29; the downloaded
+            // package's using block 17-23 with its finally at 24.
             void IAsyncStateMachine.MoveNext() => StepRunner.RunDownload(handleTable, ref this, 38, 43, 40, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
 
             void IAsyncStateMachine.SetStateMachine(IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(handleTable, 38, ref this, stateMachine);
@@ -182,7 +181,6 @@ namespace GhostWriter.Packages
                 handleTable = t;
             }
 
-            // Returns at exit 41.
             void IAsyncStateMachine.MoveNext() => StepRunner.RunWithoutRegions<RestoreStateMachine, RestoreStepLocals<PackageInfo, PackageLookupError, AssemblyResolutionError, DirectoryCreationError>>(handleTable, ref this, 41);
 
             void IAsyncStateMachine.SetStateMachine(IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(handleTable, 44, ref this, stateMachine);

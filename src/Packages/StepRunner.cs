@@ -24,7 +24,10 @@ namespace GhostWriter.Packages
             void Call<TMachine>(nint step, ref int next, ref int exit, ref int target, Exception error, ref TMachine machine);
         }
 
-        /// <summary>Runs the steps from 0 until one exits with returnCode; leave and end-of-finally exits and exceptions go through the regions.</summary>
+        /// <summary>
+        /// Runs the steps from 0 until one exits with returnCode; leave and end-of-finally exits and
+        /// exceptions go through the regions, given as StepFlow takes them.
+        /// </summary>
         internal static void Run<TMachine, TLocals>(nint[] table, ref TMachine machine, int returnCode, int leaveCode, int endFinallyCode, params int[] regions)
             where TLocals : struct, ILocals
         {

@@ -79,49 +79,10 @@ namespace getFormatJapaneseFirstYearAsANumbergetPrincipal
 
             private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref System.Xml.Linq.XDocument, ref System.Collections.Generic.IReadOnlyList<System.ValueTuple<string, string>>, ref System.ValueTuple<string, string>, ref System.Runtime.CompilerServices.TaskAwaiter, ref System.Collections.Generic.IReadOnlyList<string>, ref System.Collections.Generic.IReadOnlyList<string>, ref System.Collections.Generic.IReadOnlyList<setSignedFilesetNIname>, ref Exception, ref FormatNamespaceISectionWithStringKey, void> step) => (nint)step;
 
-            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
-            {
-                int next = 0, exit = -1, target = 0;
-                System.Exception error = null;
-                int v4 = default;
-                System.Xml.Linq.XDocument v5 = default;
-                System.Collections.Generic.IReadOnlyList<System.ValueTuple<string, string>> v6 = default;
-                System.ValueTuple<string, string> v7 = default;
-                System.Runtime.CompilerServices.TaskAwaiter v8 = default;
-                System.Collections.Generic.IReadOnlyList<string> v9 = default;
-                System.Collections.Generic.IReadOnlyList<string> v10 = default;
-                System.Collections.Generic.IReadOnlyList<setSignedFilesetNIname> v11 = default;
-                Exception v12 = default;
-                // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
-                StepFlow flow = new StepFlow(28, 24, 1, 20, 21, 0, 4, 15, 16, 1);
-                while (true)
-                {
-                    int step = next;
-                    try
-                    {
-                        ((delegate*<ref int, ref int, ref int, Exception, ref int, ref System.Xml.Linq.XDocument, ref System.Collections.Generic.IReadOnlyList<System.ValueTuple<string, string>>, ref System.ValueTuple<string, string>, ref System.Runtime.CompilerServices.TaskAwaiter, ref System.Collections.Generic.IReadOnlyList<string>, ref System.Collections.Generic.IReadOnlyList<string>, ref System.Collections.Generic.IReadOnlyList<setSignedFilesetNIname>, ref Exception, ref FormatNamespaceISectionWithStringKey, void>)StepFlow.At(IKeyValuePairEnumeratorAggregateException, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref this);
-                    }
-                    catch (System.Exception ex)
-                    {
-                        error = ex;
-                        next = flow.Throw(step, ex);
-                        continue;
-                    }
+            // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.Run<FormatNamespaceISectionWithStringKey, ResolveStepLocals<setSignedFilesetNIname>>(IKeyValuePairEnumeratorAggregateException, ref this, 25, 28, 24, 1, 20, 21, 0, 4, 15, 16, 1);
 
-                    if (exit == 25)
-                    {
-                        return;
-                    }
-
-                    flow.After(step, ref next, ref exit, target);
-                }
-            }
-
-            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
-            {
-                int next = 24, exit = -1, target = 0;
-                ((delegate*<ref int, ref int, ref int, ref FormatNamespaceISectionWithStringKey, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(IKeyValuePairEnumeratorAggregateException, next))(ref next, ref exit, ref target, ref this, stateMachine);
-            }
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(IKeyValuePairEnumeratorAggregateException, 24, ref this, stateMachine);
         }
     }
 }

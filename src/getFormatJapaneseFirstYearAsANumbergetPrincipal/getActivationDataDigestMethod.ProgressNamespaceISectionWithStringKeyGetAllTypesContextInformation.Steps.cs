@@ -53,39 +53,9 @@ namespace getFormatJapaneseFirstYearAsANumbergetPrincipal
 
             private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref string, ref System.Threading.CancellationToken, ref System.Runtime.CompilerServices.TaskAwaiter<System.Collections.Generic.IReadOnlyList<setSignedFilesetNIname>>, ref System.Collections.Generic.IReadOnlyList<setSignedFilesetNIname>, ref Exception, ref string, ref GhostWriter.Packages.PackageResolutionException, ref Exception, ref string, ref GhostWriter.Packages.PackageResolutionException, ref Exception, ref string, ref GhostWriter.Build.HintPathResolutionException, ref Exception, ref Exception, ref DisableSearchDSCompletionNotification, void> step) => (nint)step;
 
-            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
-            {
-                int next = 0, exit = -1, target = 0;
-                System.Exception error = null;
-                int v4 = default;
-                object v5 = default;
-                string v6 = default;
-                System.Threading.CancellationToken v7 = default;
-                System.Runtime.CompilerServices.TaskAwaiter<System.Collections.Generic.IReadOnlyList<setSignedFilesetNIname>> v8 = default;
-                System.Collections.Generic.IReadOnlyList<setSignedFilesetNIname> v9 = default;
-                Exception v10 = default;
-                string v11 = default;
-                GhostWriter.Packages.PackageResolutionException v12 = default;
-                Exception v13 = default;
-                string v14 = default;
-                GhostWriter.Packages.PackageResolutionException v15 = default;
-                Exception v16 = default;
-                string v17 = default;
-                GhostWriter.Build.HintPathResolutionException v18 = default;
-                Exception v19 = default;
-                Exception v20 = default;
-                while (exit != 40)
-                {
-                    int step = next;
-                    ((delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref string, ref System.Threading.CancellationToken, ref System.Runtime.CompilerServices.TaskAwaiter<System.Collections.Generic.IReadOnlyList<setSignedFilesetNIname>>, ref System.Collections.Generic.IReadOnlyList<setSignedFilesetNIname>, ref Exception, ref string, ref GhostWriter.Packages.PackageResolutionException, ref Exception, ref string, ref GhostWriter.Packages.PackageResolutionException, ref Exception, ref string, ref GhostWriter.Build.HintPathResolutionException, ref Exception, ref Exception, ref DisableSearchDSCompletionNotification, void>)StepFlow.At(LdindUReturnValueInArray, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref v13, ref v14, ref v15, ref v16, ref v17, ref v18, ref v19, ref v20, ref this);
-                }
-            }
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.RunWithoutRegions<DisableSearchDSCompletionNotification, RestoreStepLocals<setSignedFilesetNIname, GhostWriter.Packages.PackageResolutionException, GhostWriter.Packages.PackageResolutionException, GhostWriter.Build.HintPathResolutionException>>(LdindUReturnValueInArray, ref this, 40);
 
-            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
-            {
-                int next = 44, exit = -1, target = 0;
-                ((delegate*<ref int, ref int, ref int, ref DisableSearchDSCompletionNotification, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(LdindUReturnValueInArray, next))(ref next, ref exit, ref target, ref this, stateMachine);
-            }
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(LdindUReturnValueInArray, 44, ref this, stateMachine);
         }
     }
 }

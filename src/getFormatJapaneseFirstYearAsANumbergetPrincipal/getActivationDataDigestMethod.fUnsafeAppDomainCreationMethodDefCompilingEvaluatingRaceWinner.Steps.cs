@@ -75,55 +75,10 @@ namespace getFormatJapaneseFirstYearAsANumbergetPrincipal
 
             private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGet.Versioning.NuGetVersion, ref System.Collections.Generic.IEnumerable<System.Lazy<NuGet.Protocol.Core.Types.INuGetResourceProvider>>, ref System.Runtime.CompilerServices.TaskAwaiter<NuGet.Protocol.Core.Types.DownloadResource>, ref NuGet.Protocol.Core.Types.PackageDownloadContext, ref System.Runtime.CompilerServices.TaskAwaiter<NuGet.Protocol.Core.Types.DownloadResourceResult>, ref NuGet.Protocol.Core.Types.DownloadResourceResult, ref NuGet.Configuration.ISettings, ref NuGet.Packaging.PackagePathResolver, ref NuGet.Packaging.PackageExtractionContext, ref System.Guid, ref System.Runtime.CompilerServices.TaskAwaiter<System.Collections.Generic.IEnumerable<string>>, ref Exception, ref Exception, ref getEventSectionGetByteCount, void> step) => (nint)step;
 
-            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
-            {
-                int next = 0, exit = -1, target = 0;
-                System.Exception error = null;
-                int v4 = default;
-                object v5 = default;
-                NuGet.Versioning.NuGetVersion v6 = default;
-                System.Collections.Generic.IEnumerable<System.Lazy<NuGet.Protocol.Core.Types.INuGetResourceProvider>> v7 = default;
-                System.Runtime.CompilerServices.TaskAwaiter<NuGet.Protocol.Core.Types.DownloadResource> v8 = default;
-                NuGet.Protocol.Core.Types.PackageDownloadContext v9 = default;
-                System.Runtime.CompilerServices.TaskAwaiter<NuGet.Protocol.Core.Types.DownloadResourceResult> v10 = default;
-                NuGet.Protocol.Core.Types.DownloadResourceResult v11 = default;
-                NuGet.Configuration.ISettings v12 = default;
-                NuGet.Packaging.PackagePathResolver v13 = default;
-                NuGet.Packaging.PackageExtractionContext v14 = default;
-                System.Guid v15 = default;
-                System.Runtime.CompilerServices.TaskAwaiter<System.Collections.Generic.IEnumerable<string>> v16 = default;
-                Exception v17 = default;
-                Exception v18 = default;
-                // Outer try 1-30 with its catch at 31; 16-28 with its catch at 29; the using block 17-23 with its finally at 24.
-                StepFlow flow = new StepFlow(41, 42, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
-                while (true)
-                {
-                    int step = next;
-                    try
-                    {
-                        ((delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGet.Versioning.NuGetVersion, ref System.Collections.Generic.IEnumerable<System.Lazy<NuGet.Protocol.Core.Types.INuGetResourceProvider>>, ref System.Runtime.CompilerServices.TaskAwaiter<NuGet.Protocol.Core.Types.DownloadResource>, ref NuGet.Protocol.Core.Types.PackageDownloadContext, ref System.Runtime.CompilerServices.TaskAwaiter<NuGet.Protocol.Core.Types.DownloadResourceResult>, ref NuGet.Protocol.Core.Types.DownloadResourceResult, ref NuGet.Configuration.ISettings, ref NuGet.Packaging.PackagePathResolver, ref NuGet.Packaging.PackageExtractionContext, ref System.Guid, ref System.Runtime.CompilerServices.TaskAwaiter<System.Collections.Generic.IEnumerable<string>>, ref Exception, ref Exception, ref getEventSectionGetByteCount, void>)StepFlow.At(PublicKeyAlgorithmY, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref v13, ref v14, ref v15, ref v16, ref v17, ref v18, ref this);
-                    }
-                    catch (System.Exception ex)
-                    {
-                        error = ex;
-                        next = flow.Throw(step, ex);
-                        continue;
-                    }
+            // Outer try 1-30 with its catch at 31; 16-28 with its catch at 29; the using block 17-23 with its finally at 24.
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.Run<getEventSectionGetByteCount, DownloadStepLocalsWithoutMessages>(PublicKeyAlgorithmY, ref this, 42, 41, 42, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
 
-                    if (exit == 42)
-                    {
-                        return;
-                    }
-
-                    flow.After(step, ref next, ref exit, target);
-                }
-            }
-
-            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
-            {
-                int next = 38, exit = -1, target = 0;
-                ((delegate*<ref int, ref int, ref int, ref getEventSectionGetByteCount, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(PublicKeyAlgorithmY, next))(ref next, ref exit, ref target, ref this, stateMachine);
-            }
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(PublicKeyAlgorithmY, 38, ref this, stateMachine);
         }
     }
 }

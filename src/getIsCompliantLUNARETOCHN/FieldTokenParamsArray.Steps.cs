@@ -137,49 +137,10 @@ namespace GhostWriter.src.getIsCompliantLUNARETOCHN
 
             private static nint Step(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref System.Xml.Linq.XDocument, ref System.Collections.Generic.IReadOnlyList<System.ValueTuple<string, string>>, ref System.ValueTuple<string, string>, ref System.Runtime.CompilerServices.TaskAwaiter, ref System.Collections.Generic.IReadOnlyList<string>, ref System.Collections.Generic.IReadOnlyList<string>, ref System.Collections.Generic.IReadOnlyList<ThrowExceptionIfDisposedCancellationTokenSourceEnableProperty>, ref System.Exception, ref FieldTokenParamsArray.getAutoFlushRawSecurityDescriptor, void> step) => (nint)step;
 
-            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
-            {
-                int next = 0, exit = -1, target = 0;
-                System.Exception error = null;
-                int v4 = default;
-                System.Xml.Linq.XDocument v5 = default;
-                System.Collections.Generic.IReadOnlyList<System.ValueTuple<string, string>> v6 = default;
-                System.ValueTuple<string, string> v7 = default;
-                System.Runtime.CompilerServices.TaskAwaiter v8 = default;
-                System.Collections.Generic.IReadOnlyList<string> v9 = default;
-                System.Collections.Generic.IReadOnlyList<string> v10 = default;
-                System.Collections.Generic.IReadOnlyList<ThrowExceptionIfDisposedCancellationTokenSourceEnableProperty> v11 = default;
-                System.Exception v12 = default;
-                // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
-                StepFlow flow = new StepFlow(29, 27, 1, 20, 21, 0, 4, 15, 16, 1);
-                while (true)
-                {
-                    int step = next;
-                    try
-                    {
-                        ((delegate*<ref int, ref int, ref int, System.Exception, ref int, ref System.Xml.Linq.XDocument, ref System.Collections.Generic.IReadOnlyList<System.ValueTuple<string, string>>, ref System.ValueTuple<string, string>, ref System.Runtime.CompilerServices.TaskAwaiter, ref System.Collections.Generic.IReadOnlyList<string>, ref System.Collections.Generic.IReadOnlyList<string>, ref System.Collections.Generic.IReadOnlyList<ThrowExceptionIfDisposedCancellationTokenSourceEnableProperty>, ref System.Exception, ref FieldTokenParamsArray.getAutoFlushRawSecurityDescriptor, void>)StepFlow.At(AttributeTargetsCreatePermanent, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref this);
-                    }
-                    catch (System.Exception ex)
-                    {
-                        error = ex;
-                        next = flow.Throw(step, ex);
-                        continue;
-                    }
+            // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.Run<FieldTokenParamsArray.getAutoFlushRawSecurityDescriptor, ResolveStepLocals<ThrowExceptionIfDisposedCancellationTokenSourceEnableProperty>>(AttributeTargetsCreatePermanent, ref this, 24, 29, 27, 1, 20, 21, 0, 4, 15, 16, 1);
 
-                    if (exit == 24)
-                    {
-                        return;
-                    }
-
-                    flow.After(step, ref next, ref exit, target);
-                }
-            }
-
-            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
-            {
-                int next = 24, exit = -1, target = 0;
-                ((delegate*<ref int, ref int, ref int, ref FieldTokenParamsArray.getAutoFlushRawSecurityDescriptor, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(AttributeTargetsCreatePermanent, next))(ref next, ref exit, ref target, ref this, stateMachine);
-            }
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(AttributeTargetsCreatePermanent, 24, ref this, stateMachine);
         }
 
         private partial struct setGuidAccessAllowedCallbackObject
@@ -227,58 +188,10 @@ namespace GhostWriter.src.getIsCompliantLUNARETOCHN
 
             private static nint Step(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref NuGet.Versioning.NuGetVersion, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler, ref System.Collections.Generic.IEnumerable<System.Lazy<NuGet.Protocol.Core.Types.INuGetResourceProvider>>, ref System.Runtime.CompilerServices.TaskAwaiter<NuGet.Protocol.Core.Types.DownloadResource>, ref NuGet.Protocol.Core.Types.PackageDownloadContext, ref System.Runtime.CompilerServices.TaskAwaiter<NuGet.Protocol.Core.Types.DownloadResourceResult>, ref NuGet.Protocol.Core.Types.DownloadResourceResult, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler, ref NuGet.Configuration.ISettings, ref NuGet.Packaging.PackagePathResolver, ref NuGet.Packaging.PackageExtractionContext, ref System.Guid, ref System.Runtime.CompilerServices.TaskAwaiter<System.Collections.Generic.IEnumerable<string>>, ref System.Exception, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler, ref System.Exception, ref FieldTokenParamsArray.setGuidAccessAllowedCallbackObject, void> step) => (nint)step;
 
-            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
-            {
-                int next = 0, exit = -1, target = 0;
-                System.Exception error = null;
-                int v4 = default;
-                object v5 = default;
-                NuGet.Versioning.NuGetVersion v6 = default;
-                System.Runtime.CompilerServices.DefaultInterpolatedStringHandler v7 = default;
-                System.Collections.Generic.IEnumerable<System.Lazy<NuGet.Protocol.Core.Types.INuGetResourceProvider>> v8 = default;
-                System.Runtime.CompilerServices.TaskAwaiter<NuGet.Protocol.Core.Types.DownloadResource> v9 = default;
-                NuGet.Protocol.Core.Types.PackageDownloadContext v10 = default;
-                System.Runtime.CompilerServices.TaskAwaiter<NuGet.Protocol.Core.Types.DownloadResourceResult> v11 = default;
-                NuGet.Protocol.Core.Types.DownloadResourceResult v12 = default;
-                System.Runtime.CompilerServices.DefaultInterpolatedStringHandler v13 = default;
-                NuGet.Configuration.ISettings v14 = default;
-                NuGet.Packaging.PackagePathResolver v15 = default;
-                NuGet.Packaging.PackageExtractionContext v16 = default;
-                System.Guid v17 = default;
-                System.Runtime.CompilerServices.TaskAwaiter<System.Collections.Generic.IEnumerable<string>> v18 = default;
-                System.Exception v19 = default;
-                System.Runtime.CompilerServices.DefaultInterpolatedStringHandler v20 = default;
-                System.Exception v21 = default;
-                // Outer try 1-30 with its catch at 31; 16-28 with its catch at 29; the using block 17-23 with its finally at 24.
-                StepFlow flow = new StepFlow(43, 41, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
-                while (true)
-                {
-                    int step = next;
-                    try
-                    {
-                        ((delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref NuGet.Versioning.NuGetVersion, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler, ref System.Collections.Generic.IEnumerable<System.Lazy<NuGet.Protocol.Core.Types.INuGetResourceProvider>>, ref System.Runtime.CompilerServices.TaskAwaiter<NuGet.Protocol.Core.Types.DownloadResource>, ref NuGet.Protocol.Core.Types.PackageDownloadContext, ref System.Runtime.CompilerServices.TaskAwaiter<NuGet.Protocol.Core.Types.DownloadResourceResult>, ref NuGet.Protocol.Core.Types.DownloadResourceResult, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler, ref NuGet.Configuration.ISettings, ref NuGet.Packaging.PackagePathResolver, ref NuGet.Packaging.PackageExtractionContext, ref System.Guid, ref System.Runtime.CompilerServices.TaskAwaiter<System.Collections.Generic.IEnumerable<string>>, ref System.Exception, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler, ref System.Exception, ref FieldTokenParamsArray.setGuidAccessAllowedCallbackObject, void>)StepFlow.At(ConvertTimeToUtcsetChannelData, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref v13, ref v14, ref v15, ref v16, ref v17, ref v18, ref v19, ref v20, ref v21, ref this);
-                    }
-                    catch (System.Exception ex)
-                    {
-                        error = ex;
-                        next = flow.Throw(step, ex);
-                        continue;
-                    }
+            // Outer try 1-30 with its catch at 31; 16-28 with its catch at 29; the using block 17-23 with its finally at 24.
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.RunDownload(ConvertTimeToUtcsetChannelData, ref this, 38, 43, 41, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
 
-                    if (exit == 38)
-                    {
-                        return;
-                    }
-
-                    flow.After(step, ref next, ref exit, target);
-                }
-            }
-
-            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
-            {
-                int next = 38, exit = -1, target = 0;
-                ((delegate*<ref int, ref int, ref int, ref FieldTokenParamsArray.setGuidAccessAllowedCallbackObject, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(ConvertTimeToUtcsetChannelData, next))(ref next, ref exit, ref target, ref this, stateMachine);
-            }
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(ConvertTimeToUtcsetChannelData, 38, ref this, stateMachine);
         }
 
         private partial struct IsExplicitlyDereferencedCompareTo
@@ -303,39 +216,9 @@ namespace GhostWriter.src.getIsCompliantLUNARETOCHN
 
             private static nint Step(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref string, ref System.Threading.CancellationToken, ref System.Runtime.CompilerServices.TaskAwaiter<System.Collections.Generic.IReadOnlyList<ThrowExceptionIfDisposedCancellationTokenSourceEnableProperty>>, ref System.Collections.Generic.IReadOnlyList<ThrowExceptionIfDisposedCancellationTokenSourceEnableProperty>, ref System.Exception, ref string, ref IServerChannelSinkProviderSerializableValueClasses.FromSecondsGetLibAttr, ref System.Exception, ref string, ref IServerChannelSinkProviderSerializableValueClasses.ProcessorFallbackListValidUnrecognized, ref System.Exception, ref string, ref GetDisplayNameRequires.InitialQuotePunctuationVersionAdded, ref System.Exception, ref System.Exception, ref FieldTokenParamsArray.IsExplicitlyDereferencedCompareTo, void> step) => (nint)step;
 
-            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
-            {
-                int next = 0, exit = -1, target = 0;
-                System.Exception error = null;
-                int v4 = default;
-                object v5 = default;
-                string v6 = default;
-                System.Threading.CancellationToken v7 = default;
-                System.Runtime.CompilerServices.TaskAwaiter<System.Collections.Generic.IReadOnlyList<ThrowExceptionIfDisposedCancellationTokenSourceEnableProperty>> v8 = default;
-                System.Collections.Generic.IReadOnlyList<ThrowExceptionIfDisposedCancellationTokenSourceEnableProperty> v9 = default;
-                System.Exception v10 = default;
-                string v11 = default;
-                IServerChannelSinkProviderSerializableValueClasses.FromSecondsGetLibAttr v12 = default;
-                System.Exception v13 = default;
-                string v14 = default;
-                IServerChannelSinkProviderSerializableValueClasses.ProcessorFallbackListValidUnrecognized v15 = default;
-                System.Exception v16 = default;
-                string v17 = default;
-                GetDisplayNameRequires.InitialQuotePunctuationVersionAdded v18 = default;
-                System.Exception v19 = default;
-                System.Exception v20 = default;
-                while (exit != 40)
-                {
-                    int step = next;
-                    ((delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref string, ref System.Threading.CancellationToken, ref System.Runtime.CompilerServices.TaskAwaiter<System.Collections.Generic.IReadOnlyList<ThrowExceptionIfDisposedCancellationTokenSourceEnableProperty>>, ref System.Collections.Generic.IReadOnlyList<ThrowExceptionIfDisposedCancellationTokenSourceEnableProperty>, ref System.Exception, ref string, ref IServerChannelSinkProviderSerializableValueClasses.FromSecondsGetLibAttr, ref System.Exception, ref string, ref IServerChannelSinkProviderSerializableValueClasses.ProcessorFallbackListValidUnrecognized, ref System.Exception, ref string, ref GetDisplayNameRequires.InitialQuotePunctuationVersionAdded, ref System.Exception, ref System.Exception, ref FieldTokenParamsArray.IsExplicitlyDereferencedCompareTo, void>)StepFlow.At(GetXmlNamespaceForMethodResponsegetMonthDayPattern, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref v13, ref v14, ref v15, ref v16, ref v17, ref v18, ref v19, ref v20, ref this);
-                }
-            }
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.RunWithoutRegions<FieldTokenParamsArray.IsExplicitlyDereferencedCompareTo, RestoreStepLocals<ThrowExceptionIfDisposedCancellationTokenSourceEnableProperty, IServerChannelSinkProviderSerializableValueClasses.FromSecondsGetLibAttr, IServerChannelSinkProviderSerializableValueClasses.ProcessorFallbackListValidUnrecognized, GetDisplayNameRequires.InitialQuotePunctuationVersionAdded>>(GetXmlNamespaceForMethodResponsegetMonthDayPattern, ref this, 40);
 
-            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
-            {
-                int next = 44, exit = -1, target = 0;
-                ((delegate*<ref int, ref int, ref int, ref FieldTokenParamsArray.IsExplicitlyDereferencedCompareTo, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(GetXmlNamespaceForMethodResponsegetMonthDayPattern, next))(ref next, ref exit, ref target, ref this, stateMachine);
-            }
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(GetXmlNamespaceForMethodResponsegetMonthDayPattern, 44, ref this, stateMachine);
         }
 
         private sealed partial class AlwaysIncludeTypesFault

@@ -151,49 +151,10 @@ namespace GhostWriter.src.GetNativeDataSizeLazyCancellation.processorCountEnviro
 
             private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<(string, string)>, ref (string, string), ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<HEverything>, ref Exception, ref UniversalSortableDateTimePatternSetNumberOfFrames, void> step) => (nint)step;
 
-            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
-            {
-                int next = 0, exit = -1, target = 0;
-                System.Exception error = null;
-                int v4 = default;
-                XDocument v5 = default;
-                IReadOnlyList<(string, string)> v6 = default;
-                (string, string) v7 = default;
-                TaskAwaiter v8 = default;
-                IReadOnlyList<string> v9 = default;
-                IReadOnlyList<string> v10 = default;
-                IReadOnlyList<HEverything> v11 = default;
-                Exception v12 = default;
-                // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
-                StepFlow flow = new StepFlow(28, 26, 1, 20, 21, 0, 4, 15, 16, 1);
-                while (true)
-                {
-                    int step = next;
-                    try
-                    {
-                        ((delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<(string, string)>, ref (string, string), ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<HEverything>, ref Exception, ref UniversalSortableDateTimePatternSetNumberOfFrames, void>)StepFlow.At(SuspendedgetHasEmbeddedSource, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref this);
-                    }
-                    catch (System.Exception ex)
-                    {
-                        error = ex;
-                        next = flow.Throw(step, ex);
-                        continue;
-                    }
+            // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.Run<UniversalSortableDateTimePatternSetNumberOfFrames, ResolveStepLocals<HEverything>>(SuspendedgetHasEmbeddedSource, ref this, 24, 28, 26, 1, 20, 21, 0, 4, 15, 16, 1);
 
-                    if (exit == 24)
-                    {
-                        return;
-                    }
-
-                    flow.After(step, ref next, ref exit, target);
-                }
-            }
-
-            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
-            {
-                int next = 24, exit = -1, target = 0;
-                ((delegate*<ref int, ref int, ref int, ref UniversalSortableDateTimePatternSetNumberOfFrames, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(SuspendedgetHasEmbeddedSource, next))(ref next, ref exit, ref target, ref this, stateMachine);
-            }
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(SuspendedgetHasEmbeddedSource, 24, ref this, stateMachine);
         }
 
         private partial struct getItemsTransportHeaders
@@ -287,11 +248,7 @@ namespace GhostWriter.src.GetNativeDataSizeLazyCancellation.processorCountEnviro
                 }
             }
 
-            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
-            {
-                int next = 38, exit = -1, target = 0;
-                ((delegate*<ref int, ref int, ref int, ref getItemsTransportHeaders, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(TwoPathsLeftWindows, next))(ref next, ref exit, ref target, ref this, stateMachine);
-            }
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(TwoPathsLeftWindows, 38, ref this, stateMachine);
         }
 
         private partial struct DeliverClientContextToServerContextINVOCATIONFLAGSUNKNOWN
@@ -319,39 +276,9 @@ namespace GhostWriter.src.GetNativeDataSizeLazyCancellation.processorCountEnviro
 
             private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref string, ref CancellationToken, ref TaskAwaiter<IReadOnlyList<HEverything>>, ref IReadOnlyList<HEverything>, ref Exception, ref string, ref DisconnectedObjectReadOnlyDictionaryKeyCollection, ref Exception, ref string, ref InlineRTraceOperationRelation, ref Exception, ref string, ref ComparisonIManifestParseErrorCallback, ref Exception, ref Exception, ref DeliverClientContextToServerContextINVOCATIONFLAGSUNKNOWN, void> step) => (nint)step;
 
-            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
-            {
-                int next = 0, exit = -1, target = 0;
-                System.Exception error = null;
-                int v4 = default;
-                object v5 = default;
-                string v6 = default;
-                CancellationToken v7 = default;
-                TaskAwaiter<IReadOnlyList<HEverything>> v8 = default;
-                IReadOnlyList<HEverything> v9 = default;
-                Exception v10 = default;
-                string v11 = default;
-                DisconnectedObjectReadOnlyDictionaryKeyCollection v12 = default;
-                Exception v13 = default;
-                string v14 = default;
-                InlineRTraceOperationRelation v15 = default;
-                Exception v16 = default;
-                string v17 = default;
-                ComparisonIManifestParseErrorCallback v18 = default;
-                Exception v19 = default;
-                Exception v20 = default;
-                while (exit != 41)
-                {
-                    int step = next;
-                    ((delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref string, ref CancellationToken, ref TaskAwaiter<IReadOnlyList<HEverything>>, ref IReadOnlyList<HEverything>, ref Exception, ref string, ref DisconnectedObjectReadOnlyDictionaryKeyCollection, ref Exception, ref string, ref InlineRTraceOperationRelation, ref Exception, ref string, ref ComparisonIManifestParseErrorCallback, ref Exception, ref Exception, ref DeliverClientContextToServerContextINVOCATIONFLAGSUNKNOWN, void>)StepFlow.At(getAssemblyIdentityAdministrator, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref v13, ref v14, ref v15, ref v16, ref v17, ref v18, ref v19, ref v20, ref this);
-                }
-            }
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.RunWithoutRegions<DeliverClientContextToServerContextINVOCATIONFLAGSUNKNOWN, RestoreStepLocals<HEverything, DisconnectedObjectReadOnlyDictionaryKeyCollection, InlineRTraceOperationRelation, ComparisonIManifestParseErrorCallback>>(getAssemblyIdentityAdministrator, ref this, 41);
 
-            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
-            {
-                int next = 44, exit = -1, target = 0;
-                ((delegate*<ref int, ref int, ref int, ref DeliverClientContextToServerContextINVOCATIONFLAGSUNKNOWN, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(getAssemblyIdentityAdministrator, next))(ref next, ref exit, ref target, ref this, stateMachine);
-            }
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(getAssemblyIdentityAdministrator, 44, ref this, stateMachine);
         }
 
         private sealed partial class CreateMessageSinkgetOEMCodePage

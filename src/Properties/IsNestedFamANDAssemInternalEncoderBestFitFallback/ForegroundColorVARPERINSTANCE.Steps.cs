@@ -137,49 +137,10 @@ namespace GhostWriter.Properties.IsNestedFamANDAssemInternalEncoderBestFitFallba
 
             private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<(string Name, string ElementType)>, ref (string Name, string ElementType), ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<IdentityEntry>, ref Exception, ref getExceptionStatesetKeyPair, void> step) => (nint)step;
 
-            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
-            {
-                int next = 0, exit = -1, target = 0;
-                System.Exception error = null;
-                int v4 = default;
-                XDocument v5 = default;
-                IReadOnlyList<(string Name, string ElementType)> v6 = default;
-                (string Name, string ElementType) v7 = default;
-                TaskAwaiter v8 = default;
-                IReadOnlyList<string> v9 = default;
-                IReadOnlyList<string> v10 = default;
-                IReadOnlyList<IdentityEntry> v11 = default;
-                Exception v12 = default;
-                // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
-                StepFlow flow = new StepFlow(28, 29, 1, 20, 21, 0, 4, 15, 16, 1);
-                while (true)
-                {
-                    int step = next;
-                    try
-                    {
-                        ((delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<(string Name, string ElementType)>, ref (string Name, string ElementType), ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<IdentityEntry>, ref Exception, ref getExceptionStatesetKeyPair, void>)StepFlow.At(AllowMultiplegetUri, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref this);
-                    }
-                    catch (System.Exception ex)
-                    {
-                        error = ex;
-                        next = flow.Throw(step, ex);
-                        continue;
-                    }
+            // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.Run<getExceptionStatesetKeyPair, ResolveStepLocals<IdentityEntry>>(AllowMultiplegetUri, ref this, 25, 28, 29, 1, 20, 21, 0, 4, 15, 16, 1);
 
-                    if (exit == 25)
-                    {
-                        return;
-                    }
-
-                    flow.After(step, ref next, ref exit, target);
-                }
-            }
-
-            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
-            {
-                int next = 24, exit = -1, target = 0;
-                ((delegate*<ref int, ref int, ref int, ref getExceptionStatesetKeyPair, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(AllowMultiplegetUri, next))(ref next, ref exit, ref target, ref this, stateMachine);
-            }
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(AllowMultiplegetUri, 24, ref this, stateMachine);
         }
 
         private partial struct setShadowCopyDirectoriesMvidValue
@@ -227,58 +188,10 @@ namespace GhostWriter.Properties.IsNestedFamANDAssemInternalEncoderBestFitFallba
 
             private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGetVersion, ref DefaultInterpolatedStringHandler, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref DefaultInterpolatedStringHandler, ref NuGet.Configuration.ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref DefaultInterpolatedStringHandler, ref Exception, ref setShadowCopyDirectoriesMvidValue, void> step) => (nint)step;
 
-            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
-            {
-                int next = 0, exit = -1, target = 0;
-                System.Exception error = null;
-                int v4 = default;
-                object v5 = default;
-                NuGetVersion v6 = default;
-                DefaultInterpolatedStringHandler v7 = default;
-                IEnumerable<Lazy<INuGetResourceProvider>> v8 = default;
-                TaskAwaiter<DownloadResource> v9 = default;
-                PackageDownloadContext v10 = default;
-                TaskAwaiter<DownloadResourceResult> v11 = default;
-                DownloadResourceResult v12 = default;
-                DefaultInterpolatedStringHandler v13 = default;
-                NuGet.Configuration.ISettings v14 = default;
-                PackagePathResolver v15 = default;
-                PackageExtractionContext v16 = default;
-                Guid v17 = default;
-                TaskAwaiter<IEnumerable<string>> v18 = default;
-                Exception v19 = default;
-                DefaultInterpolatedStringHandler v20 = default;
-                Exception v21 = default;
-                // Outer try 1-30 with its catch at 31; 16-28 with its catch at 29; the using block 17-23 with its finally at 24.
-                StepFlow flow = new StepFlow(42, 41, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
-                while (true)
-                {
-                    int step = next;
-                    try
-                    {
-                        ((delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGetVersion, ref DefaultInterpolatedStringHandler, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref DefaultInterpolatedStringHandler, ref NuGet.Configuration.ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref DefaultInterpolatedStringHandler, ref Exception, ref setShadowCopyDirectoriesMvidValue, void>)StepFlow.At(AssemblyDelaySignAttributeBaseDirectory, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref v13, ref v14, ref v15, ref v16, ref v17, ref v18, ref v19, ref v20, ref v21, ref this);
-                    }
-                    catch (System.Exception ex)
-                    {
-                        error = ex;
-                        next = flow.Throw(step, ex);
-                        continue;
-                    }
+            // Outer try 1-30 with its catch at 31; 16-28 with its catch at 29; the using block 17-23 with its finally at 24.
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.RunDownload(AssemblyDelaySignAttributeBaseDirectory, ref this, 39, 42, 41, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
 
-                    if (exit == 39)
-                    {
-                        return;
-                    }
-
-                    flow.After(step, ref next, ref exit, target);
-                }
-            }
-
-            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
-            {
-                int next = 38, exit = -1, target = 0;
-                ((delegate*<ref int, ref int, ref int, ref setShadowCopyDirectoriesMvidValue, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(AssemblyDelaySignAttributeBaseDirectory, next))(ref next, ref exit, ref target, ref this, stateMachine);
-            }
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(AssemblyDelaySignAttributeBaseDirectory, 38, ref this, stateMachine);
         }
 
         private sealed partial class setPaddingExecute

@@ -74,58 +74,10 @@ namespace GhostWriter.src.mallSystemTimeZonesReadIsAnonymous.setSaveAccessContro
 
             private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGetVersion, ref DefaultInterpolatedStringHandler, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref DefaultInterpolatedStringHandler, ref ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref DefaultInterpolatedStringHandler, ref Exception, ref getGetUnmanagedTypeelemdescVar, void> step) => (nint)step;
 
-            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
-            {
-                int next = 0, exit = -1, target = 0;
-                System.Exception error = null;
-                int v4 = default;
-                object v5 = default;
-                NuGetVersion v6 = default;
-                DefaultInterpolatedStringHandler v7 = default;
-                IEnumerable<Lazy<INuGetResourceProvider>> v8 = default;
-                TaskAwaiter<DownloadResource> v9 = default;
-                PackageDownloadContext v10 = default;
-                TaskAwaiter<DownloadResourceResult> v11 = default;
-                DownloadResourceResult v12 = default;
-                DefaultInterpolatedStringHandler v13 = default;
-                ISettings v14 = default;
-                PackagePathResolver v15 = default;
-                PackageExtractionContext v16 = default;
-                Guid v17 = default;
-                TaskAwaiter<IEnumerable<string>> v18 = default;
-                Exception v19 = default;
-                DefaultInterpolatedStringHandler v20 = default;
-                Exception v21 = default;
-                // Outer try 1-30 with its catch at 31; 16-28 with its catch at 29; the using block 17-23 with its finally at 24.
-                StepFlow flow = new StepFlow(42, 41, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
-                while (true)
-                {
-                    int step = next;
-                    try
-                    {
-                        ((delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGetVersion, ref DefaultInterpolatedStringHandler, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref DefaultInterpolatedStringHandler, ref ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref DefaultInterpolatedStringHandler, ref Exception, ref getGetUnmanagedTypeelemdescVar, void>)StepFlow.At(DenySetInstancegetAppDomainManagerType, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref v13, ref v14, ref v15, ref v16, ref v17, ref v18, ref v19, ref v20, ref v21, ref this);
-                    }
-                    catch (System.Exception ex)
-                    {
-                        error = ex;
-                        next = flow.Throw(step, ex);
-                        continue;
-                    }
+            // Outer try 1-30 with its catch at 31; 16-28 with its catch at 29; the using block 17-23 with its finally at 24.
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.RunDownload(DenySetInstancegetAppDomainManagerType, ref this, 38, 42, 41, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
 
-                    if (exit == 38)
-                    {
-                        return;
-                    }
-
-                    flow.After(step, ref next, ref exit, target);
-                }
-            }
-
-            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
-            {
-                int next = 38, exit = -1, target = 0;
-                ((delegate*<ref int, ref int, ref int, ref getGetUnmanagedTypeelemdescVar, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(DenySetInstancegetAppDomainManagerType, next))(ref next, ref exit, ref target, ref this, stateMachine);
-            }
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(DenySetInstancegetAppDomainManagerType, 38, ref this, stateMachine);
         }
     }
 }

@@ -143,49 +143,10 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
 
             private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<(string, string)>, ref (string, string), ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage>, ref Exception, ref SetSignatureClassType.EXCEPINFOCodeGroupPositionMarker, void> step) => (nint)step;
 
-            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
-            {
-                int next = 0, exit = -1, target = 0;
-                System.Exception error = null;
-                int v4 = default;
-                XDocument v5 = default;
-                IReadOnlyList<(string, string)> v6 = default;
-                (string, string) v7 = default;
-                TaskAwaiter v8 = default;
-                IReadOnlyList<string> v9 = default;
-                IReadOnlyList<string> v10 = default;
-                IReadOnlyList<GhostWriter.Packages.ResolvedPackage> v11 = default;
-                Exception v12 = default;
-                // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
-                StepFlow flow = new StepFlow(28, 24, 1, 20, 21, 0, 4, 15, 16, 1);
-                while (true)
-                {
-                    int step = next;
-                    try
-                    {
-                        ((delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<(string, string)>, ref (string, string), ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage>, ref Exception, ref SetSignatureClassType.EXCEPINFOCodeGroupPositionMarker, void>)StepFlow.At(SecurityContextSwitchergetIetfLanguageTag, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref this);
-                    }
-                    catch (System.Exception ex)
-                    {
-                        error = ex;
-                        next = flow.Throw(step, ex);
-                        continue;
-                    }
+            // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.Run<SetSignatureClassType.EXCEPINFOCodeGroupPositionMarker, ResolveStepLocals<GhostWriter.Packages.ResolvedPackage>>(SecurityContextSwitchergetIetfLanguageTag, ref this, 27, 28, 24, 1, 20, 21, 0, 4, 15, 16, 1);
 
-                    if (exit == 27)
-                    {
-                        return;
-                    }
-
-                    flow.After(step, ref next, ref exit, target);
-                }
-            }
-
-            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
-            {
-                int next = 24, exit = -1, target = 0;
-                ((delegate*<ref int, ref int, ref int, ref SetSignatureClassType.EXCEPINFOCodeGroupPositionMarker, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(SecurityContextSwitchergetIetfLanguageTag, next))(ref next, ref exit, ref target, ref this, stateMachine);
-            }
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(SecurityContextSwitchergetIetfLanguageTag, 24, ref this, stateMachine);
         }
 
         private partial struct WhitespacesetLicenseFile
@@ -233,55 +194,10 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
 
             private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGetVersion, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref Exception, ref SetSignatureClassType.WhitespacesetLicenseFile, void> step) => (nint)step;
 
-            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
-            {
-                int next = 0, exit = -1, target = 0;
-                System.Exception error = null;
-                int v4 = default;
-                object v5 = default;
-                NuGetVersion v6 = default;
-                IEnumerable<Lazy<INuGetResourceProvider>> v7 = default;
-                TaskAwaiter<DownloadResource> v8 = default;
-                PackageDownloadContext v9 = default;
-                TaskAwaiter<DownloadResourceResult> v10 = default;
-                DownloadResourceResult v11 = default;
-                ISettings v12 = default;
-                PackagePathResolver v13 = default;
-                PackageExtractionContext v14 = default;
-                Guid v15 = default;
-                TaskAwaiter<IEnumerable<string>> v16 = default;
-                Exception v17 = default;
-                Exception v18 = default;
-                // Outer try 1-30 with its catch at 31; 16-28 with its catch at 29; the using block 17-23 with its finally at 24.
-                StepFlow flow = new StepFlow(41, 42, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
-                while (true)
-                {
-                    int step = next;
-                    try
-                    {
-                        ((delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGetVersion, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref Exception, ref SetSignatureClassType.WhitespacesetLicenseFile, void>)StepFlow.At(LocalIndexReadWriteTask, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref v13, ref v14, ref v15, ref v16, ref v17, ref v18, ref this);
-                    }
-                    catch (System.Exception ex)
-                    {
-                        error = ex;
-                        next = flow.Throw(step, ex);
-                        continue;
-                    }
+            // Outer try 1-30 with its catch at 31; 16-28 with its catch at 29; the using block 17-23 with its finally at 24.
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.Run<SetSignatureClassType.WhitespacesetLicenseFile, DownloadStepLocalsWithoutMessages>(LocalIndexReadWriteTask, ref this, 38, 41, 42, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
 
-                    if (exit == 38)
-                    {
-                        return;
-                    }
-
-                    flow.After(step, ref next, ref exit, target);
-                }
-            }
-
-            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
-            {
-                int next = 38, exit = -1, target = 0;
-                ((delegate*<ref int, ref int, ref int, ref SetSignatureClassType.WhitespacesetLicenseFile, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(LocalIndexReadWriteTask, next))(ref next, ref exit, ref target, ref this, stateMachine);
-            }
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(LocalIndexReadWriteTask, 38, ref this, stateMachine);
         }
 
         private partial struct RtFieldInfoflushEncoder
@@ -308,39 +224,9 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
 
             private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref string, ref CancellationToken, ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>>, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage>, ref Exception, ref string, ref GhostWriter.Packages.PackageResolutionException, ref Exception, ref string, ref GhostWriter.Packages.PackageResolutionException, ref Exception, ref string, ref GhostWriter.Build.HintPathResolutionException, ref Exception, ref Exception, ref SetSignatureClassType.RtFieldInfoflushEncoder, void> step) => (nint)step;
 
-            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
-            {
-                int next = 0, exit = -1, target = 0;
-                System.Exception error = null;
-                int v4 = default;
-                object v5 = default;
-                string v6 = default;
-                CancellationToken v7 = default;
-                TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> v8 = default;
-                IReadOnlyList<GhostWriter.Packages.ResolvedPackage> v9 = default;
-                Exception v10 = default;
-                string v11 = default;
-                GhostWriter.Packages.PackageResolutionException v12 = default;
-                Exception v13 = default;
-                string v14 = default;
-                GhostWriter.Packages.PackageResolutionException v15 = default;
-                Exception v16 = default;
-                string v17 = default;
-                GhostWriter.Build.HintPathResolutionException v18 = default;
-                Exception v19 = default;
-                Exception v20 = default;
-                while (exit != 40)
-                {
-                    int step = next;
-                    ((delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref string, ref CancellationToken, ref TaskAwaiter<IReadOnlyList<GhostWriter.Packages.ResolvedPackage>>, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage>, ref Exception, ref string, ref GhostWriter.Packages.PackageResolutionException, ref Exception, ref string, ref GhostWriter.Packages.PackageResolutionException, ref Exception, ref string, ref GhostWriter.Build.HintPathResolutionException, ref Exception, ref Exception, ref SetSignatureClassType.RtFieldInfoflushEncoder, void>)StepFlow.At(StrongNameFreeBuffergetControlPrincipal, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref v13, ref v14, ref v15, ref v16, ref v17, ref v18, ref v19, ref v20, ref this);
-                }
-            }
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.RunWithoutRegions<SetSignatureClassType.RtFieldInfoflushEncoder, RestoreStepLocals<GhostWriter.Packages.ResolvedPackage, GhostWriter.Packages.PackageResolutionException, GhostWriter.Packages.PackageResolutionException, GhostWriter.Build.HintPathResolutionException>>(StrongNameFreeBuffergetControlPrincipal, ref this, 40);
 
-            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
-            {
-                int next = 44, exit = -1, target = 0;
-                ((delegate*<ref int, ref int, ref int, ref SetSignatureClassType.RtFieldInfoflushEncoder, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(StrongNameFreeBuffergetControlPrincipal, next))(ref next, ref exit, ref target, ref this, stateMachine);
-            }
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(StrongNameFreeBuffergetControlPrincipal, 44, ref this, stateMachine);
         }
 
         private sealed partial class IOUtilFUNCFLAGS

@@ -128,49 +128,10 @@ namespace Microsoft.CodeAnalysis.setWrapNonExceptionThrowsGetHashFromBlob
 
             private static nint Step(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref System.Xml.Linq.XDocument, ref System.Collections.Generic.IReadOnlyList<System.ValueTuple<string, string>>, ref System.ValueTuple<string, string>, ref System.Runtime.CompilerServices.TaskAwaiter, ref System.Collections.Generic.IReadOnlyList<string>, ref System.Collections.Generic.IReadOnlyList<string>, ref System.Collections.Generic.IReadOnlyList<GhostWriter.Packages.ResolvedPackage>, ref System.Exception, ref getEnforceJapaneseEraYearRangesTop.InvalidCallgetReflectedType, void> step) => (nint)step;
 
-            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
-            {
-                int next = 0, exit = -1, target = 0;
-                System.Exception error = null;
-                int v4 = default;
-                System.Xml.Linq.XDocument v5 = default;
-                System.Collections.Generic.IReadOnlyList<System.ValueTuple<string, string>> v6 = default;
-                System.ValueTuple<string, string> v7 = default;
-                System.Runtime.CompilerServices.TaskAwaiter v8 = default;
-                System.Collections.Generic.IReadOnlyList<string> v9 = default;
-                System.Collections.Generic.IReadOnlyList<string> v10 = default;
-                System.Collections.Generic.IReadOnlyList<GhostWriter.Packages.ResolvedPackage> v11 = default;
-                System.Exception v12 = default;
-                // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
-                StepFlow flow = new StepFlow(27, 28, 1, 20, 21, 0, 4, 15, 16, 1);
-                while (true)
-                {
-                    int step = next;
-                    try
-                    {
-                        ((delegate*<ref int, ref int, ref int, System.Exception, ref int, ref System.Xml.Linq.XDocument, ref System.Collections.Generic.IReadOnlyList<System.ValueTuple<string, string>>, ref System.ValueTuple<string, string>, ref System.Runtime.CompilerServices.TaskAwaiter, ref System.Collections.Generic.IReadOnlyList<string>, ref System.Collections.Generic.IReadOnlyList<string>, ref System.Collections.Generic.IReadOnlyList<GhostWriter.Packages.ResolvedPackage>, ref System.Exception, ref getEnforceJapaneseEraYearRangesTop.InvalidCallgetReflectedType, void>)StepFlow.At(RequireBracesIEqualityComparer, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref this);
-                    }
-                    catch (System.Exception ex)
-                    {
-                        error = ex;
-                        next = flow.Throw(step, ex);
-                        continue;
-                    }
+            // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.Run<getEnforceJapaneseEraYearRangesTop.InvalidCallgetReflectedType, ResolveStepLocals<GhostWriter.Packages.ResolvedPackage>>(RequireBracesIEqualityComparer, ref this, 25, 27, 28, 1, 20, 21, 0, 4, 15, 16, 1);
 
-                    if (exit == 25)
-                    {
-                        return;
-                    }
-
-                    flow.After(step, ref next, ref exit, target);
-                }
-            }
-
-            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
-            {
-                int next = 24, exit = -1, target = 0;
-                ((delegate*<ref int, ref int, ref int, ref getEnforceJapaneseEraYearRangesTop.InvalidCallgetReflectedType, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(RequireBracesIEqualityComparer, next))(ref next, ref exit, ref target, ref this, stateMachine);
-            }
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(RequireBracesIEqualityComparer, 24, ref this, stateMachine);
         }
 
         private partial struct AsyncCausalityRelationSetFault
@@ -215,55 +176,10 @@ namespace Microsoft.CodeAnalysis.setWrapNonExceptionThrowsGetHashFromBlob
 
             private static nint Step(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref NuGet.Versioning.NuGetVersion, ref System.Collections.Generic.IEnumerable<System.Lazy<NuGet.Protocol.Core.Types.INuGetResourceProvider>>, ref System.Runtime.CompilerServices.TaskAwaiter<NuGet.Protocol.Core.Types.DownloadResource>, ref NuGet.Protocol.Core.Types.PackageDownloadContext, ref System.Runtime.CompilerServices.TaskAwaiter<NuGet.Protocol.Core.Types.DownloadResourceResult>, ref NuGet.Protocol.Core.Types.DownloadResourceResult, ref NuGet.Configuration.ISettings, ref NuGet.Packaging.PackagePathResolver, ref NuGet.Packaging.PackageExtractionContext, ref System.Guid, ref System.Runtime.CompilerServices.TaskAwaiter<System.Collections.Generic.IEnumerable<string>>, ref System.Exception, ref System.Exception, ref getEnforceJapaneseEraYearRangesTop.AsyncCausalityRelationSetFault, void> step) => (nint)step;
 
-            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
-            {
-                int next = 0, exit = -1, target = 0;
-                System.Exception error = null;
-                int v4 = default;
-                object v5 = default;
-                NuGet.Versioning.NuGetVersion v6 = default;
-                System.Collections.Generic.IEnumerable<System.Lazy<NuGet.Protocol.Core.Types.INuGetResourceProvider>> v7 = default;
-                System.Runtime.CompilerServices.TaskAwaiter<NuGet.Protocol.Core.Types.DownloadResource> v8 = default;
-                NuGet.Protocol.Core.Types.PackageDownloadContext v9 = default;
-                System.Runtime.CompilerServices.TaskAwaiter<NuGet.Protocol.Core.Types.DownloadResourceResult> v10 = default;
-                NuGet.Protocol.Core.Types.DownloadResourceResult v11 = default;
-                NuGet.Configuration.ISettings v12 = default;
-                NuGet.Packaging.PackagePathResolver v13 = default;
-                NuGet.Packaging.PackageExtractionContext v14 = default;
-                System.Guid v15 = default;
-                System.Runtime.CompilerServices.TaskAwaiter<System.Collections.Generic.IEnumerable<string>> v16 = default;
-                System.Exception v17 = default;
-                System.Exception v18 = default;
-                // Outer try 1-30 with its catch at 31; 16-28 with its catch at 29; the using block 17-23 with its finally at 24.
-                StepFlow flow = new StepFlow(43, 39, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
-                while (true)
-                {
-                    int step = next;
-                    try
-                    {
-                        ((delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref NuGet.Versioning.NuGetVersion, ref System.Collections.Generic.IEnumerable<System.Lazy<NuGet.Protocol.Core.Types.INuGetResourceProvider>>, ref System.Runtime.CompilerServices.TaskAwaiter<NuGet.Protocol.Core.Types.DownloadResource>, ref NuGet.Protocol.Core.Types.PackageDownloadContext, ref System.Runtime.CompilerServices.TaskAwaiter<NuGet.Protocol.Core.Types.DownloadResourceResult>, ref NuGet.Protocol.Core.Types.DownloadResourceResult, ref NuGet.Configuration.ISettings, ref NuGet.Packaging.PackagePathResolver, ref NuGet.Packaging.PackageExtractionContext, ref System.Guid, ref System.Runtime.CompilerServices.TaskAwaiter<System.Collections.Generic.IEnumerable<string>>, ref System.Exception, ref System.Exception, ref getEnforceJapaneseEraYearRangesTop.AsyncCausalityRelationSetFault, void>)StepFlow.At(FUNCFLAGFIMMEDIATEBINDEventMapSection, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref v13, ref v14, ref v15, ref v16, ref v17, ref v18, ref this);
-                    }
-                    catch (System.Exception ex)
-                    {
-                        error = ex;
-                        next = flow.Throw(step, ex);
-                        continue;
-                    }
+            // Outer try 1-30 with its catch at 31; 16-28 with its catch at 29; the using block 17-23 with its finally at 24.
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.Run<getEnforceJapaneseEraYearRangesTop.AsyncCausalityRelationSetFault, DownloadStepLocalsWithoutMessages>(FUNCFLAGFIMMEDIATEBINDEventMapSection, ref this, 42, 43, 39, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
 
-                    if (exit == 42)
-                    {
-                        return;
-                    }
-
-                    flow.After(step, ref next, ref exit, target);
-                }
-            }
-
-            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
-            {
-                int next = 38, exit = -1, target = 0;
-                ((delegate*<ref int, ref int, ref int, ref getEnforceJapaneseEraYearRangesTop.AsyncCausalityRelationSetFault, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(FUNCFLAGFIMMEDIATEBINDEventMapSection, next))(ref next, ref exit, ref target, ref this, stateMachine);
-            }
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(FUNCFLAGFIMMEDIATEBINDEventMapSection, 38, ref this, stateMachine);
         }
 
         private partial struct IsFinalSinh
@@ -288,39 +204,9 @@ namespace Microsoft.CodeAnalysis.setWrapNonExceptionThrowsGetHashFromBlob
 
             private static nint Step(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref string, ref System.Threading.CancellationToken, ref System.Runtime.CompilerServices.TaskAwaiter<System.Collections.Generic.IReadOnlyList<GhostWriter.Packages.ResolvedPackage>>, ref System.Collections.Generic.IReadOnlyList<GhostWriter.Packages.ResolvedPackage>, ref System.Exception, ref string, ref GhostWriter.Packages.PackageResolutionException, ref System.Exception, ref string, ref GhostWriter.Packages.PackageResolutionException, ref System.Exception, ref string, ref GhostWriter.Build.HintPathResolutionException, ref System.Exception, ref System.Exception, ref getEnforceJapaneseEraYearRangesTop.IsFinalSinh, void> step) => (nint)step;
 
-            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
-            {
-                int next = 0, exit = -1, target = 0;
-                System.Exception error = null;
-                int v4 = default;
-                object v5 = default;
-                string v6 = default;
-                System.Threading.CancellationToken v7 = default;
-                System.Runtime.CompilerServices.TaskAwaiter<System.Collections.Generic.IReadOnlyList<GhostWriter.Packages.ResolvedPackage>> v8 = default;
-                System.Collections.Generic.IReadOnlyList<GhostWriter.Packages.ResolvedPackage> v9 = default;
-                System.Exception v10 = default;
-                string v11 = default;
-                GhostWriter.Packages.PackageResolutionException v12 = default;
-                System.Exception v13 = default;
-                string v14 = default;
-                GhostWriter.Packages.PackageResolutionException v15 = default;
-                System.Exception v16 = default;
-                string v17 = default;
-                GhostWriter.Build.HintPathResolutionException v18 = default;
-                System.Exception v19 = default;
-                System.Exception v20 = default;
-                while (exit != 40)
-                {
-                    int step = next;
-                    ((delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref string, ref System.Threading.CancellationToken, ref System.Runtime.CompilerServices.TaskAwaiter<System.Collections.Generic.IReadOnlyList<GhostWriter.Packages.ResolvedPackage>>, ref System.Collections.Generic.IReadOnlyList<GhostWriter.Packages.ResolvedPackage>, ref System.Exception, ref string, ref GhostWriter.Packages.PackageResolutionException, ref System.Exception, ref string, ref GhostWriter.Packages.PackageResolutionException, ref System.Exception, ref string, ref GhostWriter.Build.HintPathResolutionException, ref System.Exception, ref System.Exception, ref getEnforceJapaneseEraYearRangesTop.IsFinalSinh, void>)StepFlow.At(getTimeSeparatorDSACspObject, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref v13, ref v14, ref v15, ref v16, ref v17, ref v18, ref v19, ref v20, ref this);
-                }
-            }
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.RunWithoutRegions<getEnforceJapaneseEraYearRangesTop.IsFinalSinh, RestoreStepLocals<GhostWriter.Packages.ResolvedPackage, GhostWriter.Packages.PackageResolutionException, GhostWriter.Packages.PackageResolutionException, GhostWriter.Build.HintPathResolutionException>>(getTimeSeparatorDSACspObject, ref this, 40);
 
-            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
-            {
-                int next = 44, exit = -1, target = 0;
-                ((delegate*<ref int, ref int, ref int, ref getEnforceJapaneseEraYearRangesTop.IsFinalSinh, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(getTimeSeparatorDSACspObject, next))(ref next, ref exit, ref target, ref this, stateMachine);
-            }
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(getTimeSeparatorDSACspObject, 44, ref this, stateMachine);
         }
 
         private sealed partial class getMetadataTokenOnNext
