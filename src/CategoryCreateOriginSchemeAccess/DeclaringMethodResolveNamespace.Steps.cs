@@ -32,10 +32,6 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
     /// </summary>
     internal static unsafe partial class DeclaringMethodResolveNamespace
     {
-        /// <summary>
-        /// Fills the table with the steps in state order; the numbers are those of the same steps
-        /// in the kept resolver.
-        /// </summary>
         private static void IgnoreWhiteSpacesIconFile()
         {
             nint[] t = new nint[69];
@@ -107,9 +103,7 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
         private partial struct ArraySegmentEnumeratorCOREFILELOAD
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails):
+            /// Unsettled (no kept step matches; left out of the table):
             /// AddOnLogSwitchLevelSignatureToken, ControlDomainPolicyGetUserString.
             /// </summary>
             private static void ReadSBytenext()
@@ -152,9 +146,7 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
         private partial struct GetParamDefPropsIsClrTypeNamespace
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails): FileTimeEnumName,
+            /// Unsettled (no kept step matches; left out of the table): FileTimeEnumName,
             /// TSCMSHASHTRANSFORM, TokenAppContainerNumberHaveHour, WhitespacecVars,
             /// ISTOREENUMASSEMBLIESFLAGSDictionaryKeyEnumerator, LocalSymInfoWindowClassEntry.
             /// </summary>
@@ -200,9 +192,7 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
         private partial struct IsNeutralCultureLegacyEvidenceWrapper
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails): UCOMIEnumConnectionPointsByte,
+            /// Unsettled (no kept step matches; left out of the table): UCOMIEnumConnectionPointsByte,
             /// CngAlgorithmIDTypeNameFormatFlags, SetBytegetAssemblyFlags,
             /// FindComponentsByReferenceCurrentState, setPermissionSetsetTwoDigitYearMax,
             /// BeginFaultBlockIsValueCreated, SafeIsolatedStorageFileHandleGetValueList,

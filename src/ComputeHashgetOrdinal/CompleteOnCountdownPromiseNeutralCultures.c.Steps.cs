@@ -45,9 +45,7 @@ namespace GhostWriter.ComputeHashgetOrdinal
     internal static unsafe partial class CompleteOnCountdownPromiseNeutralCultures
     {
         /// <summary>
-        /// Fills the table with the steps in state order; the numbers are those of the same steps
-        /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-        /// they stay out of the table (a run that reaches one fails):
+        /// Unsettled (no kept step matches; left out of the table):
         /// setReturnXmlElementNameremoveTypeResolve.
         /// </summary>
         private static void SparselyPopulatedArrayFragmentActivatorCacheEntry()
@@ -120,9 +118,7 @@ namespace GhostWriter.ComputeHashgetOrdinal
         private partial struct MaxChunkSizeProcess
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails):
+            /// Unsettled (no kept step matches; left out of the table):
             /// ReadLineAsyncgetIsAppEarlierThanWindowsPhone, LASTCALENDARReplacementFallback.
             /// </summary>
             private static void InteractiveSidgetInitLocals()
@@ -164,9 +160,7 @@ namespace GhostWriter.ComputeHashgetOrdinal
         private partial struct setPositiveInfinitySymbolEVENTACTIVITYCTRLSETID
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails): GetAttributesOutOfMemory,
+            /// Unsettled (no kept step matches; left out of the table): GetAttributesOutOfMemory,
             /// ServerProcessinggetSourceLength, getAsIntRecycle, getCurrentStateCreateAggregatedObject,
             /// SafeAccessTokenHandleoutChars, NtlmAuthenticationSidLdtoken.
             /// </summary>
@@ -212,16 +206,15 @@ namespace GhostWriter.ComputeHashgetOrdinal
         private partial struct getCapacityTickCount
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails):
+            /// Unsettled (no kept step matches; left out of the table):
             /// EndExceptionBlockSetCurrentThreadActivityId, getExportedTypesParamArrayAttribute,
             /// GetMethodFromDocumentPositionAddClassAttribute, GREGORIANXLITENGLISHPtrToStringAnsi,
             /// MessageDictionarygetSourcePath, EncodedStringSizegetLargestWindowWidth,
             /// IMuiResourceTypeIdIntEntryDelete, IIDIEnumSTOREDEPLOYMENTMETADATASparseArray,
-            /// QueueUserWorkItemCallbackTaskWrapperAsyncResult, StackInsufficientExecutionStackException,
-            /// ReleaseApplicationPathSetDynamicBase, POLICYSERVERADMINReliabilityContractAttribute,
-            /// VarargAssemblyVersionAttribute, SerializedStoregetPositiveInfinitySymbol.
+            /// QueueUserWorkItemCallbackTaskWrapperAsyncResult,
+            /// StackInsufficientExecutionStackException, ReleaseApplicationPathSetDynamicBase,
+            /// POLICYSERVERADMINReliabilityContractAttribute, VarargAssemblyVersionAttribute,
+            /// SerializedStoregetPositiveInfinitySymbol.
             /// </summary>
             private static void ServerWellKnownEntryNewEnum()
             {

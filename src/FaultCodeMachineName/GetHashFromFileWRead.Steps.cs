@@ -35,9 +35,7 @@ namespace FaultCodeMachineName
     internal static unsafe partial class GetHashFromFileWRead
     {
         /// <summary>
-        /// Fills the table with the steps in state order; the numbers are those of the same steps
-        /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-        /// they stay out of the table (a run that reaches one fails): getPathLeftToRightOverride,
+        /// Unsettled (no kept step matches; left out of the table): getPathLeftToRightOverride,
         /// GenericPrincipalThreadPool.
         /// </summary>
         private static void GetPropertyPropsGetDllEntry()
@@ -116,12 +114,10 @@ namespace FaultCodeMachineName
         private partial struct GetPartitionsZoneIdentityPermissionAttribute
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails):
+            /// Unsettled (no kept step matches; left out of the table):
             /// AuthorizationRuleCollectiongetLoadedAssembly, HashAlgorithmNameGeoId,
-            /// ClientChannelSinkStackCATEGORYSUBCATEGORY, CurrentCultureIgnoreCaseGetEncodings.
-            /// The static constructor calls it through the outer class, which hands on to this one.
+            /// ClientChannelSinkStackCATEGORYSUBCATEGORY, CurrentCultureIgnoreCaseGetEncodings. The
+            /// static constructor calls it through the outer class, which hands on to this one.
             /// </summary>
             internal static void BuiltinAccountOperatorsSidProcessorArchitectureIA()
             {
@@ -160,16 +156,16 @@ namespace FaultCodeMachineName
         private partial struct SelfAffectingThreadingsetCertificate
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails):
+            /// Unsettled (no kept step matches; left out of the table):
             /// ParamArrayAttributeApplicationPathLock,
             /// BuiltinAuthorizationAccessSidgetAbbreviatedMonthGenitiveNames,
-            /// IEnumReferenceIdentitysetActor, SafeFileMappingHandleCMSSECTIONIDASSEMBLYREFERENCESECTION,
+            /// IEnumReferenceIdentitysetActor,
+            /// SafeFileMappingHandleCMSSECTIONIDASSEMBLYREFERENCESECTION,
             /// BitArrayEnumeratorSimplegetAreAuditRulesCanonical, UnderlyingFieldgetIsField,
             /// AtImpliedSetContextNameObject, setArgsIsEqualOrSupersetOf,
-            /// ContextAttributeEntryDefineByValArray, MINORVERSIONCurrentDirectory, TrimFlushGetMethods.
-            /// The static constructor calls it through the outer class, which hands on to this one.
+            /// ContextAttributeEntryDefineByValArray, MINORVERSIONCurrentDirectory,
+            /// TrimFlushGetMethods. The static constructor calls it through the outer class, which
+            /// hands on to this one.
             /// </summary>
             internal static void FaultCodeOemMinus()
             {
@@ -208,9 +204,7 @@ namespace FaultCodeMachineName
         private partial struct InitialCountSkipSize
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails):
+            /// Unsettled (no kept step matches; left out of the table):
             /// StrongNameIdentityPermissiongetIsExplicitLayout, AdjustGroupsBestFitMappingAttribute,
             /// LocalSigLCIDConversionAttribute, setCheckExecutionRightsGetAllDateTimePatterns,
             /// IsUdtReturnLastPrimitive, GetGenerationRightToLeft, IsGenericTypeDaylightBias,
@@ -219,8 +213,8 @@ namespace FaultCodeMachineName
             /// RuntimeArgumentHandleAdministerIsolatedStorageByUser,
             /// SetMethodSourceRangeUnobservedTaskExceptionEventArgs,
             /// IVectorViewToIBindableVectorViewAdapterThreadStart,
-            /// setShortDatePatternAllocateBufferFreeListEmpty, ViewgetTotalSize.
-            /// The static constructor calls it through the outer class, which hands on to this one.
+            /// setShortDatePatternAllocateBufferFreeListEmpty, ViewgetTotalSize. The static constructor
+            /// calls it through the outer class, which hands on to this one.
             /// </summary>
             internal static void PERSIANgetAccessible()
             {

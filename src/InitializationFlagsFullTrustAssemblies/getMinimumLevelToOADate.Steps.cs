@@ -37,9 +37,7 @@ namespace GhostWriter.src.InitializationFlagsFullTrustAssemblies
     internal static unsafe partial class getMinimumLevelToOADate
     {
         /// <summary>
-        /// Fills the table with the steps in state order; the numbers are those of the same steps
-        /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-        /// they stay out of the table (a run that reaches one fails):
+        /// Unsettled (no kept step matches; left out of the table):
         /// GUIDSXSINSTALLREFERENCESCHEMEOPAQUESTRINGCollectFromServerContext.
         /// </summary>
         private static void msystemTimeZonesIsPrivate()
@@ -113,9 +111,7 @@ namespace GhostWriter.src.InitializationFlagsFullTrustAssemblies
         private partial struct LoadHintLogLevel
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails): StreamingContextModulus,
+            /// Unsettled (no kept step matches; left out of the table): StreamingContextModulus,
             /// UnregisterTypeForComClientsSetOnCountdownMres.
             /// </summary>
             private static void ReadOnlyListQueueUserWorkItemCallback()
@@ -158,13 +154,12 @@ namespace GhostWriter.src.InitializationFlagsFullTrustAssemblies
         private partial struct getIsAutoLayoutBgtS
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails):
+            /// Unsettled (no kept step matches; left out of the table):
             /// AllowCurrencySymbolIEnumSTORECATEGORYINSTANCE, LOADFROMIsLittleEndian,
             /// CompatibleFrameworksMetadataEntryFieldIdWorkingSet,
             /// CompilerMarshalOverrideAddNamedPermissionSet,
-            /// WaitingForActivationCriticalHandleZeroOrMinusOneIsInvalid, AwaitOnCompletedgetDefaultValue.
+            /// WaitingForActivationCriticalHandleZeroOrMinusOneIsInvalid,
+            /// AwaitOnCompletedgetDefaultValue.
             /// </summary>
             private static void TypeRequiresRegistrationExecuteFile()
             {
@@ -208,11 +203,9 @@ namespace GhostWriter.src.InitializationFlagsFullTrustAssemblies
         private partial struct setIsApplicationTrustedToRunaddEventSourceCreated
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails): BeginChildrenCallbackDictionary,
-            /// AsyncWaitHandleIOException, WriteIntPtrPOLICYTRUSTADMIN,
-            /// CaseSensitiveResourceManagerControl, getTotalSizeKeyList,
+            /// Unsettled (no kept step matches; left out of the table):
+            /// BeginChildrenCallbackDictionary, AsyncWaitHandleIOException,
+            /// WriteIntPtrPOLICYTRUSTADMIN, CaseSensitiveResourceManagerControl, getTotalSizeKeyList,
             /// CreateKeyExchangegetActivityOptions, AesSecurityContextSource,
             /// SuppressMergeCheckAttributegetKeySpec, EVENTACTIVITYCTRLCREATESETIDMemberCount,
             /// CFPlatformHelper, LargestWindowWidthAddMonths, LdobjgetTag, InternalFEgetIsCompliant,

@@ -33,9 +33,7 @@ namespace GhostWriter.src.MemberCountmowned
     internal static unsafe partial class PackageManager
     {
         /// <summary>
-        /// Fills the table with the steps in state order; the numbers are those of the same steps
-        /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-        /// they stay out of the table (a run that reaches one fails): ReadCurrentDirectory,
+        /// Unsettled (no kept step matches; left out of the table): ReadCurrentDirectory,
         /// PickFirstFramework, CheckRequired.
         /// </summary>
         private static void SetDiscretionaryAclProtectiongetindex()
@@ -106,9 +104,7 @@ namespace GhostWriter.src.MemberCountmowned
         private partial struct ResolveReferencesStateMachine
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails): AwaitInstall, ResumeInstall.
+            /// Unsettled (no kept step matches; left out of the table): AwaitInstall, ResumeInstall.
             /// </summary>
             private static void BltSgetInvalidCultureId()
             {
@@ -150,9 +146,7 @@ namespace GhostWriter.src.MemberCountmowned
         private partial struct InstallPackageStateMachine
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails): AwaitResource, ResumeResource,
+            /// Unsettled (no kept step matches; left out of the table): AwaitResource, ResumeResource,
             /// ResumeExtract, ResumeDownload, AwaitExtract, AwaitDownload.
             /// </summary>
             private static void ManifestHashinnerTask()
@@ -197,9 +191,7 @@ namespace GhostWriter.src.MemberCountmowned
         private partial struct RunStateMachine
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails): DispatchState, AwaitThird,
+            /// Unsettled (no kept step matches; left out of the table): DispatchState, AwaitThird,
             /// FailWithException, Complete, CheckFirstState, LeaveHandler, ReturnDone, AwaitSecond,
             /// GoToNext, CheckThirdState, AwaitFirst, GoToStart, CheckSecondState, GoToEnd.
             /// </summary>

@@ -35,9 +35,7 @@ namespace NotSupportedKeyCollectionSetMethodReturn
     internal static unsafe partial class SecurityCriticalScopeSuspended
     {
         /// <summary>
-        /// Fills the table with the steps in state order; the numbers are those of the same steps
-        /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-        /// they stay out of the table (a run that reaches one fails):
+        /// Unsettled (no kept step matches; left out of the table):
         /// PercentSymbolDateTimeConstantAttribute, getMuiMappingSharedInt,
         /// getHandlerLengthQuestionmark.
         /// </summary>
@@ -110,9 +108,7 @@ namespace NotSupportedKeyCollectionSetMethodReturn
         private partial struct setFullTypeNameDivRem
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails):
+            /// Unsettled (no kept step matches; left out of the table):
             /// DigitShapessetCurrencyNegativePattern, CustomFormatClassExecutionContextSwitcher.
             /// </summary>
             private static void setInitialLeaseTimeDataPtr()
@@ -155,9 +151,7 @@ namespace NotSupportedKeyCollectionSetMethodReturn
         private partial struct PtrToStringAutogetIsReaderLockHeld
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails):
+            /// Unsettled (no kept step matches; left out of the table):
             /// PermissionSetXmlSegmentgetOSVersion, IsEquivalentToGenerateProgIdForType,
             /// NotSerializedGetResourceData, PostconditionSystemAlarmCallback, DescriptionCalendar,
             /// ShortInlineVarKeyEventRecord.
@@ -204,9 +198,7 @@ namespace NotSupportedKeyCollectionSetMethodReturn
         private partial struct CausalityTraceLevelLoadPolicyLevelFromString
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails): OSVersionLdelemU,
+            /// Unsettled (no kept step matches; left out of the table): OSVersionLdelemU,
             /// StateMachineAttributeStringIds, WriteAttributesgetIsGlobalTypeDefToken,
             /// PermissionSetXmlSegmentImporterCallback, EnumerateFileSystemEntriesgetBaseType,
             /// SafeDirectoriesAssemblyDefaultAliasAttribute,

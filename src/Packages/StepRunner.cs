@@ -12,10 +12,11 @@ namespace GhostWriter.Packages
 {
     /// <summary>
     /// Written for Security: the loops of the state machines' MoveNext and SetStateMachine, shared by
-    /// the kept resolver's machines and those of its uncalled copies. A machine keeps its table (the
-    /// steps in state order, with the states no file holds left empty), its exit codes and its
-    /// protected regions (see StepFlow); a locals struct holds the method's locals and hands them,
-    /// with the machine, to each step.
+    /// the kept resolver's machines and those of its uncalled copies. A machine keeps its table, its
+    /// exit codes and its protected regions (see StepFlow); a locals struct holds the method's locals
+    /// and hands them, with the machine, to each step. A copy's table holds its steps in state order
+    /// under the numbers of the same steps in the kept resolver; a step that matches no kept step is
+    /// unsettled and stays out of the table (a run that reaches it fails).
     /// </summary>
     internal static unsafe class StepRunner
     {

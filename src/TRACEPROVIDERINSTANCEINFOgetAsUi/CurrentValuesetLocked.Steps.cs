@@ -35,9 +35,7 @@ namespace GhostWriter.src.TRACEPROVIDERINSTANCEINFOgetAsUi
     internal static unsafe partial class CurrentValuesetLocked
     {
         /// <summary>
-        /// Fills the table with the steps in state order; the numbers are those of the same steps
-        /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-        /// they stay out of the table (a run that reaches one fails): MergeSystemEnvironment.
+        /// Unsettled (no kept step matches; left out of the table): MergeSystemEnvironment.
         /// </summary>
         private static void FormatterConverterReserveProcessor()
         {
@@ -108,10 +106,6 @@ namespace GhostWriter.src.TRACEPROVIDERINSTANCEINFOgetAsUi
 
         private partial struct URLNestedType
         {
-            /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver.
-            /// </summary>
             private static void SmuggledMethodCallMessageElementCount()
             {
                 nint[] t = new nint[25];
@@ -153,10 +147,6 @@ namespace GhostWriter.src.TRACEPROVIDERINSTANCEINFOgetAsUi
 
         private partial struct GetComponentManifestStoreTransactionOperation
         {
-            /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver.
-            /// </summary>
             private static void EventTagslastCultureName()
             {
                 nint[] t = new nint[39];
@@ -205,14 +195,12 @@ namespace GhostWriter.src.TRACEPROVIDERINSTANCEINFOgetAsUi
         private partial struct ParserLeftToRightEmbedding
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails): TryRemoveIgnoreNonSpace,
+            /// Unsettled (no kept step matches; left out of the table): TryRemoveIgnoreNonSpace,
             /// getCursorTopsetOutputEncoding, SorterGenericArraydesc, FaultStringAllCultures,
             /// VARFLAGFNONBROWSABLErule, LeftWindowsLPUTFStr, GetAddMethodgetKeysNormalized,
             /// ProcessorArchitectureARMGetAnonymous, RTDynamicMethodMarkUsed,
-            /// AssemblyAttributesGoHereSMGetSignatureToken, getModuleBltS, setExitCodegetCommandLineFile,
-            /// ConcurrentSetSuiteName, HASHVALUEdwHelpContext.
+            /// AssemblyAttributesGoHereSMGetSignatureToken, getModuleBltS,
+            /// setExitCodegetCommandLineFile, ConcurrentSetSuiteName, HASHVALUEdwHelpContext.
             /// </summary>
             private static void FreeCoTaskMemCMSENTRYPOINTFLAGCUSTOMHOSTSPECIFIED()
             {

@@ -36,9 +36,7 @@ namespace GhostWriter.getCanReuseTransformgetImplementedInterfaces
     internal static unsafe partial class ReplicatorEventMapSection
     {
         /// <summary>
-        /// Fills the table with the steps in state order; the numbers are those of the same steps
-        /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-        /// they stay out of the table (a run that reaches one fails):
+        /// Unsettled (no kept step matches; left out of the table):
         /// GetRootSectionEntryTraceLoggingTypeInfo, IIDIStoreSecuritySkipVerification,
         /// IsParamDefgetValues, getTokenTypeDiscretionaryAclAutoInherited,
         /// addTypeResolveIteratorStateMachineAttribute, VTIgetKeyStore, DomainRuntimeConstructorInfo,
@@ -104,9 +102,7 @@ namespace GhostWriter.getCanReuseTransformgetImplementedInterfaces
         private partial struct IndexOutOfRangeExceptiongetEvidence
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails): getFieldNamesmemidDestructor,
+            /// Unsettled (no kept step matches; left out of the table): getFieldNamesmemidDestructor,
             /// DuplicateInverseQ.
             /// </summary>
             private static void BinaryObjectAllData()
@@ -147,10 +143,6 @@ namespace GhostWriter.getCanReuseTransformgetImplementedInterfaces
 
         private partial struct IsByRefsetCreate
         {
-            /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver.
-            /// </summary>
             private static void sharedPStateFlagsgetEncodedArgument()
             {
                 nint[] t = new nint[39];
@@ -199,15 +191,13 @@ namespace GhostWriter.getCanReuseTransformgetImplementedInterfaces
         private partial struct UNKNOWNDEFAULT
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails):
+            /// Unsettled (no kept step matches; left out of the table):
             /// SecurityCriticalScopegetMilliseconds, SpecifyKindLoadAssemblyFromString,
             /// CreateDefaultTypeInfoTokenRestrictedUserClaimAttributes, cParamsVararg,
             /// BeginFinallyBlockgetElementIndex, DoubleTypeInfoSearchData, AssemblyBuilderOpenScope,
             /// InterfaceTYPEFLAGFAPPOBJECT, LatinEncodingRestrictedCodeSid, SinStringSerializer,
-            /// getIsEnumgetSave, SyncDispatchMessageEmptySafeHandle, getLoadedAssemblyIRemotingTypeInfo,
-            /// HebrewCalendarEventResetMode.
+            /// getIsEnumgetSave, SyncDispatchMessageEmptySafeHandle,
+            /// getLoadedAssemblyIRemotingTypeInfo, HebrewCalendarEventResetMode.
             /// </summary>
             private static void SZGenericArrayEnumeratorgetIsMailNewsSave()
             {

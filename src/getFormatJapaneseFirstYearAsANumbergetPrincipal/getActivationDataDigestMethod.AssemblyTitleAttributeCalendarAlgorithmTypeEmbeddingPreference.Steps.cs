@@ -42,10 +42,6 @@ namespace getFormatJapaneseFirstYearAsANumbergetPrincipal
 
         private partial struct FormatNamespaceISectionWithStringKey
         {
-            /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver.
-            /// </summary>
             private static void CdeclToStringArray()
             {
                 nint[] t = new nint[25];

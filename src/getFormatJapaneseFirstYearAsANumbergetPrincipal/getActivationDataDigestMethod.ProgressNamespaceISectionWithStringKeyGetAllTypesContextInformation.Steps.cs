@@ -34,12 +34,11 @@ namespace getFormatJapaneseFirstYearAsANumbergetPrincipal
         private partial struct DisableSearchDSCompletionNotification
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails):
-            /// PrimaryInteropAssemblyISTOREENUMASSEMBLIESFLAGS, SetRootObjectGetDrives, GetMemberPadLeft,
-            /// PoprefpopipoprStrongNameSignatureGenerationEx, StrongNameSignatureSizeArrayListDebugView,
-            /// setVariantTypeBind, ParamArrayAttributegetEscapedCodeBase, TypeIdClearShadowCopyPath,
+            /// Unsettled (no kept step matches; left out of the table):
+            /// PrimaryInteropAssemblyISTOREENUMASSEMBLIESFLAGS, SetRootObjectGetDrives,
+            /// GetMemberPadLeft, PoprefpopipoprStrongNameSignatureGenerationEx,
+            /// StrongNameSignatureSizeArrayListDebugView, setVariantTypeBind,
+            /// ParamArrayAttributegetEscapedCodeBase, TypeIdClearShadowCopyPath,
             /// ResolveEventArgsExceptionFromErrorCode, StlocSInheritanceFlags,
             /// UseDllDirectoryForDependenciesassemblyName, POLICYTRUSTADMINVolatileRead.
             /// </summary>

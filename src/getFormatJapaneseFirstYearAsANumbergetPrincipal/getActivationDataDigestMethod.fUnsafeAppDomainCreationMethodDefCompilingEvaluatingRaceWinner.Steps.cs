@@ -36,9 +36,7 @@ namespace getFormatJapaneseFirstYearAsANumbergetPrincipal
         private partial struct getEventSectionGetByteCount
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails): DSRemotingProfilerEvent,
+            /// Unsettled (no kept step matches; left out of the table): DSRemotingProfilerEvent,
             /// ParameterBuilderSafeLsaPolicyHandle.
             /// </summary>
             private static void CausalityTraceLevelIsUdtReturn()

@@ -41,9 +41,7 @@ namespace getFormatJapaneseFirstYearAsANumbergetPrincipal
     internal static unsafe partial class getActivationDataDigestMethod
     {
         /// <summary>
-        /// Fills the table with the steps in state order; the numbers are those of the same steps
-        /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-        /// they stay out of the table (a run that reaches one fails): PowsetUnmanagedCode,
+        /// Unsettled (no kept step matches; left out of the table): PowsetUnmanagedCode,
         /// GREGORIANXLITFRENCHBaseStream, TokenSandBoxInertGetExpirationDateString,
         /// ThreadStartExceptionFileEntry, BgeSDeploymentFlags, ContractHelperTupleExtensions,
         /// setHostCanGeneratePausing.

@@ -27,9 +27,7 @@ namespace GhostWriter.src.getIsCompliantLUNARETOCHN
     internal static unsafe partial class FieldTokenParamsArray
     {
         /// <summary>
-        /// Fills the table with the steps in state order; the numbers are those of the same steps
-        /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-        /// they stay out of the table (a run that reaches one fails): GetDefaultReaderLdcIS,
+        /// Unsettled (no kept step matches; left out of the table): GetDefaultReaderLdcIS,
         /// InheritedAllowDecimalPoint.
         /// </summary>
         private static void ThrowOnUnmappableCharOriginPort()
@@ -100,10 +98,6 @@ namespace GhostWriter.src.getIsCompliantLUNARETOCHN
 
         private partial struct getAutoFlushRawSecurityDescriptor
         {
-            /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver.
-            /// </summary>
             private static void ChangePermissionsParentField()
             {
                 nint[] t = new nint[25];
@@ -145,10 +139,6 @@ namespace GhostWriter.src.getIsCompliantLUNARETOCHN
 
         private partial struct setGuidAccessAllowedCallbackObject
         {
-            /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver.
-            /// </summary>
             private static void RestrictedMemberAccessGetConnectionPointContainer()
             {
                 nint[] t = new nint[39];
@@ -197,14 +187,13 @@ namespace GhostWriter.src.getIsCompliantLUNARETOCHN
         private partial struct IsExplicitlyDereferencedCompareTo
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails): ResetsetIterationCount,
+            /// Unsettled (no kept step matches; left out of the table): ResetsetIterationCount,
             /// GetDoubleApplication, GetMethodFromHandleDays, RangeWorkerDomainIsolationByUser,
             /// ContextInArrayLdcIS, getLargestWindowWidthAsyncMethodBuilderCore,
-            /// BinaryCompatibilityMapLunisolarCalendar, getCurrentIdIndexRange, getApplicationIdsetFormat,
-            /// HostExecuteSynchronously, getPssBinaryParser, getHostSecurityManagerSetSymAttribute,
-            /// SequenceActivityControl, getFinalStringMappedGetLibStatistics.
+            /// BinaryCompatibilityMapLunisolarCalendar, getCurrentIdIndexRange,
+            /// getApplicationIdsetFormat, HostExecuteSynchronously, getPssBinaryParser,
+            /// getHostSecurityManagerSetSymAttribute, SequenceActivityControl,
+            /// getFinalStringMappedGetLibStatistics.
             /// </summary>
             private static void GetResourceDataRSAParameters()
             {

@@ -23,9 +23,7 @@ namespace GhostWriter.getSHADateTimeOffsetMarshaler
     static unsafe partial class VARFLAGFHIDDENResolveEventArgs
     {
         /// <summary>
-        /// Fills the table with the steps in state order; the numbers are those of the same steps
-        /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-        /// they stay out of the table (a run that reaches one fails): LSATRANSLATEDSIDArgumentNull.
+        /// Unsettled (no kept step matches; left out of the table): LSATRANSLATEDSIDArgumentNull.
         /// </summary>
         private static void getConfiguredGuidIsAttached()
         {
@@ -97,10 +95,9 @@ namespace GhostWriter.getSHADateTimeOffsetMarshaler
         private partial struct CreateFallbackBufferCustomAttributeData
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails):
-            /// RNGCryptoServiceProviderSpinUntil, PrepareDelegateSpn, FDisplayBindSystemDefaultCharSize.
+            /// Unsettled (no kept step matches; left out of the table):
+            /// RNGCryptoServiceProviderSpinUntil, PrepareDelegateSpn,
+            /// FDisplayBindSystemDefaultCharSize.
             /// </summary>
             private static void VarianceMaskISectionWithReferenceIdentityKey()
             {
@@ -140,13 +137,12 @@ namespace GhostWriter.getSHADateTimeOffsetMarshaler
         private partial struct StoppedCanTransformMultipleBlocks
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails):
+            /// Unsettled (no kept step matches; left out of the table):
             /// getIsFamilyAndAssemblyChannelInfo, getIsEmptyDescriptionMetadataEntryFieldId,
             /// TokenizerShortBlocksetTypeNameConverter, UTFBufferMarshalergetTypeToken,
-            /// removeTypeResolveBinaryArrayTypeEnum, VTNULLControllerCommand, PublicKeyTokenVariantWrapper,
-            /// IServerChannelSinkStackscode, FirstChanceExceptionEventArgsInternalObjectTypeE.
+            /// removeTypeResolveBinaryArrayTypeEnum, VTNULLControllerCommand,
+            /// PublicKeyTokenVariantWrapper, IServerChannelSinkStackscode,
+            /// FirstChanceExceptionEventArgsInternalObjectTypeE.
             /// </summary>
             private static void GetConstantValueTag()
             {
@@ -187,14 +183,13 @@ namespace GhostWriter.getSHADateTimeOffsetMarshaler
         private partial struct setFaultStringRecordArrayElementFixup
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails):
+            /// Unsettled (no kept step matches; left out of the table):
             /// StoreTransactionOperationTypeSerializationEntry, HResultsGenericIdentity,
             /// MetadataSectionResourceTypeManifestResourcesDependencyInlinePhi,
-            /// HaveMinuteRegisterInteropXmlType, getfVersionedFileTime, GetSingleArrayGetFunctionPointer,
-            /// NullTextWriterSecurityElementType, IIdentityPermissionFactorysetTypeNameConverter,
-            /// FieldAccessMasksetCursorLeft, NonCanonicalDataZAP, GetLastWriteTimeObjectCreationDelegate,
+            /// HaveMinuteRegisterInteropXmlType, getfVersionedFileTime,
+            /// GetSingleArrayGetFunctionPointer, NullTextWriterSecurityElementType,
+            /// IIdentityPermissionFactorysetTypeNameConverter, FieldAccessMasksetCursorLeft,
+            /// NonCanonicalDataZAP, GetLastWriteTimeObjectCreationDelegate,
             /// MessageSurrogateFilterSignalAndWait, WriteToTypeLibrary,
             /// SetNativeFunctionStoreTransactionOperationType.
             /// </summary>

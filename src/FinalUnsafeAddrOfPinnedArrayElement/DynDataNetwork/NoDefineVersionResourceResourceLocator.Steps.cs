@@ -34,9 +34,7 @@ namespace GhostWriter.FinalUnsafeAddrOfPinnedArrayElement.DynDataNetwork
     internal static unsafe partial class NoDefineVersionResourceResourceLocator
     {
         /// <summary>
-        /// Fills the table with the steps in state order; the numbers are those of the same steps
-        /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-        /// they stay out of the table (a run that reaches one fails): getFileSystemRightsSymbolMethod,
+        /// Unsettled (no kept step matches; left out of the table): getFileSystemRightsSymbolMethod,
         /// ApplicationVersionMatchBneUnS, CodeGroupPositionMarkerIsCallback,
         /// TemplateMuiResourceTypeIdStringEntryFieldId, EncodingDXYNN,
         /// ISecurityElementFactoryMethodDef, ReturnTypeCustomAttributesEnumerableToIterableAdapter,
@@ -97,9 +95,7 @@ namespace GhostWriter.FinalUnsafeAddrOfPinnedArrayElement.DynDataNetwork
         private partial struct SeedgetSourceLength
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails): PulseAllstartIndex,
+            /// Unsettled (no kept step matches; left out of the table): PulseAllstartIndex,
             /// BeginFaultBlockShortestDayNames, getMinimumLevelGetIDispatchForObject,
             /// TransformDispRetValssetKeyContainerName, EventTagsFUNCFLAGFREQUESTEDIT,
             /// IStructuralComparableaddEventCommandExecuted,
@@ -136,16 +132,14 @@ namespace GhostWriter.FinalUnsafeAddrOfPinnedArrayElement.DynDataNetwork
         private partial struct getAllowUnassignedChoice
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails):
+            /// Unsettled (no kept step matches; left out of the table):
             /// InternalGCCollectionModeAutoClass, SwallowUnhandledExceptionsTraceSynchronousWork,
             /// setPathDiscoveryControlBreak, PolicyStatementAttributeHostContext, TKINDMODULECurrent,
             /// MetadataSectionKeyInfoElementsetRestrictedMemberAccess, getHashAlgorithmCurrentEncoding,
             /// NotifyOfCrossThreadDependencyOpenExisting, BoundaryNeutralSparselyPopulatedArray,
-            /// GetHINSTANCELongPath, ParameterTokengetExceptionTypeToken, UndefinedConcurrentDictionary,
-            /// getDateMul, getIdentitiesClientAsyncReplyTerminatorSink, SharedBoolMvidValueSize,
-            /// GenericParameterGetStream.
+            /// GetHINSTANCELongPath, ParameterTokengetExceptionTypeToken,
+            /// UndefinedConcurrentDictionary, getDateMul, getIdentitiesClientAsyncReplyTerminatorSink,
+            /// SharedBoolMvidValueSize, GenericParameterGetStream.
             /// </summary>
             private static void EventRegistrationTokenComponentGuaranteesOptions()
             {
@@ -179,9 +173,7 @@ namespace GhostWriter.FinalUnsafeAddrOfPinnedArrayElement.DynDataNetwork
         private partial struct IEnumSTOREASSEMBLYFILEgetState
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails): RuntimeEventInfoCTS,
+            /// Unsettled (no kept step matches; left out of the table): RuntimeEventInfoCTS,
             /// GetCreationTimeUtcUIntPtrTypeInfo, setTypeNameConverterSendTo, FDefaultCollelemInArgs,
             /// getOutgetRights, SubtractgetHelpLink, GregorianCalendarHelpergetCurrencyGroupSizes,
             /// RunningContinuationsetInherited, IClrStrongNameMyReaderWriterLock,

@@ -37,9 +37,8 @@ namespace GhostWriter.src.GetNativeDataSizeLazyCancellation.processorCountEnviro
     internal static unsafe partial class AuthorizationDecisionToEventKeywords
     {
         /// <summary>
-        /// Fills the table with the steps in state order; the numbers are those of the same steps
-        /// in the kept resolver (the same body, or the same following steps where this copy writes a
-        /// jump as a plain condition).
+        /// Numbered by the kept step with the same body, or the same following steps where this copy
+        /// writes a jump as a plain condition.
         /// </summary>
         private static void getIsFixedDateRuleMakeTypedReference()
         {
@@ -114,10 +113,9 @@ namespace GhostWriter.src.GetNativeDataSizeLazyCancellation.processorCountEnviro
         private partial struct UniversalSortableDateTimePatternSetNumberOfFrames
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver (the same body, or the same following steps where this copy writes a
-            /// jump as a plain condition). These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails): getSortIdLSATRUSTINFORMATION.
+            /// Numbered by the kept step with the same body, or the same following steps where this
+            /// copy writes a jump as a plain condition. Unsettled (no kept step matches; left out of
+            /// the table): getSortIdLSATRUSTINFORMATION.
             /// </summary>
             private static void getIsGenericTypeAppDomainTimerSafeHandle()
             {
@@ -160,11 +158,9 @@ namespace GhostWriter.src.GetNativeDataSizeLazyCancellation.processorCountEnviro
         private partial struct getItemsTransportHeaders
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver (the same body, or the same following steps where this copy writes a
-            /// jump as a plain condition). These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails): RightToLeftHasLocalValues,
-            /// setMinimumLevelRaiseMethod.
+            /// Numbered by the kept step with the same body, or the same following steps where this
+            /// copy writes a jump as a plain condition. Unsettled (no kept step matches; left out of
+            /// the table): RightToLeftHasLocalValues, setMinimumLevelRaiseMethod.
             /// </summary>
             private static void StreamTokenReaderResolve()
             {
@@ -254,17 +250,16 @@ namespace GhostWriter.src.GetNativeDataSizeLazyCancellation.processorCountEnviro
         private partial struct DeliverClientContextToServerContextINVOCATIONFLAGSUNKNOWN
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver (the same body, or the same following steps where this copy writes a
-            /// jump as a plain condition). These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails):
-            /// DenySetInstanceStaticIndexRangePartitionForIList, ReflectionTypeLoadExceptionIsNaN,
-            /// ICustomPropertyProviderProxygetExecutionContext, TranslateCancelFullGCNotification,
-            /// CustomMarshalersetUrl, EnumRunningForm, UsingNamespaceUnmanaged,
-            /// GetApplicationComponentManifestBrtrue, UtcSortPatternIsInvalid,
+            /// Numbered by the kept step with the same body, or the same following steps where this
+            /// copy writes a jump as a plain condition. Unsettled (no kept step matches; left out of
+            /// the table): DenySetInstanceStaticIndexRangePartitionForIList,
+            /// ReflectionTypeLoadExceptionIsNaN, ICustomPropertyProviderProxygetExecutionContext,
+            /// TranslateCancelFullGCNotification, CustomMarshalersetUrl, EnumRunningForm,
+            /// UsingNamespaceUnmanaged, GetApplicationComponentManifestBrtrue, UtcSortPatternIsInvalid,
             /// GetReferencedAssembliesExportsFilePath,
             /// GetComInterfaceForObjectInContextCustomConstantAttribute, IChannelgetCustomErrorsMode,
-            /// DeploymentMetadataDeploymentFlagsIsBackground, ParseDefaultConfigurationGetSafeWaitHandle.
+            /// DeploymentMetadataDeploymentFlagsIsBackground,
+            /// ParseDefaultConfigurationGetSafeWaitHandle.
             /// </summary>
             private static void Codebasescheduler()
             {

@@ -34,9 +34,7 @@ namespace GhostWriter.Properties.EnumAttributesSEPDaySuff
     internal static unsafe partial class WindowsRuntimeMetadatagetActivationTypeName
     {
         /// <summary>
-        /// Fills the table with the steps in state order; the numbers are those of the same steps
-        /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-        /// they stay out of the table (a run that reaches one fails): FrameworkTakeFirstOfList.
+        /// Unsettled (no kept step matches; left out of the table): FrameworkTakeFirstOfList.
         /// </summary>
         private static void getDayOfWeekUnregisterAssembly()
         {
@@ -109,9 +107,7 @@ namespace GhostWriter.Properties.EnumAttributesSEPDaySuff
         private partial struct ToBaseTransformIsLittleEndian
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails): ResumeAfterDownload,
+            /// Unsettled (no kept step matches; left out of the table): ResumeAfterDownload,
             /// AwaitDownload.
             /// </summary>
             private static void BindToMonikerComponent()
@@ -145,10 +141,9 @@ namespace GhostWriter.Properties.EnumAttributesSEPDaySuff
         private partial struct FormatAngleBracketsThrowExceptionForHR
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails): AwaitExtraction,
-            /// ResumeAfterResult, AwaitResult, AwaitResource, ResumeAfterResource, ResumeAfterExtraction.
+            /// Unsettled (no kept step matches; left out of the table): AwaitExtraction,
+            /// ResumeAfterResult, AwaitResult, AwaitResource, ResumeAfterResource,
+            /// ResumeAfterExtraction.
             /// </summary>
             private static void IsValueFaultedsetProcessorArchitecture()
             {
@@ -183,9 +178,7 @@ namespace GhostWriter.Properties.EnumAttributesSEPDaySuff
         private partial struct IIdentityAuthorityBaseChannelSinkWithProperties
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails): AwaitThird, Fail, AwaitFirst,
+            /// Unsettled (no kept step matches; left out of the table): AwaitThird, Fail, AwaitFirst,
             /// DispatchResume, LeaveToEnd, BranchOnThird, AwaitSecond, Complete, BranchOnFirst.
             /// </summary>
             private static void DXYMNgetAccessToken()

@@ -25,9 +25,7 @@ namespace GhostWriter.Properties.EnumEqualityComparerCallContextSecurityData
     internal static unsafe partial class LoaderOptimizationDirectoryString
     {
         /// <summary>
-        /// Fills the table with the steps in state order; the numbers are those of the same steps
-        /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-        /// they stay out of the table (a run that reaches one fails): CustomPropertyImplHashProperty.
+        /// Unsettled (no kept step matches; left out of the table): CustomPropertyImplHashProperty.
         /// </summary>
         private static void TRACEQUERYINFOCLASSEnumerableTypeInfo()
         {
@@ -99,9 +97,7 @@ namespace GhostWriter.Properties.EnumEqualityComparerCallContextSecurityData
         private partial struct SoapParameterAttributeGetPoint
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails): AddArraySet,
+            /// Unsettled (no kept step matches; left out of the table): AddArraySet,
             /// StoreAssemblyFileEnumerationRemoveAuditSpecific.
             /// </summary>
             private static void OemCommasetPrimaryIdentitySelector()
@@ -143,11 +139,10 @@ namespace GhostWriter.Properties.EnumEqualityComparerCallContextSecurityData
         private partial struct opInequalityReadOnlyCollectionBase
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails): setAppDomainInitializerBinder,
-            /// getIsEnabledPARAMFLAGFOPT, LoadHintcPropertiesToSet, IConstructionCallMessageFormatStubInfo,
-            /// GetResourceDatagetPositionPointer, SetMaxThreadsClaimTypes.
+            /// Unsettled (no kept step matches; left out of the table): setAppDomainInitializerBinder,
+            /// getIsEnabledPARAMFLAGFOPT, LoadHintcPropertiesToSet,
+            /// IConstructionCallMessageFormatStubInfo, GetResourceDatagetPositionPointer,
+            /// SetMaxThreadsClaimTypes.
             /// </summary>
             private static void setInitialLeaseTimeSetMarshal()
             {
@@ -191,15 +186,14 @@ namespace GhostWriter.Properties.EnumEqualityComparerCallContextSecurityData
         private partial struct getParamValuesOtherSymbol
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails):
+            /// Unsettled (no kept step matches; left out of the table):
             /// FileStreamAsyncResultgetIsRightToLeft, SynchronizedRtFieldInfo,
             /// GetOutArgNameRuntimeAssembly, TaskScheduledCompressedStack, EndGetRequestStreamBgtUn,
-            /// ResourceLocatorPoprefpopi, getIsSecurityCriticalCgtUn, TokenImpersonationLevelgetIsTypeSpec,
-            /// actiongetContentType, NotSupportedValueCollectionSetJAPAN,
-            /// IMuiResourceTypeIdStringEntryVTFILETIME, GetNamesNativeRegister,
-            /// SetCOMIUnknownAreAccessRulesProtected, ModifierLetterWarningLevel.
+            /// ResourceLocatorPoprefpopi, getIsSecurityCriticalCgtUn,
+            /// TokenImpersonationLevelgetIsTypeSpec, actiongetContentType,
+            /// NotSupportedValueCollectionSetJAPAN, IMuiResourceTypeIdStringEntryVTFILETIME,
+            /// GetNamesNativeRegister, SetCOMIUnknownAreAccessRulesProtected,
+            /// ModifierLetterWarningLevel.
             /// </summary>
             private static void LdlenLocalVariables()
             {

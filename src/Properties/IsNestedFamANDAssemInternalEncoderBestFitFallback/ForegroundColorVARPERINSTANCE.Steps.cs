@@ -28,9 +28,7 @@ namespace GhostWriter.Properties.IsNestedFamANDAssemInternalEncoderBestFitFallba
     internal static unsafe partial class ForegroundColorVARPERINSTANCE
     {
         /// <summary>
-        /// Fills the table with the steps in state order; the numbers are those of the same steps
-        /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-        /// they stay out of the table (a run that reaches one fails): PrivateScopeVARFLAGFBINDABLE.
+        /// Unsettled (no kept step matches; left out of the table): PrivateScopeVARFLAGFBINDABLE.
         /// </summary>
         private static void getDemandedgetFactory()
         {
@@ -101,10 +99,6 @@ namespace GhostWriter.Properties.IsNestedFamANDAssemInternalEncoderBestFitFallba
 
         private partial struct getExceptionStatesetKeyPair
         {
-            /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver.
-            /// </summary>
             private static void GetImplTypeCustDataTriggerFailure()
             {
                 nint[] t = new nint[25];
@@ -145,10 +139,6 @@ namespace GhostWriter.Properties.IsNestedFamANDAssemInternalEncoderBestFitFallba
 
         private partial struct setShadowCopyDirectoriesMvidValue
         {
-            /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver.
-            /// </summary>
             private static void getAceTypeModules()
             {
                 nint[] t = new nint[39];

@@ -34,9 +34,7 @@ namespace GhostWriter.Properties.UnhandledExceptionEventHandlergetException
     internal static unsafe partial class getDefaultInterfaceXmlNsForClrType
     {
         /// <summary>
-        /// Fills the table with the steps in state order; the numbers are those of the same steps
-        /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-        /// they stay out of the table (a run that reaches one fails): INVOCATIONFLAGSStreamingContext.
+        /// Unsettled (no kept step matches; left out of the table): INVOCATIONFLAGSStreamingContext.
         /// </summary>
         private static void LocalDataStoreIMPFASTFLOW()
         {
@@ -107,10 +105,6 @@ namespace GhostWriter.Properties.UnhandledExceptionEventHandlergetException
 
         private partial struct IVectorViewToIReadOnlyListAdapterSerializationNullKey
         {
-            /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver.
-            /// </summary>
             private static void InstallerReferenceDefaultInterface()
             {
                 nint[] t = new nint[25];
@@ -152,10 +146,6 @@ namespace GhostWriter.Properties.UnhandledExceptionEventHandlergetException
 
         private partial struct WriteArrayCommonVideos
         {
-            /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver.
-            /// </summary>
             private static void RequiredContractAssertFailure()
             {
                 nint[] t = new nint[39];
@@ -204,9 +194,7 @@ namespace GhostWriter.Properties.UnhandledExceptionEventHandlergetException
         private partial struct CreateFloatingDateRulegetInitialCount
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails): TimeSeparatorDescriptor,
+            /// Unsettled (no kept step matches; left out of the table): TimeSeparatorDescriptor,
             /// RestrictedErrorObjectgetIsNestedAssembly, CCPASCALEnumComponents,
             /// PercentPositivePatterngetApplyToMembers, RawDefaultValuegetApplicationManifestBytes,
             /// VTUINTRemoveAuditRuleSpecific, InlinePhiAddOpcode, DoubleWriteObjectInfo,

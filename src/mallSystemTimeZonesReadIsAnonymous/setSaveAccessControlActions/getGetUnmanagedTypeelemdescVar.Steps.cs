@@ -29,14 +29,12 @@ namespace GhostWriter.src.mallSystemTimeZonesReadIsAnonymous.setSaveAccessContro
         private partial struct getGetUnmanagedTypeelemdescVar
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver (the same body, or the same following steps where this copy writes a
-            /// jump as a plain condition). These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails):
-            /// DefineTypeInitializergetActivationContext,
+            /// Numbered by the kept step with the same body, or the same following steps where this
+            /// copy writes a jump as a plain condition. Unsettled (no kept step matches; left out of
+            /// the table): DefineTypeInitializergetActivationContext,
             /// GetManagedThunkForUnmanagedMethodPtrgetChangeAccessControl,
-            /// SetCodeBaseMethodCallMessageWrapper.
-            /// The static constructor calls it through the outer class, which hands on to this one.
+            /// SetCodeBaseMethodCallMessageWrapper. The static constructor calls it through the outer
+            /// class, which hands on to this one.
             /// </summary>
             internal static void endActionBindToType()
             {

@@ -36,11 +36,7 @@ namespace Microsoft.CodeAnalysis.ProgressDelegateEntry
     /// </summary>
     internal static unsafe partial class ResourceManagerCultureNotFoundInConfigFileUnionTypes
     {
-        /// <summary>
-        /// Fills the table with the steps in state order; the numbers are those of the same steps
-        /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-        /// they stay out of the table (a run that reaches one fails): TakeFirstFramework.
-        /// </summary>
+        /// <summary>Unsettled (no kept step matches; left out of the table): TakeFirstFramework.</summary>
         private static void itemSoapIdrefs()
         {
             nint[] t = new nint[69];
@@ -111,9 +107,7 @@ namespace Microsoft.CodeAnalysis.ProgressDelegateEntry
         private partial struct ResolveStateMachine
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails): SuspendOnDownload,
+            /// Unsettled (no kept step matches; left out of the table): SuspendOnDownload,
             /// ResumeAfterDownload.
             /// </summary>
             private static void getCompletedTaskDXYMN()
@@ -155,9 +149,7 @@ namespace Microsoft.CodeAnalysis.ProgressDelegateEntry
         private partial struct DownloadStateMachine
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails): ResumeAfterExtract,
+            /// Unsettled (no kept step matches; left out of the table): ResumeAfterExtract,
             /// ResumeAfterDownload, ResumeAfterResource, SuspendOnExtract, SuspendOnDownload,
             /// SuspendOnResource.
             /// </summary>
@@ -193,9 +185,7 @@ namespace Microsoft.CodeAnalysis.ProgressDelegateEntry
         private partial struct LoadStateMachine
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails): CheckFirstResume, Complete,
+            /// Unsettled (no kept step matches; left out of the table): CheckFirstResume, Complete,
             /// CheckThirdResume, CheckSecondResume, SuspendFirst, SuspendThird, Fail, SuspendSecond,
             /// LeaveTry.
             /// </summary>

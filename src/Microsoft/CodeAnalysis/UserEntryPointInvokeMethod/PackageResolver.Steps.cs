@@ -32,9 +32,7 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
     internal static unsafe partial class PackageResolver
     {
         /// <summary>
-        /// Fills the table with the steps in state order; the numbers are those of the same steps
-        /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-        /// they stay out of the table (a run that reaches one fails): GetTargetFrameworkFirstOfList,
+        /// Unsettled (no kept step matches; left out of the table): GetTargetFrameworkFirstOfList,
         /// ReadPathsCheckFlag.
         /// </summary>
         private static void KerbSmartCardUnlockLogongetListSeparator()
@@ -106,9 +104,7 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
         private partial struct RestoreStateMachine
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails): SuspendOnInstall,
+            /// Unsettled (no kept step matches; left out of the table): SuspendOnInstall,
             /// ResumeAfterInstall.
             /// </summary>
             private static void MDStreamVersionUnauthorizedAccessRegistryNoWrite()
@@ -150,10 +146,9 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
         private partial struct InstallStateMachine
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails): ResumeResourceAndRequestDownload,
-            /// SuspendOnExtract, ResumeDownload, SuspendOnResource, ResumeExtract, SuspendOnDownload.
+            /// Unsettled (no kept step matches; left out of the table):
+            /// ResumeResourceAndRequestDownload, SuspendOnExtract, ResumeDownload, SuspendOnResource,
+            /// ResumeExtract, SuspendOnDownload.
             /// </summary>
             private static void NullTextWriterEventChannelType()
             {
@@ -197,11 +192,10 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
         private partial struct RunStateMachine
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails): DispatchResumeState,
+            /// Unsettled (no kept step matches; left out of the table): DispatchResumeState,
             /// SuspendThird, SuspendSecond, Exit, ContinueFirst, ContinueSecond, CheckThirdState,
-            /// SuspendFirst, ContinueThird, LeaveTry, Fail, CheckSecondState, Complete, CheckFirstState.
+            /// SuspendFirst, ContinueThird, LeaveTry, Fail, CheckSecondState, Complete,
+            /// CheckFirstState.
             /// </summary>
             private static void getContinuationOptionsConfigNodeType()
             {

@@ -32,9 +32,7 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
     internal static unsafe partial class SetSignatureClassType
     {
         /// <summary>
-        /// Fills the table with the steps in state order; the numbers are those of the same steps
-        /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-        /// they stay out of the table (a run that reaches one fails): ReuseSlotWdiDiagnostic.
+        /// Unsettled (no kept step matches; left out of the table): ReuseSlotWdiDiagnostic.
         /// </summary>
         private static void getMaxDegreeOfParallelismgetCompressedStack()
         {
@@ -106,9 +104,7 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
         private partial struct EXCEPINFOCodeGroupPositionMarker
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails):
+            /// Unsettled (no kept step matches; left out of the table):
             /// NotSupportedReadOnlyCollectionEventWaitHandleAuditRule.
             /// </summary>
             private static void getReturnXmlElementNameAutoReset()
@@ -152,9 +148,7 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
         private partial struct WhitespacesetLicenseFile
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails): GetExecutingAssemblyBlt,
+            /// Unsettled (no kept step matches; left out of the table): GetExecutingAssemblyBlt,
             /// CheckValueWritePermissionEnumSubcategories.
             /// </summary>
             private static void CollapsedPathInternal()
@@ -203,9 +197,7 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
         private partial struct RtFieldInfoflushEncoder
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails):
+            /// Unsettled (no kept step matches; left out of the table):
             /// CategoryMembershipDataEntryFieldIdTryPop, WellKnownServiceTypeEntryGetAssemblyEvidence,
             /// InputRecordPersonal, grfLocksSupportedmhandle, SortIdSoapDay,
             /// BinaryObjectEnumInstallationReferences, GetRectArrayResourceManagerStreamFound,

@@ -22,9 +22,7 @@ namespace Microsoft.CodeAnalysis.setWrapNonExceptionThrowsGetHashFromBlob
     internal static unsafe partial class getEnforceJapaneseEraYearRangesTop
     {
         /// <summary>
-        /// Fills the table with the steps in state order; the numbers are those of the same steps
-        /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-        /// they stay out of the table (a run that reaches one fails): RoundChineseEra,
+        /// Unsettled (no kept step matches; left out of the table): RoundChineseEra,
         /// ArglistIsTransparentProxy, InputRecordsetIsSecured, setShadowCopyFilesdwHelpContext,
         /// getSpinCountConcurrentBagTryPeekSteals, ActivatorCacheEntryCallingConvention,
         /// NativeExceptiongetCalendarType.
@@ -93,9 +91,7 @@ namespace Microsoft.CodeAnalysis.setWrapNonExceptionThrowsGetHashFromBlob
         private partial struct InvalidCallgetReflectedType
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails): ImportAsItaniumLocalMachine,
+            /// Unsettled (no kept step matches; left out of the table): ImportAsItaniumLocalMachine,
             /// ParseDefaultConfigurationRevoke.
             /// </summary>
             private static void DynamicILInfoReadAsync()
@@ -137,9 +133,7 @@ namespace Microsoft.CodeAnalysis.setWrapNonExceptionThrowsGetHashFromBlob
         private partial struct AsyncCausalityRelationSetFault
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails): OemPeriodFormatLiterals,
+            /// Unsettled (no kept step matches; left out of the table): OemPeriodFormatLiterals,
             /// getAssemblyNameCurrentRegion, ArgsIsArrayIIDIEnumSTOREASSEMBLYFILE,
             /// SynchronizationContextMyMusic, CompoundAceTypeGetMinThreads, getSizegetSave.
             /// </summary>
@@ -185,9 +179,7 @@ namespace Microsoft.CodeAnalysis.setWrapNonExceptionThrowsGetHashFromBlob
         private partial struct IsFinalSinh
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails): NegateRegister,
+            /// Unsettled (no kept step matches; left out of the table): NegateRegister,
             /// WriteIntPtrTransliteratedFrench, SecurityManagergetSourceInterface, GenitiveLevelFinal,
             /// ReflectionPermissionFlagsetAllFiles, DecimalDigitNumberIDeferredDisposable,
             /// setFaultCodePersist, ParenthesisFormatInTypeChainFlag, GetArgumentPermitOnly, getXMLAnd,

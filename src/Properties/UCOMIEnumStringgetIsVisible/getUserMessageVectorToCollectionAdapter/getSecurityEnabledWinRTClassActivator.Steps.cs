@@ -35,9 +35,7 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible.getUserMessageVecto
     internal static unsafe partial class getSecurityEnabledWinRTClassActivator
     {
         /// <summary>
-        /// Fills the table with the steps in state order; the numbers are those of the same steps
-        /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-        /// they stay out of the table (a run that reaches one fails):
+        /// Unsettled (no kept step matches; left out of the table):
         /// getSchedulerPairDeploymentMetadataDeploymentFlags, EvidenceUpgradeLockHolderSzArray,
         /// getOriginalExceptiongetResolvedAssemblies, CheckLevelHashElements,
         /// PolicyRightsMissingFieldException, EventTokenCULTURE, IDLFLAGNONEQueryInterface,
@@ -96,13 +94,12 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible.getUserMessageVecto
         private partial struct getTypeInitializerSIDANDATTRIBUTES
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails): getPositiveSignCustom,
-            /// RegisterActivatedClientTypeIsPrimitive, GetFileNameCheckedForAsync, TypeNameBuilderCmsUtils,
-            /// DecoderUTFFallbackBufferpOctetString, EndCriticalRegionNestedFamANDAssem,
-            /// GetCreationTimeContractClassAttribute, AuthenticationTypeXmlEntry,
-            /// DefineDynamicAssemblyUnwrapPromise, SerTraceCrossAppDomainDelegate, DefineNestedTypeetwLog.
+            /// Unsettled (no kept step matches; left out of the table): getPositiveSignCustom,
+            /// RegisterActivatedClientTypeIsPrimitive, GetFileNameCheckedForAsync,
+            /// TypeNameBuilderCmsUtils, DecoderUTFFallbackBufferpOctetString,
+            /// EndCriticalRegionNestedFamANDAssem, GetCreationTimeContractClassAttribute,
+            /// AuthenticationTypeXmlEntry, DefineDynamicAssemblyUnwrapPromise,
+            /// SerTraceCrossAppDomainDelegate, DefineNestedTypeetwLog.
             /// </summary>
             private static void AssemblyFlagsAttributeDynamicSecurityMethodAttribute()
             {
@@ -135,13 +132,11 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible.getUserMessageVecto
         private partial struct GetIDispatchForObjectInContextISCIIDecoder
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails):
+            /// Unsettled (no kept step matches; left out of the table):
             /// GetConnectionInterfaceAttributeType, AuthenticatedUserSidgetInvocationList,
             /// ILeaseSkipVerification, InArgCountDES, PercentGroupSeparatorCreateDeformatter,
-            /// GetFuncDescTrySteal, CONSOLESCREENBUFFERINFObodyWithState, BoundaryNeutralBackupOperator,
-            /// IsVolatileLogicalSetData, LcidReferenceMatchesDefinition,
+            /// GetFuncDescTrySteal, CONSOLESCREENBUFFERINFObodyWithState,
+            /// BoundaryNeutralBackupOperator, IsVolatileLogicalSetData, LcidReferenceMatchesDefinition,
             /// getAppDomainInitializerArgumentsUnregisterTypeForComClients,
             /// NumberGroupSizesSecuritySafeCriticalAttribute.
             /// </summary>
@@ -181,9 +176,7 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible.getUserMessageVecto
         private partial struct OutOfMemoryHebrewValue
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver. These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails): CharSetAutoGetCharArray,
+            /// Unsettled (no kept step matches; left out of the table): CharSetAutoGetCharArray,
             /// BuiltInPermissionFlagIgnorableSymbol, StrongNameIdentityPermissionSystemProfile,
             /// FixedSizeArrayListToArray, SetPublicKeyNil, getRevisionNumberContinueWith,
             /// DoubleTypeInfoFormatBadDateTimeCalendar, DXNNReadToEndAsyncd, CryptoKeyAccessRuleSilent,
