@@ -23,11 +23,10 @@ namespace GhostWriter.src.mallSystemTimeZonesReadIsAnonymous.setSaveAccessContro
         private partial struct AccessControlModificationCreateDefaultTypeInfo
         {
             /// <summary>
-            /// Fills the table with the steps in state order; the numbers are those of the same steps
-            /// in the kept resolver (the same body, or the same following steps where this copy writes a
-            /// jump as a plain condition). These steps match no kept step, so their numbers are not settled and
-            /// they stay out of the table (a run that reaches one fails): setIsReadOnlyRemUn.
-            /// The static constructor calls it through the outer class, which hands on to this one.
+            /// Numbered by the kept step with the same body, or the same following steps where this
+            /// copy writes a jump as a plain condition. Unsettled (no kept step matches; left out
+            /// of the table): setIsReadOnlyRemUn. The static constructor calls it through the outer
+            /// class, which hands on to this one.
             /// </summary>
             internal static void ToTuplegetWritableType()
             {
@@ -61,49 +60,10 @@ namespace GhostWriter.src.mallSystemTimeZonesReadIsAnonymous.setSaveAccessContro
 
             private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<(string?key, string?value)>, ref (string?key, string?value), ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<getCultureThrowExceptionForHR>, ref Exception, ref AccessControlModificationCreateDefaultTypeInfo, void> step) => (nint)step;
 
-            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext()
-            {
-                int next = 0, exit = -1, target = 0;
-                System.Exception error = null;
-                int v4 = default;
-                XDocument v5 = default;
-                IReadOnlyList<(string?key, string?value)> v6 = default;
-                (string?key, string?value) v7 = default;
-                TaskAwaiter v8 = default;
-                IReadOnlyList<string> v9 = default;
-                IReadOnlyList<string> v10 = default;
-                IReadOnlyList<getCultureThrowExceptionForHR> v11 = default;
-                Exception v12 = default;
-                // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
-                StepFlow flow = new StepFlow(28, 27, 1, 20, 21, 0, 4, 15, 16, 1);
-                while (true)
-                {
-                    int step = next;
-                    try
-                    {
-                        ((delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<(string?key, string?value)>, ref (string?key, string?value), ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<getCultureThrowExceptionForHR>, ref Exception, ref AccessControlModificationCreateDefaultTypeInfo, void>)StepFlow.At(DangerousGetRawExecutionContextgetWebName, step))(ref next, ref exit, ref target, error, ref v4, ref v5, ref v6, ref v7, ref v8, ref v9, ref v10, ref v11, ref v12, ref this);
-                    }
-                    catch (System.Exception ex)
-                    {
-                        error = ex;
-                        next = flow.Throw(step, ex);
-                        continue;
-                    }
+            // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
+            void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.Run<AccessControlModificationCreateDefaultTypeInfo, ResolveStepLocals<getCultureThrowExceptionForHR>>(DangerousGetRawExecutionContextgetWebName, ref this, 24, 28, 27, 1, 20, 21, 0, 4, 15, 16, 1);
 
-                    if (exit == 24)
-                    {
-                        return;
-                    }
-
-                    flow.After(step, ref next, ref exit, target);
-                }
-            }
-
-            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
-            {
-                int next = 24, exit = -1, target = 0;
-                ((delegate*<ref int, ref int, ref int, ref AccessControlModificationCreateDefaultTypeInfo, System.Runtime.CompilerServices.IAsyncStateMachine, void>)StepFlow.At(DangerousGetRawExecutionContextgetWebName, next))(ref next, ref exit, ref target, ref this, stateMachine);
-            }
+            void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(DangerousGetRawExecutionContextgetWebName, 24, ref this, stateMachine);
         }
     }
 }

@@ -26,9 +26,8 @@ namespace GhostWriter.src.mallSystemTimeZonesReadIsAnonymous.setSaveAccessContro
     internal static unsafe partial class elemdescFuncgetRevision
     {
         /// <summary>
-        /// Fills the table with the steps in state order; the numbers are those of the same steps
-        /// in the kept resolver (the same body, or the same following steps where this copy writes a
-        /// jump as a plain condition).
+        /// Numbered by the kept step with the same body, or the same following steps where this
+        /// copy writes a jump as a plain condition.
         /// </summary>
         private static void PerMilleSymbolgetDefaultIcon()
         {
