@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Reflection;
 using GhostWriter.Packages;
 
 namespace GhostWriter
@@ -16,15 +15,7 @@ namespace GhostWriter
     // reaches it stops (StepFlow.At).
     public sealed partial class CodeIDECSharpComponent
     {
-        private static nint[] StepTable(Type type, int size, params (int index, string step)[] steps)
-        {
-            var table = new nint[size];
-            foreach (var (index, step) in steps)
-            {
-                table[index] = type.GetMethod(step, BindingFlags.NonPublic | BindingFlags.Static).MethodHandle.GetFunctionPointer();
-            }
-            return table;
-        }
+        private static nint[] StepTable(Type type, int size, params (int index, string step)[] steps) => GhostWriter.Packages.StepTables.Build(type, size, steps);
 
         // The script-file iterators of the copies share one layout (ScriptFileIterator above gives
         // the numbers); these loops run their MoveNext and GetEnumerator from the first step.

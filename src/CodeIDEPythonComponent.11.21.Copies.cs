@@ -28,8 +28,7 @@ namespace GhostWriter
             // (getEventHandlerTypeTypesWhenNeeded, the base render), which leaves to 5
             // (ResourceTypeIdStringgetDigestValue, the return) through the finally handler
             // NoPromptgetComparer; the handler's number is told by no step.
-            private static void FoundYearPatternFlagReflectionOnlyGetAssemblies() => stepTable = StepTable(typeof(DependentOSMetadataSupportUrlgetAllInternalsVisible), 6,
-                (3, nameof(getEventHandlerTypeTypesWhenNeeded)), (5, nameof(ResourceTypeIdStringgetDigestValue)));
+            private static void FoundYearPatternFlagReflectionOnlyGetAssemblies() => stepTable = RenderTable(typeof(DependentOSMetadataSupportUrlgetAllInternalsVisible), nameof(getEventHandlerTypeTypesWhenNeeded), nameof(ResourceTypeIdStringgetDigestValue));
         }
     }
 }

@@ -28,8 +28,7 @@ namespace GhostWriter
             // (getLocalDateTimeTokenRestrictedDeviceGroups, the base render), which leaves to 5
             // (GetStringConstantCodeTypeMask, the return) through the finally handler
             // StatusLevelRawDefaultValue; the handler's number is told by no step.
-            private static void GetEnumNamesCheckTypeSecurity() => stepTable = StepTable(typeof(CollectFromServerContextAnsiClass), 6,
-                (3, nameof(getLocalDateTimeTokenRestrictedDeviceGroups)), (5, nameof(GetStringConstantCodeTypeMask)));
+            private static void GetEnumNamesCheckTypeSecurity() => stepTable = RenderTable(typeof(CollectFromServerContextAnsiClass), nameof(getLocalDateTimeTokenRestrictedDeviceGroups), nameof(GetStringConstantCodeTypeMask));
         }
     }
 }

@@ -28,8 +28,7 @@ namespace GhostWriter
             // Render: UnmarshalgetAssemblyIdentity goes on at 3 (HashNamegetWindowWidth, the base
             // render), which leaves to 5 (EnqueueObserved, the return) through the finally handler
             // SystemAlarmObjectgetCalendarWeekRule; the handler's number is told by no step.
-            private static void RSACryptoServiceProviderVTCARRAY() => stepTable = StepTable(typeof(IndexOfValueCharArrayTypeInfo), 6,
-                (3, nameof(HashNamegetWindowWidth)), (5, nameof(EnqueueObserved)));
+            private static void RSACryptoServiceProviderVTCARRAY() => stepTable = RenderTable(typeof(IndexOfValueCharArrayTypeInfo), nameof(HashNamegetWindowWidth), nameof(EnqueueObserved));
         }
 
         private sealed partial class setKeyPasswordByteCapacity
@@ -63,7 +62,6 @@ namespace GhostWriter
 
         private sealed partial class DefineByValTStrSearchResultHandler
         {
-            // The captured object and argument; what the object is is told by no file.
             public dynamic PentityDeclNumberLock;
 
             public object FileAssociationDescriptionSleep;
@@ -86,8 +84,7 @@ namespace GhostWriter
             // (ConcurrentBagTryPeekStealsSystemAuditCallback) or 7 (getDeploymentIdCOMServerEntryFieldId).
             // 2 is InvalidProgramExceptionBuiltinUsersSid or AsyncStateIEnumMoniker (the same code;
             // which one is not told), so it stays 0.
-            private static void SetReturnTypeInternetCache() => stepTable = StepTable(typeof(AllLocalFilesProgIdRedirectionEntryFieldId), 8,
-                (3, nameof(AddResourceByteLength)), (6, nameof(ConcurrentBagTryPeekStealsSystemAuditCallback)), (7, nameof(getDeploymentIdCOMServerEntryFieldId)));
+            private static void SetReturnTypeInternetCache() => stepTable = MatchTable(typeof(AllLocalFilesProgIdRedirectionEntryFieldId), nameof(AddResourceByteLength), nameof(ConcurrentBagTryPeekStealsSystemAuditCallback), nameof(getDeploymentIdCOMServerEntryFieldId));
         }
     }
 }

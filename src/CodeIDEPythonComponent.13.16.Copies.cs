@@ -39,7 +39,6 @@ namespace GhostWriter
 
         private sealed partial class GetInteropTypeFromXmlElementsetAsDate
         {
-            // The captured object and argument; what the object is is told by no file.
             public dynamic AllLocalFilesLdloc;
 
             public object TokenBasedSetSetSignature;
@@ -62,8 +61,7 @@ namespace GhostWriter
             // (FromCurrentSynchronizationContextGetDeclaredNestedType). 2 is
             // WeakReferenceIConstantMembershipCondition or RSAOAEPKeyExchangeDeformatterClipboard (the
             // same code; which one is not told), so it stays 0.
-            private static void DispatchReplyMessageReadOnlyArrayList() => stepTable = StepTable(typeof(getDefaultBindergetIsMemberRef), 8,
-                (3, nameof(getEntryExpiration)), (6, nameof(IsEqualAssemblyReferenceSection)), (7, nameof(FromCurrentSynchronizationContextGetDeclaredNestedType)));
+            private static void DispatchReplyMessageReadOnlyArrayList() => stepTable = MatchTable(typeof(getDefaultBindergetIsMemberRef), nameof(getEntryExpiration), nameof(IsEqualAssemblyReferenceSection), nameof(FromCurrentSynchronizationContextGetDeclaredNestedType));
         }
     }
 }

@@ -36,8 +36,7 @@ namespace GhostWriter
             // (DarkGraygetOSDescription) or 7 (AceQualifierListBuilder). 2 is
             // ExportedTypesEnvironmentStringExpressionSet or getAllInternalsVisibleLatencyMode (the same
             // code; which one is not told), so it stays 0.
-            private static void SetParentIMessageSink() => stepTable = StepTable(typeof(ConvertFromUtfAssemblyAttributesGoHereS), 8,
-                (3, nameof(SimpleEventTypesActivityOptions)), (6, nameof(DarkGraygetOSDescription)), (7, nameof(AceQualifierListBuilder)));
+            private static void SetParentIMessageSink() => stepTable = MatchTable(typeof(ConvertFromUtfAssemblyAttributesGoHereS), nameof(SimpleEventTypesActivityOptions), nameof(DarkGraygetOSDescription), nameof(AceQualifierListBuilder));
         }
 
         // The kept LambdaCache.
@@ -48,7 +47,6 @@ namespace GhostWriter
 
         private sealed partial class AccountPolicyAdminsSidTimeZoneInfoResult
         {
-            // The captured object and argument; what the object is is told by no file.
             public dynamic WasUsedIReference;
 
             public object getNowgetWindows;
@@ -86,8 +84,7 @@ namespace GhostWriter
             // Render: PrivateScopeFileSystemRights goes on at 3 (GetInArgNameCharSetAnsi, the base
             // render), which leaves to 5 (getFullyQualifiedNameDomain, the return) through the
             // finally handler CreateDirectoriesLinux; the handler's number is told by no step.
-            private static void setChannelUrisArgsIsArray() => stepTable = StepTable(typeof(AnonymousConcurrentQueue), 6,
-                (3, nameof(GetInArgNameCharSetAnsi)), (5, nameof(getFullyQualifiedNameDomain)));
+            private static void setChannelUrisArgsIsArray() => stepTable = RenderTable(typeof(AnonymousConcurrentQueue), nameof(GetInArgNameCharSetAnsi), nameof(getFullyQualifiedNameDomain));
         }
     }
 }

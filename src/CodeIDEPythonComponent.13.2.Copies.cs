@@ -61,7 +61,6 @@ namespace GhostWriter
 
         private sealed partial class FUNCFLAGFUSESGETLASTERRORFileLoadException
         {
-            // The captured object and argument; what the object is is told by no file.
             public dynamic setRestrictedMemberAccessgetCheckId;
 
             public object LIBFLAGFHIDDENVTBLOBOBJECT;
@@ -82,8 +81,7 @@ namespace GhostWriter
             // BranchOnSameExe gives 2 (same executable) or 3 (RejectRuntime); BranchOnMissingVersion
             // gives 6 (IsNewerVersion) or 7 (RejectEntry). 2 is SameVersion or SameVersionAgain (the
             // same code; which one is not told), so it stays 0.
-            private static void RefFlagsArm() => stepTable = StepTable(typeof(ObjectTypeIBindableVector), 8,
-                (3, nameof(RejectRuntime)), (6, nameof(IsNewerVersion)), (7, nameof(RejectEntry)));
+            private static void RefFlagsArm() => stepTable = MatchTable(typeof(ObjectTypeIBindableVector), nameof(RejectRuntime), nameof(IsNewerVersion), nameof(RejectEntry));
         }
     }
 }

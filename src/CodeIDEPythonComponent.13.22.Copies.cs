@@ -28,8 +28,7 @@ namespace GhostWriter
             // (ComRegisterFunctionAttributeMethodSemanticsAttributes, the base render), which leaves to
             // 5 (ItemsIDispatchConstantAttribute, the return) through the finally handler
             // DefineTypeInitializerVisibleToAllHosts; the handler's number is told by no step.
-            private static void ObjectMapInfoBeginEndAwaitableAdapter() => stepTable = StepTable(typeof(ParenthesisFormatgetFactory), 6,
-                (3, nameof(ComRegisterFunctionAttributeMethodSemanticsAttributes)), (5, nameof(ItemsIDispatchConstantAttribute)));
+            private static void ObjectMapInfoBeginEndAwaitableAdapter() => stepTable = RenderTable(typeof(ParenthesisFormatgetFactory), nameof(ComRegisterFunctionAttributeMethodSemanticsAttributes), nameof(ItemsIDispatchConstantAttribute));
         }
     }
 }

@@ -24,8 +24,7 @@ namespace GhostWriter
             // RestIAsyncLocal gives 6 (getDriveFormatOriginPort) or 7 (setInheritedObjectAceTypeHidden).
             // 2 is AcquireWriterLockRelease or TimeRCCryptoServiceProvider (the same code; which one
             // is not told), so it stays 0.
-            private static void CodeBasegetMonitoringIsEnabled() => stepTable = StepTable(typeof(InArgCountTimerQueueTimer), 8,
-                (3, nameof(getTagsCaster)), (6, nameof(getDriveFormatOriginPort)), (7, nameof(setInheritedObjectAceTypeHidden)));
+            private static void CodeBasegetMonitoringIsEnabled() => stepTable = MatchTable(typeof(InArgCountTimerQueueTimer), nameof(getTagsCaster), nameof(getDriveFormatOriginPort), nameof(setInheritedObjectAceTypeHidden));
         }
 
         // The kept LambdaCache.
@@ -59,7 +58,6 @@ namespace GhostWriter
 
         private sealed partial class ByteEqualityComparerInternalDecoderBestFitFallback
         {
-            // The captured object and argument; what the object is is told by no file.
             public dynamic XsdTypeMethodCall;
 
             public object SetTargetWriteOnlyArrayAttribute;
@@ -85,8 +83,7 @@ namespace GhostWriter
             // Render: TimeZoneKeyNamegetEras goes on at 3 (IsConsoleEnabledPurgeAuditRules, the base
             // render), which leaves to 5 (OneWayIAssemblyRequestEntry, the return) through the
             // finally handler KOREANLUNISOLARGUID; the handler's number is told by no step.
-            private static void getYearTypeNAssembly() => stepTable = StepTable(typeof(BneUnSSubtract), 6,
-                (3, nameof(IsConsoleEnabledPurgeAuditRules)), (5, nameof(OneWayIAssemblyRequestEntry)));
+            private static void getYearTypeNAssembly() => stepTable = RenderTable(typeof(BneUnSSubtract), nameof(IsConsoleEnabledPurgeAuditRules), nameof(OneWayIAssemblyRequestEntry));
         }
     }
 }

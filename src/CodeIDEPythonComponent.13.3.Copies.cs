@@ -29,8 +29,7 @@ namespace GhostWriter
             // leaves to 5 (ReturnTypeCustomAttributesGetDayOfMonth, the return) through the finally
             // handler ISectionWithReferenceIdentityKeyResourceExposureLevel; the handler's number is
             // told by no step.
-            private static void getParametersIsNestedPublic() => stepTable = StepTable(typeof(GenerateHashGetCharCount), 6,
-                (3, nameof(OutArgsTypeNAssembly)), (5, nameof(ReturnTypeCustomAttributesGetDayOfMonth)));
+            private static void getParametersIsNestedPublic() => stepTable = RenderTable(typeof(GenerateHashGetCharCount), nameof(OutArgsTypeNAssembly), nameof(ReturnTypeCustomAttributesGetDayOfMonth));
         }
 
         private sealed partial class OperationCanceledExceptionSwitchValueState

@@ -29,8 +29,7 @@ namespace GhostWriter
             // (IMembershipConditionOSArchitecture, the base render), which leaves to 5
             // (IsFullTypeNameSetExplicitGetCheckSum, the return) through the finally handler
             // ObjectDisposedExceptiongetVisualizerTypeName; the handler's number is told by no step.
-            private static void InterfaceTypePrimaryIdentitySelector() => stepTable = StepTable(typeof(SoapThreadTransferSend), 6,
-                (3, nameof(IMembershipConditionOSArchitecture)), (5, nameof(IsFullTypeNameSetExplicitGetCheckSum)));
+            private static void InterfaceTypePrimaryIdentitySelector() => stepTable = RenderTable(typeof(SoapThreadTransferSend), nameof(IMembershipConditionOSArchitecture), nameof(IsFullTypeNameSetExplicitGetCheckSum));
         }
 
         private sealed partial class IsEqualgetCertFile
@@ -64,7 +63,6 @@ namespace GhostWriter
 
         private sealed partial class MoveToSoapName
         {
-            // The captured object and argument; what the object is is told by no file.
             public dynamic signThaiBuddhistCalendar;
 
             public object ATTDefBeginRead;
@@ -88,8 +86,7 @@ namespace GhostWriter
             // (AssemblyReferenceDependentAssemblyHashElementsCreateObjRef). 2 is
             // NetworkServiceSidIArraySortHelper or typekindprimes (the same code; which one is not
             // told), so it stays 0.
-            private static void ParallelInvokeEndMetadataSectionCompatibleFrameworksData() => stepTable = StepTable(typeof(TypeInformationObjectUser), 8,
-                (3, nameof(GetUserStoreForAssemblysetFilterLevel)), (6, nameof(FileStreamAsyncResultCrossMachine)), (7, nameof(AssemblyReferenceDependentAssemblyHashElementsCreateObjRef)));
+            private static void ParallelInvokeEndMetadataSectionCompatibleFrameworksData() => stepTable = MatchTable(typeof(TypeInformationObjectUser), nameof(GetUserStoreForAssemblysetFilterLevel), nameof(FileStreamAsyncResultCrossMachine), nameof(AssemblyReferenceDependentAssemblyHashElementsCreateObjRef));
         }
     }
 }

@@ -39,7 +39,6 @@ namespace GhostWriter
 
         private sealed partial class ApplyScope
         {
-            // The captured object and argument; what the object is is told by no file.
             public dynamic getAssemblyReferenceSectiongetMonitoringSurvivedProcessMemorySize;
 
             public object TryPopRangeIsInvalidNumber;
@@ -60,8 +59,7 @@ namespace GhostWriter
             // RouteOnExecutable gives 2 (same executable) or 3 (NeverMatches); RouteOnVersion gives 6
             // (IsNewerVersion) or 7 (NeverMatchesVersion). 2 is HasSameVersion or HasSameVersionAlt
             // (the same code; which one is not told), so it stays 0.
-            private static void GetObjectForIUnknownSetAsNULL() => stepTable = StepTable(typeof(RuntimeMatchScope), 8,
-                (3, nameof(NeverMatches)), (6, nameof(IsNewerVersion)), (7, nameof(NeverMatchesVersion)));
+            private static void GetObjectForIUnknownSetAsNULL() => stepTable = MatchTable(typeof(RuntimeMatchScope), nameof(NeverMatches), nameof(IsNewerVersion), nameof(NeverMatchesVersion));
         }
     }
 }

@@ -29,8 +29,7 @@ namespace GhostWriter
             // the base render), which leaves to 5 (UseDigitPrefixInTokensIntrospectiveSortUtilities,
             // the return) through the finally handler GetTypeInfoNameInArgCount; the handler's number
             // is told by no step.
-            private static void PARAMFLAGFLCIDIsEqualOrSupersetOf() => stepTable = StepTable(typeof(searchOptionModifierSymbol), 6,
-                (3, nameof(GetStringConstantExplicit)), (5, nameof(UseDigitPrefixInTokensIntrospectiveSortUtilities)));
+            private static void PARAMFLAGFLCIDIsEqualOrSupersetOf() => stepTable = RenderTable(typeof(searchOptionModifierSymbol), nameof(GetStringConstantExplicit), nameof(UseDigitPrefixInTokensIntrospectiveSortUtilities));
         }
 
         // The kept LambdaCache.
@@ -75,13 +74,11 @@ namespace GhostWriter
             // (setKeyAlgorithmsetControlPolicy) or 7 (AsyncTaskCacheParallelForEach). 2 is
             // GetFuncIndexOfMemIdModuleBuilderData or getCategoryMembershipSectionRuntimeMethodHandleInternal
             // (the same code; which one is not told), so it stays 0.
-            private static void PrepareConstrainedRegionsPublisherIdentityPermission() => stepTable = StepTable(typeof(PersianCalendarAssemblyReferenceFlags), 8,
-                (3, nameof(AppDomainManagerInitializationOptionsTEraToken)), (6, nameof(setKeyAlgorithmsetControlPolicy)), (7, nameof(AsyncTaskCacheParallelForEach)));
+            private static void PrepareConstrainedRegionsPublisherIdentityPermission() => stepTable = MatchTable(typeof(PersianCalendarAssemblyReferenceFlags), nameof(AppDomainManagerInitializationOptionsTEraToken), nameof(setKeyAlgorithmsetControlPolicy), nameof(AsyncTaskCacheParallelForEach));
         }
 
         private sealed partial class EncodingPort
         {
-            // The captured object and argument; what the object is is told by no file.
             public dynamic SETDEFAULTVALUESEventTags;
 
             public object CurrentTimeZoneSystemAclDefaulted;

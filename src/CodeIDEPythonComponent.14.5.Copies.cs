@@ -61,7 +61,6 @@ namespace GhostWriter
 
         private sealed partial class AuditRuleTypeNotSpecified
         {
-            // The captured object and argument; what the object is is told by no file.
             public dynamic ActivityIdNeverCloseOverNull;
 
             public object IReferenceIdentityAdministrator;
@@ -84,8 +83,7 @@ namespace GhostWriter
             // (AllocateNativeOverlappedParseNumbers) or 7 (getInputBlockSizeCallConvThiscall). 2 is
             // RootgetTargetScheduler or ReadAllLinesOSDescription (the same code; which one is not
             // told), so it stays 0.
-            private static void InvariantCultureIgnoreCasegetHeaders() => stepTable = StepTable(typeof(setCreatesetOffsetLow), 8,
-                (3, nameof(DefaultBinderRuntimeMethodHandleInternal)), (6, nameof(AllocateNativeOverlappedParseNumbers)), (7, nameof(getInputBlockSizeCallConvThiscall)));
+            private static void InvariantCultureIgnoreCasegetHeaders() => stepTable = MatchTable(typeof(setCreatesetOffsetLow), nameof(DefaultBinderRuntimeMethodHandleInternal), nameof(AllocateNativeOverlappedParseNumbers), nameof(getInputBlockSizeCallConvThiscall));
         }
     }
 }

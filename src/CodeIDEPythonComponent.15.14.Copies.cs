@@ -46,8 +46,7 @@ namespace GhostWriter
             // (GetFuncCustDataThisCall, the base render), which leaves to 5 (NullStreamBlockCopy, the
             // return) through the finally handler CausalitySourceBindableVectorToListAdapter; the
             // handler's number is told by no step.
-            private static void GetPrimaryAndSecondarygetRoleClaimType() => stepTable = StepTable(typeof(AllowOnlyFipsAlgorithmsMultiString), 6,
-                (3, nameof(GetFuncCustDataThisCall)), (5, nameof(NullStreamBlockCopy)));
+            private static void GetPrimaryAndSecondarygetRoleClaimType() => stepTable = RenderTable(typeof(AllowOnlyFipsAlgorithmsMultiString), nameof(GetFuncCustDataThisCall), nameof(NullStreamBlockCopy));
         }
 
         private sealed partial class ArgRegSetStrArrNullgetPrimitiveValue

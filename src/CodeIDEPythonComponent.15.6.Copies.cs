@@ -28,8 +28,7 @@ namespace GhostWriter
             // Render: KeepAliveWarning goes on at 3 (GetAllFuncCustDatacDisplayClass, the base
             // render), which leaves to 5 (IReflectDNNd, the return) through the finally handler
             // GetDirectoriesTimeoutException; the handler's number is told by no step.
-            private static void RevertDenySerializationInfo() => stepTable = StepTable(typeof(OutOfMemoryExceptionRsaKeyExchange), 6,
-                (3, nameof(GetAllFuncCustDatacDisplayClass)), (5, nameof(IReflectDNNd)));
+            private static void RevertDenySerializationInfo() => stepTable = RenderTable(typeof(OutOfMemoryExceptionRsaKeyExchange), nameof(GetAllFuncCustDatacDisplayClass), nameof(IReflectDNNd));
         }
 
         private sealed partial class AssemblyNameOff

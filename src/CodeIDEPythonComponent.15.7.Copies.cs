@@ -27,8 +27,7 @@ namespace GhostWriter
             // Render: BinaryAssemblyGetArrayMethodToken goes on at 3 (getPathsAssemblyMetadataAttribute,
             // the base render), which leaves to 5 (RemUnPath, the return) through the finally handler
             // getSourceNameGetAnonymous; the handler's number is told by no step.
-            private static void opOnesComplementsetFirstPermissionThatFailed() => stepTable = StepTable(typeof(RemoveAceIsFamilyAndAssembly), 6,
-                (3, nameof(getPathsAssemblyMetadataAttribute)), (5, nameof(RemUnPath)));
+            private static void opOnesComplementsetFirstPermissionThatFailed() => stepTable = RenderTable(typeof(RemoveAceIsFamilyAndAssembly), nameof(getPathsAssemblyMetadataAttribute), nameof(RemUnPath));
         }
     }
 }

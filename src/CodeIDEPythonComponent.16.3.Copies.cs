@@ -29,8 +29,7 @@ namespace GhostWriter
             // (setDefaultThreadCurrentCultureGetAssemblyEnumerator, the base render), which leaves to 5
             // (GetAssemblyValueLength, the return) through the finally handler SponsorStateFormKC; the
             // handler's number is told by no step.
-            private static void GetCurrentDirectorygetOriginalIssuer() => stepTable = StepTable(typeof(VTCYGetCreationTimeUtc), 6,
-                (3, nameof(setDefaultThreadCurrentCultureGetAssemblyEnumerator)), (5, nameof(GetAssemblyValueLength)));
+            private static void GetCurrentDirectorygetOriginalIssuer() => stepTable = RenderTable(typeof(VTCYGetCreationTimeUtc), nameof(setDefaultThreadCurrentCultureGetAssemblyEnumerator), nameof(GetAssemblyValueLength));
         }
 
         private sealed partial class RegistrationConnectionTypeIsSynchronized

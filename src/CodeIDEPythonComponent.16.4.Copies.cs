@@ -39,7 +39,6 @@ namespace GhostWriter
 
         private sealed partial class AssignDelegateEscapedCodeBase
         {
-            // The captured object and argument; what the object is is told by no file.
             public dynamic AsyncRenewalgetReferenceIdentity;
 
             public object SuspendRequestedgetIsString;
@@ -60,8 +59,7 @@ namespace GhostWriter
             // CheckSameExecutable gives 2 (same executable) or 3 (RejectRuntime); CheckHasVersion gives
             // 6 (IsNewerVersion) or 7 (RejectPair). 2 is IsSamePythonVersion or
             // IsSamePythonVersionSecond (the same code; which one is not told), so it stays 0.
-            private static void AddOnLogSwitchLevelCollectionCount() => stepTable = StepTable(typeof(OrderablePartitionergetPermissionSetName), 8,
-                (3, nameof(RejectRuntime)), (6, nameof(IsNewerVersion)), (7, nameof(RejectPair)));
+            private static void AddOnLogSwitchLevelCollectionCount() => stepTable = MatchTable(typeof(OrderablePartitionergetPermissionSetName), nameof(RejectRuntime), nameof(IsNewerVersion), nameof(RejectPair));
         }
     }
 }

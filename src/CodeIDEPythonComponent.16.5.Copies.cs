@@ -28,8 +28,7 @@ namespace GhostWriter
             // Render: BindToFieldOperations goes on at 3 (UpArrowgetIsFixedSize, the base render),
             // which leaves to 5 (DateTimeConstantAttributeFileStreamReadWriteTask, the return) through
             // the finally handler MethodRentalExplicitlySet; the handler's number is told by no step.
-            private static void getAppDomainInitializerConfigurationFileValue() => stepTable = StepTable(typeof(SetLastAccessTimeILogicalThreadAffinative), 6,
-                (3, nameof(UpArrowgetIsFixedSize)), (5, nameof(DateTimeConstantAttributeFileStreamReadWriteTask)));
+            private static void getAppDomainInitializerConfigurationFileValue() => stepTable = RenderTable(typeof(SetLastAccessTimeILogicalThreadAffinative), nameof(UpArrowgetIsFixedSize), nameof(DateTimeConstantAttributeFileStreamReadWriteTask));
         }
 
         private sealed partial class RemoveEmptyEntriesgetIsCompliant

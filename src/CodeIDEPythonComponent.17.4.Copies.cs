@@ -33,7 +33,6 @@ namespace GhostWriter
 
         private sealed partial class DeferredInvocation
         {
-            // The captured object and argument; what the object is is told by no file.
             public dynamic RuntimeFieldInfoStubSetAsNULL;
 
             public object setNegativeSignEnableCount;
@@ -54,8 +53,7 @@ namespace GhostWriter
             // CheckSameExeStep gives 2 (same executable) or 3 (RejectRuntime); CheckVersionPresentStep
             // gives 6 (IsNewerVersion) or 7 (RejectPair). 2 is HasSameVersion or MatchesVersion (the
             // same code; which one is not told), so it stays 0.
-            private static void BadHashMethodBuilder() => stepTable = StepTable(typeof(RuntimeMatcher), 8,
-                (3, nameof(RejectRuntime)), (6, nameof(IsNewerVersion)), (7, nameof(RejectPair)));
+            private static void BadHashMethodBuilder() => stepTable = MatchTable(typeof(RuntimeMatcher), nameof(RejectRuntime), nameof(IsNewerVersion), nameof(RejectPair));
         }
     }
 }

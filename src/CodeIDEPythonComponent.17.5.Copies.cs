@@ -32,7 +32,6 @@ namespace GhostWriter
 
         private sealed partial class DeferredCall
         {
-            // The captured object and argument; what the object is is told by no file.
             public dynamic target;
 
             public object argument;

@@ -40,8 +40,7 @@ namespace GhostWriter
             // Render: TimeZoneTokenBneUn goes on at 3 (MngdRefCustomMarshalerEnterpriseControllersSid,
             // the base render), which leaves to 5 (DenysetBinder, the return) through the finally
             // handler GetFileSystemEntriesBINDPTR; the handler's number is told by no step.
-            private static void ReadonlyTokenRestrictedDeviceClaimAttributes() => stepTable = StepTable(typeof(MultiDomainHostMethodSemanticsAttributes), 6,
-                (3, nameof(MngdRefCustomMarshalerEnterpriseControllersSid)), (5, nameof(DenysetBinder)));
+            private static void ReadonlyTokenRestrictedDeviceClaimAttributes() => stepTable = RenderTable(typeof(MultiDomainHostMethodSemanticsAttributes), nameof(MngdRefCustomMarshalerEnterpriseControllersSid), nameof(DenysetBinder));
         }
 
         // The kept LambdaCache.

@@ -27,8 +27,7 @@ namespace GhostWriter
             // (ISTOREENUMFILESFLAGINCLUDEMISSINGFILESobj, the base render), which leaves to 5
             // (IteratorsetSkipVerificationInFullTrust, the return) through the finally handler
             // MethodCacheFlagsGetFileLineNumber; the handler's number is told by no step.
-            private static void CompleteOnInvokePromiseCMSSECTIONIDASSEMBLYREQUESTSECTION() => stepTable = StepTable(typeof(UrlValueIsVolatile), 6,
-                (3, nameof(ISTOREENUMFILESFLAGINCLUDEMISSINGFILESobj)), (5, nameof(IteratorsetSkipVerificationInFullTrust)));
+            private static void CompleteOnInvokePromiseCMSSECTIONIDASSEMBLYREQUESTSECTION() => stepTable = RenderTable(typeof(UrlValueIsVolatile), nameof(ISTOREENUMFILESFLAGINCLUDEMISSINGFILESobj), nameof(IteratorsetSkipVerificationInFullTrust));
         }
     }
 }

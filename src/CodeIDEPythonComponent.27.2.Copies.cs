@@ -32,7 +32,6 @@ namespace GhostWriter
 
         private sealed partial class DeferredCallClosure
         {
-            // The captured object and argument; what the object is is told by no file.
             public dynamic YearSpaceSignatureAlgorithm;
 
             public object OSArchitecturePMDesignator;

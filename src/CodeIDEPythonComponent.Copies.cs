@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.Reflection;
 
 namespace GhostWriter
 {
@@ -35,18 +34,19 @@ namespace GhostWriter
     // creates these types or runs their steps (the copies' methods that would do it are in no file or
     // hidden); they compile beside the kept component, uncalled. A table holds a step at the number
     // that the other steps of its method give; a method's first step (which no step names) and
-    // methods of one step stand in no table. A number that no step settles stays 0.
+    // methods of one step stand in no table. A number that no step settles stays 0. What a closure's
+    // captured object (its dynamic field) is, is told by no file.
     public sealed partial class CodeIDEPythonComponent
     {
-        private static nint[] StepTable(Type type, int size, params (int index, string step)[] steps)
-        {
-            var table = new nint[size];
-            foreach (var (index, step) in steps)
-            {
-                table[index] = type.GetMethod(step, BindingFlags.NonPublic | BindingFlags.Static).MethodHandle.GetFunctionPointer();
-            }
-            return table;
-        }
+        private static nint[] StepTable(Type type, int size, params (int index, string step)[] steps) => GhostWriter.Packages.StepTables.Build(type, size, steps);
+
+        // The copies' attributes share one Render layout: the base render at 3, the return at 5.
+        private static nint[] RenderTable(Type type, string baseRender, string finish) => StepTable(type, 6, (3, baseRender), (5, finish));
+
+        // The copies' runtime-match closures share one layout: the executable check gives 2 (same
+        // executable) or 3 (the runtime rejected), the version check 6 (newer) or 7 (rejected).
+        private static nint[] MatchTable(Type type, string rejectRuntime, string newer, string rejectVersion) =>
+            StepTable(type, 8, (3, rejectRuntime), (6, newer), (7, rejectVersion));
 
         // The extra strip below the attributes' box: its height is held by no file.
         private static float ExtraHeight;
@@ -63,14 +63,12 @@ namespace GhostWriter
             // Render (.FilterChildPlayer.cs): RestoreBaseBounds goes on at 3 (RenderBase), which leaves
             // to 5 (FinishRender, the return) through the finally handler ApplyExtendedBounds; the
             // handler's number is told by no step.
-            private static void InitializeAttributes() => stepTable = StepTable(typeof(PythonComponentAttributes), 6,
-                (3, nameof(RenderBase)), (5, nameof(FinishRender)));
+            private static void InitializeAttributes() => stepTable = RenderTable(typeof(PythonComponentAttributes), nameof(RenderBase), nameof(FinishRender));
         }
 
         // src/CodeIDEPythonComponent.17.2.cs.
         private sealed partial class ApplyClosure
         {
-            // The captured object and argument; what the object is is told by no file.
             public dynamic Target;
 
             public object Argument;
@@ -91,8 +89,7 @@ namespace GhostWriter
             // BranchOnExecutable gives 2 (same executable) or 3 (RejectRuntime); BranchOnVersion gives
             // 6 (IsNewerThanMinimum) or 7 (RejectVersionCandidate). 2 is SameVersion or MatchesVersion
             // (the same code; which one is not told), so it stays 0.
-            private static void InitializeRuntimeMatchClosure() => stepTable = StepTable(typeof(RuntimeMatchClosure), 8,
-                (3, nameof(RejectRuntime)), (6, nameof(IsNewerThanMinimum)), (7, nameof(RejectVersionCandidate)));
+            private static void InitializeRuntimeMatchClosure() => stepTable = MatchTable(typeof(RuntimeMatchClosure), nameof(RejectRuntime), nameof(IsNewerThanMinimum), nameof(RejectVersionCandidate));
         }
 
         // src/CodeIDEPythonComponent.15.2.cs.
@@ -103,7 +100,6 @@ namespace GhostWriter
 
         private sealed partial class ContextClosure
         {
-            // The captured object and argument; what the object is is told by no file.
             public dynamic getEventMapSectiongetHostDll;
 
             public object getDigestValuegrfStateBits;
@@ -124,8 +120,7 @@ namespace GhostWriter
             // BranchOnSameExecutable gives 2 (same executable) or 3 (RejectRuntime);
             // BranchOnVersionPresent gives 6 (IsNewerVersion) or 7 (RejectCandidate). 2 is MatchesVersion
             // or IsSameVersion (the same code; which one is not told), so it stays 0.
-            private static void ReadOnlyDictionarygetArgs() => stepTable = StepTable(typeof(RuntimeSelectionClosure), 8,
-                (3, nameof(RejectRuntime)), (6, nameof(IsNewerVersion)), (7, nameof(RejectCandidate)));
+            private static void ReadOnlyDictionarygetArgs() => stepTable = MatchTable(typeof(RuntimeSelectionClosure), nameof(RejectRuntime), nameof(IsNewerVersion), nameof(RejectCandidate));
         }
 
         // src/CodeIDEPythonComponent.17.6.cs.
@@ -141,7 +136,6 @@ namespace GhostWriter
         // src/CodeIDEPythonComponent.CursorPositionGetPortNamesGetDevices.cs.
         private sealed partial class GBEncodingEndExceptionBlock
         {
-            // The captured object and argument; what the object is is told by no file.
             public dynamic InlineStringDefineUnmanagedMarshal;
 
             public object CustomAttributesGetItem;
@@ -174,7 +168,6 @@ namespace GhostWriter
         // src/CodeIDEPythonComponent.extend.cs, .extend.Network.cs, .init.cs, .util.Action.cs.
         private sealed partial class setCurrencyDecimalDigitsSECURITYIMPERSONATIONLEVEL
         {
-            // The captured object and argument; what the object is is told by no file.
             public dynamic getDeviceClaimsgetEnd;
 
             public object ActivationContextgetSynchronization;
@@ -202,8 +195,7 @@ namespace GhostWriter
             // Render: ClientSendgetInstalledUICulture goes on at 3 (LocalTypeEnum, the base render),
             // which leaves to 5 (BadDataIsUsedUp, the return) through the finally handler
             // getIdentityTAIWANLUNISOLAR; the handler's number is told by no step.
-            private static void NamedPermissionSetgetSortableDateTimePattern() => stepTable = StepTable(typeof(CreateAttributeCallbackgetDeclaredMethods), 6,
-                (3, nameof(LocalTypeEnum)), (5, nameof(BadDataIsUsedUp)));
+            private static void NamedPermissionSetgetSortableDateTimePattern() => stepTable = RenderTable(typeof(CreateAttributeCallbackgetDeclaredMethods), nameof(LocalTypeEnum), nameof(BadDataIsUsedUp));
         }
 
         private sealed partial class GetRootObjectFilterOffset
@@ -218,8 +210,7 @@ namespace GhostWriter
             // CallConvWinapiMonitoringSurvivedProcessMemorySize gives 6 (NativeCalendarNameReturnMessage)
             // or 7 (setObjectAceTypeCCMSCPASCAL). 2 is EndfinallygetSubKeyCount or
             // AnglegetAppDomainInitializerArguments (the same code; which one is not told), so it stays 0.
-            private static void InlineTokCrossContextDelegate() => stepTable = StepTable(typeof(GetRootObjectFilterOffset), 8,
-                (3, nameof(UnrecognizedNumEnd)), (6, nameof(NativeCalendarNameReturnMessage)), (7, nameof(setObjectAceTypeCCMSCPASCAL)));
+            private static void InlineTokCrossContextDelegate() => stepTable = MatchTable(typeof(GetRootObjectFilterOffset), nameof(UnrecognizedNumEnd), nameof(NativeCalendarNameReturnMessage), nameof(setObjectAceTypeCCMSCPASCAL));
         }
 
         // src/CodeIDEPythonComponent.15.9.cs.
@@ -252,7 +243,6 @@ namespace GhostWriter
 
         private sealed partial class ReadToEndAsyncCustomQueryInterfaceResult
         {
-            // The captured object and argument; what the object is is told by no file.
             public dynamic ToTuplegetPropagationFlags;
 
             public object PostconditionNativeStackRegister;
@@ -274,14 +264,12 @@ namespace GhostWriter
             // COMServerEntryFieldIdgetOutArgCount gives 6 (NoteChangeTimeIdentityReferenceCollection) or
             // 7 (GrayResources). 2 is LocalizedUserNameSpace or ReasonHandlerLength (the same code;
             // which one is not told), so it stays 0.
-            private static void FamORAssemGetComSlotForMethodInfo() => stepTable = StepTable(typeof(IApplicationTrustManagerReflectionExtensions), 8,
-                (3, nameof(getConfigurationMemberInfo)), (6, nameof(NoteChangeTimeIdentityReferenceCollection)), (7, nameof(GrayResources)));
+            private static void FamORAssemGetComSlotForMethodInfo() => stepTable = MatchTable(typeof(IApplicationTrustManagerReflectionExtensions), nameof(getConfigurationMemberInfo), nameof(NoteChangeTimeIdentityReferenceCollection), nameof(GrayResources));
         }
 
         // src/CodeIDEPythonComponentAcessBuilder.cs.
         private sealed partial class SingleArrayZeros
         {
-            // The captured object and argument; what the object is is told by no file.
             public dynamic SettingBindableVectorToListAdapter;
 
             public object PtrToStructuregetKeyboardLayoutId;
@@ -302,14 +290,12 @@ namespace GhostWriter
             // CheckSameExecutable gives 2 (same executable) or 3 (RejectRuntime); CheckVersionPresent
             // gives 6 (IsNewerVersion) or 7 (RejectEntry). 2 is MatchesVersion or
             // MatchesVersionIgnoringCase (the same code; which one is not told), so it stays 0.
-            private static void CustomAttributeDatasourceGuid() => stepTable = StepTable(typeof(CustomAttributeFormatExceptionsetDemanded), 8,
-                (3, nameof(RejectRuntime)), (6, nameof(IsNewerVersion)), (7, nameof(RejectEntry)));
+            private static void CustomAttributeDatasourceGuid() => stepTable = MatchTable(typeof(CustomAttributeFormatExceptionsetDemanded), nameof(RejectRuntime), nameof(IsNewerVersion), nameof(RejectEntry));
         }
 
         // src/CodeIDEPythonComponent.15.3.cs.
         private sealed partial class DynamicTypeUsageDictionaryNode
         {
-            // The captured object and argument; what the object is is told by no file.
             public dynamic InvalidOperationEnumOpCantHappengetWriteTimeout;
 
             public object DMNdTan;
@@ -330,8 +316,7 @@ namespace GhostWriter
             // BranchOnSameExecutable gives 2 (same executable) or 3 (RejectRuntime); BranchOnHasVersion
             // gives 6 (IsNewerThanMinimum) or 7 (RejectCandidate). 2 is MatchesVersion or HasSameVersion
             // (the same code; which one is not told), so it stays 0.
-            private static void ActivatorCacheEntryMinor() => stepTable = StepTable(typeof(DecryptKeyExchangeXName), 8,
-                (3, nameof(RejectRuntime)), (6, nameof(IsNewerThanMinimum)), (7, nameof(RejectCandidate)));
+            private static void ActivatorCacheEntryMinor() => stepTable = MatchTable(typeof(DecryptKeyExchangeXName), nameof(RejectRuntime), nameof(IsNewerThanMinimum), nameof(RejectCandidate));
         }
     }
 }

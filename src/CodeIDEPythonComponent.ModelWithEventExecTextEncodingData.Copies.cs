@@ -20,8 +20,7 @@ namespace GhostWriter
             // ErrorsAssemblyKeyNameAttribute gives 6 (getPropertyTypeNativeOverlapped) or 7
             // (ProcessMessageStartMessageId). 2 is ProcessMessagesetUI or RegistryXsdType (the same
             // code; which one is not told), so it stays 0.
-            private static void getSerializationFormattergetSafeFileHandle() => stepTable = StepTable(typeof(GetOneYearLocalFromUtcMLangEncoder), 8,
-                (3, nameof(WebNameDisconnect)), (6, nameof(getPropertyTypeNativeOverlapped)), (7, nameof(ProcessMessageStartMessageId)));
+            private static void getSerializationFormattergetSafeFileHandle() => stepTable = MatchTable(typeof(GetOneYearLocalFromUtcMLangEncoder), nameof(WebNameDisconnect), nameof(getPropertyTypeNativeOverlapped), nameof(ProcessMessageStartMessageId));
         }
     }
 }

@@ -16,7 +16,6 @@ namespace GhostWriter
 
         private sealed partial class IsByValueNonGenericToGenericEnumerator
         {
-            // The captured object and argument; what the object is is told by no file.
             public dynamic SystemAlarmCallbackObjectgetUIFamilyCodePage;
 
             public object IEnumStringGetStore;

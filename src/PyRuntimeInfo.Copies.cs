@@ -28,8 +28,7 @@ namespace GhostWriter
             // (ICustomPropertyProviderReturnValueInArray, the base render), which leaves to 5
             // (RegistryTimeZoneInformationForEach, the return) through the finally handler
             // NewLineJapaneseEra; the handler's number is told by no step.
-            private static void SuiteNameGetNumericValue() => stepTable = StepTable(typeof(EntryPointCreateDeformatter), 6,
-                (3, nameof(ICustomPropertyProviderReturnValueInArray)), (5, nameof(RegistryTimeZoneInformationForEach)));
+            private static void SuiteNameGetNumericValue() => stepTable = RenderTable(typeof(EntryPointCreateDeformatter), nameof(ICustomPropertyProviderReturnValueInArray), nameof(RegistryTimeZoneInformationForEach));
         }
 
         private sealed partial class REQUIRESNEWsetEnvoyInfo
@@ -63,7 +62,6 @@ namespace GhostWriter
 
         private sealed partial class InternalLowByteTypeInfo
         {
-            // The captured object and argument; what the object is is told by no file.
             public dynamic HostExecutionContextSwitchergetTryLength;
 
             public object StandardReadToEndAsyncd;
