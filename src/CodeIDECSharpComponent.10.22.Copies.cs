@@ -65,9 +65,7 @@ namespace GhostWriter
             // MoveNext's layout is unsettled as for ScriptFileIterator: none of its steps stand in
             // the table. GetEnumerator: 23 (.11.20) checks the thread, 24 reuses this one, 25 makes
             // a fresh one, 26 (.11.20) returns.
-            private static void SecureStringToCoTaskMemAnsiGetKeyAlgorithm() => stepTable = StepTable(typeof(NoFailureLogInnerException), 27,
-                (23, nameof(CompareExchangeSerializationException)), (24, nameof(MaxBinaryLengthStackOverflowException)),
-                (25, nameof(getDynamicMethodfromInclusive)), (26, nameof(NumUTCTimeMarkgetLongTimePattern)));
+            private static void SecureStringToCoTaskMemAnsiGetKeyAlgorithm() => stepTable = IteratorTable(typeof(NoFailureLogInnerException), nameof(CompareExchangeSerializationException), nameof(MaxBinaryLengthStackOverflowException), nameof(getDynamicMethodfromInclusive), nameof(NumUTCTimeMarkgetLongTimePattern));
 
             public unsafe bool MoveNext() => RunMoveNext(stepTable, this, &SchemaTypegetBaseDirectory);
 

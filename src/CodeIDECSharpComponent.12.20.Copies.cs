@@ -65,9 +65,7 @@ namespace GhostWriter
             // MoveNext's layout is unsettled as for ScriptFileIterator: none of its steps stand in
             // the table. GetEnumerator: 23 checks the thread, 24 reuses this one, 25 makes a fresh
             // one, 26 returns.
-            private static void getAttributesBindReferenceToAssemblyManifest() => stepTable = StepTable(typeof(setFileMakeGenericMethod), 27,
-                (23, nameof(MacroExceptionHandlingClauseOptions)), (24, nameof(SponsorshipTimeoutProcessorArchitectureUNKNOWN)),
-                (25, nameof(OriginSchemeRemotingXmlConfigFileData)), (26, nameof(EnumerateDirectoriesgetResourceLocation)));
+            private static void getAttributesBindReferenceToAssemblyManifest() => stepTable = IteratorTable(typeof(setFileMakeGenericMethod), nameof(MacroExceptionHandlingClauseOptions), nameof(SponsorshipTimeoutProcessorArchitectureUNKNOWN), nameof(OriginSchemeRemotingXmlConfigFileData), nameof(EnumerateDirectoriesgetResourceLocation));
 
             public unsafe bool MoveNext() => RunMoveNext(stepTable, this, &TargetedPatchBandputCodebase);
 

@@ -65,9 +65,7 @@ namespace GhostWriter
             // MoveNext's layout is unsettled as for ScriptFileIterator: none of its steps stand in
             // the table. GetEnumerator: 23 checks the thread, 24 (.14.4) reuses this one, 25 makes
             // a fresh one, 26 returns.
-            private static void MatchExactVersionLayoutKind() => stepTable = StepTable(typeof(ISTOREENUMASSEMBLIESFLAGLIMITTOVISIBLEONLYHashElementEntryFieldId), 27,
-                (23, nameof(getUseAttributeAssemblyReferenceEntryFieldId)), (24, nameof(CursorTopDiscretionaryAclPresent)),
-                (25, nameof(IgnoreSymbolStoreSequencePointsBindType)), (26, nameof(SoapNameCOREFILENOTFOUND)));
+            private static void MatchExactVersionLayoutKind() => stepTable = IteratorTable(typeof(ISTOREENUMASSEMBLIESFLAGLIMITTOVISIBLEONLYHashElementEntryFieldId), nameof(getUseAttributeAssemblyReferenceEntryFieldId), nameof(CursorTopDiscretionaryAclPresent), nameof(IgnoreSymbolStoreSequencePointsBindType), nameof(SoapNameCOREFILENOTFOUND));
 
             public unsafe bool MoveNext() => RunMoveNext(stepTable, this, &AssemblyConfigurationAttributeLabel);
 

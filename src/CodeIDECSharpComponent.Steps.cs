@@ -17,6 +17,11 @@ namespace GhostWriter
     {
         private static nint[] StepTable(Type type, int size, params (int index, string step)[] steps) => GhostWriter.Packages.StepTables.Build(type, size, steps);
 
+        // The script-file iterators' GetEnumerator layout (ScriptFileIterator below): 23 checks the
+        // thread, 24 reuses the iterator, 25 makes a fresh one, 26 returns it; MoveNext's steps stand in none.
+        private static nint[] IteratorTable(Type type, string checkThread, string reuse, string create, string giveBack) =>
+            StepTable(type, 27, (23, checkThread), (24, reuse), (25, create), (26, giveBack));
+
         // The script-file iterators of the copies share one layout (ScriptFileIterator above gives
         // the numbers); these loops run their MoveNext and GetEnumerator from the first step.
         private static unsafe bool RunMoveNext<T>(nint[] table, T iterator,
@@ -132,8 +137,7 @@ namespace GhostWriter
             // MoveNext's steps and a run stops at 15 to 18.
             // GetEnumerator: CheckDisposedState gives 23 (disposed: CheckOwningThread, which gives 24
             // or 25) or 25; ReuseSelf (24) goes to 26 (ReturnIterator); CreateFreshIterator (25) returns.
-            private static void InitializeIteratorState() => stepTable = StepTable(typeof(ScriptFileIterator), 27,
-                (23, nameof(CheckOwningThread)), (24, nameof(ReuseSelf)), (25, nameof(CreateFreshIterator)), (26, nameof(ReturnIterator)));
+            private static void InitializeIteratorState() => stepTable = IteratorTable(typeof(ScriptFileIterator), nameof(CheckOwningThread), nameof(ReuseSelf), nameof(CreateFreshIterator), nameof(ReturnIterator));
 
             public unsafe bool MoveNext() => RunMoveNext(stepTable, this, &DispatchState);
 
@@ -206,8 +210,7 @@ namespace GhostWriter
 
             // The numbers of ScriptFileIterator (src/CodeIDECSharpComponent.11.26.cs), unsettled as
             // there for MoveNext; 23 to 26 for GetEnumerator.
-            private static void InitializeScriptFileEnumerator() => stepTable = StepTable(typeof(ScriptFileEnumerator), 27,
-                (23, nameof(CheckThreadForReuse)), (24, nameof(ReuseInstance)), (25, nameof(CreateEnumerator)), (26, nameof(ReturnEnumerator)));
+            private static void InitializeScriptFileEnumerator() => stepTable = IteratorTable(typeof(ScriptFileEnumerator), nameof(CheckThreadForReuse), nameof(ReuseInstance), nameof(CreateEnumerator), nameof(ReturnEnumerator));
 
             public unsafe bool MoveNext() => RunMoveNext(stepTable, this, &DispatchState);
 
@@ -298,8 +301,7 @@ namespace GhostWriter
 
             // The numbers of ScriptFileIterator, unsettled as there for MoveNext; 23 to 26 for
             // GetEnumerator.
-            private static void InternalPrimitiveTypeEgetIsEvent() => stepTable = StepTable(typeof(IntArrayAssemblyDescriptionAttribute), 27,
-                (23, nameof(actionsCopygetRest)), (24, nameof(NegateAppContextSwitches)), (25, nameof(TimerGregorianEra)), (26, nameof(AsReadOnlyZero)));
+            private static void InternalPrimitiveTypeEgetIsEvent() => stepTable = IteratorTable(typeof(IntArrayAssemblyDescriptionAttribute), nameof(actionsCopygetRest), nameof(NegateAppContextSwitches), nameof(TimerGregorianEra), nameof(AsReadOnlyZero));
 
             public unsafe bool MoveNext() => RunMoveNext(stepTable, this, &getOffendingNumberRemotingParameterCachedData);
 
@@ -348,9 +350,7 @@ namespace GhostWriter
 
             // The numbers of ScriptFileIterator, unsettled as there for MoveNext; 23 to 26 for
             // GetEnumerator.
-            private static void DiscretionaryAclAutoInheritRequiredKeepAlive() => stepTable = StepTable(typeof(FileSystemAccessRuleWinapi), 27,
-                (23, nameof(IsValueTypeAllowParentheses)), (24, nameof(SetCodeDangerousGetRawExecutionContext)),
-                (25, nameof(GetRemoveMethodgetApplyToMembers)), (26, nameof(MethodReturnWindowsSubAuthority)));
+            private static void DiscretionaryAclAutoInheritRequiredKeepAlive() => stepTable = IteratorTable(typeof(FileSystemAccessRuleWinapi), nameof(IsValueTypeAllowParentheses), nameof(SetCodeDangerousGetRawExecutionContext), nameof(GetRemoveMethodgetApplyToMembers), nameof(MethodReturnWindowsSubAuthority));
 
             public unsafe bool MoveNext() => RunMoveNext(stepTable, this, &getStartGetEndComSlot);
 
@@ -413,9 +413,7 @@ namespace GhostWriter
 
             // The numbers of ScriptFileIterator, unsettled as there for MoveNext; 23 to 26 for
             // GetEnumerator.
-            private static void IntArrayAdjustmentRule() => stepTable = StepTable(typeof(SparselyPopulatedArrayAddInfogetAlgorithmType), 27,
-                (23, nameof(LoggingLevelsBindToType)), (24, nameof(defaultPermissionSetIDGetUnicode)),
-                (25, nameof(continuationIdNoFreeBuffers)), (26, nameof(getChannelCheckedForAsync)));
+            private static void IntArrayAdjustmentRule() => stepTable = IteratorTable(typeof(SparselyPopulatedArrayAddInfogetAlgorithmType), nameof(LoggingLevelsBindToType), nameof(defaultPermissionSetIDGetUnicode), nameof(continuationIdNoFreeBuffers), nameof(getChannelCheckedForAsync));
 
             public unsafe bool MoveNext() => RunMoveNext(stepTable, this, &BitArrayEnumeratorSimpleCanWrite);
 

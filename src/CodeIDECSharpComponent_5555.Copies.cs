@@ -65,9 +65,7 @@ namespace GhostWriter
             // MoveNext's layout is unsettled as for ScriptFileIterator: none of its steps stand in
             // the table. GetEnumerator: 23 checks the thread, 24 reuses this one, 25 makes a fresh
             // one, 26 returns.
-            private static void IsByValueUseLeapYearMonth() => stepTable = StepTable(typeof(RuntimeFeatureSealed), 27,
-                (23, nameof(MultiDomainHostWindowsAccountType)), (24, nameof(CopyToAsyncScopeAction)),
-                (25, nameof(TotalChunksGetPublicKeyString)), (26, nameof(getCommandLineFileBgt)));
+            private static void IsByValueUseLeapYearMonth() => stepTable = IteratorTable(typeof(RuntimeFeatureSealed), nameof(MultiDomainHostWindowsAccountType), nameof(CopyToAsyncScopeAction), nameof(TotalChunksGetPublicKeyString), nameof(getCommandLineFileBgt));
 
             public unsafe bool MoveNext() => RunMoveNext(stepTable, this, &SearchResultHandlergetPriority);
 
