@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Grasshopper.GUI;
@@ -17,22 +16,14 @@ namespace GhostWriter
     // each type's step table and the initializer its static constructor calls, the fields its steps
     // read and write, and the loops that run the steps. A table holds a step at the number that the
     // other steps of its method give; a method starts at the one number of its range that no step
-    // names. Methods of one step are called directly.
+    // names. Methods of one step are called directly (CallStep).
     public abstract partial class CodeIDEBaseComponent
     {
         private static nint[] stepTable;
 
         static CodeIDEBaseComponent() => InitializeStatics();
 
-        private static nint[] StepTable(Type type, int size, params (int index, string step)[] steps)
-        {
-            var table = new nint[size];
-            foreach (var (index, step) in steps)
-            {
-                table[index] = type.GetMethod(step, BindingFlags.NonPublic | BindingFlags.Static).MethodHandle.GetFunctionPointer();
-            }
-            return table;
-        }
+        private static nint[] StepTable(Type type, int size, params (int index, string step)[] steps) => StepTables.Build(type, size, steps);
 
         // A table whose steps stand at consecutive numbers from the first, in that order.
         private static nint[] StepTableFrom(Type type, int first, params string[] steps) =>
