@@ -224,24 +224,26 @@ namespace Grasshopper.Kernel
         }
     }
 
-    /// <summary>Registers inputs while a component is being created.</summary>
-    public class GH_InputParamManager
+    /// <summary>Registers the parameters of one side while a component is being created.</summary>
+    public abstract class GH_ParamManager
     {
-        private readonly GH_Component owner;
+        private readonly List<IGH_Param> side;
+        private readonly Func<IGH_Param, bool> register;
 
-        internal GH_InputParamManager(GH_Component owner)
+        internal GH_ParamManager(List<IGH_Param> side, Func<IGH_Param, bool> register)
         {
-            this.owner = owner;
+            this.side = side;
+            this.register = register;
         }
 
-        public IGH_Param this[int index] => owner.Params.Input[index];
+        public IGH_Param this[int index] => side[index];
 
-        public int ParamCount => owner.Params.Input.Count;
+        public int ParamCount => side.Count;
 
         public int AddParameter(IGH_Param param)
         {
-            owner.Params.RegisterInputParam(param);
-            return owner.Params.Input.Count - 1;
+            register(param);
+            return side.Count - 1;
         }
 
         public int AddParameter(IGH_Param param, string name, string nickname, string description, GH_ParamAccess access)
@@ -258,45 +260,25 @@ namespace Grasshopper.Kernel
 
         public int AddTextParameter(string name, string nickname, string description, GH_ParamAccess access)
             => AddParameter(new Parameters.Param_String(), name, nickname, description, access);
+    }
+
+    /// <summary>Registers inputs while a component is being created.</summary>
+    public class GH_InputParamManager : GH_ParamManager
+    {
+        internal GH_InputParamManager(GH_Component owner) : base(owner.Params.Input, owner.Params.RegisterInputParam)
+        {
+        }
 
         public int AddBooleanParameter(string name, string nickname, string description, GH_ParamAccess access)
             => AddParameter(new Parameters.Param_Boolean(), name, nickname, description, access);
     }
 
     /// <summary>Registers outputs while a component is being created.</summary>
-    public class GH_OutputParamManager
+    public class GH_OutputParamManager : GH_ParamManager
     {
-        private readonly GH_Component owner;
-
-        internal GH_OutputParamManager(GH_Component owner)
+        internal GH_OutputParamManager(GH_Component owner) : base(owner.Params.Output, owner.Params.RegisterOutputParam)
         {
-            this.owner = owner;
         }
-
-        public IGH_Param this[int index] => owner.Params.Output[index];
-
-        public int ParamCount => owner.Params.Output.Count;
-
-        public int AddParameter(IGH_Param param)
-        {
-            owner.Params.RegisterOutputParam(param);
-            return owner.Params.Output.Count - 1;
-        }
-
-        public int AddParameter(IGH_Param param, string name, string nickname, string description, GH_ParamAccess access)
-        {
-            param.Name = name;
-            param.NickName = nickname;
-            param.Description = description;
-            param.Access = access;
-            return AddParameter(param);
-        }
-
-        public int AddGenericParameter(string name, string nickname, string description, GH_ParamAccess access)
-            => AddParameter(new Parameters.Param_GenericObject(), name, nickname, description, access);
-
-        public int AddTextParameter(string name, string nickname, string description, GH_ParamAccess access)
-            => AddParameter(new Parameters.Param_String(), name, nickname, description, access);
     }
 
     public interface IGH_DataAccess

@@ -9,28 +9,10 @@ namespace Security.Tests
     /// The C# script component's jobs, run through the example host's "csharp" verb as a user
     /// would: scripts, a class library and a package feed made by the tests themselves.
     /// </summary>
-    public sealed class CSharpTests : IDisposable
+    public sealed class CSharpTests : HostVerbTests
     {
-        private readonly string home = HostRun.NewHome();
-
-        public void Dispose()
+        public CSharpTests() : base("csharp")
         {
-            try { Directory.Delete(home, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
-        }
-
-        private string Script(string name, string text)
-        {
-            string path = Path.Combine(home, name);
-            File.WriteAllText(path, text);
-            return path;
-        }
-
-        private (int ExitCode, string Output) Run(params string[] args)
-        {
-            string[] all = new string[args.Length + 1];
-            all[0] = "csharp";
-            args.CopyTo(all, 1);
-            return HostRun.Run(home, all);
         }
 
         private const string Summer = @"using System.Collections.Generic;
@@ -76,7 +58,7 @@ public class Tripler : CodeIDEScriptBase
         [Fact]
         public void ScriptWithListInputSolvesAndPreviews()
         {
-            var (code, output) = Run(Script("sum.cs", Summer), "values=1,2,3", "scale=2", "--preview");
+            var (code, output) = Run(Write("sum.cs", Summer), "values=1,2,3", "scale=2", "--preview");
             Assert.True(code == 0, output);
             Assert.Contains("Files: .cs, .csproj", output);
             Assert.Contains("in values (list): Numbers to add.", output);
@@ -91,7 +73,7 @@ public class Tripler : CodeIDEScriptBase
         [Fact]
         public void OptionalInputTakesItsDefault()
         {
-            string script = Script("greet.cs", "using GhostWriter;\npublic class Greeter : CodeIDEScriptBase\n{\n    public void RunScript(string name, out string text, int times = 2)\n    {\n        text = string.Concat(System.Linq.Enumerable.Repeat(\"hi \" + name + \";\", times));\n    }\n}\n");
+            string script = Write("greet.cs", "using GhostWriter;\npublic class Greeter : CodeIDEScriptBase\n{\n    public void RunScript(string name, out string text, int times = 2)\n    {\n        text = string.Concat(System.Linq.Enumerable.Repeat(\"hi \" + name + \";\", times));\n    }\n}\n");
             var (code, output) = Run(script, "name=Ann");
             Assert.True(code == 0, output);
             Assert.Contains("in times (item, optional)", output);
@@ -102,11 +84,11 @@ public class Tripler : CodeIDEScriptBase
         [Fact]
         public void CompileErrorsAndExceptionsAreReported()
         {
-            var (code, output) = Run(Script("bad.cs", "using GhostWriter;\npublic class Broken : CodeIDEScriptBase\n{\n    public void RunScript(int x, out int y)\n    {\n        y = x +\n    }\n}\n"), "x=1");
+            var (code, output) = Run(Write("bad.cs", "using GhostWriter;\npublic class Broken : CodeIDEScriptBase\n{\n    public void RunScript(int x, out int y)\n    {\n        y = x +\n    }\n}\n"), "x=1");
             Assert.Equal(1, code);
             Assert.Contains("error CS1525", output);
 
-            (code, output) = Run(Script("throws.cs", "using GhostWriter;\npublic class Thrower : CodeIDEScriptBase\n{\n    public void RunScript(int x, out int y)\n    {\n        throw new System.InvalidOperationException(\"bad input \" + x);\n    }\n}\n"), "x=3");
+            (code, output) = Run(Write("throws.cs", "using GhostWriter;\npublic class Thrower : CodeIDEScriptBase\n{\n    public void RunScript(int x, out int y)\n    {\n        throw new System.InvalidOperationException(\"bad input \" + x);\n    }\n}\n"), "x=3");
             Assert.Equal(1, code);
             Assert.Contains("error: InvalidOperationException: bad input 3", output);
         }
@@ -132,7 +114,7 @@ public class Tripler : CodeIDEScriptBase
         public void AssemblyReferenceSurvivesSaveAndLoad()
         {
             string library = BuildLibrary(false);
-            var (code, output) = Run(Script("tripler.cs", Tripler), "--reference=" + library, "--reload", "x=4");
+            var (code, output) = Run(Write("tripler.cs", Tripler), "--reference=" + library, "--reload", "x=4");
             Assert.True(code == 0, output);
             Assert.Contains("Reloaded", output);
             Assert.Contains("y = 12", output);
@@ -149,7 +131,7 @@ public class Tripler : CodeIDEScriptBase
             Environment.SetEnvironmentVariable("NUGET_PACKAGES", Path.Combine(home, "global"));
             try
             {
-                var (code, output) = Run(Script("tripler.cs", Tripler), "--nuget=" + config, "--reference=Demo.Util@1.2.0", "x=5");
+                var (code, output) = Run(Write("tripler.cs", Tripler), "--nuget=" + config, "--reference=Demo.Util@1.2.0", "x=5");
                 Assert.True(code == 0, output);
                 Assert.Contains("y = 15", output);
             }
@@ -163,7 +145,7 @@ public class Tripler : CodeIDEScriptBase
         [Fact]
         public void ScriptIsCopiedToClipboard()
         {
-            var (code, output) = Run(Script("sum.cs", Summer), "values=1", "scale=1", "--copy");
+            var (code, output) = Run(Write("sum.cs", Summer), "values=1", "scale=1", "--copy");
             Assert.True(code == 0, output);
             Assert.Contains("clipboard: " + Summer.Length + " characters", output);
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 
 namespace Security.Tests
 {
@@ -34,5 +35,31 @@ namespace Security.Tests
                 return (process.ExitCode, output);
             }
         }
+    }
+
+    /// <summary>Tests that run one verb of the host, in a home folder of their own.</summary>
+    public abstract class HostVerbTests : IDisposable
+    {
+        private readonly string verb;
+        protected readonly string home = HostRun.NewHome();
+
+        protected HostVerbTests(string verb)
+        {
+            this.verb = verb;
+        }
+
+        public void Dispose()
+        {
+            try { Directory.Delete(home, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
+        }
+
+        protected string Write(string name, string text)
+        {
+            string path = Path.Combine(home, name);
+            File.WriteAllText(path, text);
+            return path;
+        }
+
+        protected (int ExitCode, string Output) Run(params string[] args) => HostRun.Run(home, new[] { verb }.Concat(args).ToArray());
     }
 }

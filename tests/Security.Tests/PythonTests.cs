@@ -13,32 +13,14 @@ namespace Security.Tests
     /// here), and its jobs through the example host's "python" verb in a process of its own, which
     /// starts Python, with scripts, a wheel and an editor made by the tests themselves.
     /// </summary>
-    public sealed class PythonTests : IDisposable
+    public sealed class PythonTests : HostVerbTests
     {
-        private readonly string home = HostRun.NewHome();
-
-        public void Dispose()
+        public PythonTests() : base("python")
         {
-            try { Directory.Delete(home, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
         }
 
         private static object Call(string name, object[] args) =>
             typeof(CodeIDEPythonComponent).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, args);
-
-        private string Write(string name, string text)
-        {
-            string path = Path.Combine(home, name);
-            File.WriteAllText(path, text);
-            return path;
-        }
-
-        private (int ExitCode, string Output) Run(params string[] args)
-        {
-            string[] all = new string[args.Length + 1];
-            all[0] = "python";
-            args.CopyTo(all, 1);
-            return HostRun.Run(home, all);
-        }
 
         private const string Stats = @"def stats(values: list[float], scale):
     # values: list[float] - numbers to add
