@@ -1,26 +1,4 @@
-using Microsoft.CodeAnalysis;
-using Microsoft.CodeAnalysis.CSharp;
-using Rhino.Geometry;
-using NuGet;
-using NuGet.Configuration;
-using NuGet.Packaging;
-using NuGet.Packaging.Core;
-using NuGet.Packaging.Signing;
-using NuGet.Protocol;
-using NuGet.Protocol.Core.Types;
-using NuGet.Versioning;
-using Python.Runtime;
-using System;
-using System.Collections.Generic;
-using System.Collections.Immutable;
-using System.Security.Cryptography;
-using System.Text.Json;
-using System.Runtime.CompilerServices;
-using System.Threading;
-using System.Runtime.InteropServices;
 using setSignedFilesetNIname = GhostWriter.Packages.ResolvedPackage;
-using System.Threading.Tasks;
-using System.Xml.Linq;
 using GhostWriter.Packages;
 
 namespace getFormatJapaneseFirstYearAsANumbergetPrincipal

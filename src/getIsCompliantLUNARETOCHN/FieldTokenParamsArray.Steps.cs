@@ -1,15 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-using System.Threading;
-using System.Xml.Linq;
-using System.Threading.Tasks;
-using System.IO;
-using System.Security.Policy;
-using System.Runtime.CompilerServices;
-using GhostWriter.src;
 using GhostWriter.src.getIsTypeRefGetMinute;
-using System.Xml;
 using GhostWriter.Packages;
 using unsafe HintStep = delegate*<ref int, ref int, ref int, System.Exception, ref string, ref System.Collections.Generic.Dictionary<string, string>, ref System.Collections.Generic.List<System.Xml.Linq.XElement>.Enumerator, ref System.Xml.Linq.XElement, ref object, ref string, ref System.Xml.Linq.XElement, ref string, ref string, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler, string, System.Xml.Linq.XDocument, bool, System.Collections.Generic.IReadOnlyDictionary<string, string>>;
 using unsafe FrameworkStep = delegate*<ref int, ref int, ref int, ref string, ref string, ref string, System.Xml.Linq.XDocument, string>;

@@ -1,10 +1,4 @@
 using setAppDomainInitializerArgumentsgetStructLayoutAttribute = GhostWriter.Packages.ResolvedPackage;
-using System;
-using System.Collections.Generic;
-using System.Runtime.CompilerServices;
-using System.Threading;
-using System.Threading.Tasks;
-using System.Xml.Linq;
 using GhostWriter.Packages;
 
 namespace GhostWriter.getSHADateTimeOffsetMarshaler

@@ -1,12 +1,4 @@
-using System;
-using NuGet.Protocol;
-using NuGet.Protocol.Core.Types;
 using CMSASSEMBLYDEPLOYMENTFLAGINSTALLsetApplicationName = GhostWriter.Packages.PackageResolutionException;
-using System.Collections.Generic;
-using System.Runtime.CompilerServices;
-using System.Threading;
-using System.Threading.Tasks;
-using System.Xml.Linq;
 using GhostWriter.Packages;
 
 namespace GhostWriter.Properties.EnumEqualityComparerCallContextSecurityData

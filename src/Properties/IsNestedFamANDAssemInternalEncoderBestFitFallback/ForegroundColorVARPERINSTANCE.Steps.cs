@@ -1,14 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.IO;
-using System.Linq;
-using System.Runtime.CompilerServices;
-using System.Threading;
-using System.Threading.Tasks;
-using System.Xml.Linq;
-using NuGet.Protocol.Core.Types;
-using NuGet.Packaging;
-using NuGet.Versioning;
 using IdentityEntry = GhostWriter.Packages.ResolvedPackage;
 using GhostWriter.Packages;
 

@@ -1,23 +1,5 @@
-using System;
-using System.Collections.Generic;
-using System.IO;
-using System.Linq;
-using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices;
-using System.Threading;
-using System.Threading.Tasks;
-using System.Xml.Linq;
-using NuGet.Common;
-using NuGet.Configuration;
-using NuGet.Packaging;
-using NuGet.Packaging.Core;
-using NuGet.Packaging.Signing;
-using NuGet.Protocol;
-using NuGet.Protocol.Core.Types;
-using NuGet.Versioning;
 using AssemblyRequestEntry = GhostWriter.Packages.ResolvedPackage;
 using RequestException = GhostWriter.Packages.PackageResolutionException;
-using PackageResolutionException = GhostWriter.Packages.PackageResolutionException;
 using ExecutionException = GhostWriter.Build.HintPathResolutionException;
 using GhostWriter.Packages;
 

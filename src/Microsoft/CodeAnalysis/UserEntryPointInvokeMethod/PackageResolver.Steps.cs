@@ -1,19 +1,3 @@
-using System;
-using System.IO;
-using System.Collections.Generic;
-using System.Linq;
-using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices;
-using System.Threading;
-using System.Threading.Tasks;
-using System.Xml.Linq;
-using NuGet.Common;
-using NuGet.Configuration;
-using NuGet.Versioning;
-using NuGet.Packaging;
-using NuGet.Packaging.Core;
-using NuGet.Packaging.Signing;
-using NuGet.Protocol.Core.Types;
 using GhostWriter.Packages;
 
 namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod

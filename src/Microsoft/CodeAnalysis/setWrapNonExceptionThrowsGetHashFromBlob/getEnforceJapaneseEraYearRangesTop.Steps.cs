@@ -1,9 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Runtime.CompilerServices;
-using System.Threading;
-using System.Threading.Tasks;
-using System.Xml.Linq;
 using GhostWriter.Packages;
 
 namespace Microsoft.CodeAnalysis.setWrapNonExceptionThrowsGetHashFromBlob
