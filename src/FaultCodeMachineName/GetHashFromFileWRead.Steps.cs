@@ -131,7 +131,6 @@ namespace FaultCodeMachineName
 
             private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<System.ValueTuple<string, string>>, ref System.ValueTuple<string, string>, ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<mallSystemTimeZonesReadsetAsBool>, ref Exception, ref GetHashFromFileWRead.GetPartitionsZoneIdentityPermissionAttribute, void> step) => (nint)step;
 
-            // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
             void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.Run<GetHashFromFileWRead.GetPartitionsZoneIdentityPermissionAttribute, ResolveStepLocals<mallSystemTimeZonesReadsetAsBool>>(getApplicationNameMemberAccessException, ref this, 25, 27, 25, 1, 20, 21, 0, 4, 15, 16, 1);
 
             void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(getApplicationNameMemberAccessException, 24, ref this, stateMachine);
@@ -179,7 +178,6 @@ namespace FaultCodeMachineName
 
             private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGetVersion, ref DefaultInterpolatedStringHandler, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref DefaultInterpolatedStringHandler, ref ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref DefaultInterpolatedStringHandler, ref Exception, ref GetHashFromFileWRead.SelfAffectingThreadingsetCertificate, void> step) => (nint)step;
 
-            // Outer try 1-30 with its catch at 31; 16-28 with its catch at 29; the using block 17-23 with its finally at 24.
             void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.RunDownload(SetSecurityDescriptorSddlFormFormatGenericParam, ref this, 38, 43, 42, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
 
             void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(SetSecurityDescriptorSddlFormFormatGenericParam, 38, ref this, stateMachine);

@@ -124,7 +124,6 @@ namespace NotSupportedKeyCollectionSetMethodReturn
 
             private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<ValueTuple<string, string>>, ref ValueTuple<string, string>, ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<CLRSurrogateClassNameLoaderAllocatorScout>, ref Exception, ref setFullTypeNameDivRem, void> step) => (nint)step;
 
-            // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
             void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.Run<setFullTypeNameDivRem, ResolveStepLocals<CLRSurrogateClassNameLoaderAllocatorScout>>(AddClaimsPushref, ref this, 27, 29, 24, 1, 20, 21, 0, 4, 15, 16, 1);
 
             void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(AddClaimsPushref, 24, ref this, stateMachine);
@@ -171,7 +170,6 @@ namespace NotSupportedKeyCollectionSetMethodReturn
 
             private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGetVersion, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref Exception, ref PtrToStringAutogetIsReaderLockHeld, void> step) => (nint)step;
 
-            // Outer try 1-30 with its catch at 31; 16-28 with its catch at 29; the using block 17-23 with its finally at 24.
             void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.Run<PtrToStringAutogetIsReaderLockHeld, DownloadStepLocalsWithoutMessages>(UnregisterTrackingHandlerParseCombiningCharacters, ref this, 38, 41, 42, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
 
             void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(UnregisterTrackingHandlerParseCombiningCharacters, 38, ref this, stateMachine);

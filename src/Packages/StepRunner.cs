@@ -16,7 +16,8 @@ namespace GhostWriter.Packages
     /// exit codes and its protected regions (see StepFlow); a locals struct holds the method's locals
     /// and hands them, with the machine, to each step. A copy's table holds its steps in state order
     /// under the numbers of the same steps in the kept resolver; a step that matches no kept step is
-    /// unsettled and stays out of the table (a run that reaches it fails).
+    /// unsettled and stays out of the table (a run that reaches it fails). A copy's regions are those
+    /// of the kept machine it copies (see the comments in PackageReferenceResolver.Machines.cs).
     /// </summary>
     internal static unsafe class StepRunner
     {

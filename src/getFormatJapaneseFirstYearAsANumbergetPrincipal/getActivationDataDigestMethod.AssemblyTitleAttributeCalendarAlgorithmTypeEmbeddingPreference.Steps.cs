@@ -52,7 +52,6 @@ namespace getFormatJapaneseFirstYearAsANumbergetPrincipal
 
             private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref System.Xml.Linq.XDocument, ref System.Collections.Generic.IReadOnlyList<System.ValueTuple<string, string>>, ref System.ValueTuple<string, string>, ref System.Runtime.CompilerServices.TaskAwaiter, ref System.Collections.Generic.IReadOnlyList<string>, ref System.Collections.Generic.IReadOnlyList<string>, ref System.Collections.Generic.IReadOnlyList<setSignedFilesetNIname>, ref Exception, ref FormatNamespaceISectionWithStringKey, void> step) => (nint)step;
 
-            // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
             void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.Run<FormatNamespaceISectionWithStringKey, ResolveStepLocals<setSignedFilesetNIname>>(IKeyValuePairEnumeratorAggregateException, ref this, 25, 28, 24, 1, 20, 21, 0, 4, 15, 16, 1);
 
             void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(IKeyValuePairEnumeratorAggregateException, 24, ref this, stateMachine);

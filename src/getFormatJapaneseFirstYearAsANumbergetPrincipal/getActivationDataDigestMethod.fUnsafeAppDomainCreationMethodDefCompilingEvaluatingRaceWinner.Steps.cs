@@ -48,7 +48,6 @@ namespace getFormatJapaneseFirstYearAsANumbergetPrincipal
 
             private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGet.Versioning.NuGetVersion, ref System.Collections.Generic.IEnumerable<System.Lazy<NuGet.Protocol.Core.Types.INuGetResourceProvider>>, ref System.Runtime.CompilerServices.TaskAwaiter<NuGet.Protocol.Core.Types.DownloadResource>, ref NuGet.Protocol.Core.Types.PackageDownloadContext, ref System.Runtime.CompilerServices.TaskAwaiter<NuGet.Protocol.Core.Types.DownloadResourceResult>, ref NuGet.Protocol.Core.Types.DownloadResourceResult, ref NuGet.Configuration.ISettings, ref NuGet.Packaging.PackagePathResolver, ref NuGet.Packaging.PackageExtractionContext, ref System.Guid, ref System.Runtime.CompilerServices.TaskAwaiter<System.Collections.Generic.IEnumerable<string>>, ref Exception, ref Exception, ref getEventSectionGetByteCount, void> step) => (nint)step;
 
-            // Outer try 1-30 with its catch at 31; 16-28 with its catch at 29; the using block 17-23 with its finally at 24.
             void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.Run<getEventSectionGetByteCount, DownloadStepLocalsWithoutMessages>(PublicKeyAlgorithmY, ref this, 42, 41, 42, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
 
             void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(PublicKeyAlgorithmY, 38, ref this, stateMachine);

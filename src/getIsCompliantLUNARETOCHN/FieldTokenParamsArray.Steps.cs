@@ -120,7 +120,6 @@ namespace GhostWriter.src.getIsCompliantLUNARETOCHN
 
             private static nint Step(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref System.Xml.Linq.XDocument, ref System.Collections.Generic.IReadOnlyList<System.ValueTuple<string, string>>, ref System.ValueTuple<string, string>, ref System.Runtime.CompilerServices.TaskAwaiter, ref System.Collections.Generic.IReadOnlyList<string>, ref System.Collections.Generic.IReadOnlyList<string>, ref System.Collections.Generic.IReadOnlyList<ThrowExceptionIfDisposedCancellationTokenSourceEnableProperty>, ref System.Exception, ref FieldTokenParamsArray.getAutoFlushRawSecurityDescriptor, void> step) => (nint)step;
 
-            // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
             void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.Run<FieldTokenParamsArray.getAutoFlushRawSecurityDescriptor, ResolveStepLocals<ThrowExceptionIfDisposedCancellationTokenSourceEnableProperty>>(AttributeTargetsCreatePermanent, ref this, 24, 29, 27, 1, 20, 21, 0, 4, 15, 16, 1);
 
             void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(AttributeTargetsCreatePermanent, 24, ref this, stateMachine);
@@ -167,7 +166,6 @@ namespace GhostWriter.src.getIsCompliantLUNARETOCHN
 
             private static nint Step(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref NuGet.Versioning.NuGetVersion, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler, ref System.Collections.Generic.IEnumerable<System.Lazy<NuGet.Protocol.Core.Types.INuGetResourceProvider>>, ref System.Runtime.CompilerServices.TaskAwaiter<NuGet.Protocol.Core.Types.DownloadResource>, ref NuGet.Protocol.Core.Types.PackageDownloadContext, ref System.Runtime.CompilerServices.TaskAwaiter<NuGet.Protocol.Core.Types.DownloadResourceResult>, ref NuGet.Protocol.Core.Types.DownloadResourceResult, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler, ref NuGet.Configuration.ISettings, ref NuGet.Packaging.PackagePathResolver, ref NuGet.Packaging.PackageExtractionContext, ref System.Guid, ref System.Runtime.CompilerServices.TaskAwaiter<System.Collections.Generic.IEnumerable<string>>, ref System.Exception, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler, ref System.Exception, ref FieldTokenParamsArray.setGuidAccessAllowedCallbackObject, void> step) => (nint)step;
 
-            // Outer try 1-30 with its catch at 31; 16-28 with its catch at 29; the using block 17-23 with its finally at 24.
             void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.RunDownload(ConvertTimeToUtcsetChannelData, ref this, 38, 43, 41, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
 
             void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(ConvertTimeToUtcsetChannelData, 38, ref this, stateMachine);

@@ -122,7 +122,6 @@ namespace GhostWriter.getSHADateTimeOffsetMarshaler
 
             private static nint Step(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref XDocument, ref IReadOnlyList<(string Item1, string Item2)>, ref (string Item1, string Item2), ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<setAppDomainInitializerArgumentsgetStructLayoutAttribute>, ref Exception, ref CreateFallbackBufferCustomAttributeData, void> step) => (nint)step;
 
-            // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
             void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.Run<CreateFallbackBufferCustomAttributeData, ResolveStepLocals<setAppDomainInitializerArgumentsgetStructLayoutAttribute>>(EndGetRequestStreamsetUsageAllowed, ref this, 24, 28, 26, 1, 20, 21, 0, 4, 15, 16, 1);
 
             void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(EndGetRequestStreamsetUsageAllowed, 24, ref this, stateMachine);
@@ -168,7 +167,6 @@ namespace GhostWriter.getSHADateTimeOffsetMarshaler
 
             private static nint Step(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref NuGetVersion, ref DefaultInterpolatedStringHandler, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref DefaultInterpolatedStringHandler, ref ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref DefaultInterpolatedStringHandler, ref Exception, ref StoppedCanTransformMultipleBlocks, void> step) => (nint)step;
 
-            // Outer try 1-30 with its catch at 31; 16-28 with its catch at 29; the using block 17-23 with its finally at 24.
             void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.RunDownload(BeginGetResponseSTORECATEGORYINSTANCE, ref this, 39, 40, 43, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
 
             void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(BeginGetResponseSTORECATEGORYINSTANCE, 38, ref this, stateMachine);

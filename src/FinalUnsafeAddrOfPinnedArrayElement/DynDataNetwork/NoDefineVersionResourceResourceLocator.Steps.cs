@@ -105,7 +105,6 @@ namespace GhostWriter.FinalUnsafeAddrOfPinnedArrayElement.DynDataNetwork
 
             private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<(string Resource, string Version)>, ref (string Resource, string Version), ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<ConcurrentQueuegetMemberCount.InvalidFilterCriteriaExceptiongetHostDll>, ref Exception, ref SeedgetSourceLength, void> step) => (nint)step;
 
-            // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
             void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.Run<SeedgetSourceLength, ResolveStepLocals<ConcurrentQueuegetMemberCount.InvalidFilterCriteriaExceptiongetHostDll>>(CodebaseIsMailNewsDisplay, ref this, 24, 29, 26, 1, 20, 21, 0, 4, 15, 16, 1);
 
             void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(CodebaseIsMailNewsDisplay, 24, ref this, stateMachine);
@@ -146,7 +145,6 @@ namespace GhostWriter.FinalUnsafeAddrOfPinnedArrayElement.DynDataNetwork
 
             private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGetVersion, ref DefaultInterpolatedStringHandler, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref DefaultInterpolatedStringHandler, ref ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref DefaultInterpolatedStringHandler, ref Exception, ref getAllowUnassignedChoice, void> step) => (nint)step;
 
-            // Outer try 1-30 with its catch at 31; 16-28 with its catch at 29; the using block 17-23 with its finally at 24.
             void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.RunDownload(SignalAndWaitValuesAndNames, ref this, 38, 42, 41, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
 
             void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(SignalAndWaitValuesAndNames, 38, ref this, stateMachine);

@@ -132,7 +132,6 @@ namespace GhostWriter.src.GetNativeDataSizeLazyCancellation.processorCountEnviro
 
             private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<(string, string)>, ref (string, string), ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<HEverything>, ref Exception, ref UniversalSortableDateTimePatternSetNumberOfFrames, void> step) => (nint)step;
 
-            // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
             void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.Run<UniversalSortableDateTimePatternSetNumberOfFrames, ResolveStepLocals<HEverything>>(SuspendedgetHasEmbeddedSource, ref this, 24, 28, 26, 1, 20, 21, 0, 4, 15, 16, 1);
 
             void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(SuspendedgetHasEmbeddedSource, 24, ref this, stateMachine);
@@ -202,7 +201,6 @@ namespace GhostWriter.src.GetNativeDataSizeLazyCancellation.processorCountEnviro
                 TaskAwaiter<IEnumerable<string>> v17 = default;
                 Exception v18 = default;
                 Exception v19 = default;
-                // Outer try 1-30 with its catch at 31; 16-28 with its catch at 29; the using block 17-23 with its finally at 24.
                 StepFlow flow = new StepFlow(41, 42, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
                 while (true)
                 {

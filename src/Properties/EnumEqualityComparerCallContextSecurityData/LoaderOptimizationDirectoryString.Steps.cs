@@ -122,7 +122,6 @@ namespace GhostWriter.Properties.EnumEqualityComparerCallContextSecurityData
 
             private static nint Step(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref System.Xml.Linq.XDocument, ref System.Collections.Generic.IReadOnlyList<(string, string)>, ref (string, string), ref System.Runtime.CompilerServices.TaskAwaiter, ref System.Collections.Generic.IReadOnlyList<string>, ref System.Collections.Generic.IReadOnlyList<string>, ref System.Collections.Generic.IReadOnlyList<GhostWriter.Packages.ResolvedPackage>, ref System.Exception, ref SoapParameterAttributeGetPoint, void> step) => (nint)step;
 
-            // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
             void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.Run<SoapParameterAttributeGetPoint, ResolveStepLocals<GhostWriter.Packages.ResolvedPackage>>(IsGenericPargetValues, ref this, 29, 31, 29, 1, 20, 21, 0, 4, 15, 16, 1);
 
             void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(IsGenericPargetValues, 24, ref this, stateMachine);
@@ -169,7 +168,6 @@ namespace GhostWriter.Properties.EnumEqualityComparerCallContextSecurityData
 
             private static nint Step(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref NuGet.Versioning.NuGetVersion, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler, ref System.Collections.Generic.IEnumerable<System.Lazy<NuGet.Protocol.Core.Types.INuGetResourceProvider>>, ref System.Runtime.CompilerServices.TaskAwaiter<NuGet.Protocol.Core.Types.DownloadResource>, ref NuGet.Protocol.Core.Types.PackageDownloadContext, ref System.Runtime.CompilerServices.TaskAwaiter<NuGet.Protocol.Core.Types.DownloadResourceResult>, ref NuGet.Protocol.Core.Types.DownloadResourceResult, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler, ref NuGet.Configuration.ISettings, ref NuGet.Packaging.PackagePathResolver, ref NuGet.Packaging.PackageExtractionContext, ref System.Guid, ref System.Runtime.CompilerServices.TaskAwaiter<System.Collections.Generic.IEnumerable<string>>, ref System.Exception, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler, ref System.Exception, ref opInequalityReadOnlyCollectionBase, void> step) => (nint)step;
 
-            // Outer try 1-30 with its catch at 31; 16-28 with its catch at 29; the using block 17-23 with its finally at 24.
             void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.RunDownload(ShrUnRawDefaultValue, ref this, 38, 40, 42, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
 
             void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(ShrUnRawDefaultValue, 38, ref this, stateMachine);

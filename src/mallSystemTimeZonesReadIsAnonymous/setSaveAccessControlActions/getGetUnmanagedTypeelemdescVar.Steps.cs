@@ -57,7 +57,6 @@ namespace GhostWriter.src.mallSystemTimeZonesReadIsAnonymous.setSaveAccessContro
 
             private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGetVersion, ref DefaultInterpolatedStringHandler, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref DefaultInterpolatedStringHandler, ref ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref DefaultInterpolatedStringHandler, ref Exception, ref getGetUnmanagedTypeelemdescVar, void> step) => (nint)step;
 
-            // Outer try 1-30 with its catch at 31; 16-28 with its catch at 29; the using block 17-23 with its finally at 24.
             void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.RunDownload(DenySetInstancegetAppDomainManagerType, ref this, 38, 42, 41, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
 
             void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(DenySetInstancegetAppDomainManagerType, 38, ref this, stateMachine);

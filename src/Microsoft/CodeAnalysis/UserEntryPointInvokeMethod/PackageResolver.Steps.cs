@@ -121,7 +121,6 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
 
             private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<ValueTuple<string, string>>, ref ValueTuple<string, string>, ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<GhostWriter.Packages.ResolvedPackage>, ref Exception, ref PackageResolver.RestoreStateMachine, void> step) => (nint)step;
 
-            // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
             void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.Run<PackageResolver.RestoreStateMachine, ResolveStepLocals<GhostWriter.Packages.ResolvedPackage>>(blockTable, ref this, 25, 27, 28, 1, 20, 21, 0, 4, 15, 16, 1);
 
             void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(blockTable, 24, ref this, stateMachine);
@@ -167,7 +166,6 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
 
             private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref NuGetVersion, ref IEnumerable<Lazy<INuGetResourceProvider>>, ref TaskAwaiter<DownloadResource>, ref PackageDownloadContext, ref TaskAwaiter<DownloadResourceResult>, ref DownloadResourceResult, ref ISettings, ref PackagePathResolver, ref PackageExtractionContext, ref Guid, ref TaskAwaiter<IEnumerable<string>>, ref Exception, ref Exception, ref PackageResolver.InstallStateMachine, void> step) => (nint)step;
 
-            // Outer try 1-30 with its catch at 31; 16-28 with its catch at 29; the using block 17-23 with its finally at 24.
             void System.Runtime.CompilerServices.IAsyncStateMachine.MoveNext() => StepRunner.Run<PackageResolver.InstallStateMachine, DownloadStepLocalsWithoutMessages>(blockTable, ref this, 38, 41, 38, 1, 30, 31, 0, 16, 28, 29, 0, 17, 23, 24, 1);
 
             void System.Runtime.CompilerServices.IAsyncStateMachine.SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(blockTable, 38, ref this, stateMachine);
