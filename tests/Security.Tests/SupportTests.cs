@@ -7,6 +7,7 @@ using Xunit;
 using GhostIpc = GhostWriter.Ipc.GhostIpc;
 using GooConverter = System.Runtime.CompilerServices.CheckLevelAttention.GooConverter;
 using IgnoreRules = GhostWriter.src.Ignore.IgnoreRules;
+using SnapshotBridge = GhostWriter.src.AgentSnapshot.SnapshotBridge;
 
 namespace Security.Tests
 {
@@ -136,6 +137,22 @@ namespace Security.Tests
 
             File.WriteAllText(P(GhostIpc.OptionsFileName), "{ half");
             Assert.Equal(3, GhostIpc.ReadOptions(_dir).MaxDepth);
+        }
+
+        [Fact]
+        public void SnapshotRequest_WrittenIntoTheScriptFolder_ReadAndAnsweredOnce()
+        {
+            Assert.False(SnapshotBridge.HasPendingRequest(_dir));
+            SnapshotBridge.WriteRequest(_dir, SnapshotBridge.SnapshotOptions.ExpandedDefault);
+            Assert.True(File.Exists(P(SnapshotBridge.VsCodeFolderName, SnapshotBridge.RequestFileName)));
+            Assert.True(SnapshotBridge.HasPendingRequest(_dir));
+
+            var read = SnapshotBridge.ReadRequest(_dir);
+            Assert.Equal((4, 48, 32, 128), (read.MaxDepth, read.MaxParametersPerSide, read.MaxBranches, read.MaxItems));
+
+            SnapshotBridge.DeleteRequest(_dir);
+            Assert.False(SnapshotBridge.HasPendingRequest(_dir));
+            Assert.Equal(3, SnapshotBridge.ReadRequest(_dir).MaxDepth); // no request: the defaults
         }
     }
 }
