@@ -30,7 +30,7 @@ namespace Security.Host
             string[] inputs = args.Skip(1).Where(a => !a.StartsWith("--", StringComparison.Ordinal)).ToArray();
             var document = new GH_Document();
             var component = (GH_Component)Activator.CreateInstance(type);
-            string nuget = Option(options, "--nuget");
+            string nuget = Inputs.Option(options, "--nuget");
             if (nuget != null)
             {
                 type.GetProperty("NugetConfigPath").SetValue(component, Path.GetFullPath(nuget));
@@ -57,7 +57,7 @@ namespace Security.Host
                 document.AddObject(component, false);
                 Console.WriteLine("Reloaded");
             }
-            Wire(component, inputs);
+            Inputs.Wire(component, inputs);
             document.NewSolution(false);
             Console.WriteLine(component.Name + " [" + component.Message + "]");
             foreach (IGH_Param input in component.Params.Input)
@@ -88,29 +88,11 @@ namespace Security.Host
             return component.RuntimeMessageLevel == GH_RuntimeMessageLevel.Error ? 1 : 0;
         }
 
-        private static string Option(string[] options, string name) =>
-            options.Where(o => o.StartsWith(name + "=", StringComparison.Ordinal)).Select(o => o.Substring(name.Length + 1)).FirstOrDefault();
-
         /// <summary>What the component's file watcher does when the script file changes.</summary>
         private static void Refresh(GH_Component component)
         {
             MethodInfo refresh = component.GetType().BaseType.GetMethod("RefreshScript", BindingFlags.Instance | BindingFlags.NonPublic);
             refresh.Invoke(component, new object[] { false });
-        }
-
-        private static void Wire(GH_Component component, IEnumerable<string> inputs)
-        {
-            foreach (string input in inputs)
-            {
-                string[] pair = input.Split(new[] { '=' }, 2);
-                IGH_Param param = component.Params.Input.First(p => p.NickName == pair[0] || p.Name == pair[0]);
-                var source = new Grasshopper.Kernel.Parameters.Param_GenericObject();
-                foreach (string value in pair[1].Split(','))
-                {
-                    source.AddVolatileData(new Grasshopper.Kernel.Data.GH_Path(0), 0, double.TryParse(value, out double number) ? (object)number : value);
-                }
-                param.AddSource(source);
-            }
         }
     }
 }

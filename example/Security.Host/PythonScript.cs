@@ -62,14 +62,14 @@ namespace Security.Host
             {
                 Console.WriteLine("Menu: " + string.Join(" | ", items.Select(i => i.Text + (i.Checked ? " (ticked)" : ""))));
             }
-            string select = Option(options, "--select");
+            string select = Inputs.Option(options, "--select");
             if (select != null)
             {
                 ToolStripMenuItem item = items.Where(i => i.Text.StartsWith("Python ", StringComparison.Ordinal)).ElementAt(int.Parse(select));
                 item.PerformClick();
                 Console.WriteLine("Selected: " + item.Text);
             }
-            string requirements = Option(options, "--install");
+            string requirements = Inputs.Option(options, "--install");
             if (requirements != null)
             {
                 File.Copy(requirements, Path.Combine(Path.GetDirectoryName(scriptPath), "requirements.txt"), true);
@@ -84,7 +84,7 @@ namespace Security.Host
                 editor?.PerformClick();
                 Console.WriteLine("Menu: opened with " + (editor?.Text ?? "no editor"));
             }
-            Wire(component, inputs);
+            Inputs.Wire(component, inputs);
             document.NewSolution(false);
             Print("Solved", component);
             document.SetContext(GH_DocumentContext.Close);
@@ -104,24 +104,6 @@ namespace Security.Host
                 {
                     Console.WriteLine("  " + level + ": " + message);
                 }
-            }
-        }
-
-        private static string Option(string[] options, string name) =>
-            options.Where(o => o.StartsWith(name + "=", StringComparison.Ordinal)).Select(o => o.Substring(name.Length + 1)).FirstOrDefault();
-
-        private static void Wire(GH_Component component, IEnumerable<string> inputs)
-        {
-            foreach (string input in inputs)
-            {
-                string[] pair = input.Split(new[] { '=' }, 2);
-                IGH_Param param = component.Params.Input.First(p => p.NickName == pair[0] || p.Name == pair[0]);
-                var source = new Grasshopper.Kernel.Parameters.Param_GenericObject();
-                foreach (string value in pair[1].Split(','))
-                {
-                    source.AddVolatileData(new Grasshopper.Kernel.Data.GH_Path(0), 0, double.TryParse(value, out double number) ? (object)number : value);
-                }
-                param.AddSource(source);
             }
         }
     }

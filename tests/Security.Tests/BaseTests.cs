@@ -32,14 +32,7 @@ namespace Security.Tests
 
         public BaseTests()
         {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(dir, "stubs", "editor", "security-editor"))) dir = Path.GetDirectoryName(dir);
-            string path = Environment.GetEnvironmentVariable("PATH");
-            string editors = Path.Combine(dir, "stubs", "editor");
-            if (!path.Split(Path.PathSeparator).Contains(editors)) Environment.SetEnvironmentVariable("PATH", editors + Path.PathSeparator + path);
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(root, "config"));
-            log = Path.Combine(root, "editor.log");
-            Environment.SetEnvironmentVariable("SECURITY_EDITOR_LOG", log);
+            log = HostRun.UseEditorEnvironment(root);
             Directory.CreateDirectory(Path.Combine(root, "config", "Security"));
             File.WriteAllText(Path.Combine(root, "config", "Security", "ides.json"),
                 @"{ ""ides"": [ { ""id"": ""present"", ""label"": ""Present"", ""exe"": ""security-editor"" }, { ""id"": ""missing"", ""label"": ""Missing"", ""exe"": ""no-such-editor"" } ] }");

@@ -17,6 +17,20 @@ namespace Security.Tests
             return home;
         }
 
+        /// <summary>Puts the stand-in editor on PATH and the editor settings under root; gives the path of the editor's log.</summary>
+        public static string UseEditorEnvironment(string root)
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(dir, "stubs", "editor", "security-editor"))) dir = Path.GetDirectoryName(dir);
+            string path = Environment.GetEnvironmentVariable("PATH");
+            string editors = Path.Combine(dir, "stubs", "editor");
+            if (!path.Split(Path.PathSeparator).Contains(editors)) Environment.SetEnvironmentVariable("PATH", editors + Path.PathSeparator + path);
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(root, "config"));
+            string log = Path.Combine(root, "editor.log");
+            Environment.SetEnvironmentVariable("SECURITY_EDITOR_LOG", log);
+            return log;
+        }
+
         public static (int ExitCode, string Output) Run(string home, params string[] args)
         {
             var start = new ProcessStartInfo("mono", "\"" + Path.Combine(Bin, "Security.Host.exe") + "\" " + string.Join(" ", args))

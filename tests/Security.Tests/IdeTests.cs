@@ -23,14 +23,7 @@ namespace Security.Tests
 
         public IdeTests()
         {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(dir, "stubs", "editor", "security-editor"))) dir = Path.GetDirectoryName(dir);
-            string path = Environment.GetEnvironmentVariable("PATH");
-            string editors = Path.Combine(dir, "stubs", "editor");
-            if (!path.Split(Path.PathSeparator).Contains(editors)) Environment.SetEnvironmentVariable("PATH", editors + Path.PathSeparator + path);
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(root, "config"));
-            log = Path.Combine(root, "editor.log");
-            Environment.SetEnvironmentVariable("SECURITY_EDITOR_LOG", log);
+            log = HostRun.UseEditorEnvironment(root);
             configPath = Path.Combine(root, "config", "Security", "ides.json");
             script = Path.Combine(root, "my scripts", "script.py");
             Directory.CreateDirectory(Path.GetDirectoryName(script));
