@@ -232,9 +232,8 @@ namespace GhostWriter
 
         private static string GetRelativeFolder(string folder, string directory)
         {
-            string root = Path.GetFullPath(folder).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
-            string full = Path.GetFullPath(directory) + Path.DirectorySeparatorChar;
-            return full.StartsWith(root, StringComparison.Ordinal) ? full.Substring(root.Length).TrimEnd(Path.DirectorySeparatorChar) : string.Empty;
+            string relative = Utilities.PathHelper.GetRelativePath(folder, directory);
+            return relative == "." ? string.Empty : relative;
         }
 
         /// <summary>

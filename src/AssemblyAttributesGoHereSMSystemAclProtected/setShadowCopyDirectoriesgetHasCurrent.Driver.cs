@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Diagnostics;
 using GhostWriter.Packages;
+using GhostWriter.Properties.IdeLaunching;
 using Grasshopper.Kernel;
 
 namespace GhostWriter.src.AssemblyAttributesGoHereSMSystemAclProtected

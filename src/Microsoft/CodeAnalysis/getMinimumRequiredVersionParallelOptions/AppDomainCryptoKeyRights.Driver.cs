@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using GhostWriter.Packages;
+using GhostWriter.Properties.IdeLaunching;
 using IdeConfig = GhostWriter.Settings.Models.IdeConfig;
 using IdeEntry = GhostWriter.Ide.IdeEntry;
 

@@ -2,9 +2,10 @@ using System.Diagnostics;
 using System.Text.Json;
 using Grasshopper.Kernel;
 using GhostWriter.Settings.Models;
+using GhostWriter.Packages;
 using IdeEntry = GhostWriter.Ide.IdeEntry;
 
-namespace GhostWriter.Packages
+namespace GhostWriter.Properties.IdeLaunching
 {
     /// <summary>
     /// Written for Security: the loops that run the IDE launcher's steps, which no file holds. They
