@@ -52,8 +52,6 @@ namespace GhostWriter
 
         private string LastErrorMessage;
 
-        public string NugetConfigPath { get; set; }
-
         /// <summary>The project file beside the script, or an empty string when there is none.</summary>
         public string GetCsprojFilePath()
         {
@@ -253,40 +251,6 @@ namespace GhostWriter
             return references;
         }
 
-        /// <summary>
-        /// Adds a reference to the project file: a path to an existing assembly as a reference with
-        /// its hint path, name@version as a package reference; then restores the dependencies.
-        /// </summary>
-        public void AddReference(string reference)
-        {
-            EnsureScriptFiles();
-            if (GetCsprojFilePath().Length == 0)
-            {
-                RestoreDependencies();
-            }
-            string project = GetCsprojFilePath();
-            XDocument document = XDocument.Load(project);
-            XNamespace ns = document.Root.Name.Namespace;
-            XElement item;
-            reference = reference.Trim();
-            if (File.Exists(reference))
-            {
-                item = new XElement(ns + "Reference", new XAttribute("Include", Path.GetFileNameWithoutExtension(reference)), new XElement(ns + "HintPath", Path.GetFullPath(reference)));
-            }
-            else
-            {
-                string[] parts = reference.Split('@');
-                item = new XElement(ns + "PackageReference", new XAttribute("Include", parts[0]));
-                if (parts.Length > 1)
-                {
-                    item.Add(new XAttribute("Version", parts[1]));
-                }
-            }
-            document.Root.Add(new XElement(ns + "ItemGroup", item));
-            document.Save(project);
-            RestoreDependencies();
-        }
-
         /// <summary>Resolves the project's package references into the packages folder.</summary>
         protected override void RestoreDependencies()
         {
@@ -318,15 +282,17 @@ namespace GhostWriter
             return packages.SelectMany(p => p.DllPaths);
         }
 
-        /// <summary>The first package source of the NuGet configuration the component was given.</summary>
+        /// <summary>The first enabled package source of NuGet's configuration for the script folder (its nuget.config files, then the user's).</summary>
         private string PackageSource()
         {
-            if (string.IsNullOrEmpty(NugetConfigPath) || !File.Exists(NugetConfigPath))
-            {
-                return null;
-            }
-            NuGet.Configuration.ISettings settings = NuGet.Configuration.Settings.LoadSpecificSettings(Path.GetDirectoryName(NugetConfigPath), Path.GetFileName(NugetConfigPath));
+            NuGet.Configuration.ISettings settings = NuGet.Configuration.Settings.LoadDefaultSettings(GetScriptFolderPath());
             return new NuGet.Configuration.PackageSourceProvider(settings).LoadPackageSources().FirstOrDefault(s => s.IsEnabled)?.Source;
+        }
+
+        /// <summary>The component's own menu item: the copy of its script to the clipboard.</summary>
+        public override void AppendAdditionalComponentMenuItems(System.Windows.Forms.ToolStripDropDown menu)
+        {
+            Menu_AppendItem(menu, nameof(CopyScriptToClipboard), (sender, e) => CopyScriptToClipboard());
         }
 
         /// <summary>Puts the script's text on the clipboard.</summary>

@@ -263,7 +263,8 @@ namespace GhostWriter
 
         /// <summary>
         /// The component's own menu items: one per found runtime (ticked for the one in use; a
-        /// click selects it for the next start) and the install of the script folder's requirements.
+        /// click selects it for the next start), the copy of the script to the clipboard and the
+        /// install of the script folder's requirements.
         /// </summary>
         public override void AppendAdditionalComponentMenuItems(ToolStripDropDown menu)
         {
@@ -272,6 +273,7 @@ namespace GhostWriter
                 Menu_AppendItem(menu, "Python " + runtime.PythonVersion + " (" + runtime.PythonExe + ")", (sender, e) => SelectRuntime(runtime),
                     true, string.Equals(runtime.PythonExe, pyRuntimeInfo.PythonExe, StringComparison.Ordinal));
             }
+            Menu_AppendItem(menu, nameof(CopyScriptToClipboard), (sender, e) => CopyScriptToClipboard());
             Menu_AppendItem(menu, nameof(InstallPackages), (sender, e) => InstallPackages());
         }
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Xml.Linq;
 using GH_IO.Serialization;
 using Grasshopper.Kernel;
 using Rhino.Display;
@@ -11,10 +12,10 @@ namespace Security.Host
 {
     /// <summary>
     /// The C# script component as a user drives it: placed on the canvas, its script file edited
-    /// (given here as SCRIPT.cs), references added from its menu, inputs wired, solved, the preview
-    /// drawn, the definition saved and opened again.
-    /// Options: --reference=PATH|name@version, --nuget=CONFIG, --reload (save and open before
-    /// solving), --preview, --copy.
+    /// (given here as SCRIPT.cs) and references added to the project file beside it as the editor
+    /// does, inputs wired, solved, the preview drawn, the definition saved and opened again.
+    /// Options: --reference=PATH|name@version, --reload (save and open before solving), --preview,
+    /// --copy (click the menu's CopyScriptToClipboard item).
     /// </summary>
     internal static class CSharpScript
     {
@@ -30,21 +31,16 @@ namespace Security.Host
             string[] inputs = args.Skip(1).Where(a => !a.StartsWith("--", StringComparison.Ordinal)).ToArray();
             var document = new GH_Document();
             var component = (GH_Component)Activator.CreateInstance(type);
-            string nuget = Inputs.Option(options, "--nuget");
-            if (nuget != null)
-            {
-                type.GetProperty("NugetConfigPath").SetValue(component, Path.GetFullPath(nuget));
-            }
             document.AddObject(component, false);
             string folder = (string)type.GetMethod("GetScriptFolderPath").Invoke(component, null);
             Console.WriteLine("Files: " + string.Join(", ", Directory.GetFiles(folder).Select(Path.GetExtension).OrderBy(e => e)));
-            // The user's edit of the script file; the file watcher then refreshes the component.
+            // The user's edits of the script file and the project file; the file watcher then refreshes the component.
             File.WriteAllText((string)type.GetMethod("GetScriptFilePath").Invoke(component, null), File.ReadAllText(args[0]));
-            Refresh(component);
             foreach (string reference in options.Where(o => o.StartsWith("--reference=", StringComparison.Ordinal)))
             {
-                type.GetMethod("AddReference").Invoke(component, new object[] { reference.Substring("--reference=".Length) });
+                AddToProject(Directory.GetFiles(folder, "*.csproj").Single(), reference.Substring("--reference=".Length));
             }
+            Refresh(component);
             if (options.Contains("--reload"))
             {
                 var archive = new GH_LooseChunk("Definition");
@@ -81,11 +77,26 @@ namespace Security.Host
             }
             if (options.Contains("--copy"))
             {
-                type.GetMethod("CopyScriptToClipboard").Invoke(component, null);
+                var menu = new System.Windows.Forms.ToolStripDropDown();
+                component.AppendMenuItems(menu);
+                menu.Items.OfType<System.Windows.Forms.ToolStripMenuItem>().First(i => i.Text == "CopyScriptToClipboard").PerformClick();
                 Console.WriteLine("  clipboard: " + System.Windows.Forms.Clipboard.GetText().Length + " characters");
             }
             document.SetContext(GH_DocumentContext.Close);
             return component.RuntimeMessageLevel == GH_RuntimeMessageLevel.Error ? 1 : 0;
+        }
+
+        /// <summary>The editor's edit of the project file: a Reference with its HintPath for an assembly's path, a PackageReference for name@version.</summary>
+        private static void AddToProject(string project, string reference)
+        {
+            XDocument document = XDocument.Load(project);
+            XNamespace ns = document.Root.Name.Namespace;
+            string[] parts = reference.Split('@');
+            XElement item = File.Exists(reference)
+                ? new XElement(ns + "Reference", new XAttribute("Include", Path.GetFileNameWithoutExtension(reference)), new XElement(ns + "HintPath", Path.GetFullPath(reference)))
+                : new XElement(ns + "PackageReference", new XAttribute("Include", parts[0]), new XAttribute("Version", parts[1]));
+            document.Root.Add(new XElement(ns + "ItemGroup", item));
+            document.Save(project);
         }
 
         /// <summary>What the component's file watcher does when the script file changes.</summary>

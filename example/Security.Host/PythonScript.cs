@@ -17,7 +17,8 @@ namespace Security.Host
     /// written), its script file edited (given here as SCRIPT.py), inputs wired, solved. Options: --menu (print the component's menu), --select=N (click the N-th runtime
     /// item), --install=REQUIREMENTS (put the file in the script folder as requirements.txt and
     /// click the install item), --edit (double-click the component, then click the first editor of
-    /// its menu). "-" as SCRIPT keeps the default script.
+    /// its menu), --copy (click the menu's CopyScriptToClipboard item). "-" as SCRIPT keeps the
+    /// default script.
     /// </summary>
     internal static class PythonScript
     {
@@ -75,6 +76,11 @@ namespace Security.Host
                 File.Copy(requirements, Path.Combine(Path.GetDirectoryName(scriptPath), "requirements.txt"), true);
                 items.First(i => i.Text == "InstallPackages").PerformClick();
                 Print("Install", component);
+            }
+            if (options.Contains("--copy"))
+            {
+                items.First(i => i.Text == "CopyScriptToClipboard").PerformClick();
+                Console.WriteLine("Clipboard: " + Clipboard.GetText().Length + " characters");
             }
             if (options.Contains("--edit"))
             {

@@ -109,7 +109,7 @@ namespace Security.Tests
 
             component.AppendMenuItems(menu);
 
-            var items = menu.Items.OfType<ToolStripMenuItem>().ToList();
+            var items = menu.Items.OfType<ToolStripMenuItem>().Skip(1).ToList();
             Assert.Equal(new[] { "Present", "ResetState", "ShowOptions", "GetScriptFolderPath" }, items.Select(i => i.Text));
             Assert.False(items[0].Checked);
             items[0].PerformClick();
@@ -118,7 +118,7 @@ namespace Security.Tests
             Assert.Contains(component.GetScriptFilePath(), EditorLog());
             var again = new ToolStripDropDown();
             component.AppendMenuItems(again);
-            Assert.True(again.Items.OfType<ToolStripMenuItem>().First().Checked);
+            Assert.True(again.Items.OfType<ToolStripMenuItem>().ElementAt(1).Checked);
         }
 
         [Fact]

@@ -120,20 +120,24 @@ public class Tripler : CodeIDEScriptBase
             Assert.Contains("y = 12", output);
         }
 
-        /// <summary>Job 5: name@version becomes a package reference, resolved from a local folder feed.</summary>
+        /// <summary>Job 5: a package reference in the project file resolves from the folder feed that the user's NuGet configuration names; a missing one reports the resolver's error.</summary>
         [Fact]
         public void PackageReferenceResolvesFromFolderFeed()
         {
             string feed = BuildLibrary(true);
-            string config = Path.Combine(home, "nuget.config");
-            File.WriteAllText(config, "<?xml version=\"1.0\" encoding=\"utf-8\"?><configuration><packageSources><clear /><add key=\"local\" value=\"" + feed + "\" /></packageSources></configuration>");
+            string config = Directory.CreateDirectory(Path.Combine(home, ".config", "NuGet")).FullName;
+            File.WriteAllText(Path.Combine(config, "NuGet.Config"), "<?xml version=\"1.0\" encoding=\"utf-8\"?><configuration><packageSources><clear /><add key=\"local\" value=\"" + feed + "\" /></packageSources></configuration>");
             string previous = Environment.GetEnvironmentVariable("NUGET_PACKAGES");
             Environment.SetEnvironmentVariable("NUGET_PACKAGES", Path.Combine(home, "global"));
             try
             {
-                var (code, output) = Run(Write("tripler.cs", Tripler), "--nuget=" + config, "--reference=Demo.Util@1.2.0", "x=5");
+                var (code, output) = Run(Write("tripler.cs", Tripler), "--reference=Demo.Util@1.2.0", "x=5");
                 Assert.True(code == 0, output);
                 Assert.Contains("y = 15", output);
+
+                (code, output) = Run(Write("tripler.cs", Tripler), "--reference=Demo.Missing@1.0.0", "x=5");
+                Assert.Equal(1, code);
+                Assert.Contains("Package 'Demo.Missing' 1.0.0 could not be restored", output);
             }
             finally
             {

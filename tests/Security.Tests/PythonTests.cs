@@ -125,7 +125,7 @@ globals()[__name__] = f
             Assert.Contains("Error: Python execution failed: line 4: ", output);
         }
 
-        /// <summary>Job 7: the menu lists the found runtimes with the one in use ticked; install runs pip on the requirements and reports each package.</summary>
+        /// <summary>Job 7: the menu lists the found runtimes with the one in use ticked; copy puts the script on the clipboard; install runs pip on the requirements and reports each package.</summary>
         [Fact]
         public void MenuListsRuntimesAndInstallsAWheelWithPip()
         {
@@ -147,9 +147,10 @@ globals()[__name__] = f
             string requirements = Write("requirements.txt", wheel + "\n\n" + Path.Combine(home, "missing-1.0-py3-none-any.whl") + "\n" + wheel + "\n");
             string script = Write("uses.py", "import secdemo\n\n\ndef run(x):\n    y = secdemo.triple(x)\n    myOutputDict[\"y\"] = y\n    return y\n\n\nglobals()[__name__] = run\n");
 
-            var (code, output) = Run(script, "--menu", "--install=" + requirements, "x=5");
+            var (code, output) = Run(script, "--menu", "--copy", "--install=" + requirements, "x=5");
             Assert.True(code == 0, output);
-            Assert.Matches(@"Menu: .*Python 3\.\d+\.\d+ \([^)]+\) \(ticked\).* \| InstallPackages", output);
+            Assert.Matches(@"Menu: .*Python 3\.\d+\.\d+ \([^)]+\) \(ticked\).* \| CopyScriptToClipboard \| InstallPackages", output);
+            Assert.Contains("Clipboard: " + File.ReadAllText(script).Length + " characters", output);
             Assert.Contains("Remark: Installed " + wheel + " into ", output);
             Assert.Contains("Error: Failed to install " + Path.Combine(home, "missing-1.0-py3-none-any.whl"), output);
             Assert.Single(System.Text.RegularExpressions.Regex.Matches(output, "Installed "));
