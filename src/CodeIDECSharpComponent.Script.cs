@@ -296,7 +296,7 @@ namespace GhostWriter
         }
 
         /// <summary>Puts the script's text on the clipboard.</summary>
-        public void CopyScriptToClipboard()
+        private void CopyScriptToClipboard()
         {
             string path = GetScriptFilePath();
             System.Windows.Forms.Clipboard.SetText(File.Exists(path) ? File.ReadAllText(path) : ScriptCode ?? string.Empty);
