@@ -5,6 +5,8 @@ using System.Linq;
 using System.Reflection;
 using System.Xml.Linq;
 using GH_IO.Serialization;
+using Grasshopper;
+using Grasshopper.GUI;
 using Grasshopper.Kernel;
 using Rhino.Display;
 
@@ -29,18 +31,23 @@ namespace Security.Host
             Type type = plugin.GetTypes().First(t => t.Name == "CodeIDECSharpComponent");
             string[] options = args.Skip(1).Where(a => a.StartsWith("--", StringComparison.Ordinal)).ToArray();
             string[] inputs = args.Skip(1).Where(a => !a.StartsWith("--", StringComparison.Ordinal)).ToArray();
+            Instances.DocumentEditor = new GH_DocumentEditor();
             var document = new GH_Document();
             var component = (GH_Component)Activator.CreateInstance(type);
             document.AddObject(component, false);
             string folder = (string)type.GetMethod("GetScriptFolderPath").Invoke(component, null);
             Console.WriteLine("Files: " + string.Join(", ", Directory.GetFiles(folder).Select(Path.GetExtension).OrderBy(e => e)));
-            // The user's edits of the script file and the project file; the file watcher then refreshes the component.
-            File.WriteAllText((string)type.GetMethod("GetScriptFilePath").Invoke(component, null), File.ReadAllText(args[0]));
+            // The user's edits of the script file and the project file; the file watcher then reloads
+            // the component (on the editor's thread, which the no-op call below waits for).
+            string text = File.ReadAllText(args[0]);
+            File.WriteAllText((string)type.GetMethod("GetScriptFilePath").Invoke(component, null), text);
             foreach (string reference in options.Where(o => o.StartsWith("--reference=", StringComparison.Ordinal)))
             {
                 AddToProject(Directory.GetFiles(folder, "*.csproj").Single(), reference.Substring("--reference=".Length));
             }
-            Refresh(component);
+            PropertyInfo code = type.GetProperty("ScriptCode");
+            for (int i = 0; i < 100 && (string)code.GetValue(component) != text; i++) System.Threading.Thread.Sleep(100);
+            Instances.DocumentEditor.Invoke(new Action(() => { }));
             if (options.Contains("--reload"))
             {
                 var archive = new GH_LooseChunk("Definition");
@@ -97,13 +104,6 @@ namespace Security.Host
                 : new XElement(ns + "PackageReference", new XAttribute("Include", parts[0]), new XAttribute("Version", parts[1]));
             document.Root.Add(new XElement(ns + "ItemGroup", item));
             document.Save(project);
-        }
-
-        /// <summary>What the component's file watcher does when the script file changes.</summary>
-        private static void Refresh(GH_Component component)
-        {
-            MethodInfo refresh = component.GetType().BaseType.GetMethod("RefreshScript", BindingFlags.Instance | BindingFlags.NonPublic);
-            refresh.Invoke(component, new object[] { false });
         }
     }
 }
