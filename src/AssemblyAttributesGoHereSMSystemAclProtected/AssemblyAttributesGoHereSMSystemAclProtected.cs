@@ -50,7 +50,7 @@ namespace GhostWriter.src.mallSystemTimeZonesReadIsAnonymous.setSaveAccessContro
         {
             if (Entries.Count == 0) return null;
 
-            var idx = Entries.FindIndex(i => string.Equals(i.Entry!.Id, ideId, StringComparison.OrdinalIgnoreCase));
+            var idx = Entries.FindIndex(i => string.Equals(i.Entry?.Id, ideId, StringComparison.OrdinalIgnoreCase));
             // FindIndex already returns -1 when nothing matches; starting from -1 makes an unknown
             // id begin the search at index 0.
             if (idx < 0) idx = -1;
@@ -62,7 +62,7 @@ namespace GhostWriter.src.mallSystemTimeZonesReadIsAnonymous.setSaveAccessContro
                 // itself is the last choice.
                 var cur = (idx + offset + Entries.Count) % Entries.Count;
                 var i = Entries[cur];
-                if (i.IsAvailable) return i.Entry!.Id;
+                if (i.IsAvailable && i.Entry is not null) return i.Entry.Id;
             }
             return null;
         }
