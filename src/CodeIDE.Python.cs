@@ -425,9 +425,9 @@ namespace GhostWriter
 					// Each data node holds the per-loop values
 					foreach (var path in out_slot.VolatileData.Paths)
 					{
-						// Uses only the first index of each path as the branch number.
+						// Stores the first index of each path as the branch number.
 						int branch_idx = path.Indices[0];
-						var branch = out_slot.VolatileData.get_Branch(branch_idx);
+						var branch = out_slot.VolatileData.get_Branch(path);
 
 						// Single value for this branch
 						string value = branch
@@ -1078,7 +1078,7 @@ namespace GhostWriter
 
 					try
 					{
-						sharedScope?.ImportAll(input);
+						(sharedScope ??= Py.CreateScope()).Exec(input);
 						_cachedOutputs[i] = getSystemFormatLPStrLibraryBase;
 						pythonOutput.Flush();
 					}
