@@ -530,8 +530,8 @@ namespace GhostWriter
 
         private static void NeedToRevertIntranet(ref int state, ref int nextState, ref int resumeState, ref ChineseEraZeros counter, ref List<IGH_Param> inputs, ref bool flag, ref int num, ref int[] indices, ref object value, List<IGH_Param> worklist, bool lowPriority, CodeIDEBaseComponent arg)
         {
-            // `indices` must be a permutation of the current output positions.
-            arg.Params.SortOutput(indices);
+            // `indices` must be a permutation of the current input positions.
+            arg.Params.SortInput(indices);
             nextState = 0;
         }
 
