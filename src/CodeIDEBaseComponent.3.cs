@@ -39,9 +39,9 @@ namespace GhostWriter
 			// A failed lookup for the stored key leaves the entry as its default and sets the flag
 			// to one.
 			int num = ((!catalog.BITONLYRSASignaturePadding(component.getIsGlobalTypeDefTokenTokenAccessInformation, out entry)) ? 1 : 0);
-			// The flag is shifted left and OR-ed with 0xF, so a failed lookup gives 0x1F and a
+			// The flag is shifted left and added to 0xF, so a failed lookup gives 0x11 and a
 			// found entry gives 0xF.
-			int num2 = (num << 1) | 0xF;
+			int num2 = (num << 1) + 0xF;
 			nextState = num2;
 		}
 
