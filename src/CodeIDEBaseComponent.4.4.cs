@@ -92,17 +92,15 @@ namespace GhostWriter
         /// Executes the component's main scripting functionality using the iconic background threading approach.
         /// This method controls the complete execution lifecycle to avoid cross-thread access violations.
         /// The pattern here is: set up cancellation -> start background task -> monitor completion -> update UI.
-        /// We use _ = before Task.Run to explicitly suppress the warning about not awaiting the task - 
-        /// this is a fire-and-forget pattern where we're starting the background work and letting it 
-        /// run independently while this method returns immediately to prevent timeout issues.
+        /// The background task is waited on before this method returns, so DA stays valid
+        /// while the script sets its outputs.
         /// </summary>
         /// <param name="DA">The data access interface for Grasshopper components</param>
         protected override void SolveInstance(IGH_DataAccess DA)
         {
-            // The returned task is discarded, so Grasshopper treats the solve as finished at once;
-            // outputs are never set on DA synchronously here, and any exception inside is only
-            // logged, never surfaced to the canvas.
-            _ = Task.Run(async () =>
+            // The solve waits for the task, so outputs set on DA land within this solve; any
+            // exception inside is only logged, never surfaced to the canvas.
+            Task.Run(async () =>
             {
                 // Handle script initialization regardless of FileSystemWatcher state
                 InitializeScript_IfNeeded();
@@ -140,7 +138,7 @@ namespace GhostWriter
                     // Log unexpected errors but don't re-throw to prevent component crash
                     Logger.Log(string.Format(Language.GetString("CODEIDEBASECOMPONENT_ERROR_EXECUTING_SCRIPT"), ex.Message));
                 }
-            });
+            }).GetAwaiter().GetResult();
         }
 
         public virtual void InitializeScript_IfNeeded()
