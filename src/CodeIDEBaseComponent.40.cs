@@ -27,9 +27,14 @@ namespace GhostWriter
             component.getIsInvalidWaitAny();
             // Settings are read through the base Read only after the preceding call. The returned
             // value is passed straight back as the result.
-            bool result = component.Read(reader);
+            bool result = component.ReadThroughBase(reader);
             exitKind = 0;
             return result;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         private static void EndProcessesOnContextChange(ref int state, ref int exitKind, ref int resumeState, Exception error, GH_DocumentContext context, CodeIDEBaseComponent component, GH_Document document)
