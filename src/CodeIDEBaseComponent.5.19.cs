@@ -57,10 +57,9 @@ namespace GhostWriter
                         // other entries.
                         EvidenceTypeStringParser.Add(new FileContentInfo { FileName = "Script.cs", IsBinary = false, TextContent = fileContent, BinaryContent = null, RelativePath = "Script.cs", LastModified = File.GetLastWriteTimeUtc(lastFile) });
                         int i = 0;
-                        // Skip(1) leaves out the first path returned, not the last one already
-                        // stored as Script.cs. So when there are two or more files, the last file
-                        // can show up twice in the list.
-                        foreach (string file in files.Skip(1))
+                        // The last path returned is left out, as it is already stored as
+                        // Script.cs.
+                        foreach (string file in files.Take(files.Length - 1))
                         {
                             // The counter is incremented before the comparison, so at most four
                             // more entries are added after Script.cs. The list therefore never
