@@ -319,10 +319,10 @@ namespace GhostWriter
 
             private static void DMPreferFairness(ref int nextState, ref int exitKind, ref int exitTarget, Eto.Forms.KeyEventArgs args, CodeIDEBaseComponent.TimeZoneIsControl closure)
             {
-                // Escape saves the current text and closes with true, exactly like the confirm
+                // Escape clears the result to null and closes with false, exactly like the cancel
                 // path.
-                closure.removeProcessExitEventHandlerType = closure.PartialTrustVisibleAssembliesgetResolvedAssemblyFiles.Text;
-                closure.getTwoLetterISOLanguageNameGetConstructorToken.Close(true);
+                closure.removeProcessExitEventHandlerType = null;
+                closure.getTwoLetterISOLanguageNameGetConstructorToken.Close(false);
                 exitKind = 0;
             }
 
