@@ -47,7 +47,7 @@ namespace GhostWriter
 
             /// <summary>
             /// Any mouse-down on the component rereads the script file and replaces the cached
-            /// content, then reports the event as handled.
+            /// content, then passes the event on to the default handling.
             /// </summary>
             public override GH_ObjectResponse RespondToMouseDown(GH_Canvas sender, GH_CanvasMouseEvent e)
             {
@@ -56,7 +56,7 @@ namespace GhostWriter
 
                 temp.currentFileContent = temp.ReadFileContent(temp.scriptId, temp.GetScriptFilePath());
 
-                return GH_ObjectResponse.Handled;
+                return base.RespondToMouseDown(sender, e);
             }
         }
     }
