@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using Grasshopper.Kernel;
 using System.IO;
+using System.Threading;
+using System.Threading.Tasks;
 
 namespace GhostWriter
 {
@@ -88,6 +90,7 @@ namespace GhostWriter
         // Debounce mechanism for file saves
         private DateTime _lastDocumentModified = DateTime.MinValue;
         private bool _isUserDocumentModified = false;
+        private bool _isSavePending = false;
         private readonly TimeSpan _saveDelay = TimeSpan.FromMilliseconds(100);
 
         /// <summary>
@@ -143,6 +146,20 @@ namespace GhostWriter
         // Debounce: ignore rapid consecutive changes
         if (now - _lastDocumentModified < _saveDelay)
         {
+            // Defer one save so the latest change within the interval is still written
+            if (!_isSavePending)
+            {
+                _isSavePending = true;
+                TaskScheduler scheduler = SynchronizationContext.Current != null
+                    ? TaskScheduler.FromCurrentSynchronizationContext()
+                    : TaskScheduler.Current;
+                Task.Delay(_saveDelay).ContinueWith(_ =>
+                {
+                    _isSavePending = false;
+                    _lastDocumentModified = DateTime.UtcNow;
+                    OnScriptChanged(false);
+                }, scheduler);
+            }
             return;
         }
 
