@@ -113,7 +113,7 @@ public abstract partial class CodeIDEBaseComponent(
             else
             {
                 // Check if we should open the dialog
-                if (da.Iteration == 0 && !IsActive)
+                if (da.Iteration == 0 && CodeIDE is null)
                 {
                     // Open a dialog
                     Instances.DocumentEditor.Invoke(OpenDocumentEditorDialog);
