@@ -232,8 +232,12 @@ namespace GhostWriter
                     if (Params.Input.Count <= script_args.Length)
                     {
                         // Takes the text after the first "[//]:# " marker; a line without that
-                        // marker has no second part and throws.
-                        new_param.NickName = script_args[index].Split(new string[] { "[//]:# " }, StringSplitOptions.None)[1];
+                        // marker keeps the default nickname.
+                        var parts = script_args[index].Split(new string[] { "[//]:# " }, StringSplitOptions.None);
+                        if (parts.Length > 1)
+                        {
+                            new_param.NickName = parts[1];
+                        }
                     }
                 }
                 Params.RegisterInputParam(new_param);
