@@ -16,15 +16,17 @@ namespace GhostWriter {
         // Each change event bumps the pending count so a burst of saves can be coalesced into a
         // single reload below.
         LastModified.Add(e.FullPath);
+        int pendingCount = LastModified.Count;
         System.Threading.Tasks.Task.Run(() => {
           System.Threading.Thread.Sleep(250);
           // If more events arrived during the 250 ms wait, this pass only records the new count
           // and returns; a later event's task is expected to do the reload.
-          if (this.lastModifiedCache != this.LastModified.Count) {
+          if (pendingCount != this.LastModified.Count) {
             this.lastModifiedCache = this.LastModified.Count;
             return;
           }
           this.LastModified.Clear();
+          this.lastModifiedCache = 0;
 
           // Full paths are sorted so the merged file content follows the same order on every
           // reload.
@@ -71,6 +73,7 @@ namespace GhostWriter {
     private void ScriptWatcher_Deleted(object sender, FileSystemEventArgs e) {
       try{
         LastModified.Add(e.FullPath);
+        int pendingCount = LastModified.Count;
         // The path is recorded first, so even deletions of unrelated files count toward the
         // debounce.
         if (!this.IsScriptWatcherFile(e.FullPath))
@@ -116,11 +119,11 @@ namespace GhostWriter {
           System.Threading.Tasks.Task.Run(() => {
             System.Threading.Thread.Sleep(250);
             // The script reloads only if no further events changed the count during the delay.
-            if (this.lastModifiedCache == state.Count) {
+            if (pendingCount == this.LastModified.Count) {
               this.ScriptSource = "";
               LoadScript( this.GetScriptFilePath() );
             } else {
-              this.lastModifiedCache = state.Count;
+              this.lastModifiedCache = this.LastModified.Count;
             }
           });
         });
