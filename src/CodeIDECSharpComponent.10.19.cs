@@ -383,6 +383,11 @@ namespace GhostWriter
       return (string) null;
     }
 
+    private bool ReadThroughBase(GH_IReader reader)
+    {
+      return base.Read(reader);
+    }
+
     private static bool RaiseOnSerializedEventsetCancellationToken(
       ref int number,
       ref int defaultindex,
@@ -401,9 +406,9 @@ namespace GhostWriter
       CodeIDECSharpComponent codeIDECSharpComponent,
       GH_IReader reader)
     {
-      // The cast calls the base class Read on purpose. Calling Read on this component would reach
+      // The helper calls the base class Read on purpose. Calling Read on this component would reach
       // its own override again.
-      bool flag = ((CodeIDEBaseComponent) codeIDECSharpComponent).Read(reader);
+      bool flag = codeIDECSharpComponent.ReadThroughBase(reader);
       
       // defaultindex is reset to 0 while number is left unchanged, so the caller acts on the
       // returned flag.
