@@ -210,7 +210,12 @@ namespace GhostWriter
         {
             // The base class handles restoring the saved state. Its result is returned as the
             // outcome of Read.
-            bool read = ((CodeIDEBaseComponent)component).Read(reader); returnState = 0; return read;
+            bool read = component.ReadBaseImplementation(reader); returnState = 0; return read;
+        }
+
+        private bool ReadBaseImplementation(GH_IO.Serialization.GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         private static void SplitPackageSpecStep(ref int nextState, ref int returnState, ref int handlerState, System.Exception pendingException, ref object lockObject, ref String packageSpec, ref String source, ref String packagesFolder, ref String packageId, ref String version, ref String[] specParts, ref String packageFolder, ref String libFolder, ref String dllPath, ref System.Exception exception, CodeIDECSharpComponent component)
