@@ -15,10 +15,10 @@ using Microsoft.CodeAnalysis.Emit;
 namespace GhostWriter
 {
     /// <summary>
-    /// Sealed and adds no members, so all behaviour of this component comes from
-    /// CodeIDEBaseComponent.
+    /// Sealed and partial; this part adds no members, so its behaviour comes from
+    /// CodeIDEBaseComponent and the other parts of the class.
     /// </summary>
-    public sealed class CodeIDECSharpComponent : CodeIDEBaseComponent
+    public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     {
     }
 }
