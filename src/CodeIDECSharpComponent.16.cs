@@ -321,9 +321,13 @@ namespace GhostWriter
         {
             // This is an explicit call to the base Read, so the base component's stored state is
             // restored. Its result is returned unchanged, so a base read failure reports false.
-            bool result = ((CodeIDEBaseComponent)component).Read(reader);
+            bool result = component.ReadFromBase(reader);
             action = 0;
             return result;
+        }
+        private bool ReadFromBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
         private static bool DrawMeshesStep(ref int nextState, ref int action, ref int target, ref CodeIDEScriptBase script, CodeIDECSharpComponent component, IGH_PreviewArgs args)
         {
