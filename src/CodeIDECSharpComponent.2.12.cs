@@ -487,9 +487,14 @@ namespace GhostWriter
         {
             // The result of the base write is passed straight back, so a false return from the
             // base is not turned into success.
-            bool written = component.Write(writer);
+            bool written = component.InvokeBaseWrite(writer);
             exitKind = 0;
             return written;
+        }
+
+        private bool InvokeBaseWrite(GH_IWriter writer)
+        {
+            return base.Write(writer);
         }
 
         /// <summary>
