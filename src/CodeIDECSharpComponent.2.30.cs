@@ -179,7 +179,7 @@ namespace GhostWriter
             // GetBaseDefinition walks back to the first declaration of the virtual member.
             // Comparing its declaring type with CodeIDEScriptBase tests whether the property is a
             // member inherited from that base class.
-            bool isOverridden = getter.GetBaseDefinition().DeclaringType == typeof(CodeIDEScriptBase);
+            bool isOverridden = getter.GetBaseDefinition().DeclaringType == typeof(CodeIDEScriptBase) && getter.DeclaringType != typeof(CodeIDEScriptBase);
             // resumeState 0 ends the state machine, and the bool returned here becomes the
             // method's result.
             resumeState = 0;
