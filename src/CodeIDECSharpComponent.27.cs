@@ -80,12 +80,17 @@ namespace GhostWriter
             __this.ComponentGuaranteesAttributeIsThreadOwnerTrackingEnabled = null;
             // The base Read result is kept in any and passed back, so a failed base read is not
             // hidden by the reset above.
-            bool r = ((CodeIDEBaseComponent)__this).Read(reader);
+            bool r = __this.ReadBaseComponent(reader);
             any = r;
             returnValue = 5;
             // catchReturnValue records where to resume if the read throws after the reset.
             catchReturnValue = 414;
             return default;
+        }
+
+        private bool ReadBaseComponent(GH_IO.Serialization.GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         private static void WriteScriptToFolder(ref int state, ref int returnValue, ref int catchReturnValue, ref object monitor, CodeIDECSharpComponent __this)
