@@ -149,12 +149,12 @@ namespace GhostWriter
         }
 
         /// <summary>
-        /// Deserialisation is handed to the base class. The cast makes sure the base Read runs
-        /// rather than this class's own override.
+        /// Deserialisation is handed to the base class. The helper calls base.Read so the base
+        /// Read runs rather than this class's own override.
         /// </summary>
         private static bool TokenVirtualizationEnabledgetOffsetHigh(ref int a, ref int exitState, ref int c, Exception d, ref object e, ref Microsoft.CodeAnalysis.Scripting.ScriptOptions f, ref Microsoft.CodeAnalysis.Scripting.Script<object> g, ref Microsoft.CodeAnalysis.Compilation i, ref IEnumerable<Microsoft.CodeAnalysis.Diagnostic> j, ref string k, ref bool l, ref CancellationToken m, ref ScriptState<object> n, ref MethodInfo o, CodeIDECSharpComponent component, GH_IReader reader)
         {
-            bool result = ((CodeIDEBaseComponent)component).Read(reader);
+            bool result = component.ReadWithBase(reader);
             exitState = 0;
             return result;
         }
@@ -324,6 +324,11 @@ namespace GhostWriter
             int exists = File.Exists(path) ? 1 : 0;
             int next = exists * 1 + 27;
             nextState = next;
+        }
+
+        private bool ReadWithBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         /// <summary>
