@@ -31,6 +31,7 @@ namespace GhostWriter
     public sealed class CodeIDECSharpComponent : CodeIDEBaseComponent
     {
         private string tempscript_path = "";
+        private bool callLimitInitialized = false;
 
         public override StateInfo State => StateInfo.PreRelease;
         public override string FullName => "C# " + Name;
@@ -166,14 +167,10 @@ namespace GhostWriter
                             }
                         }
 
-                        this.scriptState = CSharpScript.RunAsync<object>(
-                            ExpandFormattedBlocksString(this.getCodeBody(true))
-                            , scriptOptions, null, null, this.cancellationTokenSource.Token);
                         var scriptBeforeIncremented = CSharpScript.Create(
                             ExpandFormattedBlocksString(this.getCodeBody(true))
                             , scriptOptions);
                         this.scriptOptions = scriptOptions;
-                        this.scriptState.Wait();
 
                         var comp = scriptBeforeIncremented.GetCompilation();
                         var diagnostics = comp.GetDiagnostics();
@@ -189,6 +186,8 @@ namespace GhostWriter
                         }
                         this.Script_Instance = scriptBeforeIncremented.RunAsync(this.RawScriptGetter(),
                             default, this.cancellationTokenSource.Token);
+                        this.scriptState = this.Script_Instance;
+                        this.scriptState.Wait();
                         this.running_virtualinstance = getFieldTypeStatic(
                             Script_Instance.Result.ReturnValue.GetType());
                         this.running_virtualinstance.GetField("<>c").GetValue(null);
@@ -283,7 +282,8 @@ namespace GhostWriter
                                          new object[]
                                          {
                                             new List<RhinoObject>(),
-                                            new List<string>()
+                                            new List<string>(),
+                                            new Dictionary<Guid, object>()
                                          });
                 }
             }
@@ -335,16 +335,15 @@ namespace GhostWriter
             try
             {
                 MissingInterfaceMethod = da;
-                bool initialized = false;
                 if (this.runOnceOnly is not null)
                 {
                     if (this.runOnceOnly.Value > 0)
                     {
-                        if (!initialized)
+                        if (!this.callLimitInitialized)
                         {
                             this.NickName = this.InstanceGuid.ToString();
                             this.Message = (0).ToString();
-                            initialized = true;
+                            this.callLimitInitialized = true;
                         }
                         int previous = 0;
 
@@ -463,7 +462,8 @@ namespace GhostWriter
                 {
                     if (temp_filepath.TryGetString(0, out var zeroth, true))
                     {
-                        if (new FileInfo(zeroth).Name.Contains("script"))
+                        if (new FileInfo(zeroth).Name.Contains("script") &&
+                            Path.GetFullPath(zeroth).StartsWith(Path.GetFullPath(Path.GetTempPath()), StringComparison.OrdinalIgnoreCase))
                         {
                             this.tempscript_path = zeroth;
                         }
