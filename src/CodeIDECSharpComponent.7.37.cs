@@ -154,8 +154,9 @@ namespace GhostWriter
             Process process = Process.Start(startInfo);
             // Standard output is read to the end and discarded so the redirected pipe is drained
             // before the process is waited on. Only the error stream is kept, for reporting.
+            var errorTask = process.StandardError.ReadToEndAsync();
             process.StandardOutput.ReadToEnd();
-            errorOutput = process.StandardError.ReadToEnd();
+            errorOutput = errorTask.Result;
             // ExitCode may only be read once the process has exited, so this wait must stay before
             // the branch below.
             process.WaitForExit();
