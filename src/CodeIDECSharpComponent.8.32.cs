@@ -320,11 +320,19 @@ namespace GhostWriter
         /// </summary>
         private static bool CreateInstanceFromAndUnwrapFindIndex(ref int state, ref int branch, ref int returnState, Exception caughtException, ref object syncRoot, ref ScriptOptions options, ref Script<object> script, ref Compilation compilation, ref IEnumerable<Diagnostic> diagnostics, ref string diagnosticText, ref bool compiled, ref CancellationToken cancellationToken, ref ScriptState<object> scriptState, ref MethodInfo entryMethod, CodeIDECSharpComponent component, GH_IReader reader)
         {
-            // The explicit cast calls the base Read, so any state the base restores is loaded
+            // The helper calls the base Read, so any state the base restores is loaded
             // before the caller continues.
-            bool readResult = ((CodeIDEBaseComponent)component).Read(reader);
+            bool readResult = component.ReadThroughBaseComponent(reader);
             branch = 0;
             return readResult;
+        }
+
+        /// <summary>
+        /// Calls the base class Read without virtual dispatch.
+        /// </summary>
+        private bool ReadThroughBaseComponent(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         /// <summary>
