@@ -63,9 +63,14 @@ namespace GhostWriter
     /// </summary>
     private static bool ReadBaseState(ref int state, ref int exitKind, ref int leaveState, Exception caught, ref object buffer, ref ScriptOptions options, ref Script<object> script, ref Compilation compilation, ref IEnumerable<Diagnostic> diagnostics, ref string errorText, ref bool result, ref System.Threading.CancellationToken cancellation, ref ScriptState<object> scriptState, ref System.Reflection.MethodInfo method, CodeIDECSharpComponent component, GH_IReader reader)
     {
-      var read = ((CodeIDEBaseComponent)component).Read(reader);
+      var read = component.ReadBaseComponentState(reader);
       exitKind = 0;
       return read;
+    }
+
+    private bool ReadBaseComponentState(GH_IReader reader)
+    {
+      return base.Read(reader);
     }
 
     private static void AdvanceParameterScan(ref int state, ref int exitKind, ref int leaveState, ref List<global::GhostWriter.Properties.DefineNestedTypeIExpando.RemoveNamedPermissionSetSetConstant.MCMkeysFaultgetServicePackMinor> firstDefinitions, ref List<global::GhostWriter.Properties.DefineNestedTypeIExpando.RemoveNamedPermissionSetSetConstant.MCMkeysFaultgetServicePackMinor> secondDefinitions, ref int registeredCount, ref int definitionIndex, ref Type paramType, ref IGH_Param existingParam, ref object buffer, ref IGH_Param newParam, ref int outputCount, ref int outputIndex, ref Type outputType, ref IGH_Param existingOutput, ref IGH_Param newOutput, CodeIDECSharpComponent component)
