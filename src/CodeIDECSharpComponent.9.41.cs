@@ -229,9 +229,9 @@ namespace GhostWriter
 
 		private static void CheckPendingItemStep(ref int nextState, ref int exitCode, ref int resumeState, System.Exception error, ref string text, ref System.Exception caught, ref object boxed, ref bool flag, ref NList items, ref NList otherItems, ref string name, ref NList.Enumerator itemEnumerator, ref NItem item, ref NItem otherItem, ref string itemName, ref int index, ref string typeName, ref string nickName, ref string description, ref string category, ref string subCategory, ref string paramName, ref int paramIndex, ref Grasshopper.Kernel.GH_ParamAccess access, ref string defaultName, ref int count, ref string label, ref int position, ref List<string> pending, ref List<string> added, ref string[] files, ref int fileIndex, ref string candidate, ref string entry, ref string folder, ref string projectPath, ref (int major, int minor) version, ref string versionText, ref string projectText, ref XDocument project, ref System.Collections.Generic.IEnumerator<string> lineEnumerator, ref string line, ref string packageName, ref System.Collections.Generic.IEnumerator<(string key, string value)> pairEnumerator, ref (string key, string value) pair, ref string message, ref Exception failure, ref ScriptOptions options, ref Microsoft.CodeAnalysis.Scripting.Script<object> script, ref System.Threading.CancellationToken token, ref System.Collections.Immutable.ImmutableArray<Microsoft.CodeAnalysis.Diagnostic> diagnostics, ref string result, ref ScriptState<object> state, ref System.Reflection.MethodInfo method, ref Exception scriptError, CodeIDECSharpComponent component)
 		{
-			// An entry already in pending leads to state 342; a new one leads to 341. State 341 is
+			// A candidate already in pending leads to state 342; a new one leads to 341. State 341 is
 			// expected to reach AddPendingItemStep, which keeps pending free of duplicates.
-			int sinfo = (pending.Contains(entry) ? 1 : 0) * 1;
+			int sinfo = (pending.Contains(candidate) ? 1 : 0) * 1;
 			int sinfo2 = sinfo + 341;
 			nextState = sinfo2;
 		}
@@ -239,9 +239,9 @@ namespace GhostWriter
 		private static void CheckScriptCodeStep(ref int nextState, ref int exitCode, ref int resumeState, System.Exception error, ref string text, ref System.Exception caught, ref object boxed, ref bool flag, ref NList items, ref NList otherItems, ref string name, ref NList.Enumerator itemEnumerator, ref NItem item, ref NItem otherItem, ref string itemName, ref int index, ref string typeName, ref string nickName, ref string description, ref string category, ref string subCategory, ref string paramName, ref int paramIndex, ref Grasshopper.Kernel.GH_ParamAccess access, ref string defaultName, ref int count, ref string label, ref int position, ref List<string> pending, ref List<string> added, ref string[] files, ref int fileIndex, ref string candidate, ref string entry, ref string folder, ref string projectPath, ref (int major, int minor) version, ref string versionText, ref string projectText, ref XDocument project, ref System.Collections.Generic.IEnumerator<string> lineEnumerator, ref string line, ref string packageName, ref System.Collections.Generic.IEnumerator<(string key, string value)> pairEnumerator, ref (string key, string value) pair, ref string message, ref Exception failure, ref ScriptOptions options, ref Microsoft.CodeAnalysis.Scripting.Script<object> script, ref System.Threading.CancellationToken token, ref System.Collections.Immutable.ImmutableArray<Microsoft.CodeAnalysis.Diagnostic> diagnostics, ref string result, ref ScriptState<object> state, ref System.Reflection.MethodInfo method, ref Exception scriptError, CodeIDECSharpComponent component)
 		{
 			int sinfo;
-			// A non-null ScriptCode goes to state 284; null goes to 285. This check keeps
-			// Clipboard.SetText, which rejects null, from receiving a null value.
-			if (component.ScriptCode != null) sinfo = 0;
+			// A non-empty ScriptCode goes to state 284; null or empty goes to 285. This check keeps
+			// Clipboard.SetText, which rejects null and empty text, from receiving such a value.
+			if (!string.IsNullOrEmpty(component.ScriptCode)) sinfo = 0;
 			else sinfo = 1;
 			int sinfo2 = sinfo * 1;
 			int sinfo3 = sinfo2 + 284;
