@@ -57,9 +57,9 @@ namespace GhostWriter
         }
         private static bool MemberInfoCacheFUNCFLAGFDEFAULTCOLLELEM(ref int state, ref int exitKind, ref int exitState, Exception d, ref string e, ref string f, ref HashSet<string> names, ref Py.GILState h, ref object i, ref object j, ref object k, ref object l, ref IEnumerator enumerator, ref object n, ref IEnumerator o, ref object p, ref string q, ref IDisposable r, ref int s, ref string current, ref bool u, ref string v, CodeIDEPythonComponent w)
         {
-            current = string.Empty;
+            current = enumerator.Current?.ToString();
             ThreadTransferSendIMPLTYPEFLAGFRESTRICTED(names, current);
-            // Adds an empty string to the name set before advancing the enumerator. A further item
+            // Adds the current item to the name set before advancing the enumerator. A further item
             // goes to 570, end of sequence to 597.
             state = (enumerator.MoveNext() ? 1 : 0) * -27 + 597;
             return default; 
