@@ -50,10 +50,10 @@ namespace GhostWriter
             outputParam = created;
             // Name and NickName both take the spec's Name, so the label on the canvas matches the
             // name the script declared.
-            outputParam.Name = component.IsCanceledMachine[outputIndex].Name;
-            outputParam.NickName = component.IsCanceledMachine[outputIndex].Name;
-            outputParam.Description = component.IsCanceledMachine[outputIndex].Description;
-            outputParam.Access = component.IsCanceledMachine[outputIndex].Access;
+            outputParam.Name = outputSpecs[outputIndex].Name;
+            outputParam.NickName = outputSpecs[outputIndex].Name;
+            outputParam.Description = outputSpecs[outputIndex].Description;
+            outputParam.Access = outputSpecs[outputIndex].Access;
             // Registration happens before the counters move on, so registeredOutputs counts only
             // parameters that were actually registered.
             component.Params.RegisterOutputParam(outputParam);
@@ -64,7 +64,7 @@ namespace GhostWriter
             // Worked numbers: with outputs left, 1 * -9 + 224 = 215 repeats this step; with none
             // left, 0 * -9 + 224 = 224 leaves the loop. Reordering the increment above would check
             // the index that was just used.
-            int next = (outputIndex < component.IsCanceledMachine.Count ? 1 : 0) * -9 + 224;
+            int next = (outputIndex < outputSpecs.Count ? 1 : 0) * -9 + 224;
             nextState = next;
         }
 
@@ -212,13 +212,13 @@ namespace GhostWriter
             // constructor and implement IGH_Param, or the creation or the cast throws.
             IGH_Param created = (IGH_Param)Activator.CreateInstance(inputType);
             inputParam = created;
-            inputParam.Name = component.IsCanceledMachine[inputIndex].Name;
-            inputParam.NickName = component.IsCanceledMachine[inputIndex].Name;
-            inputParam.Description = component.IsCanceledMachine[inputIndex].Description;
-            inputParam.Access = component.IsCanceledMachine[inputIndex].Access;
+            inputParam.Name = inputSpecs[inputIndex].Name;
+            inputParam.NickName = inputSpecs[inputIndex].Name;
+            inputParam.Description = inputSpecs[inputIndex].Description;
+            inputParam.Access = inputSpecs[inputIndex].Access;
             // Only inputs carry IsOptional. An optional input lets the component run when the
             // script's argument receives no data.
-            inputParam.Optional = component.IsCanceledMachine[inputIndex].IsOptional;
+            inputParam.Optional = inputSpecs[inputIndex].IsOptional;
             component.Params.RegisterInputParam(inputParam);
             int newCount = registeredInputs + 1;
             registeredInputs = newCount;
@@ -226,7 +226,7 @@ namespace GhostWriter
             inputIndex = nextIndex;
             // Worked numbers: 1 * -9 + 214 = 205 handles the next input spec; 0 * -9 + 214 = 214
             // ends the input loop.
-            int next = (inputIndex < component.IsCanceledMachine.Count ? 1 : 0) * -9 + 214;
+            int next = (inputIndex < inputSpecs.Count ? 1 : 0) * -9 + 214;
             nextState = next;
         }
 
