@@ -256,6 +256,7 @@ namespace GhostWriter
                         ironPythonHostItem.Checked = true;
 
                     internalIronPythonMenu = ironPythonHostItem;
+                    menu.Items.Add(ironPythonHostItem);
 
                     // TextBox for selected Path/Engine
                     ToolStripMenuItem ghIronPythonPathItem = new ToolStripMenuItem(host.BinPath);
