@@ -257,10 +257,10 @@ return default;
         }
         private static void MarkEmbedded(ref int next, ref int exitKind, ref int exitTarget, ref string dllPath, bool embedded, CodeIDEPythonComponent.PyRuntimeInfo runtime)
         {
-            // The runtime is pointed at the given DLL and marked embedded, whatever the value of
-            // the embedded argument.
+            // The runtime is pointed at the given DLL and marked embedded according to the
+            // embedded argument.
             runtime.PythonDllPath=dllPath;
-            runtime.IsEmbedded=true;
+            runtime.IsEmbedded=embedded;
             exitKind=0;
         }
         private static System.Collections.Generic.List<ScriptParameter> ParseCheckSecondSite(ref int next, ref int exitKind, ref int exitTarget, System.Exception error, ref System.Collections.Generic.List<ScriptParameter> result, ref string source, ref string[] lines, ref object obj1, ref string line, ref Py.GILState gil, ref object obj2, ref object obj3, ref object obj4, ref System.Collections.IEnumerator enumerator1, ref object obj5, ref object obj6, ref string text1, ref System.Collections.Generic.Dictionary<string, System.ValueTuple<string, string>> pairs1, ref System.Text.RegularExpressions.Regex pattern, ref System.Collections.IEnumerator enumerator2, ref string text2, ref string text3, ref string text4, ref System.IDisposable disposable, ref System.Collections.Generic.Dictionary<string, System.ValueTuple<string, string>> pairs2, ref bool flag1, ref string[] parts, ref int index1, ref string text5, ref System.Text.RegularExpressions.Match match, ref int index2, ref int index3, ref int index4, ref int index5, ref object obj7, ref string text6, ref string text7, ref bool flag2, ref string text8, ref string text9, ref System.Collections.Generic.List<string> names1, ref object obj8, ref object current, ref object obj9, ref object obj10, ref System.Collections.Generic.List<string> names2, ref object obj11, ref object obj12, ref System.Collections.IEnumerator enumerator3, ref object obj13, ref int count, ref string text10, ref bool flag3, ref string text11, CodeIDEPythonComponent component)
