@@ -209,7 +209,7 @@ namespace GhostWriter
                     // Only an exact major and minor match counts. For example, 3.10 does not match
                     // a target of 3.11.
                     bool IsValidVersion(int major, int minor) => major == targetMajor && minor == targetMinor;
-                    void AddPythonInfo(string dir, string exePath)
+                    void AddPythonInfo(string dir, string exePath, string source)
                     {
                         // Entries are deduplicated by folder and the first scan to report a folder
                         // keeps it. The scan order is launcher, then Conda, then Scoop, and that
@@ -219,23 +219,24 @@ namespace GhostWriter
                             foundDirs.Add(dir);
                             runtimeInstances.Add(new PyRuntimeInfo
                             {
-                                Version = this.detectedPythonVersion,
-                                HomePath = this.liveLinearNavigatorPath,
+                                Version = $"{targetMajor}.{targetMinor}",
+                                HomePath = dir,
                                 EnvironmentName = Path.GetFileName(dir),
                                 ExecutablePath = exePath,
-                                Source = this.rebuildTemporaryAPPObjectgetRuntimeSleepCustData,
+                                Source = source,
                                 Platform = this.internalAccessAssemblyStreamResyncRelatedAPIsFillTypeBagReshuffleProcessezjReadVtsPidds
                             });
                         }
                     }
                     try
                     {
-                        // The launcher is looked for only under the ProgramFiles(x86) folder. If
-                        // that variable is not set, the launcher scan is skipped.
+                        // The launcher is looked for in the Windows folder, the per-user launcher
+                        // folder and the ProgramFiles(x86) folder. If none has it, the launcher scan is skipped.
                         string progFilesPath = Environment.GetEnvironmentVariable("ProgramFiles(x86)");
-                        if (!string.IsNullOrEmpty(progFilesPath))
+                        string pyLauncherPath = new[] { Environment.GetFolderPath(Environment.SpecialFolder.Windows), Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Programs", "Python", "Launcher"), progFilesPath }
+                            .Where(d => !string.IsNullOrEmpty(d)).Select(d => Path.Combine(d, "py.exe")).FirstOrDefault(File.Exists);
+                        if (!string.IsNullOrEmpty(pyLauncherPath))
                         {
-                            string pyLauncherPath = Path.Combine(progFilesPath, "py.exe");
                             if (File.Exists(pyLauncherPath))
                             {
                                 ProcessStartInfo startInfo = new ProcessStartInfo
@@ -268,7 +269,7 @@ namespace GhostWriter
                                                 if (IsValidVersion(int.Parse(versionParts[0]), int.Parse(versionParts[1])))
                                                 {
                                                     string location = match.Groups[3].Value.Trim(); // Get path from capture group 3
-                                                    AddPythonInfo(location, Path.Combine(location, "python.exe"));
+                                                    AddPythonInfo(location, Path.Combine(location, "python.exe"), "launcher");
                                                 }
                                             }
                                         }
@@ -279,6 +280,7 @@ namespace GhostWriter
                                     // are never parsed, so the launcher list can be partial.
                                     process.WaitForExit(2000); // Add timeout
                                     if (!process.HasExited) { try { process.Kill(); } catch { } } // Kill if timed out
+                                    process.WaitForExit(); // Let pending output handlers finish
                                 }
                             }
                         }
@@ -296,7 +298,7 @@ namespace GhostWriter
                                 string runtimePath = runtimePath_obj.ToString();
                                 if (!foundDirs.Contains(runtimePath))
                                 {
-                                    AddPythonInfo(envCondaPath, Path.Combine(envCondaPath, "python.exe"));
+                                    AddPythonInfo(envCondaPath, Path.Combine(envCondaPath, "python.exe"), "conda");
                                 }
                                 // Each Python object from the glob results is disposed while the
                                 // GIL is still held.
@@ -319,7 +321,7 @@ namespace GhostWriter
                                 string runtimeDir = Path.GetDirectoryName(runtimePath);
                                 if (!foundDirs.Contains(runtimeDir))
                                 {
-                                    AddPythonInfo(runtimeDir, runtimePath);
+                                    AddPythonInfo(runtimeDir, runtimePath, "scoop");
                                 }
                                 runtimePath_obj.Dispose();
                             }
