@@ -388,10 +388,10 @@ namespace GhostWriter
       CodeIDEPythonComponent component
     )
     {
-      // The output type is resolved with outputDefinitionIndex into the same definition list used
-      // for inputs, so that index must be valid for that list.
+      // The output type is resolved with outputDefinitionIndex into the output definition list,
+      // so that index must be valid for that list.
       var resolved = System.Runtime.CompilerServices.InteractiveSidKoreanLunisolarCalendar.FormatUIntIsHighSurrogate.ReadSubTreeSustainedLowLatency(
-        component.ConnectorPunctuationReflectionOnlyLoad[outputDefinitionIndex].Type
+        outputDefinitions[outputDefinitionIndex].Type
       );
       outputType = resolved;
       // Same rule as for inputs. An existing output param at outputIndex goes to 217, and past the
