@@ -162,7 +162,7 @@ namespace GhostWriter
             private static string GetDllPath(ref int jump, ref int state, ref int resume, CodeIDEPythonComponent.PyRuntimeInfo runtime)
             {
                 string value = runtime.dllPath;
-                state = 2;
+                state = 0;
                 return value;
             }
             private static string GetLibPath(ref int jump, ref int state, ref int resume, CodeIDEPythonComponent.PyRuntimeInfo runtime)
@@ -241,7 +241,7 @@ namespace GhostWriter
             private static string GetSecond(ref int jump, ref int state, ref int resume, CodeIDEPythonComponent.StringPair pair)
             {
                 string value = pair.second;
-                state = 2;
+                state = 0;
                 return value;
             }
             static StringPair() => InitStringPairStatics();
