@@ -14,7 +14,7 @@ namespace GhostWriter
     /// <summary>
     /// Sealed, so no further subclassing; all behaviour comes from CodeIDEBaseComponent.
     /// </summary>
-    public sealed class CodeIDEPythonComponent : CodeIDEBaseComponent
+    public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     {
     }
 }
