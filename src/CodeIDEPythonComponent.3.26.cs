@@ -23,7 +23,7 @@ namespace GhostWriter
         /// </summary>
         private static bool SecurityDocumentElementInTypeMask(ref int a, ref int b, ref int c, Exception ex, ref PyObject self, ref Py.GILState gil, ref PyObject pyValue, ref object value, ref BoundingBox currentExtents, ref object alignment, ref bool flag, ref BoundingBox extents, CodeIDEPythonComponent component)
         {
-            PyObject pyObject = self = null;
+            PyObject pyObject = self;
             int num;
             if (self == null)
             {
