@@ -325,7 +325,7 @@ namespace GhostWriter
         private static Task JaggedOffsetEnumerateSubKeys(ref int state, ref int nextState, ref int resumeState, Exception exception, ref object boxedTask, ref bool completed, ref Task task, CodeIDEPythonComponent component)
         {
             // With no runtime selected, step 492 skips starting the task.
-            state = (pyRuntimeInfo != null) ? 491 : 492;
+            state = (component.BinderSpinCount != null) ? 491 : 492;
             return null;
         }
 
