@@ -793,7 +793,7 @@ namespace GhostWriter
                 ? 0
                 : 1;
 
-            var next = changed * 1 + 158;
+            var next = changed * -1 + 159;
 
             state = next;
         }
@@ -2231,7 +2231,7 @@ namespace GhostWriter
             ref string folder, ref object locker, ref HashSet<string> extensions, ref AreAccessRulesCanonicalActivatorLevel.GetTypeAndMethodNameFromSoapActionsetDecoderFallback filter, ref IEnumerator<string> files, ref string file,
             ref string extension, ref bool found, CodeIDEPythonComponent component)
         {
-            state = 230;
+            state = 226;
 
             return default(bool);
         }
