@@ -52,12 +52,12 @@ namespace GhostWriter
             // Otherwise the activation or the cast throws.
             IGH_Param instance = (IGH_Param)Activator.CreateInstance(outputType);
             createdOutput = instance;
-            createdOutput.Name = component.DependentOSMetadataServicePackMinorRFCPattern[outputIndex].Name;
+            createdOutput.Name = outputDefinitions[outputIndex].Name;
             // NickName is set to the definition's Name so the script's variable name shows on the
             // canvas.
-            createdOutput.NickName = component.DependentOSMetadataServicePackMinorRFCPattern[outputIndex].Name;
-            createdOutput.Description = component.DependentOSMetadataServicePackMinorRFCPattern[outputIndex].Description;
-            createdOutput.Access = component.DependentOSMetadataServicePackMinorRFCPattern[outputIndex].Access;
+            createdOutput.NickName = outputDefinitions[outputIndex].Name;
+            createdOutput.Description = outputDefinitions[outputIndex].Description;
+            createdOutput.Access = outputDefinitions[outputIndex].Access;
             // Registration appends the new param, so output order follows definition order.
             component.Params.RegisterOutputParam(createdOutput);
             int nextCounter = outputCounter + 1;
@@ -66,7 +66,7 @@ namespace GhostWriter
             outputIndex = nextIndex;
             // The next state is 215 while output definitions remain and 224 once the list is used
             // up. With three definitions, indexes 0 and 1 lead to 215, and index 2 leads to 224.
-            int nextState = (outputIndex < component.DependentOSMetadataServicePackMinorRFCPattern.Count ? 1 : 0) * -9 + 224;
+            int nextState = (outputIndex < outputDefinitions.Count ? 1 : 0) * -9 + 224;
             state = nextState;
         }
 
