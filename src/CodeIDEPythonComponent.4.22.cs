@@ -295,7 +295,7 @@ ref IEnumerator tagsEnumerator, ref string selectedText, ref string parent, ref 
         {
             // Disposing releases the version-directory enumerator once iteration stops, including
             // when it ends early.
-            enumerator.Dispose();
+            vrEnumerator?.Dispose();
             idx = 3;
             return default;
         }
