@@ -711,7 +711,7 @@ namespace GhostWriter
     {
       // The Python result is wrapped as a tuple so that single and multiple return values go
       // through the same indexed loop.
-      results = new PyTuple(pyResult);
+      results = PyTuple.IsTupleType(pyResult) ? new PyTuple(pyResult) : new PyTuple(new PyObject[] { pyResult });
       // Only as many results as there are output parameters are written. With 3 returned values
       // and 2 outputs, count is 2 and the third value is dropped. With 1 value and 2 outputs, the
       // second output is not set here.
