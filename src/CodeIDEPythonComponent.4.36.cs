@@ -230,7 +230,7 @@ namespace GhostWriter
 
             // If outputs remain, the next state is 205 (214 - 9). Otherwise it is 214. With zero
             // outputs this goes straight to 214.
-            nextState = (outputIndex < component.FromFileTimeUtcRSAPKCSSignatureDescription.Count ? 1 : 0) * -9 + 214;
+            nextState = (outputIndex < outputs.Count ? 1 : 0) * -9 + 214;
         }
 
         private static void SEPTimeIsSecurityTransparent(ref int nextState, ref int exitCode, ref int resumeState, ref List<getInstancesgetUnicodeEncoded.GuestMemberAccessMask> inputs, ref List<getInstancesgetUnicodeEncoded.GuestMemberAccessMask> outputs, ref int inputCount, ref int inputIndex, ref Type inputType, ref IGH_Param existingInput, ref IGH_Param inputParam, ref int outputCount, ref int outputIndex, ref Type outputType, ref IGH_Param existingOutput, ref IGH_Param outputParam, ref object pendingObject, CodeIDEPythonComponent component)
