@@ -37,7 +37,7 @@ namespace GhostWriter
     private void SetEmbeddedDllPath(string pythonLink, bool isEmbedded, PyRuntimeInfo pyRuntimeInfo)
     {
       pyRuntimeInfo.PythonDllPath = pythonLink;
-      pyRuntimeInfo.IsEmbedded = true;
+      pyRuntimeInfo.IsEmbedded = isEmbedded;
     }
 
     private static Bitmap GetPythonIcon()
