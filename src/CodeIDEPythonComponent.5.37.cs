@@ -303,7 +303,7 @@ namespace GhostWriter
             // The "as" cast yields null when the enumerator does not implement IDisposable. A null
             // result leads to state 439 and a non-null one to 438, so disposal happens only when
             // it is possible.
-            System.IDisposable q = (System.IDisposable)(object)((object)((System.IDisposable)i) as System.IDisposable);
+            System.IDisposable q = (System.IDisposable)(object)((object)i as System.IDisposable);
             p = (System.IDisposable)q;
             int t;
             if ((System.IDisposable)p != null)
