@@ -489,7 +489,7 @@ namespace GhostWriter
         {
             runtimeInfo.PythonDllPath = pyDllPath;
 
-            runtimeInfo.IsEmbedded = true;
+            runtimeInfo.IsEmbedded = isEmbedded;
 
             exitMode = 0;
         }
