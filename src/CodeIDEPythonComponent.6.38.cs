@@ -237,7 +237,7 @@ namespace GhostWriter
             // The element type is taken from the first item only. The caller has already made sure
             // the list is not empty, so e[0] cannot throw here. Later items are assumed to convert
             // the same way.
-            Type named = (e[0].AsManagedObject(typeof(object))).GetType();
+            Type named = (e[0].AsManagedObject(typeof(object)))?.GetType() ?? typeof(object);
             h = named;
             i = new List<object>();
             // Iterates a copy of e made by ToList, so changes to e during the loop do not break
