@@ -268,7 +268,7 @@ namespace GhostWriter
         }
         private static string DescribeLinesLeave(ref int state, ref int branch, ref int resumeState, Exception error, ref List<string> lines, ref string text, ref string prefix, ref object lockObject, ref string item, ref List<string>.Enumerator lineEnumerator, ref string pyScriptComp, ref string[] parts, ref int index, ref string part, ref IEnumerator<string> firstEnumerator, ref string firstCurrent, ref IEnumerator<string> secondEnumerator, ref string secondCurrent, ref string result)
         {
-            branch = 3;
+            branch = 4;
             resumeState = 659;
             return null;
         }
