@@ -282,7 +282,7 @@ namespace GhostWriter
 			// Records the DLL that was found in the runtime info, so a later initialisation loads
 			// this exact library.
 			info.PythonDllPath = dllPath;
-			info.IsEmbedded = true;
+			info.IsEmbedded = embedded;
 			exitKind = 0;
 		}
 
