@@ -109,7 +109,7 @@ namespace GhostWriter
                 // The tree goes in an object array because GetDataTree takes it as an out
                 // parameter; reflection writes the filled tree back into callArguments[1], not
                 // into the local.
-                object[] callArguments = new object[] { argumentIndex, tree };
+                object[] callArguments = new object[] { parameterIndex, tree };
                 _ = (bool)typedGetDataTree.Invoke(DA, callArguments);
 
                 // Input and argument positions both advance by one per parameter, so input 0 lands
