@@ -74,10 +74,14 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
             Debug.WriteLine("");
             return null;
         };
-        // The import runs off the UI thread and must hold the GIL. That assumes the engine is
-        // already initialized by the time the task runs.
+        // The import runs off the UI thread and must hold the GIL. It is skipped unless the engine
+        // is already initialized by the time the task runs.
         Task.Run(() =>
         {
+            if (!PythonEngine.IsInitialized)
+            {
+                return;
+            }
             using (Py.GIL())
             {
                 try
@@ -138,7 +142,10 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
             {
                 // Runtime.PythonDLL must be set before PythonEngine.Initialize, because Python.NET
                 // loads the library only on first initialization.
-                Runtime.PythonDLL = selectedPythonExecutablePath.PythonDllPath;
+                if (!PythonEngine.IsInitialized)
+                {
+                    Runtime.PythonDLL = selectedPythonExecutablePath.PythonDllPath;
+                }
                 pyExePath = selectedPythonExecutablePath.PythonExe;
 
                 // For standalone Python, we need to preserve PythonHome to avoid conda partial initialization
