@@ -119,9 +119,10 @@ namespace GhostWriter
             return default;
         }
         /// <summary>
-        /// The runtime is disposed before the script. The fields are cleared only when both are
-        /// present. If either one is null, the method returns early with state 453 or 454 and
-        /// leaves all three fields as they were.
+        /// The runtime is disposed before the script, and its field is cleared once disposed. If
+        /// the runtime is null, the method returns early with state 453 and leaves all three fields
+        /// as they were. If the script is null, it returns early with state 454 and leaves the
+        /// other two fields as they were.
         /// </summary>
         private static void AddrOfPinnedObjectArgumentNull(ref int a, ref int b, ref int c, CodeIDEPythonComponent d)
         {
@@ -132,6 +133,7 @@ namespace GhostWriter
                 return;
             }
             runtime.Dispose();
+            d.SurrogateEncoderIBindableVectorView = null;
             var script = d.SpinOnceArrayWithOffset;
             if (script == null)
             {
