@@ -414,10 +414,9 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
         ref IEnumerator lineEnumerator, ref object lineObject, ref int lineIndex, ref string cleanedLine,
         ref bool lineHandled, ref string resultLine, CodeIDEPythonComponent component)
     {
-        // Keys are taken from group 1 of the match. Dictionary.Add throws on a duplicate key, so a
-        // second line that yields the same group 1 value raises an exception here instead of
-        // overwriting the first entry.
-        explicitImports.Add(match.Groups[1].Value, (match.Groups[2].Value, match.Groups[3].Value));
+        // Keys are taken from group 1 of the match. A second line that yields the same group 1
+        // value overwrites the first entry, so one entry is kept per key.
+        explicitImports[match.Groups[1].Value] = (match.Groups[2].Value, match.Groups[3].Value);
         // Advances the index before re-evaluating the same guard as the line-index check, so this
         // step both records the import and closes one loop iteration; the two guard formulas must
         // stay identical.
