@@ -130,7 +130,7 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     // A file name that matches the pattern goes to 607, others to 608; only the file name is
     // tested, never the folder.
     if(pattern.IsMatch(moduleFile)) branch=0; else {branch=1;}
-    int next=branch*1+608;
+    int next=branch*1+607;
     nextState = next;
     string value = default;
     return value;
