@@ -100,11 +100,11 @@ namespace GhostWriter
                 return value; }
 
             /// <summary>
-            /// This getter exits with code 2, unlike the other accessors, which use 0.
+            /// This getter exits with code 0, like the other accessors.
             /// </summary>
             private static string GetSource(ref int state, ref int exitState, ref int resumeState, CodeIDEPythonComponent.PyRuntimeInfo info)
             { string value = info.source;
-                exitState = 2;
+                exitState = 0;
                 return value; }
 
             private static void SetSitePackages(ref int state, ref int exitState, ref int resumeState, CodeIDEPythonComponent.PyRuntimeInfo info, string value)
