@@ -76,9 +76,9 @@ namespace GhostWriter.Compilation
                     ISettings settings = Settings.LoadDefaultSettings(null);
                     // Lowercase id and version folders match the layout that IsPackageInstalled
                     // and GetInstalledPackageDirectory probe with ToLowerInvariant.
-                    PackagePathResolver pathResolver = new PackagePathResolver(packagesRoot, true);
+                    VersionFolderPathResolver pathResolver = new VersionFolderPathResolver(packagesRoot);
                     PackageExtractionContext extractionContext = new PackageExtractionContext(PackageSaveMode.Defaultv3, XmlDocFileSaveMode.Skip, ClientPolicyContext.GetClientPolicy(settings, logger), logger);
-                    await PackageExtractor.ExtractPackageAsync(downloadResult.PackageSource, downloadResult.PackageStream, pathResolver, extractionContext, cancellationToken);
+                    await PackageExtractor.InstallFromSourceAsync(packageSource, identity, stream => downloadResult.PackageStream.CopyToAsync(stream), pathResolver, extractionContext, cancellationToken);
                 }
             }
         }
