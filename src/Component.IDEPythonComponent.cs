@@ -54,6 +54,7 @@ namespace GhostWriter
                         });
                     }
                 });
+                process.WaitForExit();
             }
 
             // Clean up
@@ -124,6 +125,7 @@ namespace GhostWriter
                             });
                         }
                     });
+                    installerProcess.WaitForExit();
                 }
 
                 if (File.Exists(exe))
