@@ -34,7 +34,8 @@ namespace GhostWriter.Core
             Grasshopper.Kernel.Types.GH_Mesh m => m.Value,
             Grasshopper.Kernel.Types.GH_Surface s => s.Value.Surfaces[0],
             Grasshopper.Kernel.Types.GH_Brep b => b.Value,
-            _ => (val as Grasshopper.Kernel.Types.IGH_Goo).ScriptVariable()
+            Grasshopper.Kernel.Types.IGH_Goo goo => goo.ScriptVariable(),
+            _ => val
         };
     }
 }
