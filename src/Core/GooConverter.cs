@@ -36,7 +36,7 @@ namespace GhostWriter.Core
 				GH_Surface              v => v.Value.Surfaces[0],
 				GH_Brep                 v => v.Value,
 				IGH_Goo                 v => v.ScriptVariable(),
-				_ => (val as IGH_Goo).ScriptVariable()
+				_ => val
 			};
 		}
 	}
