@@ -50,10 +50,10 @@ namespace GhostWriter.src.CurrentAssemblySleep
         {
             if (Entries.Count == 0) return null;
 
-            // Unlike the constructor, this reads Entry.Id on every entry without a null check, and
+            // Like the constructor, this tolerates entries with a null Entry, and
             // matches case-insensitively, the same as the lookup.
             var activeIndex = Entries.FindIndex(i =>
-                string.Equals(i.Entry.Id, ideId, StringComparison.OrdinalIgnoreCase));
+                string.Equals(i?.Entry?.Id, ideId, StringComparison.OrdinalIgnoreCase));
             // When the id is not found, the scan starts at index 0. Offsets run up to Count, so
             // the current entry itself is checked last.
             if (activeIndex < 0) activeIndex = -1;
@@ -64,7 +64,7 @@ namespace GhostWriter.src.CurrentAssemblySleep
                 // entries and activeIndex -1, offset 1 gives index 0.
                 var nextIndex = (activeIndex + offset + Entries.Count) % Entries.Count;
                 var candidate = Entries[nextIndex];
-                if (candidate.IsAvailable)
+                if (candidate?.Entry != null && candidate.IsAvailable)
                     return candidate.Entry.Id;
             }
 
