@@ -985,9 +985,9 @@ namespace GhostWriter.Environment.Package
                 // Settings are reloaded here only to build the client signing policy that
                 // extraction enforces.
                 settings = Settings.LoadDefaultSettings((string)null);
-                // Side-by-side paths put each version in its own folder. This is needed so the
-                // id/version layout used by the directory checks can find the extracted files.
-                pathResolver = new PackagePathResolver(machine.PackagesFolder, useSideBySidePaths: true);
+                // The resolver puts each version in its own lower-cased id/version folder. This is
+                // needed so the layout used by the directory checks can find the extracted files.
+                pathResolver = new VersionFolderResolver(machine.PackagesFolder, machine.PackageId, machine.Version);
                 // Defaultv3 save mode writes the layout the global packages folder expects. XML
                 // documentation files are skipped, so only library and package metadata files are
                 // kept.
@@ -1005,6 +1005,21 @@ namespace GhostWriter.Environment.Package
                 // A completed extraction goes to block 23, otherwise to block 21, which suspends.
                 int block = (extractAwaiter.IsCompleted ? 1 : 0) * 2 + 21;
                 next = block;
+            }
+
+            private sealed class VersionFolderResolver : PackagePathResolver
+            {
+                private readonly string folderName;
+
+                public VersionFolderResolver(string rootDirectory, string packageId, string version) : base(rootDirectory, useSideBySidePaths: true)
+                {
+                    folderName = Path.Combine(packageId.ToLowerInvariant(), version.ToLowerInvariant());
+                }
+
+                public override string GetPackageDirectoryName(PackageIdentity packageIdentity)
+                {
+                    return folderName;
+                }
             }
 
             private static void SetBuilderStateMachine(ref int next, ref int exit, ref int target, ref DownloadPackageStateMachine machine, IAsyncStateMachine stateMachine)
