@@ -2702,9 +2702,9 @@ namespace FaultCodeMachineName
             {
               ISettings settings1 = Settings.LoadDefaultSettings((string) null);
               settings = settings1;
-              // Passing true uses the hashed, lower-case id/version layout, matching the
+              // The resolver writes to the lower-case id/version layout, matching the
               // lower-cased paths that the lookups probe.
-              PackagePathResolver packagePathResolver1 = new PackagePathResolver(stateMachine.CCRESERVEDE, true);
+              PackagePathResolver packagePathResolver1 = new GetHashFromFileWRead.LowerCaseVersionFolderResolver(stateMachine.CCRESERVEDE, stateMachine.DynamicTypeUsageIMessageCtrl);
               packagePathResolver = packagePathResolver1;
               // XML doc files are skipped. The client policy is read from the default settings, so
               // that configuration decides whether signed packages are verified.
@@ -3432,6 +3432,22 @@ namespace FaultCodeMachineName
             }
 
             static InitialCountSkipSize() => GetHashFromFileWRead.PERSIANgetAccessible();
+        }
+
+        private sealed class LowerCaseVersionFolderResolver : PackagePathResolver
+        {
+            private readonly string rootPath;
+            private readonly string versionText;
+
+            public LowerCaseVersionFolderResolver(string rootDirectory, string version)
+              : base(rootDirectory, true)
+            {
+                rootPath = rootDirectory;
+                versionText = version;
+            }
+
+            public override string GetInstallPath(PackageIdentity packageIdentity)
+              => Path.Combine(rootPath, packageIdentity.Id.ToLowerInvariant(), versionText.ToLowerInvariant());
         }
     }
 }
