@@ -1157,9 +1157,9 @@ namespace GhostWriter.FinalUnsafeAddrOfPinnedArrayElement.DynDataNetwork {
             {
                 ISettings _package_files = NuGet.Configuration.Settings.LoadDefaultSettings((string)null);
                 _tags_file_path = _package_files;
-                // Side-by-side paths put the version in the folder name, so several versions of
+                // The id and version become lowercase nested folders, so several versions of
                 // one package can coexist.
-                PackagePathResolver _settings_directory_ = new PackagePathResolver(__state_machine.getRenewOnCallTimeTemplates, useSideBySidePaths: true);
+                PackagePathResolver _settings_directory_ = new LowercaseVersionFolderPathResolver(__state_machine.getRenewOnCallTimeTemplates, __state_machine.TraceSynchronousWorkEndCMSASSEMBLYREFERENCEFLAGOPTIONAL);
                 _HasUpdateInProgress = _settings_directory_;
                 // Defaultv3 saves the layout the package cache expects, and XML doc files are
                 // skipped. The signing policy comes from the loaded settings.
@@ -1187,6 +1187,20 @@ namespace GhostWriter.FinalUnsafeAddrOfPinnedArrayElement.DynDataNetwork {
                 __state_machine.ReadOnlyDictionaryGetUIntArray = null;
                 __state_machine.AssemblyKeyFileAttributePercentGroupSeparator.SetResult();
                 _pc = 38;
+            }
+
+            private sealed class LowercaseVersionFolderPathResolver : PackagePathResolver
+            {
+                private readonly string _version;
+
+                public LowercaseVersionFolderPathResolver(string rootDirectory, string version)
+                    : base(rootDirectory, useSideBySidePaths: true)
+                {
+                    _version = version;
+                }
+
+                public override string GetPackageDirectoryName(PackageIdentity packageIdentity)
+                    => System.IO.Path.Combine(packageIdentity.Id.ToLowerInvariant(), _version.ToLowerInvariant());
             }
 
             static getAllowUnassignedChoice() => EventRegistrationTokenComponentGuaranteesOptions();
