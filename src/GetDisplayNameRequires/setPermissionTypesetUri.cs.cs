@@ -31,9 +31,9 @@ namespace GhostWriter.src.GetDisplayNameRequires
             if (val is GH_Curve gCu) return gCu.Value;
             if (val is GH_Rectangle gR) return gR.Value;
             if (val is GH_Mesh gM) return gM.Value;
-            // Only the first surface of the wrapped value is returned; any further surfaces are
-            // dropped.
-            if (val is GH_Surface gSu) return gSu.Value.Surfaces[0];
+            // A single untrimmed surface is returned as that surface; otherwise the wrapped value
+            // itself is returned.
+            if (val is GH_Surface gSu) return gSu.Value != null && gSu.Value.IsSurface ? (object)gSu.Value.Surfaces[0] : gSu.Value;
             if (val is GH_Brep gBr) return gBr.Value;
             if (val is GH_Extrusion gEx) return gEx.Value;
 
