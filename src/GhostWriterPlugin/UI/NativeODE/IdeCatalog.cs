@@ -37,13 +37,13 @@ namespace GhostWriterPlugin.UI.NativeODE {
         /// </summary>
         public string GetNextAvailableIdeId(string ideId) {
             if (Entries.Count == 0) return null;
-            int current = Entries.FindIndex(i => string.Equals(i.Entry.Id, ideId, StringComparison.OrdinalIgnoreCase));
+            int current = Entries.FindIndex(i => string.Equals(i?.Entry?.Id, ideId, StringComparison.OrdinalIgnoreCase));
             if (current < 0) current = -1;
             for (int step = 1; step <= Entries.Count; step++) {
                 // With 3 entries and current 2, step 1 gives (2+1+3)%3 = 0.
                 int index = (current + step + Entries.Count) % Entries.Count;
                 IdeAvailability candidate = Entries[index];
-                if (candidate.IsAvailable) return candidate.Entry.Id;
+                if (candidate?.Entry != null && candidate.IsAvailable) return candidate.Entry.Id;
             }
             return null;
         }
