@@ -80,7 +80,7 @@ namespace GhostWriter_Pack
                     return MatchesAnchored(relativePath);
 
                 // Non-anchored file patterns match any path segment.
-                if (!_matchesDirectory && TryMatchAnySegment(relativePath))
+                if (!_matchesDirectory && !_containsSlash && TryMatchAnySegment(relativePath))
                     return true;
 
                 // Directory rules and file rules that match no single segment are tested against
