@@ -320,8 +320,8 @@ namespace Ghostwriter_for_Grasshopper
                                  .Replace(System.IO.Path.DirectorySeparatorChar, '/')
                                  .Replace(System.IO.Path.AltDirectorySeparatorChar, '/');
 
-                 // A path that no pattern matches stays excluded.
-                 bool included = false;
+                 // A path that no pattern matches stays included.
+                 bool included = true;
 
      
 
@@ -331,7 +331,7 @@ namespace Ghostwriter_for_Grasshopper
 
                 // Later patterns override earlier ones, as in gitignore: the last matching pattern
                 // decides, so a negated pattern re-includes a path an earlier pattern excluded.
-                if (p.Match(normalized)) included = !p.IsNegated;
+                if (p.Match(normalized)) included = p.IsNegated;
 
             }
 
