@@ -185,8 +185,8 @@ namespace GhostWriter.Conversion
                     return (object)((GH_Extrusion)val).Value;
                 default:
                     // Any other type falls back to the item's own script value. A value that is
-                    // not an IGH_Goo reaches this call through a null reference.
-                    return (val as IGH_Goo).ScriptVariable();
+                    // not an IGH_Goo is returned as it is.
+                    return val is IGH_Goo goo ? goo.ScriptVariable() : val;
             }
         }
     }
