@@ -135,7 +135,7 @@ namespace Kerf.Scripting
             // Packages sit under a lowercased id and version folder, so a reference written as
             // Newtonsoft.Json 13.0.1 is looked up in newtonsoft.json/13.0.1. The same path rule is
             // used by IsPackageInstalled and ResolveAssemblies.
-            var directory = Path.Combine(GetPackagesRoot(), id.ToLowerInvariant(), version.ToLowerInvariant());
+            var directory = Path.Combine(GetPackagesRoot(), id.ToLowerInvariant(), GetVersionFolder(version));
             if (Directory.Exists(directory))
             {
                 return directory;
@@ -230,7 +230,14 @@ namespace Kerf.Scripting
 
         private static bool IsPackageInstalled(string id, string version, string packagesRoot)
         {
-            return Directory.Exists(Path.Combine(packagesRoot, id.ToLowerInvariant(), version.ToLowerInvariant()));
+            return Directory.Exists(Path.Combine(packagesRoot, id.ToLowerInvariant(), GetVersionFolder(version)));
+        }
+
+        private static string GetVersionFolder(string version)
+        {
+            return NuGetVersion.TryParse(version, out var parsed)
+                ? parsed.ToNormalizedString().ToLowerInvariant()
+                : version.ToLowerInvariant();
         }
 
         private static IReadOnlyList<string> ResolveAssemblies(
@@ -240,7 +247,7 @@ namespace Kerf.Scripting
             string? targetFramework,
             out IReadOnlyList<string> searchedDirectories)
         {
-            var packageDirectory = Path.Combine(packagesRoot, id.ToLowerInvariant(), version.ToLowerInvariant());
+            var packageDirectory = Path.Combine(packagesRoot, id.ToLowerInvariant(), GetVersionFolder(version));
             var assemblies = new List<string>();
             var candidates = new List<string>();
             if (!Directory.Exists(packageDirectory))
