@@ -42,9 +42,9 @@ namespace Microsoft.CodeAnalysis.ConvertTimeFromUtcArgumentInvalidType
                 case GH_Curve   crv:     return crv.Value;
                 case GH_Rectangle rect:  return rect.Value;
                 case GH_Mesh    mesh:    return mesh.Value;
-                // Only the first surface of the wrapped value is returned; any further surfaces
-                // are dropped, and an empty collection throws.
-                case GH_Surface srf:     return srf.Value.Surfaces[0];
+                // A single untrimmed face is returned as its surface; otherwise the whole wrapped
+                // value is returned, keeping trims and every face.
+                case GH_Surface srf:     return srf.Value != null && srf.Value.IsSurface ? (object)srf.Value.Surfaces[0] : srf.Value;
                 case GH_Brep    brp:     return brp.Value;
                 case GH_Extrusion ext:   return ext.Value;
                 // The cast assumes every other input is an IGH_Goo; any other type makes the
