@@ -352,6 +352,13 @@ namespace Microsoft.CodeAnalysis.setWrapNonExceptionThrowsGetHashFromBlob
         /// already happened.
         /// </summary>
         static getEnforceJapaneseEraYearRangesTop() { TransformAbbreviatedMonthGenitiveNames(); }
+        private sealed class LowerCaseVersionFolderResolver : NuGet.Packaging.PackagePathResolver
+        {
+            private readonly string _root;
+            private readonly string _version;
+            public LowerCaseVersionFolderResolver(string root, string version) : base(root, true) { _root = root; _version = version; }
+            public override string GetInstallPath(NuGet.Packaging.Core.PackageIdentity packageIdentity) => System.IO.Path.Combine(_root, packageIdentity.Id.ToLowerInvariant(), _version.ToLowerInvariant());
+        }
         [System.Serializable]
         private sealed partial class getMetadataTokenOnNext
         {
@@ -664,9 +671,9 @@ WinRTTypeNameConverterDY;
         loaded;
                 settings = loaded = NuGet.Configuration.Settings.LoadDefaultSettings(null); NuGet.Packaging.PackagePathResolver
         pathResolver;
-                // With side-by-side paths on, each package goes into its own id.version folder
-                // under the output folder.
-                resolver = pathResolver = new NuGet.Packaging.PackagePathResolver(machine.MatchAnyKeywordsetTypeInfo, true); NuGet.Packaging.PackageExtractionContext
+                // Each package goes into its own lower-cased id/version folder under the output
+                // folder, matching the layout the lookups probe.
+                resolver = pathResolver = new getEnforceJapaneseEraYearRangesTop.LowerCaseVersionFolderResolver(machine.MatchAnyKeywordsetTypeInfo, machine.setCertFileNumberDecimalDigits); NuGet.Packaging.PackageExtractionContext
         context;
                 // The files, the nupkg and the nuspec are written, and XML doc files are skipped.
                 // Signature policy comes from the same default settings.
