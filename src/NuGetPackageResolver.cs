@@ -151,7 +151,12 @@ namespace GhostWriter
 
         private static bool IsPackageInstalled(string id, string version, string packagesFolder)
         {
-            return Directory.Exists(Path.Combine(packagesFolder, id.ToLowerInvariant(), version.ToLowerInvariant()));
+            return Directory.Exists(Path.Combine(packagesFolder, id.ToLowerInvariant(), GetVersionFolderName(version)));
+        }
+
+        private static string GetVersionFolderName(string version)
+        {
+            return NuGetVersion.TryParse(version, out NuGetVersion parsed) ? parsed.ToNormalizedString().ToLowerInvariant() : version.ToLowerInvariant();
         }
 
         /// <summary>
@@ -161,7 +166,7 @@ namespace GhostWriter
         /// </summary>
         private static IReadOnlyList<string> GetPackageAssemblies(string id, string version, string packagesFolder, string targetFramework, out IReadOnlyList<string> searchedDirectories)
         {
-            string packageDirectory = Path.Combine(packagesFolder, id.ToLowerInvariant(), version.ToLowerInvariant());
+            string packageDirectory = Path.Combine(packagesFolder, id.ToLowerInvariant(), GetVersionFolderName(version));
             List<string> assemblies = new List<string>();
             List<string> candidateDirectories = new List<string>();
 
@@ -240,16 +245,17 @@ namespace GhostWriter
                 ISettings settings = Settings.LoadDefaultSettings(null);
                 // Extraction writes into the same packagesFolder the installed-check reads, so a
                 // later run finds the package without downloading it again.
-                PackagePathResolver pathResolver = new PackagePathResolver(packagesFolder, true);
+                VersionFolderPathResolver pathResolver = new VersionFolderPathResolver(packagesFolder);
                 PackageExtractionContext extractionContext = new PackageExtractionContext(
                     PackageSaveMode.Defaultv3,
                     XmlDocFileSaveMode.Skip,
                     ClientPolicyContext.GetClientPolicy(settings, logger),
                     logger);
 
-                await PackageExtractor.ExtractPackageAsync(
-                    downloadResult.PackageSource,
-                    downloadResult.PackageStream,
+                await PackageExtractor.InstallFromSourceAsync(
+                    source,
+                    identity,
+                    stream => downloadResult.PackageStream.CopyToAsync(stream),
                     pathResolver,
                     extractionContext,
                     cancellationToken,
