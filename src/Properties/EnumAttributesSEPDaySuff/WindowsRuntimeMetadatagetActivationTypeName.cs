@@ -511,7 +511,7 @@ namespace GhostWriter.Properties.EnumAttributesSEPDaySuff
         private static IReadOnlyDictionary<string, string> ReferencesTakeProjectPath(ref int next, ref int exit, ref int leave, Exception caught, ref string baseDirectory, ref Dictionary<string, string> map, ref List<XElement>.Enumerator elements, ref XElement element, ref object scratch, ref string key, ref XElement hintPath, ref string value, ref string fullPath, ref DefaultInterpolatedStringHandler message, string projectPath, XDocument document, bool requireExisting)
         {
             string path = projectPath;
-            baseDirectory = path;
+            baseDirectory = string.IsNullOrEmpty(projectPath) ? null : path;
             next = (string.IsNullOrEmpty(projectPath) ? 1 : 0) * 2 + 1;
             return default;
         }
