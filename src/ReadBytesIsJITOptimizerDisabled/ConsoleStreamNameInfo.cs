@@ -53,11 +53,11 @@ internal static class ConsoleStreamNameInfo
                 var brep = gh_surf.Value;
                 return brep.Surfaces[0];
             case GH_Brep gh_brep: return gh_brep.Value;
-            // This cast gives null for a value that is not editor goo, and the call then throws.
+            // A value that is not editor goo (or null) is returned as it is.
             default:
                 // Fallback for any other IGH_Goo: use its native conversion.
                 // This still gives a Rhino-level friendly value for many goo types.
-                return (val as IGH_Goo).ScriptVariable();
+                return val is IGH_Goo goo ? goo.ScriptVariable() : val;
         }
     }
 }
