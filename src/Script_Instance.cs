@@ -17,8 +17,8 @@ using Grasshopper.Kernel.Parameters;
 public abstract class Script_Instance : GH_ScriptInstance
 {
     /// <summary>
-    /// Attachment_Points is a by-value parameter, so the new list built at the end of this method
-    /// is never seen by the caller.
+    /// Attachment_Points is a by-value parameter, so the list passed in is filled in place at the end
+    /// of this method for the caller to see.
     /// </summary>
     private void __RunScript(List<object> Attachment_Points)
     {
@@ -52,7 +52,8 @@ var camTargetToCamPos = camPos - cameraTarget;
      camVector.Value = camTargetToCamPos;
 
 // Return resulting values
-     Attachment_Points = new List<object>{camPos,camVector};
+     Attachment_Points.Clear();
+     Attachment_Points.AddRange(new List<object>{camPos,camVector});
     }
 
 }
