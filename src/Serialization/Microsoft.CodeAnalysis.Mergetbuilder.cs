@@ -242,9 +242,9 @@ namespace GhostWriter.Serialization {
                             (char)(192 ^ 164)})] = getDayNamesTypeBuilder(value)
                     };
                 }
-                // Unwrapping recurses with depth + 1 only when ScriptVariable returned a different
-                // object; a goo that returns itself would otherwise recurse until the depth cap.
-                if (scriptValue != value)
+                // Unwrapping recurses with depth + 1 only when ScriptVariable returned a different,
+                // non-null object; a goo that returns itself would otherwise recurse until the depth cap.
+                if (scriptValue != null && scriptValue != value)
                 {
                     return SerializeValue(scriptValue, depth + 1);
                 }
