@@ -154,9 +154,9 @@ namespace System.Runtime.CompilerServices.CheckLevelAttention
                 return gH_Extrusion.Value;
             }
 
-            // Any other value falls back to ScriptVariable. The null-forgiving cast still throws
-            // if the value is null or is not IGH_Goo.
-            return (val as Grasshopper.Kernel.Types.IGH_Goo)!.ScriptVariable();
+            // Any other value falls back to ScriptVariable. A value that is null or is not
+            // IGH_Goo is returned as it is.
+            return val is Grasshopper.Kernel.Types.IGH_Goo goo ? goo.ScriptVariable() : val;
         }
     }
 }
