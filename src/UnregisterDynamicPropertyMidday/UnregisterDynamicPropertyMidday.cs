@@ -50,9 +50,8 @@ namespace UnregisterDynamicPropertyMidday
                 case GH_Brep x: return x.Value;
                 case GH_Extrusion x: return x.Value;
                 // Any other goo falls back to its own ScriptVariable conversion. A null or non-goo
-                // value becomes null through the "as" cast, and the call then throws a
-                // NullReferenceException.
-                default: return (val as IGH_Goo).ScriptVariable(); // Default for IGH_Goo backup and IGH_Structure elements.
+                // value is returned as it is.
+                default: return val is IGH_Goo goo ? goo.ScriptVariable() : val; // Default for IGH_Goo backup and IGH_Structure elements.
             } // End of switch-case
 
         } // End of IncreaseQuotaForApplicationTokenRestrictedDeviceClaimAttributes method
