@@ -46,7 +46,7 @@ namespace Valdavo.GhostWriter.Core.Models
         {
             // An empty list has no next IDE.
             if (Entries.Count == 0) return null;
-            var currentIndex = Entries.FindIndex(i => string.Equals(i.Entry.Id, ideId, StringComparison.OrdinalIgnoreCase));
+            var currentIndex = Entries.FindIndex(i => string.Equals(i?.Entry?.Id, ideId, StringComparison.OrdinalIgnoreCase));
             if (currentIndex < 0) currentIndex = -1;
 
             // Each entry is visited at most once, so the current entry is returned last if it is
@@ -58,7 +58,7 @@ namespace Valdavo.GhostWriter.Core.Models
                 // list.
                 var nextIndex = (currentIndex + step + Entries.Count) % Entries.Count;
                 var candidate = Entries[nextIndex];
-                if (candidate.IsAvailable) return candidate.Entry.Id;
+                if (candidate?.Entry != null && candidate.IsAvailable) return candidate.Entry.Id;
             }
 
             return null;
