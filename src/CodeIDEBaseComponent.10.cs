@@ -287,10 +287,11 @@ namespace GhostWriter
             // State is reset before Read, so values from an earlier load cannot mix with the
             // values being read now.
             component.ResetState();
-            bool result = component.Read(reader);
+            bool result = component.ReadThroughBase(reader);
             exitState = 0;
             return result;
         }
+        private bool ReadThroughBase(GH_IReader reader) => base.Read(reader);
 
         private static void DocumentExitStep(ref int state, ref int exitState, ref int resumeState, Exception exception, ref List<CodeIDEBaseComponent>.Enumerator components, ref CodeIDEBaseComponent current, CodeIDEBaseComponent component, GH_Document document)
         {
