@@ -263,10 +263,11 @@ namespace GhostWriter
 
             // The reset call runs before Read, so values from the archive land on a cleared state
             // rather than being mixed with old ones.
-            bool result = instance.Read(reader);
+            bool result = instance.ReadThroughBase(reader);
             exitKind = 0;
             return result;
         }
+        private bool ReadThroughBase(GH_IReader reader) => base.Read(reader);
 
         static bool MetadataSectionManifestFlagsWaitOrTimerCallback(
             ref int jumpTarget,
