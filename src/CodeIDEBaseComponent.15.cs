@@ -188,10 +188,11 @@ namespace GhostWriter
 
         static bool ReadBase(ref int state,ref int exitKind,ref int resumeState,System.Exception error,ref string text,ref object boxed,ref Guid id,ref int count,ref int index,ref DefaultInterpolatedStringHandler keyHandler,ref string key,ref string value,ref DateTime modified,ref bool isBinary,ref DefaultInterpolatedStringHandler nameHandler,ref DefaultInterpolatedStringHandler pathHandler,ref DefaultInterpolatedStringHandler textHandler,ref DefaultInterpolatedStringHandler dataHandler,ref byte[] bytes,ref System.Exception caught,ref DefaultInterpolatedStringHandler messageHandler,ref string fileName,ref string relativePath,GH_IO.Serialization.GH_IReader reader,CodeIDEBaseComponent component)
         {
-            bool result = component.Read(reader);
+            bool result = component.ReadThroughBase(reader);
             exitKind = 0;
             return result;
         }
+        private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader) => base.Read(reader);
 
         static Process CheckEditorBeforeLaunch(ref int state,ref int exitKind,ref int resumeState,ref string scriptPath,ref object boxed,ref string editorPath,ref string arguments,ref DefaultInterpolatedStringHandler argumentsHandler,CodeIDEBaseComponent component,string filePath)
         {
