@@ -61,10 +61,11 @@ namespace GhostWriter
     private static bool ReadBaseStep(ref int state, ref int exit, ref int resume, Exception error, ref string idText, ref object boxed, ref Guid id, ref int count, ref int index, ref DefaultInterpolatedStringHandler handler1, ref string key, ref string value, ref DateTime stamp, ref bool flag, ref DefaultInterpolatedStringHandler handler2, ref DefaultInterpolatedStringHandler handler3, ref DefaultInterpolatedStringHandler handler4, ref DefaultInterpolatedStringHandler handler5, ref byte[] data, ref Exception failure, ref DefaultInterpolatedStringHandler handler6, ref string text1, ref string text2, GH_IReader reader, CodeIDEBaseComponent component)
     {
       // The base Read result is returned unchanged. The restore result depends on it.
-      bool result = component.Read(reader);
+      bool result = component.ReadThroughBase(reader);
       exit = 0;
       return result;
     }
+    private bool ReadThroughBase(GH_IReader reader) => base.Read(reader);
 
     private static void LeaveRestoreStep(ref int state, ref int exit, ref int resume, Exception error, ref object boxed, ref Guid id, ref string path, ref bool restored, ref CodeIDEBaseComponent.TTTLdcIM closure, ref Exception failure1, ref Exception failure2, ref Exception failure3, CodeIDEBaseComponent component)
     {
