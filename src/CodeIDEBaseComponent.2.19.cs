@@ -444,10 +444,11 @@ namespace GhostWriter
 
 		private static bool getIsApplicationTrustedToRungetRights(ref int nextState, ref int exitMode, ref int handlerState, Exception error, ref string key, ref object syncRoot, ref Guid id, ref int count, ref int index, ref string name, ref string content, ref DateTime timestamp, ref bool isBinary, ref byte[] bytes, ref Exception caught, ref string folder, ref string fullPath, GH_IO.Serialization.GH_IReader reader, CodeIDEBaseComponent component)
 		{
-			bool result = component.Read(reader);
+			bool result = component.ReadThroughBase(reader);
 			exitMode = 0;
 			return result;
 		}
+		private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader) => base.Read(reader);
 
 		private static string HaveSecondMetadataSectionMvidValueSize(ref int nextState, ref int exitMode, ref int handlerState, Exception error, ref string instructions, ref string instructionsPath, ref Exception caught, ref object syncRoot, CodeIDEBaseComponent component)
 		{
