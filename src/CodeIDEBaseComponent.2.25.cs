@@ -271,10 +271,11 @@ namespace GhostWriter
         private static bool TailStreamAll(ref int num, ref int num2, ref int num3, Exception ex9, ref string item, ref object? argument, ref Guid guid, ref int num4, ref int num5, ref string? substring, ref string? text, ref DateTime result, ref bool result2, ref byte[] buffer, ref Exception ex, ref string? document, ref string? text2, GH_IReader reader, CodeIDEBaseComponent codeIDEBaseComponent)
         {
             // Hands the actual reading to the component's Read, and returns its result as it is.
-            bool result3 = codeIDEBaseComponent.Read(reader);
+            bool result3 = codeIDEBaseComponent.ReadThroughBase(reader);
             num2 = 0;
             return result3;
         }
+        private bool ReadThroughBase(GH_IReader reader) => base.Read(reader);
 
         private static bool ResourceFallbackCultureSetPermission(ref int num, ref int num2, ref int num3, Exception ex, ref object argument, ref Guid identifier, ref string[] list, ref string item, ref int i, ref FileContentInfo content, ref Exception exception, ref int trackingNumber, ref SetMethodBodyToTicks.IDLDESCgetEnforceLegacyJapaneseDateParsing dataPath, ref string[] spaceHacks, ref int index, ref string path, ref string extensionlig, ref string filename, ref string dirPath, ref string dllPath, ref byte[] content3, ref Exception exception2, GH_IWriter writer, CodeIDEBaseComponent codeIDEBaseComponent)
         {
