@@ -580,10 +580,11 @@ namespace GhostWriter
                                                         CodeIDEBaseComponent component)
         {
             var result =
-                component.Read(reader);
+                component.ReadThroughBase(reader);
             flow = 0;
             return result;
         }
+        private bool ReadThroughBase(GH_IReader reader) => base.Read(reader);
 
         private static void IsMarshalByRefAppId(ref int state, ref int flow, ref int resume,
                                                Exception error,
