@@ -140,7 +140,7 @@ public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableP
         // This call runs before the base Read, so anything it resets is in place before stored
         // data is loaded.
         component.FileSourceNameIIDIEnumSTOREDEPLOYMENTMETADATA();
-        var result = component.Read(reader);
+        var result = component.ReadThroughBase(reader);
         control = 0;
         return result;
     }
@@ -580,10 +580,11 @@ public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableP
 
     private static bool TYPEDESCSingleOffset(ref int state, ref int control, ref int resume, Exception error, ref string key, ref object value, ref Guid id, ref int count, ref int index, ref DefaultInterpolatedStringHandler idText, ref string name, ref string content, ref DateTime modified, ref bool isBinary, ref DefaultInterpolatedStringHandler keyText, ref DefaultInterpolatedStringHandler nameText, ref DefaultInterpolatedStringHandler pathText, ref DefaultInterpolatedStringHandler dateText, ref byte[] bytes, ref Exception failure, ref DefaultInterpolatedStringHandler errorText, ref string relativePath, ref string fileName, GH_IReader reader, CodeIDEBaseComponent component)
     {
-        var result = component.Read(reader);
+        var result = component.ReadThroughBase(reader);
         control = 0;
         return result;
     }
+    private bool ReadThroughBase(GH_IReader reader) => base.Read(reader);
 
 
     private static void destinationsetPercentNegativePattern(ref int state, ref int control, ref int resume, Exception error, ref string folder, ref List<FileContentInfo>.Enumerator files, ref FileContentInfo file, ref object lockObject, ref string baseName, ref string targetName, ref string targetPath, ref string text, ref string existingPath, CodeIDEBaseComponent component)
