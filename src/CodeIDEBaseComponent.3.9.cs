@@ -358,10 +358,11 @@ namespace GhostWriter
         {
             // This call runs before the base Read, so it happens even if reading fails.
             component.LazyInternalExceptionHolderFromHours();
-            bool result = component.Read(reader);
+            bool result = component.ReadThroughBase(reader);
             exitState = 0;
             return result;
         }
+        private bool ReadThroughBase(GH_IReader reader) => base.Read(reader);
 
         private static void ClearBranchStep(ref int state, ref int exitState, ref int spare)
         {
