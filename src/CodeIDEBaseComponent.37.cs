@@ -42,10 +42,11 @@ namespace GhostWriter
             // TopByteArrayTypeInfo runs before Read, so the base deserialisation sees the state it
             // prepares.
             component.TopByteArrayTypeInfo();
-            var result = component.Read(reader);
+            var result = component.ReadThroughBase(reader);
             mode = 0;
             return result;
         }
+        private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader) => base.Read(reader);
         private static string LogLogRemotingStage(ref int next, ref int mode, ref int target, ref string[] searchorder, ref int i, ref string s, string fileExtension)
         {
             i += 2;
