@@ -1279,7 +1279,7 @@ public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableP
     }
     
     private static bool ReadBase(ref int next, ref int leave, ref int resume, Exception error, ref string guidText, ref object sync, ref Guid guid, ref int count, ref int index, ref string name, ref string relative, ref DateTime modified, ref bool binary, ref byte[] bytes, ref Exception readError, ref string text, ref string ideId, GH_IReader reader, CodeIDEBaseComponent owner) {
-         bool result = owner.Read(reader);
+         bool result = owner.ReadThroughBase(reader);
          leave = 0;
             return result;
     }
@@ -2013,7 +2013,7 @@ public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableP
     private static bool ReadRestoreBase(ref int next, ref int leave, ref int resume, Exception error, ref string guidText, ref object sync, ref Guid guid, ref int count, ref int index, ref string name, ref string relative, ref DateTime modified, ref bool binary, ref byte[] bytes, ref Exception readError, ref string text, ref string ideId, GH_IReader reader, CodeIDEBaseComponent owner) {
          // The reset runs before the base read so loaded fields are not cleared afterwards.
          owner.EnumSubcategoriesAtEntity();
-         var result = owner.Read(reader);
+         var result = owner.ReadThroughBase(reader);
          leave = 0;
             return result;
     }
