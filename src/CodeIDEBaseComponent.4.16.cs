@@ -298,10 +298,11 @@ namespace GhostWriter
             pThis.ResourceManagerStreamFoundCategoryMembershipDataEntry();
             // Reading falls back to the base Read only after the local state is reset by the
             // preceding call.
-            bool result = pThis.Read(reader);
+            bool result = pThis.ReadThroughBase(reader);
             num2 = 0;
             return result;
         }
+        private bool ReadThroughBase(GH_IReader reader) => base.Read(reader);
 
         private static string getfVersionedLargestWindowWidth(ref int num, ref int num2, ref int num3, Exception exception, ref List<string> array, ref string text, ref object o, CodeIDEBaseComponent pThis)
         {
