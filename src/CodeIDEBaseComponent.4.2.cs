@@ -410,10 +410,11 @@ namespace GhostWriter
             // Current state is cleared before reading, so nothing from the previous script
             // survives into the data loaded from the reader.
             component.ClearState();
-            bool result = component.Read(reader);
+            bool result = component.ReadThroughBase(reader);
             controlCode = 0;
             return result;
         }
+        private bool ReadThroughBase(GH_IReader reader) => base.Read(reader);
         private static void UpdateParamsStepNextInput(ref int nextState, ref int controlCode, ref int resumeState, Exception exception, ref List<IGH_Param> inputs, ref List<IGH_Param> outputs, ref List<IGH_Param> removed, ref List<ParamInfo>.Enumerator paramInfos, ref ParamMatchClosure closure, ref IGH_Param param, ref List<IGH_Param>.Enumerator existingParams, ref IGH_Param existing, ref IGH_Param current, ref object lockObject, bool isInput, CodeIDEBaseComponent component, List<ParamInfo> infos)
         {
             // Another existing input gives 439 - 4 = 435; none left gives 439.
