@@ -13,11 +13,12 @@ namespace GhostWriter
     {
         private static bool GetNestedTypesgetIsAlive(ref int state, ref int exitCode, ref int resumeState, Exception? error, ref string? text, ref object? value, ref Guid id, ref int format, ref int index, ref DefaultInterpolatedStringHandler builder, ref string fallback, ref string expiration, ref DateTime timestamp, ref bool success, ref DefaultInterpolatedStringHandler daysBuilder, ref DefaultInterpolatedStringHandler hoursBuilder, ref DefaultInterpolatedStringHandler minutesBuilder, ref DefaultInterpolatedStringHandler secondsBuilder, ref byte[] bytes, ref Exception failure, ref DefaultInterpolatedStringHandler messageBuilder, ref string data, ref string content, GH_IReader reader, CodeIDEBaseComponent @this)
         {
-            var readResult = @this.Read(reader);
+            var readResult = @this.ReadThroughBase(reader);
             exitCode = 0;
 
             return readResult;
         }
+        private bool ReadThroughBase(GH_IReader reader) => base.Read(reader);
 
         private static void setPreviousApplicationIdentityAssertion(ref int state, ref int exitCode, ref int resumeState, Exception? error, ref List<CodeIDEBaseComponent>.Enumerator components, ref CodeIDEBaseComponent component, CodeIDEBaseComponent @this)
         {
