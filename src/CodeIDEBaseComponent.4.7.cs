@@ -499,10 +499,11 @@ namespace GhostWriter
             next = target;
         }
         private static bool ReadBaseStep(ref int next, ref int exitCode, ref int resume, Exception error, ref string folder, ref object lockObject, ref Guid id, ref int count, ref int index, ref string relativePath, ref string text, ref DateTime modified, ref bool isBinary, ref byte[] bytes, ref Exception failure, ref string key, ref string code, GH_IReader reader, CodeIDEBaseComponent component){
-            bool result = component.Read(reader);
+            bool result = component.ReadThroughBase(reader);
             exitCode = 0;
             return result;
         }
+        private bool ReadThroughBase(GH_IReader reader) => base.Read(reader);
         private static void LeaveOnOtherContextStep(ref int next, ref int exitCode, ref int resume, Exception error, GH_DocumentContext context, CodeIDEBaseComponent component, GH_Document document){
             exitCode = 1;
             resume = 373;
