@@ -426,10 +426,11 @@ namespace GhostWriter
 
         static bool getPMDesignatorMethodRental(ref int p, ref int t, ref int v, Exception ex, ref string name, ref object assemblyPath, ref Guid guid, ref int major, ref int minor, ref string path, ref string code, ref DateTime timestamp, ref bool flag, ref byte[] data, ref Exception error, ref string text, ref string text2, GH_IReader reader, CodeIDEBaseComponent thisComponent)
         {
-            bool result = thisComponent.Read(reader);
+            bool result = thisComponent.ReadThroughBase(reader);
             t = 0;
             return result;
         }
+        private bool ReadThroughBase(GH_IReader reader) => base.Read(reader);
 
         static void getServerIdentityObjectGetRegisteredActivatedClientTypes(ref int p, ref int t, ref int v, Exception ex, ref string name, ref object assemblyPath, ref string[] directories, ref int directoryIndex, ref TypeNameNativePositionPointer resolver, ref string[] paths, ref int pathIndex, ref string path, ref string extension, ref string fileNameOnly, ref string filename, ref string directory, ref byte[] bytes, ref Exception esx, CodeIDEBaseComponent component)
         {
