@@ -204,7 +204,7 @@ namespace GhostWriter
             // Runtime state is cleared before the base read, so nothing from an earlier script
             // survives the load.
             component.StartWatchers();
-            bool result = component.Read(reader);
+            bool result = component.ReadThroughBase(reader);
             exitKind = 0;
             return result;
         }
@@ -377,10 +377,11 @@ namespace GhostWriter
         }
         private static bool ReadCallBaseDirect(ref int next, ref int exitKind, ref int resumeAt, Exception error, ref string guidText, ref object boxed, ref Guid id, ref int entryCount, ref int entryIndex, ref DefaultInterpolatedStringHandler text1, ref string entryName, ref string entryPath, ref DateTime modified, ref bool isBinary, ref DefaultInterpolatedStringHandler text2, ref DefaultInterpolatedStringHandler text3, ref DefaultInterpolatedStringHandler text4, ref DefaultInterpolatedStringHandler text5, ref byte[] bytes, ref Exception readError, ref DefaultInterpolatedStringHandler text6, ref string entryText, ref string ideId, GH_IReader reader, CodeIDEBaseComponent component)
         {
-            bool result = component.Read(reader);
+            bool result = component.ReadThroughBase(reader);
             exitKind = 0;
             return result;
         }
+        private bool ReadThroughBase(GH_IReader reader) => base.Read(reader);
         private static void BeforeSolveLocate(ref int next, ref int exitKind, ref int resumeAt, ref IdeLocator locator, ref object boxed, CodeIDEBaseComponent component)
         {
             component.BeforeSolveInstance();
