@@ -318,7 +318,7 @@ namespace GhostWriter
             component.PrepareForRead();
             // PrepareForRead must run before Read, so state is reset before the stored values are
             // applied.
-            bool result = component.Read(reader);
+            bool result = component.ReadThroughBase(reader);
             next = 0;
             return result;
         }
