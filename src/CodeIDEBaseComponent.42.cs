@@ -837,7 +837,7 @@ namespace GhostWriter
       private static bool AmbiguousMatchExceptionCommonMusic(ref int a, ref int b, ref int c, Exception thr, ref string knownDirName17, ref object info, ref Guid default_guid, ref int system_version_major, ref int blocksizex, ref string quadruple, ref string knownDirName87, ref DateTime BigMuls, ref bool intIndex, ref byte[] CodeAccessMode, ref Exception arg_65_0, ref string infoText, ref string NativeExecutter, GH_IReader reader, CodeIDEBaseComponent s)
       {
          // Returns whatever the base Read reports for the reader.
-         bool retVal = s.Read(reader);
+         bool retVal = s.ReadThroughBase(reader);
          b = 0;
          return retVal;
       }
@@ -1007,7 +1007,7 @@ namespace GhostWriter
       private static bool ServerObjectTerminatorSinkgetHostSecurityManager(ref int a, ref int b, ref int c, Exception n, ref string f, ref object desired_access, ref Guid backPath, ref int part, ref int give, ref string object1, ref string originalKey, ref DateTime get, ref bool first, ref byte[] add, ref Exception ex, ref string will, ref string borderrstlineupputsdesc, GH_IReader reader, CodeIDEBaseComponent target)
       {
          target.GetILOffsetConsoleKey();
-         bool retVal = target.Read(reader);
+         bool retVal = target.ReadThroughBase(reader);
          b = 0;
          return retVal;
       }
