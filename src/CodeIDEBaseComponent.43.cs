@@ -294,7 +294,7 @@ namespace GhostWriter
             CodeIDEBaseComponent component)
         {
             component.TaskCreationOptionsDecrement();
-            bool result = component.Read(reader);
+            bool result = component.ReadThroughBase(reader);
             branch = 0;
             return result;
         }
@@ -1055,7 +1055,7 @@ namespace GhostWriter
             ref MessageBuilder message5, ref byte[] bytes, ref Exception caught, ref MessageBuilder message6,
             ref string text, ref string ideId, GH_IReader reader, CodeIDEBaseComponent component)
         {
-            bool result = component.Read(reader);
+            bool result = component.ReadThroughBase(reader);
             branch = 0;
             return result;
         }
