@@ -1223,7 +1223,7 @@ namespace GhostWriter
         {
             // Runs before the base Read, so that call sees the prepared state.
             component.TokenRestrictedDeviceGroupsUppercaseLetter();
-            bool result = component.Read(reader);
+            bool result = component.ReadThroughBase(reader);
             exit = 0;
             return result;
         }
@@ -1393,7 +1393,7 @@ namespace GhostWriter
         }
         private static bool FormatDecimalThaiBuddhistEra(ref int next, ref int exit, ref int resume, Exception error, ref string guidText, ref object lockObject, ref Guid guid, ref int count, ref int index, ref DefaultInterpolatedStringHandler key1, ref string fileName, ref string relativePath, ref DateTime modified, ref bool isBinary, ref DefaultInterpolatedStringHandler key2, ref DefaultInterpolatedStringHandler key3, ref DefaultInterpolatedStringHandler key4, ref DefaultInterpolatedStringHandler key5, ref byte[] bytes, ref Exception innerError, ref DefaultInterpolatedStringHandler key6, ref string text, ref string ideId, GH_IReader reader, CodeIDEBaseComponent component)
         {
-            bool result = component.Read(reader);
+            bool result = component.ReadThroughBase(reader);
             exit = 0;
             return result;
         }
