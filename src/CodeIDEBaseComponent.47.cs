@@ -1886,7 +1886,7 @@ namespace GhostWriter
         {
             component.SecurityRuntimegetRootScope();
             // The settings are reset first and the base Read runs afterwards.
-            bool result = component.Read(reader);
+            bool result = component.ReadThroughBase(reader);
             leave = 0;
             return result;
         }
@@ -1986,7 +1986,7 @@ namespace GhostWriter
 
         private static bool ReadBase(ref int next, ref int leave, ref int resume, Exception error, ref string guidText, ref object lockToken, ref Guid guid, ref int count, ref int index, ref string fileName, ref string relativePath, ref DateTime modified, ref bool isBinary, ref byte[] bytes, ref Exception failure, ref string text, ref string editorId, GH_IReader reader, CodeIDEBaseComponent component)
         {
-            bool result = component.Read(reader);
+            bool result = component.ReadThroughBase(reader);
             leave = 0;
             return result;
         }
