@@ -44,10 +44,11 @@ namespace GhostWriter
             component.CodePageDataFileHeaderDefaultValue();
             // The component state is prepared first. The result of reading from the archive is
             // then passed back unchanged as this step's result.
-            bool result = component.Read(reader);
+            bool result = component.ReadThroughBase(reader);
             control = 0;
             return result;
         }
+        private bool ReadThroughBase(GH_IReader reader) => base.Read(reader);
 
         private static void ValueCountTopLevelAssemblyTypeResolver(ref int nextState, ref int control, ref int jumpTarget, Exception exception, ref List<IGH_Param> existingParams, ref List<IGH_Param> configuredParams, ref List<IGH_Param> createdParams, ref List<ParamInfo>.Enumerator infos, ref CodeIDEBaseComponent.ResourceTypeIdIntLocal info, ref IGH_Param param, ref List<IGH_Param>.Enumerator paramEnumerator, ref IGH_Param currentParam, ref IGH_Param otherParam, ref object state, bool isInput, CodeIDEBaseComponent component, List<ParamInfo> paramInfos)
         {
