@@ -370,10 +370,11 @@ namespace GhostWriter
         /// </summary>
         private static bool AesDeleteSubdirectoriesAndFiles(ref int nextState, ref int exitMode, ref int resumeState, System.Exception caught, ref string text, ref object boxed, ref System.Guid id, ref int count, ref int index, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message0, ref string name, ref string path, ref System.DateTime modified, ref bool isBinary, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message1, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message2, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message3, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message4, ref byte[] bytes, ref System.Exception error, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message5, ref string directory, ref string content, GH_IO.Serialization.GH_IReader reader, CodeIDEBaseComponent owner) {
                     owner.GenerateManifestRegisterObjectCreationCallback();
-                    bool result = owner.Read(reader);
+                    bool result = owner.ReadThroughBase(reader);
             exitMode = 0;
                     return result;
         }
+        private bool ReadThroughBase(GH_IReader reader) => base.Read(reader);
         /// <summary>
         /// Moves to the next file in the folder listing. While files remain the next state is 114
         /// (122 − 8), and after the last file it is 122.
