@@ -165,10 +165,11 @@ public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableP
     {
         // Delegates to the component's Read and returns its result unchanged, ending the state
         // machine.
-        bool flag = component.Read(reader);
+        bool flag = component.ReadThroughBase(reader);
         finallyTargetState = 0;
         return flag;
     }
+    private bool ReadThroughBase(GH_IReader reader) => base.Read(reader);
 
     private static void IsEqualDomainSidWantsToListen(ref int state, ref int finallyTargetState, ref int resumeState, ref ExplicitlySetgetIsString.TryGetBufferXmlNsForClrTypeWithNs.getValueXMLSpace service, ref object lockObject, CodeIDEBaseComponent component)
     {
