@@ -286,10 +286,11 @@ namespace GhostWriter
         /// </summary>
         private static bool getFullyQualifiedNamesetTypeName(ref int state, ref int exitState, ref int resumeState, Exception error, ref string key, ref object lockObject, ref Guid id, ref int count, ref int index, ref DefaultInterpolatedStringHandler countMessage, ref string relativePath, ref string fileName, ref DateTime lastModified, ref bool isBinary, ref DefaultInterpolatedStringHandler keyMessage, ref DefaultInterpolatedStringHandler pathKey, ref DefaultInterpolatedStringHandler nameKey, ref DefaultInterpolatedStringHandler dateKey, ref byte[] content, ref Exception caught, ref DefaultInterpolatedStringHandler errorMessage, ref string scriptFolder, ref string filePath, GH_IReader reader, CodeIDEBaseComponent component)
         {
-            bool result = component.Read(reader);
+            bool result = component.ReadThroughBase(reader);
             exitState = 0;
             return result;
         }
+        private bool ReadThroughBase(GH_IReader reader) => base.Read(reader);
 
         /// <summary>
         /// Starts enumerating the current parameters; the enumerator is stored by reference so the
