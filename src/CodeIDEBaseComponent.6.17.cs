@@ -481,10 +481,11 @@ namespace GhostWriter
     /// </summary>
     private static bool SafeLsaReturnBufferHandlesetTypeInformation(ref int state, ref int exit, ref int resume, Exception error, ref string text, ref object boxed, ref Guid id, ref int count, ref int index, ref DefaultInterpolatedStringHandler message, ref string key, ref string value, ref DateTime timestamp, ref bool flag, ref DefaultInterpolatedStringHandler warning, ref DefaultInterpolatedStringHandler errorMessage, ref DefaultInterpolatedStringHandler fileMessage, ref DefaultInterpolatedStringHandler pathMessage, ref byte[] bytes, ref System.Exception caught, ref DefaultInterpolatedStringHandler readMessage, ref string fileName, ref string filePath, GH_IO.Serialization.GH_IReader reader, CodeIDEBaseComponent self)
     {
-    bool readResult = self.Read(reader);
+    bool readResult = self.ReadThroughBase(reader);
     exit = 0;
     return readResult;
     }
+    private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader) => base.Read(reader);
     private static void getResourceTypeIdIntSleep(ref int state, ref int exit, ref int resume, ref DateStartTan layout, ref List<IGH_Param> parameters, ref bool changed, ref int index, ref int[] indices, ref object boxed, List<IGH_Param> source, bool isInput, CodeIDEBaseComponent self)
     {
     exit = 0;
