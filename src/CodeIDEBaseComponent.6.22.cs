@@ -321,10 +321,11 @@ namespace GhostWriter
 
         private static bool ReadStepReturnBase(ref int nextState, ref int flowAction, ref int pendingState, Exception caughtException, ref string extension, ref object lockObject, ref Guid componentId, ref int fileIndex, ref int fileCount, ref DefaultInterpolatedStringHandler handler1, ref string fileName, ref string relativePath, ref DateTime lastModified, ref bool isBinary, ref DefaultInterpolatedStringHandler handler2, ref DefaultInterpolatedStringHandler handler3, ref DefaultInterpolatedStringHandler handler4, ref DefaultInterpolatedStringHandler handler5, ref byte[] bytes, ref Exception readException, ref DefaultInterpolatedStringHandler handler6, ref string textContent, ref string name, GH_IReader reader, CodeIDEBaseComponent component)
         {
-            bool result = component.Read(reader);
+            bool result = component.ReadThroughBase(reader);
             flowAction = 0;
             return result;
         }
+        private bool ReadThroughBase(GH_IReader reader) => base.Read(reader);
 
         private static bool IsFileLockedStepSetLocked(ref int nextState, ref int flowAction, ref int pendingState, Exception caughtException, ref int attempt, ref IEnumerator<string> pathEnumerator, ref FileStream stream, ref bool isLocked, CodeIDEBaseComponent component)
         {
