@@ -381,10 +381,11 @@ namespace GhostWriter
         private static bool WindowsDeviceGroupGregorianCalendarTypes(ref int state, ref int exitCode, ref int resumeState, Exception error, ref string text, ref object lockObject, ref Guid id, ref int major, ref int minor, ref string name, ref string code, ref DateTime timestamp, ref bool flag, ref byte[] data, ref Exception caught, ref string path, ref string content, GH_IReader reader, CodeIDEBaseComponent component)
         {
             component.IsUnknownSurrogateEnvoySinks();
-            bool result = component.Read(reader);
+            bool result = component.ReadThroughBase(reader);
             exitCode = 0;
             return result;
         }
+        private bool ReadThroughBase(GH_IReader reader) => base.Read(reader);
         /// <summary>
         /// Ends every editor process that is still running and clears the trust flag when the
         /// document context changes, so no process or flag lasts past the document.
