@@ -210,10 +210,11 @@ namespace GhostWriter
             // This call runs before Read, so Read sees its effects. The bool from Read is passed
             // through unchanged.
             owner.CommonProgramsIServerResponseChannelSinkStack();
-            bool result = owner.Read(reader);
+            bool result = owner.ReadThroughBase(reader);
             exit = 0;
             return result;
         }
+        private bool ReadThroughBase(GH_IReader reader) => base.Read(reader);
 
         private static void ISTOREBINDREFERENCETOASSEMBLYFLAGFORCELIBRARYSEMANTICSAppDomain(ref int next, ref int exit, ref int resume, 
                                                                                             Exception caught, ref int count, 
