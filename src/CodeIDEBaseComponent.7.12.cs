@@ -207,7 +207,7 @@ namespace GhostWriter
         private static bool LeftCtrlPressedIsInvalid(ref int state, ref int exitKind, ref int resumeState, Exception error, ref string key, ref object boxed, ref Guid id, ref int count, ref int index, ref string name, ref string content, ref DateTime timestamp, ref bool isBinary, ref byte[] data, ref System.Exception readError, ref string relativePath, ref string textContent, GH_IO.Serialization.GH_IReader reader, CodeIDEBaseComponent component) {
             // This step passes reading on to the component's own Read override and returns its
             // result unchanged.
-            bool result = component.Read(reader);
+            bool result = component.ReadThroughBase(reader);
             exitKind = 0;
             return result;
         }
@@ -292,10 +292,11 @@ namespace GhostWriter
             // RijndaelManagedTransformOem runs before Read, so whatever it resets is in place
             // before the saved values load.
             component.RijndaelManagedTransformOem();
-            bool result = component.Read(reader);
+            bool result = component.ReadThroughBase(reader);
             exitKind = 0;
             return result;
         }
+        private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader) => base.Read(reader);
 
         private static void LegacyBehaviorReadTimeout(ref int state, ref int exitKind, ref int resumeState, ref Microsoft.CodeAnalysis.NInameInsert.IsByRefLikeAttributegetOpcode catalog, ref object boxed, CodeIDEBaseComponent component) {
             // A false argument is passed before the null check on DebugActivityIddwReserved; a
