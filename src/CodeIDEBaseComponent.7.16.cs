@@ -490,9 +490,10 @@ namespace GhostWriter
             component.DoubleTypeInfogetRelativeSearchPath();
             // The relative search path is set before the base read runs, so the read can resolve
             // against it.
-            bool result = component.Read(reader);
+            bool result = component.ReadThroughBase(reader);
             handlerAction = 0;
             return result;
         }
+        private bool ReadThroughBase(GH_IReader reader) => base.Read(reader);
     }
 }
