@@ -253,10 +253,11 @@ namespace GhostWriter
         {
             // This runs before the base Read, so the reader sees the state it sets.
             component.EventSourceIndexgetYearMonthPattern();
-            bool result = component.Read(reader);
+            bool result = component.ReadThroughBase(reader);
             mode = 0;
             return result;
         }
+        private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader) => base.Read(reader);
         private static void IsEquivalentToMaximumConcurrencyLevel(ref int state, ref int mode, ref int resume, CodeIDEBaseComponent d, IGH_PreviewArgs e)
         {
             mode = 0;
