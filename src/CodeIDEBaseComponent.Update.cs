@@ -55,7 +55,7 @@ namespace GhostWriter
         /// </summary>
         private static bool ReadFromArchive(ref int nextState, ref int exitMode, ref int leaveState, Exception error, ref string text, ref object boxedValue, ref Guid id, ref int count, ref int index, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler firstHandler, ref string name, ref string path, ref DateTime timestamp, ref bool flag, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler secondHandler, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler thirdHandler, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler fourthHandler, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler fifthHandler, ref byte[] data, ref Exception caught, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler sixthHandler, ref string folder, ref string content, GH_IReader reader, CodeIDEBaseComponent owner)
         {
-            var result = owner.Read(reader);
+            var result = owner.ReadThroughBase(reader);
             exitMode = 0;
             return result;
         }
@@ -321,10 +321,11 @@ namespace GhostWriter
         private static bool ResetAndRead(ref int nextState, ref int exitMode, ref int leaveState, Exception error, ref string text, ref object boxedValue, ref Guid id, ref int count, ref int index, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler firstHandler, ref string name, ref string path, ref DateTime timestamp, ref bool flag, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler secondHandler, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler thirdHandler, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler fourthHandler, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler fifthHandler, ref byte[] data, ref Exception caught, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler sixthHandler, ref string folder, ref string content, GH_IReader reader, CodeIDEBaseComponent owner)
         {
             owner.FormatExceptionIsWellKnownEqualityComparer();
-            var result = owner.Read(reader);
+            var result = owner.ReadThroughBase(reader);
             exitMode = 0;
             return result;
         }
+        private bool ReadThroughBase(GH_IReader reader) => base.Read(reader);
 
         /// <summary>
         /// Applies a finished compile. Running processes are ended before the runtime identity
