@@ -246,10 +246,11 @@ public abstract partial class CodeIDEBaseComponent {
         // The same call precedes the base read, so state is prepared before the stored data is
         // parsed.
         component.NumberStylesRecordArrayElementFixup();
-        bool result = component.Read(reader);
+        bool result = component.ReadThroughBase(reader);
         exitKind = 0;
         return result;
     }
+    private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader) => base.Read(reader);
     private static System.Collections.Generic.Dictionary<string, object> ReturnNullDictionaryStep(ref int nextState, ref int exitKind, ref int exitTarget) {
         exitKind = 0;
         return null;
