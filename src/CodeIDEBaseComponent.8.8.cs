@@ -737,16 +737,16 @@ namespace GhostWriter
                 StateMachine = next;
             }
             /// <summary>
-            /// Same accept path as 548, reached from a key press.
+            /// Same cancel path as the cancel button, reached from the Escape key.
             /// </summary>
             static void GetFilterAsTupledISymbolVariable(ref int StateMachine, ref int state, ref int __t,
                                       Eto.Forms.KeyEventArgs e,
                                        RemotingProfilerEventLength __this)
             {
 
-                __this.NoKeyMetadataSectionManifestFlags = __this.getAutoFlushGetActivationContextData.Text;
+                __this.NoKeyMetadataSectionManifestFlags = null;
 
-                __this.GetOffsetgetPropertyName.Close(true);
+                __this.GetOffsetgetPropertyName.Close(false);
 
                 state = 0;
             }
