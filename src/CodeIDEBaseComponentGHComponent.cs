@@ -835,10 +835,10 @@ namespace GhostWriter
                 Eto.Forms.KeyEventArgs keyEventArgs,
                 CerHashtablegetIsAllocated cBC)
             {
-                // The key path confirms the same way as the button: it takes the text first and
-                // then closes with true.
-                cBC.FieldputCodebase = cBC.ResolveFieldStartup.Text;
-                cBC.AllocationExceededSetEntryPoint.Close(true);
+                // The Escape key cancels the same way as the cancel button: it clears the result
+                // and then closes with false.
+                cBC.FieldputCodebase = null;
+                cBC.AllocationExceededSetEntryPoint.Close(false);
                 num2 = 0;
             }
 
