@@ -151,9 +151,14 @@ namespace GhostWriter
         /// </summary>
         private static Boolean ValueGetByteCount(ref Int32 stateA, ref Int32 stateB, ref Int32 stateC, Exception caughtException, ref Object syncRoot, ref ScriptOptions options, ref Script<Object> script, ref Compilation compilation, ref IEnumerable<Diagnostic> diagnostics, ref String sourceCode, ref Boolean hasErrors, ref CancellationToken cancellationToken, ref ScriptState<Object> state, ref MethodInfo runMethod, CodeIDECSharpComponent component, GH_IReader reader)
         {
-            Boolean readResult = ((CodeIDEBaseComponent)component).Read(reader);
+            Boolean readResult = component.ReadThroughBase(reader);
             stateB = 0;
             return readResult;
+        }
+
+        private Boolean ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         private static void getNameClaimTypeIsolatedStoragePermission(ref Int32 stateA, ref Int32 stateB, ref Int32 stateC, Exception caughtException, ref String sourceCode, ref Object syncRoot, ref String scriptName, ref String scriptPath, ref CancellationToken cancellationToken, ref IEnumerator<KeyValuePair<String, String>> pairEnumerator, ref KeyValuePair<String, String> currentPair, ref String key, ref String assemblyPath, ref String value, ref String line, ref DefaultInterpolatedStringHandler messageBuilder, CodeIDECSharpComponent component)
