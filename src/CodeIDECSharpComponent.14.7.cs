@@ -178,7 +178,7 @@ namespace GhostWriter
         /// </summary>
         private static Boolean NaNGetLocalVarSigHelper(ref Int32 stateA, ref Int32 stateB, ref Int32 stateC, ref MethodInfo method, Type baseType, String methodName)
         {
-            Boolean isScriptBaseMethod = method.GetBaseDefinition().DeclaringType == typeof(CodeIDEScriptBase);
+            Boolean isScriptBaseMethod = method.GetBaseDefinition().DeclaringType == typeof(CodeIDEScriptBase) && method.DeclaringType != typeof(CodeIDEScriptBase);
             stateB = 0;
             return isScriptBaseMethod;
         }
