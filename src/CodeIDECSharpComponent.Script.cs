@@ -299,7 +299,11 @@ namespace GhostWriter
         private void CopyScriptToClipboard()
         {
             string path = GetScriptFilePath();
-            System.Windows.Forms.Clipboard.SetText(File.Exists(path) ? File.ReadAllText(path) : ScriptCode ?? string.Empty);
+            string text = File.Exists(path) ? File.ReadAllText(path) : ScriptCode;
+            if (!string.IsNullOrEmpty(text))
+            {
+                System.Windows.Forms.Clipboard.SetText(text);
+            }
         }
 
         /// <summary>
