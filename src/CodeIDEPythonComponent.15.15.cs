@@ -11,7 +11,10 @@ namespace GhostWriter
     {
         private void CopyScriptToClipboard()
         {
-            Clipboard.SetText(ScriptCode);
+            if (!string.IsNullOrEmpty(ScriptCode))
+            {
+                Clipboard.SetText(ScriptCode);
+            }
         }
 
         private static bool PathsEqual(string first, string second)
