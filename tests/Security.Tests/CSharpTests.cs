@@ -153,5 +153,14 @@ public class Tripler : CodeIDEScriptBase
             Assert.True(code == 0, output);
             Assert.Contains("clipboard: " + Summer.Length + " characters", output);
         }
+
+        /// <summary>Job 8: an empty script copies nothing and does not throw.</summary>
+        [Fact]
+        public void EmptyScriptIsCopiedWithoutError()
+        {
+            var (code, output) = Run(Write("empty.cs", ""), "--copy");
+            Assert.True(code == 0, output);
+            Assert.Contains("clipboard: 0 characters", output);
+        }
     }
 }
