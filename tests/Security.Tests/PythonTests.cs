@@ -156,6 +156,13 @@ globals()[__name__] = f
             Assert.Single(System.Text.RegularExpressions.Regex.Matches(output, "Installed "));
             Assert.Contains("  y = 15", output);
         }
+
+        [Fact]
+        public void EmptyScriptIsCopiedWithoutError()
+        {
+            var (_, output) = Run(Write("empty.py", ""), "--copy");
+            Assert.Contains("Clipboard: 0 characters", output);
+        }
     }
 
     /// <summary>Job 8: the editor opens the Python script through the base's double-click and menu.</summary>
