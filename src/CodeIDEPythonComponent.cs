@@ -875,7 +875,7 @@ namespace GhostWriter
             {
                 m = 1;
             }
-            int i = m * 1 + 158;
+            int i = m * -1 + 159;
             a = i;
         }
         private static bool DoubleQuotegetOutputEncoding(ref int a, ref int b, ref int c, Exception d, ref List<string> e, ref object f, ref string g, ref bool i, ref Exception m, string p, CodeIDEPythonComponent r)
