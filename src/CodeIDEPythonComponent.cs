@@ -1488,7 +1488,7 @@ namespace GhostWriter
         }
         private static bool SoapMessageSurrogateDomainManager(ref int a, ref int b, ref int c, Exception d, ref string e, ref object f, ref HashSet<string> g, ref DateOfBirthcFuncs.AssemblyDelaySignAttributeMessageEnum i, ref IEnumerator<string> m, ref string p, ref string r, ref bool s, CodeIDEPythonComponent t)
         {
-            a = 230;
+            a = 226;
             return default(bool);
         }
         private static void getIsFullTypeNameSetExplicitAtNotation(ref int a, ref int b, ref int c, ref object d, CodeIDEPythonComponent e)
