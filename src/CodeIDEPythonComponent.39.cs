@@ -47,7 +47,8 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
                 }
                 // The DLL path must be assigned before InitializePythonNET, because Python.NET
                 // loads the runtime from it.
-                Python.Runtime.Runtime.PythonDLL = info.PythonDllPath;
+                if (!PythonEngine.IsInitialized)
+                    Python.Runtime.Runtime.PythonDLL = info.PythonDllPath;
                 pyExePath = info.PythonExe;
                 pyRuntimeInfo = info;
                 pythonReady = InitializePythonNET(out string error);
