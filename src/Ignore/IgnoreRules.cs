@@ -118,7 +118,7 @@ namespace GhostWriter.src.Ignore
 
 				// A pattern without a slash may match any single path segment, so a bare name
 				// matches at any depth.
-				if (!_containsSlash && AnySegmentMatches(relativePath)) 
+				if (!_containsSlash && !_isAnchored && AnySegmentMatches(relativePath)) 
 					return true;
 
 				return _regex.IsMatch(relativePath);
