@@ -55,6 +55,15 @@ namespace Security.Tests
             Assert.True(rules.IsIgnored(_dir, P("data", "a.txt")));
             Assert.False(rules.IsIgnored(_dir, P("data", "ab.txt")));
         }
+
+        [Fact]
+        public void IgnoreRules_RootAnchoredFileRuleSkipsNestedFiles()
+        {
+            File.WriteAllLines(P(".gwignore"), new[] { "/notes.txt" });
+            IgnoreRules rules = IgnoreRules.Load(_dir);
+            Assert.True(rules.IsIgnored(_dir, P("notes.txt")));
+            Assert.False(rules.IsIgnored(_dir, P("src", "notes.txt")));
+        }
     
 
         [Fact]
