@@ -137,9 +137,9 @@ namespace System.Runtime.CompilerServices.CheckLevelAttention
             Grasshopper.Kernel.Types.GH_Surface? gH_Surface = val as Grasshopper.Kernel.Types.GH_Surface;
             if (gH_Surface is not null)
             {
-                // Only the first surface of the wrapped Brep is returned, and the indexer throws
-                // if that Brep has no surfaces.
-                return gH_Surface.Value.Surfaces[0];
+                // A single untrimmed surface is returned as that surface; otherwise the wrapped
+                // Brep itself (null for an empty wrapper) is returned.
+                return gH_Surface.Value != null && gH_Surface.Value.IsSurface ? (object)gH_Surface.Value.Surfaces[0] : gH_Surface.Value;
             }
 
             Grasshopper.Kernel.Types.GH_Brep? gH_Brep = val as Grasshopper.Kernel.Types.GH_Brep;
