@@ -108,6 +108,12 @@ namespace Security.Tests
         }
 
         [Fact]
+        public void GooConverter_EmptySurfaceWrapperGivesNull()
+        {
+            Assert.Null(GooConverter.ToScriptValue(new GH_Surface()));
+        }
+
+        [Fact]
         public void GooConverter_UnwrapsGrasshopperValuesToPlainValues()
         {
             Assert.Equal(2.5, GooConverter.ToScriptValue(new GH_Number(2.5)));
