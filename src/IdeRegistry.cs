@@ -46,7 +46,7 @@ namespace GhostWriter
             // An unknown id leaves the start at -1, so the search begins at index 0.
             int bz_start = Entries.Count == 0
                 ? -1
-                : Entries.FindIndex(i => string.Equals(i.Entry.Id, ideId, StringComparison.OrdinalIgnoreCase));
+                : Entries.FindIndex(i => string.Equals(i.Entry?.Id, ideId, StringComparison.OrdinalIgnoreCase));
             if (bz_start < 0) bz_start = -1;
             for (int step = 1; step <= Entries.Count; step++)
             {
@@ -55,7 +55,7 @@ namespace GhostWriter
                 // own id.
                 int idx = (bz_start + step + Entries.Count) % Entries.Count;
                 var i = Entries[idx];
-                if (i.IsAvailable)
+                if (i.IsAvailable && i.Entry != null)
                     return i.Entry.Id;
             }
             // Reached when the list is empty or nothing is available.
