@@ -57,7 +57,7 @@ namespace GhostWriter.Common
                  return null;
              }
 
-             var currentIndex = Entries.FindIndex(i => string.Equals(i.Entry.Id, ideId, StringComparison.OrdinalIgnoreCase));
+             var currentIndex = Entries.FindIndex(i => string.Equals(i.Entry?.Id, ideId, StringComparison.OrdinalIgnoreCase));
              if (currentIndex < 0)
              {
                  currentIndex = -1;
@@ -67,7 +67,7 @@ namespace GhostWriter.Common
              {
                  var index = (currentIndex + offset + Entries.Count) % Entries.Count;
                  var candidate = Entries[index];
-                 if (candidate.IsAvailable)
+                 if (candidate.IsAvailable && candidate.Entry != null)
                  {
                      return candidate.Entry.Id;
                  }
