@@ -35,7 +35,7 @@ namespace GhostWriter.src.Ide
         public string GetNextAvailableIdeId(string ideId)
         {
             if (Entries.Count == 0) return null;
-            int startIndex = Entries.FindIndex(i => string.Equals(i.Entry.Id, ideId, StringComparison.OrdinalIgnoreCase));
+            int startIndex = Entries.FindIndex(i => string.Equals(i.Entry?.Id, ideId, StringComparison.OrdinalIgnoreCase));
             if (startIndex < 0) startIndex = -1;
 
             for (int step = 1; step <= Entries.Count; step++)
@@ -45,7 +45,7 @@ namespace GhostWriter.src.Ide
                 // when it is the sole available one.
                 int idx = (startIndex + step + Entries.Count) % Entries.Count;
                 var candidate = Entries[idx];
-                if (candidate.IsAvailable) return candidate.Entry.Id;
+                if (candidate.IsAvailable && candidate.Entry != null) return candidate.Entry.Id;
             }
             return null;
         }
