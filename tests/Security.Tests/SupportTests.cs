@@ -125,6 +125,8 @@ namespace Security.Tests
             Assert.Same(mesh, GooConverter.ToScriptValue(new GH_Mesh(mesh)));
             var other = new object();
             Assert.Same(other, GooConverter.ToScriptValue(new GH_ObjectWrapper(other)));
+            var box = Brep.CreateFromBox(new BoundingBox(0, 0, 0, 1, 1, 1));
+            Assert.Same(box, GooConverter.ToScriptValue(new GH_Surface(box)));
         }
 
         [Fact]
