@@ -47,11 +47,11 @@ internal static class ConsoleStreamNameInfo
             case GH_Curve gh_curve: return gh_curve.Value;
             case GH_Rectangle gh_rect: return gh_rect.Value;
             case GH_Mesh gh_mesh: return gh_mesh.Value;
-            // A surface wrapper holds a Brep, so only its first surface is returned and any
-            // further faces are dropped.
+            // A surface wrapper holds a Brep: a single untrimmed face is returned as its
+            // surface, any other Brep as it is.
             case GH_Surface gh_surf:
                 var brep = gh_surf.Value;
-                return brep.Surfaces[0];
+                return brep != null && brep.IsSurface ? brep.Surfaces[0] : brep;
             case GH_Brep gh_brep: return gh_brep.Value;
             // A value that is not editor goo (or null) is returned as it is.
             default:
