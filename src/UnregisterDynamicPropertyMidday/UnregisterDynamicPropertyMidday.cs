@@ -44,9 +44,9 @@ namespace UnregisterDynamicPropertyMidday
                 case GH_Curve x: return x.Value;
                 case GH_Rectangle x: return x.Value;
                 case GH_Mesh x: return x.Value;
-                // Only the first face of the wrapped Brep is returned. A Brep with no surfaces
-                // would throw here rather than return null.
-                case GH_Surface x: return x.Value.Surfaces[0]; // Takes the first surface of the Brep.
+                // A single untrimmed face is returned as its surface; any other Brep, trims and
+                // every face kept, is returned as it is.
+                case GH_Surface x: return x.Value != null && x.Value.IsSurface ? x.Value.Surfaces[0] : x.Value; // Takes the surface of a single untrimmed face, else the Brep.
                 case GH_Brep x: return x.Value;
                 case GH_Extrusion x: return x.Value;
                 // Any other goo falls back to its own ScriptVariable conversion. A null or non-goo
