@@ -176,9 +176,9 @@ namespace GhostWriter.Conversion
                 case GH_Mesh _:
                     return (object)((GH_Mesh)val).Value;
                 case GH_Surface _:
-                    // A surface item comes back as the first face surface of its Brep value, not
-                    // as the Brep. The code assumes that Brep has at least one surface.
-                    return ((GH_Surface)val).Value.Surfaces[0];
+                    // A surface item comes back as the surface of its single untrimmed face, or
+                    // else as its Brep value.
+                    return ((GH_Surface)val).Value != null && ((GH_Surface)val).Value.IsSurface ? ((GH_Surface)val).Value.Surfaces[0] : ((GH_Surface)val).Value;
                 case GH_Brep _:
                     return (object)((GH_Brep)val).Value;
                 case GH_Extrusion _:
