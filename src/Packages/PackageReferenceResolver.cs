@@ -15,6 +15,13 @@ namespace GhostWriter.Packages
         private static nint[] handleTable;
 
         /// <summary>
+        /// The version's folder name in the global packages folder: normalized, so "13.0" is looked
+        /// up in 13.0.0, where extraction puts it.
+        /// </summary>
+        private static string VersionFolder(string version) =>
+            (NuGet.Versioning.NuGetVersion.TryParse(version, out NuGet.Versioning.NuGetVersion parsed) ? parsed.ToNormalizedString() : version).ToLowerInvariant();
+
+        /// <summary>
         /// Lists every immediate subdirectory of the ref folder and queues it after any lib
         /// subdirectories already in the list. It then sets up the walk over those directories and
         /// jumps to step 48. Directory.GetDirectories throws if refDirectory is missing, so this
@@ -183,7 +190,7 @@ namespace GhostWriter.Packages
         /// </summary>
         private static IReadOnlyList<string> BeginCollectAssemblies(ref int next, ref int exit, ref int target, Exception error, ref string packageDirectory, ref List<string> assemblies, ref List<string> directories, ref object scratch, ref string libDirectory, ref string refDirectory, ref List<string> referenceAssemblies, ref IEnumerator<string> directoryEnumerator, ref string currentDirectory, string packagesRoot, string packageId, string version, ref IReadOnlyList<string> referencePaths, string targetFramework)
         {
-            string path = Path.Combine(packagesRoot, packageId.ToLowerInvariant(), version.ToLowerInvariant());
+            string path = Path.Combine(packagesRoot, packageId.ToLowerInvariant(), VersionFolder(version));
             packageDirectory = path;
             // Both lists start empty so that a missing package folder yields empty results rather
             // than null.
@@ -388,7 +395,7 @@ namespace GhostWriter.Packages
         /// </summary>
         private static string ResolvePackageDirectory(ref int next, ref int exit, ref int target, ref string packageDirectory, string packageId, string version)
         {
-            packageDirectory = Path.Combine(getindexComponent(), packageId.ToLowerInvariant(), version.ToLowerInvariant());
+            packageDirectory = Path.Combine(getindexComponent(), packageId.ToLowerInvariant(), VersionFolder(version));
             int num = (Directory.Exists(packageDirectory) ? 1 : 0) * 1 + 35;
             next = num;
             return default;
@@ -427,7 +434,7 @@ namespace GhostWriter.Packages
         /// </summary>
         private static bool PackageDirectoryExists(ref int next, ref int exit, ref int target, string packagesRoot, string packageId, string version)
         {
-            bool result = Directory.Exists(Path.Combine(packagesRoot, packageId.ToLowerInvariant(), version.ToLowerInvariant()));
+            bool result = Directory.Exists(Path.Combine(packagesRoot, packageId.ToLowerInvariant(), VersionFolder(version)));
             exit = 0;
             return result;
         }
