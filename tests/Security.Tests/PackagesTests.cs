@@ -139,6 +139,16 @@ namespace Security.Tests
         }
 
         [Fact]
+        public void ResolvesAReferenceWhoseVersionIsWrittenShort()
+        {
+            Pack("Demo.Short", "1.2.0", "x", "lib/net48");
+
+            var package = Assert.Single(Resolve(Project("<PackageReference Include=\"Demo.Short\" Version=\"1.2\" />"), null, feed));
+
+            Assert.Equal(Path.Combine(globalFolder, "demo.short", "1.2.0", "lib", "net48", "Demo.Short.dll"), Assert.Single(package.DllPaths));
+        }
+
+        [Fact]
         public void ReusesAPackageAlreadyInTheGlobalFolder()
         {
             Pack("Demo.Reuse", "1.0.0", "x", "lib/net48");
