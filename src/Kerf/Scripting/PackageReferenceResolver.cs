@@ -322,18 +322,17 @@ namespace Kerf.Scripting
             }
 
             var settings = Settings.LoadDefaultSettings(null);
-            // The true argument gives side-by-side folder names. Extraction layout comes from
-            // PackageSaveMode.Defaultv3, which matches the lowercased id/version folders checked
-            // above.
-            var pathResolver = new PackagePathResolver(packagesRoot, true);
+            // The version folder resolver gives the lowercased id/version folders checked above.
+            var pathResolver = new VersionFolderPathResolver(packagesRoot);
             var extractionContext = new PackageExtractionContext(
                 PackageSaveMode.Defaultv3,
                 XmlDocFileSaveMode.Skip,
                 ClientPolicyContext.GetClientPolicy(settings, logger),
                 logger);
-            await PackageExtractor.ExtractPackageAsync(
-                result.PackageSource,
-                result.PackageStream,
+            await PackageExtractor.InstallFromSourceAsync(
+                source,
+                identity,
+                stream => result.PackageStream.CopyToAsync(stream),
                 pathResolver,
                 extractionContext,
                 cancellationToken);
