@@ -588,11 +588,11 @@ namespace GhostWriter.Packages
 
         /// <summary>
         /// baseDirectory starts as the project path itself and is replaced by its folder name
-        /// later. An empty path gives 1 * 2 + 1 = 3 and a set path gives 1.
+        /// later; an empty path leaves no base. An empty path gives 1 * 2 + 1 = 3 and a set path gives 1.
         /// </summary>
         private static IReadOnlyDictionary<string, string> CheckProjectPath(ref int next, ref int exit, ref int target, Exception error, ref string baseDirectory, ref Dictionary<string, string> hintPaths, ref List<XElement>.Enumerator elements, ref XElement element, ref object scratch, ref string include, ref XElement hintElement, ref string hintValue, ref string hintPath, ref DefaultInterpolatedStringHandler message, string projectPath, XDocument document, bool requireExisting)
         {
-            baseDirectory = projectPath;
+            baseDirectory = string.IsNullOrEmpty(projectPath) ? null : projectPath;
             int num = (string.IsNullOrEmpty(projectPath) ? 1 : 0) * 2 + 1;
             next = num;
             return default;
