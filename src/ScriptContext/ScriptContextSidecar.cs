@@ -220,12 +220,12 @@ namespace GhostWriter.ScriptContext
 			if (value is Grasshopper.Kernel.Types.IGH_Goo goo)
 			{
 				object unwrapped = null;
-				// ScriptVariable may throw. A failure leaves unwrapped null, which differs from
-				// value, so a valid goo then normalizes to null.
+				// ScriptVariable may throw. A failure leaves unwrapped null, and a valid goo then
+				// keeps its own form below.
 				try { unwrapped = goo.ScriptVariable(); } catch { }
-				// Recurses only when unwrapping produced a different object. This avoids an
-				// endless loop when a goo returns itself.
-				if (goo.IsValid && unwrapped != value)
+				// Recurses only when unwrapping produced a different, non-null object. This avoids
+				// an endless loop when a goo returns itself.
+				if (goo.IsValid && unwrapped != null && unwrapped != value)
 					return NormalizeValue(unwrapped, depth + 1);
 				if (goo.IsValid)
 					return autoFlushSoap(value);
