@@ -119,11 +119,16 @@ namespace GhostWriter
 
 		private static bool ReadBaseState(ref int nextState, ref int exitMode, ref int resumeState, Exception pendingException, ref object lockObj, ref byte[] data, ref PythonInstallInfo installInfo, ref Version version, ref int bytesRead, ref Task loadTask, ref TaskAwaiter awaiter, ref Py.GILState gil, ref RhinoDoc rhinoDoc, ref GH_Document ghDocument, ref PyObject pyResult, ref Exception error, CodeIDEPythonComponent component, GH_IReader reader)
 		{
-			// Hands the reader to component.Read and passes its result back unchanged. exitMode 0
+			// Hands the reader to the base class's Read through the helper and passes its result back unchanged. exitMode 0
 			// ends the sequence.
-			bool result = component.Read(reader);
+			bool result = component.ReadThroughBase(reader);
 			exitMode = 0;
 			return result;
+		}
+
+		private bool ReadThroughBase(GH_IReader reader)
+		{
+			return base.Read(reader);
 		}
 
 		private static List<ScriptParameters.ParameterDefinition> ParseParametersCreateNameList(ref int nextState, ref int exitMode, ref int resumeState, Exception pendingException, ref List<ScriptParameters.ParameterDefinition> result, ref string scriptText, ref string[] lines, ref object lockObj, ref string line, ref Py.GILState gil, ref object pyModule, ref object pyGlobals, ref object pyItems, ref IEnumerator itemEnumerator, ref object item, ref object pyValue, ref string itemName, ref Dictionary<string, (string, string)> declaredTypes, ref Regex pattern, ref IEnumerator typeEnumerator, ref string typeKey, ref string typeName, ref string typeHint, ref IDisposable enumeratorDisposable, ref Dictionary<string, (string, string)> hintedTypes, ref bool hasHints, ref string[] tokens, ref int tokenIndex, ref string token, ref Match match, ref int groupStart, ref int groupLength, ref int outputStart, ref int outputCount, ref object parsed, ref string paramName, ref string description, ref bool isList, ref string accessText, ref string optionalText, ref List<string> names, ref object argSpec, ref object argNames, ref object defaults, ref object annotations, ref List<string> outputNames, ref object returnValue, ref object docString, ref IEnumerator outputEnumerator, ref object outputItem, ref int nameIndex, ref string name, ref bool isOutput, ref string defaultValue, CodeIDEPythonComponent component)
