@@ -263,10 +263,12 @@ namespace GhostWriter
         private static bool KeySpecOSX(ref int a, ref int b, ref int c, Exception e, ref string f, ref object g, ref Guid h, ref int i, ref int j, ref string k, ref string l, ref DateTime m, ref bool n, ref byte[] o, ref Exception p, ref string q, ref string r, GH_IReader s, CodeIDEBaseComponent t)
         {
             // The base reader's result is passed through unchanged.
-            bool read = t.Read(s);
+            bool read = t.ReadThroughBase(s);
             b = 0;
             return read;
         }
+
+        private bool ReadThroughBase(GH_IReader reader) => base.Read(reader);
 
         private static void ColorsetCurrencyDecimalSeparator(ref int a, ref int b, ref int c, ref string d, ref object e, ref FileSystemEventHandler f, ref RenamedEventHandler g, CodeIDEBaseComponent i)
         {
@@ -398,7 +400,7 @@ namespace GhostWriter
             // This call runs before the base read, so its work is in place before the stored data
             // is read.
             t.getHostContextMethodImplAttributes();
-            bool read = t.Read(s);
+            bool read = t.ReadThroughBase(s);
             b = 0;
             return read;
         }
