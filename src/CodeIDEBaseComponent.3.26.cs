@@ -205,10 +205,12 @@ public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableP
 
     private static bool ModeInvalidEscapeTKINDUNION(ref int a, ref int b, ref int c, Exception d, ref string e, ref object f, ref Guid g, ref int i, ref int j, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler k, ref string l, ref string m, ref DateTime n, ref bool o, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler p, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler q, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler r, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler s, ref byte[] t, ref Exception u, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler v, ref string w, ref string x, GH_IO.Serialization.GH_IReader y, CodeIDEBaseComponent z)
     {
-        bool aa = z.Read(y);
+        bool aa = z.ReadThroughBase(y);
         b = 0;
         return aa;
     }
+
+    private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader) => base.Read(reader);
 
     /// <summary>
     /// Runs getDataPointerDisallowPublisherPolicy before Read, so that work is done before the
@@ -217,7 +219,7 @@ public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableP
     private static bool AuditRuleTypedReference(ref int a, ref int b, ref int c, Exception d, ref string e, ref object f, ref System.Guid g, ref int i, ref int j, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler k, ref string l, ref string m, ref DateTime n, ref bool o, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler p, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler q, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler r, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler s, ref byte[] t, ref Exception u, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler v, ref string w, ref string x, GH_IO.Serialization.GH_IReader y, CodeIDEBaseComponent z)
     {
         z.getDataPointerDisallowPublisherPolicy();
-        bool aa = z.Read(y);
+        bool aa = z.ReadThroughBase(y);
         b = 0;
         return aa;
     }
