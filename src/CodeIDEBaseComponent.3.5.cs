@@ -408,10 +408,11 @@ namespace GhostWriter
         {
             // Restores the base Grasshopper component state from the reader. Its success value is
             // passed on as the result.
-            bool result = y.Read(x);
+            bool result = y.ReadThroughBase(x);
             b = 0;
             return result;
         }
+        private bool ReadThroughBase(GH_IReader reader) => base.Read(reader);
         private static void USEROBJECTFLAGSItems(ref int a, ref int b, ref int c, ref string d, ref FaultCodeMachineName.PinDeploymentGenerateKey e, CodeIDEBaseComponent f)
         {
             LayoutMaskEnumPrivateFiles.SchemeBadSignature.NumAmpmsetReturnValue(d);
