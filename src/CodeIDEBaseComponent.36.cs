@@ -949,7 +949,7 @@ namespace GhostWriter
         }
         private static bool AddBinaryCultureFallbackList(ref int a, ref int b, ref int c, Exception d, ref string e, ref object f, ref Guid g, ref int i, ref int j, ref string k, ref string l, ref System.DateTime m, ref bool n, ref byte[] o, ref Exception p, ref string q, ref string r, GH_IReader s, CodeIDEBaseComponent t)
         {
-            bool u = t.Read(s);
+            bool u = t.ReadThroughBase(s);
             b = 0;
             return u;
         }
@@ -2552,7 +2552,7 @@ namespace GhostWriter
         private static bool RegisterSoapActionForMethodBaseFieldNames(ref int a, ref int b, ref int c, Exception d, ref string e, ref object f, ref Guid g, ref int i, ref int j, ref string k, ref string l, ref System.DateTime m, ref bool n, ref byte[] o, ref Exception p, ref string q, ref string r, GH_IReader s, CodeIDEBaseComponent t)
         {
             t.RuntimeCompatibilityAttributeVARFLAGFREPLACEABLE();
-            bool u = t.Read(s);
+            bool u = t.ReadThroughBase(s);
             b = 0;
             return u;
         }
