@@ -100,10 +100,12 @@ namespace GhostWriter
             bool aa;
             // The reader's result is returned as it stands, so a failed read reaches the caller as
             // false.
-            aa = z.Read(y);
+            aa = z.ReadThroughBase(y);
             b = 0;
             return aa;
         }
+
+        private bool ReadThroughBase(GH_IReader reader) => base.Read(reader);
 
         private static bool AtRequiredgetCurrentPrincipal(ref int a, ref int b, ref int c, System.Exception d, ref int e, ref IEnumerator<string> f, ref FileStream g, ref bool i, CodeIDEBaseComponent j)
         {
