@@ -380,10 +380,12 @@ namespace GhostWriter
         private static bool msystemTimeZonesgetIsErrorRedirected(ref int test, ref int tester, ref int testest, Exception xe, ref string ee, ref object cc, ref Guid gg, ref int ssd, ref int ssf, ref DefaultInterpolatedStringHandler tts, ref string ttd, ref string ttfs, ref DateTime ttff, ref bool trrg, ref DefaultInterpolatedStringHandler ertr, ref DefaultInterpolatedStringHandler ertre, ref DefaultInterpolatedStringHandler werw, ref DefaultInterpolatedStringHandler wer, ref byte[] werf, ref Exception werrr, ref DefaultInterpolatedStringHandler qrr, ref string grr, ref string yrr, GH_IReader hgrr, CodeIDEBaseComponent jter)
         {
             jter.IContextPropertyActivatorEventWaitHandleSecurity();
-            var r = jter.Read(hgrr);
+            var r = jter.ReadThroughBase(hgrr);
             tester = 0;
             return r;
         }
+
+        private bool ReadThroughBase(GH_IReader reader) => base.Read(reader);
 
         /// <summary>
         /// Lists every file in the folder of the main script, then starts the index at 0.
@@ -557,7 +559,7 @@ namespace GhostWriter
 
         private static bool IsGenericParameterStar(ref int test, ref int tester, ref int testest, Exception xe, ref string ee, ref object cc, ref Guid ff, ref int ssd, ref int ssf, ref DefaultInterpolatedStringHandler tts, ref string ttd, ref string ttfs, ref DateTime ttff, ref bool trrg, ref DefaultInterpolatedStringHandler ertr, ref DefaultInterpolatedStringHandler ertre, ref DefaultInterpolatedStringHandler werw, ref DefaultInterpolatedStringHandler wer, ref byte[] werf, ref Exception werrr, ref DefaultInterpolatedStringHandler qrr, ref string grr, ref string yrr, GH_IReader hgrr, CodeIDEBaseComponent jter)
         {
-            var r = jter.Read(hgrr);
+            var r = jter.ReadThroughBase(hgrr);
             tester = 0;
             return r;
         }
