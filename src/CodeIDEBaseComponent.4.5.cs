@@ -216,10 +216,12 @@ namespace GhostWriter
             // This runs before the base Read, so the state it sets is in place while the stored
             // data is read.
             y.addAssemblyLoadMutexIndex();
-            bool result = y.Read(x);
+            bool result = y.ReadThroughBase(x);
             b = 0;
             return result;
         }
+
+        private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader) => base.Read(reader);
 
         private static bool ThisCallInternalSink(ref int a, ref int b, ref int c, ref object d, ref GH_Document e, ref string f, ref DefaultInterpolatedStringHandler g, ref string h, CodeIDEBaseComponent i, ref string j)
         {
