@@ -601,7 +601,7 @@ namespace GhostWriter
         private static bool FUNCFLAGFSOURCEIPathLock(ref int a, ref int b, ref int c, Exception d, ref int e, ref object f, ref int g, ref DefaultInterpolatedStringHandler h, ref string i, ref string j, ref DateTime k, ref bool l, ref byte[] m, ref Exception n, ref string o, ref string p, GH_IReader q, CodeIDEBaseComponent r)
         {
             // The shared state is reset before the base data is read.
-            r.setDigitSubstitutionNestedStrings(); bool flag = r.Read(q); b = 0;
+            r.setDigitSubstitutionNestedStrings(); bool flag = r.ReadThroughBase(q); b = 0;
             return flag;
         }
         private static void getObjectTypeINVOKEPROPERTYPUTREF(ref int a, ref int b, ref int c, Exception d, GH_DocumentContext e, CodeIDEBaseComponent f, GH_Document g)
@@ -1081,7 +1081,7 @@ namespace GhostWriter
         }
         private static bool AreTextualDefinitionsEqualAssemblyReferenceDependentAssemblyCodebase(ref int a, ref int b, ref int c, Exception d, ref int e, ref object f, ref int g, ref DefaultInterpolatedStringHandler h, ref string i, ref string j, ref DateTime k, ref bool l, ref byte[] m, ref Exception n, ref string o, ref string p, GH_IReader q, CodeIDEBaseComponent r)
         {
-            bool num17 = r.Read(q); b = 0;
+            bool num17 = r.ReadThroughBase(q); b = 0;
             return num17;
         }
         private static void MemberChildsetObjectMode(ref int a, ref int b, ref int c, ref string[] d, ref int e, ref string f, ref IO.FileInfo g, ref double h, ref DefaultInterpolatedStringHandler i, ref object j, CodeIDEBaseComponent k)
