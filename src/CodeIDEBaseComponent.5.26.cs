@@ -57,9 +57,9 @@ namespace GhostWriter
         }
         private static bool ReadBaseData(ref int a, ref int b, ref int c, Exception d, ref string e, ref object f, ref Guid g, ref int h, ref int i, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler j, ref string k, ref string l, ref DateTime m, ref bool n, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler o, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler p, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler q, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler r, ref byte[] s, ref Exception t, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler u, ref string v, ref string w, GH_IO.Serialization.GH_IReader x, CodeIDEBaseComponent y)
         {
-            // Reading is delegated to the component's own Read. The returned flag tells whether
+            // Reading is delegated to the base class's Read through the helper. The returned flag tells whether
             // the stored data was accepted.
-            bool z = y.Read(x);
+            bool z = y.ReadThroughBase(x);
             b = 0;
             return z;
         }
