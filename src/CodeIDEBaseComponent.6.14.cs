@@ -278,9 +278,10 @@ namespace GhostWriter
         {
             // OrdinalComparerActivationListener runs before the base read, so it is already in
             // effect while the stored data is read back.
-            y.OrdinalComparerActivationListener(); var z = y.Read(x); b = 0;
+            y.OrdinalComparerActivationListener(); var z = y.ReadThroughBase(x); b = 0;
             return z;
         }
+        private bool ReadThroughBase(GH_IReader reader) => base.Read(reader);
         private static Rhino.Geometry.BoundingBox UnpinnedAccessControlActions(ref int a, ref int b, ref int c, ref Rhino.Geometry.BoundingBox d, ref Rhino.Geometry.BoundingBox e, CodeIDEBaseComponent f)
         {
             var g = e; b = 0;
