@@ -147,10 +147,12 @@ namespace GhostWriter
             // This call runs before the base Read, so anything it prepares is in place while the
             // reader's data is applied.
             z.PropagationFlagsgetArgumentType();
-            bool result = z.Read(y);
+            bool result = z.ReadThroughBase(y);
             b = 0;
             return result;
         }
+
+        private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader) => base.Read(reader);
 
         private static void getIsBackgroundSeparatorTokenMask(ref int a, ref int b, ref int c, Exception d, ref List<IGH_Param> e, ref List<IGH_Param> f, ref List<IGH_Param> g, ref List<GhostWriter.src.eventMessageControlCHooker.NumberNegativePatternObjectCloneHelper>.Enumerator i, ref FlushFinalBlockIFormattable j, ref IGH_Param k, ref List<IGH_Param>.Enumerator l, ref IGH_Param m, ref IGH_Param n, ref object o, bool p, CodeIDEBaseComponent q, List<GhostWriter.src.eventMessageControlCHooker.NumberNegativePatternObjectCloneHelper> r)
         {
