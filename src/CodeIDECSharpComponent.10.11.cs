@@ -359,12 +359,17 @@ namespace GhostWriter
             ref bool success, 
             ref CancellationToken token, ref ScriptState<object> state, ref MethodInfo method, 
             CodeIDECSharpComponent C, GH_IReader reader) {
-            // The cast makes the call go explicitly to the CodeIDEBaseComponent member. Its result
+            // The helper makes the call go explicitly to the CodeIDEBaseComponent member. Its result
             // becomes this step's result without change.
-            var rawOut = ((CodeIDEBaseComponent)C).Read(reader);
+            var rawOut = C.ReadThroughBase(reader);
             // Setting line to 0 is the signal the driving loop uses after the base read.
             line = 0;
             return rawOut;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         /// <summary>
