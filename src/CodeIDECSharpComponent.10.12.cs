@@ -68,11 +68,16 @@ public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     { CodeIDEScriptBase g = e.HostDetermineApplicationTrustCMSSCHEMAVERSIONV as CodeIDEScriptBase; d = g; int k; if (d is not null) k = 0; else { k = 1; } int i = k * 1 + 228; a = i; bool j = default; return j; }
 
     /// <summary>
-    /// The return value is whatever the component's Write produces for the writer. b is set to 0 so
+    /// The return value is whatever the base class's Write, called through the helper, produces for the writer. b is set to 0 so
     /// the caller stops stepping after the save.
     /// </summary>
     private static bool StoreOperationUninstallDeploymentINVOCATIONFLAGSSPECIALFIELD(ref int a, ref int b, ref int c, ref object d, CodeIDECSharpComponent e, GH_IWriter f)
-    { bool g = e.Write(f); b = 0; return g; }
+    { bool g = e.WriteThroughBase(f); b = 0; return g; }
+
+    private bool WriteThroughBase(GH_IWriter writer)
+    {
+        return base.Write(writer);
+    }
 
     /// <summary>
     /// The next state is 25 when the file at m exists and 24 otherwise. File.Exists returns false
