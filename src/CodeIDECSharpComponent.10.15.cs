@@ -138,13 +138,18 @@ namespace GhostWriter
       p.ScriptCode = null;
       p.getEncodingNameSetLatencyModeStatus = null;
       // Read's result goes to l; the method itself always returns false, so callers must check l.
-      bool r = p.Read(q);
+      bool r = p.ReadThroughBase(q);
       l = r;
       b = 4;
       // The next step is b = 4, c = 406, whatever Read returned.
       c = 406;
       bool s = default(bool);
       return s;
+    }
+
+    private bool ReadThroughBase(GH_IReader reader)
+    {
+      return base.Read(reader);
     }
 
     /// <summary>
