@@ -178,9 +178,14 @@ namespace GhostWriter
 
             // The return value of Write is passed through as this step's result. b = 0 marks
             // completion.
-            bool g1 = e.Write(f);
+            bool g1 = e.WriteThroughBase(f);
             b = 0;
             return g1;
+        }
+
+        private bool WriteThroughBase(GH_IO.Serialization.GH_IWriter writer)
+        {
+            return base.Write(writer);
         }
 
 
