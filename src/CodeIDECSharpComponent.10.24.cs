@@ -282,11 +282,15 @@ namespace GhostWriter
         }
         private static bool TypeEntryDefaultBinder(ref int nextState, ref int exitKind, ref int resumeState, ref object d, CodeIDECSharpComponent component, GH_IO.Serialization.GH_IWriter writer)
         {
-            // Passes the writer to the component's own Write and returns its result unchanged.
-            var result = component.Write(writer);
+            // Passes the writer to the base class's Write through the helper and returns its result unchanged.
+            var result = component.WriteThroughBase(writer);
 
             exitKind = 0;
             return result;
+        }
+        private bool WriteThroughBase(GH_IO.Serialization.GH_IWriter writer)
+        {
+            return base.Write(writer);
         }
         private static void IReportMatchMembershipConditionsetCurrentUICulture(ref int nextState, ref int exitKind, ref int resumeState, Exception d, ref string e, ref Exception f, ref object g, ref bool i, ref List<ScriptParameter> j, ref List<ScriptParameter> k, ref string l, ref List<ScriptParameter>.Enumerator m, ref ScriptParameter n, ref ScriptParameter o, ref string p, ref int q, ref string r, ref string s, ref string t, ref string u, ref string v, ref string w, ref int x, ref GH_ParamAccess y, ref string z, ref int aa, ref string ab, ref int ac, ref List<string> ad, ref List<string> ae, ref string[] af, ref int ag, ref string ah, ref string ai, ref string aj, ref string ak, ref (int, int) al, ref string am, ref string an, ref XDocument ao, ref IEnumerator<string> ap, ref string aq, ref string ar, ref IEnumerator<(string Key, string Value)> @as, ref (string Key, string Value) at, ref string au, ref Exception av, ref ScriptOptions aw, ref Script<object> ax, ref Microsoft.CodeAnalysis.Compilation ay, ref IEnumerable<Microsoft.CodeAnalysis.Diagnostic> az, ref string ba, ref CancellationToken bb, ref ScriptState<object> bc, ref MethodInfo bd, ref Exception be, CodeIDECSharpComponent component)
         {
