@@ -98,7 +98,7 @@ namespace GhostWriter
             component.FileSystemAuditRuleCondition = null;
             // The result of Read is stored in readResult because this method's own return value is
             // always default. Callers must look at readResult.
-            bool flag = component.Read(reader);
+            bool flag = component.ReadThroughBase(reader);
             readResult = flag;
             // This sets leaveKind 5 with leaveTarget 403, so the next step is taken from the
             // pending leave rather than from state. state is left unchanged here.
@@ -106,6 +106,10 @@ namespace GhostWriter
             leaveTarget = 403;
             bool result = default(bool);
             return result;
+        }
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
         private static bool InnerExceptionsCOMServerThreadingModel(ref int state, ref int 
             leaveKind, ref int leaveTarget, Exception error, ref object scratch, ref CancellationToken 
