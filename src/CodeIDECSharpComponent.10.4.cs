@@ -225,14 +225,18 @@ namespace GhostWriter
             return default;
         }
         /// <summary>
-        /// Restoring state from a saved document goes through the component's own Read. Its result
+        /// Restoring state from a saved document goes through the helper to the base class's Read. Its result
         /// is returned unchanged, and _v1 = 0 marks the step as finished.
         /// </summary>
         static Boolean getBodyNameMscorlibDictionaryDebugView(ref int _v0, ref int _v1, ref int _v2, System.Exception _ex, ref Object _instance, ref ScriptOptions options, ref Script<Object> script, ref Compilation compilation, ref IEnumerable<Diagnostic> diagnostics, ref String message, ref Boolean success, ref CancellationToken cancellationToken, ref ScriptState<Object> scriptState, ref MethodInfo procMethod, CodeIDECSharpComponent component, GH_IReader reader)
         {
-            Boolean _ret = component.Read(reader);
+            Boolean _ret = component.ReadThroughBase(reader);
             _v1 = 0;
             return _ret;
+        }
+        private Boolean ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
         /// <summary>
         /// This is the same as the list variant, except that a generic parameter type here means
