@@ -208,17 +208,25 @@ namespace GhostWriter
     {
       // Reading is delegated entirely to CodeIDEBaseComponent, and its result is returned
       // unchanged. A false result signals a failed read to the document loader.
-      bool readResult = ((CodeIDEBaseComponent)owner).Read(reader);
+      bool readResult = owner.ReadThroughBase(reader);
       stage = 0;
       return readResult;
+    }
+    private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader)
+    {
+      return base.Read(reader);
     }
     private static bool getUsageAllowedIIDIEnumSTORECATEGORYINSTANCE(ref int state, ref int stage, ref int resume, ref object boxed, CodeIDECSharpComponent owner, GH_IO.Serialization.GH_IWriter writer)
     {
       // Writing is likewise delegated to the base component, and its success flag is passed
       // straight back to the document writer.
-      bool writeResult = ((CodeIDEBaseComponent)owner).Write(writer);
+      bool writeResult = owner.WriteThroughBase(writer);
       stage = 0;
       return writeResult;
+    }
+    private bool WriteThroughBase(GH_IO.Serialization.GH_IWriter writer)
+    {
+      return base.Write(writer);
     }
     private static void AcquireLoaderMaximum(ref int state, ref int stage, ref int resume, Exception pending, ref object boxed, ref string text1, ref string text2, ref string text3, ref string text4, ref XmlDocument document, ref XmlNode root, ref string expected, ref bool flag, ref IEnumerator nodeCursor, ref XmlNode node, ref XmlAttribute attribute, ref XmlNode match, ref IDisposable disposable, ref XmlElement element1, ref XmlAttribute attribute2, ref XmlElement element2, ref XmlElement element3, ref string text5, ref Exception error, CodeIDECSharpComponent owner)
     {
