@@ -827,11 +827,15 @@ namespace GhostWriter
             component.CreateDigestDynamicPartitionerForIndexRangeAbstract = null;
             // The real outcome of reading is kept in readResult. The method's own false return
             // value is not that result.
-            readResult = component.Read(reader);
+            readResult = component.ReadThroughBase(reader);
             // Leaves with exit kind 4 and resumes at step 428.
             exitKind = 4;
             returnState = 428;
             return false;
+        }
+        private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader)
+        {
+            return base.Read(reader);
         }
         private static void SyncParametersCheckDescription(
             ref int state,
