@@ -287,9 +287,9 @@ namespace GhostWriter
 
         private static bool AnsiApplicationName(ref int state, ref int exit, ref int resume, Exception error, ref object boxed, ref Microsoft.CodeAnalysis.Scripting.ScriptOptions options, ref Script<object> script, ref Microsoft.CodeAnalysis.Compilation compilation, ref IEnumerable<Diagnostic> diagnostics, ref string errorText, ref bool hasErrors, ref CancellationToken cancellationToken, ref Microsoft.CodeAnalysis.Scripting.ScriptState<object> scriptState, ref System.Reflection.MethodInfo method, CodeIDECSharpComponent component, GH_IReader reader)
         {
-            // Deserialisation is handed to the component's own Read, and its success flag is
+            // Deserialisation is handed to the base class's Read through the helper, and its success flag is
             // returned as is.
-            var result = component.Read(reader);
+            var result = component.ReadThroughBase(reader);
             exit = 0;
             return result;
         }
