@@ -261,12 +261,17 @@ namespace GhostWriter
             __instance.BinaryObjectDefaultGrantSet = null;
             // consistent receives the result of the base read, so a failed read is passed on to
             // the next step rather than thrown away.
-            var baseRead = __instance.Read(__parameters);
+            var baseRead = __instance.ReadThroughBase(__parameters);
             consistent = baseRead;
             __col = 3;
             __peakMemory = 414;
             bool method = default(bool);
             return method;
+        }
+
+        private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         private static void EscapedCodeBaseAssemblyIsPrivate(ref int __row, ref int __col, ref int __peakMemory, Exception __exception, ref string editorInputs, ref object @object, ref string GetEnumerator, ref string text, ref CancellationToken t, ref IEnumerator<KeyValuePair<string, string>> Enum, ref KeyValuePair<string, string> keyValue, ref string word, ref string replacement, ref string value, ref string element, ref DefaultInterpolatedStringHandler finalOutput, CodeIDECSharpComponent __instance)
