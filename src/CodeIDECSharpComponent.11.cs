@@ -265,10 +265,14 @@ namespace GhostWriter
         private static
         bool ReadBaseStep(ref int state, ref int flow, ref int resume, Exception caught, ref object boxed, ref ScriptOptions options, ref Script<object> script, ref Compilation compilation, ref IEnumerable<Diagnostic> diagnostics, ref string errorText, ref bool success, ref CancellationToken cancellation, ref ScriptState<object> scriptState, ref MethodInfo entryMethod, CodeIDECSharpComponent owner, GH_IReader reader)
         {
-            // Delegates to the owner's Read; its result is returned directly as the step's result.
-            bool result = owner.Read(reader);
+            // Delegates to the base class's Read through the helper; its result is returned directly as the step's result.
+            bool result = owner.ReadThroughBase(reader);
             flow = 0;
             return result;
+        }
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
         private static
         List<string> FinishPackageListStep(ref int state, ref int flow, ref int resume, Exception caught, ref List<string> result, ref object boxed, ref CancellationToken cancellation, ref XDocument document, ref IEnumerator<KeyValuePair<string, string>> pairEnumerator, ref KeyValuePair<string, string> pair, ref string packageFile, ref string packageName, ref DefaultInterpolatedStringHandler builder, ref IEnumerator<(string, string)> entryEnumerator, ref (string, string) entry, ref string entryText, ref Exception error, string folder, CodeIDECSharpComponent owner)
