@@ -607,8 +607,13 @@ namespace GhostWriter
             , CodeIDECSharpComponent e
             , GH_IWriter f)
         {
-            bool written = ((CodeIDEBaseComponent)e).Write(f);
+            bool written = e.WriteThroughBase(f);
             b = 0; return written;
+        }
+
+        private bool WriteThroughBase(GH_IWriter writer)
+        {
+            return base.Write(writer);
         }
 
         /// <summary>
