@@ -182,12 +182,17 @@ public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
         component.ScriptCode = null;
         component.ScriptInstance = null;
         // The value Read returns becomes this step's result.
-        var readResult = component.Read(reader);
+        var readResult = component.ReadThroughBase(reader);
         result = readResult;
         exitState = 4;
         // exitState 4 and exceptionState 428 route the rest of the read through the cleanup path.
         exceptionState = 428;
         return default;
+    }
+
+    private bool ReadThroughBase(GH_IReader reader)
+    {
+        return base.Read(reader);
     }
 
     private static bool CheckDeclaredInScriptBase(ref int state, ref int exitState, ref int exceptionState, ref MethodInfo method, Type type, string methodName)
