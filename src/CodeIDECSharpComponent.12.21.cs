@@ -111,13 +111,17 @@ namespace GhostWriter
             // The cached script state is cleared before the base Read. Values from a previous load
             // therefore cannot survive alongside the newly read document data. Reordering these
             // lines would let the stale values outlive the read.
-            readResult = ((CodeIDEBaseComponent)component).Read(reader);
+            readResult = component.ReadThroughBase(reader);
             // Sets flow 5 with resume 403 rather than a plain state, so the dispatcher continues
             // at 403 under mode 5. The bool return is a placeholder, and the real result is left
             // in readResult.
             flow = 5;
             resume = 403;
             return default(bool);
+        }
+        private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader)
+        {
+            return base.Read(reader);
         }
         private static void ResourceTypeIdStringBlack(ref int state, ref int b, ref int c, Exception d, ref string e, ref Exception f, ref object g, ref bool h, ref List<UnmanagedMemoryAccessorURL.AppendObjmodel> i, ref List<UnmanagedMemoryAccessorURL.AppendObjmodel> j, ref string k, ref List<UnmanagedMemoryAccessorURL.AppendObjmodel>.Enumerator l, ref UnmanagedMemoryAccessorURL.AppendObjmodel m, ref UnmanagedMemoryAccessorURL.AppendObjmodel n, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler o, ref string p, ref int q, ref string r, ref string s, ref string t, ref string u, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler v, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler w, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler x, ref string y, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler z, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler aa, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ab, ref string ac, ref int ad, ref GH_ParamAccess ae, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler af, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ag, ref string ah, ref int ai, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler aj, ref string ak, ref int al, ref List<string> am, ref List<string> an, ref string[] ao, ref int ap, ref string aq, ref string ar, ref string @as, ref string at, ref (int, int) au, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler av, ref string aw, ref string ax, ref System.Xml.Linq.XDocument ay, ref IEnumerator<string> az, ref string ba, ref string bb, ref IEnumerator<(string, string)> bc, ref (string, string) bd, ref string be, ref Exception bf, ref ScriptOptions bg, ref Microsoft.CodeAnalysis.Scripting.Script<object> bh, ref Microsoft.CodeAnalysis.Compilation bi, ref IEnumerable<Microsoft.CodeAnalysis.Diagnostic> bj, ref string bk, ref CancellationToken bl, ref Microsoft.CodeAnalysis.Scripting.ScriptState<object> bm, ref System.Reflection.MethodInfo bn, ref Exception bo, CodeIDECSharpComponent component)
         {
