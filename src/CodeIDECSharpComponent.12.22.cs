@@ -171,9 +171,13 @@ namespace GhostWriter
         {
             // Returns the base writer's result unchanged, with exit code 0 marking normal
             // completion.
-            bool result = component.Write(writer);
+            bool result = component.WriteThroughBase(writer);
             exitCode = 0;
             return result;
+        }
+        private bool WriteThroughBase(GH_IWriter writer)
+        {
+            return base.Write(writer);
         }
         private static void AuditRuleTypeXMLSpace(ref int state, ref int b, ref int c, Exception d, ref object e, ref object[] f, ref object[] values, ref int i, ref int valueIndex, ref object rawValue, ref Type l, ref object m, ref System.Reflection.MethodInfo n, ref object[] o, ref System.Reflection.MethodInfo p, ref object q, ref Type r, ref object s, ref System.Reflection.MethodInfo t, ref object[] u, ref object[] v, ref List<AppIdToBaseTransform.ReadBlockTryUpdate> w, ref int x, ref int y, ref GH_ParamAccess z, ref System.Reflection.TargetInvocationException aa, ref Exception ab, CodeIDECSharpComponent ac, IGH_DataAccess ad)
         {
