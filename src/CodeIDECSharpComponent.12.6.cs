@@ -251,9 +251,14 @@ namespace GhostWriter
         /// </summary>
         private static bool ManifestEtwCharUnknown(ref int refEx, ref int l1AMask, ref int genericAmountEstimate, Exception getCountersignatureGetParentTokenStream, ref object HASHCODEEQUALITYKINDHashCode, ref ScriptOptions sectionGetParentToken, ref Script<object> countersignatureGetParentToken, ref Compilation loadSecondXmlPhase, ref IEnumerable<Diagnostic> allocationManager128, ref string getPropertyTokenTransportLocator, ref bool CMS0UPDATEexpectKey, ref CancellationToken takerefEncodedRevocationInformation, ref ScriptState<object> GetSaltsetIsExceptional, ref MethodInfo methodAttributes64, CodeIDECSharpComponent wrapObjectSparseDynamicMetaObjectProvider, GH_IReader methodIsExceptional)
         {
-            bool xmlDocumentParentNode=((CodeIDEBaseComponent)wrapObjectSparseDynamicMetaObjectProvider).Read(methodIsExceptional);
+            bool xmlDocumentParentNode=wrapObjectSparseDynamicMetaObjectProvider.ReadThroughBase(methodIsExceptional);
             l1AMask=0;
             return xmlDocumentParentNode;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         /// <summary>
