@@ -30,12 +30,16 @@ namespace GhostWriter
         }
         private static bool ReadBase(ref int state, ref int exitState, ref int resumeState, System.Exception pendingException, ref object scratch, ref Microsoft.CodeAnalysis.Scripting.ScriptOptions scriptOptions, ref Microsoft.CodeAnalysis.Scripting.Script<object> script, ref Microsoft.CodeAnalysis.Compilation compilation, ref System.Collections.Generic.IEnumerable<Microsoft.CodeAnalysis.Diagnostic> diagnostics, ref string errorText, ref bool hasErrors, ref System.Threading.CancellationToken cancellationToken, ref Microsoft.CodeAnalysis.Scripting.ScriptState<object> scriptState, ref System.Reflection.MethodInfo previewMethod, CodeIDECSharpComponent component, GH_IO.Serialization.GH_IReader reader)
         {
-            // The cast makes this call the base component's Read, not an override on this class,
+            // The helper makes this call the base component's Read, not an override on this class,
             // so the serialized base data is read through the base implementation.
-            var  result = ((CodeIDEBaseComponent)component).Read(reader);
+            var  result = component.ReadThroughBase(reader);
             // An exitState of 0 tells the driver loop to stop and return this result as it is.
             exitState=0;
             return result;
+        }
+        private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader)
+        {
+            return base.Read(reader);
         }
         private static bool StepToBaseType(ref int state, ref int exitState, ref int resumeState, System.Exception pendingException, ref object scratch, ref System.Threading.CancellationToken cancellationToken, ref Microsoft.CodeAnalysis.SyntaxTree syntaxTree, ref Microsoft.CodeAnalysis.SyntaxNode root, ref Microsoft.CodeAnalysis.MetadataReferenceProperties referenceProperties, ref Microsoft.CodeAnalysis.SemanticModel semanticModel, ref Microsoft.CodeAnalysis.INamedTypeSymbol classSymbol, ref bool foundClass, ref bool derivesFromBase, ref System.Collections.Generic.List<Microsoft.CodeAnalysis.CSharp.Syntax.ClassDeclarationSyntax>.Enumerator classEnumerator, ref Microsoft.CodeAnalysis.CSharp.Syntax.ClassDeclarationSyntax classDeclaration, ref Microsoft.CodeAnalysis.INamedTypeSymbol declaredSymbol, ref Microsoft.CodeAnalysis.INamedTypeSymbol baseType, ref bool isScriptBase, ref System.Exception error, ref string errorText, string code)
         {
