@@ -108,13 +108,17 @@ namespace GhostWriter
             return result;
         }
         /// <summary>
-        /// Plain read path that passes straight to component.Read and finishes with exit 0,
+        /// Plain read path that passes straight to the base class's Read through the helper and finishes with exit 0,
         /// returning its result.
         /// </summary>
         private static bool ReadStepBase(ref int state, ref int exit, ref int resume, Exception error, ref object boxed, ref ScriptOptions options, ref Script<object> script, ref Compilation compilation, ref IEnumerable<Diagnostic> diagnostics, ref string storedCode, ref bool readResult, ref CancellationToken cancellation, ref ScriptState<object> scriptState, ref MethodInfo entryMethod, CodeIDECSharpComponent component, GH_IReader reader) {
-            bool result = component.Read(reader);
+            bool result = component.ReadThroughBase(reader);
             exit = 0;
             return result;
+        }
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
         /// <summary>
         /// Branches on whether a class of the required kind was found while analysing the code.
@@ -171,7 +175,7 @@ namespace GhostWriter
             component.AccountPolicyAdminsSidIsWellKnownEqualityComparer = null;
             component.ScriptCode = null;
             component.FixedSizeListFormatNamespace = null;
-            bool read = component.Read(reader);
+            bool read = component.ReadThroughBase(reader);
             readResult = read;
             // Sets exit to 5 with a resume state of 406 instead of finishing, so the read result
             // is handled by a later step. The bool returned here is only a placeholder.
