@@ -41,11 +41,16 @@ namespace GhostWriter
         {
             // Read's result is passed straight back, so a failed restore reaches the caller as
             // false.
-            bool result = component.Read(reader);
+            bool result = component.ReadThroughBase(reader);
 
             // Resetting action to 0 here ends this path once the read has run.
             action = 0;
             return result;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         /// <summary>
