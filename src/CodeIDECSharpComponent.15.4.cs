@@ -215,11 +215,16 @@ namespace GhostWriter
 
         private static bool EnumCategoriesFlagsPurgeAccessControl(ref int nextState, ref int exitState, ref int reserved, ref object d, CodeIDECSharpComponent component, GH_IWriter writer)
         {
-            // Saving is handed to the component's own Write, and its success flag is passed back
+            // Saving is handed to the base class's Write through the helper, and its success flag is passed back
             // unchanged.
-            bool result = component.Write(writer);
+            bool result = component.WriteThroughBase(writer);
             exitState = 0;
             return result;
+        }
+
+        private bool WriteThroughBase(GH_IWriter writer)
+        {
+            return base.Write(writer);
         }
 
         private static void IsStringIAPPIDAUTHORITYAREDEFINITIONSEQUALFLAGS(ref int nextState, ref int exitState, ref int reserved, Exception d, ref string e, ref object f, ref string g, ref string h, ref CancellationToken i, ref IEnumerator<KeyValuePair<string, string>> j, ref KeyValuePair<string, string> k, ref string l, ref string m, ref string n, ref string o, ref DefaultInterpolatedStringHandler p, CodeIDECSharpComponent q)
