@@ -83,9 +83,13 @@ namespace GhostWriter
         {
             // The result of Write is returned unchanged after b is cleared, so a failed write
             // still resets b to zero.
-            System.Boolean g = e.Write(f);
+            System.Boolean g = e.WriteThroughBase(f);
           b = 0;
             return g;
+        }
+        private System.Boolean WriteThroughBase(GH_IO.Serialization.GH_IWriter writer)
+        {
+            return base.Write(writer);
         }
         static void TraceOperationEndgetTypeContainingContracts(ref int a, ref int b, ref int c, ref object d, ref string e, ref string f, ref string g, ref string i, ref string m, ref string p, ref string r, ref string s, ref string t, ref string x, ref string y, ref string aj, ref string ak, ref string al, ref string am, ref string an, ref string ao, ref string ap, ref string aq, ref string ar, ref string @as, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler at, ref string au, ref System.Guid av, ref string aw, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler ax, ref string ay, ref string az, ref string ba, string bb, string bc, CodeIDECSharpComponent bd)
         {
