@@ -50,11 +50,16 @@ namespace GhostWriter
             p.SupportUrlgetDateStart = null;
             // The reader's success flag is kept in l so the caller can tell whether restoring the
             // document worked.
-            Boolean r = p.Read(q);
+            Boolean r = p.ReadThroughBase(q);
             l = r;
             b = 6;
             c = 414;
             return default;
+        }
+
+        private Boolean ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         static void charPosConfiguredGuid(ref Int32 a, ref Int32 b, ref Int32 c, Exception d, ref Object e, ref Object[] f, ref Object[] g, ref Int32 i, ref Int32 j, ref Object k, ref Type l, ref Object m, ref MethodInfo n, ref Object[] o, ref MethodInfo p, ref Object q, ref Type r, ref Object s, ref MethodInfo t, ref Object[] u, ref Object[] v, ref List<FormattableStringFactoryCLAIMSECURITYATTRIBUTESINFORMATION> w, ref Int32 x, ref Int32 y, ref GH_ParamAccess z, ref TargetInvocationException aa, ref Exception ab, CodeIDECSharpComponent ac, IGH_DataAccess ad)
