@@ -288,7 +288,7 @@ namespace GhostWriter
         }
 
         /// <summary>
-        /// Passes reading to the component's own Read through the given GH_IReader and returns its
+        /// Passes reading to the base class's Read through the helper, with the given GH_IReader, and returns its
         /// result unchanged.
         /// </summary>
         static bool CrossAppDomainAssemblyRefreshed(ref int a, ref int b, ref int c, Exception d, ref object e, ref ScriptOptions f,
@@ -297,11 +297,16 @@ namespace GhostWriter
         {
             // Any exception from Read propagates from here; `b` is set only when Read returns
             // normally.
-            bool result = p.Read(q);
+            bool result = p.ReadThroughBase(q);
 
             b = 0;
 
             return result;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         /// <summary>
