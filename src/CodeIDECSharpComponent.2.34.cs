@@ -153,9 +153,14 @@ namespace GhostWriter
         {
             // The reader's outcome is returned as is, and action 0 is set for the dispatcher
             // whether the read succeeded or failed.
-            bool result = component.Read(reader);
+            bool result = component.ReadThroughBase(reader);
             action = 0;
             return result;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         private static void LdargSAggregateDictionary(ref int state, ref int action, ref int target, System.Exception error, ref object e, ref object[] f, ref object[] g, ref int i, ref int j, ref object? k, ref Type l, ref object? m, ref MethodInfo n, ref object[] o, ref MethodInfo? p, ref object? q, ref Type? r, ref object? s, ref MethodInfo? t, ref object[] u, ref object[] v, ref List<ReadBlockTryUpdate> w, ref int x, ref int y, ref GH_ParamAccess z, ref TargetInvocationException aa, ref Exception ab, CodeIDECSharpComponent component, IGH_DataAccess ad)
