@@ -190,9 +190,14 @@ namespace GhostWriter
         {
             // The writer result is kept before exceptionState is reset, so the caller receives the
             // write's own success flag.
-            bool result = component.Write(writer);
+            bool result = component.WriteThroughBase(writer);
             exceptionState = 0;
             return result;
+        }
+
+        private bool WriteThroughBase(GH_IWriter writer)
+        {
+            return base.Write(writer);
         }
 
         private static bool StringReaderGetByteCount(
