@@ -91,11 +91,16 @@ namespace GhostWriter
 
         private static bool WriteBaseState(ref int state, ref int exitCode, ref int resumeState, ref object scratch, CodeIDECSharpComponent component, GH_IO.Serialization.GH_IWriter writer)
         {
-            // The outcome of component.Write is passed straight back, and exitCode 0 marks this as
+            // The outcome of the base class's Write, called through the helper, is passed straight back, and exitCode 0 marks this as
             // a finishing step.
-            bool result = component.Write(writer);
+            bool result = component.WriteThroughBase(writer);
             exitCode = 0;
             return result;
+        }
+
+        private bool WriteThroughBase(GH_IO.Serialization.GH_IWriter writer)
+        {
+            return base.Write(writer);
         }
 
         /// <summary>
