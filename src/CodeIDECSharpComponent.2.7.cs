@@ -224,13 +224,18 @@ namespace GhostWriter
         }
 
         /// <summary>
-        /// Delegates deserialisation to the component and returns its success flag with action 0.
+        /// Delegates deserialisation to the base class's Read through the helper and returns its success flag with action 0.
         /// </summary>
         private static bool ReadBase(ref int next, ref int action, ref int target, Exception exception, ref object scratch, ref ScriptOptions options, ref Microsoft.CodeAnalysis.Scripting.Script<object> script, ref Compilation compilation, ref IEnumerable<Microsoft.CodeAnalysis.Diagnostic> diagnostics, ref string message, ref bool success, ref CancellationToken token, ref ScriptState<object> state, ref MethodInfo method, CodeIDECSharpComponent component, GH_IO.Serialization.GH_IReader reader)
         {
-            bool flag = component.Read(reader);
+            bool flag = component.ReadThroughBase(reader);
             action = 0;
             return flag;
+        }
+
+        private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         /// <summary>
