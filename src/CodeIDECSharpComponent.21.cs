@@ -166,11 +166,15 @@ namespace GhostWriter
 
         private static bool MediaPreviousOpCode(ref int a, ref int b, ref int c, global::System.Exception d, ref global::System.Object e, ref global::Microsoft.CodeAnalysis.Scripting.ScriptOptions f, ref global::Microsoft.CodeAnalysis.Scripting.Script<object> g, ref global::Microsoft.CodeAnalysis.Compilation i, ref global::System.Collections.Generic.IEnumerable<global::Microsoft.CodeAnalysis.Diagnostic> j, ref string k, ref bool l, ref global::System.Threading.CancellationToken m, ref global::Microsoft.CodeAnalysis.Scripting.ScriptState<object> n, ref global::System.Reflection.MethodInfo o, global::GhostWriter.CodeIDECSharpComponent p, global::GH_IO.Serialization.GH_IReader q)
         {
-            // Passes loading to the component's Read. Its result is returned unchanged, so a
+            // Passes loading to the base class's Read through the helper. Its result is returned unchanged, so a
             // failed read reports false to the caller.
-            bool r = p.Read(q);
+            bool r = p.ReadThroughBase(q);
             b = 0;
             return r;
+        }
+        private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader)
+        {
+            return base.Read(reader);
         }
         private static bool TimerQueueTimerAclRevisionDS(ref int a, ref int b, ref int c, global::System.Exception d, ref global::System.Object e, ref global::System.Threading.CancellationToken f, ref global::Microsoft.CodeAnalysis.SyntaxTree g, ref global::Microsoft.CodeAnalysis.SyntaxNode i, ref global::Microsoft.CodeAnalysis.MetadataReferenceProperties j, ref global::Microsoft.CodeAnalysis.SemanticModel k, ref global::Microsoft.CodeAnalysis.INamedTypeSymbol l, ref bool m, ref bool n, ref global::System.Collections.Generic.List<global::Microsoft.CodeAnalysis.CSharp.Syntax.ClassDeclarationSyntax>.Enumerator o, ref global::Microsoft.CodeAnalysis.CSharp.Syntax.ClassDeclarationSyntax p, ref global::Microsoft.CodeAnalysis.INamedTypeSymbol q, ref global::Microsoft.CodeAnalysis.INamedTypeSymbol r, ref bool s, ref global::System.Exception t, ref string u, string v)
         {
