@@ -258,9 +258,13 @@ namespace GhostWriter
       GH_IO.Serialization.GH_IReader q)
     {
       // Reading is delegated to the base component, and its success flag is returned unchanged.
-      bool flag = ((CodeIDEBaseComponent) p).Read(q);
+      bool flag = p.ReadThroughBase(q);
       b = 0;
       return flag;
+    }
+    private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader)
+    {
+      return base.Read(reader);
     }
     private static void TypeAccessExceptionTokenDeviceGroups(
       ref int a,
@@ -522,7 +526,7 @@ namespace GhostWriter
       GH_IO.Serialization.GH_IReader q)
     {
       // Same as the other Read path: the base component's result is passed straight through.
-      bool flag = ((CodeIDEBaseComponent) p).Read(q);
+      bool flag = p.ReadThroughBase(q);
       b = 0;
       return flag;
     }
