@@ -124,9 +124,14 @@ namespace GhostWriter
         {
             // The compile and run fields passed by ref are not touched here, so deserialising
             // alone does not compile the script.
-            bool read = ((CodeIDEBaseComponent)component).Read(reader);
+            bool read = component.ReadThroughBase(reader);
             action = 0;
             return read;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         /// <summary>
