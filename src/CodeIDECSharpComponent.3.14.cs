@@ -299,12 +299,17 @@ namespace GhostWriter
         /// </summary>
         private static Boolean TYPEFLAGFCANCREATEGetCertHash(ref Int32 nextBlock, ref Int32 state, ref Int32 exitBlock, Exception caught, ref Object value, ref ScriptOptions options, ref Script<Object> script, ref Compilation compilation, ref IEnumerable<Diagnostic> diagnostics, ref String errorText, ref Boolean flag, ref CancellationToken cancellationToken, ref ScriptState<Object> scriptState, ref MethodInfo method, CodeIDECSharpComponent component, GH_IReader reader)
         {
-            Boolean result = ((CodeIDEBaseComponent)component).Read(reader);
+            Boolean result = component.ReadThroughBase(reader);
 
             state = 0;
 
 
             return result;
+        }
+
+        private Boolean ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
 
