@@ -92,9 +92,14 @@ public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     {
         // Calls the base-class `Read` so the inherited state is restored first. Its result is
         // passed back unchanged, so a failed base read also fails this component's read.
-        var result = ((CodeIDEBaseComponent)p).Read(q);
+        var result = p.ReadThroughBase(q);
         b = 0;
         return result;
+    }
+
+    private bool ReadThroughBase(GH_IReader reader)
+    {
+        return base.Read(reader);
     }
 
     private static bool ReadArrayFqbn(ref int a, ref int b, ref int c, System.Exception d, ref object e, ref CancellationToken f, ref SyntaxTree g, ref SyntaxNode i, ref MetadataReferenceProperties j, ref SemanticModel k, ref INamedTypeSymbol l, ref bool m, ref bool n, ref List<ClassDeclarationSyntax>.Enumerator o, ref ClassDeclarationSyntax p, ref INamedTypeSymbol q, ref INamedTypeSymbol r, ref bool s, ref Exception t, ref string u, string v)
