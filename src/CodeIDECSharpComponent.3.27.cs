@@ -168,11 +168,15 @@ namespace GhostWriter
         }
         private static bool IOErrorCallback(ref int nextState, ref int action, ref int jumpTarget, Exception caught, ref object obj, ref ScriptOptions? scriptOptions, ref Script<object> script, ref Compilation compilation, ref IEnumerable<Diagnostic> diagnostics, ref string msg, ref bool result, ref CancellationToken cancellationToken, ref ScriptState<object>? state, ref MethodInfo? runMethod, CodeIDECSharpComponent component, GH_IReader reader)
         {
-            // Calls the base Read explicitly through a cast, so the base class restores its own
+            // Calls the base Read explicitly through a helper, so the base class restores its own
             // state from the reader, and its result is returned as-is.
-            var __result = ((CodeIDEBaseComponent)component).Read(reader);
+            var __result = component.ReadThroughBase(reader);
             action = 0;
             return __result;
+        }
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
         private static void ExactPropertyBindingIsAccountSid(ref int nextState, ref int action, ref int jumpTarget, Exception caught, ref string path2, ref object obj, ref string location, ref string fileName, ref CancellationToken cancellationToken, ref IEnumerator<KeyValuePair<string, string>> _enumerator, ref KeyValuePair<string, string> item, ref string path, ref string media, ref string sTo_Path, ref string targetDir, ref DefaultInterpolatedStringHandler values, CodeIDECSharpComponent component)
         {
