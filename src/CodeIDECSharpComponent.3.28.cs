@@ -230,9 +230,14 @@ namespace GhostWriter
         private static bool GetOrderableDynamicPartitionsWindowsDeviceGroup(ref int nextState, ref int exitMode, ref int resumeState, Exception pendingException, ref object msg, ref ScriptOptions options, ref Script<object> script, ref Compilation compilation, ref IEnumerable<Diagnostic> diagnostics, ref string formattedErrors, ref bool flag, ref CancellationToken cancellationToken, ref ScriptState<object> state, ref MethodInfo runMethod, CodeIDECSharpComponent component, GH_IReader reader)
         {
             // Restores through the base class Read and passes its success flag back unchanged.
-            bool result = ((CodeIDEBaseComponent)component).Read(reader);
+            bool result = component.ReadThroughBase(reader);
             exitMode = 0;
             return result;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
 
@@ -312,9 +317,13 @@ namespace GhostWriter
         private static bool IDispatchImplTypeToken(ref int nextState, ref int exitMode, ref int resumeState, ref object msg, CodeIDECSharpComponent component, GH_IWriter writer)
         {
             // Saves through the base class Write and passes its success flag back unchanged.
-            bool result = ((CodeIDEBaseComponent)component).Write(writer);
+            bool result = component.WriteThroughBase(writer);
             exitMode = 0;
             return result;
+        }
+        private bool WriteThroughBase(GH_IWriter writer)
+        {
+            return base.Write(writer);
         }
     }
 }
