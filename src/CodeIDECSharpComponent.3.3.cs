@@ -283,10 +283,15 @@ namespace GhostWriter
         {
             // The base Read result is passed back unchanged, so a base failure still reaches the
             // caller.
-            bool result = ((CodeIDEBaseComponent)_this).Read(reader);
+            bool result = _this.ReadThroughBase(reader);
             num2 = 0;
             
             return result;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         private static string GetMaxCharCountTwoDigitYearMax(ref int num, ref int num2, ref int num3, Exception ex3, ref CodeIDECSharpComponent.guidAtRequired guidAtRequired, ref object obj, ref string result, ref HashSet<string> visited, ref List<string> list, ref List<string>.Enumerator enumerator, ref List<string> dependencies, ref List<string> list3, ref string[] array, ref int num6, ref string text, ref string path, ref List<string>.Enumerator enumerator2, ref string item, ref List<string> list4, ref List<string> list5, ref string text2, ref string text3, ref string text4, ref List<string> list6, string newPath)
