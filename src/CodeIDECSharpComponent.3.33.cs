@@ -171,9 +171,14 @@ namespace GhostWriter
     {
       // Saving runs through CodeIDEBaseComponent.Write, and its success flag is returned
       // unchanged. hm is then reset for the caller.
-      bool attemptHH = ((CodeIDEBaseComponent)lineStringTupleUnion).Write(writer);
+      bool attemptHH = lineStringTupleUnion.WriteThroughBase(writer);
       hm = default;
       return attemptHH;
+    }
+
+    private bool WriteThroughBase(GH_IWriter writer)
+    {
+      return base.Write(writer);
     }
 
     private static void IntArrayTypeInfogetFlowControl(ref int ua, ref int hm, ref int transfer, Exception exception, ref object syntax, ref string nameWritingFileDescriptor, ref string unsupportedAuthenticationSchemesDataFlowControl, ref string origin, ref string resultsSpanLengthTypeInfoLengthTypeInfo, ref string gh_sparam, ref string[] gh_sparam1, ref string gh_param, ref string alwaysUsePublicBaseMouseCaptureGetIdentityDescriptionRelatedFileIndex, ref string diagnosticFixerUrl, ref Exception g, CodeIDECSharpComponent lineStringTupleUnion)
