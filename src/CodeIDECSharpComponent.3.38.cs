@@ -357,9 +357,14 @@ namespace GhostWriter
         /// </summary>
         private static bool GetTypedObjectForIUnknownForAll(ref int a, ref int b, ref int c, Exception d, ref object e, ref ScriptOptions f, ref Script<object> g, ref Compilation i, ref IEnumerable<Microsoft.CodeAnalysis.Diagnostic> j, ref string k, ref bool l, ref CancellationToken m, ref ScriptState<object> n, ref MethodInfo o, CodeIDECSharpComponent p, GH_IReader q)
         {
-            bool result = p.Read(q);
+            bool result = p.ReadThroughBase(q);
             b = 0;
             return result;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         /// <summary>
