@@ -79,9 +79,14 @@ private static bool GetLastAccessTimeUtcgetAceFlags(ref int a, ref int b, ref in
 {
 // The result of Read from the reader p is passed back unchanged, and b is reset to 0 so that the
 // caller ends its dispatch.
-bool q = o.Read(p);
+bool q = o.ReadThroughBase(p);
 b = 0;
 return q;
+}
+
+private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader)
+{
+return base.Read(reader);
 }
 
 private static void AddBinaryFileIOPermissionAttribute(ref int a, ref int b, ref int c, ref object d, ref string e, ref string f, ref string h, ref string i, ref string j, ref string k, ref string l, ref string m, ref string n, ref string o, ref string p, ref string q, ref string r, ref string s, ref string t, ref string u, ref string v, ref string w, ref string x, ref string y, ref string z, ref System.Guid aa, ref string ab, ref string ac, ref string ad, ref string ae, ref string af, string ag, string ah, CodeIDECSharpComponent ai)
