@@ -65,14 +65,19 @@ namespace GhostWriter
         }
 
         /// <summary>
-        /// The step returns whatever component.Write reports and resets flow to 0. Callers should
+        /// The step returns whatever the base class's Write, called through the helper, reports and resets flow to 0. Callers should
         /// treat a false result as a failed write.
         /// </summary>
         private static bool WriteBase(ref int state, ref int flow, ref int jumpTarget, ref object scratch, CodeIDECSharpComponent component, GH_IWriter writer)
         {
-            bool written = component.Write(writer);
+            bool written = component.WriteThroughBase(writer);
             flow = 0;
             return written;
+        }
+
+        private bool WriteThroughBase(GH_IWriter writer)
+        {
+            return base.Write(writer);
         }
 
         private static string CheckTextIsEmpty(ref int state, ref int flow, ref int jumpTarget, ref object scratch, ref string result, CodeIDECSharpComponent component)
@@ -228,10 +233,15 @@ namespace GhostWriter
             component.getHashElementsAssemblyReferenceDependentAssemblyHashValue = null;
             // result holds what Read returned. flow 4 with jump target 398 then leaves through the
             // exit path, and result is carried out through the ref.
-            result = component.Read(reader);
+            result = component.ReadThroughBase(reader);
             flow = 4;
             jumpTarget = 398;
             return default;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         private static void XmlCompareAttribute(ref int state, ref int flow, ref int jumpTarget, Exception pendingException, ref object scratch, ref string path, ref string name, ref string value, ref string text, ref XmlDocument xmlDocument, ref XmlNode root, ref string key, ref bool found, ref IEnumerator nodeEnumerator, ref XmlNode node, ref XmlAttribute attribute, ref XmlNode child, ref IDisposable disposable, ref XmlElement element, ref XmlAttribute newAttribute, ref XmlElement newElement, ref XmlElement container, ref string result, ref Exception error, CodeIDECSharpComponent component)
