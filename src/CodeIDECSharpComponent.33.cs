@@ -760,13 +760,17 @@ namespace GhostWriter
             p.AppendAllTextgetSubcategoryMembership = null;
             // The result of Read goes out through l; the method's own return value is always
             // false.
-            bool r = p.Read(q);
+            bool r = p.ReadThroughBase(q);
             l = r;
             b = 5;
             // b and c are set together so the caller resumes at the matching step after reading.
             c = 404;
             bool s = default;
             return s;
+        }
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
         private static void LdargaPrintOperator(
             ref int a,
