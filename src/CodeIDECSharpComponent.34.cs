@@ -248,9 +248,14 @@ namespace GhostWriter
         private static bool ByteCapacityAdjustSessionId(ref int state, ref int exitMode, ref int resumeState, Exception d, ref object e, ref ScriptOptions f, ref Script<object> g, ref Compilation i, ref IEnumerable<Diagnostic> j, ref string k, ref bool l, ref System.Threading.CancellationToken m, ref ScriptState<object> n, ref System.Reflection.MethodInfo o, CodeIDECSharpComponent component, GH_IReader reader)
         {
 			// The result of Read is passed straight through, and exit mode 0 ends the dispatch.
-			bool result = component.Read(reader);
+			bool result = component.ReadThroughBase(reader);
 			exitMode = 0;
 			return result;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         private static void DXNNDSsetInvocationList(ref int state, ref int exitMode, ref int resumeState, Exception d, ref object e, ref string f, ref string g, ref string i, ref string j, ref System.Xml.XmlDocument k, ref XmlNode l, ref string expectedValue, ref bool n, ref IEnumerator nodeEnumerator, ref XmlNode p, ref XmlAttribute attribute, ref XmlNode node, ref IDisposable s, ref XmlElement t, ref XmlAttribute u, ref XmlElement v, ref XmlElement w, ref string x, ref Exception y, CodeIDECSharpComponent component)
