@@ -168,7 +168,7 @@ namespace GhostWriter
             component.LeaseExecuteFile = null;
             // The base class restores the shared settings; its result is saved and handed back
             // through the handler at 414, which runs after pending cleanup.
-            bool read = ((CodeIDEBaseComponent)component).Read(reader);
+            bool read = component.ReadThroughBase(reader);
             result = read;
             // Flow 4 with a target leaves through the enclosing handler, not by a direct return,
             // so a finally block still runs before 414.
@@ -176,6 +176,11 @@ namespace GhostWriter
             target = 414;
             bool value = default;
             return value;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         private static void InitEmptyIndent(ref int state, ref int flow, ref int target, Exception exception, ref string text, ref Exception error, ref object boxed, ref bool succeeded, ref System.Collections.Generic.List<NumberNegativePatternObjectCloneHelper> inputs, ref System.Collections.Generic.List<NumberNegativePatternObjectCloneHelper> outputs, ref string source, ref List<NumberNegativePatternObjectCloneHelper>.Enumerator parameterEnumerator, ref NumberNegativePatternObjectCloneHelper input, ref NumberNegativePatternObjectCloneHelper output, ref DefaultInterpolatedStringHandler builder, ref string typeName, ref int index, ref string name, ref string description, ref string nickname, ref string accessName, ref DefaultInterpolatedStringHandler nameBuilder, ref DefaultInterpolatedStringHandler descriptionBuilder, ref DefaultInterpolatedStringHandler accessBuilder, ref string inputCode, ref DefaultInterpolatedStringHandler inputLineBuilder, ref DefaultInterpolatedStringHandler outputLineBuilder, ref DefaultInterpolatedStringHandler assignBuilder, ref string outputCode, ref int outputIndex, ref GH_ParamAccess outputAccess, ref DefaultInterpolatedStringHandler setDataBuilder, ref DefaultInterpolatedStringHandler outputDeclarationBuilder, ref string indent, ref int indentLevel, ref DefaultInterpolatedStringHandler lineBuilder, ref string line, ref int lineIndex, ref System.Collections.Generic.List<string> lines, ref System.Collections.Generic.List<string> resultLines, ref string[] sourceLines, ref int sourceIndex, ref string sourceLine, ref string trimmedLine, ref string prefix, ref string suffix, ref ValueTuple<int, int> lineRange, ref DefaultInterpolatedStringHandler messageBuilder, ref string message, ref string documentationPath, ref System.Xml.Linq.XDocument documentation, ref System.Collections.Generic.IEnumerator<string> usingEnumerator, ref string usingName, ref string namespaceName, ref IEnumerator<ValueTuple<string, string>> namespaceEnumerator, ref ValueTuple<string, string> namespacePair, ref string alias, ref Exception innerError, ref ScriptOptions options, ref Script<object> script, ref Compilation compilation, ref IEnumerable<Diagnostic> diagnostics, ref string errorText, ref System.Threading.CancellationToken cancellation, ref ScriptState<object> scriptState, ref System.Reflection.MethodInfo runMethod, ref Exception runError, CodeIDECSharpComponent component)
