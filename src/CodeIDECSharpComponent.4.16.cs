@@ -75,11 +75,16 @@ namespace GhostWriter
 
         private static bool ComCompatibleVersionAttributeAccessRuleFactory(ref int a, ref int b, ref int c, Exception d, ref object e, ref ScriptOptions f, ref Script<object> g, ref Compilation i, ref IEnumerable<Diagnostic> j, ref string k, ref bool l, ref CancellationToken m, ref ScriptState<object> n, ref MethodInfo o, CodeIDECSharpComponent p, GH_IO.Serialization.GH_IReader q)
         {
-            // Delegates deserialisation to the component's own Read. Setting b to 0 marks the step
+            // Delegates deserialisation to the base class's Read through the helper. Setting b to 0 marks the step
             // finished, and the bool from Read is passed back to the caller unchanged.
-            bool r = p.Read(q);
+            bool r = p.ReadThroughBase(q);
             b = 0;
             return r;
+        }
+
+        private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         private static bool TrimgetStringSection(ref int a, ref int b, ref int c, Exception d, ref string e, ref object f, ref HashSet<string> g, ref SystemAclProtectedSoapNmtokens.getCallingConventionDefaultInterfaceAttribute i, ref IEnumerator<string> j, ref string k, ref string l, ref bool m, CodeIDECSharpComponent n)
@@ -246,18 +251,23 @@ namespace GhostWriter
 
         private static bool FromBaseTransformgetCursorSize(ref int a, ref int b, ref int c, ref object d, CodeIDECSharpComponent e, GH_IO.Serialization.GH_IWriter f)
         {
-            // Serialisation goes through the component's own Write. Its bool result is returned as
+            // Serialisation goes through the helper to the base class's Write. Its bool result is returned as
             // is, and b = 0 ends the step.
-            bool g = e.Write(f);
+            bool g = e.WriteThroughBase(f);
             b = 0;
             return g;
+        }
+
+        private bool WriteThroughBase(GH_IO.Serialization.GH_IWriter writer)
+        {
+            return base.Write(writer);
         }
 
         private static bool ParallelLoopStateCurrencyWrapper(ref int a, ref int b, ref int c, Exception d, ref object e, ref ScriptOptions f, ref Script<object> g, ref Compilation i, ref IEnumerable<Diagnostic> j, ref string k, ref bool l, ref CancellationToken m, ref ScriptState<object> n, ref MethodInfo o, CodeIDECSharpComponent p, GH_IO.Serialization.GH_IReader q)
         {
             // Same role as the other reader step: the result of Read is passed through and the
             // step is marked done.
-            bool r = p.Read(q);
+            bool r = p.ReadThroughBase(q);
             b = 0;
             return r;
         }
