@@ -28,12 +28,16 @@ namespace GhostWriter
         }
         private static bool ResourceSetCompareUrls(ref int state, ref int mode, ref int target, ref object temp, CodeIDECSharpComponent component, GH_IO.Serialization.GH_IWriter writer)
         {
-            // Serialization is delegated to the component's own Write. Its result is returned
+            // Serialization is delegated to the base class's Write through the helper. Its result is returned
             // unchanged so the caller sees whether the write succeeded.
-            var tmp = component.Write(writer);
+            var tmp = component.WriteThroughBase(writer);
             // Mode 0 tells the driving loop to stop stepping and use the returned value.
             mode = 0;
             return tmp;
+        }
+        private bool WriteThroughBase(GH_IO.Serialization.GH_IWriter writer)
+        {
+            return base.Write(writer);
         }
         private static void MTAIsEvent(ref int state, ref int mode, ref int target, Exception exception, ref object temp, ref object[] inputValues, ref object[] values, ref int paramIndex, ref int dataIndex, ref object item, ref Type itemType, ref object instance, ref System.Reflection.MethodInfo getItemMethod, ref object[] itemArgs, ref System.Reflection.MethodInfo getListMethod, ref object list, ref Type structureType, ref object structure, ref System.Reflection.MethodInfo getTreeMethod, ref object[] treeArgs, ref object[] outputValues, ref List<src.VARFLAGFBINDABLEIMPLTYPEFLAGFSOURCE.ReplacementCulturesEmitCalli> parameters, ref int outputIndex, ref int count, ref GH_ParamAccess access, ref System.Reflection.TargetInvocationException invocationError, ref Exception error, CodeIDECSharpComponent component, IGH_DataAccess dataAccess)
         {
