@@ -398,11 +398,16 @@ namespace GhostWriter
       component.ScriptCode = null;
       component.SendOrPostCallbackOnlyGACDomainNeutral = null;
       // The base Read decides success. Its result is passed on through the result ref.
-      bool read = ((CodeIDEBaseComponent)component).Read(reader);
+      bool read = component.ReadThroughBase(reader);
       result = read;
       exitKind = 5;
       resumeState = 404;
       return default;
+    }
+
+    private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader)
+    {
+      return base.Read(reader);
     }
 
     /// <summary>
