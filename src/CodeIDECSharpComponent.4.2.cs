@@ -53,14 +53,19 @@ namespace GhostWriter
 		}
 
 		/// <summary>
-		/// This step calls the component's Read on the reader and hands its result straight back.
+		/// This step calls the base class's Read on the reader through the helper and hands its result straight back.
 		/// It clears resumeState to 0, so no pending resume target carries over from earlier steps.
 		/// </summary>
 		private static bool ReadBase(ref int state, ref int resumeState, ref int handlerState, Exception exception, ref object marker, ref ScriptOptions options, ref Script<object> script, ref Compilation compilation, ref IEnumerable<Diagnostic> diagnostics, ref string errors, ref bool success, ref CancellationToken token, ref ScriptState<object> scriptState, ref MethodInfo method, CodeIDECSharpComponent component, GH_IReader reader)
 		{
-			bool result = component.Read(reader);
+			bool result = component.ReadThroughBase(reader);
 			resumeState = 0;
 			return result;
+		}
+
+		private bool ReadThroughBase(GH_IReader reader)
+		{
+			return base.Read(reader);
 		}
 
 		/// <summary>
