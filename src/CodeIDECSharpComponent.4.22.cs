@@ -355,7 +355,7 @@ namespace GhostWriter
             component.ScriptCode = null;
             component.CMSFILEFLAGOPTIONALGuaranteeSize = null;
             // The base Read result is kept so a later step can return it.
-            bool read = ((CodeIDEBaseComponent)component).Read(reader);
+            bool read = component.ReadThroughBase(reader);
             readResult = read;
             // Handler kind 4 is set after Read, so any exception after this point jumps to state
             // 401.
@@ -363,6 +363,11 @@ namespace GhostWriter
             handlerTarget = 401;
             bool result = default;
             return result;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         /// <summary>
