@@ -252,9 +252,14 @@ namespace GhostWriter
         {
             // Calls the base class Write directly, so that serialisation stays shared with the
             // base component; its result is returned unchanged.
-            bool g = ((CodeIDEBaseComponent)e).Write(f);
+            bool g = e.WriteThroughBase(f);
             b = 0;
             return g;
+        }
+
+        private bool WriteThroughBase(GH_IO.Serialization.GH_IWriter writer)
+        {
+            return base.Write(writer);
         }
 
         private static bool DeniedPermissionssetNumberGroupSeparator(ref int a, ref int b, ref int c, ref object d, CodeIDECSharpComponent e, GH_IO.Serialization.GH_IWriter f)
