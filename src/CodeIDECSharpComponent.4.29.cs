@@ -133,11 +133,16 @@ namespace GhostWriter
 
         private static bool getArgumentTypeCLRIKeyValuePairImpl(ref int nextState, ref int action, ref int resumeState, Exception d, ref object e, ref Microsoft.CodeAnalysis.Scripting.ScriptOptions f, ref Script<object> g, ref Compilation i, ref IEnumerable<Diagnostic> j, ref string k, ref bool l, ref System.Threading.CancellationToken m, ref Microsoft.CodeAnalysis.Scripting.ScriptState<object> n, ref MethodInfo o, CodeIDECSharpComponent component, GH_IReader reader)
         {
-            // The reader is passed to component.Read, and its result is returned as the method's
+            // The reader is passed to the base class's Read through the helper, and its result is returned as the method's
             // result. action 0 stops the machine.
-            bool result = component.Read(reader);
+            bool result = component.ReadThroughBase(reader);
             action = 0;
             return result;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         private static bool getDirectoryJulianEra(ref int nextState, ref int action, ref int resumeState, Exception d, ref object e, ref System.Threading.CancellationToken f, ref Microsoft.CodeAnalysis.SyntaxTree g, ref Microsoft.CodeAnalysis.SyntaxNode i, ref MetadataReferenceProperties j, ref Microsoft.CodeAnalysis.SemanticModel k, ref Microsoft.CodeAnalysis.INamedTypeSymbol l, ref bool m, ref bool n, ref List<Microsoft.CodeAnalysis.CSharp.Syntax.ClassDeclarationSyntax>.Enumerator o, ref Microsoft.CodeAnalysis.CSharp.Syntax.ClassDeclarationSyntax p, ref Microsoft.CodeAnalysis.INamedTypeSymbol q, ref Microsoft.CodeAnalysis.INamedTypeSymbol r, ref bool s, ref Exception t, ref string u, string v)
