@@ -142,9 +142,14 @@ namespace GhostWriter
         /// </summary>
         private static bool ReadBase(ref int state, ref int outerState, ref int outerStep, Exception exception, ref object? boxedValue, ref ScriptOptions scriptOptions, ref Script<object?> script, ref Compilation compilation, ref IEnumerable<Diagnostic> diagnostics, ref string text, ref bool succeeded, ref CancellationToken cancellationToken, ref ScriptState<object?> scriptState, ref MethodInfo? entryMethod, CodeIDECSharpComponent component, GH_IReader reader)
         {
-            bool result = ((CodeIDEBaseComponent)component).Read(reader);
+            bool result = component.ReadThroughBase(reader);
             outerState = 0;
             return result;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         /// <summary>
