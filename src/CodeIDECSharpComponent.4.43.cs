@@ -63,11 +63,16 @@ namespace GhostWriter
         {
             // The base Read runs first so the shared fields are restored before anything specific
             // to this component. Its result is passed back unchanged.
-            bool inRange = ((CodeIDEBaseComponent)cmd).Read(reader);
+            bool inRange = cmd.ReadThroughBase(reader);
             // ssi is reset after reading, so a restored component starts with no active handler
             // state.
             ssi = 0;
             return inRange;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         private static void SolveSplitParameters(ref int ini, ref int ssi, ref int rti, Exception error, ref string scriptFolderPath, ref Exception exception, ref object buffer, ref bool success, ref List<ScriptParameter> inputs, ref List<ScriptParameter> outputs, ref string code, ref List<ScriptParameter>.Enumerator inputEnumerator,
