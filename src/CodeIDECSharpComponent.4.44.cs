@@ -137,11 +137,15 @@ namespace GhostWriter
 
             // The result of Read is kept in readResult so the caller's state machine can act on it
             // after jumping to 398.
-            var result = component.Read(reader);
+            var result = component.ReadThroughBase(reader);
             readResult = result;
             subState = 5;
             loopState = 398;
             return false;
+        }
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
         private static void PublicKeyAlgorithmIHashElementEntry(ref int state, ref int subState, ref int loopState, Exception pendingException, ref object boxedValue, ref object[] outputValues, ref object[] inputValues, ref int variableIndex, ref int paramIndex, ref object value, ref Type valueType, ref object instance, ref MethodInfo getMethod, ref object[] invokeArguments, ref MethodInfo setMethod, ref object result, ref Type resultType, ref object converted, ref MethodInfo convertMethod, ref object[] parameters, ref object[] arguments, ref List<ListIsEqualOrSupersetOf> outputVariables, ref int outputIndex, ref int outputParamIndex, ref GH_ParamAccess paramAccess, ref TargetInvocationException invocationError, ref Exception error, CodeIDECSharpComponent component, IGH_DataAccess dataAccess)
         {
