@@ -222,9 +222,14 @@ namespace GhostWriter
         {
             // Reading is handed to the base class, whose result becomes the step's return value
             // with exit code 0.
-            bool result                        = ((CodeIDEBaseComponent)component).Read(reader);
+            bool result                        = component.ReadThroughBase(reader);
             exitCode                        = 0;
             return result;
+        }
+
+        private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         private static void BeginFaultBlockgetStartOffset(ref int nextState, ref int b, ref int c, Exception d, ref string e, ref object f, ref string g, ref string h, ref CancellationToken i, ref IEnumerator<KeyValuePair<string, string>> j, ref KeyValuePair<string, string> k, ref string l, ref string filePath, ref string n, ref string o, ref DefaultInterpolatedStringHandler p, CodeIDECSharpComponent q)
