@@ -88,15 +88,20 @@ namespace GhostWriter
         }
 
         /// <summary>
-        /// Delegates to the component's own Read and returns its result unchanged. Setting integer
+        /// Delegates to the base class's Read through the helper and returns its result unchanged. Setting integer
         /// to 0 tells the caller to stop and use that result.
         /// </summary>
         static bool SetLastWriteTimeEventData(ref int num1, ref int integer, ref int num5, System.Exception exception, ref object obj, ref ScriptOptions options, ref Script<object> script, ref Compilation compilation, ref IEnumerable<Diagnostic> diagnostics, ref string errorMessage, ref bool hasErrors, ref CancellationToken token, ref ScriptState<object> state, ref MethodInfo runMethod, CodeIDECSharpComponent that, GH_IReader reader)
         {
             bool flag;
-            flag = that.Read(reader);
+            flag = that.ReadThroughBase(reader);
             integer = 0;
             return flag;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         /// <summary>
