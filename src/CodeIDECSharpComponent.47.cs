@@ -347,12 +347,17 @@ namespace GhostWriter
 
             // Whether reading succeeded is kept in succeeded for later steps. The method's own
             // return value is unused.
-            bool p = component.Read(reader);
+            bool p = component.ReadThroughBase(reader);
             succeeded = p;
             // Resume code 5 with next step 403 continues the load sequence.
             resumeState = 5;
             nextState = 403;
             return default;
+        }
+
+        private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         /// <summary>
