@@ -319,11 +319,16 @@ namespace GhostWriter
       o.DefineGenericParametersRuntimeImageVersion = null;
       // Handler 5 and state 414 are set after the read, so the code that follows runs under that
       // protected region.
-      bool flag = ((CodeIDEBaseComponent)o).Read(p);
+      bool flag = o.ReadThroughBase(p);
       k = flag;
       b = 5;
       c = 414;
       return default(bool);
+    }
+
+    private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader)
+    {
+      return base.Read(reader);
     }
 
     /// <summary>
