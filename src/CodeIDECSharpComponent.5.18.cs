@@ -245,11 +245,15 @@ namespace GhostWriter
 		/// </summary>
 		private static bool DarkGraygetCreationTimeUtc(ref int a, ref int exitKind, ref int c, Exception d, ref object e, ref ScriptOptions f, ref Script<object> g, ref Compilation h, ref IEnumerable<Diagnostic> i, ref string j, ref bool k, ref CancellationToken l, ref ScriptState<object> m, ref MethodInfo n, CodeIDECSharpComponent component, GH_IReader reader)
 		{
-			// The cast selects CodeIDEBaseComponent's Read, so only the state the base class
+			// The helper selects CodeIDEBaseComponent's Read, so only the state the base class
 			// stores is restored here.
-			bool result = ((CodeIDEBaseComponent)component).Read(reader);
+			bool result = component.ReadThroughBase(reader);
 			exitKind = 0;
 			return result;
+		}
+		private bool ReadThroughBase(GH_IReader reader)
+		{
+			return base.Read(reader);
 		}
     }
 }
