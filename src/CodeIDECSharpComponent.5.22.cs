@@ -137,9 +137,13 @@ namespace GhostWriter
         {
             // Reading is delegated to the base component, so any state it restores is in place
             // before the result is returned; r2 = 0 ends the sequence with that result.
-            bool result = ((CodeIDEBaseComponent)csharp).Read(reader);
+            bool result = csharp.ReadThroughBase(reader);
             r2 = 0;
             return result;
+        }
+        private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader)
+        {
+            return base.Read(reader);
         }
         private static bool DXDSDNN(ref int r1, ref int r2, ref int r3, ref CodeIDEScriptBase script, CodeIDECSharpComponent csharp, IGH_PreviewArgs previewArgs)
         {
