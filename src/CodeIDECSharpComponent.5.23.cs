@@ -152,9 +152,13 @@ namespace GhostWriter
         {
             // The result of Write is returned unchanged, so a failed write is reported as false to
             // the caller.
-            bool hide = ccic.Write(writer);
+            bool hide = ccic.WriteThroughBase(writer);
             currentStep = 0;
             return hide;
+        }
+        private bool WriteThroughBase(GH_IWriter writer)
+        {
+            return base.Write(writer);
         }
         private static bool RSAOpen(ref int lastRun, ref int currentStep, ref int next, Exception e, ref object value, ref CancellationToken cancellationToken, ref SyntaxTree syntaxTree, ref SyntaxNode root, ref MetadataReferenceProperties referenceProperties,
         ref SemanticModel semanticModel, ref INamedTypeSymbol invokeMethodType, ref bool supressRecompute, ref bool hide, ref List<ClassDeclarationSyntax>.Enumerator classDecEnumerator, ref ClassDeclarationSyntax classDec, ref INamedTypeSymbol classSymbol, ref INamedTypeSymbol domainClassSymbol, ref bool hasLoopingStatement, ref Exception exception, ref string awaitableType, string result)
