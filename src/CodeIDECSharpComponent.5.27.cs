@@ -159,9 +159,14 @@ namespace GhostWriter
     {
       // Reading is delegated to the base component's Read, and its success flag is returned
       // unchanged.
-      bool result = ((CodeIDEBaseComponent)component).Read(reader);
+      bool result = component.ReadThroughBase(reader);
       exitKind = 0;
       return result;
+    }
+
+    private bool ReadThroughBase(GH_IReader reader)
+    {
+      return base.Read(reader);
     }
 
     private static void CheckListIndex(ref int nextState, ref int exitKind, ref int resumeState, Exception pendingException, ref object scratch, ref object[] values, ref object[] arguments, ref int index, ref int count, ref object target, ref Type targetType, ref object value, ref MethodInfo method, ref object[] arguments2, ref MethodInfo method2, ref object value2, ref Type type2, ref object value3, ref MethodInfo method3, ref object[] arguments3, ref object[] arguments4, ref List<TargetModuleHandle.getContainsGenericParametersremoveEventSourceCreated> paramList, ref int listIndex, ref int listCount, ref GH_ParamAccess access, ref TargetInvocationException invocationError, ref Exception error, CodeIDECSharpComponent component, IGH_DataAccess dataAccess)
