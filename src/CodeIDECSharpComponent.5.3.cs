@@ -171,13 +171,18 @@ namespace GhostWriter
             component.ReferenceCountValueShortDatePattern = null;
             component.ScriptCode = null;
             component.KOREANLUNISOLARGetHashFromHandle = null;
-            // The cast forces the base class Read and keeps this from calling itself back through
+            // The helper forces the base class Read and keeps this from calling itself back through
             // an override. Its result becomes the overall result, and exitState 414 follows.
-            bool readResult = ((CodeIDEBaseComponent)component).Read(reader);
+            bool readResult = component.ReadThroughBase(reader);
             result = readResult;
             returnState = 3;
             exitState = 414;
             return false;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         /// <summary>
