@@ -157,11 +157,15 @@ namespace GhostWriter
         }
         private static bool ASSEMBLYFLAGSBaseChannelSinkWithProperties(ref int a, ref int b, ref int c, Exception d, ref object e, ref ScriptOptions f, ref Script<object> g, ref Compilation h, ref IEnumerable<Diagnostic> i, ref string j, ref bool k, ref CancellationToken l, ref ScriptState<object> m, ref MethodInfo n, CodeIDECSharpComponent o, GH_IReader p)
         {
-            // Passes the reader to the component's own Read and returns its result, which reports
+            // Passes the reader to the base class's Read through the helper and returns its result, which reports
             // whether the saved state loaded.
-            var readResult = o.Read(p); b = 0;
+            var readResult = o.ReadThroughBase(p); b = 0;
             return readResult;
 
+        }
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
         private static string IsGenericMethodDefinitionPermissionSetEnumeratorInternal(ref int a, ref int b, ref int c, ref object d, CodeIDECSharpComponent e)
         {
