@@ -93,7 +93,11 @@ namespace GhostWriter
         {
             // The base class reads the stored state, and its result is returned unchanged. Setting
             // b to 0 ends the step sequence.
-            bool result = ((CodeIDEBaseComponent)p).Read(q); b = 0; return result;
+            bool result = p.ReadThroughBase(q); b = 0; return result;
+        }
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
         private static void VTPTRGetDeclaredMethodsd(ref int a, ref int b, ref int c, System.Exception d, ref object e, ref object[] f, ref object[] g, ref int i, ref int j, ref object k, ref System.Type l, ref object m, ref System.Reflection.MethodInfo n, ref object[] o, ref System.Reflection.MethodInfo p, ref object q, ref System.Type r, ref object s, ref System.Reflection.MethodInfo t, ref object[] u, ref object[] v, ref System.Collections.Generic.List<System.Runtime.CompilerServices.AppIdToBaseTransform.ReadBlockTryUpdate> w, ref int x, ref int y, ref Grasshopper.Kernel.GH_ParamAccess z, ref System.Reflection.TargetInvocationException aa, ref System.Exception ab, CodeIDECSharpComponent ac, Grasshopper.Kernel.IGH_DataAccess ad)
         {
