@@ -253,19 +253,29 @@ namespace GhostWriter
             component.CheckValueWritePermissionGetBuffer = null;
             // The base class reads the shared persisted fields. Its result is kept, and the
             // sequence then pauses with exit code 5 and resumes at 398 to finish loading.
-            result = ((CodeIDEBaseComponent)component).Read(reader);
+            result = component.ReadThroughBase(reader);
             exitState = 5;
             resumeState = 398;
             return default;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         private static bool WriteState(ref int state, ref int exitState, ref int resumeState, ref object scratch, CodeIDECSharpComponent component, GH_IWriter writer)
         {
             // All persistence goes through the base Write, so nothing beyond what the base stores
             // is written here.
-            bool result = ((CodeIDEBaseComponent)component).Write(writer);
+            bool result = component.WriteThroughBase(writer);
             exitState = 0;
             return result;
+        }
+
+        private bool WriteThroughBase(GH_IWriter writer)
+        {
+            return base.Write(writer);
         }
 
         private static List<string> ExitReferenceCollection(ref int state, ref int exitState, ref int resumeState, Exception pendingException, ref List<string> result, ref object scratch, ref CancellationToken cancellationToken, ref XDocument project, ref IEnumerator<KeyValuePair<string, string>> packageEnumerator, ref KeyValuePair<string, string> package, ref string path, ref string name, ref DefaultInterpolatedStringHandler builder, ref IEnumerator<ValueTuple<string, string>> referenceEnumerator, ref ValueTuple<string, string> reference, ref string referencePath, ref Exception error, string projectPath, CodeIDECSharpComponent component)
