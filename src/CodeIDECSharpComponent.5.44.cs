@@ -115,14 +115,18 @@ namespace GhostWriter
 			a = 193;
 		}
 		/// <summary>
-		/// Hands the reader to the component's own Read and returns its result. b is zeroed so the
+		/// Hands the reader to the base class's Read through the helper and returns its result. b is zeroed so the
 		/// caller's loop ends normally after this call.
 		/// </summary>
 		private static bool AddFieldKeyInfo(ref int a, ref int b, ref int c, Exception d, ref object e, ref ScriptOptions f, ref Script<object> g, ref System.Threading.CancellationToken h, ref ImmutableArray<Diagnostic> i, ref string j, ref bool k, ref ScriptState<object> l, ref MethodInfo m, CodeIDECSharpComponent n, GH_IReader o)
 		{
-			var result = n.Read(o);
+			var result = n.ReadThroughBase(o);
 			b = default;
 			return result;
+		}
+		private bool ReadThroughBase(GH_IReader reader)
+		{
+			return base.Read(reader);
 		}
 		private static void StackBasedReturnMessageGetAllVarCustData(ref int a, ref int b, ref int c, ref List<processorCountEnvironmentPermission.ListIsEqualOrSupersetOf> d, ref List<processorCountEnvironmentPermission.ListIsEqualOrSupersetOf> e, ref int f, ref int g, ref Type h, ref IGH_Param i, ref object j, ref IGH_Param k, ref int l, ref int m, ref Type n, ref IGH_Param o, ref IGH_Param p, CodeIDECSharpComponent q)
 		{
