@@ -401,9 +401,14 @@ namespace GhostWriter
         /// </summary>
         private static bool ReadBase(ref int state, ref int tryState, ref int handlerState, Exception caught, ref object scratch, ref ScriptOptions scriptOptions, ref Script<object> compilationUnit, ref CancellationToken cancellationToken, ref ImmutableArray<Diagnostic> diagnostics, ref string member, ref bool result, ref ScriptState<object> scriptState, ref MethodInfo minfo, CodeIDECSharpComponent codeIDECSharpComponent, GH_IO.Serialization.GH_IReader reader)
         {
-            bool baseResult = ((CodeIDEBaseComponent)codeIDECSharpComponent).Read(reader);
+            bool baseResult = codeIDECSharpComponent.ReadThroughBase(reader);
             tryState = 0;
             return baseResult;
+        }
+
+        private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         /// <summary>
