@@ -75,11 +75,15 @@ namespace GhostWriter
             // Clears the cached script state and code before the base class reads the saved data,
             // so nothing from the previous script survives a load. The return value of the base
             // Read becomes the result.
-            succeeded = ((CodeIDEBaseComponent)component).Read(reader);
+            succeeded = component.ReadThroughBase(reader);
             // Exit kind 4 records the result, and execution resumes at state 414 with it.
             exitKind = 4;
             resumeState = 414;
             return default;
+        }
+        private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader)
+        {
+            return base.Read(reader);
         }
         private static void EmptyCreatePageFile(ref int state, ref int exitKind, ref int resumeState, ref object result, ref string code, ref string className, ref string usings, ref string fields, ref string methods, ref string body, ref string folder, ref string projectPath, ref string projectFile, ref string sourceFile, ref string projectText, ref string sourceText, ref string outputFolder, ref string assemblyName, ref string frameworkName, ref string rhinoPath, ref string grasshopperPath, ref string ghIoPath, ref string scriptBasePath, ref string extraReferences, ref string referenceItems, ref DefaultInterpolatedStringHandler projectBuilder, ref string projectName, ref Guid projectId, ref string solutionPath, ref DefaultInterpolatedStringHandler solutionBuilder, ref string solutionText, ref string launchPath, ref string editorPath, string title, string extension, CodeIDECSharpComponent component)
         {
