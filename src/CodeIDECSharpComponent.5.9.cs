@@ -68,12 +68,17 @@ public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
 		p.TYPEFLAGFNONEXTENSIBLEPCData = null;
 		// The base Read must run after the clearing above. Running it before would let the nulls
 		// overwrite the freshly read values.
-		bool r = ((CodeIDEBaseComponent)p).Read(q);
+		bool r = p.ReadThroughBase(q);
 		l = r;
 		b = 1;
 		c = 414;
 		bool s = default;
 		return s;
+	}
+
+	private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader)
+	{
+		return base.Read(reader);
 	}
 
 	/// <summary>
@@ -124,9 +129,14 @@ public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
 	/// </summary>
 	private static bool UnicodeEncodedIteratorStateMachineAttribute(ref int a, ref int b, ref int c, ref object d, CodeIDECSharpComponent e, GH_IO.Serialization.GH_IWriter f)
 	{
-		bool g = ((CodeIDEBaseComponent)e).Write(f);
+		bool g = e.WriteThroughBase(f);
 		b = 0;
 		return g;
+	}
+
+	private bool WriteThroughBase(GH_IO.Serialization.GH_IWriter writer)
+	{
+		return base.Write(writer);
 	}
 
 	private static string VisibleToAllHostsBlack(ref int a, ref int b, ref int c, System.Exception d, ref CodeIDECSharpComponent.ElementRank e, ref object f, ref string g, ref System.Collections.Generic.HashSet<string> i, ref System.Collections.Generic.List<string> j, ref System.Collections.Generic.List<string>.Enumerator k, ref System.Collections.Generic.List<string> l, ref System.Collections.Generic.List<string> m, ref string[] n, ref int o, ref string p, ref string q, ref System.Collections.Generic.List<string>.Enumerator r, ref string s, ref System.Collections.Generic.List<string> t, ref System.Collections.Generic.List<string> u, ref string v, ref string w, ref string x, ref System.Collections.Generic.List<string> y, string z)
