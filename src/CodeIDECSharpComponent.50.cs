@@ -44,9 +44,14 @@ public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     {
         // The reader result is passed straight back to the caller, and exit kind 0 ends the
         // machine normally.
-        bool result = component.Read(reader);
+        bool result = component.ReadThroughBase(reader);
         exitKind=0;
         return result;
+    }
+
+    private bool ReadThroughBase(GH_IReader reader)
+    {
+        return base.Read(reader);
     }
 
     private static void VTBLOBOBJECTMarkLabel(ref int nextState, ref int exitKind, ref int resumeState, Exception caught,
