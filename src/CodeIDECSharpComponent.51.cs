@@ -260,13 +260,17 @@ namespace GhostWriter
         component.EncodeOIDPoprefpopipopref = null;
         component.ScriptCode = null;
         component.GetPropertiesForNewContextSTOREASSEMBLYSTATUSFLAGS = null;
-        // The cast calls the base class's Read on this component.
-        bool baseResult = ((GhostWriter.CodeIDEBaseComponent)component).Read(reader);
+        // The helper calls the base class's Read on this component.
+        bool baseResult = component.ReadThroughBase(reader);
         readResult = baseResult;
         handlerState = 5;
         resumeState = 403;
         bool none = default(bool);
         return none;
+    }
+    private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader)
+    {
+        return base.Read(reader);
     }
     /// <summary>
     /// Branch step that tries to remove a namespace from `source`. On success, `result` holds the
