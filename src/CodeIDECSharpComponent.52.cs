@@ -18,12 +18,16 @@ namespace GhostWriter {
             component.ModeInvalidEscapegetCompany = null;
             // The base class result is stored through the ref parameter. The bool returned below
             // is always default and carries no meaning.
-            result = ((CodeIDEBaseComponent)component).Read(reader);
+            result = component.ReadThroughBase(reader);
             // An exit kind of 2 with resume state 403 tells the caller to continue at step 403
             // rather than finish here.
             exitKind = 2;
             resumeState = 403;
             return default(bool);
+        }
+        private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader)
+        {
+            return base.Read(reader);
         }
         private static void ByteTypeInfogetIsPublic(ref int state, ref int exitKind, ref int resumeState, System.Exception pendingException, ref string sourceText, ref object charBuffer, ref string text1, ref string text2, ref System.Threading.CancellationToken token, ref System.Collections.Generic.IEnumerator<System.Collections.Generic.KeyValuePair<string, string>> entryEnumerator, ref System.Collections.Generic.KeyValuePair<string, string> entry, ref string text3, ref string rhinoAssemblyPath, ref string text4, ref string text5, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler handler, CodeIDECSharpComponent component) {
             // Finds the RhinoCommon assembly on disk through a type it is known to contain.
