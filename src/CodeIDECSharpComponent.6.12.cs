@@ -188,11 +188,16 @@ namespace GhostWriter
             component.OnDeserializedLayoutKind = null;
             // Execution resumes at 414 with the read result kept in readResult, which the caller
             // returns in place of this method's false.
-            bool read = component.Read(reader);
+            bool read = component.ReadThroughBase(reader);
             readResult = read;
             exitKind = 4;
             resumeState = 414;
             return false;
+        }
+
+        private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         private static bool RtFieldInfoCMSENTRYPOINTFLAGCUSTOMUX(ref int state, ref int exitKind, ref int resumeState, Exception pendingException, ref object syncRoot, ref CancellationToken cancellationToken, ref SyntaxTree syntaxTree, ref SyntaxNode root, ref MetadataReferenceProperties referenceProperties, ref SemanticModel semanticModel, ref INamedTypeSymbol baseType, ref bool found, ref bool isScript, ref List<ClassDeclarationSyntax>.Enumerator classEnumerator, ref ClassDeclarationSyntax classDeclaration, ref INamedTypeSymbol classSymbol, ref INamedTypeSymbol currentType, ref bool derives, ref Exception error, ref string typeName, string code)
