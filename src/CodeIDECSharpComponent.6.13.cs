@@ -324,15 +324,20 @@ namespace GhostWriter
         }
 
         /// <summary>
-        /// Passes serialization to the component's Write and returns its result unchanged.
+        /// Passes serialization to the base class's Write through the helper and returns its result unchanged.
         /// </summary>
         private static bool guidFileName(ref int state, ref int step, ref int phase, ref object lockObject, CodeIDECSharpComponent component, GH_IWriter writer)
         {
-            bool written = component.Write(writer);
+            bool written = component.WriteThroughBase(writer);
 
             step = 0;
 
             return written;
+        }
+
+        private bool WriteThroughBase(GH_IWriter writer)
+        {
+            return base.Write(writer);
         }
 
         /// <summary>
