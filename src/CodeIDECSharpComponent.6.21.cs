@@ -120,14 +120,19 @@ namespace GhostWriter
         }
 
         /// <summary>
-        /// Hands serialization to the instance's Write and passes its result through unchanged. A
+        /// Hands serialization to the base class's Write through the helper and passes its result through unchanged. A
         /// false from Write reaches the caller as false.
         /// </summary>
         private static bool LoadDriverCSTRMarshaler(ref int __instruction_reference, ref int __scratch_integer_carrier0, ref int __scratch_integer_carrier1, ref object __scratch_object_carrier0, CodeIDECSharpComponent __class_instance_reference_carrier0, GH_IWriter writer)
         {
-            bool __return_value = __class_instance_reference_carrier0.Write(writer);
+            bool __return_value = __class_instance_reference_carrier0.WriteThroughBase(writer);
             __scratch_integer_carrier0 = 0;
             return __return_value;
+        }
+
+        private bool WriteThroughBase(GH_IWriter writer)
+        {
+            return base.Write(writer);
         }
 
         /// <summary>
