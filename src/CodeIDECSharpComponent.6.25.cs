@@ -480,11 +480,16 @@ namespace GhostWriter
                 ref CancellationToken cancellationToken, ref ScriptState<object> scriptState, ref MethodInfo runMethod,
                 CodeIDECSharpComponent component, GH_IReader reader)
         {
-            // The base serialised state is read through the component's own Read, and its success
+            // The base serialised state is read through the helper, which calls the base class's Read, and its success
             // flag is returned unchanged.
-            var def = component.Read(reader);
+            var def = component.ReadThroughBase(reader);
             exitKind = 0;
             return def;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         private static void
@@ -521,7 +526,7 @@ namespace GhostWriter
                 ref CancellationToken cancellationToken, ref ScriptState<object> scriptState, ref MethodInfo runMethod,
                 CodeIDECSharpComponent component, GH_IReader reader)
         {
-            var def = component.Read(reader);
+            var def = component.ReadThroughBase(reader);
             exitKind = 0;
             return def;
         }
