@@ -165,7 +165,7 @@ namespace GhostWriter
 			component.ScriptCode = null;
 			component.UIPermissionClipboardsetSelfAffectingProcessMgmt = null;
 			// The base Read result is kept in readResult so the step routed to next can return it.
-			var                   result = ((CodeIDEBaseComponent)component).Read(reader);
+			var                   result = component.ReadThroughBase(reader);
 			readResult = result;
 			// Flow mode 3 with target 428 defers the jump, so control passes to 428 instead of
 			// following state directly.
@@ -173,6 +173,11 @@ namespace GhostWriter
 			flowTarget = 428;
 			bool                  unused = default;
 			return unused;
+		}
+
+		private bool ReadThroughBase(GH_IReader reader)
+		{
+			return base.Read(reader);
 		}
 
 		/// <summary>
