@@ -204,12 +204,17 @@ namespace GhostWriter
 
         private static bool ReadBase(ref int num45, ref int num46, ref int num47, Exception obj8, ref object obj9, ref ScriptOptions scriptOptions, ref Script<object> script, ref Compilation compilation, ref IEnumerable<Diagnostic> enumerable, ref string text19, ref bool flag34, ref System.Threading.CancellationToken cancellationToken, ref ScriptState<object> scriptState, ref MethodInfo methodInfo, CodeIDECSharpComponent parent, GH_IReader reader)
         {
-            // The cast to the base type makes this call the CodeIDEBaseComponent.Read
+            // The helper makes this call the CodeIDEBaseComponent.Read
             // implementation rather than re-entering an override on this class. num46 = 0 marks a
             // normal exit.
-            bool result = ((CodeIDEBaseComponent)parent).Read(reader);
+            bool result = parent.ReadThroughBase(reader);
             num46 = 0;
             return result;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         /// <summary>
