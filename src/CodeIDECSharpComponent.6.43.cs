@@ -88,10 +88,14 @@ private static void TryResolveStep(ref int state, ref int exitCode, ref int resu
 /// </summary>
 private static bool WriteStep(ref int state, ref int exitCode, ref int resumeState, ref object lockObject, CodeIDECSharpComponent component, GH_IO.Serialization.GH_IWriter writer)
 {
-    // The cast makes the call go to the CodeIDEBaseComponent overload.
-    bool written = ((CodeIDEBaseComponent)component).Write(writer);
+    // The helper makes the call go to the CodeIDEBaseComponent overload.
+    bool written = component.WriteThroughBase(writer);
     exitCode = 0;
     return written;
+}
+private bool WriteThroughBase(GH_IO.Serialization.GH_IWriter writer)
+{
+    return base.Write(writer);
 }
 /// <summary>
 /// Branches on whether the input at inputIndex uses list access. inputIndex must be a valid index
