@@ -162,15 +162,20 @@ public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     }
 
     /// <summary>
-    /// Delegates reading the saved document to component.Read and returns its result as a normal
+    /// Delegates reading the saved document to the base class's Read through the helper and returns its result as a normal
     /// exit.
     /// </summary>
     private static bool NoArgsgetIsGenericTypeDefinition(ref int nextState, ref int leaveKind, ref int resumeState, Exception caught, ref object boxed, ref ScriptOptions options, ref Script<object> script, ref Compilation compilation, ref IEnumerable<Diagnostic> diagnostics, ref string errorText, ref bool succeeded, ref CancellationToken cancellationToken, ref ScriptState<object> scriptState, ref MethodInfo method, CodeIDECSharpComponent component, GH_IReader reader)
     {
-        bool result = component.Read(reader);
+        bool result = component.ReadThroughBase(reader);
         leaveKind = 0;
 
         return result;
+    }
+
+    private bool ReadThroughBase(GH_IReader reader)
+    {
+        return base.Read(reader);
     }
 
     /// <summary>
