@@ -248,7 +248,12 @@ namespace GhostWriter
         /// </summary>
         private static bool ReadBaseComponent(ref int nextState, ref int exitKind, ref int resumeState, Exception pendingException, ref object? e, ref ScriptOptions f, ref Script<object>? g, ref Microsoft.CodeAnalysis.Compilation? i, ref IEnumerable<Diagnostic> j, ref string k, ref bool l, ref System.Threading.CancellationToken m, ref ScriptState<object>? n, ref MethodInfo? o, CodeIDECSharpComponent component, GH_IReader reader)
         {
-            bool result = ((CodeIDEBaseComponent)component).Read(reader); exitKind = 0; return result;
+            bool result = component.ReadThroughBase(reader); exitKind = 0; return result;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         /// <summary>
