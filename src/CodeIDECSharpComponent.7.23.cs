@@ -126,10 +126,15 @@ namespace GhostWriter
         {
             // Here the outcome of Read is passed straight back. pendingAction 0 means no deferred
             // step follows.
-            bool readRes = component.Read(reader);
+            bool readRes = component.ReadThroughBase(reader);
             // Clearing the pending action means the caller does no further step after this read.
             pendingAction = 0;
             return readRes;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         private static bool ConvertTimeFileEntryFieldId(ref int nextState, ref int pendingAction, ref int pendingTarget, Exception caughtException, ref object? sender, ref ScriptOptions scriptOptions, ref Microsoft.CodeAnalysis.Scripting.Script<object> script, ref Compilation compilation, ref IEnumerable<Microsoft.CodeAnalysis.Diagnostic> diagnostics, ref string scriptCode, ref bool result, ref CancellationToken cancellationToken, ref ScriptState<object> scriptState, ref MethodInfo method, CodeIDECSharpComponent component, GH_IReader reader)
@@ -141,7 +146,7 @@ namespace GhostWriter
             component.TypeNameNativegetAlgorithmId = null;
             component.ScriptCode = null;
             component.AddAuditCreateOaep = null;
-            bool readRes = component.Read(reader);
+            bool readRes = component.ReadThroughBase(reader);
             // The read result is held in result and not returned. pendingAction 4 with target 401
             // defers the rest of the work to another state, so the false returned here does not
             // mean the read failed.
