@@ -228,12 +228,17 @@ namespace GhostWriter
       component.getMonthNamesSep = null;
       // The base component read result becomes this step's result. resumeState 428 gives the step
       // that continues afterwards.
-      bool flag = ((CodeIDEBaseComponent) component).Read(reader);
+      bool flag = component.ReadThroughBase(reader);
       result = flag;
       cachedState = 3;
       resumeState = 428;
       bool readResult = default;
       return readResult;
+    }
+
+    private bool ReadThroughBase(GH_IReader reader)
+    {
+      return base.Read(reader);
     }
 
     private static void getInnerExceptionFamANDAssem(
