@@ -116,9 +116,14 @@ namespace GhostWriter
         /// </summary>
         private static bool HasTrueValueSetLocalSymInfo(ref int state, ref int exitKind, ref int resumeState, Exception caught, ref object boxed, ref ScriptOptions options, ref Script<object> script, ref Compilation compilation, ref IEnumerable<Diagnostic> diagnostics, ref string code, ref bool succeeded, ref CancellationToken cancellation, ref ScriptState<object> scriptState, ref MethodInfo method, CodeIDECSharpComponent component, GH_IReader reader)
         {
-            bool result = component.Read(reader);
+            bool result = component.ReadThroughBase(reader);
             exitKind = 0;
             return result;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         private static void GetAssemblyNameGetDigitValue(ref int state, ref int exitKind, ref int resumeState, Exception caught, ref string text, ref Exception error, ref object boxed, ref bool succeeded, ref List<AuditEntry> items, ref List<AuditEntry> entries, ref string source, ref List<AuditEntry>.Enumerator entryEnumerator, ref AuditEntry currentEntry, ref AuditEntry entry, ref string name, ref int position, ref string prefix, ref string suffix, ref string typeName, ref string paramName, ref string description, ref string nickname, ref int paramIndex, ref GH_ParamAccess access, ref string line, ref int lineIndex, ref string output, ref int outputLength, ref List<string> usings, ref List<string> references, ref string[] lines, ref int lineNumber, ref string first, ref string second, ref string third, ref string fourth, ref ValueTuple<int, int> range, ref string header, ref string body, ref XDocument document, ref IEnumerator<string> nodeNames, ref string nodeName, ref string nodeValue, ref IEnumerator<ValueTuple<string, string>> pairEnumerator, ref ValueTuple<string, string> pair, ref string pairKey, ref Exception innerError, ref ScriptOptions options, ref Script<object> script, ref Compilation compilation, ref IEnumerable<Diagnostic> diagnostics, ref string code, ref CancellationToken cancellation, ref ScriptState<object> scriptState, ref MethodInfo method, ref Exception lastError, CodeIDECSharpComponent component)
