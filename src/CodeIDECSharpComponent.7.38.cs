@@ -356,9 +356,14 @@ public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
 	{
 		// Serialization is delegated to the base component's Write, and its success flag is passed
 		// straight back.
-		bool result = ((CodeIDEBaseComponent)component).Write(writer);
+		bool result = component.WriteThroughBase(writer);
 		exitKind = 0;
 		return result;
+	}
+
+	private bool WriteThroughBase(GH_IWriter writer)
+	{
+		return base.Write(writer);
 	}
 
 	private static bool LeaveWithFalse(ref int state, ref int exitKind, ref int resumeState, Exception pendingException, ref string text, ref object boxed, ref HashSet<string> names, ref GhostWriter.Properties.getFilterOffsetGetEventToken.getBlockSizeValueGetFactorySuppliedEvidence info, ref IEnumerator<string> nameEnumerator, ref string name, ref string value, ref bool result, CodeIDECSharpComponent component)
