@@ -272,9 +272,14 @@ namespace GhostWriter
         /// </summary>
         private static bool ReadBaseState(ref int nextState, ref int exitMode, ref int resumeState, Exception pendingException, ref object syncRoot, ref ScriptOptions options, ref Script<object> script, ref CancellationToken cancellationToken, ref System.Collections.Immutable.ImmutableArray<Diagnostic> diagnostics, ref string errorText, ref bool success, ref ScriptState<object> scriptState, ref System.Reflection.MethodInfo entryMethod, CodeIDECSharpComponent component, GH_IO.Serialization.GH_IReader reader)
         {
-            bool result = component.Read(reader);
+            bool result = component.ReadThroughBase(reader);
             exitMode = 0;
             return result;
+        }
+
+        private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         /// <summary>
