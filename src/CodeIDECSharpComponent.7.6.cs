@@ -40,7 +40,7 @@ namespace GhostWriter
       component.ReadWriteUnmanaged = null;
       // The base read's success is parked in the disposing slot rather than returned. This step
       // always returns false, and a later state reads that slot.
-      bool num = ((CodeIDEBaseComponent)component).Read(reader);
+      bool num = component.ReadThroughBase(reader);
       disposing = num;
       // Setting subState to 5 and returnState to 414 hands control to a nested stage, which
       // resumes at state 414 when it finishes.
@@ -48,6 +48,11 @@ namespace GhostWriter
       returnState = 414;
       bool result = false;
       return result;
+    }
+
+    private bool ReadThroughBase(GH_IReader reader)
+    {
+      return base.Read(reader);
     }
 
     /// <summary>
@@ -180,7 +185,7 @@ namespace GhostWriter
     {
       // Plain base read with no reset first. Its result is returned directly, unlike
       // ResetAndReadStep.
-      bool num = ((CodeIDEBaseComponent)component).Read(reader);
+      bool num = component.ReadThroughBase(reader);
       subState = 0;
       return num;
     }
