@@ -142,12 +142,16 @@ namespace GhostWriter
         {
           bool reflect;
           
-          // The cast makes the serialisation go through CodeIDEBaseComponent.Write, and that
+          // The helper makes the serialisation go through CodeIDEBaseComponent.Write, and that
           // result is returned unchanged.
-          reflect = ((CodeIDEBaseComponent)component).Write(writer);
+          reflect = component.WriteThroughBase(writer);
           exitKind = 0;
 
           return reflect;
+        }
+        private bool WriteThroughBase(GH_IWriter writer)
+        {
+          return base.Write(writer);
         }
         private static List<string> NotInitializedLIBFLAGFCONTROL(ref int state, ref int exitKind, ref int resumeState, Exception pendingException, ref List<string> results, ref object lockObject, ref CancellationToken cancelToken, ref XDocument xmlData, ref IEnumerator<KeyValuePair<string, string>> pairEnumerator, ref KeyValuePair<string, string> pair, ref string key, ref string value, ref DefaultInterpolatedStringHandler message, ref IEnumerator<(string, string)> tupleEnumerator, ref (string, string) tuple, ref string resolved, ref Exception caught, string path, CodeIDECSharpComponent component)
         {
