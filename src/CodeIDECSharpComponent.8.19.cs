@@ -108,9 +108,14 @@ namespace GhostWriter
         {
             // Defers to the base reader. Its success flag becomes this method's result, and b = 0
             // ends the sequence.
-            bool result = p.Read(q);
+            bool result = p.ReadThroughBase(q);
             b = 0;
             return result;
+        }
+
+        private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         private static void SharedLongNoSet(ref int a, ref int b, ref int c, Exception d, ref object e, ref object[] f, ref object[] g, ref int i, ref int j, ref object k, ref Type l, ref object m, ref System.Reflection.MethodInfo n, ref object[] o, ref System.Reflection.MethodInfo p, ref object q, ref Type r, ref object s, ref System.Reflection.MethodInfo t, ref object[] u, ref object[] v, ref List<BindDefinitionsSeparatorTokenMask> w, ref int x, ref int y, ref GH_ParamAccess z, ref TargetInvocationException aa, ref Exception ab, CodeIDECSharpComponent ac, IGH_DataAccess ad)
