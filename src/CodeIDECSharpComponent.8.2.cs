@@ -134,10 +134,14 @@ namespace GhostWriter
         /// Serializes through the base class Write and passes its result straight back.
         /// </summary>
         private static bool getUnderlyingFieldTrueString(ref int a,ref int b,ref int c,ref object d,CodeIDECSharpComponent e,GH_IO.Serialization.GH_IWriter f)
-        {bool g=((CodeIDEBaseComponent)e).Write(f);
+        {bool g=e.WriteThroughBase(f);
             
             {b=0;}
             return g;}
+        private bool WriteThroughBase(GH_IO.Serialization.GH_IWriter writer)
+        {
+            return base.Write(writer);
+        }
         /// <summary>
         /// Always returns false with b set to 0.
         /// </summary>
