@@ -166,10 +166,15 @@ namespace GhostWriter
             GH_IReader reader
         )
         {
-            // The cast calls the base Read, so none of this type's own restore steps run here.
-            bool readResult = ((CodeIDEBaseComponent)component).Read(reader);
+            // The helper calls the base Read, so none of this type's own restore steps run here.
+            bool readResult = component.ReadThroughBase(reader);
             exitState = 0;
             return readResult;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         /// <summary>
@@ -781,7 +786,7 @@ namespace GhostWriter
             component.CMSASSEMBLYREFERENCEFLAGISPLATFORMInProcessHandler = null;
             // Read runs only after the reset, so whatever it restores replaces the cleared values
             // and nothing is left from before.
-            bool readResult = ((CodeIDEBaseComponent)component).Read(reader);
+            bool readResult = component.ReadThroughBase(reader);
             result = readResult;
             // Stores the Read result in result. exitState 7 leaves the current block, and
             // resumeState 401 is where the sequence continues.
