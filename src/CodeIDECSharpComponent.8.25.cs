@@ -139,12 +139,17 @@ namespace GhostWriter
             // The cached code, the script and the compared text are all cleared before the base
             // Read runs. Nothing from the previous document can then leak into the comparison made
             // by CheckCodeChanged.
-            readResult = ((CodeIDEBaseComponent)component).Read(reader);
+            readResult = component.ReadThroughBase(reader);
             // handlerState and errorLine are set after the read. A failure inside the base Read
             // therefore runs under whatever handler was active before this step.
             handlerState = 5;
             errorLine = 399;
             return default;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         private static void DisposePackageEnumerator(
