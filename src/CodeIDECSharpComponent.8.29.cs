@@ -340,12 +340,17 @@ namespace GhostWriter
             , CodeIDECSharpComponent component
             , GH_IO.Serialization.GH_IWriter writer)
         {
-            // The cast makes the call go to CodeIDEBaseComponent.Write. Its result is returned as
+            // The helper makes the call go to CodeIDEBaseComponent.Write. Its result is returned as
             // this component's result, so a false from the base means a failed write.
-            bool written = ((CodeIDEBaseComponent)component).Write(writer);
+            bool written = component.WriteThroughBase(writer);
             // Setting flow to 0 ends the machine with the returned value.
             flow = 0;
             return written;
+        }
+
+        private bool WriteThroughBase(GH_IO.Serialization.GH_IWriter writer)
+        {
+            return base.Write(writer);
         }
 
         /// <summary>
