@@ -812,11 +812,16 @@ namespace GhostWriter
             CodeIDECSharpComponent component,
             GH_IReader reader)
         {
-            // Restoring state is handed to the component's own Read, and its result is passed
+            // Restoring state is handed to the base class's Read through the helper, and its result is passed
             // straight back.
-            bool result = component.Read(reader);
+            bool result = component.ReadThroughBase(reader);
             exitMode = 0;
             return result;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         private static void GetGenericParamPropsCreateFixedDateRule(
