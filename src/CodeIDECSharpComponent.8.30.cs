@@ -245,9 +245,13 @@ namespace GhostWriter
     {
       // The document write is handled by the base class, and its success flag is returned
       // unchanged.
-      bool g = ((CodeIDEBaseComponent)e).Write(f);
+      bool g = e.WriteThroughBase(f);
       b = 0;
       return g;
+    }
+    private bool WriteThroughBase(GH_IO.Serialization.GH_IWriter writer)
+    {
+      return base.Write(writer);
     }
     private static void BgtUnSAlgorithm(ref int a, ref int b, ref int c, System.Exception d, ref object e, ref string f, ref string g, ref string h, ref string i, ref System.Xml.XmlDocument j, ref System.Xml.XmlNode k, ref string l, ref bool m, ref System.Collections.IEnumerator n, ref System.Xml.XmlNode o, ref System.Xml.XmlAttribute p, ref System.Xml.XmlNode q, ref System.IDisposable r, ref System.Xml.XmlElement s, ref System.Xml.XmlAttribute t, ref System.Xml.XmlElement u, ref System.Xml.XmlElement v, ref string w, ref System.Exception x, CodeIDECSharpComponent y)
     {
