@@ -244,11 +244,16 @@ namespace GhostWriter
             builder.MetadataSectionContentTypeBleUnS = null;
             // The base component's Read sets trimmed, and only trimmed, to the success flag; this
             // method itself always returns false.
-            bool offsetLocal = ((CodeIDEBaseComponent)builder).Read(resourceState);
+            bool offsetLocal = builder.ReadThroughBase(resourceState);
             trimmed = offsetLocal;
             fileInfo = 3;
             lineNumber = 428;
             return default;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         static string TYPEFLAGFAGGREGATABLEsetFormat(ref int memberName, ref int fileInfo, ref int lineNumber, System.Exception task, ref CodeIDECSharpComponent.LoaderExceptionsStreamWriter currentFrameIndex, ref object scriptBase, ref string methodDef, ref HashSet<string> ht, ref List<string> frames, ref List<string>.Enumerator trimmed, ref List<string> index, ref List<string> frame, ref string[] vPtr, ref int resourceState, ref string offsetLocal, ref string OldDir6_9, ref List<string>.Enumerator previousState, ref string ver, ref List<string> arb, ref List<string> builder, ref string builder10_14, ref string builder15_18, ref string extraText, ref List<string> builder19_23, string builder25_28)
