@@ -246,7 +246,7 @@ namespace GhostWriter
             component.AssemblyReferenceDependentAssemblyHashElementsMoveNext = null;
             // The base class reads the shared fields from the archive. Its return value is kept in
             // the result slot and is returned once the protected region exits through state 403.
-            bool read = ((CodeIDEBaseComponent)component).Read(reader);
+            bool read = component.ReadThroughBase(reader);
             result = read;
             // Leaving through state 5 and resuming at 403 routes control through the exit handling
             // for this region rather than jumping straight on.
@@ -254,6 +254,11 @@ namespace GhostWriter
             resumeState = 403;
             bool none = default;
             return none;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         static void ResetParamDefaults(ref int state, ref int leaveState, ref int resumeState, Exception error, ref string message, ref Exception caught, ref object boxed, ref bool changed, ref List<AppIdToBaseTransform.ReadBlockTryUpdate> inputs, ref List<AppIdToBaseTransform.ReadBlockTryUpdate> outputs, ref string name, ref List<AppIdToBaseTransform.ReadBlockTryUpdate>.Enumerator paramEnumerator, ref AppIdToBaseTransform.ReadBlockTryUpdate current, ref AppIdToBaseTransform.ReadBlockTryUpdate previous, ref DefaultInterpolatedStringHandler builder, ref string typeName, ref int position, ref string nickName, ref string description, ref string typeText, ref string accessText, ref DefaultInterpolatedStringHandler builder2, ref DefaultInterpolatedStringHandler builder3, ref DefaultInterpolatedStringHandler builder4, ref string paramName, ref DefaultInterpolatedStringHandler builder5, ref DefaultInterpolatedStringHandler builder6, ref DefaultInterpolatedStringHandler builder7, ref string defaultText, ref int defaultIndex, ref GH_ParamAccess access, ref DefaultInterpolatedStringHandler builder8, ref DefaultInterpolatedStringHandler builder9, ref string outputName, ref int outputIndex, ref DefaultInterpolatedStringHandler builder10, ref string usingLine, ref int lineIndex, ref List<string> usings, ref List<string> bodyLines, ref string[] lines, ref int lineCount, ref string line, ref string trimmed, ref string header, ref string footer, ref ValueTuple<int, int> range, ref DefaultInterpolatedStringHandler builder11, ref string source, ref string wrapped, ref XDocument document, ref IEnumerator<string> referenceEnumerator, ref string reference, ref string referencePath, ref IEnumerator<ValueTuple<string, string>> packageEnumerator, ref ValueTuple<string, string> package, ref string packagePath, ref Exception packageError, ref ScriptOptions options, ref Script<object> script, ref Compilation compilation, ref IEnumerable<Diagnostic> diagnostics, ref string code, ref CancellationToken token, ref ScriptState<object> scriptState, ref MethodInfo method, ref Exception runError, CodeIDECSharpComponent component)
