@@ -124,10 +124,15 @@ namespace GhostWriter
         {
             // The result of reading the saved state becomes the return value. b set to 0 marks the
             // end of the sequence.
-            bool q = o.Read(p);
+            bool q = o.ReadThroughBase(p);
             b = 0;
 
             return q;
+        }
+
+        private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         private static bool getDriveTypeResourceTypeResourcesDependency(ref int a, ref int b, ref int c, ref MethodInfo d, Type e, string f)
