@@ -214,9 +214,14 @@ namespace GhostWriter
         /// </summary>
         private static bool IncludeInstalledDirectory(ref int first, ref int last, ref int num, Exception exception, ref object @object, ref ScriptOptions scriptOptions, ref Script<object> script, ref CancellationToken cts, ref ImmutableArray<Diagnostic> diagnostics, ref string code, ref bool readResult, ref ScriptState<object> scriptState, ref MethodInfo method, CodeIDECSharpComponent component, GH_IReader reader)
         {
-            bool result = ((CodeIDEBaseComponent)component).Read(reader);
+            bool result = component.ReadThroughBase(reader);
             last = 0;
             return result;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         /// <summary>
@@ -299,7 +304,7 @@ namespace GhostWriter
             component.LoaderExceptionsSingle = null;
             // The base Read's result is kept in readResult, because the method's own return value
             // is always false. The caller resumes at state 398 with exit code 5.
-            bool result = ((CodeIDEBaseComponent)component).Read(reader);
+            bool result = component.ReadThroughBase(reader);
             readResult = result;
             last = 5;
             num = 398;
