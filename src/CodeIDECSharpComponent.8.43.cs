@@ -63,9 +63,13 @@ namespace GhostWriter
         {
             // Serialisation is delegated entirely to the base class, and its result is returned
             // unchanged as this step's result.
-            bool written = ((CodeIDEBaseComponent)component).Write(writer);
+            bool written = component.WriteThroughBase(writer);
             exitKind = 0;
             return written;
+        }
+        private bool WriteThroughBase(GH_IWriter writer)
+        {
+            return base.Write(writer);
         }
         private static List<string> ApplicationDirectoryMembershipConditionIsReadOnlyAttribute(ref int nextState, ref int exitKind, ref int exitTarget, System.Exception pendingException, ref List<string> references, ref object scratch, ref CancellationToken cancellationToken, ref XDocument document, ref IEnumerator<KeyValuePair<string, string>> entryEnumerator, ref KeyValuePair<string, string> entry, ref string assemblyPath, ref string referencePath, ref DefaultInterpolatedStringHandler handler, ref IEnumerator<(string kind, string line)> diffEnumerator, ref (string kind, string line) diffEntry, ref string formattedLine, ref Exception error, string code, CodeIDECSharpComponent component)
         {
