@@ -573,9 +573,14 @@ namespace GhostWriter
         {
             // Loading is delegated to the base class Read. Its result is returned as is, and b = 0
             // ends the sequence.
-            bool q = ((CodeIDEBaseComponent)o).Read(p);
+            bool q = o.ReadThroughBase(p);
             b = 0;
             return q;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
     }
