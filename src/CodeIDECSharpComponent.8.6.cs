@@ -102,9 +102,13 @@ namespace GhostWriter
         {
             // The serialization result is returned to the caller. b is reset to 0 before
             // returning.
-            bool written = e.Write(f);
+            bool written = e.WriteThroughBase(f);
             b = 0;
             return written;
+        }
+        private bool WriteThroughBase(GH_IO.Serialization.GH_IWriter writer)
+        {
+            return base.Write(writer);
         }
         static List<MSILAppDomainManager.getPercentSymbolGetCallType> RequiredOwner(ref int a, ref int b, ref int c, ref List<MSILAppDomainManager.getPercentSymbolGetCallType> d, ref string e, ref string[] f, ref object g, ref System.Threading.CancellationToken h, ref SyntaxTree i, ref SyntaxNode j, ref MetadataReferenceProperties k, ref SemanticModel l, ref MethodDeclarationSyntax m, ref Dictionary<string, string> n, ref string o, ref XDocument p, ref SeparatedSyntaxList<ParameterSyntax> q, ref SeparatedSyntaxList<ParameterSyntax>.Enumerator r, ref ParameterSyntax s, ref SyntaxToken t, ref string u, ref ITypeSymbol v, ref GH_ParamAccess w, ref INamedTypeSymbol x, ref ImmutableArray<ITypeSymbol> y, ref bool z, ref string aa, ref bool ab, ref bool ac, CodeIDECSharpComponent ad)
         {
