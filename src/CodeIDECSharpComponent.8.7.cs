@@ -332,14 +332,19 @@ namespace GhostWriter
         }
 
         /// <summary>
-        /// Restores saved state by delegating to the component's Read. Its boolean outcome is
+        /// Restores saved state by delegating to the base class's Read through the helper. Its boolean outcome is
         /// returned as the final value.
         /// </summary>
         private static bool KeyInfoElementNotifyEvent(ref int state, ref int returnFlag, ref int auxState, System.Exception caughtError, ref object scratch, ref ScriptOptions options, ref Script<object> script, ref Compilation compilation, ref System.Collections.Generic.IEnumerable<Microsoft.CodeAnalysis.Diagnostic> diagnostics, ref string errorText, ref bool success, ref CancellationToken token, ref ScriptState<object> scriptState, ref System.Reflection.MethodInfo method, CodeIDECSharpComponent component, GH_IO.Serialization.GH_IReader reader)
         {
-            bool result = component.Read(reader);
+            bool result = component.ReadThroughBase(reader);
             returnFlag = 0;
             return result;
+        }
+
+        private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         /// <summary>
