@@ -114,9 +114,14 @@ namespace GhostWriter
         /// </summary>
         private static Boolean FindNameCheckPermitOnly(ref int state, ref int exitState, ref int handlerState, ref Object lockObject, CodeIDECSharpComponent component, GH_IO.Serialization.GH_IWriter writer)
         {
-            Boolean result = ((CodeIDEBaseComponent)component).Write(writer);
+            Boolean result = component.WriteThroughBase(writer);
             exitState = 0;
             return result;
+        }
+
+        private Boolean WriteThroughBase(GH_IO.Serialization.GH_IWriter writer)
+        {
+            return base.Write(writer);
         }
 
         /// <summary>
