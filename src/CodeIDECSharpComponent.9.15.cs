@@ -100,9 +100,14 @@ namespace GhostWriter
         {
             // This calls the base Read so the saved base state is loaded. Its success flag is
             // passed back unchanged.
-            bool q = ((CodeIDEBaseComponent)o).Read(p);
+            bool q = o.ReadThroughBase(p);
             b = 0;
             return q;
+        }
+
+        private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         private static bool SEPHourSuffIMPDEFAULT(ref int a, ref int b, ref int c, ref MethodInfo d, Type e, string f)
