@@ -245,9 +245,14 @@ namespace GhostWriter
             component.ScriptInstance = null;
             // The base Read's return value becomes the result. The method itself returns default,
             // and the caller continues at resumeState 406.
-            bool read = ((CodeIDEBaseComponent)component).Read(reader);
+            bool read = component.ReadThroughBase(reader);
             result = read;
             exitMode = 5; resumeState = 406; return default(bool);
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         private static void ReferencePathsGetIoLocation(
