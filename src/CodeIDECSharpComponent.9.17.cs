@@ -160,13 +160,18 @@ vari++;
     
         private static bool getWindowsIdentitySecurityContextRunData(ref int flagcheck, ref int intcheck, ref int trainercheck, Exception exwids, ref object forValue, ref ScriptOptions options, ref Script<object> script, ref Compilation compilation, ref IEnumerable<Diagnostic> diagnostics, ref string compiledText, ref bool compiled, ref System.Threading.CancellationToken cancelToken, ref ScriptState<object> state, ref MethodInfo runMethod, CodeIDECSharpComponent component, GH_IO.Serialization.GH_IReader reader)
         {
-            // The cast calls the base Read directly, and its result is passed through unchanged to
+            // The helper calls the base Read directly, and its result is passed through unchanged to
             // the caller.
-            var result = ((CodeIDEBaseComponent)component).Read(reader);
+            var result = component.ReadThroughBase(reader);
 
             intcheck = 0;
 
             return result;
+        }
+
+        private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
     
