@@ -127,9 +127,13 @@ namespace GhostWriter
         {
             // The value Write returns is passed straight back, so the caller sees whether
             // serialization succeeded. leaveMode 0 marks this as a normal exit.
-            var write_ref = component.Write(writer);
+            var write_ref = component.WriteThroughBase(writer);
             leaveMode = 0;
             return write_ref;
+        }
+        private bool WriteThroughBase(GH_IO.Serialization.GH_IWriter writer)
+        {
+            return base.Write(writer);
         }
         private static void IncrementmactivityFilter(ref int state, ref int leaveMode, ref int leaveTarget, Exception pendingException, ref string errorMessage, ref Exception caughtException, ref object scratch, ref bool lockTaken, ref List<BindDefinitionsSeparatorTokenMask> inputDefinitions, ref List<BindDefinitionsSeparatorTokenMask> outputDefinitions, ref string definitionText, ref List<BindDefinitionsSeparatorTokenMask> .Enumerator definitionEnumerator, ref BindDefinitionsSeparatorTokenMask definition, ref BindDefinitionsSeparatorTokenMask currentDefinition, ref string paramName, ref int paramIndex, ref string nickName, ref string description, ref string typeHint, ref string accessText, ref string defaultValue, ref string optionalText, ref int definitionIndex, ref GH_ParamAccess access, ref string paramText, ref int paramCount, ref string sourceCode, ref int lineCount, ref List<string> references, ref List<string> usings, ref string[] lines, ref int lineIndex, ref string line, ref string trimmedLine, ref string usingName, ref string referenceName, ref (int, int) range, ref string scriptPath, ref string configPath, ref XDocument configDocument, ref IEnumerator<string> referenceEnumerator, ref string referencePath, ref string assemblyPath, ref IEnumerator<(string, string)> usingEnumerator, ref (string, string) usingPair, ref string usingText, ref Exception loadException, ref ScriptOptions scriptOptions, ref Script<object> script, ref Compilation compilation, ref IEnumerable<Diagnostic> diagnostics, ref string diagnosticText, ref CancellationToken cancellationToken, ref ScriptState<object> scriptState, ref MethodInfo entryMethod, ref Exception runException, CodeIDECSharpComponent component)
         {
