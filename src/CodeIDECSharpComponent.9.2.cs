@@ -303,9 +303,9 @@ namespace GhostWriter
             component.setInitLocalsGetObjectParam = null;
             component.ScriptCode = null;
             component.ReparsePointIIDIDefinitionIdentity = null;
-            // The cast makes this call the base class's Read rather than any override on this
+            // The helper makes this call the base class's Read rather than any override on this
             // sealed type.
-            bool read = ((CodeIDEBaseComponent)component).Read(reader);
+            bool read = component.ReadThroughBase(reader);
             // The result is handed back through the ref so the caller can return it after leaving
             // through `leaveTarget`.
             readResult = read;
@@ -314,6 +314,11 @@ namespace GhostWriter
             flowControl = 4;
             leaveTarget = 414;
             return default(bool);
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         private static void PrincipalPermissionCTS(ref int nextState, ref int flowControl, ref int leaveTarget, Exception exception, ref string text, ref Exception caughtException, ref object boxed, ref bool flag, ref List<ParamInfo> inputParams, ref List<ParamInfo> outputParams, ref string paramName, ref List<ParamInfo>.Enumerator paramEnumerator, ref ParamInfo param, ref ParamInfo otherParam, ref DefaultInterpolatedStringHandler handler1, ref string text1, ref int inputIndex, ref string text2, ref string text3, ref string text4, ref string text5, ref DefaultInterpolatedStringHandler handler2, ref DefaultInterpolatedStringHandler handler3, ref DefaultInterpolatedStringHandler handler4, ref string text6, ref DefaultInterpolatedStringHandler handler5, ref DefaultInterpolatedStringHandler handler6, ref DefaultInterpolatedStringHandler handler7, ref string text7, ref int outputIndex, ref GH_ParamAccess access, ref DefaultInterpolatedStringHandler handler8, ref DefaultInterpolatedStringHandler handler9, ref string text8, ref int count1, ref DefaultInterpolatedStringHandler handler10, ref string text9, ref int count2, ref List<string> lines1, ref List<string> lines2, ref string[] parts, ref int partIndex, ref string text10, ref string text11, ref string text12, ref string text13, ref (int, int) location, ref DefaultInterpolatedStringHandler handler11, ref string text14, 
