@@ -83,12 +83,17 @@ namespace GhostWriter
 
         /// <summary>
         /// Serialization goes through the base component's Write, so the base state is always
-        /// stored. The cast selects the base implementation explicitly.
+        /// stored. The helper selects the base implementation explicitly.
         /// </summary>
         private static bool IsMethodSpecMicrosoftTelemetry(ref int a, ref int b, ref int c, ref object d, CodeIDECSharpComponent e, GH_IO.Serialization.GH_IWriter f)
-        { var result = ((CodeIDEBaseComponent)e).Write(f);
+        { var result = e.WriteThroughBase(f);
             b = 0;
             return result; }
+
+        private bool WriteThroughBase(GH_IO.Serialization.GH_IWriter writer)
+        {
+            return base.Write(writer);
+        }
 
         /// <summary>
         /// Chooses state 189 when the stored string is null or empty, and 188 when it has content.
