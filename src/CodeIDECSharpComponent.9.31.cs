@@ -25,9 +25,13 @@ namespace GhostWriter
         {
             // State loading is handed to the base component's Read; its result is passed back
             // unchanged and exit kind 0 ends the state machine normally.
-            bool result = ((CodeIDEBaseComponent)component).Read(reader);
+            bool result = component.ReadThroughBase(reader);
             exitKind = 0;
             return result;
+        }
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
         private static bool ZerosRevertDeny(ref int nextState, ref int exitKind, ref int finallyTarget, ref CodeIDEScriptBase d, CodeIDECSharpComponent component, IGH_PreviewArgs previewArgs)
         {
