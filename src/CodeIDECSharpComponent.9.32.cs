@@ -27,9 +27,13 @@ namespace GhostWriter
         {
             // The base class writes the shared state first. Its result is passed back unchanged,
             // so a failed base write is reported to the caller.
-            var written = ((CodeIDEBaseComponent)component).Write(writer);
+            var written = component.WriteThroughBase(writer);
             exitKind = 0;
             return written;
+        }
+        private bool WriteThroughBase(GH_IWriter writer)
+        {
+            return base.Write(writer);
         }
         private static void CheckOutputCount(ref int state, ref int exitKind, ref int flags, ref List<ScriptParameters.ParameterInfo> inputInfos, ref List<ScriptParameters.ParameterInfo> outputInfos, ref int inputIndex, ref int inputInfoIndex, ref Type inputType, ref IGH_Param newInput, ref object scratch, ref IGH_Param oldInput, ref int outputIndex, ref int outputInfoIndex, ref Type outputType, ref IGH_Param oldOutput, ref IGH_Param newOutput, CodeIDECSharpComponent component)
         {
@@ -92,9 +96,13 @@ namespace GhostWriter
         {
             // The base class reads the shared state. Its result is returned as is, and a false
             // value reports a failed load.
-            var read = ((CodeIDEBaseComponent)component).Read(reader);
+            var read = component.ReadThroughBase(reader);
             exitKind = 0;
             return read;
+        }
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
         private static void RunScript(ref int state, ref int exitKind, ref int flags, Exception caught, ref string code, ref Exception error, ref object scratch, ref bool changed, ref List<ScriptParameters.ParameterInfo> inputInfos, ref List<ScriptParameters.ParameterInfo> outputInfos, ref string header, ref List<ScriptParameters.ParameterInfo>.Enumerator infoEnumerator, ref ScriptParameters.ParameterInfo info, ref ScriptParameters.ParameterInfo previousInfo, ref string paramName, ref int paramIndex, ref string typeName, ref string description, ref string accessText, ref string optionalText, ref string defaultText, ref string line, ref int lineIndex, ref GH_ParamAccess access, ref string indent, ref int depth, ref string body, ref int bodyIndex, ref List<string> usings, ref List<string> extraUsings, ref string[] lines, ref int lineNumber, ref string trimmed, ref string usingLine, ref string wrapped, ref string footer, ref (int,int) span, ref string prefix, ref string suffix, ref XDocument projectDocument, ref IEnumerator<string>? referenceEnumerator, ref string? referencePath, ref string? referenceName, ref IEnumerator<ValueTuple<string,string>>? packageEnumerator, ref ValueTuple<string,string> package, ref string? packagePath, ref Exception? loadError, ref ScriptOptions? options, ref Script<object>? script, ref Compilation? compilation, ref IEnumerable<Diagnostic>? diagnostics, ref string? errorText, ref CancellationToken cancellation, ref ScriptState<object>? scriptState, ref MethodInfo? entryMethod, ref Exception exception, CodeIDECSharpComponent component)
         {
