@@ -670,14 +670,19 @@ namespace GhostWriter
         }
 
         /// <summary>
-        /// Save step. It delegates to the component's Write and passes its result through
+        /// Save step. It delegates to the base class's Write through the helper and passes its result through
         /// unchanged.
         /// </summary>
         private static bool ShiftPressedStackCrawlMark(ref int next, ref int exit, ref int resume, ref object item, CodeIDECSharpComponent tS, GH_IWriter writer)
         {
-            bool result = tS.Write(writer);
+            bool result = tS.WriteThroughBase(writer);
             exit = 0;
             return result;
+        }
+
+        private bool WriteThroughBase(GH_IWriter writer)
+        {
+            return base.Write(writer);
         }
 
         /// <summary>
@@ -690,7 +695,7 @@ namespace GhostWriter
         }
 
         /// <summary>
-        /// Load step. It delegates to the component's Read and returns its result as the final
+        /// Load step. It delegates to the base class's Read through the helper and returns its result as the final
         /// value.
         /// </summary>
         private static bool ObjectUrlDynamicTypeUsage(
@@ -711,9 +716,14 @@ namespace GhostWriter
             CodeIDECSharpComponent tS,
             GH_IReader reader)
         {
-            bool result = tS.Read(reader);
+            bool result = tS.ReadThroughBase(reader);
             exit = 0;
             return result;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         /// <summary>
