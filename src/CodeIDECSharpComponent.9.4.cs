@@ -62,9 +62,14 @@ namespace GhostWriter
 
 		private static bool getRemotingConfigurationAllocateBufferAged(ref int declarationCount, ref int inlinedCallCount, ref int totalCallCount, ref object state, CodeIDECSharpComponent component, GH_IWriter writer) {
 			// The base Write result is passed back unchanged. Only inlinedCallCount is reset.
-			bool result = component.Write(writer);
+			bool result = component.WriteThroughBase(writer);
 			inlinedCallCount = 0;
 			return result;
+		}
+
+		private bool WriteThroughBase(GH_IWriter writer)
+		{
+			return base.Write(writer);
 		}
 
 		private static void GetArgumentRunning(ref int declarationCount, ref int inlinedCallCount, ref int totalCallCount, Exception error, ref string name, ref Exception caughtException, ref object state, ref bool result, ref List<System.Runtime.CompilerServices.IsInterfacegetUtcDateTime.setCurrencySymbolStloc> inputs, ref List<System.Runtime.CompilerServices.IsInterfacegetUtcDateTime.setCurrencySymbolStloc> outputs, ref string typeName, ref List<System.Runtime.CompilerServices.IsInterfacegetUtcDateTime.setCurrencySymbolStloc>.Enumerator paramEnumerator, ref System.Runtime.CompilerServices.IsInterfacegetUtcDateTime.setCurrencySymbolStloc currentParam, ref System.Runtime.CompilerServices.IsInterfacegetUtcDateTime.setCurrencySymbolStloc param, ref string paramText, ref int paramCount, ref string nickName, ref string typeHint, ref string description, ref string defaultValue, ref string accessText, ref string dataText, ref int paramIndex, ref GH_ParamAccess access, ref string warning, ref int index, ref string typeText, ref int offset, ref List<string> usings, ref List<string> references, ref string[] lines, ref int lineIndex, ref string line, ref string source, ref string csharpSource, ref string sourceCode, ref (int Line, int Character) position, ref string codeValue, ref string baseAddress, ref XDocument document, ref IEnumerator<string> nodeEnumerator, ref string nodeName, ref string fileName, ref IEnumerator<(string, string)> fileEnumerator, ref (string Path, string Content) file, ref string filePath, ref Exception loadException, ref ScriptOptions scriptOptions, ref Script<object> script, ref Compilation compilation, ref IEnumerable<Diagnostic> diagnostics, ref string scriptText, ref CancellationToken cancellationToken, ref ScriptState<object> scriptState, ref MethodInfo method, ref Exception runException, CodeIDECSharpComponent component) {
@@ -109,10 +114,15 @@ namespace GhostWriter
 			component.MessageMakeReadOnly = null;
 			// The base Read result goes into result, yet the method itself always returns false.
 			// Callers must look at result, not the return value.
-			result = component.Read(reader);
+			result = component.ReadThroughBase(reader);
 			inlinedCallCount = 3;
 			totalCallCount = 414;
 			return false;
+		}
+
+		private bool ReadThroughBase(GH_IReader reader)
+		{
+			return base.Read(reader);
 		}
 
 		private static bool getEnforceLegacyJapaneseDateParsingBooleanArrayTypeInfo(ref int declarationCount, ref int inlinedCallCount, ref int totalCallCount, ref MethodInfo getter, Type type, string propertyName) {
