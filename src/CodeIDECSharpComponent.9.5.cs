@@ -211,9 +211,13 @@ namespace GhostWriter
         {
             // The written flag from the base Write call is returned unchanged, so the caller sees
             // a failure reported by the base serialization.
-            bool written = ((CodeIDEBaseComponent)component).Write(writer);
+            bool written = component.WriteThroughBase(writer);
             exitKind = 0;
             return written;
+        }
+        private bool WriteThroughBase(GH_IWriter writer)
+        {
+            return base.Write(writer);
         }
         #endregion
     }
