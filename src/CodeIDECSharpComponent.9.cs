@@ -134,11 +134,16 @@ namespace GhostWriter
             y.ScriptCode = null;
             y.ReadOnlyCollectiongetSize = null;
             // Sets r to the base class's result for the reader.
-            r = ((CodeIDEBaseComponent)y).Read(aj);
+            r = y.ReadThroughBase(aj);
             b = 4;
             c = 414;
             bool ak = default;
             return ak;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         /// <summary>
