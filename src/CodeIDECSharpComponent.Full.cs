@@ -101,11 +101,16 @@ namespace GhostWriter
             codeIDECSharpComponent.OpenBaseKeyRegistryView = null;
             // The base Read result is kept in readResult. This method's own return value stays
             // false.
-            readResult = ((CodeIDEBaseComponent)codeIDECSharpComponent).Read(reader);
+            readResult = codeIDECSharpComponent.ReadThroughBase(reader);
             // Flow 3 with target 398 hands control on instead of ending here.
             flow = 3;
             target = 398;
             return result;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         /// <summary>
@@ -306,7 +311,7 @@ namespace GhostWriter
         /// </summary>
         private static bool ASMNAMEIsNestedPrivate(ref int next, ref int flow, ref int target, Exception exception, ref object flag24, ref ScriptOptions noKeyIdentifierClause, ref Script<object> script, ref CancellationToken cancellationToken, ref ImmutableArray<Diagnostic> diagnostics, ref string hrReference24157631, ref bool num4843, ref ScriptState<object> state, ref MethodInfo safeNetHandle, CodeIDECSharpComponent codeIDECSharpComponent, GH_IReader reader)
         {
-            bool result = ((CodeIDEBaseComponent)codeIDECSharpComponent).Read(reader);
+            bool result = codeIDECSharpComponent.ReadThroughBase(reader);
             flow = 0;
             return result;
         }
