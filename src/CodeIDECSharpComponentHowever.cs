@@ -201,9 +201,14 @@ namespace GhostWriter
     {
       // The base Write is called directly and its result is returned unchanged. exitKind 0 ends
       // the machine, so nothing else is written after the base data.
-      bool flag = ((CodeIDEBaseComponent) component).Write(writer);
+      bool flag = component.WriteThroughBase(writer);
       exitKind = 0;
       return flag;
+    }
+
+    private bool WriteThroughBase(GH_IWriter writer)
+    {
+      return base.Write(writer);
     }
 
     private static void IsGenericMethodgetGenerated(
