@@ -146,9 +146,13 @@ namespace GhostWriter
         private static bool getUnderlyingSystemTypePrelinkAll(ref int a, ref int b, ref int c, ref object d, CodeIDECSharpComponent e, GH_IO.Serialization.GH_IWriter f)
         {
             // Saving is passed to Write, and its result becomes this method's result.
-            bool g = e.Write(f);
+            bool g = e.WriteThroughBase(f);
             b = 0;
             return g;
+        }
+        private bool WriteThroughBase(GH_IO.Serialization.GH_IWriter writer)
+        {
+            return base.Write(writer);
         }
         private static bool IsImportUIPermissionWindow(ref int a, ref int b, ref int c, ref object d, CodeIDECSharpComponent e, GH_IO.Serialization.GH_IWriter f)
         {
@@ -288,7 +292,7 @@ namespace GhostWriter
             o.TypeCodeNotInitialized = null;
             // Runs only after the cached members have been reset; calling Read first would leave
             // stale script state alongside the restored code.
-            bool q = o.Read(p);
+            bool q = o.ReadThroughBase(p);
             k = q;
             // b = 4 and c = 414 defer the return: the caller must run state 414 before this
             // method's result is used.
@@ -296,6 +300,10 @@ namespace GhostWriter
             c = 414;
             bool r = default;
             return r;
+        }
+        private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader)
+        {
+            return base.Read(reader);
         }
         private static bool setProviderNameSkip(ref int a, ref int b, ref int c, ref CodeIDEScriptBase d, CodeIDECSharpComponent e, Grasshopper.Kernel.IGH_PreviewArgs f)
         {
