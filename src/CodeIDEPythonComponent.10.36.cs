@@ -195,11 +195,16 @@ o = NotHandledWrapNonExceptionThrows();
     {
         // Reading is delegated wholly to the base class; its success flag is passed back
         // unchanged.
-        bool result = ((CodeIDEBaseComponent)p).Read(o);
+        bool result = p.ReadThroughBase(o);
 
         b = 0;
 
         return result;
+    }
+
+    private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader)
+    {
+        return base.Read(reader);
     }
 
     static Task OnSerializingAttributeTryOffset (ref int a, ref int b, ref int c, Exception d, ref object e, ref bool f, ref Task h, CodeIDEPythonComponent i)
