@@ -307,11 +307,16 @@ namespace GhostWriter
 
         private static bool AcquireWriterLockAuthenticode(ref int state, ref int exitState, ref int resumeState, Exception error, ref object context, ref byte[] bytes, ref CodeIDEPythonComponent.RemoveEmptyEntriesgetIsCompliant selection, ref System.Version version, ref int count, ref Task task, ref TaskAwaiter taskAwaiter, ref Py.GILState gil, ref PyModule pyModule, ref RhinoDoc rhinoDoc, ref GH_Document ghDocument, ref string text, ref PyObject pyObject, ref Exception failure, CodeIDEPythonComponent owner, GH_IReader reader)
         {
-            // Reading saved settings is delegated to the component's own Read. Its result is
+            // Reading saved settings is delegated to the base class's Read through the helper. Its result is
             // returned unchanged.
-            bool result = owner.Read(reader);
+            bool result = owner.ReadThroughBase(reader);
             exitState = 0;
             return result;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         private static bool PreviousValuegetIsParamDef(ref int state, ref int exitState, ref int resumeState, Exception error, ref PyObject pyObject, ref Py.GILState gil, ref PyObject pyResult, ref object context, ref BoundingBox boundingBox, ref object item, ref bool result, ref BoundingBox itemBox, CodeIDEPythonComponent owner)
