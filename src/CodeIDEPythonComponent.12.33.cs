@@ -725,7 +725,7 @@ return l;    }
         List<GuestMemberAccessMask> be = default;
         return be;}
     /// <summary>
-    /// Delegates to the component's Read with reader n and returns its result unchanged. b is
+    /// Delegates to the base class's Read through the helper with reader n and returns its result unchanged. b is
     /// cleared to 0 afterwards.
     /// </summary>
     static bool PropagateOutParameterssetRead(ref int a,ref int b ,ref int c
@@ -742,7 +742,11 @@ return l;    }
         ,GH_IO.Serialization.GH_IReader n
         , CodeIDEPythonComponent o
         ){
-        var result = o.Read(n);b = 0;return result;
+        var result = o.ReadThroughBase(n);b = 0;return result;
+    }
+    private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader)
+    {
+        return base.Read(reader);
     }
     /// <summary>
     /// Sets b to 3 and always returns null.
