@@ -305,9 +305,14 @@ namespace GhostWriter
         {
             // The base class reads the common component state. Its result becomes the result of
             // Read.
-            bool result = ((CodeIDEBaseComponent) component).Read(reader);
+            bool result = component.ReadThroughBase(reader);
             exitKind = 0;
             return result;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         private static void MessagesDisposeEnumerator(ref int nextBlock, ref int exitKind, ref int exitBlock, Exception caught, ref List<Tuple<GH_RuntimeMessageLevel, string>>.Enumerator messageEnumerator, ref Tuple<GH_RuntimeMessageLevel, string> message, CodeIDEPythonComponent component)
