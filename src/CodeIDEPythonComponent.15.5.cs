@@ -57,14 +57,19 @@ namespace GhostWriter
         }
 
         /// <summary>
-        /// Reading is delegated to the component's own Read. exitMode 0 tells the dispatcher to
+        /// Reading is delegated to the base class's Read through the helper. exitMode 0 tells the dispatcher to
         /// stop and return this bool as the final result.
         /// </summary>
         private static bool ReadBaseState(ref int state, ref int exitMode, ref int resumeState, System.Exception pending, ref object obj, ref byte[] data, ref SetSystemAclProtectionSignatureAlgorithm stateData, ref Version version, ref int index, ref Task task, ref TaskAwaiter awaiter, ref Py.GILState gil, ref PyModule module, ref RhinoDoc rhinoDoc, ref GH_Document ghDocument, ref string text, ref PyObject pyObject, ref Exception error, CodeIDEPythonComponent component, GH_IReader reader)
         {
-            bool fileType = component.Read(reader);
+            bool fileType = component.ReadThroughBase(reader);
             exitMode = 0;
             return fileType;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         private static bool CheckPythonDllExists(ref int state, ref int exitMode, ref int resumeState, ref object obj, ref Version version1, ref Version version2, ref string text, PyRuntimeInfo runtime)
