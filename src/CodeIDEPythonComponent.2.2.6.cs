@@ -55,10 +55,14 @@ namespace GhostWriter
         GH_IO.Serialization.GH_IReader reader,
         CodeIDEPythonComponent component)
     {
-        var _cachedInvokeInner = component.Read(reader);
+        var _cachedInvokeInner = component.ReadThroughBase(reader);
         // Setting pendingState to 0 ends this step, so the caller runs no further stage for it.
         pendingState = 0;
         return _cachedInvokeInner;
+    }
+    private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader)
+    {
+        return base.Read(reader);
     }
     }
 }
