@@ -208,11 +208,16 @@ namespace GhostWriter
 
         static bool NameCacheGetHostEnumerator(ref int a, ref int b, ref int c, System.Exception err, ref object ex, ref byte[] valueAsArray, ref CodeIDEPythonComponent.ShouldExitCurrentIterationDriveFormat super44, ref Version AV, ref int faultDictionariesRecursion, ref Task task_, ref System.Runtime.CompilerServices.TaskAwaiter task_Await, ref Py.GILState GIL, ref PyModule CoScoped, ref RhinoD.RhinoDoc log4netTypes, ref GH_Document taskStatsDictionary, ref PyObject runtimePythonSite, ref System.Exception reader , CodeIDEPythonComponent bruh, GH_IO.Serialization.GH_IReader r)
         {
-            // The base Read is called through an explicit cast so that the base component restores
+            // The base Read is called through a helper so that the base component restores
             // its own state. Its success flag is returned unchanged and b is reset to 0.
-            bool acceptGuiTaskDetailsBase = ((CodeIDEBaseComponent)bruh).Read(r);
+            bool acceptGuiTaskDetailsBase = bruh.ReadThroughBase(r);
             b = 0;
             return acceptGuiTaskDetailsBase;
+        }
+
+        private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         static List<string> DynamicAssemblyFlagsProcess(ref int a, ref int b, ref int c, System.Exception err, ref object ex, ref string n, ref System.Collections.Generic.List<string> steps, ref System.Collections.Generic.HashSet<string> consolidatedPackageList, ref string[] lines, ref int worker, ref string fromStack, ref System.Collections.Generic.List<string>.Enumerator aceSid, ref string userFrie, CodeIDEPythonComponent bruh)
