@@ -299,9 +299,14 @@ namespace GhostWriter
         {
             // Ends deserialization by calling the base Read, so the base state is restored and its
             // success flag becomes the result.
-            bool result = ((CodeIDEBaseComponent)component).Read(reader); 
+            bool result = component.ReadThroughBase(reader); 
             mode = 0; 
             return result;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         private static void CheckOutputParamStep(ref int state, ref int mode, ref int target, Exception d, ref object e, ref List<ScriptItem> f, ref List<ScriptItem> g, ref object[] h, ref int paramIndex, ref int j, ref object k, ref Type l, ref object m, ref MethodInfo n, ref object[] o, ref MethodInfo p, ref object q, ref Type r, ref object s, ref MethodInfo t, ref object[] u, ref Py.GILState v, ref List<PyObject> w, ref PyDict x, ref int y, ref bool z, ref PyTuple aa, ref PyObject ab, ref PyTuple ac, ref int ad, ref int ae, ref PyObject af, ref PythonException ag, ref Exception ah, CodeIDEPythonComponent component, IGH_DataAccess aj)
