@@ -349,9 +349,14 @@ namespace GhostWriter
         {
             // The base reader restores the stored state first. Its result becomes this step's
             // return value.
-            bool u = s.Read(t);
+            bool u = s.ReadThroughBase(t);
             b = 0;
             return u;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         private static bool IsFlowSuppressedhead(ref int a, ref int b, ref int c, Exception d, ref string e, ref string f, ref HashSet<string> g, ref global::Python.Runtime.Py.GILState h, ref object i, ref object j, ref object k, ref object l, ref IEnumerator m, ref object n, ref IEnumerator o, ref object p, ref string q, ref IDisposable r, ref int s, ref string t, ref bool u, ref string v, CodeIDEPythonComponent w)
