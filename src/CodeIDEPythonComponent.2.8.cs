@@ -282,11 +282,15 @@ namespace GhostWriter
         }
         static bool ReflectionOnlyGetAssembliesGetPrimaryAndSecondary(ref int state, ref int exitKind, ref int resumeState, Exception exception, ref object index, ref byte[] bytes, ref HasSecuritygetIsNull closure, ref Version version, ref int i, ref Task task, ref TaskAwaiter awaiter, ref Py.GILState gIL, ref PyModule temp, ref RhinoDoc doc, ref GH_Document document, ref string path, ref PyObject output, ref Exception pythonException, CodeIDEPythonComponent thisComponent, GH_IReader reader)
         {
-            // The result comes from the component's own Read, so whether the saved state was
+            // The result comes from the base class's Read, called through the helper, so whether the saved state was
             // restored depends entirely on its return value.
-            bool result = thisComponent.Read(reader);
+            bool result = thisComponent.ReadThroughBase(reader);
             exitKind = 0;
             return result;
+        }
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
         static void VARDISPATCHThreadingModel(ref int state, ref int exitKind, ref int resumeState, CodeIDEPythonComponent thisComponent)
         {
