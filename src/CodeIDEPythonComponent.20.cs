@@ -116,11 +116,16 @@ namespace GhostWriter
             ref Task initTask, ref TaskAwaiter awaiter, ref Py.GILState gil, ref PyModule scope, ref RhinoDoc rhinoDoc, ref GH_Document ghDocument,
             ref string code, ref PyObject result, ref Exception error, CodeIDEPythonComponent component, GH_IReader reader)
         {
-            // Saved state is read through the component's Read method. Its boolean result is
+            // Saved state is read through the helper, which calls the base class's Read method. Its boolean result is
             // passed on unchanged.
-            bool read = component.Read(reader);
+            bool read = component.ReadThroughBase(reader);
             branch = 0;
             return read;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         private static PyRuntimeInfo BuildRuntimeInfo(
