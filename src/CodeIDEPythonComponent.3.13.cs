@@ -340,10 +340,15 @@ namespace GhostWriter
         /// </summary>
         private static bool ReadBase(ref int state, ref int exit, ref int scratch, Exception error, ref object lockObject, ref byte[] data, ref CodeIDEPythonComponent.getCreateICustomAttributeProvider runtimeSettings, ref Version version, ref int index, ref Task task, ref TaskAwaiter awaiter, ref Py.GILState gil, ref PyModule module, ref RhinoDoc rhinoDoc, ref GH_Document ghDocument, ref string code, ref PyObject pyResult, ref Exception exception, CodeIDEPythonComponent component, GH_IO.Serialization.GH_IReader reader)
         {
-            bool flag = ((CodeIDEBaseComponent)component).Read(reader);
+            bool flag = component.ReadThroughBase(reader);
             exit = 0;
 
             return flag;
+        }
+
+        private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         
