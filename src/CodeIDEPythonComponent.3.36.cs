@@ -255,10 +255,14 @@ namespace GhostWriter
       {
         // The call goes to the base class Read, so the saved state the base class stores is
         // restored first. Its result is returned as the success flag.
-        bool q = ((CodeIDEBaseComponent)p).Read(o);
+        bool q = p.ReadThroughBase(o);
 
         b = 0;
         return q;
+      }
+      private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader)
+      {
+        return base.Read(reader);
       }
       /// <summary>
       /// The entry at index z of both i and f is read, so z must be a valid index into both. The
