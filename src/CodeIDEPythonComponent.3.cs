@@ -2491,9 +2491,14 @@ namespace GhostWriter
 
             component.UmAlQuraCalendarNotSupportedInComparableType.Clear();
 
-            var result = component.Read(reader);
+            var result = component.ReadThroughBase(reader);
             action = 0;
             return result;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         private static void EndSelect(ref int state, ref int action, ref int target, ref string selectedPath,
