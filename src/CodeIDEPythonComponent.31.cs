@@ -235,7 +235,11 @@ namespace GhostWriter
         /// Reading is handed to the base class, and its result is returned unchanged with exit code
         /// 0.
         /// </summary>
-        static bool ReadBaseStep(ref int state, ref int exit, ref int resume, Exception error, ref object boxed, ref byte[] bytes, ref ReadContext context, ref Version version, ref int attempt, ref Task task, ref TaskAwaiter awaiter, ref Py.GILState gil, ref PyModule module, ref RhinoDoc rhinoDoc, ref GH_Document ghDocument, ref PyObject result, ref Exception failure, CodeIDEPythonComponent component, GH_IReader reader) { bool ok = ((CodeIDEBaseComponent)component).Read(reader); exit = 0; return ok; }
+        static bool ReadBaseStep(ref int state, ref int exit, ref int resume, Exception error, ref object boxed, ref byte[] bytes, ref ReadContext context, ref Version version, ref int attempt, ref Task task, ref TaskAwaiter awaiter, ref Py.GILState gil, ref PyModule module, ref RhinoDoc rhinoDoc, ref GH_Document ghDocument, ref PyObject result, ref Exception failure, CodeIDEPythonComponent component, GH_IReader reader) { bool ok = component.ReadThroughBase(reader); exit = 0; return ok; }
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
+        }
         /// <summary>
         /// Each parse starts with a fresh list, so parameters from an earlier script never remain.
         /// An existing script gives state 59, and a missing one gives 58.
