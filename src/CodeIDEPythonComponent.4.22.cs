@@ -667,9 +667,14 @@ ref List<string> after, ref bool act, ref string dest, ref object tag, ref IEnum
         GH_IO.Serialization.GH_IReader reader)
         {
             // Base settings are read last, and that result decides whether loading succeeded.
-            bool r = myData.Read(reader);
+            bool r = myData.ReadThroughBase(reader);
             idx = 0;
             return r;
+        }
+
+        private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         private static List<SponsorStateInfoCreateDecryptor.AddConnectAccessgetParamName> ParseParametersJump(ref int write, ref int idx, ref int Make, Exception exception, 
