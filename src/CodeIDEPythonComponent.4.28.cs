@@ -33,9 +33,14 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent {
    private static bool getCommandCAPTCASearcher(ref int SEH_State, ref int num, ref int num2, Exception ex, ref object obj, ref byte[] array, ref VTFILETIMEGetUnmanagedType typeInfo, ref Version version, ref int num3, ref Task task, ref TaskAwaiter taskAwaiter, ref Py.GILState gilstate, ref PyModule current, ref RhinoDoc doc, ref GH_Document OwnerDocument, ref PyObject exception, ref Exception ex2, CodeIDEPythonComponent codeIDEPythonComponent, GH_IReader reader) {
       // The base reader runs first and its result is what this path returns. Setting num to 0
       // marks that the read finished normally.
-      bool result = codeIDEPythonComponent.Read(reader);
+      bool result = codeIDEPythonComponent.ReadThroughBase(reader);
       num = 0;
       return result;
+   }
+
+   private bool ReadThroughBase(GH_IReader reader)
+   {
+      return base.Read(reader);
    }
 
    private static List<HasIdDS> HijriErasetHelpLink(ref int SEH_State, ref int num, ref int num2, Exception ex, ref List<HasIdDS> list, ref string text, ref string[] array, ref object obj, ref string text2, ref Py.GILState gilstate, ref object obj2, ref object obj3, ref object obj4, ref IEnumerator enumerator, ref object obj5, ref object obj6, ref string text3, ref Dictionary<string, (string Translation, string RawJson)> dictionary, ref Regex regex, ref IEnumerator enumerator2, ref string text4, ref string text5, ref string text6, ref IDisposable disposable, ref Dictionary<string, (string Translation, string RawJson)> dictionary2, ref bool flag, ref string[] array2, ref int num3, ref string text7, ref Match match, ref int num4, ref int num5, ref int num6, ref int num7, ref object obj7, ref string text8, ref string text9, ref bool flag2, ref string text10, ref string text11, ref List<string> list2, ref object obj8, ref object obj9, ref object obj10, ref object obj11, ref List<string> list3, ref object obj12, ref object obj13, ref IEnumerator enumerator3, ref object obj14, ref int num8, ref string text12, ref bool flag3, ref string text13, CodeIDEPythonComponent codeIDEPythonComponent) {
