@@ -434,12 +434,17 @@ namespace GhostWriter
 
         private static bool ReadBaseState(ref int nextState, ref int exitMode, ref int resumeState, Exception error, ref object lockObject, ref byte[] data, ref SavedSettings settings, ref Version version, ref int index, ref Task task, ref TaskAwaiter awaiter, ref Py.GILState gil, ref RhinoDoc rhinoDocument, ref GH_Document ghDocument, ref PyObject module, ref Exception caught, CodeIDEPythonComponent component, GH_IReader reader)
         {
-            // The base state is read first through an explicit cast to the base class, so the base
+            // The base state is read first through a helper calling the base class, so the base
             // Read runs rather than this component's own Read. Its result becomes the final return
             // value.
-            bool result = ((CodeIDEBaseComponent)component).Read(reader);
+            bool result = component.ReadThroughBase(reader);
             exitMode = 0;
             return result;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         private static Task ExitMonitor(ref int nextState, ref int exitMode, ref int resumeState, Exception error, ref object lockObject, ref bool lockTaken, ref Task task, CodeIDEPythonComponent component)
