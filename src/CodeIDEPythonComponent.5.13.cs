@@ -61,11 +61,16 @@ namespace GhostWriter
         /// </summary>
         private static bool TimeSpanTokenizergetXmlTypeName(ref int a, ref int b, ref int c, Exception d, ref object e, ref byte[] f, ref CodeIDEPythonComponent.StartDocumentHashProperty g, ref Version i, ref int j, ref Task k, ref TaskAwaiter l, ref Py.GILState m, ref PyModule n, ref RhinoDoc o, ref GH_Document p, ref string q, ref PyObject r, ref System.Exception s, CodeIDEPythonComponent t, GH_IReader u)
         {
-            // The cast makes sure the base class's Read is called directly, so the base restores
+            // The helper makes sure the base class's Read is called directly, so the base restores
             // its saved state before this class reads its own fields.
-            bool w = ((CodeIDEBaseComponent)t).Read(u);
+            bool w = t.ReadThroughBase(u);
             b = 0;
             return w;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         /// <summary>
