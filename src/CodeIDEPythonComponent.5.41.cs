@@ -20,14 +20,18 @@ namespace GhostWriter
         /// <summary>
         /// Every step method shares one shape: it takes the whole run's locals by ref, writes the
         /// next state number into nextState, and reports through exitCode whether to keep stepping.
-        /// This step passes the reader straight to the component's Read and ends the run at once.
+        /// This step passes the reader straight to the base class's Read through the helper and ends the run at once.
         /// </summary>
         private static bool ExplicitlySetReflectionOnly(ref int nextState, ref int exitCode, ref int resumeState, Exception pendingException, ref int awaitState, ref object awaiterBox, ref Task task, ref TaskAwaiter awaiter, ref Py.GILState gil, ref RhinoDoc rhinoDoc, ref GH_Document ghDocument, ref PyObject pyObject, ref Exception exception, GH_IReader reader, CodeIDEPythonComponent component)
         {
-            bool r = component.Read(reader);
+            bool r = component.ReadThroughBase(reader);
             // An exitCode of 0 ends the run, and the value returned here becomes its result.
             exitCode = 0;
             return r;
+        }
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
         /// <summary>
         /// This step moves to the next declared script member while parameters are being rebuilt.
