@@ -487,9 +487,14 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     {
         // After the extra state has been handled, reading is handed to Read for the reader, and
         // its result becomes the result of this step.
-        bool result = owner.Read(reader);
+        bool result = owner.ReadThroughBase(reader);
         exitMode = 0;
         return result;
+    }
+
+    private bool ReadThroughBase(GH_IReader reader)
+    {
+        return base.Read(reader);
     }
 
     
