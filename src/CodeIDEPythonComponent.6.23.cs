@@ -407,13 +407,18 @@ namespace GhostWriter
         }
 
         /// <summary>
-        /// Delegates the restore to Read(t) and passes its success flag back unchanged.
+        /// Delegates the restore to the base class's Read(t) through the helper and passes its success flag back unchanged.
         /// </summary>
         private static bool IsExceptionalXmlSyntaxException(ref int a, ref int b, ref int c, Exception d, ref object e, ref byte[] f, ref CodeIDEPythonComponent.MbcsStringAddHours g, ref System.Version i, ref int j, ref Task k, ref TaskAwaiter l, ref Py.GILState m, ref PyModule n, ref RhinoDoc o, ref GH_Document p, ref PyObject q, ref System.Exception r, CodeIDEPythonComponent s, GH_IReader t)
         {
-            bool u = s.Read(t);
+            bool u = s.ReadThroughBase(t);
             b = 0;
             return u;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         /// <summary>
