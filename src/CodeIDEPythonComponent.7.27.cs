@@ -278,9 +278,14 @@ namespace GhostWriter
         {
             // The base Read restores the shared component state first; its result is what this
             // step returns.
-            var done = ((CodeIDEBaseComponent)component).Read(reader);
+            var done = component.ReadThroughBase(reader);
             exitKind = 0;
             return done;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         private static CodeIDEPythonComponent.PyRuntimeInfo CheckPythonInstalled(ref int state, ref int exitKind, ref int resumeState, Exception exception, ref object versionState, ref Process process, ref string output, ref string stdOut, ref DefaultInterpolatedStringHandler message, ref CodeIDEPythonComponent.PyRuntimeInfo info, ref string[] lines, ref CodeIDEPythonComponent.PyRuntimeInfo newInfo, ref string first, ref string second, ref Exception error, ref string aliasHint, string alias, bool pyInstalled, bool quiet)
