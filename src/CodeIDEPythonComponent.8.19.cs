@@ -193,9 +193,14 @@ namespace GhostWriter
         private static bool setCurrencySymbolDeclaringType(ref int a, ref int b, ref int c, Exception d, ref object e, ref byte[] f, ref setKeyPasswordByteCapacity g, ref Version h, ref int i, ref Task j, ref TaskAwaiter k, ref Py.GILState l, ref PyModule m, ref RhinoDoc n, ref GH_Document o, ref PyObject p, ref Exception q, CodeIDEPythonComponent r, GH_IReader s)
         {
             // Returns the base component's read result unchanged, and b = 0 ends the sequence.
-            bool result = ((CodeIDEBaseComponent)r).Read(s);
+            bool result = r.ReadThroughBase(s);
             b = 0;
             return result;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         private static void EnumerateQueuedWorkItemsdsetListSeparator(ref int a, ref int b, ref int c, Exception d, ref string e, ref string f, ref Py.GILState g, ref object h, ref object i, ref PyModule j, ref RhinoDoc k, ref GH_Document l, ref PyObject m, ref Exception n, CodeIDEPythonComponent o)
