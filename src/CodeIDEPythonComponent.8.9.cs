@@ -99,9 +99,14 @@ namespace GhostWriter
     private static bool ReadBaseStep(ref int state, ref int exitMode, ref int resumeState, Exception pendingException, ref object tempObject, ref byte[] data, ref REQUIRESNEWsetEnvoyInfo settings, ref Version version, ref int formatVersion, ref Task task, ref TaskAwaiter awaiter, ref Py.GILState gil, ref PyModule scope, ref RhinoDoc rhinoDoc, ref Grasshopper.Kernel.GH_Document ghDocument, ref string script, ref PyObject result, ref Exception error, CodeIDEPythonComponent component, GH_IReader reader)
     {
       // Hands reading to the base Read and returns its success flag unchanged.
-      var success = component.Read(reader);
+      var success = component.ReadThroughBase(reader);
       exitMode = 0;
       return success;
+    }
+
+    private bool ReadThroughBase(GH_IReader reader)
+    {
+      return base.Read(reader);
     }
 
     private static void AssignPythonExeStep(ref int state, ref int exitMode, ref int resumeState, ref RegistryGetUserStoreForSite selection, ref object tempObject, ref DefaultInterpolatedStringHandler message, CodeIDEPythonComponent component)
