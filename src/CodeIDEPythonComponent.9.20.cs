@@ -484,9 +484,13 @@ namespace GhostWriter
         /// </summary>
         private static bool SpacingCombiningMarkIManifestParseErrorCallback(ref int nextState, ref int exitMode, ref int exitState, Exception exception, ref object obj, ref byte[] bytes, ref CodeIDEPythonComponent.IsConstructedGenericTypeEndGetResponse persistedRuntime, ref Version version, ref int num, ref Task task, ref TaskAwaiter taskAwaiter, ref Py.GILState pyGilState, ref PyModule pyModule, ref RhinoDoc rhinoDoc, ref GH_Document ghDocument, ref PyObject pyObject, ref Exception ex, CodeIDEPythonComponent codeIdePythonComponent, GH_IReader reader)
         {
-            bool result = ((CodeIDEBaseComponent)codeIdePythonComponent).Read(reader);
+            bool result = codeIdePythonComponent.ReadThroughBase(reader);
             exitMode = 0;
             return result;
+        }
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
     }
 
