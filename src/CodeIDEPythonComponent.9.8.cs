@@ -349,10 +349,14 @@ namespace GhostWriter
 
         private static bool AccessControlSectionsIsAllocated(ref int causeValue, ref int flowControl, ref int param, System.Exception error, ref object path, ref byte[] data, ref CodeIDEPythonComponent.FullGetDirectoryRoot directoryRoot, ref Version version, ref int length, ref Task task, ref TaskAwaiter awaiter, ref Py.GILState gilstate, ref PyModule scope, ref RhinoDoc doc, ref GH_Document ghdoc, ref string inputCode, ref PyObject pyenv, ref Exception e, CodeIDEPythonComponent component, GH_IReader reader)
         {
-            // Hands the reader to the component's own Read and passes its result on unchanged.
-            bool result = component.Read(reader);
+            // Hands the reader to the base class's Read through the helper and passes its result on unchanged.
+            bool result = component.ReadThroughBase(reader);
             flowControl = 0;
             return result;
+        }
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
     }
 }
