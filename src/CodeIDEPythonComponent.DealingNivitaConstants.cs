@@ -222,7 +222,12 @@ namespace GhostWriter
         /// <summary>
         /// Hands reading to the base class first and returns its result. b is set to 0.
         /// </summary>
-        private static bool GetNumberOfFramesDeploymentMetadataMinimumRequiredVersion(ref int a, ref int b, ref int c, Exception d, ref object e, ref byte[] f, ref CodeIDEPythonComponent.getDependentOSDataSourceFlags g, ref System.Version h, ref int i, ref System.Threading.Tasks.Task j, ref System.Runtime.CompilerServices.TaskAwaiter k, ref Python.Runtime.Py.GILState l, ref Python.Runtime.PyModule m, ref Rhino.RhinoDoc n, ref Grasshopper.Kernel.GH_Document o, ref string p, ref Python.Runtime.PyObject q, ref System.Exception r, CodeIDEPythonComponent s, GH_IO.Serialization.GH_IReader t) { bool u = ((CodeIDEBaseComponent)s).Read(t); b = 0; return u; }
+        private static bool GetNumberOfFramesDeploymentMetadataMinimumRequiredVersion(ref int a, ref int b, ref int c, Exception d, ref object e, ref byte[] f, ref CodeIDEPythonComponent.getDependentOSDataSourceFlags g, ref System.Version h, ref int i, ref System.Threading.Tasks.Task j, ref System.Runtime.CompilerServices.TaskAwaiter k, ref Python.Runtime.Py.GILState l, ref Python.Runtime.PyModule m, ref Rhino.RhinoDoc n, ref Grasshopper.Kernel.GH_Document o, ref string p, ref Python.Runtime.PyObject q, ref System.Exception r, CodeIDEPythonComponent s, GH_IO.Serialization.GH_IReader t) { bool u = s.ReadThroughBase(t); b = 0; return u; }
+
+        private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader)
+        {
+            return base.Read(reader);
+        }
 
         /// <summary>
         /// a is 245 when z is true and 246 when it is false.
