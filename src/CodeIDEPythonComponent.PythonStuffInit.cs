@@ -164,7 +164,11 @@ namespace GhostWriter
 		private static bool DefaultMemberAttributeComposedOfNoStaticMembers(ref int state, ref int control, ref int resumeState, System.Exception d, ref System.Int32 e, ref System.Object f, ref System.Threading.Tasks.Task g, ref System.Runtime.CompilerServices.TaskAwaiter h, ref Python.Runtime.Py.GILState i, ref Rhino.RhinoDoc j, ref Grasshopper.Kernel.GH_Document k, ref Python.Runtime.PyObject l, ref System.Exception m, GH_IO.Serialization.GH_IReader reader, CodeIDEPythonComponent component) 
 		{
 			// Reading is delegated to the base component, and its result is returned unchanged.
-			System.Boolean readResult = ((GhostWriter.CodeIDEBaseComponent)component).Read(reader);control = 0;return readResult;
+			System.Boolean readResult = component.ReadThroughBase(reader);control = 0;return readResult;
+		}
+		private bool ReadThroughBase(GH_IO.Serialization.GH_IReader reader)
+		{
+			return base.Read(reader);
 		}
 		private static string InspectableArrayValueType(ref int state, ref int control, ref int resumeState, ref System.Object d, ref System.String e, ref System.Diagnostics.Process f, ref System.Diagnostics.Process process, ref System.Threading.Tasks.Task<string> outputTask, ref System.Threading.Tasks.Task<string> errorTask, ref System.String errorText, ref System.String k, CodeIDEPythonComponent l) 
 		{
