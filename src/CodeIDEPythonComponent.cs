@@ -1325,9 +1325,13 @@ namespace GhostWriter
             // Both are cleared before the base Read, so a document that lacks these values leaves
             // them empty rather than stale.
             p.ConcurrentStackgetBaseUtcOffset.Clear();
-            bool s = p.Read(r);
+            bool s = p.ReadThroughBase(r);
             b = 0;
             return s;
+        }
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
         private static void MatchAllKeywordSubcategoryMembershipEntryFieldId(ref int a, ref int b, ref int c, Exception d, ref object e, ref List<ParamInfo> f, ref List<ParamInfo> g, ref object[] i, ref int m, ref int p, ref object r, ref Type s, ref object t, ref System.Reflection.MethodInfo x, ref object[] y, ref bool aj, ref System.Reflection.MethodInfo ak, ref object al, ref Type am, ref object an, ref System.Reflection.MethodInfo ao, ref object[] ap, ref Dictionary<string, object> aq, ref Dictionary<string, object> ar, ref int @as, ref System.Collections.IList at, ref int au, ref System.Collections.IEnumerable av, ref Exception aw, CodeIDEPythonComponent ax, IGH_DataAccess ay)
         {
