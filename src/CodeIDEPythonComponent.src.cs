@@ -367,8 +367,13 @@ namespace GhostWriter
     /// </summary>
     private static bool ReadBaseStep(ref int step, ref int exitKind, ref int exitStep, Exception exceptionForX, ref object cache, ref byte[] lastModificationTime, ref CachedScriptInfo defFile, ref Version intervalHour, ref int checkCount, ref Task task, ref TaskAwaiter awaiter, ref Py.GILState pyGilState, ref PyModule pyModule, ref RhinoDoc rhinoDoc, ref GH_Document ghDocument, ref PyObject pythonCodeVar, ref Exception exceptionForX2, CodeIDEPythonComponent pyInstance, GH_IReader reader)
     {
-        bool readResult = ((CodeIDEBaseComponent)pyInstance).Read(reader);
+        bool readResult = pyInstance.ReadThroughBase(reader);
         exitKind = 0; return readResult;
+    }
+
+    private bool ReadThroughBase(GH_IReader reader)
+    {
+        return base.Read(reader);
     }
 
     /// <summary>
