@@ -141,9 +141,14 @@ namespace GhostWriter
         {
             // Reading goes through the base component's Read, so the base class restores its own
             // data from the file.
-            bool read = ((CodeIDEBaseComponent)component).Read(reader);
+            bool read = component.ReadThroughBase(reader);
             mode = 0;
             return read;
+        }
+
+        private bool ReadThroughBase(GH_IReader reader)
+        {
+            return base.Read(reader);
         }
 
         static void MinBinaryLengthDoNotDispose(ref int state, ref int mode, ref int handler, ref List<UCOMIReflectMemberAccessMask> definitions, ref List<UCOMIReflectMemberAccessMask> outputDefinitions, ref int inputIndex, ref int definitionIndex, ref Type inputType, ref IGH_Param parameter, ref object scratch, ref IGH_Param existingInput, ref int position, ref int outputIndex, ref Type outputType, ref IGH_Param outputParameter, ref IGH_Param existingOutput, CodeIDECSharpComponent component)
@@ -180,9 +185,14 @@ namespace GhostWriter
         {
             // Writing goes through the base component's Write, so the base class stores its own
             // data in the file.
-            bool written = ((CodeIDEBaseComponent)component).Write(writer);
+            bool written = component.WriteThroughBase(writer);
             mode = 0;
             return written;
+        }
+
+        private bool WriteThroughBase(GH_IWriter writer)
+        {
+            return base.Write(writer);
         }
 
         static void GrantedSetHasShutdownStarted(ref int state, ref int mode, ref int handler, ref object scratch, ref string part1, ref string part2, ref string part3, ref string part4, ref string part5, ref string part6, ref string part7, ref string part8, ref string part9, ref string part10, ref string part11, ref string part12, ref string part13, ref string part14, ref string part15, ref string typeName, ref string part17, ref string part18, ref string part19, ref string part20, ref DefaultInterpolatedStringHandler builder1, ref string text1, ref Guid id, ref string text2, ref DefaultInterpolatedStringHandler builder2, ref string text3, ref string text4, ref string text5, ref string text6, string input, string name, CodeIDECSharpComponent component)
