@@ -3,7 +3,7 @@ namespace GhostWriter
     /// <summary>
     /// C# specific implementation of the CodeIDE component.
     /// </summary>
-    public class CodeIDECSharpComponent : CodeIDEBaseComponent
+    public partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     {
     }
 }
