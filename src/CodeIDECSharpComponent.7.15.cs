@@ -3,7 +3,7 @@ namespace GhostWriter
     /// <summary>
     /// Sealed and adds no members; all behavior comes from CodeIDEBaseComponent.
     /// </summary>
-    public sealed class CodeIDECSharpComponent : CodeIDEBaseComponent
+    public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     {
     }
 }
