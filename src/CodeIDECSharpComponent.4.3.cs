@@ -3,7 +3,7 @@ namespace GhostWriter
     /// <summary>
     /// Grasshopper component that compiles and runs C# scripts.
     /// </summary>
-    public sealed class CodeIDECSharpComponent : CodeIDEBaseComponent
+    public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     {
 
     }
