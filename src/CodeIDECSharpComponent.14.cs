@@ -11,7 +11,7 @@ namespace GhostWriter
     /// <summary>
     /// Sealed C# variant of the IDE node; all behaviour is inherited from CodeIDEBaseComponent.
     /// </summary>
-    public sealed class CodeIDECSharpComponent : CodeIDEBaseComponent
+    public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     {
     }
 }
