@@ -12,7 +12,7 @@ namespace GhostWriter
     /// <summary>
     /// CSharp IDE component.
     /// </summary>
-    public sealed class CodeIDECSharpComponent : CodeIDEBaseComponent
+    public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     {
     }
 }
