@@ -15,7 +15,7 @@ namespace GhostWriter
   /// <summary>
   /// Create the custom C# Component for Grasshopper.
   /// </summary>
-  public sealed class CodeIDECSharpComponent : CodeIDEBaseComponent
+  public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
   {
   }
 }
