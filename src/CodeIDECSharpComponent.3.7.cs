@@ -15,7 +15,7 @@ namespace GhostWriter
     /// CodeIDE: C# executor that compiles and runs script code in place.
     /// Inputs and outputs of the component are defined in xml.
     /// </summary>
-    public sealed class CodeIDECSharpComponent : CodeIDEBaseComponent
+    public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     {
     }
 }
