@@ -17,7 +17,7 @@ namespace GhostWriter
     /// Declares no members of its own, so every input, output and evaluation behaviour comes from
     /// CodeIDEBaseComponent.
     /// </summary>
-    public class CodeIDECSharpComponent : CodeIDEBaseComponent
+    public partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     {
     }
 }
