@@ -18,7 +18,7 @@ namespace GhostWriter
     /// Sealed, so no further component type can derive from this C# variant of the base code
     /// component.
     /// </summary>
-    public sealed class CodeIDECSharpComponent : CodeIDEBaseComponent
+    public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     {
     }
 }
