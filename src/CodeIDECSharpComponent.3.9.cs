@@ -19,7 +19,7 @@ namespace GhostWriter
     /// Declares no members of its own, so all behaviour comes from CodeIDEBaseComponent; being
     /// sealed, it cannot be subclassed further.
     /// </summary>
-    public sealed class CodeIDECSharpComponent : CodeIDEBaseComponent
+    public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     {
     }
 }
