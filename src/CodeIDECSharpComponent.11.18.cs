@@ -18,7 +18,7 @@ namespace GhostWriter
     /// Sealed with an empty body, so all behaviour comes from CodeIDEBaseComponent; it only gives
     /// the C# variant its own component type.
     /// </summary>
-    public sealed class CodeIDECSharpComponent : CodeIDEBaseComponent
+    public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     {
 
     }
