@@ -19,7 +19,7 @@ namespace GhostWriter
     /// Declares no members of its own, so every input, output and script behavior comes from
     /// CodeIDEBaseComponent.
     /// </summary>
-    public class CodeIDECSharpComponent : CodeIDEBaseComponent
+    public partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     {
 
     }
