@@ -21,7 +21,7 @@ namespace GhostWriter
     /// Sealed and empty, so every input, output and compile behaviour comes from
     /// CodeIDEBaseComponent; changes belong there, and nothing can derive from this type.
     /// </summary>
-    public sealed class CodeIDECSharpComponent : CodeIDEBaseComponent
+    public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     {
     }
 }
