@@ -22,7 +22,7 @@ namespace GhostWriter
     /// Sealed and empty, so every behavior of this component comes from CodeIDEBaseComponent;
     /// nothing here overrides or adds to it.
     /// </summary>
-    public sealed class CodeIDECSharpComponent : CodeIDEBaseComponent
+    public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     {
     }
 }
