@@ -23,7 +23,7 @@ namespace GhostWriter
     /// Sealed and adds no members, so every input, output, compile and preview behavior comes from
     /// CodeIDEBaseComponent.
     /// </summary>
-    public sealed class CodeIDECSharpComponent : CodeIDEBaseComponent
+    public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     {
     }
 }
