@@ -24,7 +24,7 @@ namespace GhostWriter
     /// Sealed with an empty body, so everything this component does is inherited from
     /// CodeIDEBaseComponent; no subclass can override that behaviour further.
     /// </summary>
-    public sealed class CodeIDECSharpComponent : CodeIDEBaseComponent
+    public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     {
     }
 }
