@@ -41,7 +41,7 @@ namespace GhostWriter
   /// outputs and compiling, comes from CodeIDEBaseComponent. Any behaviour specific to C# would
   /// have to be added here as overrides.
   /// </summary>
-  public class CodeIDECSharpComponent : CodeIDEBaseComponent
+  public partial class CodeIDECSharpComponent : CodeIDEBaseComponent
   {
        
   }
