@@ -63,7 +63,7 @@ namespace GhostWriter
     /// CodeIDEBaseComponent. Behaviour for C# scripts has to be changed in the base class or added
     /// here, because no other type can derive from this one.
     /// </summary>
-    public sealed class CodeIDECSharpComponent : CodeIDEBaseComponent
+    public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     {
     }
 
