@@ -7,7 +7,7 @@ namespace GhostWriter
     /// <summary>
     /// Sealed C# script component built on CodeIDEBaseComponent.
     /// </summary>
-    public sealed class CodeIDECSharpComponent : CodeIDEBaseComponent
+    public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     {
         /// <summary>
         /// Loading delegates entirely to the base component's Read.
