@@ -14,7 +14,7 @@ namespace GhostWriter
     /// C# script component; user code is compiled at runtime with Roslyn and run inside the canvas,
     /// always starting from the fixed set of imports declared in CanonicalPrelude.
     /// </summary>
-    public sealed class CodeIDECSharpComponent : CodeIDEBaseComponent
+    public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     {
         /// <summary>
         /// Verbatim string, so each using sits on its own line; the closing blank line keeps the
