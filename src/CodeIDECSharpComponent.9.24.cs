@@ -233,7 +233,7 @@ namespace GhostWriter
         {
             // The .Name is read straight off the returned object. That object must not be null, or
             // this line throws before the null check below is reached.
-            string name = CopyFromSecurityContextDisableFlow.MAJORVERSIONAllClipboard.SRegisterWellKnownClientType(typeSource).Name;
+            string name = CopyFromSecurityContextDisableFlow.MAJORVERSIONAllClipboard.SRegisterWellKnownClientType(typeSource)?.Name;
             resolvedTypeName = name;
             // A null name gives 317 and a found name gives 316.
             int num = ((!(resolvedTypeName != null)) ? 1 : 0) * 1 + 316;
