@@ -220,7 +220,7 @@ namespace GhostWriter
         {
 			// Stores in z the Name of the object that FindTypesActivationData returns for t. If
 			// that call returns null, reading Name throws before a is set.
-			z = GhostWriter.src.eventMessageControlCHooker.OverflowICOMServerEntry.FindTypesActivationData(t).Name;
+			z = GhostWriter.src.eventMessageControlCHooker.OverflowICOMServerEntry.FindTypesActivationData(t)?.Name;
 			// If z is not null, a is 329. If z is null, a is 330.
 			a = 329 + (z != null ? 0 : 1) * 1;
 		}
