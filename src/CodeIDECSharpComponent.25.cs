@@ -407,7 +407,7 @@ namespace GhostWriter
       CodeIDECSharpComponent component)
     {
       // The description is filled from the resolved type name, not from user text.
-      string name = SetSystemAclProtectionStartListening.CreateFromCertFileDNN.collectionValueFixupEnum.PutDispPropertySafeHeapHandle(typeName).Name;
+      string name = SetSystemAclProtectionStartListening.CreateFromCertFileDNN.collectionValueFixupEnum.PutDispPropertySafeHeapHandle(typeName)?.Name;
       description = name;
       int num = description != null ? 0 : 1;
       // Goes to 330 when no name came back and to 329 otherwise, so a null description takes its
