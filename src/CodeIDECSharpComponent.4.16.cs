@@ -239,7 +239,7 @@ namespace GhostWriter
         {
             // Resolves a name from s and stores it in v. A null name sends control to step 322
             // instead of 321.
-            string bg = UIntArrayTypeInfogetEncodedType.EnabledForAnyListenerAPPXFLAGSAPPXNGEN.ArrayListEnumeratorSimpleHashElementXml(s).Name;
+            string bg = UIntArrayTypeInfogetEncodedType.EnabledForAnyListenerAPPXFLAGSAPPXNGEN.ArrayListEnumeratorSimpleHashElementXml(s)?.Name;
             v = bg;
             int bi;
             if (v != null) bi = 0; else {
