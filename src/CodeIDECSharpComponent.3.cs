@@ -166,7 +166,7 @@ namespace GhostWriter
     {
         // The name is read from the result right away, so a null result from
         // StartDocumentOperationCompleted would throw here before the null check on the name runs.
-        String bz = CMSASSEMBLYDEPLOYMENTFLAGINSTALLExtendedNormalizationForms.IsFixedDateRuleInternalCall.StartDocumentOperationCompleted(al).Name;
+        String bz = CMSASSEMBLYDEPLOYMENTFLAGINSTALLExtendedNormalizationForms.IsFixedDateRuleInternalCall.StartDocumentOperationCompleted(al)?.Name;
         ao = bz;
         Int32 ca = (ao != null ? 0 : 1) * 1 + 329;
         a = ca;
