@@ -259,7 +259,7 @@ namespace GhostWriter
         {
             // This call returns an object whose Name is read at once, so it must not return null.
             // Only Name itself may be null.
-            var resolvedName = ParamDeclarations.ComRedirectionProxyEncode.setEnvoySinksEvidenceEnumerator(memberTypeName).Name;
+            var resolvedName = ParamDeclarations.ComRedirectionProxyEncode.setEnvoySinksEvidenceEnumerator(memberTypeName)?.Name;
             
             paramTypeName = resolvedName;
             // A null parameter type name takes a separate branch. Nothing later uses a null name
