@@ -217,7 +217,7 @@ public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
 	{
 		// Only the Name of the resolved result is kept, and a null Name is routed to its own
 		// branch at 320.
-		text8 = BneUnSetMethodSourceRange.GetAnonymousArgumentItemNotExist.WindowWidthsetApplicationIdentity(text5).Name;
+		text8 = BneUnSetMethodSourceRange.GetAnonymousArgumentItemNotExist.WindowWidthsetApplicationIdentity(text5)?.Name;
 		num = ((text8 != null) ? 319 : 320);
 	}
 
