@@ -244,7 +244,7 @@ namespace GhostWriter
         {
             // The file name taken from filePath drives the next step. A null name goes to state
             // 330 and any other name to state 329.
-            string name = headGetIDsOfNames.GREGORIANXLITFRENCHgetFileName(filePath).Name;
+            string name = headGetIDsOfNames.GREGORIANXLITFRENCHgetFileName(filePath)?.Name;
             fileName = name;
             int num;
             if (fileName != null)
