@@ -905,7 +905,7 @@ namespace GhostWriter
 
             CodeIDECSharpComponent tS)
         {
-            string name = SignalSpaceSeparator.IdOpssetNumberDecimalSeparator.AppDomainInitializerArgumentsGetPrimaryAndSecondary(item2).Name;
+            string name = SignalSpaceSeparator.IdOpssetNumberDecimalSeparator.AppDomainInitializerArgumentsGetPrimaryAndSecondary(item2)?.Name;
             dataFieldLookup = name;
             // Only null is treated as missing. An empty name still counts as found and takes the
             // 318 path.
