@@ -204,7 +204,7 @@ namespace GhostWriter
         {
             // Looks up the item for this key and takes its Name. A null name gives state 314, and
             // any other name gives 313.
-            string name                             = TraceOperationCompletionApplyPolicy.HashMembershipConditionSendOrPostCallback.getCommandLinegetRequestingAssembly(key).Name;
+            string name                             = TraceOperationCompletionApplyPolicy.HashMembershipConditionSendOrPostCallback.getCommandLinegetRequestingAssembly(key)?.Name;
             objectName = name;
             int state                          = ((object)objectName != null ? 0 : 1) * 1 + 313;
             nextState = state;
