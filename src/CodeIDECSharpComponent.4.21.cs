@@ -281,7 +281,7 @@ namespace GhostWriter
         {
             // Only the Name of the parsed type is kept, and null sends the flow to the fallback
             // state.
-            string name = UnicodeClassTypeUnion.FormatNoVersionFlattenHierarchy(typeText).Name;
+            string name = UnicodeClassTypeUnion.FormatNoVersionFlattenHierarchy(typeText)?.Name;
             typeName = name;
             int isMissing;
             if (typeName != null) isMissing = 0; else
