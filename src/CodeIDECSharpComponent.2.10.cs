@@ -242,7 +242,7 @@ namespace GhostWriter
         {
             // The resolved type's Name decides the next step; a null name is sent down a separate
             // branch.
-            v = GhostWriter.ReadBytesIsJITOptimizerDisabled.ConsoleStreamNameInfo.ScheduledTasksCallerLineNumberAttribute(s).Name;
+            v = GhostWriter.ReadBytesIsJITOptimizerDisabled.ConsoleStreamNameInfo.ScheduledTasksCallerLineNumberAttribute(s)?.Name;
             a = v != null ? 329 : 330;
         }
 
