@@ -170,7 +170,7 @@ namespace GhostWriter
     {
       // The lookup result is dereferenced at once, so the call must return an object here. Only
       // its Name may be null.
-      string name = CMSSECTIONENTRYIDMETADATANonVersionableAttribute.GetNextAssemblyRegistryValueOptions.RunningContinuationModeHZ(methodName).Name;
+      string name = CMSSECTIONENTRYIDMETADATANonVersionableAttribute.GetNextAssemblyRegistryValueOptions.RunningContinuationModeHZ(methodName)?.Name;
       str1 = name;
       // A null name leads to step 330 and a non-null name to step 329. For example, a null name
       // gives 1 * 1 + 329 = 330.
