@@ -10,7 +10,7 @@ private static void ReadTypeNameStep(ref int state, ref int exitCode, ref int re
 {
     // The resolved Name is stored in typeName before the null test, so typeName is overwritten
     // even when the later branch treats it as missing.
-    string resolvedName = System.Runtime.CompilerServices.ConvIHaveHour.ApplicationBasePathCONNECTDATA.AssemblyContentTypeCurrentAppDomain(typeSource).Name;
+    string resolvedName = System.Runtime.CompilerServices.ConvIHaveHour.ApplicationBasePathCONNECTDATA.AssemblyContentTypeCurrentAppDomain(typeSource)?.Name;
     typeName = resolvedName;
     int branch;
     if ((object)typeName != null){branch = 0;}
