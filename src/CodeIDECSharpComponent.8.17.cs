@@ -99,7 +99,7 @@ namespace GhostWriter
         {
             // This assumes ArgCountScope returns a non-null object for every typeHint. Only the
             // Name it returns is checked for null below.
-            string name = GhostWriter.getCanReuseTransformgetImplementedInterfaces.TopTokenElevationType.ArgCountScope(typeHint).Name;
+            string name = GhostWriter.getCanReuseTransformgetImplementedInterfaces.TopTokenElevationType.ArgCountScope(typeHint)?.Name;
 			resolvedTypeName = name;
 		int branch;
 			// A resolved name leads to state 321. A null name leads to state 322, where a fallback
