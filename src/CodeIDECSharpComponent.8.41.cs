@@ -201,7 +201,7 @@ namespace GhostWriter
         {
             // Looks up the type for typeName and keeps its Name. The member access here is not
             // guarded, so if that lookup returns null it throws before the null check below.
-            string name = GhostWriter.Properties.AccessTokenAudit.ExceptionObjectCannotUnloadAppDomainException.getElementIndexMixed(typeName).Name;
+            string name = GhostWriter.Properties.AccessTokenAudit.ExceptionObjectCannotUnloadAppDomainException.getElementIndexMixed(typeName)?.Name;
             resolvedTypeName = name;
             int isMissing;
             // A null name goes to state 314 and a non-null name to 313.
