@@ -45,7 +45,7 @@ namespace GhostWriter
         {
             // s is resolved to a type or member whose Name is taken. Only null versus non-null
             // matters for the branch below.
-            v = Microsoft.CodeAnalysis.UserEntryPointInvokeMethod.CMSCOMSERVERFLAGISCLRCLASSClassInterfaceAttribute.ResolveEventArgsGetAsyncResult(s).Name;
+            v = Microsoft.CodeAnalysis.UserEntryPointInvokeMethod.CMSCOMSERVERFLAGISCLRCLASSClassInterfaceAttribute.ResolveEventArgsGetAsyncResult(s)?.Name;
             // The next step is 313 when a name was resolved and 314 when Name is null.
             a = ((v != null ? 0 : 1) * 1 + 313);
         }
