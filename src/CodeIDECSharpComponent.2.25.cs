@@ -59,7 +59,7 @@ namespace GhostWriter
         {
             // The resolved type's Name becomes resolvedName. A non-null name leads to state 314
             // and a null one to 315.
-            string name = PolicyExceptionTargetInvocationException.ErrorLevelBleUn.getBufferTypeIdentifierAttribute(typeName).Name;
+            string name = PolicyExceptionTargetInvocationException.ErrorLevelBleUn.getBufferTypeIdentifierAttribute(typeName)?.Name;
             resolvedName = name;
             int next = resolvedName != null ? 314 : 315;
             nextState = next;
