@@ -113,7 +113,7 @@ namespace GhostWriter
             // A candidate name already in the list gives 342, and a new name gives 341. The list
             // is compared with its default string equality, so names that differ only in case
             // count as distinct.
-            int state                          = (existingNames.Contains(candidateName) ? 1 : 0) * 1 + 341;
+            int state                          = (existingNames.Contains(ah) ? 1 : 0) * 1 + 341;
             nextState = state;
         }
 
