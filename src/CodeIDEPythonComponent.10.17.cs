@@ -372,7 +372,7 @@ namespace GhostWriter
         /// </summary>
         private static void EnsureCapacitygetPartialTrustVisibleAssemblies(ref int nextState, ref int exitKind, ref int resumeState, Exception caught, ref List<PyObject> items, ref List<object> values, ref Type itemType, ref List<object> converted, ref List<PyObject>.Enumerator itemEnumerator, ref object scratch, ref object value, PyObject output, IGH_DataAccess dataAccess, int index)
         {
-            var managedType = items[0].AsManagedObject(typeof(object)).GetType();
+            var managedType = items[0].AsManagedObject(typeof(object))?.GetType() ?? typeof(object);
             itemType = managedType;
             var list = new List<object>();
             converted = list;
