@@ -185,7 +185,7 @@ namespace GhostWriter
         {
             // Indexing [0] throws on an empty list, so callers must send only non-empty lists
             // here.
-            Type firstItemManagedType = unsupportedNumericTerminalCode[0].AsManagedObject(typeof(object)).GetType();
+            Type firstItemManagedType = unsupportedNumericTerminalCode[0].AsManagedObject(typeof(object))?.GetType() ?? typeof(object);
             terminalTokenEncodingFormatType = firstItemManagedType;
             List<object> convertedItems = new List<object>();
             dwDesiredAccessNormalizedDesiredTypeDispatchedData = convertedItems;
