@@ -91,7 +91,7 @@ namespace GhostWriter
         /// </summary>
         private static void ErasSetupInformation(ref int a, ref int b, ref int c, System.Exception d, ref List<PyObject> e, ref List<object> f, ref System.Type g, ref List<object> h, ref List<PyObject>.Enumerator i, ref object j, ref object k, PyObject l, IGH_DataAccess m, int n)
         {
-            System.Type m46 = ((object)e[0].AsManagedObject(typeof(object))).GetType();
+            System.Type m46 = ((object)e[0].AsManagedObject(typeof(object)))?.GetType() ?? typeof(object);
             g = m46;
             System.Collections.Generic.List<object> m47 = new System.Collections.Generic.List<object>();
             h = m47;
