@@ -294,7 +294,7 @@ namespace GhostWriter
         {
             // The element type is taken from the first item alone, so the list must not be empty
             // here. Items of other types are handled during later conversion.
-            Type itemType = list[0].AsManagedObject(typeof(object)).GetType();
+            Type itemType = list[0].AsManagedObject(typeof(object))?.GetType() ?? typeof(object);
             type = itemType;
             List<object> items = new List<object>();
             converted = items;
