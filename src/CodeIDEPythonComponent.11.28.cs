@@ -383,7 +383,7 @@ namespace GhostWriter {
 	        // The list must hold at least one item, because the element type is taken from the
 	        // first entry only. An empty list throws here, and a mixed list is still labelled with
 	        // the first item's type.
-	        Type firstType = items[0].AsManagedObject(typeof(Object)).GetType();
+	        Type firstType = items[0].AsManagedObject(typeof(Object))?.GetType() ?? typeof(Object);
 	        itemType = firstType;
 	        List<Object> convertedValues = new List<Object>();
 	        converted = convertedValues;
