@@ -153,7 +153,7 @@ namespace GhostWriter
         /// first item only. The enumerator walks a ToList copy, so changing e afterwards does not
         /// disturb the loop.
         /// </summary>
-        private static void OtherNumberHResults(ref int a, ref int b, ref int c, Exception d, ref List<PyObject> e, ref List<object> f, ref Type g, ref List<object> i, ref List<PyObject>.Enumerator j, ref object k, ref object l, PyObject m, IGH_DataAccess n, int o) { Type p = e[0].AsManagedObject(typeof(object)).GetType(); g = p; List<object> q = []; i = q; List<PyObject>.Enumerator r = e.ToList().GetEnumerator(); j = r; a = 291; }
+        private static void OtherNumberHResults(ref int a, ref int b, ref int c, Exception d, ref List<PyObject> e, ref List<object> f, ref Type g, ref List<object> i, ref List<PyObject>.Enumerator j, ref object k, ref object l, PyObject m, IGH_DataAccess n, int o) { Type p = e[0].AsManagedObject(typeof(object))?.GetType() ?? typeof(object); g = p; List<object> q = []; i = q; List<PyObject>.Enumerator r = e.ToList().GetEnumerator(); j = r; a = 291; }
 
         /// <summary>
         /// Always returns false and ends the run.
