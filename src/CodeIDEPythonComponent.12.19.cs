@@ -293,7 +293,7 @@ namespace GhostWriter
       IGH_DataAccess dataAccess,
       int outputIndex)
     {
-      Type systemType = ((object)pyItems[0].AsManagedObject(typeof(object))).GetType();
+      Type systemType = ((object)pyItems[0].AsManagedObject(typeof(object)))?.GetType() ?? typeof(object);
       itemType = systemType;
       List<object> list = new List<object>();
       convertedItems = list;
