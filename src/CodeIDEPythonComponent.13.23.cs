@@ -83,7 +83,7 @@ namespace GhostWriter
         {
             // The type is taken from the first element only, so e must hold at least one item. If
             // that element converts to a null managed object, GetType throws.
-            g = ((object)e[0].AsManagedObject(typeof(object))).GetType();
+            g = ((object)e[0].AsManagedObject(typeof(object)))?.GetType() ?? typeof(object);
             h = new System.Collections.Generic.List<object>();
             // The enumerator walks a copy of e, so later changes to e do not disturb it. Being a
             // struct enumerator held in a ref, it keeps its position between calls.
