@@ -183,7 +183,7 @@ namespace GhostWriter
         /// </summary>
         private static void BeginConvertListStep(ref int state, ref int step, ref int block, Exception pending, ref List<PyObject> items, ref List<object> values, ref Type elementType, ref List<object> converted, ref List<PyObject>.Enumerator enumerator, ref object current, ref object value, PyObject input, IGH_DataAccess DA, int index)
         {
-            elementType = items[0].AsManagedObject(typeof(object)).GetType();
+            elementType = items[0].AsManagedObject(typeof(object))?.GetType() ?? typeof(object);
             converted = new List<object>();
             // The enumerator walks a copy made by ToList. If items is changed during the walk, the
             // enumerator is not invalidated.
