@@ -344,7 +344,7 @@ namespace GhostWriter
             // The element type is taken from the first item only. A later item of a different type
             // is not reflected in g. This step is reached only when e is non-empty, so e[0]
             // exists.
-            System.Type p = ((object)e[0].AsManagedObject(typeof(object))).GetType();
+            System.Type p = ((object)e[0].AsManagedObject(typeof(object)))?.GetType() ?? typeof(object);
             g = p;
             System.Collections.Generic.List<object> q = new System.Collections.Generic.List<object>();
             i = q;
