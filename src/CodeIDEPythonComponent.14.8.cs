@@ -28,7 +28,7 @@ namespace GhostWriter
             // callers must have routed empty lists to another step first. Later items are all
             // converted to this same type.
             var elementType = pyObjectList[0].AsManagedObject(typeof(object))
-                .GetType();
+                ?.GetType() ?? typeof(object);
             type = elementType;
             managedList = new List<object>();
             // The enumerator walks a copy of the list, so changes to pyObjectList after this point
