@@ -253,7 +253,7 @@ namespace GhostWriter
             // The element type is taken from the first item only, so items must not be empty,
             // because items[0] throws on an empty list. Later items are assumed to share that
             // type.
-            Type type = items[0].AsManagedObject(typeof(object)).GetType();
+            Type type = items[0].AsManagedObject(typeof(object))?.GetType() ?? typeof(object);
             itemType = type;
             List<object> list = new List<object>();
             converted = list;
