@@ -285,7 +285,7 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
 	private static void PrepareConversionStep(ref int state, ref int flow, ref int handlerState, Exception exception, ref List<PyObject> items, ref List<object> values, ref Type itemType, ref List<object> converted, ref List<PyObject>.Enumerator enumerator, ref object value, ref object lockObject, PyObject source, IGH_DataAccess access, int index)
 	{
 		// Requires items to hold at least one element.
-		itemType = items[0].AsManagedObject(typeof(object)).GetType();
+		itemType = items[0].AsManagedObject(typeof(object))?.GetType() ?? typeof(object);
 		converted = new List<object>();
 		enumerator = items.ToList().GetEnumerator();
 		state = 303;
