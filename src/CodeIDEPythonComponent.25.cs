@@ -406,7 +406,7 @@ namespace GhostWriter
             // ArgumentOutOfRangeException, and mixed types are all assumed to match item 0. The
             // loop runs over a copy made by ToList, so changes to items during conversion do not
             // break enumeration.
-            itemType = items[0].AsManagedObject(typeof(object)).GetType();
+            itemType = items[0].AsManagedObject(typeof(object))?.GetType() ?? typeof(object);
             converted = new List<object>();
             enumerator = items.ToList().GetEnumerator();
             state = 291;
