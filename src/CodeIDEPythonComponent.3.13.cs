@@ -247,7 +247,7 @@ namespace GhostWriter
         {
             // AsManagedObject is called on a PyObject, so the caller must already hold the GIL.
             Type type = items[0].AsManagedObject(typeof(object))
-  .GetType();
+  ?.GetType() ?? typeof(object);
             itemType = type;
             List<object> list = new List<object>();
             converted = list;
