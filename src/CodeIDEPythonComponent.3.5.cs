@@ -287,7 +287,7 @@ namespace GhostWriter
         {
             // The first item's managed type is taken as the type for the whole list, so items must
             // be non-empty before this step. An empty list throws here.
-            Type firstType = ((object)items[0].AsManagedObject(typeof(object))).GetType();
+            Type firstType = ((object)items[0].AsManagedObject(typeof(object)))?.GetType() ?? typeof(object);
             itemType = firstType;
             List<object> list = new List<object>();
             converted = list;
