@@ -65,7 +65,7 @@ namespace GhostWriter
         {
             // The element type is read from the first item only, so pyItems must be non-empty here
             // or the indexer throws. Later items are not checked against this type in this step.
-            itemType = ((object)pyItems[0].AsManagedObject(typeof(object))).GetType();
+            itemType = ((object)pyItems[0].AsManagedObject(typeof(object)))?.GetType() ?? typeof(object);
             converted = new List<object>();
             // The enumerator walks a copy from ToList, so changes to pyItems during the loop
             // cannot invalidate it.
