@@ -113,7 +113,7 @@ namespace GhostWriter
         {
             // Only the first output's managed type is inspected, so outs must hold at least one
             // item or indexing throws. That type is recorded for converting the rest of the list.
-            Type type = ((object)(outs[0].AsManagedObject(typeof(object)))).GetType();
+            Type type = ((object)(outs[0].AsManagedObject(typeof(object))))?.GetType() ?? typeof(object);
 
             fromType = type;
             List<object> mutableDeviceList = new List<object>();
