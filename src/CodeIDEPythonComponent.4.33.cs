@@ -80,7 +80,7 @@ namespace GhostWriter
                 // Only the first element is inspected, so its managed type stands for the whole
                 // list. An empty pyItems throws here, so callers must reach this state only with
                 // at least one item.
-                itemType = pyItems[0].AsManagedObject(typeof(object)).GetType();
+                itemType = pyItems[0].AsManagedObject(typeof(object))?.GetType() ?? typeof(object);
                 values = new List<object>();
                 // ToList copies the list, so the enumerator walks a snapshot and changes to
                 // pyItems later in the loop do not invalidate it.
