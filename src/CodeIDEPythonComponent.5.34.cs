@@ -407,7 +407,7 @@ namespace GhostWriter
         {
             // The element type comes from items[0] alone, so the list must not be empty. An empty
             // list throws ArgumentOutOfRangeException.
-            System.Type type = ((object)items[0].AsManagedObject(typeof(object))).GetType();
+            System.Type type = ((object)items[0].AsManagedObject(typeof(object)))?.GetType() ?? typeof(object);
             itemType = type;
             System.Collections.Generic.List<object> list = new System.Collections.Generic.List<object>();
             converted = list;
