@@ -52,7 +52,7 @@ namespace GhostWriter
             // Only the first element is converted to find the element type, so the list is treated
             // as holding one type; pyObjects must be non-empty here or the index throws.
             var pyObject = pyObjects[0].AsManagedObject(typeof(object));
-            elementType = pyObject.GetType();
+            elementType = pyObject?.GetType() ?? typeof(object);
             converted = new List<object>();
             // The enumerator walks a copy made by ToList, so changes to pyObjects during the walk
             // do not invalidate it.
