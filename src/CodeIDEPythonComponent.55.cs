@@ -406,7 +406,7 @@ namespace GhostWriter
         {
             // Reads element zero without a length check. An empty list throws here, so this step
             // must only run after the caller has made sure there is at least one result.
-            System.Type o = ((object)e[0].AsManagedObject(typeof(object))).GetType();
+            System.Type o = ((object)e[0].AsManagedObject(typeof(object)))?.GetType() ?? typeof(object);
             g = o;
             System.Collections.Generic.List<object> p = new System.Collections.Generic.List<object>();
             h = p;
