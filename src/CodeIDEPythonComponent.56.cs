@@ -437,7 +437,7 @@ namespace GhostWriter
             // Takes the managed type of the first Python argument only. pyArgs must hold at least
             // one element or the indexer throws, and all later arguments are handled as if they
             // shared that type.
-            Type managedType = ((object)pyArgs[0].AsManagedObject(typeof(object))).GetType();
+            Type managedType = ((object)pyArgs[0].AsManagedObject(typeof(object)))?.GetType() ?? typeof(object);
             arg1Type = managedType;
             List<object> list = new List<object>();
             args = list;
