@@ -328,7 +328,7 @@ namespace GhostWriter
         {
             // The element type of the whole list is taken from the first item only. This relies on
             // the earlier Count check in ConvertPyList, because an empty list would throw here.
-            Type firstType = ((object)items[0].AsManagedObject(typeof(object))).GetType();
+            Type firstType = ((object)items[0].AsManagedObject(typeof(object)))?.GetType() ?? typeof(object);
             itemType = firstType;
             List<object> created = new List<object>();
             converted = created;
