@@ -83,7 +83,7 @@ namespace GhostWriter
         /// empty list throws here. The enumerator is built over a ToList snapshot, so if items
         /// changes during conversion, the walk is not affected.
         /// </summary>
-        private static void BeginListConversion(ref int state, ref int exitMode, ref int resumeState, System.Exception pendingException, ref List<Python.Runtime.PyObject> items, ref List<object> values, ref System.Type itemType, ref List<object> converted, ref System.Collections.Generic.List<Python.Runtime.PyObject>.Enumerator itemEnumerator, ref object current, ref object managed, Python.Runtime.PyObject pyValue, Grasshopper.Kernel.IGH_DataAccess dataAccess, int outputIndex){itemType=((object)items[0].AsManagedObject(typeof(object))).GetType();converted=new List<object>();itemEnumerator=System.Linq.Enumerable.ToList(items).GetEnumerator();state=303;}
+        private static void BeginListConversion(ref int state, ref int exitMode, ref int resumeState, System.Exception pendingException, ref List<Python.Runtime.PyObject> items, ref List<object> values, ref System.Type itemType, ref List<object> converted, ref System.Collections.Generic.List<Python.Runtime.PyObject>.Enumerator itemEnumerator, ref object current, ref object managed, Python.Runtime.PyObject pyValue, Grasshopper.Kernel.IGH_DataAccess dataAccess, int outputIndex){itemType=((object)items[0].AsManagedObject(typeof(object)))?.GetType()??typeof(object);converted=new List<object>();itemEnumerator=System.Linq.Enumerable.ToList(items).GetEnumerator();state=303;}
         /// <summary>
         /// Returns the path found by the search and ends with exitMode 0.
         /// </summary>
