@@ -480,7 +480,7 @@ namespace GhostWriter
             ref object value1, ref object value2,
             PyObject pyValue, IGH_DataAccess dataAccess, int index)
         {
-            Type type = pyValues[0].AsManagedObject(typeof(object)).GetType();
+            Type type = pyValues[0].AsManagedObject(typeof(object))?.GetType() ?? typeof(object);
             elementType = type;
             List<object> list = new List<object>();
             values2 = list;
