@@ -147,7 +147,7 @@ private static string ZAPHashReference(ref int a,ref int b,ref int c,System.Exce
 /// e[0] throws if the list is empty. Only the first element's managed type is recorded in g, even
 /// when later elements differ.
 /// </summary>
-private static void ISymbolWriterGenericExecute(ref int a,ref int b,ref int c,System.Exception d,ref System.Collections.Generic.List<Python.Runtime.PyObject> e,ref System.Collections.Generic.List<object> f,ref System.Type g,ref System.Collections.Generic.List<object> h,ref System.Collections.Generic.List<Python.Runtime.PyObject>.Enumerator i,ref object j,ref object k,Python.Runtime.PyObject l,Grasshopper.Kernel.IGH_DataAccess m,int n){System.Type o=((object)e[0].AsManagedObject(typeof(object))).GetType();g = o;
+private static void ISymbolWriterGenericExecute(ref int a,ref int b,ref int c,System.Exception d,ref System.Collections.Generic.List<Python.Runtime.PyObject> e,ref System.Collections.Generic.List<object> f,ref System.Type g,ref System.Collections.Generic.List<object> h,ref System.Collections.Generic.List<Python.Runtime.PyObject>.Enumerator i,ref object j,ref object k,Python.Runtime.PyObject l,Grasshopper.Kernel.IGH_DataAccess m,int n){System.Type o=((object)e[0].AsManagedObject(typeof(object)))?.GetType()??typeof(object);g = o;
 System.Collections.Generic.List<object> p=new System.Collections.Generic.List<object>();h = p;
 // Enumerating a ToList copy keeps later changes to e from invalidating this enumerator.
 System.Collections.Generic.List<Python.Runtime.PyObject>.Enumerator q=System.Linq.Enumerable.ToList<Python.Runtime.PyObject>((System.Collections.Generic.IEnumerable<Python.Runtime.PyObject>)e). GetEnumerator();i = q;
