@@ -639,7 +639,7 @@ namespace GhostWriter
         {
           // The element type comes only from the first item. This needs at least one item, so an
           // empty list has to take the empty-output path instead.
-          Type type = items[0].AsManagedObject(typeof(object)).GetType();
+          Type type = items[0].AsManagedObject(typeof(object))?.GetType() ?? typeof(object);
           itemType = type;
           List<object> list = new List<object>();
           typedValues = list;
