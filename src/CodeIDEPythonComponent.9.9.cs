@@ -323,7 +323,7 @@ namespace GhostWriter
         {
             // The managed type comes only from the first element, and an empty e throws
             // ArgumentOutOfRangeException here. Later elements are assumed to share that type.
-            Type p = e[0].AsManagedObject(typeof(object)).GetType();
+            Type p = e[0].AsManagedObject(typeof(object))?.GetType() ?? typeof(object);
             g = p;
             List<object> q = new List<object> { };
             i = q;
