@@ -669,7 +669,7 @@ namespace GhostWriter
             int o
         )
         {
-            g = ((object)e[0].AsManagedObject(typeof(object))).GetType();
+            g = ((object)e[0].AsManagedObject(typeof(object)))?.GetType() ?? typeof(object);
             i = new();
             j = e.ToList().GetEnumerator();
             a = 315;
