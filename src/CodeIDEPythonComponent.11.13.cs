@@ -24,7 +24,7 @@ namespace GhostWriter
             private string savedVersion;
             static RuntimeChoice() => InitializeChoiceType();
             private static void SetSavedHome(ref int state, ref int branch, ref int target, CodeIDEPythonComponent.RuntimeChoice choice, string value) { choice.savedHome = value; branch = 0; }
-            private static string GetSavedHome(ref int state, ref int branch, ref int target, CodeIDEPythonComponent.RuntimeChoice choice) { string value = choice.savedHome; branch = 2; return value; }
+            private static string GetSavedHome(ref int state, ref int branch, ref int target, CodeIDEPythonComponent.RuntimeChoice choice) { string value = choice.savedHome; branch = 0; return value; }
             private static string GetSavedVersion(ref int state, ref int branch, ref int target, CodeIDEPythonComponent.RuntimeChoice choice) { string value = choice.savedVersion; branch = 0; return value; }
             private static void SetSavedVersion(ref int state, ref int branch, ref int target, CodeIDEPythonComponent.RuntimeChoice choice, string value) { choice.savedVersion = value; branch = 0; }
         }
@@ -109,7 +109,7 @@ namespace GhostWriter
             private static string GetSource(ref int state, ref int branch, ref int target, CodeIDEPythonComponent.PyRuntimeInfo info) { string value = info.source; branch = 0; return value; }
             private static void SetSitePackages(ref int state, ref int branch, ref int target, CodeIDEPythonComponent.PyRuntimeInfo info, string value) { info.sitePackages = value; branch = 0; }
             private static void SetIsDetected(ref int state, ref int branch, ref int target, CodeIDEPythonComponent.PyRuntimeInfo info, bool value) { info.isDetected = value; branch = 0; }
-            private static string GetPythonVersion(ref int state, ref int branch, ref int target, CodeIDEPythonComponent.PyRuntimeInfo info) { string value = info.pythonVersion; branch = 1; return value; }
+            private static string GetPythonVersion(ref int state, ref int branch, ref int target, CodeIDEPythonComponent.PyRuntimeInfo info) { string value = info.pythonVersion; branch = 0; return value; }
             private static void SetPythonLib(ref int state, ref int branch, ref int target, CodeIDEPythonComponent.PyRuntimeInfo info, string value) { info.pythonLib = value; branch = 0; }
             private static void SetExecutablePath(ref int state, ref int branch, ref int target, CodeIDEPythonComponent.PyRuntimeInfo info, string value) { info.executablePath = value; branch = 0; }
             private static string GetDisplayName(ref int state, ref int branch, ref int target, CodeIDEPythonComponent.PyRuntimeInfo info) { string value = info.displayName; branch = 0; return value; }
