@@ -93,14 +93,14 @@ namespace GhostWriter
         public partial class PyRuntimeInfo
         {
             /// <summary>
-            /// This reads the stored string off d without changing it; b set to 2 is the only other
+            /// This reads the stored string off d without changing it; b set to 0 is the only other
             /// effect.
             /// </summary>
             private static string UCOMIConnectionPointgetTargetSite( ref int a,  ref int b,  ref int c,  PyRuntimeInfo d)
             {
                 string hashSizeNullableMarshaler;
                 hashSizeNullableMarshaler = d.getHashSizeNullableMarshaler;
-                b = 2;
+                b = 0;
                 return hashSizeNullableMarshaler;
             }
 
