@@ -437,9 +437,8 @@ namespace GhostWriter
 
             private static string getResourceTypeResourcesDependencyIsPublic(ref int state, ref int block, ref int key, PyRuntimeInfo d) {
                 string getAssemblyFlags = d.GetCultureInfogetAssemblyFlags;
-                // Unlike the sibling accessors, this one sets block 2 and not 0, so its caller
-                // goes on to another step.
-                block = 2;
+                // Like the sibling accessors, this one sets block 0, so its caller returns.
+                block = 0;
                 return getAssemblyFlags;
             }
 
