@@ -267,9 +267,8 @@ namespace GhostWriter
 			private static string GetCreationTimeCount(ref int idx, ref int idx2, ref int idx3, PyRuntimeInfo info)
 			{
 				string result = info.FaultCodeLocalPath;
-				// Unlike the sibling getters, this one sets idx2 to 1, so its caller continues at
-				// a different step after reading FaultCodeLocalPath.
-				idx2 = 1;
+				// Like the sibling getters, this one sets idx2 to 0.
+				idx2 = 0;
 				return result;
 			}
 
@@ -292,8 +291,8 @@ namespace GhostWriter
 			private static string DeleteSubKeyTreeIsImpersonating(ref int idx, ref int idx2, ref int idx3, setKeyPasswordByteCapacity closure)
 			{
 				string result = closure.CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGPREREQUISITEIsEqualOrSupersetOf;
-				// This getter also sets idx2 to 1 instead of 0.
-				idx2 = 1;
+				// This getter also sets idx2 to 0.
+				idx2 = 0;
 				return result;
 			}
 
