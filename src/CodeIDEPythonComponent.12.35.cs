@@ -58,13 +58,12 @@ namespace GhostWriter
             }
 
             /// <summary>
-            /// This getter reports 1 through unusedSize, where the other accessors report 0.
-            /// Callers that branch on that value will see the difference.
+            /// This getter reports 0 through unusedSize, like the other accessors.
             /// </summary>
             private static string CharSetNotSpecWeakTrackResurrection(ref int item, ref int unusedSize, ref int info, PyRuntimeInfo docs)
             {
                 string text = docs.HebrewNumberParsingStateResolveEvent;
-                unusedSize = 1;
+                unusedSize = 0;
                 return text;
             }
 
