@@ -125,7 +125,7 @@ namespace GhostWriter
             private static string GetExePathStep(ref int a, ref int b, ref int c, PyRuntimeInfo d)
             {
                 string b45 = d.exePath;
-                b = 1;
+                b = 0;
                 return b45;
             }
             #endregion
