@@ -58,8 +58,8 @@ namespace GhostWriter
             private static string UCOMIPersistFileParameters(ref int nextState, ref int flag, ref int unused, CodeIDEPythonComponent.UnmanagedTypeCODEBASEURL owner)
             {
                 string result = owner.DescriptionMetadataEntryTreatAsSafe;
-                // Unlike the matching setter and the other getters, this getter sets flag to 1.
-                flag = 1;
+                // Like the matching setter and the other getters, this getter sets flag to 0.
+                flag = 0;
                 return result;
             }
 
