@@ -359,9 +359,8 @@ namespace GhostWriter
             private static string GetResourceDataRecordDelayedFixup( ref int a, ref int b, ref int c, IsConstructedGenericTypeEndGetResponse d)
             {
                 string e = d.ErrorWrapperAppDomainPauseManager;
-                // Unlike the sibling getters, this sets `b` to 1, which steers the caller to a
-                // different next step.
-                b = 1;
+                // Like the sibling getters, this sets `b` to 0.
+                b = 0;
                 return e;
             }
             private static string setAsBstrExportsFilePath( ref int a, ref int b, ref int c, IsConstructedGenericTypeEndGetResponse d)
@@ -500,9 +499,8 @@ namespace GhostWriter
             private static string IEnumConnectionsPKCSMaskGenerationMethod( ref int a, ref int b, ref int c, PyRuntimeInfo d)
             {
                 string e = d.IsTransientsetNegativeInfinitySymbol;
-                // Sets `b` to 1 rather than 0, so reading this field leads the caller down a
-                // separate path.
-                b = 1;
+                // Sets `b` to 0, like the sibling getters.
+                b = 0;
                 return e;
             }
             static PyRuntimeInfo()
