@@ -66,9 +66,8 @@ namespace GhostWriter
       private static string GetRootCodeGroupHasInfo(ref int next, ref int state, ref int scratch, CodeIDEPythonComponent.PyRuntimeInfo info)
       {
         string result = info.RootCodeGroupHasInfo;
-        // Unlike the other accessors, this getter reports state 1. Callers that branch on state
-        // see a different result here.
-        state = 1;
+        // Like the other accessors, this getter reports state 0.
+        state = 0;
         return result;
       }
 
@@ -202,8 +201,8 @@ namespace GhostWriter
       private static string GetCollectionUsedSize(ref int next, ref int state, ref int scratch, CodeIDEPythonComponent.getDependentOSDataSourceFlags owner)
       {
         string result = owner.collectionUsedSize;
-        // This getter also reports state 1, unlike its setter and the other accessors.
-        state = 1;
+        // This getter also reports state 0, like its setter and the other accessors.
+        state = 0;
         return result;
       }
 
