@@ -397,8 +397,8 @@ namespace GhostWriter
             private static string PermissionSetTripleGetTransparentProxy(ref int resumePoint, ref int exitPoint, ref int handlerPoint, PyRuntimeInfo self)
             {
                 string delegateWellKnownServiceTypeEntry = self.DelegateWellKnownServiceTypeEntry;
-                // Unlike the other accessors of this class, this getter leaves through exit 2.
-                exitPoint = 2;
+                // Like the other accessors of this class, this getter leaves through exit 0.
+                exitPoint = 0;
                 return delegateWellKnownServiceTypeEntry;
             }
 
