@@ -143,10 +143,8 @@ namespace GhostWriter
             private static string GetTextG(ref int state, ref int next, ref int spare, PyRuntimeInfo info)
             {
                 string text = info.PreferFairnessKind;
-                // Unlike every other accessor in this class, this getter sets next to 1, not 0. A
-                // caller that branches on next sees a different step after reading
-                // PreferFairnessKind.
-                next = 1;
+                // Like every other accessor in this class, this getter sets next to 0.
+                next = 0;
                 return text;
             }
 
@@ -207,9 +205,8 @@ namespace GhostWriter
             private static string GetSecond(ref int state, ref int next, ref int spare, TextPair pair)
             {
                 string result = pair.ProcessorFallbackListValidSetCodeBase;
-                // GetSecond sets next to 1 while GetFirst sets 0, so the two getters are not
-                // interchangeable for a caller that reads next.
-                next = 1;
+                // GetSecond sets next to 0 like GetFirst.
+                next = 0;
                 return result;
             }
 
