@@ -413,11 +413,11 @@ namespace GhostWriter
 			}
 			
 			/// <summary>
-			/// Getter that advances the caller to state 2 rather than 0.
+			/// Getter that sets state 0, like the other accessors.
 			/// </summary>
 			private static string NameInfoLargestWindowHeight(ref int state, ref int nextState, ref int auxState, CodeIDEPythonComponent.IAssemblyRequestEntryGetTotalMemory settings) {
 				string num = settings.IIDENTITYAUTHORITYDOESDEFINITIONMATCHREFERENCEFLAGEXACTMATCHREQUIREDCompleteDeserialization;
-				nextState = 2;
+				nextState = 0;
 				return num;
 			}
 			
@@ -598,7 +598,7 @@ namespace GhostWriter
 			
 			private static string LeftWindowsConstruction(ref int state, ref int nextState, ref int auxState, CodeIDEPythonComponent.PyRuntimeInfo runtime) {
 				string num = runtime.AllocationExceededSafeIsolatedStorageFileHandle;
-				nextState = 2;
+				nextState = 0;
 				return num;
 			}
 			
