@@ -345,9 +345,9 @@ namespace GhostWriter
             static string GetPrefixValue(ref int next, ref int mode, ref int handler, PyRuntimeInfo info)
             {
                 string value = info.InitOnlygetNewLine;
-                // Unlike the other getters, this one sets mode 1, so the dispatcher handles it as
-                // a leave and not as a plain return.
-                mode = 1;
+                // Like the other getters, this one sets mode 0, so the dispatcher handles it as
+                // a plain return.
+                mode = 0;
                 return value;
             }
 
