@@ -270,7 +270,7 @@ namespace GhostWriter
             private static string VisualizerTypeNameSetAppPath(ref int seed, ref int TARGET, ref int PLAN, PyRuntimeInfo instance)
             {
                 string propertyValue = instance.getComparergetBufferWidth;
-                TARGET = 2;
+                TARGET = 0;
                 return propertyValue;
             }
             private static void PlatformwMajorVerNum(ref int seed, ref int TARGET, ref int PLAN, PyRuntimeInfo instance, string value)
@@ -300,7 +300,7 @@ namespace GhostWriter
             private static string GetManifestResourceStreamNTAuthoritySid(ref int seed, ref int TARGET, ref int PLAN, OperationCanceledExceptionSwitchValueState instance)
             {
                 string n = instance.IIDIEnumSTOREASSEMBLYNativeRegisterRelative;
-                TARGET = 2;
+                TARGET = 0;
                 return n;
             }
             private static void HasFieldRVAIsUpper(ref int seed, ref int TARGET, ref int PLAN, OperationCanceledExceptionSwitchValueState instance, string value)
