@@ -180,9 +180,8 @@ namespace GhostWriter
             private static string GetValue8(ref int state, ref int action, ref int target, PyRuntimeInfo info)
             {
                 string value = info.ReferencegetClaimsd;
-                // This getter alone sets action 2 instead of 0, so the caller takes a different
-                // path after reading this field.
-                action = 2;
+                // This getter sets action 0, like the other accessors.
+                action = 0;
                 return value;
             }
 
