@@ -245,11 +245,11 @@ namespace GhostWriter
             CodeIDEPythonComponent.PyRuntimeInfo info, string value)
             { info.getCharCapacityTraceSynchronousWorkEnd = value; nextState = 0; }
             /// <summary>
-            /// Unlike the other getters, this one reports nextState 1.
+            /// Like the other getters, this one reports nextState 0.
             /// </summary>
             private static string DemandgetIsVirtual(ref int state, ref int nextState, ref int exitState, 
             CodeIDEPythonComponent.PyRuntimeInfo info)
-            { string value = info.CharUnicodeInfoCreateSubdirectory; nextState = 1; return value; }
+            { string value = info.CharUnicodeInfoCreateSubdirectory; nextState = 0; return value; }
             private static void KeyFormatNoVersion(ref int state, ref int nextState, ref int exitState, 
             CodeIDEPythonComponent.PyRuntimeInfo info, string value)
             { info.SiteServerAuthoritygetEventId = value; nextState = 0; }
@@ -298,11 +298,11 @@ namespace GhostWriter
             CodeIDEPythonComponent.IsEqualgetCertFile entry, string value)
             { entry.SyncStackReset = value; nextState = 0; }
             /// <summary>
-            /// Returns SyncStackReset and reports nextState 2.
+            /// Returns SyncStackReset and reports nextState 0.
             /// </summary>
             private static string ReflectionExtensionsGetExceptionCode(ref int state, ref int nextState, ref int exitState, 
             CodeIDEPythonComponent.IsEqualgetCertFile entry)
-            { string value = entry.SyncStackReset; nextState = 2; return value; }
+            { string value = entry.SyncStackReset; nextState = 0; return value; }
             private static void SmuggledMethodCallMessageLegacyEvidenceList(ref int state, ref int nextState, ref int exitState, 
             CodeIDEPythonComponent.IsEqualgetCertFile entry, string value)
             { entry.SetCustomAttributeContextAttributeEntry = value; nextState = 0; }
