@@ -48,8 +48,8 @@ namespace GhostWriter
       private static string GetSecond(ref int next, ref int state, ref int spare, StringPairScope scope)
       {
         string second = scope.getDefaultInterfacesetIterationCount;
-        // Unlike the other accessors, this one leaves state at 2 instead of resetting it to 0.
-        state = 2;
+        // Like the other accessors, this one resets state to 0.
+        state = 0;
         return second;
       }
       private static void SetFirst(ref int next, ref int state, ref int spare, StringPairScope scope, string value)
