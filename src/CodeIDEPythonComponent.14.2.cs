@@ -180,13 +180,12 @@ namespace GhostWriter
             }
 
             /// <summary>
-            /// Unlike the other getters, this one returns control 1, so the caller reacts to this
-            /// read in its own way.
+            /// Like the other getters, this one returns control 0.
             /// </summary>
             private static string GetSource(ref int state, ref int control, ref int resume, PyRuntimeInfo info)
             {
               string value = info.setRootCodeGroupExpirationTime;
-              control = 1;
+              control = 0;
               return value;
             }
 
@@ -305,12 +304,12 @@ namespace GhostWriter
             }
 
             /// <summary>
-            /// This getter returns control 1, while the name getter returns 0.
+            /// This getter returns control 0, like the name getter.
             /// </summary>
             private static string GetPath(ref int state, ref int control, ref int resume, RuntimeSearchRequest request)
             {
               string value = request.TimerQueuesetApplicationUrl;
-              control = 1;
+              control = 0;
               return value;
             }
 
