@@ -402,10 +402,9 @@ namespace GhostWriter
 
             static string DynamicILInfoaddResourceResolve(ref int state, ref int labelParameters, ref int ex, PyRuntimeInfo info)
             {
-                // Unlike the other accessors, this one sets labelParameters to 1. Callers that
-                // branch on it will take a different path after reading this field.
+                // Like the other accessors, this one sets labelParameters to 0.
                 string value = info.FieldEntryAllCultures;
-                labelParameters = 1;
+                labelParameters = 0;
                 return value;
             }
 
