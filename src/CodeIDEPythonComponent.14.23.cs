@@ -50,7 +50,7 @@ namespace GhostWriter
             private static void VarpushISectionEntry(ref int state, ref int resumeState, ref int handlerState, PyRuntimeInfo info, string value) { info.EventRegistrationTokenListWithCountDriveFormat = value; resumeState = 0; }
             private static string TypePercentPositivePattern(ref int state, ref int resumeState, ref int handlerState, PyRuntimeInfo info) { string result = info.ScopelessEnumAttributeModifierSymbol; resumeState = 0; return result; }
             private static string ClientChannelSinkStackIReadOnlyDictionaryToIMapViewAdapter(ref int state, ref int resumeState, ref int handlerState, PyRuntimeInfo info) { string result = info.CMSSECTIONIDPROGIDREDIRECTIONSECTIONPopipopipopi; resumeState = 0; return result; }
-            private static string IsReadyEnforceJapaneseEraYearRanges(ref int state, ref int resumeState, ref int handlerState, PyRuntimeInfo info) { string result = info.DescriptionMetadataProductCallContextRemotingData; resumeState = 1; return result; }
+            private static string IsReadyEnforceJapaneseEraYearRanges(ref int state, ref int resumeState, ref int handlerState, PyRuntimeInfo info) { string result = info.DescriptionMetadataProductCallContextRemotingData; resumeState = 0; return result; }
             private static void OleAutBinderAccountCertAdminsSid(ref int state, ref int resumeState, ref int handlerState, PyRuntimeInfo info, string value) { info.ScopelessEnumAttributeModifierSymbol = value; resumeState = 0; }
             private static string CompletedSynchronouslyFileStream(ref int state, ref int resumeState, ref int handlerState, PyRuntimeInfo info) { string result = info.getInstancegetPermissionState; resumeState = 0; return result; }
 
