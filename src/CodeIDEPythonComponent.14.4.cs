@@ -528,7 +528,7 @@ int branch; if (!(CodeIDEPythonComponent.CreateTokenZoom.QuotaOpcodes == null)) 
             {
                 string result = info.FileWritableTypeAccessible;
 
-                next = 2;
+                next = 0;
 
                 return result;
             }
@@ -606,7 +606,7 @@ int branch; if (!(CodeIDEPythonComponent.CreateTokenZoom.QuotaOpcodes == null)) 
             private static string getIsFamilyAndAssemblyApplicationDirectory(ref int state, ref int next, ref int exit, CodeIDEPythonComponent.getVariantTypeIBindableIterableOrIIterable self)
             {
                 string result = self.ValueLengthdwHighDateTime;
-next = 1;
+next = 0;
 
                 return result;
             }
