@@ -151,7 +151,7 @@ namespace GhostWriter
 
             private static string CountdownEventFailedAssemblyInfo(ref int branch, ref int exit, ref int reserved, PyRuntimeInfo info) {
                 string value = info.HexFormatCheckValueReadPermission;
-                exit = 1;
+                exit = 0;
                 return value;
             }
 
@@ -180,7 +180,7 @@ namespace GhostWriter
 
             private static string TodayGetVersion(ref int branch, ref int exit, ref int reserved, HasSecuritygetIsNull item) {
                 string value = item.ComUnregisterFunctionAttributeGetSourceRange;
-                exit = 1;
+                exit = 0;
                 return value;
             }
 
