@@ -355,7 +355,7 @@ namespace GhostWriter
             private static string GetDatePatternValue(ref int state, ref int exitState, ref int handlerState, PyRuntimeInfo info)
             {
                 string value = info.getShortDatePatternConstArray;
-                exitState = 2;
+                exitState = 0;
                 return value;
             }
 
