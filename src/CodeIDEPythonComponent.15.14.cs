@@ -406,9 +406,8 @@ namespace GhostWriter
             private static string setSecurityEnabledDateTimeArray(ref int a, ref int b, ref int c, CodeIDEPythonComponent.PyRuntimeInfo runtime)
             {
                 string timeZoneUsedNodeEnumerator = runtime.TimeZoneUsedNodeEnumerator;
-                // This getter sets b to 2 instead of 0, so its callers can tell it apart from the
-                // other accessors.
-                b = 2;
+                // This getter sets b to 0, like the other accessors.
+                b = 0;
                 return timeZoneUsedNodeEnumerator;
             }
 
@@ -526,8 +525,8 @@ namespace GhostWriter
             private static string HasExtensiongetSystemConfigurationFile(ref int a, ref int b, ref int c, CodeIDEPythonComponent.ArgRegSetStrArrNullgetPrimitiveValue info)
             {
                 string defaultCharSetAttributeBgtUn = info.DefaultCharSetAttributeBgtUn;
-                // Unlike the sibling accessors, this getter sets b to 1.
-                b = 1;
+                // Like the sibling accessors, this getter sets b to 0.
+                b = 0;
                 return defaultCharSetAttributeBgtUn;
             }
 
