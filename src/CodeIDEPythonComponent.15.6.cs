@@ -320,9 +320,8 @@ namespace GhostWriter
 			private static string InContingentProperties(ref int nextState, ref int exitState, ref int resumeState, CodeIDEPythonComponent.PyRuntimeInfo info)
 			{
 				string result = info.CancellationTokenGetAbbreviatedEraName;
-				// This getter sets exitState to 2 instead of 0. Callers that branch on the exit
-				// code see a different value here than from the other getters.
-				exitState = 2;
+				// This getter sets exitState to 0, like the other getters.
+				exitState = 0;
 				return result;
 			}
 
@@ -473,8 +472,8 @@ namespace GhostWriter
 			private static string getDoNotAddrOfCspParentWindowHandleCapture(ref int nextState, ref int exitState, ref int resumeState, CodeIDEPythonComponent.AssemblyNameOff settings)
 			{
 				string result = settings.BackgroundYellowUtfString;
-				// This getter also sets exitState to 2, unlike its sibling accessors.
-				exitState = 2;
+				// This getter also sets exitState to 0, like its sibling accessors.
+				exitState = 0;
 				return result;
 			}
 
