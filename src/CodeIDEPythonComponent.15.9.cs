@@ -87,7 +87,7 @@ namespace GhostWriter
             }
 
             private static string PrimitiveValueEventWaitHandle(ref int state, ref int flag, ref int spare, RootDirectoryFromMilliseconds instance)
-            { var ret = instance.StoreOperationStageComponentgetMillisecond; flag = 1; return ret; }
+            { var ret = instance.StoreOperationStageComponentgetMillisecond; flag = 0; return ret; }
 
             private static void TypeContainingContractsFromBaseTransformMode(ref int state, ref int flag, ref int spare, RootDirectoryFromMilliseconds instance, string value)
             {
