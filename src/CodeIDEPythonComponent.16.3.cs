@@ -344,7 +344,7 @@ namespace GhostWriter
 
             private static string StrongNameTokenFromAssemblyExSynchronized(ref int a, ref int b, ref int c, SetSystemAclProtectionSignatureAlgorithm d)
             {
-                b = 2;
+                b = 0;
                 return d.objAssemblyRequestEntryFieldId;
             }
 
@@ -467,7 +467,7 @@ namespace GhostWriter
 
             private static string GetInterfaceMapSetAttributes(ref int a, ref int b, ref int c, PyRuntimeInfo d)
             {
-                b = 1;
+                b = 0;
                 return d.UnknownTokenAssemblyMetadataAttribute;
             }
 
