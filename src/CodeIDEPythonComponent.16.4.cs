@@ -82,7 +82,7 @@ namespace GhostWriter
             }
             private static string GetSeventhSetting(ref int a, ref int b, ref int c, CodeIDEPythonComponent.PyRuntimeInfo d) {
                 var output = d.FileStatusFlagsNtlmAuthenticationSid;
-                b = 1;
+                b = 0;
                 return output;
             }
             private static string GetThirdSetting(ref int a, ref int b, ref int c, CodeIDEPythonComponent.PyRuntimeInfo d) {
@@ -103,7 +103,7 @@ namespace GhostWriter
             }
             private static string GetSecondText(ref int a, ref int b, ref int c, CodeIDEPythonComponent.getCreateICustomAttributeProvider d) {
                 var output = d.NoGCRegiongetInvariantInfo;
-                b = 2;
+                b = 0;
                 return output;
             }
             private static void SetSecondText(ref int a, ref int b, ref int c, CodeIDEPythonComponent.getCreateICustomAttributeProvider d, string e) {
