@@ -594,13 +594,13 @@ namespace GhostWriter
             }
 
             /// <summary>
-            /// Unlike the other accessors in this class, this one sets nextState to 1 instead of 0.
+            /// Like the other accessors in this class, this one sets nextState to 0.
             /// </summary>
             private static string SetOnInvokeMresSizeConst(ref int state,
                 ref int nextState, ref int resumeState,
                 PyRuntimeInfo runtime)
             {
-                nextState = 1;
+                nextState = 0;
                 return runtime.getPercentGroupSizesgetIsPublic;
             }
 
@@ -695,8 +695,8 @@ namespace GhostWriter
                     ref int nextState, ref int resumeState,
                     RemoveEmptyEntriesgetIsCompliant context)
             {
-                // This getter sets nextState to 2, while the setters below set it to 0.
-                nextState = 2;
+                // This getter sets nextState to 0, like the setters below.
+                nextState = 0;
                 return context.cPropertiesToSetRuntimeMethodInfoStub;
             }
 
