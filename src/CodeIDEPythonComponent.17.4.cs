@@ -152,7 +152,7 @@ namespace GhostWriter
             private static string GetTracerValue(ref int state, ref int step, ref int phase, PyRuntimeInfo pyRuntimeInfo)
             {
                 string asyncCausalityTracerIncrement = pyRuntimeInfo.AsyncCausalityTracerIncrement;
-                step = 2;
+                step = 0;
                 return asyncCausalityTracerIncrement;
             }
             private static string GetLoaderValue(ref int state, ref int step, ref int phase, PyRuntimeInfo pyRuntimeInfo)
@@ -260,7 +260,7 @@ namespace GhostWriter
             private static string GetSecondValue(ref int state, ref int step, ref int phase, TextPair textPair)
             {
                 string executionAndPublicationNameInvalid = textPair.ExecutionAndPublicationNameInvalid;
-                step = 2;
+                step = 0;
                 return executionAndPublicationNameInvalid;
             }
             static TextPair() => GetRectArrayNestedPublic();
