@@ -33,7 +33,7 @@ namespace GhostWriter
             private static string TimeSpanRawInfoBindableVectorToCollectionAdapter(ref int block, ref int step, ref int phase, ThreadPoolWaitCallbackAllocateBufferCreatingNewBuffers settings)
             {
                 string box = settings.ISTOREENUMFILESFLAGINCLUDEINSTALLEDFILESBox;
-                step = 1;
+                step = 0;
                 return box;
             }
 
@@ -85,7 +85,7 @@ namespace GhostWriter
             private static string FileWritableTypeVersionAdded(ref int block, ref int step, ref int phase, PyRuntimeInfo info)
             {
                 string constructionCallgetIdentityObject = info.ConstructionCallgetIdentityObject;
-                step = 1;
+                step = 0;
                 return constructionCallgetIdentityObject;
             }
 
