@@ -334,8 +334,7 @@ namespace GhostWriter
         public partial class PyRuntimeInfo
         {
             /// <summary>
-            /// Accessors for the runtime info fields. GetW returns with action 1, not 0, so its
-            /// caller's dispatch differs from the other getters.
+            /// Accessors for the runtime info fields. GetW returns with action 0, like the other getters.
             /// </summary>
             private static string GetZ(ref int state, ref int action, ref int target, PyRuntimeInfo info)
             {
@@ -366,7 +365,7 @@ namespace GhostWriter
             {
                 var value = info.w;
 
-                action = 1;
+                action = 0;
 
                 return value;
             }
@@ -485,7 +484,7 @@ namespace GhostWriter
             {
                 var value = selection.ag;
 
-                action = 1;
+                action = 0;
 
                 return value;
             }
@@ -543,7 +542,7 @@ namespace GhostWriter
             {
                 var value = signature.u;
 
-                action = 2;
+                action = 0;
 
                 return value;
             }
