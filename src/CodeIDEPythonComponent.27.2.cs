@@ -54,9 +54,8 @@ namespace GhostWriter
             private static string GetTextD(ref int jump, ref int state, ref int spare, CodeIDEPythonComponent.PyRuntimeInfo info)
             {
                 string result = info.arrayIndexTryGetBuffer;
-                // Unlike the other accessors, which reset state to 0, this getter leaves state at
-                // 2.
-                state = 2;
+                // Like the other accessors, this getter resets state to 0.
+                state = 0;
                 return result;
             }
 
@@ -157,9 +156,8 @@ namespace GhostWriter
     {
             object result = default;
             result = closure.DecodeXmlNamespaceForClrTypeNamespacegetIsCOMObject;
-            // Leaves state at 2 rather than 0, like GetTextD; callers reading state after this see
-            // 2.
-            state = 2;
+            // Resets state to 0, like GetTextD.
+            state = 0;
     return (string)result;
     }private static void SetSecond(ref int jump, ref int state, ref int spare, CodeIDEPythonComponent.TextPairClosure closure, string value)
     {
