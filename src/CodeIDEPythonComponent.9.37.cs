@@ -303,7 +303,7 @@ namespace GhostWriter
             internal static string GetSetting8(ref int nextBlock, ref int exitKind, ref int exitBlock, PyRuntimeInfo info)
             {
                 string result = info.CancellationTokengetCoClass;
-                exitKind = 2;
+                exitKind = 0;
                 return result;
             }
 
