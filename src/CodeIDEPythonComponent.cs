@@ -1656,7 +1656,7 @@ namespace GhostWriter
             private static string getSchemegetTargetSite(ref int a, ref int b, ref int c, PythonSignature d)
             {
                 string e = d.u;
-                b = 2;
+                b = 0;
                 return e;
             }
             private static void getConstructorExceptionFromErrorCode(ref int a, ref int b, ref int c, PythonSignature d, List<ParamInfo> e)
@@ -1894,7 +1894,7 @@ namespace GhostWriter
             private static string XmlNsForClrTypeInvocationList(ref int a, ref int b, ref int c, PyRuntimeInfo d)
             {
                 string e = d.w;
-                b = 1;
+                b = 0;
                 return e;
             }
             private static string SetObjectUriForMarshalCrossAppDomain(ref int a, ref int b, ref int c, PyRuntimeInfo d)
@@ -1995,7 +1995,7 @@ namespace GhostWriter
             private static string LASTCALENDARsetEnvoySinks(ref int a, ref int b, ref int c, PythonSelection d)
             {
                 string e = d.ag;
-                b = 2;
+                b = 0;
                 return e;
             }
             private static string CreateFileCast(ref int a, ref int b, ref int c, PythonSelection d)
