@@ -109,9 +109,8 @@ namespace GhostWriter
             private static string GetUnicodeSymDocumentType(ref int state, ref int step, ref int jump, MaxSizegetIsIn holder)
             {
                 string fault = holder.FailuregetFaultActor;
-                // Reading the fault sets step 1, not 0, which sends callers down a separate
-                // branch.
-                step = 1;
+                // Reading the fault sets step 0, like the other accessors.
+                step = 0;
                 return fault;
             }
 
