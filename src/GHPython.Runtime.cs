@@ -152,9 +152,8 @@ namespace GhostWriter
             private static string StateMachineAttributeWindowsImpersonationFlowMode(ref int state, ref int step, ref int jump, PyRuntimeInfo info)
             {
                 string value = info.EnterprisePolicyLevelPublicOnly;
-                // Unlike its sibling accessors this one sets step to 1, so callers take a
-                // different next step after reading this member.
-                step = 1;
+                // Like its sibling accessors this one sets step to 0.
+                step = 0;
                 return value;
             }
 
