@@ -195,10 +195,9 @@ namespace GhostWriter
 			}
 			private static string GetPythonVersion(ref int a, ref int b, ref int c, CodeIDEPythonComponent.PyRuntimeInfo d)
 			{
-				// Unlike the other accessors this sets b to 1 rather than 0, so it continues to a
-				// different state after the read.
+				// Like the other accessors this sets b to 0.
 				string e = d.pythonVersionValue;
-				b = 1;
+				b = 0;
 				return e;
 			}
 			private static void SetPythonHome(ref int a, ref int b, ref int c, CodeIDEPythonComponent.PyRuntimeInfo d, string e)
@@ -250,10 +249,9 @@ namespace GhostWriter
 			}
 			private static string GetName(ref int a, ref int b, ref int c, CodeIDEPythonComponent.ModuleEntry d)
 			{
-				// This getter sets b to 2 rather than 0, so it continues to a different state
-				// after the read.
+				// This getter sets b to 0, like the other accessors.
 				string e = d.nameValue;
-				b = 2;
+				b = 0;
 				return e;
 			}
 			static ModuleEntry() => InitializeModuleEntryType();
