@@ -335,8 +335,8 @@ namespace GhostWriter
                 ref int branch, PyRuntimeInfo info)
             {
                 string value = info.OleAutBinderGREGORIANARABIC;
-                // This is the only PyRuntimeInfo getter that returns action 1 instead of 0.
-                action = 1;
+                // Like the other PyRuntimeInfo getters, this one returns action 0.
+                action = 0;
                 return value;
             }
 
