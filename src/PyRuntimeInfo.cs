@@ -478,9 +478,8 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
             CodeIDEPythonComponent.PyRuntimeInfo d)
         {
             var result = d.getSecurityZoneCustomAttributeFormatException;
-            // Unlike the other accessors, this leaves state 2 rather than 0, so the caller
-            // continues on a different path.
-            b = 2;
+            // Like the other accessors, this leaves state 0.
+            b = 0;
             return result;
         }
 
@@ -519,8 +518,8 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
             CodeIDEPythonComponent.REQUIRESNEWsetEnvoyInfo d)
         {
             var result = d.removeCancelKeyPressopUnaryNegation;
-            // This getter also leaves state 2, which the caller relies on to branch.
-            b = 2;
+            // This getter also leaves state 0, like the other accessors.
+            b = 0;
             return result;
         }
 
