@@ -180,8 +180,8 @@ namespace GhostWriter
 
         private static bool actionIndexEtwSession(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref string f, ref System.Collections.Generic.HashSet<string> g, ref Py.GILState h, ref object i, ref object j, ref object k, ref object l, ref System.Collections.IEnumerator m, ref object n, ref System.Collections.IEnumerator o, ref object p, ref string q, ref System.IDisposable r, ref int s, ref string t, ref bool u, ref string v, CodeIDEPythonComponent w)
         {
-            // Passes string.Empty to ReparsePointDeploymentId together with g.
-            string x21 = string.Empty;
+            // Passes m's current item to ReparsePointDeploymentId together with g.
+            string x21 = m.Current?.ToString();
             t = x21;
             ReparsePointDeploymentId(g, t);
             // When m has another item, a becomes 346; when m is used up, a becomes 373.
