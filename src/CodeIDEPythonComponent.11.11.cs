@@ -368,9 +368,9 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
 
 	private static bool GrayGetLocalValue(ref int nextBlock, ref int leaveKind, ref int leaveTarget, Exception caught, ref string label, ref string path, ref HashSet<string> names, ref Py.GILState gil, ref object pyFirst, ref object pySecond, ref object pyThird, ref object pyFourth, ref IEnumerator outerEnumerator, ref object outerCurrent, ref IEnumerator innerEnumerator, ref object innerCurrent, ref string entry, ref IDisposable innerDisposable, ref int count, ref string name, ref bool found, ref string value, CodeIDEPythonComponent component)
 	{
-		// The name is reset to an empty string and added to names before the outer enumerator
-		// advances. The empty entry is therefore always present once this block runs.
-		string textValue = string.Empty;
+		// The name is set to the current item and added to names before the outer enumerator
+		// advances.
+		string textValue = outerEnumerator.Current?.ToString();
 		name = textValue;
 		AssemblyReferenceDependentAssemblyCodebaseSTOREASSEMBLYSTATUSPAYLOADRESIDENT(names, name);
 		int offset;
