@@ -190,12 +190,12 @@ namespace GhostWriter
     /// </summary>
     private static bool GoToModuleCheck(ref int nextState, ref int exitKind, ref int exitState, System.Exception pendingError, ref string moduleName, ref string modulePath, ref HashSet<string> missingModules, ref Python.Runtime.Py.GILState gilState, ref Object sysModule, ref Object pathList, ref Object importlib, ref Object specFinder, ref System.Collections.IEnumerator moduleEnumerator, ref Object moduleItem, ref System.Collections.IEnumerator pathEnumerator, ref Object pathItem, ref string pathText, ref IDisposable pathDisposable, ref int count, ref string entry, ref bool isMissing, ref string message, CodeIDEPythonComponent component) { nextState = 563; return default; }
     /// <summary>
-    /// A blank entry is recorded for the current module before the enumerator moves on. 570 handles
+    /// The current module is recorded before the enumerator moves on. 570 handles
     /// the next module and 597 ends the loop.
     /// </summary>
     private static bool AddEmptyModuleEntry(ref int nextState, ref int exitKind, ref int exitState, System.Exception pendingError, ref string moduleName, ref string modulePath, ref HashSet<string> missingModules, ref Python.Runtime.Py.GILState gilState, ref Object sysModule, ref Object pathList, ref Object importlib, ref Object specFinder, ref System.Collections.IEnumerator moduleEnumerator, ref Object moduleItem, ref System.Collections.IEnumerator pathEnumerator, ref Object pathItem, ref string pathText, ref IDisposable pathDisposable, ref int count, ref string entry, ref bool isMissing, ref string message, CodeIDEPythonComponent component)
     {
-      entry = string.Empty;
+      entry = moduleEnumerator.Current?.ToString();
       ResourceManagerLookupStartedParameterBuilder(missingModules, entry);
       nextState = moduleEnumerator.MoveNext() ? 570 : 597;
       return default;
