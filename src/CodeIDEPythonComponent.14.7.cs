@@ -65,9 +65,8 @@ namespace GhostWriter
         }
         private static bool UrtUsergetmessage(ref int a, ref int b, ref int c, Exception d, ref string e, ref string f, ref HashSet<string> g, ref Py.GILState i, ref object j, ref object k, ref object l, ref object m, ref IEnumerator n, ref object o, ref IEnumerator p, ref object q, ref string r, ref IDisposable s, ref int t, ref string u, ref bool v, ref string w, CodeIDEPythonComponent x)
         {
-            // The empty string is passed on as an entry, so later lookups in g treat blank as
-            // already present.
-            u = string.Empty;
+            // The current item is passed on as an entry.
+            u = n.Current?.ToString();
             SharedTimeSpanStandardStyles(g, u);
             // Another element moves to 349 - 27 = 322; an exhausted enumerator goes to 349. An
             // empty sequence goes straight to 349.
