@@ -249,9 +249,8 @@ namespace GhostWriter
 
         private static bool CollectSearchPathsAddEmpty(ref int nextState, ref int exitCode, ref int resumeState, Exception error, ref string text, ref string pathValue, ref HashSet<string> paths, ref Py.GILState gil, ref object sysModule, ref object sysPath, ref object pathList, ref object pathItem, ref IEnumerator outerEnumerator, ref object outerItem, ref IEnumerator innerEnumerator, ref object innerItem, ref string itemText, ref IDisposable disposable, ref int index, ref string entry, ref bool added, ref string result, CodeIDEPythonComponent component)
         {
-            // An empty entry is added on purpose; the set can still hold it once even though it
-            // names no directory.
-            entry = string.Empty;
+            // The current entry is added to the set.
+            entry = outerEnumerator.Current?.ToString();
             UrlValueActivator(paths, entry);
             // After the empty entry the outer enumeration simply advances, finishing when it runs
             // out.
