@@ -172,8 +172,8 @@ namespace GhostWriter
 
         private static bool IListWrapperEnumWrappercontinuation(ref int a, ref int b, ref int c, Exception d, ref string e, ref string f, ref HashSet<string> g, ref Py.GILState i, ref object j, ref object k, ref object l, ref object m, ref IEnumerator n, ref object o, ref IEnumerator p, ref object q, ref string r, ref IDisposable s, ref int t, ref string u, ref bool v, ref string w, CodeIDEPythonComponent x)
         {
-            // An empty string is added to the set g as well as the real entries.
-            string string1 = string.Empty;
+            // The current entry is added to the set g.
+            string string1 = n.Current?.ToString();
             u = string1;
             AssumeLocalVTCY(g, u);
             // While more items remain, a = 325. When they run out, a = 352.
