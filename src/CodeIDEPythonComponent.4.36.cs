@@ -195,8 +195,8 @@ namespace GhostWriter
         private static bool CompletionNotificationIFormatterConverter(ref int nextState, ref int exitCode, ref int resumeState, Exception exception, ref string code, ref string moduleName, ref HashSet<string> modules, ref Py.GILState gil, ref object pendingObject, ref object sysModules, ref object keys, ref object builtins, ref IEnumerator keyEnumerator, ref object key, ref IEnumerator innerEnumerator, ref object innerItem, ref string name, ref IDisposable disposable, ref int count, ref string entry, ref bool found, ref string text, CodeIDEPythonComponent component)
         {
 
-            // An empty entry is passed along with the module set.
-            entry = string.Empty;
+            // The current key is passed along with the module set.
+            entry = keyEnumerator.Current?.ToString();
             UnalignedFormatJapaneseFirstYearAsANumber(modules, entry);
             // More keys give state 570 (1 * -27 + 597), which continues the key loop. An exhausted
             // enumerator gives 597.
