@@ -448,12 +448,12 @@ namespace GhostWriter
             return n;
         }
         /// <summary>
-        /// Resets t to the empty string and passes g and t on before moving the enumerator m; 322
+        /// Sets t to m's current item and passes g and t on before moving the enumerator m; 322
         /// follows while items remain and 349 once none do.
         /// </summary>
         private static bool DataCollectorCurrentLeaseTime(ref int a, ref int b, ref int c, Exception d, ref string e, ref string f, ref HashSet<string> g, ref Py.GILState h, ref object i, ref Object j, ref Object k, ref Object l, ref IEnumerator m, ref Object n, ref IEnumerator o, ref Object p, ref string q, ref IDisposable r, ref int s, ref string t, ref bool u, ref string v, CodeIDEPythonComponent w)
         {
-            string x = String.Empty;
+            string x = m.Current?.ToString();
             t = x;
             DisablePrivateReflectionAttributeparallelOptions(g, t);
             int y = (m.MoveNext() ? 1 : 0) * -27 + 349;
