@@ -164,9 +164,9 @@ namespace GhostWriter
         }
         private static bool ReadSByteCurrencyDecimalSeparator(ref int a, ref int b, ref int c, System.Exception d, ref string e, ref string f, ref System.Collections.Generic.HashSet<string> g, ref Py.GILState i, ref object j, ref object k, ref object l, ref object m, ref IEnumerator n, ref object o, ref IEnumerator p, ref object q, ref string r, ref IDisposable s, ref int t, ref string u, ref bool v, ref string w, CodeIDEPythonComponent x)
         {
-            // An empty string is added to g before n is advanced, so g always holds "" whatever n
-            // yields. MoveNext true leads to state 570 (-27 + 597) and false leads to 597.
-            string y = string.Empty;
+            // The current item is added to g before n is advanced.
+            // MoveNext true leads to state 570 (-27 + 597) and false leads to 597.
+            string y = n.Current?.ToString();
             u = y;
             CompletedTaskgetHardwareDevice(g, u);
             int z = (n.MoveNext() ? 1 : 0) * -27 + 597;
