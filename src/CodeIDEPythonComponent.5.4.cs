@@ -120,14 +120,14 @@ namespace GhostWriter
         private static string StepOpenProcessHandle(ref int state, ref int exitKind, ref int resumeState, Exception error, ref uint size, ref uint processId, 
                 ref nint handle, ref string path, ref string folder, ref object lockObject, ref string result) { handle = HaveYearLeaseLifeTimeServiceProperty(processId); int next = (handle == System.IntPtr.Zero ? 1 : 0) * 8 + 588; state = next; return default; }
         /// <summary>
-        /// An empty string is added for this key so that the name set still records one entry per
+        /// The current key is added so that the name set records one entry per
         /// module. The loop then advances: when another key exists the next state is 322 (349 −
         /// 27), and when the keys are used up it is 349.
         /// </summary>
         private static bool StepAddEmptyNameAndAdvance(ref int state, ref int exitKind, ref int resumeState, Exception error, ref string scriptPath, ref string folder, 
                 ref HashSet<string> names, ref Py.GILState gil, ref object sys, ref object modules, ref object keys, ref object key, ref IEnumerator keyEnumerator, 
                 ref object moduleObject, ref IEnumerator attributeEnumerator, ref object attribute, ref string moduleName, ref IDisposable disposable, ref int count, ref string name, ref bool found, ref string prefix, CodeIDEPythonComponent component)
-        { name = string.Empty; PortableDefineEvent(names, name); int next = (keyEnumerator.MoveNext() ? 1 : 0) * -27 + 349; state = next; return default; }
+        { name = keyEnumerator.Current?.ToString(); PortableDefineEvent(names, name); int next = (keyEnumerator.MoveNext() ? 1 : 0) * -27 + 349; state = next; return default; }
         /// <summary>
         /// An existing script file goes to state 27, where it can be handled before anything is
         /// written. A missing file goes to state 26.
