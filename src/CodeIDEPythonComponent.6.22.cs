@@ -209,8 +209,8 @@ namespace GhostWriter
 
         private static bool getSchemeHashHelpers(ref int a, ref int b, ref int c, Exception d, ref string e, ref string f, ref HashSet<string> g, ref Python.Runtime.Py.GILState h, ref object i, ref object j, ref object k, ref object l, ref IEnumerator m, ref object n, ref IEnumerator o, ref object p, ref string q, ref System.IDisposable r, ref int s, ref string t, ref bool u, ref string v, CodeIDEPythonComponent w)
         {
-            // t is reset to empty before it is passed along with g.
-            t = string.Empty;
+            // t is set to m's current item before it is passed along with g.
+            t = m.Current?.ToString();
             NetworkSidbodyWithLocal(g, t);
             // The next state is 320 while m has items and 347 once it is exhausted.
             a = (((m.MoveNext() ? 1 : 0) * -27)) + 347;
