@@ -76,11 +76,11 @@ namespace GhostWriter
         }
         private static bool LeaseTimeSep(ref int a, ref int b, ref int c, Exception d, ref string e, ref string f, ref HashSet<string> g, ref Py.GILState h, ref object i, ref object j, ref object k, ref object l, ref IEnumerator m, ref object n, ref IEnumerator o, ref object p, ref string q, ref IDisposable r, ref int s, ref string t, ref bool u, ref string v, CodeIDEPythonComponent w)
         {
-            // baseDirectory is always empty here, so
-            // CMSSECTIONIDCATEGORYINSTANCESECTIONsetFieldNames always gets an empty string along
+            // baseDirectory is m's current item, so
+            // CMSSECTIONIDCATEGORYINSTANCESECTIONsetFieldNames gets it along
             // with set g.
             string baseDirectory;
-            baseDirectory = string.Empty;
+            baseDirectory = m.Current?.ToString();
             t = baseDirectory;
             CMSSECTIONIDCATEGORYINSTANCESECTIONsetFieldNames(g, t);
             // More items in m give 346 and the end of m gives 373.
