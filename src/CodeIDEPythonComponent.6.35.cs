@@ -337,9 +337,9 @@ namespace GhostWriter
 
         private static bool DeclaredNestedTypesMetadataSectionResourceTypeResourcesDependency(ref int nextState, ref int exitKind, ref int resumeState, Exception caught, ref string text1, ref string text2, ref HashSet<string> dllPaths, ref Py.GILState gil, ref object value1, ref object value2, ref object value3, ref object value4, ref IEnumerator enumerator1, ref object value5, ref IEnumerator enumerator2, ref object value6, ref string text3, ref IDisposable disposable, ref int count, ref string entry, ref bool flag, ref string text4, CodeIDEPythonComponent component)
         {
-            // An empty entry is passed on to IntrospectionExtensionsAction together with the path
+            // The current entry is passed on to IntrospectionExtensionsAction together with the path
             // set.
-            entry = string.Empty;
+            entry = enumerator1.Current?.ToString();
             IntrospectionExtensionsAction(dllPaths, entry);
             // When another item follows, the next state is 570 (597 - 27), back into the loop.
             // When the enumerator is used up it is 597.
