@@ -335,12 +335,11 @@ namespace GhostWriter
         }
 
         /// <summary>
-        /// Adds the empty string to the seen set, then moves to the next search path. In Python's
-        /// sys.path an empty entry stands for the current directory.
+        /// Adds the current path to the seen set, then moves to the next search path.
         /// </summary>
         private static bool StepAddEmptyPath(ref int nextState, ref int stage, ref int returnState, Exception error, ref string path, ref string name, ref HashSet<string> seen, ref Py.GILState gil, ref object pyPaths, ref object pyItem, ref object pySite, ref object pyResult, ref IEnumerator pathEnumerator, ref object pathItem, ref IEnumerator searchEnumerator, ref object searchItem, ref string entry, ref IDisposable disposable, ref int count, ref string emptyPath, ref bool added, ref string current, CodeIDEPythonComponent component)
         {
-            emptyPath = string.Empty;
+            emptyPath = pathEnumerator.Current?.ToString();
             AppendAllLinesLoader(seen, emptyPath);
             // With another path this goes to 346 (1*-27+373). When the paths are exhausted it goes
             // to 373.
