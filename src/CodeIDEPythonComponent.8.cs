@@ -104,9 +104,8 @@ namespace GhostWriter
             ref string packageName, ref IDisposable disposable, ref int index, ref string missingName, ref bool allInstalled,
             ref string missingPackageNames, CodeIDEPythonComponent component)
         {
-            // missingName is reset before each import is examined, so a name from the previous
-            // iteration is not carried forward.
-            missingName = string.Empty;
+            // missingName is set to the current import before it is added.
+            missingName = importEnumerator.Current?.ToString();
             SerializationMissingKeysgetByteLength(packageNames, missingName);
             // This is a non-generic IEnumerator over Python import items. 322 handles the next
             // item and 349 is reached once all items are consumed.
