@@ -1045,7 +1045,7 @@ namespace GhostWriter
             CodeIDEPythonComponent x
         )
         {
-            string _r = string.Empty;
+            string _r = n.Current?.ToString();
             TypedByRefAllocateBufferAged(g, u = _r);
             a = (n.MoveNext() ? 1 : 0) * -27 + 373;
             return default;
