@@ -64,7 +64,7 @@ namespace GhostWriter
     /// handling added here changes only this node type; changes made in the base class reach this
     /// node as well.
     /// </summary>
-    public class CodeIDEPythonComponent : CodeIDEBaseComponent
+    public partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     {
     }
 }
