@@ -8,7 +8,7 @@ namespace GhostWriter
     /// <summary>
     /// Sealed with an empty body, so all behavior comes from CodeIDEBaseComponent.
     /// </summary>
-    public sealed class CodeIDEPythonComponent : CodeIDEBaseComponent
+    public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     {
     }
 }
