@@ -27,7 +27,7 @@ namespace GhostWriter
     /// Sealed, so nothing derives from it; with an empty body, every member and all node behaviour
     /// come from CodeIDEBaseComponent.
     /// </summary>
-    public sealed class CodeIDEPythonComponent : CodeIDEBaseComponent
+    public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     {
         
     }
