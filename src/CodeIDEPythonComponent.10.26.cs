@@ -20,7 +20,7 @@ namespace GhostWriter
     /// Sealed, so no further subclasses; it declares no members and takes all behaviour from
     /// CodeIDEBaseComponent.
     /// </summary>
-    public sealed class CodeIDEPythonComponent : CodeIDEBaseComponent
+    public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     {
     }
 }
