@@ -19,7 +19,7 @@ using System.Runtime.CompilerServices;
 
 namespace GhostWriter
 {
-    public sealed class CodeIDEPythonComponent : CodeIDEBaseComponent
+    public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     {
 
     }
