@@ -23,7 +23,7 @@ namespace GhostWriter
     /// Sealed and empty, so every member and all editor behaviour come from CodeIDEBaseComponent;
     /// nothing here overrides it.
     /// </summary>
-    public sealed class CodeIDEPythonComponent : CodeIDEBaseComponent
+    public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     {
     }
 }
