@@ -5,7 +5,7 @@ namespace GhostWriter
     /// Embedded Python IDE (code editor / evaluator) component that runs its
     /// scripts through the pythonnet (Python.NET) runtime.
     /// </summary>
-    public sealed class CodeIDEPythonComponent : CodeIDEBaseComponent
+    public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     {
     }
 }
