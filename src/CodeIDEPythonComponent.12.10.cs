@@ -18,7 +18,7 @@ namespace GhostWriter
     /// Sealed Grasshopper component whose behaviour all comes from CodeIDEBaseComponent; it
     /// declares no members of its own.
     /// </summary>
-    public sealed class CodeIDEPythonComponent : CodeIDEBaseComponent
+    public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     {
     }
 }
