@@ -114,9 +114,9 @@ namespace GhostWriter
 
         private static List<SponsorStateInfoCreateDecryptor.AddConnectAccessgetParamName> getKeyDataGetStubData(ref int a, ref int b, ref int c, System.Exception d, ref System.Collections.Generic.List<SponsorStateInfoCreateDecryptor.AddConnectAccessgetParamName> e, ref string f, ref string[] g, ref object h, ref string i, ref Py.GILState j, ref object k, ref object l, ref object m, ref System.Collections.IEnumerator n, ref object o, ref object p, ref string q, ref System.Collections.Generic.Dictionary<string, (string, string)> r, ref System.Text.RegularExpressions.Regex s, ref System.Collections.IEnumerator t, ref string u, ref string v, ref string w, ref System.IDisposable x, ref System.Collections.Generic.Dictionary<string, (string, string)> y, ref bool z, ref string[] aa, ref int ab, ref string ac, ref System.Text.RegularExpressions.Match ad, ref int ae, ref int af, ref int ag, ref int ah, ref object ai, ref string aj, ref string ak, ref bool al, ref string am, ref string an, ref System.Collections.Generic.List<string> ao, ref object ap, ref object aq, ref object ar, ref object @as, ref System.Collections.Generic.List<string> at, ref object au, ref object av, ref System.Collections.IEnumerator aw, ref object ax, ref int ay, ref string az, ref bool ba, ref string bb, CodeIDEPythonComponent bc)
         {
-            // Dictionary.Add throws ArgumentException if group 1 repeats a key already in y.
+            // If group 1 repeats a key already in y, the entry is overwritten.
             // Groups that did not take part in the match give empty strings rather than null.
-            y.Add(ad.Groups[1].Value, (ad.Groups[2].Value, ad.Groups[3].Value));
+            y[ad.Groups[1].Value] = (ad.Groups[2].Value, ad.Groups[3].Value);
             // The index is incremented before the bounds check, so the check tests the next entry.
             // With aa.Length 3 and ab going from 2 to 3, the result is 87. While entries remain
             // the result is 80 (87 - 7).
