@@ -94,9 +94,9 @@ o = NotHandledWrapNonExceptionThrows();
 
     static List < RandomizedObjectEqualityComparergetObjectAceFlags.UnmappedIdentitiesfAnonymousType > InterfaceForwardingSupportTypeLibFuncFlags (ref int a, ref int b, ref int c, Exception d, ref List < RandomizedObjectEqualityComparergetObjectAceFlags.UnmappedIdentitiesfAnonymousType > e, ref string f, ref string [] h, ref object i, ref string j, ref Python.Runtime.Py.GILState k, ref object l, ref object m, ref object n, ref System.Collections.IEnumerator o, ref object p, ref object q, ref string r, ref System.Collections.Generic.Dictionary<string, System.ValueTuple<string, string>> s, ref System.Text.RegularExpressions.Regex t, ref System.Collections.IEnumerator u, ref string v, ref string w, ref string x, ref System.IDisposable y, ref System.Collections.Generic.Dictionary<string, System.ValueTuple<string, string>> z, ref bool aa, ref string[] ab, ref int ac, ref string ad, ref System.Text.RegularExpressions.Match ae, ref int af, ref int ag, ref int ah, ref int ai, ref object aj, ref string ak, ref string al, ref bool am, ref string an, ref string ao, ref System.Collections.Generic.List<string> ap, ref object aq, ref object ar, ref object @as, ref object at, ref System.Collections.Generic.List<string> au, ref object av, ref object aw, ref System.Collections.IEnumerator ax, ref object ay, ref int az, ref string ba, ref bool bb, ref string bc, CodeIDEPythonComponent bd)
     {
-        // Add throws on a duplicate key, so a match whose first group repeats an earlier one stops
-        // this loop with an exception. Groups 2 and 3 become the tuple value, in that order.
-        z.Add(ae.Groups[1].Value, (ae.Groups[2].Value, ae.Groups[3].Value));
+        // A match whose first group repeats an earlier one overwrites it. Groups 2 and 3
+        // become the tuple value, in that order.
+        z[ae.Groups[1].Value] = (ae.Groups[2].Value, ae.Groups[3].Value);
 
         // Advances the index into ab before the bound test below, so the last element is not
         // visited twice.
