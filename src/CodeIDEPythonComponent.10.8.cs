@@ -195,9 +195,8 @@ namespace GhostWriter
           CodeIDEPythonComponent bd)
         {
             // Each match adds an entry keyed by capture group 1, with groups 2 and 3 as the value
-            // pair. Dictionary.Add throws on a duplicate key, so two lines giving the same first
-            // group end the scan with an exception rather than overwriting.
-            z.Add(ae.Groups[1].Value, (ae.Groups[2].Value, ae.Groups[3].Value));
+            // pair. Two lines giving the same first group keep the later entry.
+            z[ae.Groups[1].Value] = (ae.Groups[2].Value, ae.Groups[3].Value);
             // Moves on to the next element of ab. Whether to continue is decided from the updated
             // index, so a is 82 while items remain and 89 once ac reaches ab.Length. An empty
             // array goes straight to 89.
