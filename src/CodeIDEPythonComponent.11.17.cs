@@ -188,10 +188,9 @@ namespace GhostWriter
             ref object? cSharpScript, ref object? cSharpOut, ref object? scriptResult, ref object? scriptErrors, ref List<string> stdErrLines, ref object? errorSource, ref object? errors,
             ref IEnumerator errorEnumerator, ref object? error, ref int errorCount, ref string formattedOut, ref bool errExists, ref string errText, CodeIDEPythonComponent instance)
         {
-            // Groups 1 to 3 of the current match become the key and the value pair. Dictionary.Add
-            // throws ArgumentException if the same key is captured twice, so a duplicate key takes
-            // the exception path instead of overwriting.
-            uriMap.Add(match.Groups[1].Value, (match.Groups[2].Value, match.Groups[3].Value));
+            // Groups 1 to 3 of the current match become the key and the value pair. A key captured
+            // twice overwrites the earlier entry.
+            uriMap[match.Groups[1].Value] = (match.Groups[2].Value, match.Groups[3].Value);
 
             // The index moves forward before the bound check, so the check below decides whether
             // the new index is still inside lines.
