@@ -36,10 +36,9 @@ namespace GhostWriter
 
         private static List<Microsoft.CodeAnalysis.getDeploymentManifestBytesThaiBuddhistCalendar.MSILAppDomainManager.getPercentSymbolGetCallType> ViewAclMemoryFailPoint(ref int a, ref int b, ref int c, Exception d, ref List<Microsoft.CodeAnalysis.getDeploymentManifestBytesThaiBuddhistCalendar.MSILAppDomainManager.getPercentSymbolGetCallType> e, ref string f, ref string[] g, ref object h, ref string i, ref Py.GILState j, ref object k, ref object l, ref object m, ref IEnumerator n, ref object o, ref object p, ref string q, ref Dictionary<string, (string camera, string target)> r, ref Regex s, ref IEnumerator t, ref string u, ref string v, ref string w, ref IDisposable x, ref Dictionary<string, (string camera, string target)> y, ref bool z, ref string[] aa, ref int ab, ref string ac, ref Match ad, ref int ae, ref int af, ref int ag, ref int ah, ref object ai, ref string aj, ref string ak, ref bool al, ref string am, ref string an, ref List<string> ao, ref object ap, ref object aq, ref object ar, ref object @as, ref List<string> at, ref object au, ref object av, ref IEnumerator aw, ref object ax, ref int ay, ref string az, ref bool ba, ref string bb, CodeIDEPythonComponent bc)
         {
-            // Add throws ArgumentException if a name appears twice, unlike the indexer assignment
-            // used in PaddingHelperspromise. Group 1 is the name, group 2 the camera, group 3 the
-            // target.
-            y.Add(ad.Groups[1].Value, (ad.Groups[2].Value, ad.Groups[3].Value));
+            // As with the indexer assignment used in PaddingHelperspromise, a repeated name overwrites
+            // the entry. Group 1 is the name, group 2 the camera, group 3 the target.
+            y[ad.Groups[1].Value] = (ad.Groups[2].Value, ad.Groups[3].Value);
 
             // Advances the line index before testing it. For example, with aa.Length == 3 and ab
             // going from 1 to 2, the next value is 82 and the loop continues. Once ab reaches 3 it
