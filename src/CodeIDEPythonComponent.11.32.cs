@@ -75,9 +75,8 @@ namespace GhostWriter
         }
         private static List<SignalSpaceSeparator.setTreatControlCAsInputAudit> ParseInputsAddImportStep(ref int state, ref int control, ref int resumeState, Exception error, ref List<SignalSpaceSeparator.setTreatControlCAsInputAudit> result, ref string source, ref string[] sourceLines, ref object syncRoot, ref string moduleName, ref Py.GILState gil, ref object module, ref object attribute, ref object callResult, ref IEnumerator items, ref object item, ref object entry, ref string entryName, ref Dictionary<string, (string Module, string Alias)> imports, ref Regex importRegex, ref IEnumerator lineEnumerator, ref string line, ref string moduleText, ref string aliasText, ref IDisposable disposable, ref Dictionary<string, (string Module, string Alias)> aliases, ref bool hasImports, ref string[] lines, ref int lineIndex, ref string currentLine, ref Match match, ref int firstIndex, ref int secondIndex, ref int thirdIndex, ref int fourthIndex, ref object annotation, ref string typeName, ref string parameterName, ref bool isList, ref string defaultText, ref string description, ref List<string> typeHints, ref object hintObject, ref object hintValue, ref object accessObject, ref object optionalObject, ref List<string> names, ref object nameObject, ref object descriptionObject, ref IEnumerator parameterEnumerator, ref object parameterObject, ref int position, ref string nickName, ref bool isOptional, ref string accessText, CodeIDEPythonComponent component)
         {
-            // Dictionary.Add throws ArgumentException on a duplicate key. If the same group-1 text
-            // appears on two lines, this step fails instead of overwriting the first entry.
-            aliases.Add(match.Groups[1].Value, (match.Groups[2].Value, match.Groups[3].Value));
+            // If the same group-1 text appears on two lines, the later one overwrites the first entry.
+            aliases[match.Groups[1].Value] = (match.Groups[2].Value, match.Groups[3].Value);
             // The index must advance before the loop test below runs, or the same line would be
             // matched again.
             int nextIndex = lineIndex + 1;
