@@ -27,10 +27,9 @@ namespace GhostWriter
     {
         private static List<UCOMIReflectMemberAccessMask> DeleteOnCloseISTOREENUMFILESFLAGINCLUDEMISSINGFILES(ref int state, ref int exitCode, ref int resumeState, Exception error, ref List<UCOMIReflectMemberAccessMask> members, ref string source, ref string[] lines, ref object lockObject, ref string code, ref Python.Runtime.Py.GILState gil, ref object scope, ref object module, ref object globals, ref IEnumerator outerEnumerator, ref object item, ref object defaultValue, ref string name, ref Dictionary<string, (string, string)> entries, ref Regex pattern, ref IEnumerator enumerator, ref string key, ref string typeName, ref string description, ref IDisposable disposable, ref Dictionary<string, (string, string)> parsed, ref bool found, ref string[] parts, ref int index, ref string part, ref Match match, ref int count, ref int position, ref int start, ref int end, ref object annotation, ref string access, ref string label, ref bool isList, ref string hint, ref string doc, ref List<string> names, ref object target, ref object argument, ref object signature, ref object parameters, ref List<string> hints, ref object current, ref object inner, ref IEnumerator innerEnumerator, ref object entry, ref int offset, ref string nickname, ref bool hasDefault, ref string typeHint, CodeIDEPythonComponent component)
         {
-            // Dictionary.Add throws ArgumentException if the same group-1 key appears twice, so a
-            // name declared twice in the parsed text fails here rather than overwriting the first
-            // entry. Group 2 and group 3 are kept together as one tuple under that key.
-            parsed.Add(match.Groups[1].Value, (match.Groups[2].Value, match.Groups[3].Value));
+            // A name declared twice in the parsed text overwrites the first entry.
+            // Group 2 and group 3 are kept together as one tuple under that key.
+            parsed[match.Groups[1].Value] = (match.Groups[2].Value, match.Groups[3].Value);
             int nextIndex = index + 1;
             index = nextIndex;
             // The loop over parts runs in this state until the last part is consumed. While index
