@@ -271,10 +271,9 @@ namespace GhostWriter
         }
         private static List<BothParameters> ParseParametersAddRename(ref int state, ref int exitKind, ref int resumeState, Exception exception, ref List<BothParameters> parameters, ref string script, ref string[] lines, ref object syncRoot, ref string line, ref Py.GILState gil, ref object module, ref object globals, ref object annotations, ref IEnumerator annotationEnumerator, ref object annotation, ref object annotationValue, ref string annotationName, ref Dictionary<string, (string old, string NewItem)> renames, ref Regex pattern, ref IEnumerator enumerator, ref string name, ref string typeName, ref string description, ref IDisposable disposable, ref Dictionary<string, (string old, string NewItem)> renameMap, ref bool found, ref string[] parts, ref int index, ref string part, ref Match match, ref int start, ref int end, ref int count, ref int offset, ref object item, ref string key, ref string value, ref bool isList, ref string oldName, ref string newName, ref List<string> names, ref object inputs, ref object outputs, ref object inputParam, ref object outputParam, ref List<string> outputNames, ref object current, ref object entry, ref IEnumerator entryEnumerator, ref object entryValue, ref int position, ref string access, ref bool isOutput, ref string comment, CodeIDEPythonComponent owner)
         {
-            // Dictionary.Add throws on a duplicate key, so each first capture group may appear
-            // only once across all parts. Groups 2 and 3 become the old and new halves of the
-            // stored pair.
-            renameMap.Add(match.Groups[1].Value, (match.Groups[2].Value, match.Groups[3].Value));
+            // A repeated first capture group overwrites the earlier entry. Groups 2 and 3 become
+            // the old and new halves of the stored pair.
+            renameMap[match.Groups[1].Value] = (match.Groups[2].Value, match.Groups[3].Value);
             index = ++index;
             // The pre-increment moves the index forward by exactly one; the assignment back to
             // itself adds nothing further. While parts remain, the next state is 80 (87 - 7);
