@@ -85,10 +85,9 @@ namespace GhostWriter
         /// </summary>
         private static List<getCountersignatureGetParentToken.getPropertyTokenCMSSECTIONIDEVENTMAPSECTION> InternetCacheCMSTIMEUNITTYPEMONTHS(ref int state, ref int exitKind, ref int exitTarget, Exception error, ref List<getCountersignatureGetParentToken.getPropertyTokenCMSSECTIONIDEVENTMAPSECTION> packages, ref string output, ref string[] outputLines, ref object pip, ref string command, ref Py.GILState gil, ref object sys, ref object io, ref object stdout, ref IEnumerator moduleEnumerator, ref object module, ref object moduleName, ref string moduleVersion, ref Dictionary<string, (string, string)> modules, ref Regex linePattern, ref IEnumerator entryEnumerator, ref string name, ref string version, ref string location, ref IDisposable disposable, ref Dictionary<string, (string, string)> parsed, ref bool found, ref string[] lines, ref int lineIndex, ref string line, ref Match lineMatch, ref int count, ref int start, ref int end, ref int length, ref object entry, ref string key, ref string value, ref bool isEditable, ref string path, ref string summary, ref List<string> requires, ref object metadata, ref object distribution, ref object files, ref object requirement, ref List<string> requiredBy, ref object dependency, ref object dependent, ref IEnumerator dependencyEnumerator, ref object current, ref int dependencyIndex, ref string dependencyName, ref bool isTopLevel, ref string description, CodeIDEPythonComponent component)
         {
-            // Dictionary.Add throws on a duplicate key. Two lines with the same first group
-            // therefore end the parse with an exception instead of overwriting the entry. Groups 2
+            // Two lines with the same first group keep the later entry. Groups 2
             // and 3 are stored as the tuple value in that order.
-            parsed.Add(lineMatch.Groups[1].Value, (lineMatch.Groups[2].Value, lineMatch.Groups[3].Value));
+            parsed[lineMatch.Groups[1].Value] = (lineMatch.Groups[2].Value, lineMatch.Groups[3].Value);
             // If lines remain, the state is 1 * -7 + 89 = 82. Otherwise it is 89. An empty lines
             // array never gets here with a valid lineMatch, because the bound is tested only after
             // the increment.
