@@ -53,10 +53,9 @@ namespace GhostWriter
 
         private static List<FileAssociationDescriptionInternalCodePageDataItem> SerializationInfoEnumeratorRuntimeWrappedException(ref int state, ref int mode, ref int target, Exception error, ref List<FileAssociationDescriptionInternalCodePageDataItem> items, ref string source, ref string[] lines, ref object boxed, ref string line, ref Py.GILState gil, ref object pyScope, ref object pyLocals, ref object pyGlobals, ref System.Collections.IEnumerator itemEnumerator, ref object pyKey, ref object pyValue, ref string key, ref Dictionary<string, (string name, string clrType)> typeMap, ref Regex pattern, ref System.Collections.IEnumerator lineEnumerator, ref string trimmed, ref string header, ref string body, ref IDisposable enumeratorDisposable, ref Dictionary<string, (string name, string clrType)> declarations, ref bool hasHeader, ref string[] headerLines, ref int lineIndex, ref string currentLine, ref Match match, ref int firstIndex, ref int lastIndex, ref int count, ref int position, ref object pyItem, ref string varName, ref string typeName, ref bool isList, ref string description, ref string defaultValue, ref List<string> inputNames, ref object pyInputs, ref object pyOutputs, ref object pyEntry, ref object pyName, ref List<string> outputNames, ref object pyType, ref object pyDoc, ref System.Collections.IEnumerator entryEnumerator, ref object entry, ref int entryIndex, ref string entryName, ref bool isOptional, ref string message, CodeIDEPythonComponent component)
         {
-            // Dictionary.Add throws ArgumentException if the same group-1 name is declared twice
-            // in the header. A repeated name therefore fails instead of overwriting. The stored
-            // value is the (group 2, group 3) pair from the same match.
-            declarations.Add(match.Groups[1].Value, (match.Groups[2].Value, match.Groups[3].Value));
+            // The stored value is the (group 2, group 3) pair from the same match. A repeated
+            // group-1 name overwrites the first entry.
+            declarations[match.Groups[1].Value] = (match.Groups[2].Value, match.Groups[3].Value);
             // Advance before testing, so the bound check below already sees the next line index.
             int nextIndex = lineIndex + 1;
             lineIndex = nextIndex;
