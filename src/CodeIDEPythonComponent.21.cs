@@ -383,9 +383,9 @@ namespace GhostWriter
             ref object itemValue, ref IEnumerator itemEnumerator, ref object itemCurrent, ref int total,
             ref string itemText, ref bool skip, ref string label, CodeIDEPythonComponent component)
         {
-            // Group 1 is the package name and groups 2 and 3 form the paired value; Dictionary.Add
-            // throws on a duplicate name, so each name may appear only once in the entries.
-            matches.Add(match.Groups[1].Value, (match.Groups[2].Value, match.Groups[3].Value));
+            // Group 1 is the package name and groups 2 and 3 form the paired value; a duplicate
+            // name overwrites the earlier entry.
+            matches[match.Groups[1].Value] = (match.Groups[2].Value, match.Groups[3].Value);
             entryIndex++;
             // The index is advanced before the bound test so that an empty or exhausted entry list
             // leaves the loop instead of reading past the end.
