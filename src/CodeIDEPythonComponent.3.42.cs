@@ -268,10 +268,9 @@ namespace GhostWriter
 
         private static List<ParamDefinition> AddTypeHintMatch(ref int nextState, ref int exitState, ref int caseState, Exception caught, ref List<ParamDefinition> result, ref string scriptText, ref string[] lines, ref object lockObject, ref string line, ref Py.GILState gil, ref object module, ref object ast, ref object body, ref IEnumerator nodeEnumerator, ref object node, ref object target, ref string name, ref Dictionary<string, (string, string)> hints, ref Regex hintPattern, ref IEnumerator argEnumerator, ref string argName, ref string typeName, ref string description, ref IDisposable disposable, ref Dictionary<string, (string, string)> hintMap, ref bool isList, ref string[] hintLines, ref int hintIndex, ref string hintLine, ref Match hintMatch, ref int endLine, ref int startLine, ref int column, ref int currentLine, ref object returnNode, ref string returnName, ref string returnType, ref bool hasReturn, ref string docString, ref string paramDescription, ref List<string> names, ref object arg, ref object currentArgument, ref object annotation, ref object currentKeyword, ref List<string> outputNames, ref object element, ref object value, ref IEnumerator elementEnumerator, ref object item, ref int count, ref string text, ref bool found, ref string label, CodeIDEPythonComponent me)
         {
-            // Group 1 is the key and groups 2 and 3 form the value. Dictionary.Add throws on a
-            // duplicate key, so the same name hinted twice raises an ArgumentException. A group
-            // that did not take part in the match yields an empty string.
-            hintMap.Add(hintMatch.Groups[1].Value, (hintMatch.Groups[2].Value, hintMatch.Groups[3].Value));
+            // Group 1 is the key and groups 2 and 3 form the value. The same name hinted twice
+            // overwrites the first entry. A group that did not take part in the match yields an empty string.
+            hintMap[hintMatch.Groups[1].Value] = (hintMatch.Groups[2].Value, hintMatch.Groups[3].Value);
             hintIndex++;
             // The hint loop runs over every hint line and then continues to step 77.
             nextState = hintIndex < hintLines.Length ? 70 : 77;
