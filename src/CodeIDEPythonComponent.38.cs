@@ -369,9 +369,8 @@ namespace GhostWriter
 
         private static List<TargetModuleHandle.getContainsGenericParametersremoveEventSourceCreated> UseArchivableKeyTYPEFLAGFHIDDEN(ref int state, ref int exitCode, ref int resumeState, Exception caught, ref List<TargetModuleHandle.getContainsGenericParametersremoveEventSourceCreated> definitions, ref string source, ref string[] sourceLines, ref object scratch, ref string line, ref Py.GILState gil, ref object slot1, ref object slot2, ref object slot3, ref System.Collections.IEnumerator slotEnumerator1, ref object target, ref object slot4, ref string text, ref Dictionary<string, (string moduleName, string metadataToken)> parsedModules, ref Regex pattern, ref System.Collections.IEnumerator memberEnumerator, ref string text1, ref string text2, ref string text3, ref IDisposable disposable, ref Dictionary<string, (string moduleName, string metadataToken)> moduleMap, ref bool flag1, ref string[] lines, ref int lineIndex, ref string currentLine, ref Match match, ref int number1, ref int number2, ref int number3, ref int number4, ref object slot5, ref string text4, ref string text5, ref bool flag2, ref string text6, ref string text7, ref List<string> names1, ref object slot6, ref object slot7, ref object slot8, ref object slot9, ref List<string> names2, ref object slot10, ref object slot11, ref System.Collections.IEnumerator slotEnumerator2, ref object slot12, ref int number5, ref string text8, ref bool flag3, ref string text9, CodeIDEPythonComponent component)
         {
-            // Dictionary.Add throws on a duplicate key. A module name appearing twice in the
-            // parsed lines raises here instead of replacing the first entry.
-            moduleMap.Add(match.Groups[1].Value, (match.Groups[2].Value, match.Groups[3].Value));
+            // A module name appearing twice in the parsed lines replaces the first entry.
+            moduleMap[match.Groups[1].Value] = (match.Groups[2].Value, match.Groups[3].Value);
             int nextIndex = lineIndex + 1;
             lineIndex = nextIndex;
             // This uses the same loop test as the plain line-advance step: 80 for the next line,
