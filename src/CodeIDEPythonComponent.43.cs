@@ -61,10 +61,9 @@ static List<ScriptSignature.ParameterInfo> DumpVariablesExit(ref int state, ref 
 /// </summary>
 static List<ScriptSignature.ParameterInfo> DumpVariablesAddMatch(ref int state, ref int exitKind, ref int resumeState, Exception exception, ref List<ScriptSignature.ParameterInfo> result, ref string scriptPath, ref string[] scriptLines, ref object lockObject, ref string pythonHome, ref Py.GILState gil, ref object scope, ref object module, ref object locals, ref IEnumerator localsEnumerator, ref object localItem, ref object localValue, ref string localName, ref Dictionary<string, (string, string)> variableTypes, ref Regex linePattern, ref IEnumerator entryEnumerator, ref string dumpText, ref string environmentKey, ref string environmentValue, ref IDisposable process, ref Dictionary<string, (string, string)> variables, ref bool hasOutput, ref string[] lines, ref int lineIndex, ref string line, ref Match match, ref int startIndex, ref int endIndex, ref int depth, ref int count, ref object entry, ref string entryName, ref string entryType, ref bool isKnown, ref string typeName, ref string valueText, ref List<string> names, ref object keyObject, ref object valueObject, ref object typeObject, ref object reprObject, ref List<string> typeNames, ref object dynamicValue, ref object convertedValue, ref IEnumerator itemEnumerator, ref object current, ref int itemCount, ref string itemText, ref bool succeeded, ref string errorMessage, CodeIDEPythonComponent component)
 {
-    // Groups 1 to 3 of the match become the name and a (type, value) pair; Add throws on a name
-    // already present, so a name repeated in the dump text stops the loop instead of being
-    // overwritten.
-    variables.Add(match.Groups[1].Value, (match.Groups[2].Value, match.Groups[3].Value));
+    // Groups 1 to 3 of the match become the name and a (type, value) pair; a name repeated
+    // in the dump text overwrites the earlier entry.
+    variables[match.Groups[1].Value] = (match.Groups[2].Value, match.Groups[3].Value);
     lineIndex = lineIndex + 1;
     // Advances to the next line of the dump; after the last index (for 3 lines, once lineIndex
     // reaches 3) control goes to state 87 instead of 80.
