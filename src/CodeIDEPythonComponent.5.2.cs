@@ -176,9 +176,9 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     }
 
     private static List<FaultCodeMachineName.viewgetDetail> AddParsedEntryStep(ref int state, ref int exitKind, ref int resumeState, Exception error, ref List<FaultCodeMachineName.viewgetDetail> details, ref string source, ref string[] lines, ref object box, ref string line, ref Py.GILState gil, ref object module, ref object annotations, ref object items, ref IEnumerator itemEnumerator, ref object item, ref object itemValue, ref string itemName, ref Dictionary<string, (string, string)> hints, ref Regex pattern, ref IEnumerator matchEnumerator, ref string name, ref string typeName, ref string defaultValue, ref IDisposable disposable, ref Dictionary<string, (string, string)> parsed, ref bool hasMatches, ref string[] entries, ref int entryIndex, ref string entry, ref Match match, ref int start, ref int end, ref int depth, ref int position, ref object argument, ref string argumentName, ref string argumentType, ref bool isOptional, ref string description, ref string access, ref List<string> outputs, ref object outputsObject, ref object inputsObject, ref object target, ref object value, ref List<string> inputs, ref object parameter, ref object parameterInfo, ref IEnumerator parameterEnumerator, ref object parameterItem, ref int parameterIndex, ref string parameterName, ref bool isList, ref string parameterType, CodeIDEPythonComponent component) {
-        // Groups 1 to 3 are the name, type and default. Dictionary.Add throws on a duplicate name,
-        // so the same name twice in the entries raises an exception instead of overwriting.
-        parsed.Add(match.Groups[1].Value, (match.Groups[2].Value, match.Groups[3].Value));
+        // Groups 1 to 3 are the name, type and default. The same name twice in the entries
+        // overwrites the first entry.
+        parsed[match.Groups[1].Value] = (match.Groups[2].Value, match.Groups[3].Value);
         var next = entryIndex + 1;
         entryIndex = next;
         // While more entries remain the loop returns to 82; after the last one it moves to 89. An
