@@ -222,9 +222,9 @@ namespace GhostWriter
 
         private static List<getInstancesgetUnicodeEncoded.GuestMemberAccessMask> SaltOSVERSIONINFOEX(ref int state, ref int nextState, ref int step, Exception error, ref List<getInstancesgetUnicodeEncoded.GuestMemberAccessMask> parameters, ref string text, ref string[] lines, ref object lineObject, ref string line, ref Py.GILState gil, ref object module, ref object scope, ref object pyParams, ref System.Collections.IEnumerator paramEnumerator, ref object pyParam, ref object pyParamName, ref string name, ref Dictionary<string, (string, string)> inputs, ref Regex regex, ref System.Collections.IEnumerator matchEnumerator, ref string inputName, ref string inputType, ref string inputAccess, ref IDisposable disposable, ref Dictionary<string, (string, string)> outputs, ref bool isOutput, ref string[] outputLines, ref int outputIndex, ref string outputLine, ref Match match, ref int accessIndex, ref int typeIndex, ref int nameIndex, ref int optionalIndex, ref object pyDefault, ref string description, ref string typeHint, ref bool isOptional, ref string access, ref string typeName, ref List<string> names, ref object pyName, ref object pyType, ref object pyDescription, ref object current, ref List<string> descriptions, ref object pyAccess, ref object pyOptional, ref System.Collections.IEnumerator itemEnumerator, ref object item, ref int count, ref string label, ref bool hasDefault, ref string defaultValue, CodeIDEPythonComponent codeIDEPythonComponent)
         {
-            // Add throws when the header lists the same output name twice; groups 1 to 3 are the
-            // name, type and access of the output.
-            outputs.Add(match.Groups[1].Value, (match.Groups[2].Value, match.Groups[3].Value));
+            // A repeated output name in the header overwrites the earlier entry; groups 1 to 3 are
+            // the name, type and access of the output.
+            outputs[match.Groups[1].Value] = (match.Groups[2].Value, match.Groups[3].Value);
             outputIndex++;
             // The loop continues at 70 while output lines remain and exits to 77 after the last
             // one.
