@@ -60,12 +60,10 @@ namespace GhostWriter
         private static List<Properties.IClosableToIDisposableAdapterCompareTo.SignalRequireParenthesis> RangeManagerToUpperInvariant(ref int nextState, ref int exitCode, ref int resumeState, Exception exception, ref List<Properties.IClosableToIDisposableAdapterCompareTo.SignalRequireParenthesis> parameters, ref string trimmed, ref string[] texts, ref object pyObj, ref string pyObjType, ref Py.GILState gil, ref object item1, ref object item2, ref object item3, ref IEnumerator enumerator, ref object item4, ref object orig, ref string rawName, ref Dictionary<string, (string Type, string Default)> allAnnotations, ref Regex re, ref IEnumerator matchEnumerator, ref string paramName, ref string paramType, ref string paramDefault, ref IDisposable matches, ref Dictionary<string, (string, string)> allAnnotations2, ref bool sawKeyword, ref string[] lines, ref int i, ref string line, ref Match match2, ref int k, ref int code, ref int max, ref int first, ref object m, ref string NL, ref string pydefs, ref bool added, ref string edited, ref string decorator, ref List<string> defBlocks, ref object defs, ref object dec, ref object defBlock, ref object out2, ref List<string> rows, ref object ins, ref object unins, ref IEnumerator fullLine, ref object trimLine, ref int index, ref string suspect, ref bool found, ref string suspectName, CodeIDEPythonComponent run)
         {
             var current = match2;
-            // Dictionary.Add throws ArgumentException when a parameter name repeats. The indexer
-            // assignment in the match loop instead lets the last occurrence win, so a duplicate
-            // annotation only fails on this path.
-            allAnnotations2.Add(current.Groups[1].Value, (current.Groups[2].Value, current.Groups[3].Value));
-            // The line index moves forward only after the current match is recorded, so a throw
-            // from Add leaves i on the line that caused it.
+            // Like the indexer assignment in the match loop, this lets the last occurrence of a
+            // repeated parameter name win.
+            allAnnotations2[current.Groups[1].Value] = (current.Groups[2].Value, current.Groups[3].Value);
+            // The line index moves forward only after the current match is recorded.
             i++;
             // While lines remain, the next state is 1 * -7 + 89 = 82, which loops back to read
             // line i. Once i reaches lines.Length it goes on to 89. An empty lines array therefore
