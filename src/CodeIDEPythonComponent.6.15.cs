@@ -324,10 +324,9 @@ namespace GhostWriter
 
         private static List<CerHashtableSetError> EVENTACTIVITYCTRLCREATEIDEnumByteTypeInfo(ref int a, ref int b, ref int c, Exception d, ref List<CerHashtableSetError> e, ref string f, ref string[] g, ref object h, ref string i, ref Py.GILState j, ref object k, ref object l, ref object m, ref IEnumerator n, ref object o, ref object p, ref string q, ref Dictionary<string, (string, string)> r, ref Regex s, ref IEnumerator t, ref string u, ref string v, ref string w, ref IDisposable x, ref Dictionary<string, (string, string)> y, ref bool z, ref string[] aa, ref int ab, ref string ac, ref Match ad, ref int ae, ref int af, ref int ag, ref int ah, ref object ai, ref string aj, ref string ak, ref bool al, ref string am, ref string an, ref List<string> ao, ref object ap, ref object aq, ref object ar, ref object @as, ref List<string> at, ref object au, ref object av, ref IEnumerator aw, ref object ax, ref int ay, ref string az, ref bool ba, ref string bb, CodeIDEPythonComponent bc)
         {
-            // Dictionary.Add throws ArgumentException when group 1 repeats a key already added, so
-            // duplicate names stop the loop instead of overwriting. Groups 2 and 3 are stored
-            // together as the value tuple.
-            y.Add(ad.Groups[1].Value, (ad.Groups[2].Value, ad.Groups[3].Value));
+            // When group 1 repeats a key already added, the entry is overwritten. Groups 2 and 3
+            // are stored together as the value tuple.
+            y[ad.Groups[1].Value] = (ad.Groups[2].Value, ad.Groups[3].Value);
             ab += 1;
             // Advancing ab comes before the bound check, so every entry of aa is visited exactly
             // once. While entries remain the state is -7 + 89 = 82, which loops back; once the
