@@ -197,10 +197,9 @@ namespace GhostWriter
             ref object pyAccess, ref object pyHint, ref List<string> hints, ref object current, ref object next, ref IEnumerator enumerator,
             ref object element, ref int elementIndex, ref string elementName, ref bool isValid, ref string message, CodeIDEPythonComponent component)
         {
-            // Dictionary.Add throws ArgumentException on a repeated key. So if the same name
-            // (group 1) is defined twice, parsing fails instead of the later entry replacing the
+            // If the same name (group 1) is defined twice, the later entry replaces the
             // earlier one. Groups 2 and 3 are stored together as the value tuple.
-            parsedDefinitions.Add(match.Groups[1].Value, (match.Groups[2].Value, match.Groups[3].Value));
+            parsedDefinitions[match.Groups[1].Value] = (match.Groups[2].Value, match.Groups[3].Value);
             lineIndex = lineIndex + 1;
             // The loop runs while lineIndex is less than Length. With 3 definition lines it visits
             // indexes 0, 1 and 2, then leaves through 89.
