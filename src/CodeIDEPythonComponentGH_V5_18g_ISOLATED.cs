@@ -150,10 +150,9 @@ namespace GhostWriter
 		/// </summary>
 		private static List<BindDefinitionsSeparatorTokenMask> setCursorSizeTaskWrapperAsyncResult(ref int setPidRootAnnotationClass, ref int writeExceptionSecurityLogOff, ref int count, Exception ex, ref List<BindDefinitionsSeparatorTokenMask> list, ref string rootTypeEqualToRootEntityTypeDesignerSerializationModeDelegate, ref string?[] array, ref object userNewPathReplacedIndex, ref string molRing, ref Py.GILState gILStateSlotCommunicationArraySimpleType, ref object item, ref object dynamicControl, ref object consumer, ref IEnumerator? enumerator, ref object value, ref object operation, ref string token, ref Dictionary<string, (string, string)>? dictionary, ref Regex? optimizedVectorPatternSuppressTopLevelDocument, ref IEnumerator? enumerator2, ref string text, ref string mvidValue, ref string path, ref IDisposable? disposable, ref Dictionary<string, (string, string)>? result, ref bool isPython, ref string[]? array2, ref int num, ref string text2, ref Match match, ref int num2, ref int num3, ref int num4, ref int num5, ref object tool, ref string diagnosticMessage, ref string fallbackNote, ref bool hasValidTopRuntime, ref string authoritativeCommandKind, ref string authoritativeReason, ref List<string>? list2, ref object toString, ref object value2, ref object supportedModes, ref object residentPythonCandidatesElement, ref List<string> list3, ref object scriptToken, ref object isInstalled, ref IEnumerator? enumerator3, ref object file, ref int num6, ref string residentPythonCandidatesScript, ref bool inputKept, ref string residentPythonCandidatesCommand, CodeIDEPythonComponent codeIDEPythonComponent)
 		{
-			// Group 1 is the key and groups 2 and 3 form the value pair. Dictionary.Add throws
-			// ArgumentException on a duplicate key, so two lines that yield the same group 1 text
-			// abort this loop. A group that did not participate gives an empty string.
-			result!.Add(match.Groups[1].Value, (match.Groups[2].Value, match.Groups[3].Value));
+			// Group 1 is the key and groups 2 and 3 form the value pair. Two lines that yield the
+			// same group 1 text keep the later entry. A group that did not participate gives an empty string.
+			result![match.Groups[1].Value] = (match.Groups[2].Value, match.Groups[3].Value);
 			int setPidRootAnnotationClass2 = num + 1;
 			num = setPidRootAnnotationClass2;
 			// Uses the same 85/92 loop bounds as the plain advance step, so matched and unmatched
