@@ -124,10 +124,9 @@ namespace GhostWriter
         }
         private static List<getAsRGetConstructors> DeploymentMetadataMaximumAgeUnitSetPublicKeyToken(ref int a, ref int b, ref int c, Exception d, ref List<getAsRGetConstructors> e, ref string f, ref string[] g, ref object i, ref string j, ref Py.GILState k, ref object l, ref object m, ref object n, ref IEnumerator o, ref object p, ref object q, ref string r, ref Dictionary<string, (string name, string path)> s, ref Regex t, ref IEnumerator u, ref string v, ref string w, ref string x, ref IDisposable y, ref Dictionary<string, (string name, string path)> z, ref bool aa, ref string[] ab, ref int ac, ref string ad, ref Match ae, ref int af, ref int ag, ref int ah, ref int ai, ref object aj, ref string ak, ref string al, ref bool am, ref string an, ref string ao, ref List<string> ap, ref object aq, ref object ar, ref object @as, ref object at, ref List<string> au, ref object av, ref object aw, ref IEnumerator ax, ref object ay, ref int az, ref string ba, ref bool bb, ref string bc, Component bd)
         {
-            // Dictionary.Add throws on a duplicate key, so a package name matched twice in ab
-            // stops this loop with an exception instead of overwriting the first entry. Group 1 is
+            // A package name matched twice in ab overwrites the first entry. Group 1 is
             // the key; groups 2 and 3 become the name and path pair.
-            z.Add(ae.Groups[1].Value, (ae.Groups[2].Value, ae.Groups[3].Value));
+            z[ae.Groups[1].Value] = (ae.Groups[2].Value, ae.Groups[3].Value);
             var be = ac + 1;
             ac = be;
             // The loop goes on while ac is inside ab. For example, with ab.Length 3 and ac moving
