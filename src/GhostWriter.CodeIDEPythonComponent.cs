@@ -276,9 +276,8 @@ namespace GhostWriter
         private static List<TypeNamelcid.HostProtectionAttributeDangerousGetHandle> AgileAsyncWorkerItemTextToDefinition(ref int state, ref int exitKind, ref int resumeState, Exception d, ref List<TypeNamelcid.HostProtectionAttributeDangerousGetHandle> e, ref string f, ref string[] g, ref object i, ref string j, ref Py.GILState k, ref object l, ref object m, ref object n, ref IEnumerator o, ref object p, ref object q, ref string r, ref Dictionary<string, (string, string)> s, ref Regex t, ref IEnumerator u, ref string v, ref string w, ref string x, ref IDisposable y, ref Dictionary<string, (string, string)> definitions, ref bool aa, ref string[] lines, ref int index, ref string ad, ref Match match, ref int af, ref int ag, ref int ah, ref int ai, ref object aj, ref string ak, ref string al, ref bool am, ref string an, ref string ao, ref List<string> ap, ref object aq, ref object ar, ref object @as, ref object at, ref List<string> au, ref object av, ref object aw, ref IEnumerator ax, ref object ay, ref int az, ref string ba, ref bool bb, ref string bc, CodeIDEPythonComponent component)
         {
             // Group 1 of the match is the key, and groups 2 and 3 form the value pair.
-            // Dictionary.Add throws ArgumentException when a key repeats, so two lines that yield
-            // the same group 1 text stop this step instead of overwriting.
-            definitions.Add(match.Groups[1].Value, (match.Groups[2].Value, match.Groups[3].Value));
+            // Two lines that yield the same group 1 text keep the later entry.
+            definitions[match.Groups[1].Value] = (match.Groups[2].Value, match.Groups[3].Value);
             int nextIndex = index + 1;
             index = nextIndex;
             // This is the line loop: while lines remain the next state is 89 - 7 = 82, and after
