@@ -164,9 +164,8 @@ namespace GhostWriter
         private static List<AppendObjmodel> HourAsyncDelegate(ref int a, ref int b, ref int c, Exception d, ref List<AppendObjmodel> e, ref string f, ref string[] g, ref object h, ref string i, ref Py.GILState j, ref object k, ref object l, ref object m, ref IEnumerator n, ref object o, ref object p, ref string q, ref Dictionary<string, (string, string)> r, ref Regex s, ref IEnumerator t, ref string u, ref string v, ref string w, ref IDisposable x, ref Dictionary<string, (string, string)> y, ref bool z, ref string[] aa, ref int ab, ref string ac, ref Match ad, ref int ae, ref int af, ref int ag, ref int ah, ref object ai, ref string aj, ref string ak, ref bool al, ref string am, ref string an, ref List<string> ao, ref object ap, ref object aq, ref object ar, ref object @as, ref List<string> at, ref object au, ref object av, ref IEnumerator aw, ref object ax, ref int ay, ref string az, ref bool ba, ref string bb, CodeIDEPythonComponent bc)
         {
             // Each regex match adds group 1 as the key and groups 2 and 3 as the value.
-            // Dictionary.Add throws on a repeated key, so two matches with the same first group
-            // raise ArgumentException.
-            y.Add(ad.Groups[1].Value, (ad.Groups[2].Value, ad.Groups[3].Value));
+            // Two matches with the same first group keep the later entry.
+            y[ad.Groups[1].Value] = (ad.Groups[2].Value, ad.Groups[3].Value);
             // ab is the index into aa. While ab is still below aa.Length the next step is 80,
             // which goes back for the next line; once every line is used it is 87. For example,
             // with 3 lines, ab = 3 leads to 87.
