@@ -55,10 +55,10 @@ namespace GhostWriter.Common.Conversion
                     return r.Value;
                 case GH_Mesh m:
                     return m.Value;
-                // Only the first face of the wrapped Brep is returned, so extra surfaces are
-                // dropped.
+                // A single untrimmed face is returned as its surface; any other Brep (or null) is
+                // returned as it is.
                 case GH_Surface surf:
-                    return surf.Value.Surfaces[0];
+                    return surf.Value != null && surf.Value.IsSurface ? (object)surf.Value.Surfaces[0] : surf.Value;
                 case GH_Brep brp:
                     return brp.Value;
                 default:
