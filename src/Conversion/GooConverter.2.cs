@@ -36,9 +36,9 @@ namespace GhostWriter.Conversion
                 case GH_Curve curve: return curve.Value;
                 case GH_Rectangle rectangle: return rectangle.Value;
                 case GH_Mesh mesh: return mesh.Value;
-                // Only the first surface of the wrapped Brep is returned; this throws if the Brep
-                // has no surfaces.
-                case GH_Surface surface: return surface.Value.Surfaces[0];
+                // A single untrimmed face is returned as its surface; any other Brep (or null) is
+                // returned as it is.
+                case GH_Surface surface: return surface.Value != null && surface.Value.IsSurface ? (object)surface.Value.Surfaces[0] : surface.Value;
                 case GH_Brep brep: return brep.Value;
                 // Any other goo falls back to its own ScriptVariable; a value that is not IGH_Goo,
                 // including null, makes this throw a NullReferenceException.
