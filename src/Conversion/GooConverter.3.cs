@@ -27,9 +27,9 @@ namespace GhostWriter.src.Conversion
             if (val is Grasshopper.Kernel.Types.GH_Curve curve) return curve.Value;
             if (val is Grasshopper.Kernel.Types.GH_Rectangle rectangle) return rectangle.Value;
             if (val is Grasshopper.Kernel.Types.GH_Mesh mesh) return mesh.Value;
-            // Only the first face of the surface's Brep is returned; a Brep with no surfaces
-            // throws here.
-            if (val is Grasshopper.Kernel.Types.GH_Surface surface) return surface.Value.Surfaces[0];
+            // A single untrimmed face is returned as its surface; any other Brep (or null) is
+            // returned as it is.
+            if (val is Grasshopper.Kernel.Types.GH_Surface surface) return surface.Value != null && surface.Value.IsSurface ? (object)surface.Value.Surfaces[0] : surface.Value;
             if (val is Grasshopper.Kernel.Types.GH_Brep brep) return brep.Value;
 
             // Anything else falls back to the goo's own ScriptVariable; a non-goo value makes the
