@@ -32,9 +32,9 @@ namespace GhostWriter.Conversion
             if (val is GH_Curve curve) return curve.Value;
             if (val is GH_Rectangle rectangle) return rectangle.Value;
             if (val is GH_Mesh mesh) return mesh.Value;
-            // Only the first surface of the wrapped value is returned, so a surface value holding
-            // several faces loses all but index zero.
-            if (val is GH_Surface surface) return surface.Value.Surfaces[0];
+            // A single untrimmed surface is returned as that surface; a surface value holding
+            // several faces or trims (or null) is returned as it is.
+            if (val is GH_Surface surface) return surface.Value != null && surface.Value.IsSurface ? (object)surface.Value.Surfaces[0] : surface.Value;
             if (val is GH_Brep brep) return brep.Value;
             if (val is GH_Extrusion extrusion) return extrusion.Value;
             // Anything not listed falls back to the goo's own script variable; a value that is not
