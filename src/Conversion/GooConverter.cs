@@ -31,9 +31,9 @@ namespace GhostWriter.Conversion
                 case GH_Curve c: return c.Value;
                 case GH_Rectangle r: return r.Value;
                 case GH_Mesh m: return m.Value;
-                // Only the first surface of the wrapped Brep is handed to the script; a Brep with
-                // no surfaces throws here.
-                case GH_Surface s: return s.Value.Surfaces[0];
+                // A single untrimmed face is handed to the script as its surface; any other Brep
+                // (or null) as it is.
+                case GH_Surface s: return s.Value != null && s.Value.IsSurface ? (object)s.Value.Surfaces[0] : s.Value;
                 case GH_Brep b: return b.Value;
                 case GH_Extrusion e: return e.Value;
                 // Any other goo falls back to its own ScriptVariable; a value that is not IGH_Goo
