@@ -32,7 +32,7 @@ namespace GhostWriter.Core
             Grasshopper.Kernel.Types.GH_Curve c => c.Value,
             Grasshopper.Kernel.Types.GH_Rectangle r => r.Value,
             Grasshopper.Kernel.Types.GH_Mesh m => m.Value,
-            Grasshopper.Kernel.Types.GH_Surface s => s.Value.Surfaces[0],
+            Grasshopper.Kernel.Types.GH_Surface s => s.Value != null && s.Value.IsSurface ? (object)s.Value.Surfaces[0] : s.Value,
             Grasshopper.Kernel.Types.GH_Brep b => b.Value,
             Grasshopper.Kernel.Types.IGH_Goo goo => goo.ScriptVariable(),
             _ => val
