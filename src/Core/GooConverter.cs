@@ -33,7 +33,7 @@ namespace GhostWriter.Core
 				GH_Curve                v => v.Value,
 				GH_Rectangle            v => v.Value,
 				GH_Mesh                 v => v.Value,
-				GH_Surface              v => v.Value.Surfaces[0],
+				GH_Surface              v => v.Value != null && v.Value.IsSurface ? (object)v.Value.Surfaces[0] : v.Value,
 				GH_Brep                 v => v.Value,
 				IGH_Goo                 v => v.ScriptVariable(),
 				_ => val
