@@ -166,9 +166,9 @@ namespace GhostWriter.Core
                 case Grasshopper.Kernel.Types.GH_Mesh m:
                     return m.Value;
                 case Grasshopper.Kernel.Types.GH_Surface s:
-                    // Only the first surface of the wrapped value is returned, not the whole
-                    // value.
-                    return s.Value.Surfaces[0];
+                    // A single untrimmed surface is returned as that surface; otherwise the
+                    // whole wrapped value is returned.
+                    return s.Value != null && s.Value.IsSurface ? (object)s.Value.Surfaces[0] : s.Value;
                 case Grasshopper.Kernel.Types.GH_Brep b:
                     return b.Value;
                 case Grasshopper.Kernel.Types.GH_Extrusion e:
