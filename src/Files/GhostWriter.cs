@@ -147,7 +147,7 @@ namespace GhostWriter.Conversion {
       else if (val is GH_Curve ghCurve) return ghCurve.Value; // Convert a GH_Curve to a curve
       else if (val is GH_Rectangle ghRectangle) return ghRectangle.Value; // Convert a GH_Rectangle to a rectangle
       else if (val is GH_Mesh ghMesh) return ghMesh.Value; // Convert a GH_Mesh to a mesh
-      else if (val is GH_Surface ghSurface) return ghSurface.Value.Surfaces[0]; // Convert a GH_Surface to its first surface
+      else if (val is GH_Surface ghSurface) return ghSurface.Value != null && ghSurface.Value.IsSurface ? (object)ghSurface.Value.Surfaces[0] : ghSurface.Value; // Convert a GH_Surface to its single untrimmed surface, else its B-rep
       else if (val is GH_Brep ghBrep) return ghBrep.Value; // Convert a GH_Brep to a B-rep
       else if (val is GH_Extrusion ghExtrusion) return ghExtrusion.Value; // Convert a GH_Extrusion to an extrusion
       else return (val as IGH_Goo).ScriptVariable(); // Default case: convert the variable to its scripted representation
