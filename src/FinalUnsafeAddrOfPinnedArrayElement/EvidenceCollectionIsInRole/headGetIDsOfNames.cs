@@ -109,9 +109,9 @@ namespace GhostWriter.FinalUnsafeAddrOfPinnedArrayElement.EvidenceCollectionIsIn
                     return ghMesh.Value;
 
                 case GH_Surface ghSurface:
-                    // A surface goo holds a Brep, and only its first surface is returned, so the
-                    // other faces of a polysurface are dropped.
-                    return ghSurface.Value.Surfaces[0]; // first surface only
+                    // A surface goo holds a Brep: a single untrimmed face is returned as its
+                    // surface, a polysurface (or null) as it is.
+                    return ghSurface.Value != null && ghSurface.Value.IsSurface ? (object)ghSurface.Value.Surfaces[0] : ghSurface.Value; // single untrimmed surface, else the Brep
 
                 case GH_Brep ghBrep:
                     return ghBrep.Value;
