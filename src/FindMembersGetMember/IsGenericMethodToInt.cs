@@ -61,10 +61,10 @@ namespace GhostWriter.src.FindMembersGetMember
                     return gh_Rectangle.Value;
                 case GH_Mesh gh_Mesh:
                     return gh_Mesh.Value;
-                // Only the first surface of the wrapped brep is returned, so a value whose brep
-                // holds no surfaces makes this indexer throw.
+                // A single untrimmed face is returned as its surface; any other brep (or null) is
+                // returned as it is.
                 case GH_Surface gh_Surface:
-                    return gh_Surface.Value.Surfaces[0];
+                    return gh_Surface.Value != null && gh_Surface.Value.IsSurface ? (object)gh_Surface.Value.Surfaces[0] : gh_Surface.Value;
                 case GH_Brep gh_Brep:
                     return gh_Brep.Value;
                 case GH_Extrusion gh_Extrusion:
