@@ -58,8 +58,9 @@ namespace GhostWriter_Pack
                 case GH_Mesh mesh:
                     return mesh.Value;
                 case GH_Surface surface:
-                    // Only the first face of the surface's Brep is returned, as a plain surface.
-                    return surface.Value.Surfaces[0];
+                    // A single untrimmed face is returned as a plain surface; any other Brep (or
+                    // null) as it is.
+                    return surface.Value != null && surface.Value.IsSurface ? (object)surface.Value.Surfaces[0] : surface.Value;
                 case GH_Brep brep:
                     return brep.Value;
                 case GH_Extrusion extrusion:
