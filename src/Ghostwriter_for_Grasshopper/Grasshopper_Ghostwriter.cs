@@ -117,9 +117,9 @@ namespace Ghostwriter_for_Grasshopper
                     return msh.Value;
 
                     case GH_Surface srf:
-                    // A surface goo wraps a Brep; only its first face surface is returned, so any
-                    // further faces are dropped and an empty Brep would throw here.
-                    return srf.Value.Surfaces[0];
+                    // A surface goo wraps a Brep; a single untrimmed face is returned as its
+                    // surface, any other Brep (or null) as it is.
+                    return srf.Value != null && srf.Value.IsSurface ? (object)srf.Value.Surfaces[0] : srf.Value;
 
                     case GH_Brep brp:
                     return brp.Value;
