@@ -35,7 +35,7 @@ internal static class GooUnwrapper
         GH_Curve crv => crv.Value,         // Rhino.Geometry.Curve
         GH_Rectangle rect => rect.Value,        // Rhino.Geometry.Rectangle3d
         GH_Mesh mesh => mesh.Value,        // Rhino.Geometry.Mesh
-        GH_Surface srf => srf.Value.Surfaces[0],   // Rhino.Geometry.Surface (first surface of the Brep)
+        GH_Surface srf => srf.Value != null && srf.Value.IsSurface ? (object)srf.Value.Surfaces[0] : srf.Value,   // Rhino.Geometry.Surface (single untrimmed face), else the Brep
         GH_Brep brep => brep.Value,        // Rhino.Geometry.Brep
         GH_Extrusion ext => ext.Value,       // Rhino.Geometry.Extrusion
 
