@@ -34,9 +34,9 @@ namespace GhostWriter
                 case GH_Curve curve: return curve.Value;
                 case GH_Rectangle rectangle: return rectangle.Value;
                 case GH_Mesh mesh: return mesh.Value;
-                // Only the first face of the wrapped Brep is returned; a Brep with no faces makes
-                // this index throw.
-                case GH_Surface surface: return surface.Value.Surfaces[0];
+                // A single untrimmed face is returned as its surface; any other Brep (or null) is
+                // returned as it is.
+                case GH_Surface surface: return surface.Value != null && surface.Value.IsSurface ? (object)surface.Value.Surfaces[0] : surface.Value;
                 case GH_Brep brep: return brep.Value;
                 // A null value or one that is not goo makes this line throw a
                 // NullReferenceException.
