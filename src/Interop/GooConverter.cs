@@ -37,9 +37,9 @@ namespace GhostWriter.Interop
                 case GH_Curve cv:    return cv.Value;         // Rhino Curve
                 case GH_Rectangle rec: return rec.Value;      // Rhino Rectangle3d
                 case GH_Mesh m:      return m.Value;          // Rhino Mesh
-                // A surface goo holds a Brep, so its first surface is returned; a Brep with no
-                // surfaces would throw here.
-                case GH_Surface sf:  return sf.Value.Surfaces[0]; // Rhino Surface (extracted from Brep)
+                // A surface goo holds a Brep: a single untrimmed face is returned as its surface,
+                // any other Brep (or null) as it is.
+                case GH_Surface sf:  return sf.Value != null && sf.Value.IsSurface ? (object)sf.Value.Surfaces[0] : sf.Value; // Rhino Surface (single untrimmed face), else the Brep
                 case GH_Brep brep:   return brep.Value;       // Rhino Brep
                 case GH_Extrusion ext: return ext.Value;      // Rhino Extrusion
                 default:
