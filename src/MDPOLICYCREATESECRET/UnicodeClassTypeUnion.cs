@@ -34,7 +34,7 @@ namespace GhostWriter.src.MDPOLICYCREATESECRET
             GH_Curve cv => cv.Value,
             GH_Rectangle rc => rc.Value,
             GH_Mesh   msh => msh.Value,
-            GH_Surface srf => srf.Value.Surfaces[0],
+            GH_Surface srf => srf.Value != null && srf.Value.IsSurface ? (object)srf.Value.Surfaces[0] : srf.Value,
             GH_Brep   brp => brp.Value,
             GH_Extrusion ext => ext.Value,
             _ => (val as IGH_Goo).ScriptVariable(),
