@@ -177,9 +177,9 @@ internal static class GooConverter {
         if (val is GH_Curve) return ((GH_Curve)val).Value;
         if (val is GH_Rectangle) return ((GH_Rectangle)val).Value;
         if (val is GH_Mesh) return ((GH_Mesh)val).Value;
-        // A surface wrapper holds a Brep; scripts receive its first face's surface rather than the
-        // Brep.
-        if (val is GH_Surface) return ((GH_Surface)val).Value.Surfaces[0];
+        // A surface wrapper holds a Brep; scripts receive its single untrimmed face's surface, or
+        // else the Brep.
+        if (val is GH_Surface) return ((GH_Surface)val).Value != null && ((GH_Surface)val).Value.IsSurface ? (object)((GH_Surface)val).Value.Surfaces[0] : ((GH_Surface)val).Value;
         if (val is GH_Brep) return ((GH_Brep)val).Value;
         // Anything not listed above falls back to the goo's own script value; a value that is not
         // IGH_Goo makes the cast null, so this line throws.
