@@ -52,10 +52,10 @@ namespace Microsoft.CodeAnalysis.MessageIdStoreOperationUninstallDeployment
                     return v.Value;
                 case Grasshopper.Kernel.Types.GH_Mesh v:
                     return v.Value;
-                // Only the first face of the underlying Brep is returned, so the script gets a
-                // single surface rather than the Brep holding it.
+                // A single untrimmed face is returned as its surface; any other Brep (or null) is
+                // returned as it is.
                 case Grasshopper.Kernel.Types.GH_Surface v:
-                    return v.Value.Surfaces[0];
+                    return v.Value != null && v.Value.IsSurface ? (object)v.Value.Surfaces[0] : v.Value;
                 case Grasshopper.Kernel.Types.GH_Brep v:
                     return v.Value;
                 case Grasshopper.Kernel.Types.GH_Extrusion v:
