@@ -63,9 +63,9 @@ namespace GhostWriter.Properties.Conversion
             if ((cu = val as GH_Curve) != null) return cu.Value;
             if ((rc = val as GH_Rectangle) != null) return rc.Value;
             if ((me = val as GH_Mesh) != null) return me.Value;
-            // Only the first surface of the wrapped brep is returned, so a script always gets a
-            // Surface here, not a Brep.
-            if ((su = val as GH_Surface) != null) return su.Value.Surfaces[0];
+            // A single untrimmed face is returned as its Surface; any other brep (or null) is
+            // returned as it is.
+            if ((su = val as GH_Surface) != null) return su.Value != null && su.Value.IsSurface ? (object)su.Value.Surfaces[0] : su.Value;
             if ((br = val as GH_Brep) != null) return br.Value;
             if ((ex = val as GH_Extrusion) != null) return ex.Value;
 
