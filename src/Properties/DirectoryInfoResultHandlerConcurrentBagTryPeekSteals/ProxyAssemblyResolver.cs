@@ -130,9 +130,9 @@ namespace GhostWriter.Properties.CanTransformMultipleBlocksLoadAssemblyFromStrin
                 case GH_Curve c: return c.Value;
                 case GH_Rectangle r: return r.Value;
                 case GH_Mesh m: return m.Value;
-                // Only the first face of the surface's Brep is returned, so a script receives a
-                // Surface rather than a Brep.
-                case GH_Surface s: return s.Value.Surfaces[0];
+                // A single untrimmed face is returned as its Surface; any other Brep (or null) is
+                // returned as it is.
+                case GH_Surface s: return s.Value != null && s.Value.IsSurface ? (object)s.Value.Surfaces[0] : s.Value;
                 case GH_Brep b: return b.Value;
                 case GH_Extrusion e: return e.Value;
                 // Any other goo falls back to its own ScriptVariable conversion. A value that is
