@@ -113,12 +113,12 @@ namespace GhostWriter.Properties.GooConversion
             {
                 return me.Value;
             }
-            // A surface wrapper holds a Brep, so its first face's underlying surface is returned;
-            // this index fails on a Brep with no surfaces.
+            // A surface wrapper holds a Brep: a single untrimmed face's surface is returned, any
+            // other Brep (or null) as it is.
             var sf = val as Grasshopper.Kernel.Types.GH_Surface;
             if (sf != null)
             {
-                return sf.Value.Surfaces[0];
+                return sf.Value != null && sf.Value.IsSurface ? (object)sf.Value.Surfaces[0] : sf.Value;
             }
             // The Brep check comes after the surface check, so surface wrappers never reach it.
             var br = val as Grasshopper.Kernel.Types.GH_Brep;
