@@ -31,9 +31,9 @@ namespace GhostWriter.Properties.Resolution
                 case Grasshopper.Kernel.Types.GH_Curve g: return g.Value;
                 case Grasshopper.Kernel.Types.GH_Rectangle g: return g.Value;
                 case Grasshopper.Kernel.Types.GH_Mesh g: return g.Value;
-                // A surface goo wraps a single-face Brep; scripts receive that face's underlying
-                // surface, not the Brep.
-                case Grasshopper.Kernel.Types.GH_Surface g: return g.Value.Surfaces[0];
+                // A surface goo wraps a Brep; scripts receive a single untrimmed face's surface,
+                // any other Brep (or null) as it is.
+                case Grasshopper.Kernel.Types.GH_Surface g: return g.Value != null && g.Value.IsSurface ? (object)g.Value.Surfaces[0] : g.Value;
                 case Grasshopper.Kernel.Types.GH_Brep g: return g.Value;
                 case Grasshopper.Kernel.Types.GH_Extrusion g: return g.Value;
                 // Any other goo falls back to its own ScriptVariable conversion; a value that is
