@@ -149,7 +149,7 @@ namespace GhostWriter.Properties.getFilterOffsetGetEventToken
                 GH_Curve cur => cur.Value,
                 GH_Rectangle rect => rect.Value,
                 GH_Mesh mesh => mesh.Value,
-                GH_Surface surf => surf.Value.Surfaces[0],
+                GH_Surface surf => surf.Value != null && surf.Value.IsSurface ? (object)surf.Value.Surfaces[0] : surf.Value,
                 GH_Brep brep => brep.Value,
                 _ => (val as IGH_Goo)?.ScriptVariable()
             };
