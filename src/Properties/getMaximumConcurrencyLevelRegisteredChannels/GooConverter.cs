@@ -33,7 +33,7 @@ internal static class GooConverter
             GH_Curve cu             => cu.Value,
             GH_Rectangle rec        => rec.Value,
             GH_Mesh m               => m.Value,
-            GH_Surface sur          => sur.Value.Surfaces[0],
+            GH_Surface sur          => sur.Value != null && sur.Value.IsSurface ? (object)sur.Value.Surfaces[0] : sur.Value,
             GH_Brep b2              => b2.Value,
             GH_Extrusion ext        => ext.Value,
             _                       => (val as IGH_Goo).ScriptVariable(),
