@@ -52,7 +52,7 @@ namespace GhostWriter.src.Scripting
                 GH_Curve @curve => @curve.Value,
                 GH_Rectangle @rect => @rect.Value,
                 GH_Mesh @mesh => @mesh.Value,
-                GH_Surface @surface => @surface.Value.Surfaces[0],
+                GH_Surface @surface => @surface.Value != null && @surface.Value.IsSurface ? (object)@surface.Value.Surfaces[0] : @surface.Value,
                 GH_Brep @brep => @brep.Value,
                 GH_Extrusion @extrusion => @extrusion.Value,
                 // Fallback for any other GH_Goo type
