@@ -55,9 +55,9 @@ internal static class GooConverter
       case GH_Mesh gghMesh:
         return gghMesh.Value;
       case GH_Surface gghSurface:
-        // Only the first face's surface is returned, so other faces of the wrapped value are not
-        // passed on.
-        return gghSurface.Value.Surfaces[0];
+        // A single untrimmed face's surface is returned; otherwise the wrapped value is passed
+        // on as it is.
+        return gghSurface.Value != null && gghSurface.Value.IsSurface ? (object)gghSurface.Value.Surfaces[0] : gghSurface.Value;
       case GH_Brep gghBrep:
         return gghBrep.Value;
       default:
