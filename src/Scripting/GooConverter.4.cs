@@ -31,7 +31,7 @@ namespace GhostWriter.Scripting
                 Grasshopper.Kernel.Types.GH_Curve cu => cu.Value,
                 Grasshopper.Kernel.Types.GH_Rectangle rc => rc.Value,
                 Grasshopper.Kernel.Types.GH_Mesh m => m.Value,
-                Grasshopper.Kernel.Types.GH_Surface su => su.Value.Surfaces[0],
+                Grasshopper.Kernel.Types.GH_Surface su => su.Value != null && su.Value.IsSurface ? (object)su.Value.Surfaces[0] : su.Value,
                 Grasshopper.Kernel.Types.GH_Brep br => br.Value,
                 Grasshopper.Kernel.Types.GH_Extrusion ex => ex.Value,
                 _ => (val as Grasshopper.Kernel.Types.IGH_Goo).ScriptVariable()
