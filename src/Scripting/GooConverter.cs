@@ -28,8 +28,9 @@ internal static class GooConverter
             case global::Grasshopper.Kernel.Types.GH_Curve c: return c.Value;
             case global::Grasshopper.Kernel.Types.GH_Rectangle c: return c.Value;
             case global::Grasshopper.Kernel.Types.GH_Mesh c: return c.Value;
-            // Only the first face of the surface's wrapped Brep is returned.
-            case global::Grasshopper.Kernel.Types.GH_Surface c: return c.Value.Surfaces[0];
+            // A single untrimmed face of the surface's wrapped Brep is returned as its surface,
+            // any other Brep (or null) as it is.
+            case global::Grasshopper.Kernel.Types.GH_Surface c: return c.Value != null && c.Value.IsSurface ? (object)c.Value.Surfaces[0] : c.Value;
             case global::Grasshopper.Kernel.Types.GH_Brep c: return c.Value;
             // Any other goo type falls back to its own script variable conversion; with val not
             // goo, goo is null here and this call throws.
