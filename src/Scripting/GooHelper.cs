@@ -34,9 +34,9 @@ namespace Ghostwriter.Scripting
                 case GH_Curve goo: { return goo.Value; }
                 case GH_Rectangle goo: { return goo.Value; }
                 case GH_Mesh goo: { return goo.Value; }
-                // Only the first entry of Surfaces is returned, so any further surfaces in the
-                // value are dropped.
-                case GH_Surface goo: { return goo.Value.Surfaces[0]; }
+                // A single untrimmed face is returned as its surface; any other value (or null) is
+                // returned as it is.
+                case GH_Surface goo: { return goo.Value != null && goo.Value.IsSurface ? (object)goo.Value.Surfaces[0] : goo.Value; }
                 case GH_Brep goo: { return goo.Value; }
                 case GH_Extrusion goo: { return goo.Value; }
                 // Any type not listed falls back to the script variable the goo itself provides.
