@@ -38,8 +38,9 @@ namespace GhostWriter.Scripting
             if (val is GH_Curve cu) return cu.Value;
             if (val is GH_Rectangle rc) return rc.Value;
             if (val is GH_Mesh me) return me.Value;
-            // Only the first face of the wrapped surface's brep is returned.
-            if (val is GH_Surface su) return su.Value.Surfaces[0];
+            // A single untrimmed face of the wrapped surface's brep is returned as its surface,
+            // any other brep (or null) as it is.
+            if (val is GH_Surface su) return su.Value != null && su.Value.IsSurface ? (object)su.Value.Surfaces[0] : su.Value;
             if (val is GH_Brep bx2) return bx2.Value;
             return val is IGH_Goo goo ? goo.ScriptVariable() : val;
         }
