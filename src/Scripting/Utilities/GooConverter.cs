@@ -36,8 +36,8 @@ namespace GhostWriter.src.Scripting.Utilities
       if (val is GH_Curve crv) return crv.Value;
       if (val is GH_Rectangle rect) return rect.Value;
       if (val is GH_Mesh msh) return msh.Value;
-      // Only the first surface of the wrapped value is returned; further surfaces are dropped.
-      if (val is GH_Surface srf) return srf.Value.Surfaces[0];
+      // A single untrimmed surface is returned as that surface; otherwise the wrapped value.
+      if (val is GH_Surface srf) return srf.Value != null && srf.Value.IsSurface ? (object)srf.Value.Surfaces[0] : srf.Value;
       if (val is GH_Brep brp) return brp.Value;
       if (val is GH_Extrusion ext) return ext.Value;
 
