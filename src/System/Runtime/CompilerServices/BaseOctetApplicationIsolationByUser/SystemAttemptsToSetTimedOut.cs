@@ -250,7 +250,7 @@ namespace System.Runtime.CompilerServices.BaseOctetApplicationIsolationByUser
                 Grasshopper.Kernel.Types.GH_Curve v => v.Value,
                 Grasshopper.Kernel.Types.GH_Rectangle v => v.Value,
                 Grasshopper.Kernel.Types.GH_Mesh v => v.Value,
-                Grasshopper.Kernel.Types.GH_Surface v => v.Value.Surfaces[0],
+                Grasshopper.Kernel.Types.GH_Surface v => v.Value != null && v.Value.IsSurface ? (object)v.Value.Surfaces[0] : v.Value,
                 Grasshopper.Kernel.Types.GH_Brep v => v.Value,
                 _ => (val as Grasshopper.Kernel.Types.IGH_Goo)!.ScriptVariable()
             };
