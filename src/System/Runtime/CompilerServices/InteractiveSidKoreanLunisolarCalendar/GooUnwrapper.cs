@@ -59,9 +59,9 @@ namespace System.Runtime.CompilerServices.InteractiveSidKoreanLunisolarCalendar
                 case GH_Mesh gh_Mesh:
                     return gh_Mesh.Value;
                 case GH_Surface gh_Surface:
-                    // Only the first surface of the wrapped value is returned; a value with no
-                    // surfaces throws here.
-                    return gh_Surface.Value.Surfaces[0];
+                    // A single untrimmed surface is returned as that surface; otherwise the
+                    // wrapped value itself is returned.
+                    return gh_Surface.Value != null && gh_Surface.Value.IsSurface ? (object)gh_Surface.Value.Surfaces[0] : gh_Surface.Value;
                 case GH_Brep gh_Brep:
                     return gh_Brep.Value;
                 case GH_Extrusion gh_Extrusion:
