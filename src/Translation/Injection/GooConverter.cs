@@ -56,9 +56,9 @@ namespace GhostWriter.Translation.Injection
                 case GH_Mesh ghMesh:
                     return (object)ghMesh.Value;
                 case GH_Surface ghSurface:
-                    // Only the first surface of the wrapped value is returned, and an empty
-                    // Surfaces list throws here.
-                    return (object)ghSurface.Value.Surfaces[0];
+                    // A single untrimmed surface is returned as that surface; otherwise the
+                    // wrapped value itself is returned.
+                    return ghSurface.Value != null && ghSurface.Value.IsSurface ? (object)ghSurface.Value.Surfaces[0] : ghSurface.Value;
                 case GH_Brep ghBrep:
                     return (object)ghBrep.Value;
                 default:
