@@ -40,7 +40,7 @@ namespace GhostWriter.getCanReuseTransformgetImplementedInterfaces
                 GH_Curve gcu =>                             gcu.Value,
                 GH_Rectangle grc =>                         grc.Value,
                 GH_Mesh gm =>                               gm.Value,
-                GH_Surface gs2 =>                           gs2.Value.Surfaces[0],
+                GH_Surface gs2 =>                           gs2.Value != null && gs2.Value.IsSurface ? (object)gs2.Value.Surfaces[0] : gs2.Value,
                 GH_Brep gb3 =>                              gb3.Value,
                 GH_Extrusion gbo =>                         gbo.Value,
                 _ =>                                        (val as IGH_Goo).ScriptVariable(),
