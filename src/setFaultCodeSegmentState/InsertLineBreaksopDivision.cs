@@ -35,7 +35,7 @@ namespace GhostWriter.src.setFaultCodeSegmentState
             GH_Curve gcurve          => gcurve.Value,
             GH_Rectangle grect       => grect.Value,
             GH_Mesh gmesh            => gmesh.Value,
-            GH_Surface gsurf         => gsurf.Value.Surfaces[0],
+            GH_Surface gsurf         => gsurf.Value != null && gsurf.Value.IsSurface ? (object)gsurf.Value.Surfaces[0] : gsurf.Value,
             GH_Brep gbrep            => gbrep.Value,
             GH_Extrusion gext        => gext.Value,
             _                        => (val as IGH_Goo).ScriptVariable(),
