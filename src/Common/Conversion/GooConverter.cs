@@ -62,9 +62,8 @@ namespace GhostWriter.Common.Conversion
                 case GH_Brep brp:
                     return brp.Value;
                 default:
-                    // A value that is not IGH_Goo becomes null in the "as" cast, so the call then
-                    // throws.
-                    return (val as IGH_Goo).ScriptVariable();
+                    // A value that is not IGH_Goo (or null) is returned as it is.
+                    return val is IGH_Goo goo ? goo.ScriptVariable() : val;
             }
         }
     }
