@@ -41,8 +41,8 @@ namespace GhostWriter.Conversion
                 case GH_Surface surface: return surface.Value != null && surface.Value.IsSurface ? (object)surface.Value.Surfaces[0] : surface.Value;
                 case GH_Brep brep: return brep.Value;
                 // Any other goo falls back to its own ScriptVariable; a value that is not IGH_Goo,
-                // including null, makes this throw a NullReferenceException.
-                default: return (val as IGH_Goo).ScriptVariable();
+                // including null, is returned as it is.
+                default: return val is IGH_Goo goo ? goo.ScriptVariable() : val;
             }
         }
     }
