@@ -32,9 +32,9 @@ namespace GhostWriter.src.Conversion
             if (val is Grasshopper.Kernel.Types.GH_Surface surface) return surface.Value != null && surface.Value.IsSurface ? (object)surface.Value.Surfaces[0] : surface.Value;
             if (val is Grasshopper.Kernel.Types.GH_Brep brep) return brep.Value;
 
-            // Anything else falls back to the goo's own ScriptVariable; a non-goo value makes the
-            // cast null and throws a NullReferenceException, as does a null input.
-            return (val as Grasshopper.Kernel.Types.IGH_Goo).ScriptVariable();
+            // Anything else falls back to the goo's own ScriptVariable; a non-goo value, or a null
+            // input, is returned as it is.
+            return val is Grasshopper.Kernel.Types.IGH_Goo goo ? goo.ScriptVariable() : val;
         }
     }
 }
