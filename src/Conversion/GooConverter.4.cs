@@ -38,8 +38,8 @@ namespace GhostWriter.Conversion
             if (val is GH_Brep brep) return brep.Value;
             if (val is GH_Extrusion extrusion) return extrusion.Value;
             // Anything not listed falls back to the goo's own script variable; a value that is not
-            // goo makes this cast null.
-            return (val as IGH_Goo).ScriptVariable();
+            // goo is returned as it is.
+            return val is IGH_Goo goo ? goo.ScriptVariable() : val;
         }
     }
 }
