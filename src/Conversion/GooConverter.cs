@@ -37,8 +37,8 @@ namespace GhostWriter.Conversion
                 case GH_Brep b: return b.Value;
                 case GH_Extrusion e: return e.Value;
                 // Any other goo falls back to its own ScriptVariable; a value that is not IGH_Goo
-                // makes this call throw on null.
-                default: return (val as IGH_Goo).ScriptVariable();
+                // is returned as it is.
+                default: return val is IGH_Goo goo ? goo.ScriptVariable() : val;
             }
         }
     }
