@@ -174,9 +174,9 @@ namespace GhostWriter.Core
                 case Grasshopper.Kernel.Types.GH_Extrusion e:
                     return e.Value;
                 default:
-                    // Any other type falls back to the goo's own script conversion. The cast
-                    // assumes the value implements IGH_Goo.
-                    return (val as Grasshopper.Kernel.Types.IGH_Goo)!.ScriptVariable();
+                    // Any other type falls back to the goo's own script conversion. A value that
+                    // does not implement IGH_Goo is returned as it is.
+                    return val is Grasshopper.Kernel.Types.IGH_Goo goo ? goo.ScriptVariable() : val;
             }
         }
     }
