@@ -150,7 +150,7 @@ namespace GhostWriter.Conversion {
       else if (val is GH_Surface ghSurface) return ghSurface.Value != null && ghSurface.Value.IsSurface ? (object)ghSurface.Value.Surfaces[0] : ghSurface.Value; // Convert a GH_Surface to its single untrimmed surface, else its B-rep
       else if (val is GH_Brep ghBrep) return ghBrep.Value; // Convert a GH_Brep to a B-rep
       else if (val is GH_Extrusion ghExtrusion) return ghExtrusion.Value; // Convert a GH_Extrusion to an extrusion
-      else return (val as IGH_Goo).ScriptVariable(); // Default case: convert the variable to its scripted representation
+      else return val is IGH_Goo goo ? goo.ScriptVariable() : val; // Default case: convert the variable to its scripted representation
     }
   }
 }
