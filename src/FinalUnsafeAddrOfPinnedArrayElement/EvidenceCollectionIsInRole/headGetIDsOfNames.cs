@@ -120,10 +120,10 @@ namespace GhostWriter.FinalUnsafeAddrOfPinnedArrayElement.EvidenceCollectionIsIn
                     return ghExt.Value;
 
                 // Anything not listed falls back to the goo's own script-variable conversion;
-                // input that is not IGH_Goo becomes null and throws on the call.
+                // input that is not IGH_Goo is returned as it is.
                 default:
                     // unknown or raw object – just return scriptvariable
-                    return (val as IGH_Goo).ScriptVariable();
+                    return val is IGH_Goo goo ? goo.ScriptVariable() : val;
             }
         }
     }
