@@ -70,9 +70,8 @@ namespace GhostWriter.src.FindMembersGetMember
                 case GH_Extrusion gh_Extrusion:
                     return gh_Extrusion.Value;
                 default:
-                    // The "as" cast gives null for a value that is not a wrapper, so calling
-                    // ScriptVariable on it throws a NullReferenceException.
-                    return (val as IGH_Goo).ScriptVariable();
+                    // A value that is not a wrapper is returned as it is.
+                    return val is IGH_Goo goo ? goo.ScriptVariable() : val;
             }
         }
     }
