@@ -66,9 +66,8 @@ namespace GhostWriter_Pack
                 case GH_Extrusion extrusion:
                     return extrusion.Value;
                 default:
-                    // A value that is not IGH_Goo makes the cast null, and the call then throws
-                    // NullReferenceException.
-                    return (val as IGH_Goo).ScriptVariable();
+                    // A value that is not IGH_Goo is returned as it is.
+                    return val is IGH_Goo goo ? goo.ScriptVariable() : val;
             }
         }
     }
