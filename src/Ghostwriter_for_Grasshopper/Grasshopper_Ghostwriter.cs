@@ -126,9 +126,8 @@ namespace Ghostwriter_for_Grasshopper
 
                     default:
                     // Any goo type not listed falls back to its own script representation; a value
-                    // that is not IGH_Goo (including null) makes this cast null and the call
-                    // throws.
-                    return (val as IGH_Goo).ScriptVariable();
+                    // that is not IGH_Goo (including null) is returned as it is.
+                    return val is IGH_Goo goo ? goo.ScriptVariable() : val;
 
                 }
  
