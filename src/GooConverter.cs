@@ -38,9 +38,8 @@ namespace GhostWriter
                 // returned as it is.
                 case GH_Surface surface: return surface.Value != null && surface.Value.IsSurface ? (object)surface.Value.Surfaces[0] : surface.Value;
                 case GH_Brep brep: return brep.Value;
-                // A null value or one that is not goo makes this line throw a
-                // NullReferenceException.
-                default: return (val as IGH_Goo).ScriptVariable();
+                // A null value or one that is not goo is returned as it is.
+                default: return val is IGH_Goo goo ? goo.ScriptVariable() : val;
             }
         }
     }
