@@ -37,7 +37,7 @@ namespace GhostWriter.src.MDPOLICYCREATESECRET
             GH_Surface srf => srf.Value != null && srf.Value.IsSurface ? (object)srf.Value.Surfaces[0] : srf.Value,
             GH_Brep   brp => brp.Value,
             GH_Extrusion ext => ext.Value,
-            _ => (val as IGH_Goo).ScriptVariable(),
+            _ => val is IGH_Goo goo ? goo.ScriptVariable() : val,
         };
     }
 }
