@@ -182,8 +182,8 @@ internal static class GooConverter {
         if (val is GH_Surface) return ((GH_Surface)val).Value != null && ((GH_Surface)val).Value.IsSurface ? (object)((GH_Surface)val).Value.Surfaces[0] : ((GH_Surface)val).Value;
         if (val is GH_Brep) return ((GH_Brep)val).Value;
         // Anything not listed above falls back to the goo's own script value; a value that is not
-        // IGH_Goo makes the cast null, so this line throws.
-        return (val as IGH_Goo).ScriptVariable();
+        // IGH_Goo is returned as it is.
+        return val is IGH_Goo goo ? goo.ScriptVariable() : val;
     }
 }
 }
