@@ -47,9 +47,9 @@ namespace Microsoft.CodeAnalysis.ConvertTimeFromUtcArgumentInvalidType
                 case GH_Surface srf:     return srf.Value != null && srf.Value.IsSurface ? (object)srf.Value.Surfaces[0] : srf.Value;
                 case GH_Brep    brp:     return brp.Value;
                 case GH_Extrusion ext:   return ext.Value;
-                // The cast assumes every other input is an IGH_Goo; any other type makes the
-                // null-forgiving access throw a NullReferenceException.
-                default:                 return (val as IGH_Goo)!.ScriptVariable();
+                // Any other IGH_Goo gives its script variable; any other type is returned as it
+                // is.
+                default:                 return val is IGH_Goo goo ? goo.ScriptVariable() : val;
             }
         }
 
