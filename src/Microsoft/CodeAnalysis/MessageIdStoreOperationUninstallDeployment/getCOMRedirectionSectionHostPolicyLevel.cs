@@ -61,10 +61,9 @@ namespace Microsoft.CodeAnalysis.MessageIdStoreOperationUninstallDeployment
                 case Grasshopper.Kernel.Types.GH_Extrusion v:
                     return v.Value;
                 // Any other value is treated as an IGH_Goo and asks it for its own script value. A
-                // value that is not IGH_Goo becomes null here, so that call throws a
-                // NullReferenceException.
+                // value that is not IGH_Goo is returned as it is.
                 default:
-                    return (val as Grasshopper.Kernel.Types.IGH_Goo).ScriptVariable();
+                    return val is Grasshopper.Kernel.Types.IGH_Goo goo ? goo.ScriptVariable() : val;
             }
         }
     }
