@@ -70,8 +70,8 @@ namespace GhostWriter.Properties.Conversion
             if ((ex = val as GH_Extrusion) != null) return ex.Value;
 
             // Any other goo uses its own script value. Input that is not IGH_Goo, null included,
-            // makes this call throw NullReferenceException.
-            return (val as IGH_Goo).ScriptVariable();
+            // is returned as it is.
+            return val is IGH_Goo goo ? goo.ScriptVariable() : val;
         }
 
     }
