@@ -136,8 +136,8 @@ namespace GhostWriter.Properties.CanTransformMultipleBlocksLoadAssemblyFromStrin
                 case GH_Brep b: return b.Value;
                 case GH_Extrusion e: return e.Value;
                 // Any other goo falls back to its own ScriptVariable conversion. A value that is
-                // not IGH_Goo, including null, makes the cast yield null and the call throw.
-                default: return (val as IGH_Goo).ScriptVariable();
+                // not IGH_Goo, including null, is returned as it is.
+                default: return val is IGH_Goo goo ? goo.ScriptVariable() : val;
             }
         }
     }
