@@ -133,9 +133,9 @@ namespace GhostWriter.Properties.GooConversion
             }
 
             // Any other wrapped value falls back to its own script value; a null or unwrapped
-            // input fails here because the cast yields null.
+            // input is returned as it is.
             var gooval = val as Grasshopper.Kernel.Types.IGH_Goo;
-            return gooval.ScriptVariable();
+            return gooval != null ? gooval.ScriptVariable() : val;
         }
     }
 }
