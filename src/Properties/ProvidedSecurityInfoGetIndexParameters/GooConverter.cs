@@ -64,8 +64,8 @@ internal static class GooConverter
                 return gh_Extrusion.Value;
             default:
                 // Unknown types fall back to the goo's own script variable; a value that is not
-                // IGH_Goo, including null, makes this cast null and the call throws.
-                return (val as IGH_Goo).ScriptVariable();
+                // IGH_Goo, including null, is returned as it is.
+                return val is IGH_Goo goo ? goo.ScriptVariable() : val;
         }
     }
 }
