@@ -37,8 +37,8 @@ namespace GhostWriter.Properties.Resolution
                 case Grasshopper.Kernel.Types.GH_Brep g: return g.Value;
                 case Grasshopper.Kernel.Types.GH_Extrusion g: return g.Value;
                 // Any other goo falls back to its own ScriptVariable conversion; a value that is
-                // not IGH_Goo gives a null reference here and this call throws.
-                default: return (val as Grasshopper.Kernel.Types.IGH_Goo).ScriptVariable();
+                // not IGH_Goo is returned as it is.
+                default: return val is Grasshopper.Kernel.Types.IGH_Goo goo ? goo.ScriptVariable() : val;
             }
         }
     }
