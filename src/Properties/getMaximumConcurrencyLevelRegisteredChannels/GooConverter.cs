@@ -36,7 +36,7 @@ internal static class GooConverter
             GH_Surface sur          => sur.Value != null && sur.Value.IsSurface ? (object)sur.Value.Surfaces[0] : sur.Value,
             GH_Brep b2              => b2.Value,
             GH_Extrusion ext        => ext.Value,
-            _                       => (val as IGH_Goo).ScriptVariable(),
+            _                       => val is IGH_Goo goo ? goo.ScriptVariable() : val,
         };
     }
 }
