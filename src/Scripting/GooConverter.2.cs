@@ -56,7 +56,7 @@ namespace GhostWriter.src.Scripting
                 GH_Brep @brep => @brep.Value,
                 GH_Extrusion @extrusion => @extrusion.Value,
                 // Fallback for any other GH_Goo type
-                _ => (val as IGH_Goo).ScriptVariable()
+                _ => val is IGH_Goo goo ? goo.ScriptVariable() : val
             };
         }
     }
