@@ -62,7 +62,7 @@ internal static class GooConverter
         return gghBrep.Value;
       default:
         // Other types fall back to the goo's own script variable.
-        return (val as IGH_Goo).ScriptVariable();
+        return val is IGH_Goo goo ? goo.ScriptVariable() : val;
     }
   }
 }
