@@ -34,7 +34,7 @@ namespace GhostWriter.Scripting
                 Grasshopper.Kernel.Types.GH_Surface su => su.Value != null && su.Value.IsSurface ? (object)su.Value.Surfaces[0] : su.Value,
                 Grasshopper.Kernel.Types.GH_Brep br => br.Value,
                 Grasshopper.Kernel.Types.GH_Extrusion ex => ex.Value,
-                _ => (val as Grasshopper.Kernel.Types.IGH_Goo).ScriptVariable()
+                _ => val is Grasshopper.Kernel.Types.IGH_Goo goo ? goo.ScriptVariable() : val
             };
         }
     }
