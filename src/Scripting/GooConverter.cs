@@ -33,8 +33,8 @@ internal static class GooConverter
             case global::Grasshopper.Kernel.Types.GH_Surface c: return c.Value != null && c.Value.IsSurface ? (object)c.Value.Surfaces[0] : c.Value;
             case global::Grasshopper.Kernel.Types.GH_Brep c: return c.Value;
             // Any other goo type falls back to its own script variable conversion; with val not
-            // goo, goo is null here and this call throws.
-            case var goo: return goo.ScriptVariable();
+            // goo, goo is null here and val is returned as it is.
+            case var goo: return goo != null ? goo.ScriptVariable() : val;
         }
     }
 }
