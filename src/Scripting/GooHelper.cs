@@ -40,7 +40,7 @@ namespace Ghostwriter.Scripting
                 case GH_Brep goo: { return goo.Value; }
                 case GH_Extrusion goo: { return goo.Value; }
                 // Any type not listed falls back to the script variable the goo itself provides.
-                default: { return (val as IGH_Goo).ScriptVariable(); }
+                default: { return val is IGH_Goo anyGoo ? anyGoo.ScriptVariable() : val; }
 
             }
 
