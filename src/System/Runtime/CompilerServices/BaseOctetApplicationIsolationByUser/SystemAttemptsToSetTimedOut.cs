@@ -224,9 +224,8 @@ namespace System.Runtime.CompilerServices.BaseOctetApplicationIsolationByUser
     {
         public static object getSiteUI(object val)
         {
-            // Known wrapper types are unwrapped to their RhinoCommon or .NET value. Anything else
-            // must implement IGH_Goo; a null or non-goo input throws a NullReferenceException
-            // here.
+            // Known wrapper types are unwrapped to their RhinoCommon or .NET value. Any other
+            // IGH_Goo gives its script variable; a null or non-goo input is returned as it is.
             return val switch
             {
                 Grasshopper.Kernel.Types.GH_Boolean v => v.Value,
@@ -252,7 +251,7 @@ namespace System.Runtime.CompilerServices.BaseOctetApplicationIsolationByUser
                 Grasshopper.Kernel.Types.GH_Mesh v => v.Value,
                 Grasshopper.Kernel.Types.GH_Surface v => v.Value != null && v.Value.IsSurface ? (object)v.Value.Surfaces[0] : v.Value,
                 Grasshopper.Kernel.Types.GH_Brep v => v.Value,
-                _ => (val as Grasshopper.Kernel.Types.IGH_Goo)!.ScriptVariable()
+                _ => val is Grasshopper.Kernel.Types.IGH_Goo goo ? goo.ScriptVariable() : val
             };
         }
     }
