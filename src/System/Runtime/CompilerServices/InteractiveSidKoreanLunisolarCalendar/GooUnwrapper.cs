@@ -67,9 +67,9 @@ namespace System.Runtime.CompilerServices.InteractiveSidKoreanLunisolarCalendar
                 case GH_Extrusion gh_Extrusion:
                     return gh_Extrusion.Value;
                 // Any other value is treated as IGH_Goo and asked for its script variable; a null
-                // or non-goo input makes the cast null and throws.
+                // or non-goo input is returned as it is.
                 default:
-                    return (val as IGH_Goo).ScriptVariable();
+                    return val is IGH_Goo goo ? goo.ScriptVariable() : val;
             }
         }
     }
