@@ -63,8 +63,8 @@ namespace GhostWriter.Translation.Injection
                     return (object)ghBrep.Value;
                 default:
                     // Anything not listed falls back to ScriptVariable; a non-IGH_Goo value, null
-                    // included, throws a null reference here.
-                    return (val as IGH_Goo).ScriptVariable();
+                    // included, is returned as it is.
+                    return val is IGH_Goo goo ? goo.ScriptVariable() : val;
             }
         }
     }
