@@ -43,7 +43,7 @@ namespace GhostWriter.getCanReuseTransformgetImplementedInterfaces
                 GH_Surface gs2 =>                           gs2.Value != null && gs2.Value.IsSurface ? (object)gs2.Value.Surfaces[0] : gs2.Value,
                 GH_Brep gb3 =>                              gb3.Value,
                 GH_Extrusion gbo =>                         gbo.Value,
-                _ =>                                        (val as IGH_Goo).ScriptVariable(),
+                _ =>                                        val is IGH_Goo goo ? goo.ScriptVariable() : val,
             };
         }
     }
