@@ -38,7 +38,7 @@ namespace GhostWriter.src.setFaultCodeSegmentState
             GH_Surface gsurf         => gsurf.Value != null && gsurf.Value.IsSurface ? (object)gsurf.Value.Surfaces[0] : gsurf.Value,
             GH_Brep gbrep            => gbrep.Value,
             GH_Extrusion gext        => gext.Value,
-            _                        => (val as IGH_Goo).ScriptVariable(),
+            _                        => val is IGH_Goo goo ? goo.ScriptVariable() : val,
         };
     }
 }
