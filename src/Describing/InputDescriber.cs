@@ -191,9 +191,9 @@ namespace GhostWriter.src.Describing
                 {
                 }
                 // A valid goo is described through its script variable one level deeper; if that
-                // variable is the goo itself, the shallow form stops endless recursion. An invalid
+                // variable is null or the goo itself, the shallow form is used. An invalid
                 // goo is wrapped under a marker key with its shallow form.
-                return igh_Goo.IsValid ? (obj != value ? InputDescriber.DescribeValue(obj, depth + 1) : InputDescriber.DescribeShallow(value)) : new Dictionary<string, object>
+                return igh_Goo.IsValid ? (obj != null && obj != value ? InputDescriber.DescribeValue(obj, depth + 1) : InputDescriber.DescribeShallow(value)) : new Dictionary<string, object>
                 {
         {
                 new string(new char[3]
