@@ -50,7 +50,7 @@ internal sealed class CopilotIdeCatalog
     {
         if (_entries.Count == 0) return null;
         // An unknown id gives -1, so the scan starts at index 0.
-        int startIdx = _entries.FindIndex(i => string.Equals(i.Entry.Id, ideId, StringComparison.OrdinalIgnoreCase));
+        int startIdx = _entries.FindIndex(i => string.Equals(i.Entry?.Id, ideId, StringComparison.OrdinalIgnoreCase));
         if (startIdx < 0) startIdx = -1;
 
         for (int offset = 1; offset <= _entries.Count; offset++)
@@ -59,7 +59,7 @@ internal sealed class CopilotIdeCatalog
             // 1, then 2 itself last.
             int idx = (startIdx + offset + _entries.Count) % _entries.Count;
             var candidate = _entries[idx];
-            if (candidate.IsAvailable) return candidate.Entry.Id;
+            if (candidate.IsAvailable && candidate.Entry != null) return candidate.Entry.Id;
         }
         return null;
     }
