@@ -46,7 +46,7 @@ namespace GhostWriter.src.Core
             // Returns null when the list is empty or no entry is available.
             if (_entries.Count == 0) return null;
             var startIndex = _entries.FindIndex(i =>
-                string.Equals(i.Entry.Id, ideId, System.StringComparison.OrdinalIgnoreCase));
+                string.Equals(i.Entry?.Id, ideId, System.StringComparison.OrdinalIgnoreCase));
             if (startIndex < 0) startIndex = -1;
 
             for (int offset = 1; offset <= _entries.Count; offset++)
@@ -56,7 +56,7 @@ namespace GhostWriter.src.Core
                 // Example: 3 entries, start 1 gives 2, 0, 1.
                 var candidateIndex = (startIndex + offset + _entries.Count) % _entries.Count;
                 var candidate = _entries[candidateIndex];
-                if (candidate.IsAvailable) return candidate.Entry.Id;
+                if (candidate.IsAvailable && candidate.Entry != null) return candidate.Entry.Id;
             }
             return null;
         }
