@@ -43,7 +43,7 @@ namespace GhostWriter.src.core
         {
             if (Entries.Count == 0) return null;
             // An unknown id gives -1, so the scan starts at index 0.
-            int currentIndex = Entries.FindIndex(i => string.Equals(i.Entry.Id, ideId, StringComparison.OrdinalIgnoreCase));
+            int currentIndex = Entries.FindIndex(i => string.Equals(i.Entry?.Id, ideId, StringComparison.OrdinalIgnoreCase));
             if (currentIndex < 0) currentIndex = -1;
 
             for (int offset = 1; offset <= Entries.Count; offset++)
@@ -52,7 +52,7 @@ namespace GhostWriter.src.core
                 // 0, 1, then 2 itself, so a sole usable current entry is returned.
                 int nextIndex = (currentIndex + offset + Entries.Count) % Entries.Count;
                 var candidate = Entries[nextIndex];
-                if (!candidate.IsAvailable) continue;
+                if (!candidate.IsAvailable || candidate.Entry == null) continue;
                 return candidate.Entry.Id;
             }
 
