@@ -243,10 +243,10 @@ namespace GhostWriter.Ides
         {
             if (Entries.Count == 0)
                 return null;
-            // Entries with a null Entry make this lambda throw; the constructor filters them for
-            // the dictionary but not for this scan.
+            // Entries with a null Entry are tolerated here too; the constructor filters them for
+            // the dictionary.
             int index = Entries.FindIndex(i =>
-                string.Equals(i.Entry.Id, ideId, StringComparison.OrdinalIgnoreCase));
+                string.Equals(i.Entry?.Id, ideId, StringComparison.OrdinalIgnoreCase));
             // An unknown or null id gives -1, so the scan starts at index 0.
             if (index < 0)
                 index = -1;
@@ -259,7 +259,7 @@ namespace GhostWriter.Ides
                 // current index of 2, k=1 gives (2+1+3)%3 = 0, the first entry.
                 int idx = (index + k + Entries.Count) % Entries.Count;
                 var candidate = Entries[idx];
-                if (candidate.IsAvailable)
+                if (candidate.IsAvailable && candidate.Entry != null)
                 {
                     return candidate.Entry.Id;
                 }
