@@ -39,8 +39,8 @@ namespace GhostWriter.Detection
         {
             if (Entries.Count == 0) return null;
 
-            // Null items or entries with a null Entry throw here and in the loop below.
-            int start = Entries.FindIndex(i => string.Equals(i.Entry.Id, ideId, StringComparison.OrdinalIgnoreCase));
+            // Entries with a null Entry are skipped here and in the loop below.
+            int start = Entries.FindIndex(i => string.Equals(i.Entry?.Id, ideId, StringComparison.OrdinalIgnoreCase));
             // Without a match the scan starts at index zero; with three entries and start -1,
             // offsets give 0, 1, 2.
             if (start < 0) start = -1;
@@ -51,7 +51,7 @@ namespace GhostWriter.Detection
                 // and can be returned if only it is available.
                 int idx = (start + offset + Entries.Count) % Entries.Count;
                 var item = Entries[idx];
-                if (item.IsAvailable)
+                if (item.IsAvailable && item.Entry != null)
                     return item.Entry.Id;
             }
 
