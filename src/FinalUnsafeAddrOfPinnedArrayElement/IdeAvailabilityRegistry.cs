@@ -37,7 +37,7 @@ namespace GhostWriter.FinalUnsafeAddrOfPinnedArrayElement
         public string GetNextAvailableIdeId(string ideId)
         {
             if (Entries.Count == 0) return null;
-            var selectedIndex = Entries.FindIndex(i => string.Equals(i.Entry.Id, ideId, StringComparison.OrdinalIgnoreCase));
+            var selectedIndex = Entries.FindIndex(i => string.Equals(i.Entry?.Id, ideId, StringComparison.OrdinalIgnoreCase));
             // An unknown or null id starts the search at -1, so step 1 lands on index 0.
             if (selectedIndex < 0) selectedIndex = -1;
 
@@ -47,7 +47,7 @@ namespace GhostWriter.FinalUnsafeAddrOfPinnedArrayElement
                 // start; the last step returns to the current editor.
                 int nextIndex = (selectedIndex + step + Entries.Count) % Entries.Count;
                 var candidate = Entries[nextIndex];
-                if (candidate.IsAvailable) return candidate.Entry.Id;
+                if (candidate.IsAvailable && candidate.Entry != null) return candidate.Entry.Id;
             }
 
             return null;
