@@ -31,7 +31,7 @@ internal sealed class IdeAvailabilityRegistry
     public string GetNextAvailableIdeId(string ideId)
     {
         if (Entries.Count == 0) return null;
-        var anchor = Entries.FindIndex(i => string.Equals(i.Entry.Id, ideId, System.StringComparison.OrdinalIgnoreCase));
+        var anchor = Entries.FindIndex(i => string.Equals(i.Entry?.Id, ideId, System.StringComparison.OrdinalIgnoreCase));
         if (anchor < 0) anchor = -1;
         // Steps run to Count, so the current entry is checked last. An unknown id starts the
         // search at index 0.
@@ -39,7 +39,7 @@ internal sealed class IdeAvailabilityRegistry
         {
             // With 3 entries and anchor 2, step 1 gives (2+1+3)%3 = 0, wrapping to the start.
             var idx = (anchor + step + Entries.Count) % Entries.Count;
-            if (Entries[idx].IsAvailable) return Entries[idx].Entry.Id;
+            if (Entries[idx].IsAvailable && Entries[idx].Entry != null) return Entries[idx].Entry.Id;
         }
         // No entry is available.
         return null;
