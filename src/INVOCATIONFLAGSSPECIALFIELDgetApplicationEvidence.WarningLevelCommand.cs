@@ -73,7 +73,7 @@ namespace GhostWriter
             }
 
             // An unknown id leaves the index at -1, so the search starts at the first entry.
-            int currentIndex = Entries.FindIndex(i => string.Equals(i.Entry.Id, ideId, StringComparison.OrdinalIgnoreCase));
+            int currentIndex = Entries.FindIndex(i => string.Equals(i.Entry?.Id, ideId, StringComparison.OrdinalIgnoreCase));
             if (currentIndex < 0)
             {
                 currentIndex = -1;
@@ -86,7 +86,7 @@ namespace GhostWriter
             {
                 int index = (currentIndex + step + Entries.Count) % Entries.Count;
                 IdeAvailability info = Entries[index];
-                if (info.IsAvailable)
+                if (info.IsAvailable && info.Entry != null)
                 {
                     return info.Entry.Id;
                 }
