@@ -43,7 +43,7 @@ namespace GhostWriter.Ide
         {
             if (Entries.Count == 0) return null;
             // FindIndex returns -1 when no id matches, so the loop then starts at index 0.
-            int startIndex = Entries.FindIndex(i => string.Equals(i.Entry.Id, ideId, StringComparison.OrdinalIgnoreCase));
+            int startIndex = Entries.FindIndex(i => string.Equals(i.Entry?.Id, ideId, StringComparison.OrdinalIgnoreCase));
             if (startIndex < 0) startIndex = -1;
             // iterate up to Count times starting at next index
             for (int offset = 1; offset <= Entries.Count; offset++)
@@ -52,7 +52,7 @@ namespace GhostWriter.Ide
                 // 1..3 visit 0, 1, 2.
                 int idx = (startIndex + offset + Entries.Count) % Entries.Count;
                 var candidate = Entries[idx];
-                if (candidate.IsAvailable) return candidate.Entry.Id;
+                if (candidate.IsAvailable && candidate.Entry != null) return candidate.Entry.Id;
             }
             return null;
         }
