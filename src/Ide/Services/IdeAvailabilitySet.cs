@@ -44,7 +44,7 @@ namespace GhostWriter.src.Ide.Services
         {
             if (Entries.Count == 0) return null;
 
-            var setIdx = Entries.FindIndex(i => string.Equals(i.Entry.Id, ideId, StringComparison.OrdinalIgnoreCase));
+            var setIdx = Entries.FindIndex(i => string.Equals(i.Entry?.Id, ideId, StringComparison.OrdinalIgnoreCase));
             // Unknown id starts at -1, so the search begins at index 0.
             if (setIdx < 0) setIdx = -1;
 
@@ -54,7 +54,7 @@ namespace GhostWriter.src.Ide.Services
                 // setIdx 1: checks 2, 0, then 1.
                 var idx = (setIdx + step + Entries.Count) % Entries.Count;
                 var candidate = Entries[idx];
-                if (candidate.IsAvailable)
+                if (candidate.IsAvailable && candidate.Entry != null)
                     return candidate.Entry.Id;
             }
 
