@@ -37,7 +37,7 @@ namespace GhostWriter.Ide
         {
             if (Entries.Count == 0) return null;
             // an unknown or null id leaves start at -1, so the scan begins at index 0
-            int start = Entries.FindIndex(i => string.Equals(i.Entry.Id, ideId, StringComparison.OrdinalIgnoreCase));
+            int start = Entries.FindIndex(i => string.Equals(i.Entry?.Id, ideId, StringComparison.OrdinalIgnoreCase));
             if (start < 0) start = -1;
             for (int step = 1; step <= Entries.Count; step++)
             {
@@ -46,7 +46,7 @@ namespace GhostWriter.Ide
                 // it is the only available one
                 int idx = (start + step + Entries.Count) % Entries.Count;
                 var cand = Entries[idx];
-                if (cand.IsAvailable) return cand.Entry.Id;
+                if (cand.IsAvailable && cand.Entry != null) return cand.Entry.Id;
             }
             return null;
         }
