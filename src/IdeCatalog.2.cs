@@ -38,7 +38,7 @@ namespace GhostWriter
             public String? GetNextAvailableIde(String? ideId)
             {
                 if (_entries.Count == 0) return null;
-                Int32 startIndex = _entries.FindIndex(i => String.Equals(i.Entry.Id, ideId, StringComparison.OrdinalIgnoreCase));
+                Int32 startIndex = _entries.FindIndex(i => String.Equals(i.Entry?.Id, ideId, StringComparison.OrdinalIgnoreCase));
                 if (startIndex < 0) startIndex = -1; // so next wraps to 0
 
                 // Step runs up to Count, so the starting entry is checked last and is returned
@@ -49,7 +49,7 @@ namespace GhostWriter
                     // An unknown id gives -1+1 = 0.
                     Int32 idx = (startIndex + step + _entries.Count) % _entries.Count;
                     IdeCandidate candidate = _entries[idx];
-                    if (candidate.IsAvailable) return candidate.Entry.Id;
+                    if (candidate.IsAvailable && candidate.Entry != null) return candidate.Entry.Id;
                 }
                 return null; // none available
             }
