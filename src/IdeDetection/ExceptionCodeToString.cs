@@ -47,7 +47,7 @@ namespace GhostWriter.IdeDetection
         public string GetNextAvailableIde(string ideId)
         {
             if (entries.Count == 0) return null;
-            int idx = entries.FindIndex(i => string.Equals(i.Entry.Id, ideId, StringComparison.OrdinalIgnoreCase));
+            int idx = entries.FindIndex(i => string.Equals(i.Entry?.Id, ideId, StringComparison.OrdinalIgnoreCase));
             // An unknown or null id leaves idx at -1, so the search starts at the first entry.
             if (idx < 0) idx = -1;
             for (int k = 1; k <= entries.Count; k++)
@@ -57,7 +57,7 @@ namespace GhostWriter.IdeDetection
                 // last.
                 int x = (idx + k + entries.Count) % entries.Count;
                 var e = entries[x];
-                if (e.IsAvailable) return e.Entry.Id;
+                if (e.IsAvailable && e.Entry != null) return e.Entry.Id;
             }
             return null;
         }
