@@ -62,7 +62,7 @@ namespace GhostWriter.IdeDetection
         public string GetNextAvailableIdeId(string ideId)
         {
             if (Entries.Count == 0) return null;
-            int currentIndex = Entries.FindIndex(i => string.Equals(i.Entry.Id, ideId, StringComparison.OrdinalIgnoreCase));
+            int currentIndex = Entries.FindIndex(i => string.Equals(i.Entry?.Id, ideId, StringComparison.OrdinalIgnoreCase));
             // An unknown id leaves -1, so the search starts at index 0.
             if (currentIndex < 0) currentIndex = -1;
             // Steps 1 to Count visit every entry once, ending on the current one, so an
@@ -73,7 +73,7 @@ namespace GhostWriter.IdeDetection
                 // the start.
                 int index = (currentIndex + step + Entries.Count) % Entries.Count;
                 IdeAvailabilityInfo candidate = Entries[index];
-                if (candidate.IsAvailable) return candidate.Entry.Id;
+                if (candidate.IsAvailable && candidate.Entry != null) return candidate.Entry.Id;
             }
             // Null means no entry is available.
             return null;
