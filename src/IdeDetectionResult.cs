@@ -39,7 +39,7 @@ namespace GhostWriter
             if (entries.Count == 0) return null;
 
             // An unknown or null id gives -1, so the search starts at index 0.
-            int currentIndex = entries.FindIndex(info => string.Equals(info.Entry.Id, ideId, StringComparison.OrdinalIgnoreCase));
+            int currentIndex = entries.FindIndex(info => string.Equals(info.Entry?.Id, ideId, StringComparison.OrdinalIgnoreCase));
             if (currentIndex < 0) currentIndex = -1;
 
             for (int step = 1; step <= entries.Count; step++)
@@ -48,7 +48,7 @@ namespace GhostWriter
                 // 2, checking the current entry last.
                 int index = (currentIndex + step + entries.Count) % entries.Count;
                 IdeInfo candidate = entries[index];
-                if (!candidate.IsAvailable)
+                if (!candidate.IsAvailable || candidate.Entry == null)
                 {
                     continue;
                 }
