@@ -36,7 +36,7 @@ namespace GhostWriter.IdeIntegration
         {
             if (Entries.Count == 0) return null;
 
-            var startIndex = Entries.FindIndex(i => string.Equals(i.Entry.Id, ideId, StringComparison.OrdinalIgnoreCase));
+            var startIndex = Entries.FindIndex(i => string.Equals(i.Entry?.Id, ideId, StringComparison.OrdinalIgnoreCase));
             if (startIndex < 0) startIndex = -1;
 
             // The current editor is checked last, so it is chosen only when no other is available.
@@ -46,7 +46,7 @@ namespace GhostWriter.IdeIntegration
                 // 2. An unknown id starts at -1, so scanning begins at index 0.
                 var index = (startIndex + step + Entries.Count) % Entries.Count;
                 var entry = Entries[index];
-                if (entry.IsAvailable) return entry.Entry.Id;
+                if (entry.IsAvailable && entry.Entry != null) return entry.Entry.Id;
             }
 
             return null;
