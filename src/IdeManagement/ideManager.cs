@@ -37,7 +37,7 @@ internal sealed class IdeManager
     {
         if (_entries.Count == 0) return null;
 
-        int currentIndex = _entries.FindIndex(i => string.Equals(i.Entry.Id, ideId, StringComparison.OrdinalIgnoreCase));
+        int currentIndex = _entries.FindIndex(i => string.Equals(i.Entry?.Id, ideId, StringComparison.OrdinalIgnoreCase));
         if (currentIndex < 0) currentIndex = -1;
 
         for (int step = 1; step <= _entries.Count; step++)
@@ -47,7 +47,7 @@ internal sealed class IdeManager
             int idx = (currentIndex + step + _entries.Count) % _entries.Count;
             var candidate = _entries[idx];
 
-            if (candidate.IsAvailable) return candidate.Entry.Id;
+            if (candidate.IsAvailable && candidate.Entry != null) return candidate.Entry.Id;
         }
 
         return null;
