@@ -47,7 +47,7 @@ namespace GhostWriter.src.IdeRegistry
 
             // An unknown id yields -1, so the scan starts at index 0.
             int index = Entries.FindIndex(i =>
-                string.Equals(i.Entry.Id, ideId, StringComparison.OrdinalIgnoreCase));
+                string.Equals(i.Entry?.Id, ideId, StringComparison.OrdinalIgnoreCase));
 
             if (index < 0)
                 index = -1;
@@ -58,7 +58,7 @@ namespace GhostWriter.src.IdeRegistry
                 // ending on the current one.
                 int idx = (index + n + Entries.Count) % Entries.Count;
                 var candidate = Entries[idx];
-                if (candidate.IsAvailable)
+                if (candidate.IsAvailable && candidate.Entry != null)
                     return candidate.Entry.Id;
             }
 
