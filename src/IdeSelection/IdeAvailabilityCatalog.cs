@@ -35,7 +35,7 @@ namespace GhostWriter.IdeSelection
         public string GetNextAvailableIdeId(string ideId)
         {
             if (Entries.Count == 0) return null;
-            var currentIndex = Entries.FindIndex(i => string.Equals(i.Entry.Id, ideId, StringComparison.OrdinalIgnoreCase));
+            var currentIndex = Entries.FindIndex(i => string.Equals(i.Entry?.Id, ideId, StringComparison.OrdinalIgnoreCase));
             // An unknown id starts the scan at index 0, so the first usable editor is returned.
             if (currentIndex < 0) currentIndex = -1;
 
@@ -47,7 +47,7 @@ namespace GhostWriter.IdeSelection
                 IdeAvailability info = Entries[index];
                 // The current editor is checked last, so it is returned only if it is the sole
                 // usable one.
-                if (info.IsAvailable) return info.Entry.Id;
+                if (info.IsAvailable && info.Entry != null) return info.Entry.Id;
             }
             return null;
         }
