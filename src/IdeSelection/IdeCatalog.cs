@@ -44,7 +44,7 @@ namespace GhostWriter.IdeSelection
         {
             if (Entries.Count == 0) return null;
 
-            var idx = Entries.FindIndex(i => string.Equals(i.Entry.Id, ideId, StringComparison.OrdinalIgnoreCase));
+            var idx = Entries.FindIndex(i => string.Equals(i.Entry?.Id, ideId, StringComparison.OrdinalIgnoreCase));
             if (idx < 0) idx = -1;
 
             // The search wraps round the list. With 3 entries and the current id at index 1, it
@@ -54,7 +54,7 @@ namespace GhostWriter.IdeSelection
             {
                 var next = (idx + step + Entries.Count) % Entries.Count;
                 var candidate = Entries[next];
-                if (candidate.IsAvailable) return candidate.Entry.Id;
+                if (candidate.IsAvailable && candidate.Entry != null) return candidate.Entry.Id;
             }
 
             // Reached when no entry is available.
