@@ -51,7 +51,7 @@ namespace GhostWriter.src.IdeServices
         {
             if (Entries.Count == 0) return null;
 
-            var index = Entries.FindIndex(i => string.Equals(i.Entry.Id, ideId, StringComparison.OrdinalIgnoreCase));
+            var index = Entries.FindIndex(i => string.Equals(i.Entry?.Id, ideId, StringComparison.OrdinalIgnoreCase));
             // With index -1 the loop below visits indices 0 through Count-1.
             if (index < 0) index = -1;
 
@@ -62,7 +62,7 @@ namespace GhostWriter.src.IdeServices
                 // Example with Count 3 and index 2: offsets 1, 2, 3 give indices 0, 1, 2.
                 int idx = (index + offset + Entries.Count) % Entries.Count;
                 var candidate = Entries[idx];
-                if (candidate.IsAvailable) return candidate.Entry.Id;
+                if (candidate.IsAvailable && candidate.Entry != null) return candidate.Entry.Id;
             }
 
             // Reached only when no entry is available.
