@@ -50,7 +50,7 @@ namespace GhostWriter.IdeTargets
             if (Entries.Count == 0) return null;
             // An id that is not in the list, or a null id, yields -1, so the scan starts at index
             // 0.
-            int start = Entries.FindIndex(i => string.Equals(i.Entry.Id, ideId, StringComparison.OrdinalIgnoreCase));
+            int start = Entries.FindIndex(i => string.Equals(i.Entry?.Id, ideId, StringComparison.OrdinalIgnoreCase));
             if (start < 0) start = -1;
             for (int step = 1; step <= Entries.Count; step++)
             {
@@ -59,7 +59,7 @@ namespace GhostWriter.IdeTargets
                 // available.
                 var idx = (start + step + Entries.Count) % Entries.Count;
                 var candidate = Entries[idx];
-                if (candidate.IsAvailable) return candidate.Entry.Id;
+                if (candidate.IsAvailable && candidate.Entry != null) return candidate.Entry.Id;
             }
             // Reached when no entry is available.
             return null;
