@@ -43,8 +43,8 @@ namespace GhostWriter.Ides
                 return null;
             }
 
-            // Compares Entry.Id directly, so a null entry or null Entry throws here.
-            int num = Entries.FindIndex((IdeAvailability i) => string.Equals(i.Entry.Id, ideId, StringComparison.OrdinalIgnoreCase));
+            // A null Entry matches no id here.
+            int num = Entries.FindIndex((IdeAvailability i) => string.Equals(i.Entry?.Id, ideId, StringComparison.OrdinalIgnoreCase));
             if (num < 0)
             {
                 num = -1;
@@ -56,7 +56,7 @@ namespace GhostWriter.Ides
                 // an unknown id starts from -1, so index 0 comes first.
                 int index = (num + j + Entries.Count) % Entries.Count;
                 IdeAvailability ideAvailability = Entries[index];
-                if (ideAvailability.IsAvailable)
+                if (ideAvailability.IsAvailable && ideAvailability.Entry != null)
                 {
                     return ideAvailability.Entry.Id;
                 }
