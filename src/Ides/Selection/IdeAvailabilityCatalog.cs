@@ -35,14 +35,14 @@ namespace GhostWriter.Ides.Selection {
         public string GetNextAvailableIdeId(string ideId) {
             // Without a match, currentIndex stays -1, so the search starts at index 0.
             if (Entries.Count == 0) return null;
-            int currentIndex = Entries.FindIndex(i => string.Equals(i.Entry.Id, ideId, System.StringComparison.OrdinalIgnoreCase));
+            int currentIndex = Entries.FindIndex(i => string.Equals(i.Entry?.Id, ideId, System.StringComparison.OrdinalIgnoreCase));
             if (currentIndex < 0) currentIndex = -1;
             for (int i = 1; i <= Entries.Count; i++) {
                 // Adding Count keeps the result non-negative; with 3 entries and current 2, i=1
                 // gives 0. The current editor is checked last.
                 int idx = (currentIndex + i + Entries.Count) % Entries.Count;
                 var en = Entries[idx];
-                if (en.IsAvailable) return en.Entry.Id;
+                if (en.IsAvailable && en.Entry != null) return en.Entry.Id;
             }
             return null;
         }
