@@ -43,7 +43,7 @@ namespace GhostWriter.Properties.PythonIdes
     public string GetNextAvailableIdeId(string ideId)
     {
       if (Entries.Count == 0) return null;
-      var currentIndex = Entries.FindIndex(i => string.Equals(i.Entry.Id, ideId, StringComparison.OrdinalIgnoreCase));
+      var currentIndex = Entries.FindIndex(i => string.Equals(i.Entry?.Id, ideId, StringComparison.OrdinalIgnoreCase));
       if (currentIndex < 0) currentIndex = -1; // an unknown id starts the scan at index 0
       // Up to Count steps, so the given IDE itself is checked last; if it is the only available
       // one, its own id comes back.
@@ -54,7 +54,7 @@ namespace GhostWriter.Properties.PythonIdes
         // entry.
         var candIdx = (currentIndex + n + Entries.Count) % Entries.Count;
         var cand = Entries[candIdx];
-        if (cand.IsAvailable) return cand.Entry.Id;
+        if (cand.IsAvailable && cand.Entry != null) return cand.Entry.Id;
       }
       return null;
     }
