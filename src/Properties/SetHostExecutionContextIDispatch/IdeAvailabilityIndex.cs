@@ -34,7 +34,7 @@ namespace GhostWriter.Properties.SetHostExecutionContextIDispatch
         public string GetNextAvailableIdeId(string ideId)
         {
             if (Entries.Count == 0) return null;
-            var index = Entries.FindIndex(i => string.Equals(i.Entry.Id, ideId, StringComparison.OrdinalIgnoreCase));
+            var index = Entries.FindIndex(i => string.Equals(i.Entry?.Id, ideId, StringComparison.OrdinalIgnoreCase));
             if (index < 0) index = -1;
             // Searches forward and wraps around, checking the given editor itself last. With 3
             // entries and the id at index 2, candidates are 0, 1, 2. An unknown id starts the
@@ -43,7 +43,7 @@ namespace GhostWriter.Properties.SetHostExecutionContextIDispatch
             {
                 var candidateIndex = (index + offset + Entries.Count) % Entries.Count;
                 var candidate = Entries[candidateIndex];
-                if (candidate.IsAvailable) return candidate.Entry.Id;
+                if (candidate.IsAvailable && candidate.Entry != null) return candidate.Entry.Id;
             }
 
             return null;
