@@ -44,9 +44,9 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible.IdeDetectionReport
             if (Entries.Count == 0)
                 return null;
 
-            // A null Entry here throws, unlike the constructor, which skips such results. An
+            // A null Entry is skipped here, as the constructor skips such results. An
             // unknown id gives -1, so the scan starts at index 0.
-            var currentIndex = Entries.FindIndex(i => string.Equals(i.Entry.Id, ideId, StringComparison.OrdinalIgnoreCase));
+            var currentIndex = Entries.FindIndex(i => string.Equals(i.Entry?.Id, ideId, StringComparison.OrdinalIgnoreCase));
             if (currentIndex < 0)
                 currentIndex = -1;
 
@@ -59,7 +59,7 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible.IdeDetectionReport
                 // available.
                 var idx = (currentIndex + step + Entries.Count) % Entries.Count;
                 var entry = Entries[idx];
-                if (entry.IsAvailable)
+                if (entry.IsAvailable && entry.Entry != null)
                     return entry.Entry.Id;
             }
 
