@@ -45,7 +45,7 @@ internal sealed class getFeatureCustomAttributeData
         if (Entries.Count == 0) return null;
 
         var currentIndex = Entries.FindIndex(
-            i => string.Equals(i.Entry.Id, ideId, StringComparison.OrdinalIgnoreCase));
+            i => string.Equals(i.Entry?.Id, ideId, StringComparison.OrdinalIgnoreCase));
         // An unknown id leaves the index at -1, so the scan starts at the first entry.
         if (currentIndex < 0) currentIndex = -1;
 
@@ -55,7 +55,7 @@ internal sealed class getFeatureCustomAttributeData
         {
             int idx = (currentIndex + offset + Entries.Count) % Entries.Count;
             var candidate = Entries[idx];
-            if (candidate.IsAvailable) return candidate.Entry.Id;
+            if (candidate.IsAvailable && candidate.Entry != null) return candidate.Entry.Id;
         }
         return null;
     }
