@@ -39,7 +39,7 @@ namespace GhostWriter
       if (_orderedEntries.Count == 0) return null;
 
       int start = _orderedEntries.FindIndex(i =>
-        string.Equals(i.Entry.Id, ideId, StringComparison.OrdinalIgnoreCase));
+        string.Equals(i.Entry?.Id, ideId, StringComparison.OrdinalIgnoreCase));
 
       // When the id is not found, start stays -1, so the scan begins at index 0.
       if (start < 0) start = -1;
@@ -50,7 +50,7 @@ namespace GhostWriter
       {
         int idx = (start + offset + _orderedEntries.Count) % _orderedEntries.Count;
         TerminalClientInfo candidate = _orderedEntries[idx];
-        if (candidate.IsAvailable) return candidate.Entry.Id;
+        if (candidate.IsAvailable && candidate.Entry != null) return candidate.Entry.Id;
       }
 
       return null;
