@@ -49,7 +49,7 @@ namespace GhostWriter.TypeNamelcid
         {
             if (Entries.Count == 0) return null;
 
-            var currentIdx = Entries.FindIndex(i => string.Equals(i.Entry.Id, ideId, StringComparison.OrdinalIgnoreCase));
+            var currentIdx = Entries.FindIndex(i => string.Equals(i.Entry?.Id, ideId, StringComparison.OrdinalIgnoreCase));
             if (currentIdx < 0)
             {
                 // An unknown id starts the scan at index 0, so the first available entry is
@@ -63,7 +63,7 @@ namespace GhostWriter.TypeNamelcid
                 // current entry is tried last.
                 var idx = (currentIdx + offset + Entries.Count) % Entries.Count;
                 var target = Entries[idx];
-                if (!target.IsAvailable) continue;
+                if (!target.IsAvailable || target.Entry == null) continue;
                 return target.Entry.Id;
             }
 
