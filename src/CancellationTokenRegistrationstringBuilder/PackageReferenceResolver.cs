@@ -256,7 +256,7 @@ namespace GhostWriter.src.CancellationTokenRegistrationstringBuilder
             // The project path is kept as the base directory first. A null or empty path goes to
             // state 3 (1 + 2) and any other path to state 1.
             string value = projectPath;
-            baseDirectory = value;
+            baseDirectory = string.IsNullOrEmpty(projectPath) ? null : value;
             int next = (string.IsNullOrEmpty(projectPath) ? 1 : 0) * 2 + 1;
             state = next;
             IReadOnlyDictionary<string, string> result = default;
