@@ -1369,7 +1369,7 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
 		private static IReadOnlyDictionary<string, string> getNativeDigitsGetHashToMatch(ref int next, ref int flow, ref int target, Exception error, ref string baseDir, ref Dictionary<string, string> map, ref List<XElement>.Enumerator elements, ref XElement element, ref object boxed, ref string key, ref XElement child, ref string value, ref string path, ref DefaultInterpolatedStringHandler message, string filePath, XDocument document, bool checkFiles)
 		{
 			string copy = filePath;
-			baseDir = copy;
+			baseDir = string.IsNullOrEmpty(filePath) ? null : copy;
 			int isEmpty = (string.IsNullOrEmpty(filePath) ? 1 : 0) * 2 + 1;
 			next = isEmpty;
 			return default(IReadOnlyDictionary<string, string>);
