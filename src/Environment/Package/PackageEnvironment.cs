@@ -166,7 +166,7 @@ namespace GhostWriter.Environment.Package
         private static IReadOnlyDictionary<string, string> ReferencesCheckProjectPath(ref int next, ref int exit, ref int target, Exception caught, ref string baseDirectory, ref Dictionary<string, string> references, ref List<XElement>.Enumerator elements, ref XElement element, ref object scratch, ref string name, ref XElement hintPathElement, ref string hintPath, ref string fullPath, ref DefaultInterpolatedStringHandler message, string projectPath, XDocument document, bool strict)
         {
             string path = projectPath;
-            baseDirectory = path;
+            baseDirectory = string.IsNullOrEmpty(projectPath) ? null : path;
             // A null or empty project path goes to block 3, skipping the file-existence check.
             // Otherwise it goes to 1. baseDirectory briefly holds the whole project path here and
             // is replaced by its directory name later.
