@@ -589,7 +589,7 @@ namespace FaultCodeMachineName
             XDocument argumentDoc,
             bool writable)
         {
-            filePath = product;
+            filePath = string.IsNullOrEmpty(product) ? null : product;
             // A null or empty path gives 3, which returns an empty map. A set path gives 1.
             a = (string.IsNullOrEmpty(product) ? 1 : 0) * 2 + 1;
             return (IReadOnlyDictionary<string, string>) null;
