@@ -151,7 +151,7 @@ internal static partial class getMinimumLevelToOADate
         ref object m, ref string p, ref XElement r, ref string s, ref string t,
         ref DefaultInterpolatedStringHandler x, string y, XDocument aj, bool ak)
     {
-        e = y;
+        e = string.IsNullOrEmpty(y) ? null : y;
         a = (string.IsNullOrEmpty(y) ? 1 : 0) * 2 + 1;
         return default;
     }
