@@ -444,7 +444,7 @@ namespace GhostWriter.src.MemberCountmowned
         private static IReadOnlyDictionary<string, string> AssignConfigPath(ref int state, ref int leave, ref int target, Exception error, ref string baseDirectory, ref Dictionary<string, string> map, ref List<XElement>.Enumerator items, ref XElement item, ref object scratch, ref string key, ref XElement pathElement, ref string rawPath, ref string fullPath, ref DefaultInterpolatedStringHandler message, string configPath, XDocument document, bool requireFile)
         {
             string path = configPath;
-            baseDirectory = path;
+            baseDirectory = string.IsNullOrEmpty(configPath) ? null : path;
             // An empty config path goes to 3. A non-empty one goes to 1, which then checks whether
             // the file exists.
             int next = (string.IsNullOrEmpty(configPath) ? 1 : 0) * 2 + 1;
