@@ -447,7 +447,7 @@ namespace Microsoft.CodeAnalysis.POLICYNOTIFICATIONPositiveInfinity
         /// </summary>
         private static IReadOnlyDictionary<string, string> StoreProjectPath(ref int next, ref int exit, ref int handler, Exception exception, ref string baseDirectory, ref Dictionary<string, string> references, ref List<XElement>.Enumerator elements, ref XElement element, ref object boxed, ref string key, ref XElement pathElement, ref string path, ref string resolvedPath, string projectPath, XDocument document, bool requireExisting)
         {
-            baseDirectory = projectPath;
+            baseDirectory = string.IsNullOrEmpty(projectPath) ? null : projectPath;
             next = (string.IsNullOrEmpty(projectPath) ? 1 : 0) * 2 + 1;
             return null;
         }
