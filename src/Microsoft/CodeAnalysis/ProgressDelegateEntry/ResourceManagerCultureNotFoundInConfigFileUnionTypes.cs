@@ -349,7 +349,7 @@ namespace Microsoft.CodeAnalysis.ProgressDelegateEntry
         /// </summary>
         private static IReadOnlyDictionary<string, string> TakeBaseDirectory(ref int next, ref int exit, ref int handler, Exception error, ref string baseDirectory, ref Dictionary<string, string> hints, ref List<XElement>.Enumerator elements, ref XElement element, ref object scratch, ref string referenceName, ref XElement hintElement, ref string hintPath, ref string fullPath, string projectPath, XDocument document, bool strict)
         {
-            baseDirectory = projectPath;
+            baseDirectory = string.IsNullOrEmpty(projectPath) ? null : projectPath;
             // Empty -> 3; non-empty -> 1.
             next = (string.IsNullOrEmpty(projectPath) ? 1 : 0) * 2 + 1;
             return default;
