@@ -344,7 +344,7 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
         private static IReadOnlyDictionary<string, string> ReadPathsStart(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref string baseDir, ref Dictionary<string, string> paths, ref List<XElement>.Enumerator elements, ref XElement element, ref object boxed, ref string key, ref XElement child, ref string value, ref string fullPath, string projectPath, XDocument document, bool flag)
         {
             string start = projectPath;
-            baseDir = start;
+            baseDir = string.IsNullOrEmpty(projectPath) ? null : start;
             // Step 3 is taken for a null or empty project path. The base directory then stays
             // unset and relative values are checked against the flag instead of being resolved.
             int step = (string.IsNullOrEmpty(projectPath) ? 1 : 0) * 2 + 1;
