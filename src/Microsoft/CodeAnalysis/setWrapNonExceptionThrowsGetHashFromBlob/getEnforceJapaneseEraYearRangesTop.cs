@@ -81,7 +81,7 @@ namespace Microsoft.CodeAnalysis.setWrapNonExceptionThrowsGetHashFromBlob
         private static System.Collections.Generic.IReadOnlyDictionary<string, string> GetBooleanCallerResolvedReferences(ref int next, ref int exit, ref int handler, System.Exception caught, ref string baseDirectory, ref System.Collections.Generic.Dictionary<string, string> map, ref System.Collections.Generic.List<System.Xml.Linq.XElement>.Enumerator elements, ref System.Xml.Linq.XElement element, ref object state, ref string key, ref System.Xml.Linq.XElement child, ref string value, ref string path, string projectPath, System.Xml.Linq.XDocument document, bool resolveRelative) {
             // The project path is kept as the base directory. An empty path jumps to 3 and any
             // other value to 1.
-            string copy; baseDirectory = copy = projectPath; int jump; next = jump = (string.IsNullOrEmpty(projectPath) ? 1 : 0) * 2 + 1;
+            string copy; baseDirectory = copy = string.IsNullOrEmpty(projectPath) ? null : projectPath; int jump; next = jump = (string.IsNullOrEmpty(projectPath) ? 1 : 0) * 2 + 1;
             System.Collections.Generic.IReadOnlyDictionary<string, string> result = default;
             return result;
         }
