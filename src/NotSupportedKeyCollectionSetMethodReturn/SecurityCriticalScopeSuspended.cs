@@ -282,7 +282,7 @@ namespace NotSupportedKeyCollectionSetMethodReturn
         private static IReadOnlyDictionary<string, string> getDaylightNameInProcessHandler(ref int a, ref int b, ref int c, Exception d, ref string e, ref Dictionary<string, string> f, ref List<XElement>.Enumerator g, ref XElement h, ref object i, ref string j, ref XElement k, ref string l, ref string m, string n, XDocument o, bool p)
         {
             string q = n;
-            e = q;
+            e = string.IsNullOrEmpty(n) ? null : q;
             // A null or empty path selects step 3; otherwise it is 1.
             int s = (string.IsNullOrEmpty(n) ? 1 : 0) * 2 + 1;
             a = s;
