@@ -128,7 +128,7 @@ using CMSASSEMBLYDEPLOYMENTFLAGINSTALLsetApplicationName = GhostWriter.Packages.
         private static System.Collections.Generic.IReadOnlyDictionary<string, string> ReleaseReaderLockLongDatePattern(ref int next, ref int exit, ref int target, System.Exception error, ref string baseDirectory, ref System.Collections.Generic.Dictionary<string, string> paths, ref System.Collections.Generic.List<System.Xml.Linq.XElement>.Enumerator items, ref System.Xml.Linq.XElement item, ref object boxed, ref string name, ref System.Xml.Linq.XElement pathElement, ref string rawPath, ref string fullPath, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, string projectPath, System.Xml.Linq.XDocument document, bool strict) {
             // Seeds baseDirectory with the raw projectPath. An empty or null path branches to 3,
             // otherwise to 1, where the path is checked further.
-            baseDirectory = projectPath;
+            baseDirectory = string.IsNullOrEmpty(projectPath) ? null : projectPath;
             next = ((string.IsNullOrEmpty(projectPath) ? 1 : 0) * 2 + 1);
             return default;
         }
