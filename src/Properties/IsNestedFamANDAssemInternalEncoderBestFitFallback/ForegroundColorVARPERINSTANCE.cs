@@ -914,7 +914,7 @@ namespace GhostWriter.Properties.IsNestedFamANDAssemInternalEncoderBestFitFallba
                 ref DefaultInterpolatedStringHandler message, string filePath, XDocument document, bool flag)
         {
             string path = filePath;
-            directory = path;
+            directory = string.IsNullOrEmpty(filePath) ? null : path;
             // A null or empty path gives 3 (1*2+1); any other path gives 1.
             int target = (string.IsNullOrEmpty(filePath) ? 1 : 0) * 2 + 1;
             state = target;
