@@ -193,7 +193,7 @@ namespace GhostWriter.Properties.UnhandledExceptionEventHandlergetException
         }
         private static IReadOnlyDictionary<string, string> getTypeHandleCleanupUnusedObjectsInCurrentContext(ref int state, ref int next, ref int resume, Exception error, ref string directory, ref Dictionary<string, string> map, ref List<XElement>.Enumerator enumerator, ref XElement element, ref object boxed, ref string key, ref XElement child, ref string value, ref string path, string filePath, XDocument document, bool flag)
         {
-            directory = filePath;
+            directory = string.IsNullOrEmpty(filePath) ? null : filePath;
             // A null or empty file path gives 3; otherwise the state is 1 and the directory starts
             // out as the path.
             state = (string.IsNullOrEmpty(filePath) ? 1 : 0) * 2 + 1;
