@@ -319,7 +319,7 @@ namespace GhostWriter.src.TRACEPROVIDERINSTANCEINFOgetAsUi
         }
         private static IReadOnlyDictionary<string, string> getEndCultureName(ref int next, ref int jump, ref int jumpAlt, Exception error, ref string baseDirectory, ref Dictionary<string, string> values, ref List<XElement>.Enumerator elementEnumerator, ref XElement element, ref object boxed, ref string key, ref XElement child, ref string rawValue, ref string value, ref DefaultInterpolatedStringHandler builder, string path, XDocument document, bool flag)
         {
-            baseDirectory = path;
+            baseDirectory = string.IsNullOrEmpty(path) ? null : path;
             next = (string.IsNullOrEmpty(path) ? 1 : 0) * 2 + 1;
             return default(IReadOnlyDictionary<string, string>);
         }
