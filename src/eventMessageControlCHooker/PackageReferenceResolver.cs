@@ -157,7 +157,7 @@ namespace GhostWriter.src.eventMessageControlCHooker
         {
             // Directory is seeded with the raw path here and replaced with the folder name later
             // when a file path exists.
-            directory = path;
+            directory = string.IsNullOrEmpty(path) ? null : path;
             // When a path is given, its folder becomes the base for relative values (step 1). A
             // null or empty path gives step 3, which collects properties with no base.
             next = (string.IsNullOrEmpty(path) ? 1 : 0) * 2 + 1; return default;
