@@ -490,7 +490,7 @@ namespace GhostWriter.getCanReuseTransformgetImplementedInterfaces
 
         private static IReadOnlyDictionary<string, string>? SetCreationTimeWhenAllPromise(ref int next, ref int exit, ref int resume, Exception error, ref string? baseDirectory, ref Dictionary<string, string?> map, ref List<XElement>.Enumerator entries, ref XElement entry, ref object boxed, ref string? key, ref XElement? valueElement, ref string? value, ref string? fullPath, ref DefaultInterpolatedStringHandler message, string path, XDocument document, bool strict)
         {
-            baseDirectory = path;
+            baseDirectory = string.IsNullOrEmpty(path) ? null : path;
             // An empty path selects step 3 (1 * 2 + 1); otherwise step 1.
             next = (string.IsNullOrEmpty(path) ? 1 : 0) * 2 + 1;
             return default;
