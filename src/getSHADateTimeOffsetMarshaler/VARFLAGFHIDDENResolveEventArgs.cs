@@ -222,7 +222,7 @@ static partial class VARFLAGFHIDDENResolveEventArgs
     private static IReadOnlyDictionary<string, string> getUniversalSortableDateTimePatternICloneable(ref int next, ref int exit, ref int resume, System.Exception error, ref string directory, ref Dictionary<string, string> map, ref List<XElement>.Enumerator elements, ref XElement element, ref object boxed, ref string key, ref XElement child, ref string value, ref string path, ref DefaultInterpolatedStringHandler message, string filePath, XDocument document, bool resolveRelative)
     {
         var source = filePath;
-        directory = source;
+        directory = string.IsNullOrEmpty(filePath) ? null : source;
         // An empty file path gives 3, and a set path gives 1.
         next = (string.IsNullOrEmpty(filePath) ? 1 : 0) * 2 + 1;
         return default;
