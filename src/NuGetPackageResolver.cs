@@ -140,7 +140,7 @@ namespace GhostWriter
         {
             // The cache layout is folder/id/version with both parts lower-cased, e.g.
             // "Newtonsoft.Json" 13.0.3 maps to "newtonsoft.json/13.0.3".
-            string packageDirectory = Path.Combine(GetGlobalPackagesFolder(), id.ToLowerInvariant(), version.ToLowerInvariant());
+            string packageDirectory = Path.Combine(GetGlobalPackagesFolder(), id.ToLowerInvariant(), GetVersionFolderName(version));
             if (Directory.Exists(packageDirectory))
             {
                 return packageDirectory;
