@@ -135,12 +135,17 @@ namespace GhostWriter.Compilation
 
         private static bool IsPackageInstalled(string packageId, string version, string packagesRoot)
         {
-            return Directory.Exists(Path.Combine(packagesRoot, packageId.ToLowerInvariant(), version.ToLowerInvariant()));
+            return Directory.Exists(Path.Combine(packagesRoot, packageId.ToLowerInvariant(), GetVersionFolder(version)));
+        }
+
+        private static string GetVersionFolder(string version)
+        {
+            return NuGetVersion.TryParse(version, out NuGetVersion parsed) ? parsed.ToNormalizedString().ToLowerInvariant() : version.ToLowerInvariant();
         }
 
         private static string GetInstalledPackageDirectory(string packageId, string version)
         {
-            string packageDirectory = Path.Combine(GetGlobalPackagesFolder(), packageId.ToLowerInvariant(), version.ToLowerInvariant());
+            string packageDirectory = Path.Combine(GetGlobalPackagesFolder(), packageId.ToLowerInvariant(), GetVersionFolder(version));
             if (Directory.Exists(packageDirectory))
             {
                 return packageDirectory;
