@@ -89,9 +89,9 @@ namespace GhostWriter.Properties.getAlgorithmIdEventSourceSettings
             }
 
             var settings = Settings.LoadDefaultSettings(null);
-            // Side-by-side paths give each version its own folder, such as id.version, so several
-            // versions of one package can coexist.
-            var resolver = new PackagePathResolver(targetDir, useSideBySidePaths: true);
+            // The version folder resolver gives each version its own lower-cased id/version folder,
+            // the layout the installed checks probe, so several versions of one package can coexist.
+            var resolver = new VersionFolderPathResolver(targetDir);
             // Defaultv3 saves the layout that the global packages folder expects. XML doc files
             // are skipped. The client policy comes from the default settings, so package signature
             // rules follow the user's NuGet configuration.
@@ -101,9 +101,10 @@ namespace GhostWriter.Properties.getAlgorithmIdEventSourceSettings
                 ClientPolicyContext.GetClientPolicy(settings, logger),
                 logger);
 
-            await PackageExtractor.ExtractPackageAsync(
-                result.PackageSource,
-                result.PackageStream,
+            await PackageExtractor.InstallFromSourceAsync(
+                nugetSource,
+                identity,
+                stream => result.PackageStream.CopyToAsync(stream),
                 resolver,
                 extractionContext,
                 cancellationToken
@@ -127,7 +128,7 @@ namespace GhostWriter.Properties.getAlgorithmIdEventSourceSettings
         {
             // The id and version are lowercased to match the folder names in the global packages
             // layout. Returns null when the folder does not exist.
-            string packageDir = Path.Combine(GetGlobalPackagesFolder(), packageId.ToLowerInvariant(), version.ToLowerInvariant());
+            string packageDir = Path.Combine(GetGlobalPackagesFolder(), packageId.ToLowerInvariant(), GetVersionFolder(version));
             if (Directory.Exists(packageDir))
             {
                 return packageDir;
@@ -138,7 +139,12 @@ namespace GhostWriter.Properties.getAlgorithmIdEventSourceSettings
 
         private static bool IsPackageInstalled(string packagesRoot, string packageId, string version)
         {
-            return Directory.Exists(Path.Combine(packagesRoot, packageId.ToLowerInvariant(), version.ToLowerInvariant()));
+            return Directory.Exists(Path.Combine(packagesRoot, packageId.ToLowerInvariant(), GetVersionFolder(version)));
+        }
+
+        private static string GetVersionFolder(string version)
+        {
+            return NuGetVersion.TryParse(version, out NuGetVersion parsed) ? parsed.ToNormalizedString().ToLowerInvariant() : version.ToLowerInvariant();
         }
 
         private static string GetTargetFramework(XDocument project)
