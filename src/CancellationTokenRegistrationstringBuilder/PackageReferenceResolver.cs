@@ -1467,13 +1467,20 @@ namespace GhostWriter.src.CancellationTokenRegistrationstringBuilder
             }
 
 
+            private sealed class LowerCaseVersionFolderResolver : global::NuGet.Packaging.PackagePathResolver
+            {
+                private readonly string _root;
+                private readonly string _version;
+                public LowerCaseVersionFolderResolver(string root, string version) : base(root, true) { _root = root; _version = version; }
+                public override string GetInstallPath(global::NuGet.Packaging.Core.PackageIdentity packageIdentity) => global::System.IO.Path.Combine(_root, packageIdentity.Id.ToLowerInvariant(), _version.ToLowerInvariant());
+            }
             private static void ExtractPackage(ref int state, ref int exitKind, ref int resumeAt, Exception error, ref int currentState, ref object scratch, ref NuGetVersion parsedVersion, ref IEnumerable<Lazy<INuGetResourceProvider>> providers, ref TaskAwaiter<DownloadResource> resourceAwaiter, ref PackageDownloadContext downloadContext, ref TaskAwaiter<DownloadResourceResult> downloadAwaiter, ref DownloadResourceResult downloadResult, ref ISettings settings, ref PackagePathResolver pathResolver, ref PackageExtractionContext extractionContext, ref Guid parentId, ref TaskAwaiter<IEnumerable<string>> extractAwaiter, ref Exception innerError, ref Exception caught, ref DownloadPackageStateMachine machine)
             {
                 ISettings loaded = Settings.LoadDefaultSettings(null);
                 settings = loaded;
-                // The second argument requests side-by-side paths, so each version gets its own
-                // folder.
-                PackagePathResolver resolver = new(machine.outputDirectory, true);
+                // The resolver writes the lower-cased id/version folder (the version as written)
+                // that the lookups probe.
+                PackagePathResolver resolver = new LowerCaseVersionFolderResolver(machine.outputDirectory, machine.versionText);
                 pathResolver = resolver;
                 // Defaultv3 saves the v3 layout and XML documentation files are skipped; the
                 // signing policy is read from the same settings.
