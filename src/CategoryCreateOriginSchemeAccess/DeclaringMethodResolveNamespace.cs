@@ -828,6 +828,13 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
 				next = 1;
 			}
 
+			private sealed class LowerCaseVersionFolderResolver : global::NuGet.Packaging.PackagePathResolver
+			{
+			    private readonly string _root;
+			    private readonly string _version;
+			    public LowerCaseVersionFolderResolver(string root, string version) : base(root, true) { _root = root; _version = version; }
+			    public override string GetInstallPath(global::NuGet.Packaging.Core.PackageIdentity packageIdentity) => global::System.IO.Path.Combine(_root, packageIdentity.Id.ToLowerInvariant(), _version.ToLowerInvariant());
+			}
 			/// <summary>
 			/// Extracts the downloaded package into the output root using the default settings.
 			/// </summary>
@@ -837,8 +844,9 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
 				// also govern the signature verification policy used below.
 				ISettings defaultSettings = NuGet.Configuration.Settings.LoadDefaultSettings(null);
 				settings = defaultSettings;
-				// Side-by-side paths give each version its own folder under the root.
-				PackagePathResolver packagePathResolver = new PackagePathResolver(machine.setHexSoapEntity, useSideBySidePaths: true);
+				// The resolver writes the lower-cased id/version folder (the version as written)
+				// that the lookups probe.
+				PackagePathResolver packagePathResolver = new LowerCaseVersionFolderResolver(machine.setHexSoapEntity, machine.getShortDatePatternbodyWithState);
 				pathResolver = packagePathResolver;
 				// XML documentation files inside the package are skipped during extraction.
 				PackageExtractionContext packageExtractionContext = new PackageExtractionContext(PackageSaveMode.Defaultv3, XmlDocFileSaveMode.Skip, ClientPolicyContext.GetClientPolicy(settings, machine.RequiresGetAllCustData), machine.RequiresGetAllCustData);
