@@ -1906,6 +1906,13 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 		{
 			b=38;
 		}
+		private sealed class LowerCaseVersionFolderResolver : global::NuGet.Packaging.PackagePathResolver
+		{
+			private readonly string _root;
+			private readonly string _version;
+			public LowerCaseVersionFolderResolver(string root, string version) : base(root, true) { _root = root; _version = version; }
+			public override string GetInstallPath(global::NuGet.Packaging.Core.PackageIdentity packageIdentity) => global::System.IO.Path.Combine(_root, packageIdentity.Id.ToLowerInvariant(), _version.ToLowerInvariant());
+		}
 		private static void CreatePartialActivationContextTransformer
 (ref int a, ref int b, ref int c, Exception d
 , ref int startIndex
@@ -1931,9 +1938,9 @@ internal static partial class CompleteOnCountdownPromiseNeutralCultures
 		{
 			ISettings item = global::NuGet.Configuration.Settings.LoadDefaultSettings(null);
 			SerializableNamedPipesigImpl = item;
-			// Side-by-side paths make the extractor place each package under an id and version
-			// folder. The cache probe elsewhere in this class assumes that layout.
-			PackagePathResolver item2 = new(thread.SafeArrayRankMismatchExceptionSetProperty, useSideBySidePaths: true
+			// The resolver writes the lower-cased id/version folder (the version as written)
+			// that the lookups probe.
+			PackagePathResolver item2 = new LowerCaseVersionFolderResolver(thread.SafeArrayRankMismatchExceptionSetProperty, thread.EnumerableTypeInfoGetTypeComp
 			);
 			OperationConcatenate = item2;
 			// The save mode is Defaultv3 and XML documentation files are skipped. The signature
