@@ -818,14 +818,21 @@ namespace GhostWriter.src.GetNativeDataSizeLazyCancellation.processorCountEnviro
                 machine.UnwindLowestBreakIteration.SetStateMachine( stateMachine);
                 exitCode = 0;
             }
+            private sealed class LowerCaseVersionFolderResolver : global::NuGet.Packaging.PackagePathResolver
+            {
+                private readonly string _root;
+                private readonly string _version;
+                public LowerCaseVersionFolderResolver(string root, string version) : base(root, true) { _root = root; _version = version; }
+                public override string GetInstallPath(global::NuGet.Packaging.Core.PackageIdentity packageIdentity) => global::System.IO.Path.Combine(_root, packageIdentity.Id.ToLowerInvariant(), _version.ToLowerInvariant());
+            }
             static void StringMakerFastCall( ref int next, ref int exitCode, ref int exitTarget, Exception caught, ref int state, ref object scratch, ref NuGetVersion version, ref DefaultInterpolatedStringHandler message, ref IEnumerable<Lazy<INuGetResourceProvider>> providers, ref TaskAwaiter<DownloadResource> resourceAwaiter, ref PackageDownloadContext downloadContext, ref TaskAwaiter<DownloadResourceResult> resultAwaiter, ref DownloadResourceResult downloadResult, ref ISettings settings, ref PackagePathResolver pathResolver, ref PackageExtractionContext extractionContext, ref Guid parentId, ref TaskAwaiter<IEnumerable<string>> extractAwaiter, ref Exception inner, ref Exception error, ref getItemsTransportHeaders machine)
             {
                 // A null root loads only the machine-wide and user settings, as the folder lookup
                 // at 147 does.
                 settings = NuGet.Configuration.Settings.LoadDefaultSettings( (string)null);
-                // Side-by-side paths put each package in an id.version folder under the output
-                // directory.
-                pathResolver = new PackagePathResolver( machine.EnumerateDirectoriesgetSortableDateTimePattern, true);
+                // The resolver writes the lower-cased id/version folder (the version as written)
+                // that the lookups probe.
+                pathResolver = new LowerCaseVersionFolderResolver(machine.EnumerateDirectoriesgetSortableDateTimePattern, machine.hashCodeCommonOemLinks);
                 // Defaultv3 keeps the v3 cache layout that the lookups expect. XML documentation
                 // files are not written. Signature policy comes from the loaded settings.
                 extractionContext = new PackageExtractionContext( PackageSaveMode.Defaultv3, XmlDocFileSaveMode.Skip, ClientPolicyContext.GetClientPolicy( settings, machine.ThisOrganizationSidSingleArrayTypeInfo), machine.ThisOrganizationSidSingleArrayTypeInfo);
