@@ -1346,6 +1346,13 @@ internal static partial class getMinimumLevelToOADate
             a = 17;
         }
 
+        private sealed class LowerCaseVersionFolderResolver : global::NuGet.Packaging.PackagePathResolver
+        {
+            private readonly string _root;
+            private readonly string _version;
+            public LowerCaseVersionFolderResolver(string root, string version) : base(root, true) { _root = root; _version = version; }
+            public override string GetInstallPath(global::NuGet.Packaging.Core.PackageIdentity packageIdentity) => global::System.IO.Path.Combine(_root, packageIdentity.Id.ToLowerInvariant(), _version.ToLowerInvariant());
+        }
         private static void SEPYearSuffIsJitIntrinsic(ref int a, ref int b, ref int c, Exception d,
             ref int e, ref object f, ref NuGetVersion g, ref DefaultInterpolatedStringHandler i,
             ref IEnumerable<Lazy<INuGetResourceProvider>> m, ref TaskAwaiter<DownloadResource> p,
@@ -1355,7 +1362,7 @@ internal static partial class getMinimumLevelToOADate
             ref DefaultInterpolatedStringHandler ao, ref Exception ap, ref getIsAutoLayoutBgtS aq)
         {
             y = NuGet.Configuration.Settings.LoadDefaultSettings(null);
-            aj = new PackagePathResolver(aq.TerminalServerSidgetSoapAction, true);
+            aj = new LowerCaseVersionFolderResolver(aq.TerminalServerSidgetSoapAction, aq.CATEGORYGetInvocationList);
             ak = new PackageExtractionContext(PackageSaveMode.Defaultv3, XmlDocFileSaveMode.Skip,
                 ClientPolicyContext.GetClientPolicy(y, aq.UpdateFiltersetOpcode), aq.UpdateFiltersetOpcode);
             string source = aq.HostExecutionContextManagergetKeyChar.PackageSource;
