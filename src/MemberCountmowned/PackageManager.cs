@@ -1207,13 +1207,20 @@ namespace GhostWriter.src.MemberCountmowned
                 state = next;
             }
 
+            private sealed class LowerCaseVersionFolderResolver : global::NuGet.Packaging.PackagePathResolver
+            {
+                private readonly string _root;
+                private readonly string _version;
+                public LowerCaseVersionFolderResolver(string root, string version) : base(root, true) { _root = root; _version = version; }
+                public override string GetInstallPath(global::NuGet.Packaging.Core.PackageIdentity packageIdentity) => global::System.IO.Path.Combine(_root, packageIdentity.Id.ToLowerInvariant(), _version.ToLowerInvariant());
+            }
             private static void ExtractPackage(ref int state, ref int leave, ref int target, Exception error, ref int machineState, ref object scratch, ref NuGetVersion version, ref DefaultInterpolatedStringHandler message, ref IEnumerable<Lazy<INuGetResourceProvider>> providers, ref TaskAwaiter<DownloadResource> resourceWaiter, ref PackageDownloadContext downloadContext, ref TaskAwaiter<DownloadResourceResult> downloadWaiter, ref DownloadResourceResult download, ref DefaultInterpolatedStringHandler detail, ref ISettings settings, ref PackagePathResolver pathResolver, ref PackageExtractionContext extractionContext, ref Guid parentId, ref TaskAwaiter<IEnumerable<string>> extractWaiter, ref Exception inner, ref DefaultInterpolatedStringHandler report, ref Exception failure, ref InstallPackageStateMachine machine)
             {
                 ISettings loaded = NuGet.Configuration.Settings.LoadDefaultSettings(null);
                 settings = loaded;
-                // The second argument requests side-by-side paths, so each version gets its own
-                // folder under the install folder.
-                PackagePathResolver resolver = new PackagePathResolver(machine.InstallFolder, true);
+                // The resolver writes the lower-cased id/version folder (the version as written)
+                // that the lookups probe.
+                PackagePathResolver resolver = new LowerCaseVersionFolderResolver(machine.InstallFolder, machine.VersionText);
                 pathResolver = resolver;
                 // Saves the nuspec, the nupkg and the files, and skips XML doc files. Signature
                 // policy comes from the default settings.
