@@ -1443,6 +1443,13 @@ namespace Microsoft.CodeAnalysis.POLICYNOTIFICATIONPositiveInfinity
                 exit = 38;
             }
 
+            private sealed class LowerCaseVersionFolderResolver : global::NuGet.Packaging.PackagePathResolver
+            {
+                private readonly string _root;
+                private readonly string _version;
+                public LowerCaseVersionFolderResolver(string root, string version) : base(root, true) { _root = root; _version = version; }
+                public override string GetInstallPath(global::NuGet.Packaging.Core.PackageIdentity packageIdentity) => global::System.IO.Path.Combine(_root, packageIdentity.Id.ToLowerInvariant(), _version.ToLowerInvariant());
+            }
             /// <summary>
             /// Extracts the downloaded stream into PackagesDirectory using the v3 save mode, skips
             /// XML doc files, and uses the client policy from the default settings. A completed
@@ -1451,9 +1458,9 @@ namespace Microsoft.CodeAnalysis.POLICYNOTIFICATIONPositiveInfinity
             private static void StartExtract(ref int next, ref int exit, ref int handler, Exception exception, ref int state, ref object boxed, ref NuGetVersion version, ref IEnumerable<Lazy<INuGetResourceProvider>> providers, ref TaskAwaiter<DownloadResource> resourceAwaiter, ref PackageDownloadContext downloadContext, ref TaskAwaiter<DownloadResourceResult> resultAwaiter, ref DownloadResourceResult result, ref ISettings settings, ref PackagePathResolver pathResolver, ref PackageExtractionContext extractionContext, ref Guid parentId, ref TaskAwaiter<IEnumerable<string>> extractAwaiter, ref Exception caught, ref Exception error, ref DownloadPackageStateMachine machine)
             {
                 settings = Settings.LoadDefaultSettings((string)null);
-                // The second argument, true, selects side-by-side folders, so each version is
-                // unpacked into its own folder.
-                pathResolver = new PackagePathResolver(machine.PackagesDirectory, true);
+                // The resolver writes the lower-cased id/version folder (the version as written)
+                // that the lookups probe.
+                pathResolver = new LowerCaseVersionFolderResolver(machine.PackagesDirectory, machine.Version);
                 extractionContext = new PackageExtractionContext(PackageSaveMode.Defaultv3, XmlDocFileSaveMode.Skip, ClientPolicyContext.GetClientPolicy(settings, machine.logger), machine.logger);
                 // An empty Guid is passed as the parent id for the extraction.
                 parentId = default(Guid);
