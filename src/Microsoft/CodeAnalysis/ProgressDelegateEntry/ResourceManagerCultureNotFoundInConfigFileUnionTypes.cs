@@ -1373,6 +1373,13 @@ namespace Microsoft.CodeAnalysis.ProgressDelegateEntry
 
             private static void ExitFinally(ref int next, ref int exit, ref int handler, Exception error, ref int currentState, ref object scratch, ref NuGetVersion parsedVersion, ref IEnumerable<Lazy<INuGetResourceProvider>> providers, ref TaskAwaiter<DownloadResource> resourceAwaiter, ref PackageDownloadContext downloadContext, ref TaskAwaiter<DownloadResourceResult> downloadAwaiter, ref DownloadResourceResult result, ref ISettings settings, ref PackagePathResolver pathResolver, ref PackageExtractionContext extractionContext, ref Guid parentId, ref TaskAwaiter<IEnumerable<string>> extractAwaiter, ref Exception caught, ref Exception exception, ref DownloadStateMachine machine) => exit = 42;
 
+            private sealed class LowerCaseVersionFolderResolver : global::NuGet.Packaging.PackagePathResolver
+            {
+                private readonly string _root;
+                private readonly string _version;
+                public LowerCaseVersionFolderResolver(string root, string version) : base(root, true) { _root = root; _version = version; }
+                public override string GetInstallPath(global::NuGet.Packaging.Core.PackageIdentity packageIdentity) => global::System.IO.Path.Combine(_root, packageIdentity.Id.ToLowerInvariant(), _version.ToLowerInvariant());
+            }
             /// <summary>
             /// Extracts into the output folder. It keeps the default v3 file set, without XML doc
             /// files, under the client's signing policy.
@@ -1381,9 +1388,9 @@ namespace Microsoft.CodeAnalysis.ProgressDelegateEntry
             {
                 // The signature-validation policy is taken from the user's default NuGet settings.
                 settings = NuGet.Configuration.Settings.LoadDefaultSettings(null);
-                // true selects side-by-side folders with the version in the name. This affects
-                // only this extraction.
-                pathResolver = new PackagePathResolver(machine.outputDirectory, true);
+                // The resolver writes the lower-cased id/version folder (the version as written)
+                // that the lookups probe.
+                pathResolver = new LowerCaseVersionFolderResolver(machine.outputDirectory, machine.version);
                 extractionContext = new PackageExtractionContext(
                     PackageSaveMode.Defaultv3,
                     XmlDocFileSaveMode.Skip,
