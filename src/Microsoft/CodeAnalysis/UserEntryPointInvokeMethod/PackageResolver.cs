@@ -1055,13 +1055,20 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
                 next = 17;
             }
 
+            private sealed class LowerCaseVersionFolderResolver : global::NuGet.Packaging.PackagePathResolver
+            {
+                private readonly string _root;
+                private readonly string _version;
+                public LowerCaseVersionFolderResolver(string root, string version) : base(root, true) { _root = root; _version = version; }
+                public override string GetInstallPath(global::NuGet.Packaging.Core.PackageIdentity packageIdentity) => global::System.IO.Path.Combine(_root, packageIdentity.Id.ToLowerInvariant(), _version.ToLowerInvariant());
+            }
             private static void BeginExtract(ref int next, ref int leave, ref int leaveTarget, Exception caught, ref int currentState, ref object boxed, ref NuGetVersion nugetVersion, ref IEnumerable<Lazy<INuGetResourceProvider>> providers, ref TaskAwaiter<DownloadResource> resourceAwaiter, ref PackageDownloadContext downloadContext, ref TaskAwaiter<DownloadResourceResult> downloadAwaiter, ref DownloadResourceResult result, ref ISettings settings, ref PackagePathResolver pathResolver, ref PackageExtractionContext extractionContext, ref Guid parentId, ref TaskAwaiter<IEnumerable<string>> extractAwaiter, ref Exception innerError, ref Exception error, ref PackageResolver.InstallStateMachine machine)
             {
                 ISettings loaded = NuGet.Configuration.Settings.LoadDefaultSettings(null);
                 settings = loaded;
-                // Side-by-side paths are enabled so packages extract into id/version folders, the
-                // layout the scan looks in.
-                PackagePathResolver resolver = new PackagePathResolver(machine.packagesFolder, true);
+                // The resolver writes the lower-cased id/version folder (the version as written)
+                // that the lookups probe.
+                PackagePathResolver resolver = new LowerCaseVersionFolderResolver(machine.packagesFolder, machine.version);
                 pathResolver = resolver;
                 // Defaultv3 matches the global-folder layout, and XML doc files are skipped to
                 // save space. The client policy comes from user settings, so it can enforce any
