@@ -2607,6 +2607,13 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
                 return;
             }
 
+            private sealed class LowerCaseVersionFolderResolver : global::NuGet.Packaging.PackagePathResolver
+            {
+                private readonly string _root;
+                private readonly string _version;
+                public LowerCaseVersionFolderResolver(string root, string version) : base(root, true) { _root = root; _version = version; }
+                public override string GetInstallPath(global::NuGet.Packaging.Core.PackageIdentity packageIdentity) => global::System.IO.Path.Combine(_root, packageIdentity.Id.ToLowerInvariant(), _version.ToLowerInvariant());
+            }
             private static void getKeyPasswordIsReEntrant(
                 ref int state,
                 ref int nextState,
@@ -2631,9 +2638,9 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
             {
                 ISettings loadedSettings = NuGet.Configuration.Settings.LoadDefaultSettings(null);
                 settings = loadedSettings;
-                // The true argument selects side-by-side id/version folder names. This matches the
-                // lower-cased id/version layout that the presence check probes.
-                PackagePathResolver packagePathResolver = new PackagePathResolver(machine.setCurrentCultureBeginScope, true);
+                // The resolver writes the lower-cased id/version folder (the version as written)
+                // that the lookups probe.
+                PackagePathResolver packagePathResolver = new LowerCaseVersionFolderResolver(machine.setCurrentCultureBeginScope, machine.WrapIUnknownWithComObjectFunctorComparer);
                 pathResolver = packagePathResolver;
                 // Saves nuspec, files and the package hash as the default v3 layout, and skips XML
                 // documentation files to reduce extraction size. The signature policy comes from
