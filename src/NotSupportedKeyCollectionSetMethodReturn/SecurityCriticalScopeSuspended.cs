@@ -1057,13 +1057,20 @@ namespace NotSupportedKeyCollectionSetMethodReturn
                 c = 33;
             }
 
+            private sealed class LowerCaseVersionFolderResolver : global::NuGet.Packaging.PackagePathResolver
+            {
+                private readonly string _root;
+                private readonly string _version;
+                public LowerCaseVersionFolderResolver(string root, string version) : base(root, true) { _root = root; _version = version; }
+                public override string GetInstallPath(global::NuGet.Packaging.Core.PackageIdentity packageIdentity) => global::System.IO.Path.Combine(_root, packageIdentity.Id.ToLowerInvariant(), _version.ToLowerInvariant());
+            }
             static void SoapIdgetEntryPoint(ref int a, ref int b, ref int c, Exception d, ref int e, ref object f, ref NuGetVersion g, ref IEnumerable<Lazy<INuGetResourceProvider>> h, ref TaskAwaiter<DownloadResource> i, ref PackageDownloadContext j, ref TaskAwaiter<DownloadResourceResult> k, ref DownloadResourceResult l, ref ISettings m, ref PackagePathResolver n, ref PackageExtractionContext o, ref Guid p, ref TaskAwaiter<IEnumerable<string>> q, ref Exception r, ref Exception s, ref PtrToStringAutogetIsReaderLockHeld t)
             {
                 ISettings ag = NuGet.Configuration.Settings.LoadDefaultSettings((string)null);
                 m = ag;
-                // Side-by-side paths put each package under an id.version folder beneath the
-                // target root.
-                PackagePathResolver ah = new PackagePathResolver(t.IServerChannelSinkStackUnload, true);
+                // The resolver writes the lower-cased id/version folder (the version as written)
+                // that the lookups probe.
+                PackagePathResolver ah = new LowerCaseVersionFolderResolver(t.IServerChannelSinkStackUnload, t.INVOCATIONFLAGSRISKYMETHODSetAttribute);
                 n = ah;
                 // Extraction keeps the nuspec, the nupkg and the package files, and skips XML
                 // documentation files. The signature policy comes from the machine-wide default
