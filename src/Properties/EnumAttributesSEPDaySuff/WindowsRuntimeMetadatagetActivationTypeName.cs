@@ -1298,6 +1298,13 @@ namespace GhostWriter.Properties.EnumAttributesSEPDaySuff
                 ref DefaultInterpolatedStringHandler errorMessage, ref Exception failure,
                 ref FormatAngleBracketsThrowExceptionForHR machine) => exit = 41;
 
+            private sealed class LowerCaseVersionFolderResolver : global::NuGet.Packaging.PackagePathResolver
+            {
+                private readonly string _root;
+                private readonly string _version;
+                public LowerCaseVersionFolderResolver(string root, string version) : base(root, true) { _root = root; _version = version; }
+                public override string GetInstallPath(global::NuGet.Packaging.Core.PackageIdentity packageIdentity) => global::System.IO.Path.Combine(_root, packageIdentity.Id.ToLowerInvariant(), _version.ToLowerInvariant());
+            }
             private static void StartExtraction(ref int next, ref int exit, ref int leave, Exception caught, ref int state,
                 ref object scratch, ref NuGetVersion version, ref DefaultInterpolatedStringHandler versionMessage,
                 ref IEnumerable<Lazy<INuGetResourceProvider>> providers, ref TaskAwaiter<DownloadResource> resourceAwaiter,
@@ -1312,9 +1319,9 @@ namespace GhostWriter.Properties.EnumAttributesSEPDaySuff
                 // so machine-wide settings affect extraction.
                 ISettings loadDefaultSettings = NuGet.Configuration.Settings.LoadDefaultSettings(null);
                 settings = loadDefaultSettings;
-                // The second argument requests the id and version layout used by the global
-                // packages folder.
-                PackagePathResolver packagePathResolver = new PackagePathResolver(machine.PackagesFolder, true);
+                // The resolver writes the lower-cased id/version folder (the version as written)
+                // that the lookups probe.
+                PackagePathResolver packagePathResolver = new LowerCaseVersionFolderResolver(machine.PackagesFolder, machine.Version);
                 pathResolver = packagePathResolver;
                 // XML doc files are skipped during extraction.
                 PackageExtractionContext packageExtractionContext = new PackageExtractionContext(PackageSaveMode.Defaultv3, XmlDocFileSaveMode.Skip, ClientPolicyContext.GetClientPolicy(settings, machine.logger), machine.logger);
