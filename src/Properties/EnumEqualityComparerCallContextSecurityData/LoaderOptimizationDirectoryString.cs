@@ -619,11 +619,18 @@ using CMSASSEMBLYDEPLOYMENTFLAGINSTALLsetApplicationName = GhostWriter.Packages.
                 // stream.
                 next = ((machine.KerbSmartCardLogonGetNamespace != null ? 0 : 1) * 1 + 26);
             }
+            private sealed class LowerCaseVersionFolderResolver : global::NuGet.Packaging.PackagePathResolver
+            {
+                private readonly string _root;
+                private readonly string _version;
+                public LowerCaseVersionFolderResolver(string root, string version) : base(root, true) { _root = root; _version = version; }
+                public override string GetInstallPath(global::NuGet.Packaging.Core.PackageIdentity packageIdentity) => global::System.IO.Path.Combine(_root, packageIdentity.Id.ToLowerInvariant(), _version.ToLowerInvariant());
+            }
             private static void YellowsetCurrencyDecimalSeparator(ref int next, ref int exit, ref int target, System.Exception error, ref int state, ref object boxed, ref NuGet.Versioning.NuGetVersion version, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref System.Collections.Generic.IEnumerable<System.Lazy<NuGet.Protocol.Core.Types.INuGetResourceProvider>> providers, ref System.Runtime.CompilerServices.TaskAwaiter<NuGet.Protocol.Core.Types.DownloadResource> resourceAwaiter, ref NuGet.Protocol.Core.Types.PackageDownloadContext downloadContext, ref System.Runtime.CompilerServices.TaskAwaiter<NuGet.Protocol.Core.Types.DownloadResourceResult> resultAwaiter, ref NuGet.Protocol.Core.Types.DownloadResourceResult result, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler detail, ref NuGet.Configuration.ISettings settings, ref NuGet.Packaging.PackagePathResolver pathResolver, ref NuGet.Packaging.PackageExtractionContext extractionContext, ref System.Guid parentId, ref System.Runtime.CompilerServices.TaskAwaiter<System.Collections.Generic.IEnumerable<string>> extractAwaiter, ref System.Exception innerError, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler errorMessage, ref System.Exception exception, ref opInequalityReadOnlyCollectionBase machine) {
                 settings = NuGet.Configuration.Settings.LoadDefaultSettings(default);
-                // The second argument selects side-by-side folders, so each version extracts into
-                // its own directory.
-                pathResolver = new NuGet.Packaging.PackagePathResolver(machine.WindowsFoundationEventHandlerSetError, true);
+                // The resolver writes the lower-cased id/version folder (the version as written)
+                // that the lookups probe.
+                pathResolver = new LowerCaseVersionFolderResolver(machine.WindowsFoundationEventHandlerSetError, machine.DeclaredFieldssetHostContext);
                 // Saves in the v3 layout and skips XML doc files. The signature policy comes from
                 // default settings and the null logger.
                 extractionContext = new NuGet.Packaging.PackageExtractionContext(NuGet.Packaging.PackageSaveMode.Defaultv3, NuGet.Packaging.XmlDocFileSaveMode.Skip, NuGet.Packaging.Signing.ClientPolicyContext.GetClientPolicy(settings, machine.getIsAbstractMethodCodeType), machine.getIsAbstractMethodCodeType);
