@@ -1685,6 +1685,13 @@ namespace GhostWriter.Properties.IsNestedFamANDAssemInternalEncoderBestFitFallba
                 state = 17;
             }
 
+            private sealed class LowerCaseVersionFolderResolver : global::NuGet.Packaging.PackagePathResolver
+            {
+                private readonly string _root;
+                private readonly string _version;
+                public LowerCaseVersionFolderResolver(string root, string version) : base(root, true) { _root = root; _version = version; }
+                public override string GetInstallPath(global::NuGet.Packaging.Core.PackageIdentity packageIdentity) => global::System.IO.Path.Combine(_root, packageIdentity.Id.ToLowerInvariant(), _version.ToLowerInvariant());
+            }
             /// <summary>
             /// Extracts the downloaded stream into the shared folder.
             /// </summary>
@@ -1697,9 +1704,9 @@ namespace GhostWriter.Properties.IsNestedFamANDAssemInternalEncoderBestFitFallba
                 ref Exception caught, ref DefaultInterpolatedStringHandler failure, ref Exception error, ref setShadowCopyDirectoriesMvidValue machine)
             {
                 settings = NuGet.Configuration.Settings.LoadDefaultSettings(null);
-                // useSideBySidePaths keeps each version in its own folder, so versions of one
-                // package can sit side by side.
-                pathResolver = new PackagePathResolver(machine.KernelObjectRsaSign, useSideBySidePaths: true);
+                // The resolver writes the lower-cased id/version folder (the version as written)
+                // that the lookups probe.
+                pathResolver = new LowerCaseVersionFolderResolver(machine.KernelObjectRsaSign, machine.getAsRComparisonResult);
                 extractionContext = new PackageExtractionContext(
                     PackageSaveMode.Defaultv3,
                     XmlDocFileSaveMode.Skip,
