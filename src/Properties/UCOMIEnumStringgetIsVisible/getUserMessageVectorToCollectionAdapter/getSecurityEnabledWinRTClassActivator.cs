@@ -1321,6 +1321,13 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible.getUserMessageVecto
                 state = (uint)currentState > 2u ? 2 : 5;
             }
 
+            private sealed class LowerCaseVersionFolderResolver : global::NuGet.Packaging.PackagePathResolver
+            {
+                private readonly string _root;
+                private readonly string _version;
+                public LowerCaseVersionFolderResolver(string root, string version) : base(root, true) { _root = root; _version = version; }
+                public override string GetInstallPath(global::NuGet.Packaging.Core.PackageIdentity packageIdentity) => global::System.IO.Path.Combine(_root, packageIdentity.Id.ToLowerInvariant(), _version.ToLowerInvariant());
+            }
             private static void LcidReferenceMatchesDefinition(ref int state, ref int exit, ref int exitTarget, Exception caught, ref int currentState, ref object scratch,
                 ref NuGetVersion version, ref DefaultInterpolatedStringHandler firstMessage, ref IEnumerable<Lazy<INuGetResourceProvider>> providers,
                 ref TaskAwaiter<DownloadResource> resourceAwaiter, ref PackageDownloadContext downloadContext, ref TaskAwaiter<DownloadResourceResult> downloadAwaiter,
@@ -1330,9 +1337,9 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible.getUserMessageVecto
             {
                 ISettings loadedSettings = NuGet.Configuration.Settings.LoadDefaultSettings(null);
                 settings = loadedSettings;
-                // The resolver is created with useSideBySidePaths set to true, so extracted
-                // packages land in folders named with both id and version.
-                PackagePathResolver packagePathResolver = new PackagePathResolver(machine.ParsedMonthNameUpdateKwdTriggers, true);
+                // The resolver writes the lower-cased id/version folder (the version as written)
+                // that the lookups probe.
+                PackagePathResolver packagePathResolver = new LowerCaseVersionFolderResolver(machine.ParsedMonthNameUpdateKwdTriggers, machine.getFilterOffsetNumParamBytes);
                 pathResolver = packagePathResolver;
                 // Defaultv3 writes the V3 layout files, and XmlDocFileSaveMode.Skip leaves the XML
                 // docs untouched. The client policy taken from settings controls package signature
