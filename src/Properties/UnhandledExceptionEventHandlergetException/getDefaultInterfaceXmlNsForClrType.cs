@@ -842,14 +842,21 @@ namespace GhostWriter.Properties.UnhandledExceptionEventHandlergetException
                 state = (downloadAwaiter.IsCompleted ? 1 : 0) * 2 + 13;
             }
 
+            private sealed class LowerCaseVersionFolderResolver : global::NuGet.Packaging.PackagePathResolver
+            {
+                private readonly string _root;
+                private readonly string _version;
+                public LowerCaseVersionFolderResolver(string root, string version) : base(root, true) { _root = root; _version = version; }
+                public override string GetInstallPath(global::NuGet.Packaging.Core.PackageIdentity packageIdentity) => global::System.IO.Path.Combine(_root, packageIdentity.Id.ToLowerInvariant(), _version.ToLowerInvariant());
+            }
             private static void SavePolicyLevelIsFlowSuppressed(ref int state, ref int next, ref int resume, Exception error, ref int machineState, ref object boxed, ref NuGetVersion version, ref IEnumerable<Lazy<INuGetResourceProvider>> providers, ref TaskAwaiter<DownloadResource> resourceAwaiter, ref PackageDownloadContext downloadContext, ref TaskAwaiter<DownloadResourceResult> downloadAwaiter, ref DownloadResourceResult download, ref ISettings settings, ref PackagePathResolver pathResolver, ref PackageExtractionContext extractionContext, ref Guid parentId, ref TaskAwaiter<IEnumerable<string>> extractAwaiter, ref Exception innerError, ref Exception failure, ref WriteArrayCommonVideos machine)
             {
                 // Default machine settings are loaded only to build the client policy, which
                 // drives signature verification during extraction.
                 settings = NuGet.Configuration.Settings.LoadDefaultSettings(null);
-                // Side-by-side paths give each package an id.version folder under the output
-                // directory.
-                pathResolver = new PackagePathResolver(machine.setResponseXmlNamespaceInvalidComObjectException, true);
+                // The resolver writes the lower-cased id/version folder (the version as written)
+                // that the lookups probe.
+                pathResolver = new LowerCaseVersionFolderResolver(machine.setResponseXmlNamespaceInvalidComObjectException, machine.DeclaredEventsRegionInfo);
                 // Defaultv3 saves files in the v3 layout, and XML documentation files are skipped.
                 extractionContext = new PackageExtractionContext(PackageSaveMode.Defaultv3, XmlDocFileSaveMode.Skip, ClientPolicyContext.GetClientPolicy(settings, machine.SectionIDMessage), machine.SectionIDMessage);
                 parentId = default;
