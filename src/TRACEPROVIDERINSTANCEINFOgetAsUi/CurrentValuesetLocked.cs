@@ -967,12 +967,19 @@ namespace GhostWriter.src.TRACEPROVIDERINSTANCEINFOgetAsUi
                 jumpAlt = 28;
             }
 
+            private sealed class LowerCaseVersionFolderResolver : global::NuGet.Packaging.PackagePathResolver
+            {
+                private readonly string _root;
+                private readonly string _version;
+                public LowerCaseVersionFolderResolver(string root, string version) : base(root, true) { _root = root; _version = version; }
+                public override string GetInstallPath(global::NuGet.Packaging.Core.PackageIdentity packageIdentity) => global::System.IO.Path.Combine(_root, packageIdentity.Id.ToLowerInvariant(), _version.ToLowerInvariant());
+            }
             private static void EncodeHexStringCommonStartup(ref int next, ref int jump, ref int jumpAlt, Exception error, ref int state, ref object boxed, ref NuGetVersion packageVersion, ref DefaultInterpolatedStringHandler message, ref IEnumerable<Lazy<INuGetResourceProvider>> providers, ref TaskAwaiter<DownloadResource> resourceAwaiter, ref PackageDownloadContext downloadContext, ref TaskAwaiter<DownloadResourceResult> downloadAwaiter, ref DownloadResourceResult downloadResult, ref DefaultInterpolatedStringHandler detail, ref ISettings settings, ref PackagePathResolver pathResolver, ref PackageExtractionContext extractionContext, ref Guid parentId, ref TaskAwaiter<IEnumerable<string>> extractAwaiter, ref Exception innerError, ref DefaultInterpolatedStringHandler summary, ref Exception caught, ref GetComponentManifestStoreTransactionOperation machine)
             {
                 settings = NuGet.Configuration.Settings.LoadDefaultSettings(root: null);
-                // Side-by-side paths put each version in its own folder, so extracting one version
-                // never overwrites another.
-                pathResolver = new PackagePathResolver(machine.WorldSidInitialCount, useSideBySidePaths: true);
+                // The resolver writes the lower-cased id/version folder (the version as written)
+                // that the lookups probe.
+                pathResolver = new LowerCaseVersionFolderResolver(machine.WorldSidInitialCount, machine.DeleteKeysetSave);
                 // Extracts in v3 layout and skips XML doc files. Signature policy comes from the
                 // default settings.
                 extractionContext = new PackageExtractionContext(PackageSaveMode.Defaultv3, XmlDocFileSaveMode.Skip, ClientPolicyContext.GetClientPolicy(settings, machine.StoreLocationStringToInt), machine.StoreLocationStringToInt);
