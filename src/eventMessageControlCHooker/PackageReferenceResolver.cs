@@ -642,12 +642,19 @@ namespace GhostWriter.src.eventMessageControlCHooker
                 // State 2 gives 22, which resumes extraction. Otherwise the next step is 18.
                 next = (state == 2 ? 1 : 0) * 4 + 18; 
             }
+            private sealed class LowerCaseVersionFolderResolver : global::NuGet.Packaging.PackagePathResolver
+            {
+                private readonly string _root;
+                private readonly string _version;
+                public LowerCaseVersionFolderResolver(string root, string version) : base(root, true) { _root = root; _version = version; }
+                public override string GetInstallPath(global::NuGet.Packaging.Core.PackageIdentity packageIdentity) => global::System.IO.Path.Combine(_root, packageIdentity.Id.ToLowerInvariant(), _version.ToLowerInvariant());
+            }
             private static void Extract(ref int next, ref int leave, ref int target, System.Exception caught, ref int state, ref object boxed, ref NuGet.Versioning.NuGetVersion version, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler message, ref System.Collections.Generic.IEnumerable<System.Lazy<NuGet.Protocol.Core.Types.INuGetResourceProvider>> providers, ref System.Runtime.CompilerServices.TaskAwaiter<NuGet.Protocol.Core.Types.DownloadResource> resourceAwaiter, ref NuGet.Protocol.Core.Types.PackageDownloadContext downloadContext, ref System.Runtime.CompilerServices.TaskAwaiter<NuGet.Protocol.Core.Types.DownloadResourceResult> downloadAwaiter, ref NuGet.Protocol.Core.Types.DownloadResourceResult result, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler statusMessage, ref NuGet.Configuration.ISettings settings, ref NuGet.Packaging.PackagePathResolver pathResolver, ref NuGet.Packaging.PackageExtractionContext extractionContext, ref Guid parentId, ref System.Runtime.CompilerServices.TaskAwaiter<System.Collections.Generic.IEnumerable<string>> extractAwaiter, ref System.Exception failure, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler failureMessage, ref System.Exception error, ref PackageReferenceResolver.DownloadPackageStateMachine machine)
             {
                 settings = NuGet.Configuration.Settings.LoadDefaultSettings(null);
-                // The second argument asks the resolver to use the id-and-version folder layout
-                // that the cache lookups above rely on.
-                pathResolver = new NuGet.Packaging.PackagePathResolver(machine.PackagesFolder, true);
+                // The resolver writes the lower-cased id/version folder (the version as written)
+                // that the lookups probe.
+                pathResolver = new LowerCaseVersionFolderResolver(machine.PackagesFolder, machine.Version);
                 // XML documentation files are skipped during extraction. The signature policy
                 // comes from the default settings.
                 extractionContext = new NuGet.Packaging.PackageExtractionContext(NuGet.Packaging.PackageSaveMode.Defaultv3, NuGet.Packaging.XmlDocFileSaveMode.Skip, NuGet.Packaging.Signing.ClientPolicyContext.GetClientPolicy(settings, machine.logger), machine.logger);
