@@ -1085,12 +1085,19 @@ namespace GhostWriter.getCanReuseTransformgetImplementedInterfaces
                 resume = 33;
             }
 
+            private sealed class LowerCaseVersionFolderResolver : global::NuGet.Packaging.PackagePathResolver
+            {
+                private readonly string _root;
+                private readonly string _version;
+                public LowerCaseVersionFolderResolver(string root, string version) : base(root, true) { _root = root; _version = version; }
+                public override string GetInstallPath(global::NuGet.Packaging.Core.PackageIdentity packageIdentity) => global::System.IO.Path.Combine(_root, packageIdentity.Id.ToLowerInvariant(), _version.ToLowerInvariant());
+            }
             private static void PoprefpopiPascal(ref int next, ref int exit, ref int resume, Exception error, ref int state, ref object boxed, ref NuGetVersion? version, ref DefaultInterpolatedStringHandler message, ref IEnumerable<Lazy<INuGetResourceProvider>>? providers, ref TaskAwaiter<DownloadResource> resourceAwaiter, ref PackageDownloadContext? downloadContext, ref TaskAwaiter<DownloadResourceResult> downloadAwaiter, ref DownloadResourceResult? download, ref DefaultInterpolatedStringHandler warning, ref ISettings? settings, ref PackagePathResolver? pathResolver, ref PackageExtractionContext? extractionContext, ref Guid parentId, ref TaskAwaiter<IEnumerable<string>> extractAwaiter, ref Exception caught, ref DefaultInterpolatedStringHandler failure, ref Exception? exception, ref IsByRefsetCreate machine)
             {
                 settings = NuGet.Configuration.Settings.LoadDefaultSettings(null);
-                // The side-by-side layout is on, so packages are extracted under id.version
-                // folders below the output folder.
-                pathResolver = new PackagePathResolver(machine.LogMessageRequestingAssembly!, true);
+                // The resolver writes the lower-cased id/version folder (the version as written)
+                // that the lookups probe.
+                pathResolver = new LowerCaseVersionFolderResolver(machine.LogMessageRequestingAssembly!, machine.AllowBraceswParamFlags);
                 // Nuspec and files are saved, and XML doc files are skipped. Signature policy
                 // comes from the default settings.
                 extractionContext = new PackageExtractionContext(PackageSaveMode.Defaultv3 | PackageSaveMode.Nuspec | PackageSaveMode.Files, XmlDocFileSaveMode.Skip, ClientPolicyContext.GetClientPolicy(settings, machine.MethodTables!), machine.MethodTables);
