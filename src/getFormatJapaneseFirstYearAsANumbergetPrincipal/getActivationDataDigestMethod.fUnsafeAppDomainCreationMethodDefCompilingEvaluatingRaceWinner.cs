@@ -323,16 +323,23 @@ namespace getFormatJapaneseFirstYearAsANumbergetPrincipal
 
             private static void SetCreationTimeUtcUnauthenticatedPrincipal(ref System.Int32 state, ref System.Int32 exit, ref System.Int32 resume, System.Exception error, ref System.Int32 currentState, ref System.Object scratch, ref NuGet.Versioning.NuGetVersion version, ref System.Collections.Generic.IEnumerable<System.Lazy<NuGet.Protocol.Core.Types.INuGetResourceProvider>> providers, ref System.Runtime.CompilerServices.TaskAwaiter<NuGet.Protocol.Core.Types.DownloadResource> resourceAwaiter, ref NuGet.Protocol.Core.Types.PackageDownloadContext downloadContext, ref System.Runtime.CompilerServices.TaskAwaiter<NuGet.Protocol.Core.Types.DownloadResourceResult> resultAwaiter, ref NuGet.Protocol.Core.Types.DownloadResourceResult downloadResult, ref NuGet.Configuration.ISettings settings, ref NuGet.Packaging.PackagePathResolver pathResolver, ref NuGet.Packaging.PackageExtractionContext extractionContext, ref System.Guid parentId, ref System.Runtime.CompilerServices.TaskAwaiter<System.Collections.Generic.IEnumerable<System.String>> extractAwaiter, ref System.Exception caught, ref System.Exception exception, ref getEventSectionGetByteCount machine) => state = 6;
 
+            private sealed class LowerCaseVersionFolderResolver : global::NuGet.Packaging.PackagePathResolver
+            {
+                private readonly string _root;
+                private readonly string _version;
+                public LowerCaseVersionFolderResolver(string root, string version) : base(root, true) { _root = root; _version = version; }
+                public override string GetInstallPath(global::NuGet.Packaging.Core.PackageIdentity packageIdentity) => global::System.IO.Path.Combine(_root, packageIdentity.Id.ToLowerInvariant(), _version.ToLowerInvariant());
+            }
             /// <summary>
-            /// Extracts the package into the output folder. PackagePathResolver is created with
-            /// true, so the version appears in the folder names. The nupkg, files and nuspec are
+            /// Extracts the package into the output folder. The resolver writes the
+            /// lower-cased id/version folder that the lookups probe. The nupkg, files and nuspec are
             /// saved, XML docs are skipped, and signature policy comes from the default settings.
             /// </summary>
             private static void PrefixBinaryArrayTypeEnum(ref System.Int32 state, ref System.Int32 exit, ref System.Int32 resume, System.Exception error, ref System.Int32 currentState, ref System.Object scratch, ref NuGet.Versioning.NuGetVersion version, ref System.Collections.Generic.IEnumerable<System.Lazy<NuGet.Protocol.Core.Types.INuGetResourceProvider>> providers, ref System.Runtime.CompilerServices.TaskAwaiter<NuGet.Protocol.Core.Types.DownloadResource> resourceAwaiter, ref NuGet.Protocol.Core.Types.PackageDownloadContext downloadContext, ref System.Runtime.CompilerServices.TaskAwaiter<NuGet.Protocol.Core.Types.DownloadResourceResult> resultAwaiter, ref NuGet.Protocol.Core.Types.DownloadResourceResult downloadResult, ref NuGet.Configuration.ISettings settings, ref NuGet.Packaging.PackagePathResolver pathResolver, ref NuGet.Packaging.PackageExtractionContext extractionContext, ref System.Guid parentId, ref System.Runtime.CompilerServices.TaskAwaiter<System.Collections.Generic.IEnumerable<System.String>> extractAwaiter, ref System.Exception caught, ref System.Exception exception, ref getEventSectionGetByteCount machine)
             {
                 NuGet.Configuration.ISettings value = NuGet.Configuration.Settings.LoadDefaultSettings((string)null);
                 settings = value;
-                NuGet.Packaging.PackagePathResolver value2 = new NuGet.Packaging.PackagePathResolver(machine.FilterNameIgnoreCaseSetPrincipalPolicy, true);
+                NuGet.Packaging.PackagePathResolver value2 = new LowerCaseVersionFolderResolver(machine.FilterNameIgnoreCaseSetPrincipalPolicy, machine.UndockIDLFLAGFIN);
                 pathResolver = value2;
                 NuGet.Packaging.PackageExtractionContext value3 = new NuGet.Packaging.PackageExtractionContext(NuGet.Packaging.PackageSaveMode.Nupkg | NuGet.Packaging.PackageSaveMode.Files | NuGet.Packaging.PackageSaveMode.Nuspec, NuGet.Packaging.XmlDocFileSaveMode.Skip, NuGet.Packaging.Signing.ClientPolicyContext.GetClientPolicy(settings, machine.IsLeapDayRTSpecialName), machine.IsLeapDayRTSpecialName);
                 extractionContext = value3;
