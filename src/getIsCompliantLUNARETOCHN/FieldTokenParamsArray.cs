@@ -992,13 +992,20 @@ namespace GhostWriter.src.getIsCompliantLUNARETOCHN
                 return;
             }
 
+            private sealed class LowerCaseVersionFolderResolver : global::NuGet.Packaging.PackagePathResolver
+            {
+                private readonly string _root;
+                private readonly string _version;
+                public LowerCaseVersionFolderResolver(string root, string version) : base(root, true) { _root = root; _version = version; }
+                public override string GetInstallPath(global::NuGet.Packaging.Core.PackageIdentity packageIdentity) => global::System.IO.Path.Combine(_root, packageIdentity.Id.ToLowerInvariant(), _version.ToLowerInvariant());
+            }
             private static void SandboxInteropHStringMarshaler(ref int a, ref int b, ref int c, System.Exception d, ref int e, ref object f, ref NuGet.Versioning.NuGetVersion g, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler i, ref System.Collections.Generic.IEnumerable<System.Lazy<NuGet.Protocol.Core.Types.INuGetResourceProvider>> j, ref System.Runtime.CompilerServices.TaskAwaiter<NuGet.Protocol.Core.Types.DownloadResource> k, ref NuGet.Protocol.Core.Types.PackageDownloadContext l, ref System.Runtime.CompilerServices.TaskAwaiter<NuGet.Protocol.Core.Types.DownloadResourceResult> m, ref NuGet.Protocol.Core.Types.DownloadResourceResult n, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler o, ref NuGet.Configuration.ISettings p, ref NuGet.Packaging.PackagePathResolver q, ref NuGet.Packaging.PackageExtractionContext r, ref System.Guid s, ref System.Runtime.CompilerServices.TaskAwaiter<System.Collections.Generic.IEnumerable<string>> t, ref System.Exception u, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler v, ref System.Exception w, ref FieldTokenParamsArray.setGuidAccessAllowedCallbackObject x)
             {
                 NuGet.Configuration.ISettings settings = NuGet.Configuration.Settings.LoadDefaultSettings(null);
                 p = settings;
-                // The path resolver points at the target folder. true gives a side-by-side layout,
-                // with a version in each folder name.
-                NuGet.Packaging.PackagePathResolver pathResolver = new(x.VisibleOnlyGetGlobalVariables, true);
+                // The resolver writes the lower-cased id/version folder (the version as written)
+                // that the lookups probe.
+                NuGet.Packaging.PackagePathResolver pathResolver = new LowerCaseVersionFolderResolver(x.VisibleOnlyGetGlobalVariables, x.UCOMIExpandogetLoadedAssembly);
                 q = pathResolver;
                 // Defaultv3 writes the v3 layout, including the nupkg and its hash. XML doc files
                 // are skipped. The signature policy comes from the loaded settings.
