@@ -929,13 +929,20 @@ static partial class VARFLAGFHIDDENResolveEventArgs
             }
             next = parsed * 1 + 8;
         }
+        private sealed class LowerCaseVersionFolderResolver : global::NuGet.Packaging.PackagePathResolver
+        {
+            private readonly string _root;
+            private readonly string _version;
+            public LowerCaseVersionFolderResolver(string root, string version) : base(root, true) { _root = root; _version = version; }
+            public override string GetInstallPath(global::NuGet.Packaging.Core.PackageIdentity packageIdentity) => global::System.IO.Path.Combine(_root, packageIdentity.Id.ToLowerInvariant(), _version.ToLowerInvariant());
+        }
         private static void RuntimeAssemblysetFormat(ref int next, ref int exit, ref int resume, System.Exception error, ref int state, ref object boxed, ref NuGetVersion version, ref DefaultInterpolatedStringHandler message, ref IEnumerable<Lazy<INuGetResourceProvider>> providers, ref TaskAwaiter<DownloadResource> resourceAwaiter, ref PackageDownloadContext downloadContext, ref TaskAwaiter<DownloadResourceResult> resultAwaiter, ref DownloadResourceResult downloadResult, ref DefaultInterpolatedStringHandler detail, ref ISettings settings, ref PackagePathResolver pathResolver, ref PackageExtractionContext extractionContext, ref Guid installationId, ref TaskAwaiter<IEnumerable<string>> extractAwaiter, ref Exception failure, ref DefaultInterpolatedStringHandler summary, ref Exception caught, ref StoppedCanTransformMultipleBlocks machine)
         {
             ISettings defaultSettings = NuGet.Configuration.Settings.LoadDefaultSettings(null);
             settings = defaultSettings;
-            // The second argument turns on side-by-side paths, so each version unpacks into its
-            // own folder.
-            PackagePathResolver resolver = new(machine.UIntPtrTypeInfoIsNestedFamORAssem, true);
+            // The resolver writes the lower-cased id/version folder (the version as written)
+            // that the lookups probe.
+            PackagePathResolver resolver = new LowerCaseVersionFolderResolver(machine.UIntPtrTypeInfoIsNestedFamORAssem, machine.PropertyAccessorVBByRefStr);
             pathResolver = resolver;
             // Packages are saved in the default v3 layout and XML doc files are skipped. The
             // signature policy is taken from the loaded settings.
