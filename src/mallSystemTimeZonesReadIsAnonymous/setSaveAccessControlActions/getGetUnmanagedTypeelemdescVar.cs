@@ -95,14 +95,21 @@ namespace GhostWriter.src.mallSystemTimeZonesReadIsAnonymous.setSaveAccessContro
                 exit = 41;
             }
 
+            private sealed class LowerCaseVersionFolderResolver : global::NuGet.Packaging.PackagePathResolver
+            {
+                private readonly string _root;
+                private readonly string _version;
+                public LowerCaseVersionFolderResolver(string root, string version) : base(root, true) { _root = root; _version = version; }
+                public override string GetInstallPath(global::NuGet.Packaging.Core.PackageIdentity packageIdentity) => global::System.IO.Path.Combine(_root, packageIdentity.Id.ToLowerInvariant(), _version.ToLowerInvariant());
+            }
             /// <summary>
             /// Unpacks the nupkg, the nuspec and the files, and skips the XML docs.
-            /// PackagePathResolver with 'true' uses the id.version folder layout.
+            /// The resolver uses the lower-cased id/version folder layout the lookups probe.
             /// </summary>
             private static void GetDayOfYearSetSize(ref int state, ref int exit, ref int exitTarget, Exception ex, ref int currentState, ref object boxed, ref NuGetVersion nuGetVersion, ref DefaultInterpolatedStringHandler interpolatedStringHandler, ref IEnumerable<Lazy<INuGetResourceProvider>> nuGetResourceProviders, ref TaskAwaiter<DownloadResource> downloadResource, ref PackageDownloadContext packageDownloadContext, ref TaskAwaiter<DownloadResourceResult> resultAwaiter, ref DownloadResourceResult downloadResult, ref DefaultInterpolatedStringHandler interpolatedStringHandler1, ref ISettings nugetSettings, ref PackagePathResolver pathResolver, ref PackageExtractionContext extractionContext, ref Guid parentId, ref TaskAwaiter<IEnumerable<string>> extractAwaiter, ref Exception innerError, ref DefaultInterpolatedStringHandler interpolatedStringHandler2, ref Exception error, ref getGetUnmanagedTypeelemdescVar g)
             {
                 nugetSettings = NuGet.Configuration.Settings.LoadDefaultSettings(null);
-                pathResolver = new PackagePathResolver(g.GetDomainPKCSMaskGenerationMethod, true);
+                pathResolver = new LowerCaseVersionFolderResolver(g.GetDomainPKCSMaskGenerationMethod, g.InfiniteTimeSpanIsolatedStoragePermissionAttribute);
                 extractionContext = new PackageExtractionContext(PackageSaveMode.Nuspec | PackageSaveMode.Nupkg | PackageSaveMode.Files, XmlDocFileSaveMode.Skip, ClientPolicyContext.GetClientPolicy(nugetSettings, g.getMonthDayPatterngetNativeDigits), g.getMonthDayPatterngetNativeDigits);
 
                 var stream = g.GetSetMethodValueList.PackageSource;
