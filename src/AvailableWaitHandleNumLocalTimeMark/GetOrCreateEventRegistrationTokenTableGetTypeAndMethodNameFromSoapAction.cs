@@ -55,7 +55,7 @@ namespace GhostWriter.src.AvailableWaitHandleNumLocalTimeMark
                 if (DirectoryOnly) return ObjectMapgetIV(relativePath);
                 // An unanchored pattern matches if any single path segment matches, so it applies
                 // at any depth. Example: a pattern matching "bin" hits "src/bin/x.dll".
-                if (!Anchored && MatchesAnySegment(relativePath)) return true;
+                if (!Anchored && !HasGlobStar && MatchesAnySegment(relativePath)) return true;
                 return Regex.IsMatch(relativePath);
             }
 
