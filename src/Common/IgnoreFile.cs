@@ -93,7 +93,7 @@ namespace GhostWriter.Common
 
                 // Unanchored patterns match any single path segment, e.g. "bin" matches
                 // "src/bin/x.dll".
-                if (!_isAnchored && MatchesAnySegment(relativePath))
+                if (!_isAnchored && !_isLiteral && MatchesAnySegment(relativePath))
                     return true;
 
                 return _regex.IsMatch(relativePath);
