@@ -123,7 +123,7 @@ namespace GhostWriter.src.DSACspObjectIOException
                 // An unanchored pattern matches if any single path segment matches it, for example
                 // "bin" against "src/bin/x.dll". Otherwise the whole path is tested against the
                 // regex.
-                if (!IsAnchored && MatchesAnySegment(relativePath))
+                if (!IsAnchored && !IsDirectoryPattern && MatchesAnySegment(relativePath))
                 {
                     return true;
                 }
