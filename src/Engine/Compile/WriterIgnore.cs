@@ -60,7 +60,7 @@ namespace GhostWriter.Engine.Compile
 
                 // Unanchored patterns match any single path component, so ".git" also ignores
                 // "sub/.git".
-                if (!_anchored && MatchesAnyComponent(relativePath))
+                if (!_anchored && !_directoryOnly && MatchesAnyComponent(relativePath))
                     return true;
 
                 return _regex.IsMatch(relativePath);
