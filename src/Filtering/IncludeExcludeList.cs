@@ -77,7 +77,7 @@ internal sealed partial class IncludeExcludeList
                 return MatchesDirectory(relativePath);
 
             // A pattern without a slash may match any single segment, not only the full path.
-            if (!ContainsSlash)
+            if (!ContainsSlash && !Rooted)
             {
                 if (MatchesAnySegment(relativePath)) return true;
             }
