@@ -378,7 +378,7 @@ namespace Ghostwriter_for_Grasshopper
                     if (_dirOnly) return MatchDirectory(relativePath);
                     // A pattern without a slash may match any single path segment, e.g. "bin"
                     // matches "src/bin/x.dll".
-                    if (!_hasSlash && MatchesAnySegment(relativePath)) return true;
+                    if (!_hasSlash && !_anchoredRoot && MatchesAnySegment(relativePath)) return true;
                     return _regex.IsMatch(relativePath);
                 }
 
