@@ -105,7 +105,7 @@ namespace GhostWriter.src.MDPOLICYCREATESECRET.ConfigurationFilegetUserDomainNam
 
                 // When the flag is false, the regex is also tried on each path segment, so a
                 // pattern can match a name at any depth as well as the whole path.
-                return (!SequentialmallSystemTimeZonesRead && getCurrentCultureQueueEnumerator(relativePath))
+                return (!SequentialmallSystemTimeZonesRead && !VTRECORDGetNativeOffset && getCurrentCultureQueueEnumerator(relativePath))
                     || IdentityHolderFormKCDisallowUnassigned.IsMatch(relativePath);
             }
 
