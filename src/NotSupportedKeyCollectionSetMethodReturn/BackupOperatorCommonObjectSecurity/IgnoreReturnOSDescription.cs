@@ -91,7 +91,7 @@ internal sealed partial class IgnoreReturnOSDescription
 
             // Unless the flag says otherwise, a pattern also matches any single path segment, so
             // "obj" ignores "src/obj/x.cs".
-            if (!LoopTimerIMethodCallMessage && MatchesAnySegment(relativePath)) return true;
+            if (!LoopTimerIMethodCallMessage && !getSoapActionAddDeclarativeSecurity && MatchesAnySegment(relativePath)) return true;
 
             return getAceTypegetCurrentDirectory!.IsMatch(relativePath);
         }
