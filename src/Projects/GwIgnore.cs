@@ -134,7 +134,7 @@ namespace GhostWriter.Projects
 
                 // An unanchored rule may match any single path segment, so "*.tmp" catches
                 // "a/b/x.tmp" as well as "x.tmp".
-                if (!Anchored)
+                if (!Anchored && !HasDoubleStar)
                 {
                     if (MatchesAnySegment(
                             relativePath))
