@@ -103,7 +103,7 @@ namespace GhostWriter.Properties.Filtering
 
                 // Unless the pattern must match the whole path, a hit on any single segment is
                 // enough; for "obj" with "src/obj/x.cs", the "obj" segment matches.
-                if (!matchesWholePath)
+                if (!matchesWholePath && !isAnchored)
                     if (MatchesAnySegment(relativePath)) return true;
 
                 return regex.IsMatch(relativePath);
