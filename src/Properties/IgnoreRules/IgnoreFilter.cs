@@ -70,7 +70,7 @@ namespace GhostWriter.Properties.IgnoreRules
 
                 // A pattern without a slash may match any single folder or file name; otherwise
                 // only the whole path counts.
-                if (!hasSlash && MatchesAnySegment(relativePath))
+                if (!hasSlash && !isRooted && MatchesAnySegment(relativePath))
                 {
                     return true;
                 }
