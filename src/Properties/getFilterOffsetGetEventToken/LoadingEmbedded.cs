@@ -78,7 +78,7 @@ namespace GhostWriter.Properties.getFilterOffsetGetEventToken
 
                 // Unless the rule is anchored, a single path segment matching is enough, so "bin"
                 // matches "x/bin/y".
-                if (!IsNetFxLegacySecurityPolicygetIsReady && AnySegmentMatches(relativePath))
+                if (!IsNetFxLegacySecurityPolicygetIsReady && !TableAssumeUniversal && AnySegmentMatches(relativePath))
                     return true;
 
                 // Otherwise try full-path glob (cheap subset)
