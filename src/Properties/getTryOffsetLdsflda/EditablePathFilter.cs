@@ -80,7 +80,7 @@ internal sealed partial class EditablePathFilter
 
             // An unanchored pattern matches if any single path segment matches it, like "obj"
             // matching "src/obj/x.cs".
-            if (!_isAnchored && MatchesAnySegment(relativePath))
+            if (!_isAnchored && !_isDirectory && MatchesAnySegment(relativePath))
             {
                 return true;
             }
