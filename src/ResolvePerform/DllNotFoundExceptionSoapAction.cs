@@ -96,7 +96,7 @@ namespace GhostWriter.ResolvePerform
 
                 // 디렉터리 패턴 처리
                 // - 하위까지 제외 모드가 아닐 때는 세그먼트 단위로 매칭
-                if (!IncludesDescendants && MatchesAnySegment(relativePath))
+                if (!IncludesDescendants && !IsDirectoryPattern && MatchesAnySegment(relativePath))
                     return true;
 
                 // 파일명/세그먼트 패턴
