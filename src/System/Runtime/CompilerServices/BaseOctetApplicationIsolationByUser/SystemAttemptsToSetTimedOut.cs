@@ -170,7 +170,7 @@ namespace GhostWriter.Properties.MaximumSizeGetGenericParameterConstraints
 
                 // Unless this flag is set, a pattern also matches when any single path segment
                 // matches it. For example, a pattern matching "obj" hits "src/obj/a.cs".
-                if (!getCancelToSerializedString)
+                if (!getCancelToSerializedString && !UltimateResourceFallbackLocationIListWrapperEnumWrapper)
                 {
                     if (GUIDSXSINSTALLREFERENCESCHEMEOPAQUESTRINGExpandPrime(relativePath))
                         return true;
