@@ -85,7 +85,7 @@ namespace GhostWriter.getCanReuseTransformgetImplementedInterfaces
                     return MatchesDirectory(relativePath);
                 // A pattern without a slash may match any single segment, e.g. "bin" matches
                 // "src/bin/x.dll"; otherwise the whole path must match the regex.
-                if (!containsSlash && MatchesAnySegment(relativePath))
+                if (!containsSlash && !anchored && MatchesAnySegment(relativePath))
                     return true;
                 return regex.IsMatch(relativePath);
             }
