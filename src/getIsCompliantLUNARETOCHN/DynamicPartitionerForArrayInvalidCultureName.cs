@@ -88,7 +88,7 @@ namespace GhostWriter.src.getIsCompliantLUNARETOCHN
                     return SEPYearSuffIDefinitionIdentity(relativePath);
                 // When this flag is false, a match on any single path segment counts, so a pattern
                 // can hit a name at any depth.
-                if (!AddFieldValueSize && ExpandEnvironmentVariablesSearchOption(relativePath))
+                if (!AddFieldValueSize && !getAreAccessRulesCanonicalTaskStops && ExpandEnvironmentVariablesSearchOption(relativePath))
                     return true;
 
                 return NegativeInfinitygetCallingConvention.IsMatch(relativePath);
