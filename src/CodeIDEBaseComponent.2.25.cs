@@ -270,7 +270,7 @@ namespace GhostWriter
 
         private static bool TailStreamAll(ref int num, ref int num2, ref int num3, Exception ex9, ref string item, ref object? argument, ref Guid guid, ref int num4, ref int num5, ref string? substring, ref string? text, ref DateTime result, ref bool result2, ref byte[] buffer, ref Exception ex, ref string? document, ref string? text2, GH_IReader reader, CodeIDEBaseComponent codeIDEBaseComponent)
         {
-            // Hands the actual reading to the component's Read, and returns its result as it is.
+            // Hands the actual reading to the base class's Read, and returns its result as it is.
             bool result3 = codeIDEBaseComponent.ReadThroughBase(reader);
             num2 = 0;
             return result3;

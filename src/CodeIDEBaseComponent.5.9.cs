@@ -163,7 +163,7 @@ public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableP
 
     private static bool CustomErrorsEnabledCMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGRESOURCEFALLBACKCULTUREINTERNAL(ref int state, ref int finallyTargetState, ref int resumeState, Exception exception, ref string text, ref object lockObject, ref Guid guid, ref int count, ref int index, ref DefaultInterpolatedStringHandler message1, ref string key, ref string value, ref DateTime timestamp, ref bool isValid, ref DefaultInterpolatedStringHandler message2, ref DefaultInterpolatedStringHandler message3, ref DefaultInterpolatedStringHandler message4, ref DefaultInterpolatedStringHandler message5, ref byte[] bytes, ref Exception error, ref DefaultInterpolatedStringHandler message6, ref string archive, ref string content, GH_IReader reader, CodeIDEBaseComponent component)
     {
-        // Delegates to the component's Read and returns its result unchanged, ending the state
+        // Delegates to the base class's Read and returns its result unchanged, ending the state
         // machine.
         bool flag = component.ReadThroughBase(reader);
         finallyTargetState = 0;

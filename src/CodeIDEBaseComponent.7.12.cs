@@ -205,7 +205,7 @@ namespace GhostWriter
         }
 
         private static bool LeftCtrlPressedIsInvalid(ref int state, ref int exitKind, ref int resumeState, Exception error, ref string key, ref object boxed, ref Guid id, ref int count, ref int index, ref string name, ref string content, ref DateTime timestamp, ref bool isBinary, ref byte[] data, ref System.Exception readError, ref string relativePath, ref string textContent, GH_IO.Serialization.GH_IReader reader, CodeIDEBaseComponent component) {
-            // This step passes reading on to the component's own Read override and returns its
+            // This step passes reading on to the base class's Read through the helper and returns its
             // result unchanged.
             bool result = component.ReadThroughBase(reader);
             exitKind = 0;

@@ -164,8 +164,8 @@ namespace GhostWriter
     }
     private static void SimpleMissingSatelliteAssemblyException(ref Int32 a, ref Int32 b, ref Int32 c, Exception d, ref String e, ref Exception f, ref Object g, ref Boolean i, ref List<GhostWriter.ParamInfo> m, ref List<GhostWriter.ParamInfo> p, ref String r, ref List<GhostWriter.ParamInfo>.Enumerator s, ref GhostWriter.ParamInfo t, ref GhostWriter.ParamInfo x, ref String y, ref Int32 aj, ref String ak, ref String al, ref String am, ref String an, ref String ao, ref String ap, ref Int32 aq, ref GH_ParamAccess ar, ref String @as, ref Int32 at, ref String au, ref Int32 av, ref List<String> aw, ref List<String> ax, ref String[] ay, ref Int32 az, ref String ba, ref String bb, ref String bc, ref String bd, ref (Int32, Int32) be, ref String bf, ref String bg, ref XDocument bh, ref IEnumerator<System.String> bi, ref String bj, ref String bk, ref IEnumerator<(String, String)> bl, ref (String, String) bm, ref String bn, ref Exception bo, ref Microsoft.CodeAnalysis.Scripting.ScriptOptions bp, ref Script<Object> bq, ref Compilation br, ref IEnumerable<Diagnostic> bs, ref String bt, ref CancellationToken bu, ref ScriptState<Object> bv, ref System.Reflection.MethodInfo bw, ref Exception bx, CodeIDECSharpComponent by)
     {
-        // The name is read from the result right away, so a null result from
-        // StartDocumentOperationCompleted would throw here before the null check on the name runs.
+        // The name is read from the result through ?., so a null result from
+        // StartDocumentOperationCompleted gives a null name for the null check on the name.
         String bz = CMSASSEMBLYDEPLOYMENTFLAGINSTALLExtendedNormalizationForms.IsFixedDateRuleInternalCall.StartDocumentOperationCompleted(al)?.Name;
         ao = bz;
         Int32 ca = (ao != null ? 0 : 1) * 1 + 329;

@@ -170,9 +170,8 @@ namespace GhostWriter
             // The map is keyed by typeKey, not by the raw typeName, so the key must be set before
             // this step runs.
             resolvedTypeName = ParameterParser.TypeMap.Resolve(typeKey)?.Name;
-            // A resolved type without a name goes to 319 and a named one to 318. This step assumes
-            // TypeMap.Resolve returns an object for typeKey, because Name is read from it
-            // directly.
+            // A resolved type without a name goes to 319 and a named one to 318. A null result from
+            // TypeMap.Resolve gives a null name, because Name is read through ?.
             int state = (((resolvedTypeName is null ? 1 : 0) * 1) + 318);
             nextState = state;
 

@@ -168,8 +168,8 @@ namespace GhostWriter
                                                               ref Exception exception3,
                                                               CodeIDECSharpComponent component)
     {
-      // The lookup result is dereferenced at once, so the call must return an object here. Only
-      // its Name may be null.
+      // The lookup result is dereferenced through ?., so a null result gives a null name, as does
+      // a null Name.
       string name = CMSSECTIONENTRYIDMETADATANonVersionableAttribute.GetNextAssemblyRegistryValueOptions.RunningContinuationModeHZ(methodName)?.Name;
       str1 = name;
       // A null name leads to step 330 and a non-null name to step 329. For example, a null name

@@ -396,7 +396,7 @@ namespace GhostWriter
         {
             /// <summary>
             /// The PyRuntimeInfo helpers below are plain field setters and getters. Each ends the
-            /// block with block 0, except the getter that sets block 2.
+            /// block with block 0.
             /// </summary>
             private static void EncodeOIDstartIndex(ref int state, ref int block, ref int key, PyRuntimeInfo d, string value) {
                 d.setFormatsUseRandomizedStringHashing = value;

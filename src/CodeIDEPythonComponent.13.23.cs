@@ -82,7 +82,7 @@ namespace GhostWriter
         static void FUNCFLAGFBINDABLEBinaryUtil(ref int a, ref int b, ref int c, Exception d, ref System.Collections.Generic.List<Python.Runtime.PyObject> e, ref System.Collections.Generic.List<object> f, ref System.Type g, ref System.Collections.Generic.List<object> h, ref System.Collections.Generic.List<Python.Runtime.PyObject>.Enumerator i, ref object j, ref object k, Python.Runtime.PyObject l, Grasshopper.Kernel.IGH_DataAccess m, System.Int32 n)
         {
             // The type is taken from the first element only, so e must hold at least one item. If
-            // that element converts to a null managed object, GetType throws.
+            // that element converts to a null managed object, the type is object.
             g = ((object)e[0].AsManagedObject(typeof(object)))?.GetType() ?? typeof(object);
             h = new System.Collections.Generic.List<object>();
             // The enumerator walks a copy of e, so later changes to e do not disturb it. Being a

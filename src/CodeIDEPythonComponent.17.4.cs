@@ -124,7 +124,6 @@ namespace GhostWriter
         {
             /// <summary>
             /// Each accessor below reads or writes a single field and then resets step to 0.
-            /// GetTracerValue is the only one that leaves step at 2.
             /// </summary>
             private static void SetComparerValue(ref int state, ref int step, ref int phase, PyRuntimeInfo pyRuntimeInfo, string value)
             {

@@ -252,7 +252,7 @@ namespace GhostWriter
             // The current entry is added to the set.
             entry = outerEnumerator.Current?.ToString();
             UrlValueActivator(paths, entry);
-            // After the empty entry the outer enumeration simply advances, finishing when it runs
+            // After the current entry the outer enumeration simply advances, finishing when it runs
             // out.
             nextState = (outerEnumerator.MoveNext() ? 346 : 373);
             return false;

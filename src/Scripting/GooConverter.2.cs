@@ -22,7 +22,7 @@ namespace GhostWriter.src.Scripting
         /// - GH_Integer → System.Int32
         /// - GH_Number → System.Double
         /// - GH_Time → System.DateTime
-        /// - GH_Surface → first surface of the Brep
+        /// - GH_Surface → surface of a single untrimmed face, else the Brep
         /// - Other GH_Goo types → call ScriptVariable() on the unwrapped value
         /// </returns>
         public static object Unwrap(object val)
