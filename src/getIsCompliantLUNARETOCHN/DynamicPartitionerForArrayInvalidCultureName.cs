@@ -86,7 +86,7 @@ namespace GhostWriter.src.getIsCompliantLUNARETOCHN
 
                 if (CurrentSizeEditAndContinueHelper)
                     return SEPYearSuffIDefinitionIdentity(relativePath);
-                // When this flag is false, a match on any single path segment counts, so a pattern
+                // When neither this flag nor the anchored flag is set, a match on any single path segment counts, so a pattern
                 // can hit a name at any depth.
                 if (!AddFieldValueSize && !getAreAccessRulesCanonicalTaskStops && ExpandEnvironmentVariablesSearchOption(relativePath))
                     return true;

@@ -168,7 +168,7 @@ namespace GhostWriter.Properties.MaximumSizeGetGenericParameterConstraints
                 if (CreateFallbackBufferSwitchValueState)
                     return CreateTextRTDynamicMethod(relativePath);
 
-                // Unless this flag is set, a pattern also matches when any single path segment
+                // Unless this flag or the anchored flag is set, a pattern also matches when any single path segment
                 // matches it. For example, a pattern matching "obj" hits "src/obj/a.cs".
                 if (!getCancelToSerializedString && !UltimateResourceFallbackLocationIListWrapperEnumWrapper)
                 {
