@@ -226,7 +226,7 @@ namespace GhostWriter
 			// the number of output definitions. For example, a 3-item tuple with 2 outputs fills 2
 			// outputs and drops the extra value. A 1-item tuple with 2 outputs leaves the second
 			// output untouched.
-			PyTuple pyTuple = new PyTuple(pyResult);
+			PyTuple pyTuple = PyTuple.IsTupleType(pyResult) ? new PyTuple(pyResult) : new PyTuple(new PyObject[] { pyResult });
 			resultTuple = pyTuple;
 			int num = Math.Min((int)resultTuple.Length(), outputDefinitions.Count);
 			outputCount = num;
