@@ -317,7 +317,7 @@ namespace GhostWriter
         {
                 // The returned Python object is wrapped as a tuple, so that its items can be read
                 // by index.
-                PyTuple tuple = new PyTuple(returned);
+                PyTuple tuple = PyTuple.IsTupleType(returned) ? new PyTuple(returned) : new PyTuple(new PyObject[] { returned });
                 results = tuple;
                 // Only min(result count, output count) values are written. For example, 3 results
                 // and 2 outputs give 2 writes, and the extra result is ignored. 1 result and 2
