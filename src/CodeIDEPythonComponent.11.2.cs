@@ -806,7 +806,7 @@ namespace GhostWriter
     CodeIDEPythonComponent ai,
     IGH_DataAccess aj)
         {
-            PyTuple pyTuple = new PyTuple(ab);
+            PyTuple pyTuple = PyTuple.IsTupleType(ab) ? new PyTuple(ab) : new PyTuple(new PyObject[] { ab });
             ac = pyTuple;
             // The loop bound is the smaller of the tuple length and the number of entries in g.
             // Extra items on either side are skipped, not treated as an error. For example, a
