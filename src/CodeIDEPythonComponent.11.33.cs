@@ -145,7 +145,7 @@ namespace GhostWriter
         {
             // The returned object is wrapped as a tuple before its length is read, so the count
             // below is taken from the tuple view of the result.
-            PyTuple tuple = new PyTuple(returned);
+            PyTuple tuple = PyTuple.IsTupleType(returned) ? new PyTuple(returned) : new PyTuple(new PyObject[] { returned });
             returnedTuple = tuple;
             // Only as many values are copied as both sides can hold. A returned tuple of 3 with 2
             // declared outputs gives 2, and the third value is dropped. A tuple of 1 with 2
