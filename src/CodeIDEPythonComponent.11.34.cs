@@ -382,7 +382,7 @@ namespace GhostWriter
             // Wraps ac as a tuple. The pair count is the smaller of the tuple length and g.Count,
             // so neither side is indexed past its end. Example: a 3-tuple with 5 parameters gives
             // 3 pairs, starting from index 0 in af.
-            PyTuple iThrowingWrapperResourceText = new PyTuple(ac);
+            PyTuple iThrowingWrapperResourceText = PyTuple.IsTupleType(ac) ? new PyTuple(ac) : new PyTuple(new PyObject[] { ac });
             ad = iThrowingWrapperResourceText;
             int num = Math.Min((int)((PyObject)ad).Length(), g.Count);
             ae = num;
