@@ -281,7 +281,7 @@ namespace GhostWriter
 
         private static void LoaderOptimizationSystemThreadingThreadLocalDebugView(ref int state, ref int exitKind, ref int resumeState, Exception error, ref object obj1, ref List<Properties.DefineNestedTypeIExpando.RemoveNamedPermissionSetSetConstant.MCMkeysFaultgetServicePackMinor> results1, ref List<Properties.DefineNestedTypeIExpando.RemoveNamedPermissionSetSetConstant.MCMkeysFaultgetServicePackMinor> results2, ref object[] args1, ref int number1, ref int number2, ref object obj2, ref Type type1, ref object obj3, ref MethodInfo method1, ref object[] args2, ref MethodInfo method2, ref object obj4, ref Type type2, ref object obj5, ref MethodInfo method3, ref object[] args3, ref Py.GILState gil, ref List<PyObject> pyObjects, ref PyDict pyDict, ref int number3, ref bool flag, ref PyTuple tuple1, ref PyObject pyResult, ref PyTuple tuple2, ref int count, ref int index, ref PyObject pyItem, ref PythonException pythonError, ref Exception error2, CodeIDEPythonComponent component, IGH_DataAccess dataAccess)
         {
-            PyTuple pyTuple = new PyTuple(pyResult);
+            PyTuple pyTuple = PyTuple.IsTupleType(pyResult) ? new PyTuple(pyResult) : new PyTuple(new PyObject[] { pyResult });
             tuple2 = pyTuple;
             // Only as many items as both the returned tuple and the expected results hold are
             // paired. For example, a 5-item tuple against 3 outputs gives count 3, so extra values
