@@ -223,7 +223,7 @@ namespace GhostWriter
         {
             // The script result is wrapped as a tuple so that a single value and several values
             // can both be walked by position against the output list.
-            var tuple = new PyTuple(result);
+            var tuple = PyTuple.IsTupleType(result) ? new PyTuple(result) : new PyTuple(new PyObject[] { result });
             resultTuple = tuple;
             // Only as many results as both sides have are matched. If the script returns 3 values
             // and the node has 2 outputs, count is 2 and the third value is ignored. If it returns
