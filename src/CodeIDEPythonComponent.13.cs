@@ -72,7 +72,7 @@ return default;
             // The script result is wrapped as a Python tuple so its items can be paired with
             // outputs by position. The loop starting at step 260 uses resultIndex from 0 up to
             // resultCount.
-            resultTuple=new PyTuple(result);
+            resultTuple=PyTuple.IsTupleType(result) ? new PyTuple(result) : new PyTuple(new PyObject[] { result });
             // Only as many outputs are filled as both sides have, so extra tuple items or extra
             // outputs are skipped. For example, a 3-item tuple with 2 outputs gives resultCount 2.
             resultCount=System.Math.Min((int)resultTuple.Length(),outputs.Count);
