@@ -280,7 +280,7 @@ namespace GhostWriter
         {
             // The returned Python object is wrapped as a tuple, so its items can be matched to the
             // outputs by position.
-            pyTuple2 = new PyTuple(pyObject);
+            pyTuple2 = PyTuple.IsTupleType(pyObject) ? new PyTuple(pyObject) : new PyTuple(new PyObject[] { pyObject });
             // The count is the smaller of the returned tuple's length and the output list's size,
             // so only that many outputs are written. With a 5-item tuple and 3 outputs, num7 is 3;
             // with a 2-item tuple and 3 outputs, num7 is 2 and the third output is not set here.
