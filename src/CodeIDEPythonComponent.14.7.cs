@@ -258,7 +258,7 @@ namespace GhostWriter
         {
             // A single result is wrapped in a one-element tuple, so the pairing below handles both
             // single and multiple return values the same way.
-            ad = new PyTuple(ac);
+            ad = PyTuple.IsTupleType(ac) ? new PyTuple(ac) : new PyTuple(new PyObject[] { ac });
             // Only the shorter of the returned tuple and g are paired. If the script returns more
             // values than there are outputs, the extras are dropped; if it returns fewer, the
             // remaining outputs get nothing.
