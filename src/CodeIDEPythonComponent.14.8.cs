@@ -426,7 +426,7 @@ namespace GhostWriter
         {
             // The returned Python object is wrapped as a tuple so its length can be compared with
             // the declared outputs.
-            var returnedTuple = new PyTuple(pyObject);
+            var returnedTuple = PyTuple.IsTupleType(pyObject) ? new PyTuple(pyObject) : new PyTuple(new PyObject[] { pyObject });
             pyFunctionArgs = returnedTuple;
             // Only as many outputs are written as both sides have. For example, 5 returned values
             // against 3 declared outputs gives 3. If either side is empty, the count is 0 and
