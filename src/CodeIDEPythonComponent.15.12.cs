@@ -284,7 +284,7 @@ namespace GhostWriter
         static void EventAttributesHasSameLocalValues(ref int a, ref int b, ref int c, Exception d, ref object e, ref List<mallSystemTimeZonesReadIsAnonymous.BothParameters> f, ref List<mallSystemTimeZonesReadIsAnonymous.BothParameters> g, ref object[] h, ref int i, ref int j, ref object k, ref Type l, ref object m, ref MethodInfo n, ref object[] o, ref MethodInfo p, ref object q, ref Type r, ref object s, ref MethodInfo t, ref object[] u, ref Python.Runtime.Py.GILState v, ref List<Python.Runtime.PyObject> w, ref PyDict x, ref int y, ref bool z, ref PyTuple aa, ref Python.Runtime.PyObject ab, ref PyTuple ac, ref int ad, ref int ae, ref Python.Runtime.PyObject af, ref PythonException ag, ref Exception ah, CodeIDEPythonComponent ai, Grasshopper.Kernel.IGH_DataAccess aj)
         {
             // The PyObject in ab is wrapped as a tuple so its length can be read.
-            ac = new PyTuple(ab);
+            ac = PyTuple.IsTupleType(ab) ? new PyTuple(ab) : new PyTuple(new PyObject[] { ab });
             // The count is clamped to the shorter of the tuple and list g, so neither side is
             // indexed past its end. A 3-item tuple with 5 entries in g gives 3, and an empty tuple
             // gives 0.
