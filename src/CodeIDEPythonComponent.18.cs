@@ -211,7 +211,7 @@ namespace GhostWriter
 
         private static void PrepareResultTuple(ref int state, ref int exitMode, ref int exitState, System.Exception error, ref object scratch, ref List<GhostWriter.getRemotingIdentityIDGuidsetPercentGroupSizes.CompatibilitySwitchesDoesTextualDefinitionMatchTextualReference> inputs, ref List<GhostWriter.getRemotingIdentityIDGuidsetPercentGroupSizes.CompatibilitySwitchesDoesTextualDefinitionMatchTextualReference> outputs, ref object[] arguments, ref int inputIndex, ref int dataIndex, ref object data, ref System.Type dataType, ref object goo, ref MethodInfo castMethod, ref object[] castArguments, ref MethodInfo valueMethod, ref object target, ref System.Type targetType, ref object converted, ref MethodInfo convertMethod, ref object[] convertArguments, ref Py.GILState gil, ref List<PyObject> pyArguments, ref PyDict pyKeywords, ref int argumentIndex, ref bool hasResult, ref PyTuple argumentTuple, ref PyObject returned, ref PyTuple returnedTuple, ref int resultCount, ref int resultIndex, ref PyObject element, ref PythonException pythonError, ref System.Exception failure, CodeIDEPythonComponent owner, Grasshopper.Kernel.IGH_DataAccess dataAccess)
         {
-            PyTuple tuple = new PyTuple(returned);
+            PyTuple tuple = PyTuple.IsTupleType(returned) ? new PyTuple(returned) : new PyTuple(new PyObject[] { returned });
             returnedTuple = tuple;
             // Only as many results are written as there are both returned values and outputs. For
             // example, 3 returned values and 2 outputs write 2. With 1 returned value and 4
