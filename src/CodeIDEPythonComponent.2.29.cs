@@ -166,7 +166,7 @@ next = mnRes3;
         {
             // The returned object is wrapped in a PyTuple so its items can be counted and indexed
             // like the other inputs.
-            PyTuple p1_parentheses = new PyTuple(prJws);
+            PyTuple p1_parentheses = PyTuple.IsTupleType(prJws) ? new PyTuple(prJws) : new PyTuple(new PyObject[] { prJws });
             prod = p1_parentheses;
             // The bound is the smaller of the tuple length and cin.Count, so the loop driven by
             // reh never indexes past either one. For example, a 3-item tuple with 5 entries in cin
