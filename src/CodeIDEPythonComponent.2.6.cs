@@ -85,7 +85,7 @@ namespace GhostWriter
         {
             // The call result is wrapped as a PyTuple so the unpacking loop can use Length and
             // indexing whatever the script returned. This step runs while the GIL is held.
-            var newTuple = new PyTuple(result);
+            var newTuple = PyTuple.IsTupleType(result) ? new PyTuple(result) : new PyTuple(new PyObject[] { result });
             resultTuple = newTuple;
 
             // Only min(returned items, declared outputs) are copied. For example, a script
