@@ -135,7 +135,7 @@ namespace GhostWriter
         {
             // Wrapping the script result as a tuple lets each element map to one output by
             // position.
-            outputTuple = new PyTuple(result);
+            outputTuple = PyTuple.IsTupleType(result) ? new PyTuple(result) : new PyTuple(new PyObject[] { result });
             // Only as many outputs as both sides have are filled; for example a three-element
             // result with two outputs fills two, and a one-element result with two outputs fills
             // one and leaves the other unset.
