@@ -277,7 +277,7 @@ namespace GhostWriter
             return result;
         }
         private static void ARMCannotUnloadAppDomainException(ref int state, ref int action, ref int leaveTarget, System.Exception caught, ref object boxed, ref List<Properties.EnumEqualityComparerCallContextSecurityData.CerHashtableSetError> inputs, ref List<Properties.EnumEqualityComparerCallContextSecurityData.CerHashtableSetError> outputs, ref object[] values, ref int count, ref int inputIndex, ref object data, ref Type dataType, ref object converted, ref System.Reflection.MethodInfo getMethod, ref object[] getArgs, ref System.Reflection.MethodInfo castMethod, ref object castTarget, ref Type gooType, ref object gooInstance, ref System.Reflection.MethodInfo valueMethod, ref object[] valueArgs, ref Py.GILState gil, ref List<PyObject> pyArgs, ref PyDict locals, ref int argIndex, ref bool hasResult, ref PyTuple argTuple, ref PyObject returned, ref PyTuple returnTuple, ref int returnCount, ref int returnIndex, ref PyObject pyValue, ref PythonException pythonError, ref System.Exception failure, CodeIDEPythonComponent component, IGH_DataAccess access)
-        { PyTuple tuple = new PyTuple(returned);
+        { PyTuple tuple = PyTuple.IsTupleType(returned) ? new PyTuple(returned) : new PyTuple(new PyObject[] { returned });
             returnTuple = tuple;
             // Only as many values as both sides hold are copied. For example, a 5-item return with
             // 3 outputs writes 3 values, and a 2-item return with 3 outputs leaves the third
