@@ -86,7 +86,7 @@ namespace GhostWriter
 		{
 			// Wraps the script result as a tuple so that multiple return values can be read by
 			// index.
-			PyTuple pyTuple = new PyTuple(result);
+			PyTuple pyTuple = PyTuple.IsTupleType(result) ? new PyTuple(result) : new PyTuple(new PyObject[] { result });
 			resultTuple = pyTuple;
 			// Only min(tuple length, output count) items are unpacked. A script returning 3 values
 			// into 2 outputs fills 2 and drops the third, while returning 1 into 3 leaves the last
