@@ -251,7 +251,7 @@ namespace GhostWriter
         {
             // Wrapping the result in PyTuple makes the result always go through one tuple form.
             // Wrapping a value that is not a sequence raises a Python error.
-            resultTuple = new PyTuple(result);
+            resultTuple = PyTuple.IsTupleType(result) ? new PyTuple(result) : new PyTuple(new PyObject[] { result });
             // Only the shorter of the two counts is used. For example, 3 values against 2 outputs
             // fills 2, and 1 value against 2 outputs leaves the second output unset.
             count =
