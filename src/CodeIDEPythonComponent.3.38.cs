@@ -102,7 +102,7 @@ namespace GhostWriter
         {
             // Treats the Python call's result as a tuple so each output can take one element by
             // position.
-            PyTuple tuple = new PyTuple(pyResult);
+            PyTuple tuple = PyTuple.IsTupleType(pyResult) ? new PyTuple(pyResult) : new PyTuple(new PyObject[] { pyResult });
             resultTuple = tuple;
             int limit;
             // Only the smaller of the tuple length and the output count is used. With 3 returned
