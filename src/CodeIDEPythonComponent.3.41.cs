@@ -251,7 +251,7 @@ namespace GhostWriter
         {
             // Wraps the script result as a tuple so its items can be written to the outputs in
             // order. The write loop below depends on this wrapped view.
-            resultTuple = new PyTuple(pyResult);
+            resultTuple = PyTuple.IsTupleType(pyResult) ? new PyTuple(pyResult) : new PyTuple(new PyObject[] { pyResult });
             // Caps the number of outputs written at the smaller of the tuple length and the output
             // count. A 3-item result on a component with 2 outputs writes only 2 and drops the
             // third. A 1-item result on 3 outputs writes only the first and leaves the others
