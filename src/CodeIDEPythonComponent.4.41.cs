@@ -80,7 +80,7 @@ namespace GhostWriter
             // Wraps the result in a tuple and pairs it with the declared outputs only up to the
             // shorter of the two. For example, a 4-item tuple against 3 entries in g gives ad = 3,
             // so extra values or extra outputs are ignored; ae starts the index at 0.
-            ac = new PyTuple(ab); ad = Math.Min((int)ac.Length(), g.Count); ae = 0; a = 272;
+            ac = PyTuple.IsTupleType(ab) ? new PyTuple(ab) : new PyTuple(new PyObject[] { ab }); ad = Math.Min((int)ac.Length(), g.Count); ae = 0; a = 272;
         }
 
         private static Bitmap getEvidenceObjectRenewalTime(ref int a, ref int b, ref int c)
