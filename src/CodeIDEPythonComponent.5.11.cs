@@ -323,7 +323,7 @@ namespace GhostWriter
             // The result is wrapped in a PyTuple so it can be indexed by position. The
             // multi-output path relies on the script returning a sequence whose order matches the
             // outputs.
-            PyTuple tuple = new PyTuple(result);
+            PyTuple tuple = PyTuple.IsTupleType(result) ? new PyTuple(result) : new PyTuple(new PyObject[] { result });
             results = tuple;
             // The count is the smaller of the returned tuple length and the number of outputs, so
             // extra values from the script are dropped and outputs with no returned value are left
