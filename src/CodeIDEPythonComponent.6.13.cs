@@ -216,7 +216,7 @@ namespace GhostWriter
         private static void getindexNotSupportedKeyCollectionSet(ref int nextState, ref int exitCode, ref int resumeState, Exception exception, ref object isSolutionRunning, ref List<Properties.IClosableToIDisposableAdapterCompareTo.SignalRequireParenthesis> empty, ref List<Properties.IClosableToIDisposableAdapterCompareTo.SignalRequireParenthesis> inputParams, ref object[] inParams, ref int dataAccessType, ref int paramOff, ref object acType, ref Type type, ref object @object, ref MethodInfo methodInfo, ref object[] args, ref MethodInfo method, ref object @object1, ref Type type1, ref object o, ref MethodInfo methodInfo1, ref object[] outParams, ref Py.GILState gil, ref List<PyObject> toDispose2, ref PyDict kvArgs, ref int j, ref bool disposeValue, ref PyTuple args2, ref PyObject pyObject, ref PyTuple argsTuple, ref int paramCount, ref int argIndex, ref PyObject pyObj, ref PythonException ex, ref Exception exception2, CodeIDEPythonComponent run, IGH_DataAccess DA)
         {
             // The Python object is wrapped as a tuple so that its length can be read below.
-            argsTuple = new PyTuple(pyObject);
+            argsTuple = PyTuple.IsTupleType(pyObject) ? new PyTuple(pyObject) : new PyTuple(new PyObject[] { pyObject });
 
             // Taking the minimum keeps the loop inside both the Python tuple and the input
             // parameter list. With 5 Python values and 3 inputs, only 3 are mapped, and extra
