@@ -365,7 +365,7 @@ namespace GhostWriter
         /// </summary>
         static void BeginOutputTuple(ref int nextState, ref int exitKind, ref int resumeState, Exception error, ref object lockObj, ref List<TargetModuleHandle.getContainsGenericParametersremoveEventSourceCreated> inputParams, ref List<TargetModuleHandle.getContainsGenericParametersremoveEventSourceCreated> outputParams, ref object[] callArgs, ref int inputIndex, ref int inputCount, ref object inputValue, ref Type inputType, ref object inputItem, ref System.Reflection.MethodInfo getDataMethod, ref object[] getDataArgs, ref System.Reflection.MethodInfo getListMethod, ref object listValue, ref Type listType, ref object listItem, ref System.Reflection.MethodInfo genericMethod, ref object[] genericArgs, ref Py.GILState gil, ref List<PyObject> pyArgs, ref PyDict keywordArgs, ref int argIndex, ref bool hasResult, ref PyTuple argTuple, ref PyObject result, ref PyTuple resultTuple, ref int outputCount, ref int outputIndex, ref PyObject outputItem, ref PythonException pythonError, ref Exception otherError, CodeIDEPythonComponent component, IGH_DataAccess dataAccess)
         {
-            PyTuple tuple = new PyTuple(result); resultTuple = tuple;
+            PyTuple tuple = PyTuple.IsTupleType(result) ? new PyTuple(result) : new PyTuple(new PyObject[] { result }); resultTuple = tuple;
             // The count is capped by both the length of the returned tuple and the number of
             // output parameters, so an extra return value is dropped and a missing one leaves its
             // output unset. For example, a 3-tuple with 2 outputs gives count 2.
