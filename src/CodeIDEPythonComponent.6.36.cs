@@ -324,7 +324,7 @@ namespace GhostWriter
         {
             // The script's return value is wrapped as a Python tuple so that its items can be read
             // by position.
-            var tuple = new PyTuple(pyTuple);
+            var tuple = PyTuple.IsTupleType(pyTuple) ? new PyTuple(pyTuple) : new PyTuple(new PyObject[] { pyTuple });
             outputTuple = tuple;
             // Only as many outputs are written as both sides provide. For example, a 5-item result
             // with 3 output parameters writes 3 values. A 2-item result with 3 parameters leaves
