@@ -389,7 +389,7 @@ namespace GhostWriter
 
 		private static void RemotePropertyHolderAttributeIDispatchImplType(ref int a, ref int b, ref int c, Exception d, ref object e, ref List<ConsoleCtrlHandlerRoutinePtrToStringUni.StructuralComparerMkrefany> f, ref List<ConsoleCtrlHandlerRoutinePtrToStringUni.StructuralComparerMkrefany> g, ref object[] i, ref int j, ref int k, ref object l, ref Type m, ref object n, ref MethodInfo o, ref object[] p, ref MethodInfo q, ref object r, ref Type s, ref object t, ref MethodInfo u, ref object[] v, ref Python.Runtime.Py.GILState w, ref List<PyObject> x, ref PyDict y, ref int z, ref bool aa, ref PyTuple ab, ref PyObject ac, ref PyTuple ad, ref int ae, ref int af, ref PyObject ag, ref Python.Runtime.PythonException ah, ref Exception ai, CodeIDEPythonComponent aj, IGH_DataAccess ak)
 		{
-			PyTuple al = new PyTuple(ac);
+			PyTuple al = PyTuple.IsTupleType(ac) ? new PyTuple(ac) : new PyTuple(new PyObject[] { ac });
 			ad = al;
 			// Only as many pairs are handled as the shorter side holds. For example, a 3-item
 			// tuple and a 5-item list give 3, and the extra items are ignored.
