@@ -373,7 +373,7 @@ namespace GhostWriter
             ref object obj3, ref MethodInfo method1, ref object[] args2, ref MethodInfo method2, ref object obj4, ref Type type2, ref object obj5, ref MethodInfo method3, ref object[] args3, ref Py.GILState gil, 
             ref List<PyObject> pyArguments, ref PyDict pyDict, ref int index3, ref bool flag, ref PyTuple pyTuple, ref PyObject pyResult, ref PyTuple resultTuple, ref int itemCount, ref int itemIndex, ref PyObject item, ref PythonException pythonError, ref Exception exception, CodeIDEPythonComponent component, IGH_DataAccess dataAccess)
         {
-            var tuple = new PyTuple(pyResult);
+            var tuple = PyTuple.IsTupleType(pyResult) ? new PyTuple(pyResult) : new PyTuple(new PyObject[] { pyResult });
             resultTuple = tuple;
             // The count is capped by the shorter of the two. For example, a 5-item tuple with 3
             // definitions copies only 3 items, and a 2-item tuple with 3 definitions leaves the
