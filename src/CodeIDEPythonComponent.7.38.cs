@@ -202,7 +202,7 @@ namespace GhostWriter
         {
             // The script result is wrapped as a tuple so that each element can be paired with one
             // output parameter by position.
-            PyTuple outputTuple = new PyTuple(result);
+            PyTuple outputTuple = PyTuple.IsTupleType(result) ? new PyTuple(result) : new PyTuple(new PyObject[] { result });
             outputs = outputTuple;
             // Only as many outputs as both sides have are written. For example, a tuple of 3
             // values with 2 output definitions writes outputs 0 and 1 and drops the third value. A
