@@ -473,7 +473,7 @@ namespace GhostWriter
             // The step before must leave result non-null. Building a PyTuple from an object that
             // is not a tuple goes through Python's tuple(), so any iterable is accepted, and a
             // non-iterable raises PythonException.
-            resultTuple = new PyTuple(result);
+            resultTuple = PyTuple.IsTupleType(result) ? new PyTuple(result) : new PyTuple(new PyObject[] { result });
             // The loop copies only as many values as both sides have. Three returned values
             // against two declared outputs copies two, and one returned value against two outputs
             // copies one and leaves the second unset.
