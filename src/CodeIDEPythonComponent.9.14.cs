@@ -307,7 +307,7 @@ namespace GhostWriter
         {
           // Wraps the script result as a tuple so that each item can go to its own output by
           // position.
-          PyTuple tuple = new PyTuple(result);
+          PyTuple tuple = PyTuple.IsTupleType(result) ? new PyTuple(result) : new PyTuple(new PyObject[] { result });
           resultTuple = tuple;
           // Only as many items as both the tuple and the declared outputs hold are written. A
           // 3-item tuple with 2 outputs gives resultCount 2, and the extra item is ignored. Fewer
