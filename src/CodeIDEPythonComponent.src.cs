@@ -167,7 +167,7 @@ namespace GhostWriter
     /// </summary>
     private static void UnpackTupleStep(ref int step, ref int exitKind, ref int exitStep, Exception exceptionForX, ref object pyResult, ref List<GhostWriter.src.ScriptParser.ScriptVariable> inputVariables, ref List<GhostWriter.src.ScriptParser.ScriptVariable> outputVariables, ref object[] outputValues, ref int variableIndex, ref int paramIndex, ref object inputValue, ref Type inputType, ref object inputList, ref MethodInfo getListMethod, ref object[] getListArgs, ref MethodInfo getTreeMethod, ref object inputTree, ref Type outputType, ref object outputTree, ref MethodInfo getOutputMethod, ref object[] getOutputArgs, ref Py.GILState gilState, ref List<PyObject> pyOutputs, ref PyDict locals, ref int resultIndex, ref bool hasResult, ref PyTuple resultTuple, ref PyObject pyValue, ref PyTuple valueTuple, ref int valueCount, ref int valueIndex, ref PyObject item, ref PythonException pythonException, ref Exception exception, CodeIDEPythonComponent component, IGH_DataAccess DA)
     {
-        PyTuple objectTypes = new PyTuple(pyValue);
+        PyTuple objectTypes = PyTuple.IsTupleType(pyValue) ? new PyTuple(pyValue) : new PyTuple(new PyObject[] { pyValue });
         valueTuple = objectTypes;
         // Extra tuple items are dropped and missing ones leave outputs unset. For example, a
         // 5-item tuple with 3 outputs gives valueCount 3, and a 2-item tuple gives 2.
