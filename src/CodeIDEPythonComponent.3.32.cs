@@ -250,7 +250,7 @@ namespace GhostWriter
         private static void StaticIndexRangePartitionForIListToBinary(ref int state, ref int action, ref int resumeState, Exception exception, ref object object1, ref List<System.Runtime.CompilerServices.AppIdToBaseTransform.ReadBlockTryUpdate> inputs, ref List<System.Runtime.CompilerServices.AppIdToBaseTransform.ReadBlockTryUpdate> outputs, ref object[] arguments1, ref int index1, ref int index2, ref object object2, ref Type type1, ref object object3, ref MethodInfo method1, ref object[] arguments2, ref MethodInfo method2, ref object object4, ref Type type2, ref object object5, ref MethodInfo method3, ref object[] arguments3, ref Py.GILState gil, ref List<PyObject> pyObjects, ref PyDict locals, ref int number, ref bool flag, ref PyTuple tuple1, ref PyObject result, ref PyTuple resultTuple, ref int count, ref int outputIndex, ref PyObject item, ref PythonException pythonError, ref Exception error, CodeIDEPythonComponent component, IGH_DataAccess dataAccess)
         {
             // Wrapping the result in PyTuple makes the result always go through one tuple form.
-            // Wrapping a value that is not a sequence raises a Python error.
+            // A value that is not a tuple is wrapped as a one-item tuple.
             resultTuple = PyTuple.IsTupleType(result) ? new PyTuple(result) : new PyTuple(new PyObject[] { result });
             // Only the shorter of the two counts is used. For example, 3 values against 2 outputs
             // fills 2, and 1 value against 2 outputs leaves the second output unset.

@@ -470,9 +470,8 @@ namespace GhostWriter
             ref PythonException pythonError, ref Exception caught,
             CodeIDEPythonComponent component, IGH_DataAccess access)
         {
-            // The step before must leave result non-null. Building a PyTuple from an object that
-            // is not a tuple goes through Python's tuple(), so any iterable is accepted, and a
-            // non-iterable raises PythonException.
+            // The step before must leave result non-null. A tuple is taken as it is; any other
+            // value is wrapped as a one-item tuple.
             resultTuple = PyTuple.IsTupleType(result) ? new PyTuple(result) : new PyTuple(new PyObject[] { result });
             // The loop copies only as many values as both sides have. Three returned values
             // against two declared outputs copies two, and one returned value against two outputs
