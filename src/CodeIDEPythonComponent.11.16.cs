@@ -103,9 +103,9 @@ namespace GhostWriter
 
         private static void ServicePackGetPathList(ref int a, ref int b, ref int c, CodeIDEPythonComponent d)
         {
-            // This disposes the two cached Python objects in order. If either is null, the method
-            // stops with state 456 or 457 before any field is cleared, so cleanup can resume from
-            // there.
+            // This disposes the two cached Python objects in order, clearing the first one's field
+            // once it is disposed. If either is null, the method stops with state 456 or 457 before
+            // the remaining fields are cleared, so cleanup can resume from there.
             Python.Runtime.PyObject dangerousReleaseNotifyEvent = d.DangerousReleaseNotifyEvent;
             if ((object)dangerousReleaseNotifyEvent == null)
             {
@@ -114,6 +114,7 @@ namespace GhostWriter
             }
 
             dangerousReleaseNotifyEvent.Dispose();
+            d.DangerousReleaseNotifyEvent = null;
             Python.Runtime.PyObject securityDocumentElementgetXmlElementName = d.SecurityDocumentElementgetXmlElementName;
             if ((object)securityDocumentElementgetXmlElementName == null)
             {
@@ -122,8 +123,8 @@ namespace GhostWriter
             }
 
             securityDocumentElementgetXmlElementName.Dispose();
-            // The fields are set to null only after both objects are disposed, so a later pass
-            // never disposes the same object twice.
+            // The remaining fields are set to null only after both objects are disposed, so a later
+            // pass never disposes the same object twice.
             d.SearchForChildByTagGetCustomAttributesData = null;
             d.DangerousReleaseNotifyEvent = null;
             d.SecurityDocumentElementgetXmlElementName = null;
@@ -167,6 +168,7 @@ namespace GhostWriter
             }
 
             dangerousReleaseNotifyEvent.Dispose();
+            d.DangerousReleaseNotifyEvent = null;
             Python.Runtime.PyObject securityDocumentElementgetXmlElementName = d.SecurityDocumentElementgetXmlElementName;
             if ((object)securityDocumentElementgetXmlElementName == null)
             {
@@ -175,7 +177,7 @@ namespace GhostWriter
             }
 
             securityDocumentElementgetXmlElementName.Dispose();
-            // All three fields are cleared together once all three are disposed. b = 0 then
+            // The remaining fields are cleared together once all three are disposed. b = 0 then
             // signals completion.
             d.SearchForChildByTagGetCustomAttributesData = null;
             d.DangerousReleaseNotifyEvent = null;
