@@ -481,6 +481,7 @@ namespace GhostWriter
             }
 
             pyObject2.Dispose();
+            component.getOpenTypeRequiresRegistration = null;
             var pyObject3 = component.IStoreBindingResultBindToStorage;
             if (pyObject3 == null)
             {
@@ -489,8 +490,8 @@ namespace GhostWriter
             }
 
             pyObject3.Dispose();
-            // Fields are cleared only after all three disposals succeed. A repeated call then
-            // finds null and never disposes the same object twice.
+            // The remaining fields are cleared only after all three disposals succeed. A repeated
+            // call then finds null and never disposes the same object twice.
             component.RandomAccessDependentOSMetadataBuildNumber = null;
             component.getOpenTypeRequiresRegistration = null;
             component.IStoreBindingResultBindToStorage = null;
