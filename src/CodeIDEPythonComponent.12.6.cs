@@ -77,6 +77,7 @@ namespace GhostWriter
             }
 
             PreLoadEntrygetEnabled.Dispose();
+            d.PreLoadEntrygetEnabled = null;
 
             var MSILManifestFlags = d.MSILManifestFlags;
 
@@ -88,9 +89,9 @@ namespace GhostWriter
             }
 
             MSILManifestFlags.Dispose();
-            // The fields are cleared only after every Dispose call has returned. A later call then
-            // finds PermissionSetNameSqrt null and goes to step 452 instead of disposing the same
-            // objects again.
+            // The remaining fields are cleared only after every Dispose call has returned. A later
+            // call then finds PermissionSetNameSqrt null and goes to step 452 instead of disposing
+            // the same objects again.
             d.PermissionSetNameSqrt = null;
             d.PreLoadEntrygetEnabled = null;
             d.MSILManifestFlags = null;
