@@ -447,6 +447,7 @@ namespace GhostWriter
                 return;
             }
             second.Dispose();
+            component.keyCustomAttributeNamedArgument = null;
             Python.Runtime.PyObject third = component.BufferInvalidOperationEmptyQueue;
             if ((object)third == null)
             {
@@ -454,8 +455,8 @@ namespace GhostWriter
                 return;
             }
             third.Dispose();
-            // The fields are cleared only after all three are disposed, so a later pass never
-            // disposes a handle twice.
+            // The remaining fields are cleared only after all three are disposed, so a later pass
+            // never disposes a handle twice.
             component.GetAttributeReRegisterForFinalize = null;
             component.keyCustomAttributeNamedArgument = null;
             component.BufferInvalidOperationEmptyQueue = null;
