@@ -131,7 +131,8 @@ namespace GhostWriter
         private static void DisposePythonObjects(ref int state, ref int exitState, ref int handlerState, CodeIDEPythonComponent component)
         {
             // The three Python objects are disposed in order, and the walk stops at the first null
-            // one. The fields are cleared together only when all three were present.
+            // one. The second field is cleared once its object is disposed; the fields are cleared
+            // together only when all three were present.
             PyObject first = component.AnsiCharMarshalerShadowCopyDirectories;
             if (first is null)
             {
@@ -146,6 +147,7 @@ namespace GhostWriter
                 return;
             }
             second.Dispose();
+            component.getAccessMaskNotify = null;
             PyObject third = component.YearNumberTokenClientReceive;
             if (third is null)
             {
