@@ -360,16 +360,17 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
             return;
         }
         classLocalSiteString.Dispose();
+        component.ClassLocalSiteString = null;
         PyObject createPermanentDynamicScope = component.CreatePermanentDynamicScope;
         // When the second object is null, control goes to 478. The first object has already been
-        // disposed at that point, but its field still holds the reference.
+        // disposed at that point, and its field has been cleared.
         if (createPermanentDynamicScope == null)
         {
             state = 478;
             return;
         }
         createPermanentDynamicScope.Dispose();
-        // All three references are cleared only after both Dispose calls have succeeded.
+        // The remaining references are cleared only after both Dispose calls have succeeded.
         component.CallbackManifestResource = null;
         component.ClassLocalSiteString = null;
         component.CreatePermanentDynamicScope = null;
