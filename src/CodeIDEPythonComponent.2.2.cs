@@ -250,9 +250,10 @@ namespace GhostWriter
 
             // Dispose frees the Python reference, which normally needs the GIL held by the caller.
             firstObject.Dispose();
+            component.getAccessMaskNotify = null;
             PyObject secondObject = component.YearNumberTokenClientReceive;
             // If the second object is null, control goes to 454. The first has already been
-            // disposed but its field is not yet cleared, so state 454 must not dispose it again.
+            // disposed and its field cleared, so state 454 cannot dispose it again.
             if ((object)secondObject == null)
             {
                 nextState = 454;
@@ -260,8 +261,8 @@ namespace GhostWriter
             }
 
             secondObject.Dispose();
-            // The fields are nulled only after both disposals, so a repeat cleanup finds null and
-            // takes the 453 branch instead of disposing twice.
+            // The remaining fields are nulled only after both disposals, so a repeat cleanup finds
+            // null and takes the 453 branch instead of disposing twice.
             component.AnsiCharMarshalerShadowCopyDirectories = null;
             component.getAccessMaskNotify = null;
             component.YearNumberTokenClientReceive = null;
