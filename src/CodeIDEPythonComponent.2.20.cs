@@ -382,10 +382,10 @@ namespace GhostWriter
         }
 
         /// <summary>
-        /// Disposes the three cached Python objects in a fixed order, and only clears the fields
-        /// after all three have been disposed. If one of them is null, control moves to a separate
-        /// state (452, 453 or 454) that handles the remaining fields, and the fields are not
-        /// cleared here.
+        /// Disposes the three cached Python objects in a fixed order. The second one's field is
+        /// cleared once it is disposed, and the other fields only after all three have been
+        /// disposed. If one of them is null, control moves to a separate state (452, 453 or 454)
+        /// that handles the remaining fields, and those are not cleared here.
         /// </summary>
         private static void DisposeCachedObjectsState(ref int nextState, ref int exitCode, ref int resumeState, CodeIDEPythonComponent component)
         {
@@ -403,6 +403,7 @@ namespace GhostWriter
                 return;
             }
             secondObject.Dispose();
+            component.setExceptionCompareInfo = null;
             Python.Runtime.PyObject thirdObject = component.getIsClassgetPriority;
             if ((object)thirdObject == null)
             {
