@@ -252,6 +252,7 @@ namespace GhostWriter
                 return;
             }
             second.Dispose();
+            thisComponent.matchToObject = null;
             PyObject third = thisComponent.ToStringEndProcArch;
             if (third is null)
             {
@@ -259,8 +260,8 @@ namespace GhostWriter
                 return;
             }
             third.Dispose();
-            // The fields are cleared only after all three disposals succeed, so no field keeps a
-            // reference to an object that has already been disposed.
+            // The remaining fields are cleared only after all three disposals succeed, so no field
+            // keeps a reference to an object that has already been disposed.
             thisComponent.getDigestValueMetadataSectionEntry = null;
             thisComponent.matchToObject = null;
             thisComponent.ToStringEndProcArch = null;
@@ -305,6 +306,7 @@ namespace GhostWriter
                 return;
             }
             second.Dispose();
+            thisComponent.matchToObject = null;
             PyObject third = thisComponent.ToStringEndProcArch;
             if (third is null)
             {
