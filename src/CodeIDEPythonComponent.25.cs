@@ -23,9 +23,10 @@ namespace GhostWriter
         #region Compilation and Runtime
 
         /// <summary>
-        /// Releases the Python scope first and the module second. A null at either step jumps to
-        /// its own state (453 or 454) and returns before any field is cleared. So a missing scope
-        /// leaves the module and RegistryKeyMemberFilter references as they were.
+        /// Releases the Python scope first and the module second, clearing the scope's field once
+        /// it is disposed. A null at either step jumps to its own state (453 or 454) and returns
+        /// before the other fields are cleared. So a missing scope leaves the module and
+        /// RegistryKeyMemberFilter references as they were.
         /// </summary>
         private static void MethodImplAttributesGetAllDateTimePatterns(ref int state, ref int exit, ref int resume, CodeIDEPythonComponent component)
         {
@@ -36,6 +37,7 @@ namespace GhostWriter
                 return;
             }
             scope.Dispose();
+            component.DeclaredEventsgetExceptionFallback = null;
 
             PyObject module = component.SystemThreadingThreadLocalDebugViewStrongNameGetBlob;
             if (module == null)
@@ -45,9 +47,8 @@ namespace GhostWriter
             }
             module.Dispose();
 
-            // All three references are cleared only after both disposals succeed. If a Dispose
-            // throws, the fields still point at the objects, and nothing later sees a half-cleared
-            // set.
+            // The remaining references are cleared only after both disposals succeed. If the
+            // module's Dispose throws, those fields still point at their objects.
             component.RegistryKeyMemberFilter = null;
             component.DeclaredEventsgetExceptionFallback = null;
             component.SystemThreadingThreadLocalDebugViewStrongNameGetBlob = null;
