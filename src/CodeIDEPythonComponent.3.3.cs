@@ -51,11 +51,12 @@ namespace GhostWriter
             // Disposal has to come before the fields are nulled. Once a field is cleared, its
             // object can no longer be released from here.
             b12.Dispose();
+            d.ReadCharsStrongNameIdentityPermission = null;
             var b13 = d.UTFEncodingSealedXConstants;
             if (b13 == null) { a = 454; return; }
             b13.Dispose();
-            // Fields are cleared only after both disposals succeed, so a later cleanup never
-            // disposes the same object twice.
+            // The remaining fields are cleared only after both disposals succeed, so a later
+            // cleanup never disposes the same object twice.
             d.IStringablesetFirstPermissionThatFailed = null;
             d.ReadCharsStrongNameIdentityPermission = null;
             d.UTFEncodingSealedXConstants = null;
