@@ -359,8 +359,9 @@ namespace GhostWriter
 
         private static void DisposePythonObjectsStep(ref int nextState, ref int exitState, ref int leaveState, CodeIDEPythonComponent component)
         {
-            // Disposal stops at the first null field and jumps to that field's state. The fields
-            // are cleared to null only when all three held objects.
+            // Disposal stops at the first null field and jumps to that field's state. The second
+            // field is cleared once its object is disposed; the others are cleared to null only
+            // when all three held objects.
             PyObject first = component.getCultureSentinel;
             if (first == null)
             {
@@ -375,6 +376,7 @@ namespace GhostWriter
                 return;
             }
             second.Dispose();
+            component.CreationOptionssetCalendarType = null;
             PyObject third = component.PARAMFLAGNONECustomFormatMask;
             if (third == null)
             {
