@@ -263,7 +263,8 @@ namespace GhostWriter
         static void ValuesIWellKnownStringEqualityComparer(ref int a, ref int b, ref int c, CodeIDEPythonComponent d)
         {
             // Disposal stops at the first null field and leaves the later fields set and
-            // undisposed. The three fields are cleared only when all three were non-null.
+            // undisposed. The second field is cleared once its object is disposed; the three fields
+            // are cleared together only when all three were non-null.
             var e = d.CloseNamespacesetRenewOnCallTime;
             if (e == null)
             {
@@ -280,6 +281,7 @@ namespace GhostWriter
             }
 
             f.Dispose();
+            d.getModeShortEnumEqualityComparer = null;
             var g = d.setTypeNamesetTargetFrameworkName;
             if (g == null)
             {
