@@ -29,23 +29,23 @@ namespace GhostWriter
     private static void TrimCheckOutputBlockSize(ref int state, ref int exit, ref int resume, CodeIDEPythonComponent owner)
     {
       // Each handle is disposed only if present. A null one sets a distinct next step (453 or 454)
-      // and returns before any field is cleared, so the fields are left as they were.
+      // and returns before the remaining fields are cleared, so those are left as they were.
       PyObject first = owner.getServicePackMajorgetClsid;
       if (first == null) {
         state = 453;
         return;
       }
-      // The first handle is disposed before the second is read. If the second is null, the first
-      // field still refers to a disposed object until it is cleared later.
+      // The first handle is disposed, and its field cleared, before the second is read.
       first.Dispose();
+      owner.getServicePackMajorgetClsid = null;
       PyObject second = owner.LocalBoolGetRectArray;
       if (second == null) {
         state = 454;
         return;
       }
       second.Dispose();
-      // All three fields are cleared together only after both disposals succeed. A later release
-      // then sees null and does not dispose the same object twice.
+      // The remaining fields are cleared together only after both disposals succeed. A later
+      // release then sees null and does not dispose the same object twice.
       owner.DaylightDateRunningFirstTime = null;
       owner.getServicePackMajorgetClsid = null;
       owner.LocalBoolGetRectArray = null;
