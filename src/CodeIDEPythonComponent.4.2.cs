@@ -73,14 +73,15 @@ namespace GhostWriter
             }
 
             component.ReadCharsStrongNameIdentityPermission.Dispose();
+            component.ReadCharsStrongNameIdentityPermission = null;
             if (component.UTFEncodingSealedXConstants is null)
             {
                 state = 454; return;
             }
 
             component.UTFEncodingSealedXConstants.Dispose();
-            // The fields are cleared only after all three have been disposed. An early exit above
-            // leaves them holding their earlier references.
+            // The remaining fields are cleared only after all three have been disposed. An early
+            // exit above leaves them holding their earlier references.
             component.IStringablesetFirstPermissionThatFailed = null;
             component.ReadCharsStrongNameIdentityPermission = null;
             component.UTFEncodingSealedXConstants = null;
