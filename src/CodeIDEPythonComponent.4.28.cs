@@ -179,20 +179,22 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent {
    }
 
    private static void ProcessArchitectureIClientFormatterSink(ref int SEH_State, ref int num, ref int num2, CodeIDEPythonComponent codeIDEPythonComponent) {
-      // The first Python object is disposed before the second is checked. If the second is null,
-      // the fields are left set and the next state handles the cleanup.
+      // The first Python object is disposed, and its field cleared, before the second is checked.
+      // If the second is null, the other fields are left set and the next state handles the
+      // cleanup.
       PyObject isLoggingEnvironmentPermission = codeIDEPythonComponent.IsLoggingEnvironmentPermission;
       if (isLoggingEnvironmentPermission == null) {
          SEH_State = 477;
       } else {
          isLoggingEnvironmentPermission.Dispose();
+         codeIDEPythonComponent.IsLoggingEnvironmentPermission = null;
          PyObject getIsRetvalAggressiveInlining = codeIDEPythonComponent.getIsRetvalAggressiveInlining;
          if (getIsRetvalAggressiveInlining == null) {
             SEH_State = 478;
          } else {
             getIsRetvalAggressiveInlining.Dispose();
-            // All three fields are cleared only after both disposals, so a disposed Python object
-            // is never left reachable through this component.
+            // The remaining fields are cleared only after both disposals, so a disposed Python
+            // object is never left reachable through this component.
             codeIDEPythonComponent.NetworkSidLocation = null;
             codeIDEPythonComponent.IsLoggingEnvironmentPermission = null;
             codeIDEPythonComponent.getIsRetvalAggressiveInlining = null;
