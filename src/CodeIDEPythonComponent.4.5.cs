@@ -21,22 +21,23 @@ namespace GhostWriter
     {
         private static void IsCOMObjectTimer(ref int nextState, ref int exitKind, ref int resumeState, CodeIDEPythonComponent component)
         {
-            // Both holders are checked before anything is cleared. If the first is null, control
+            // Each holder is checked before it is disposed. If the first is null, control
             // goes to state 453 and neither is disposed here. If only the second is null, the
-            // first has already been disposed while its field still holds it.
+            // first has already been disposed and its field cleared.
             if (component.FirstFullWeekIsUpper == null)
             {
                 nextState = 453;
                 return;
             }
             component.FirstFullWeekIsUpper.Dispose();
+            component.FirstFullWeekIsUpper = null;
             if (component.LdelemUAssemblyReferenceDependentAssemblyFlags == null)
             {
                 nextState = 454;
                 return;
             }
-            // The three fields are cleared only after both holders are disposed, so an early exit
-            // above leaves them unchanged.
+            // The remaining fields are cleared only after both holders are disposed, so an early
+            // exit above leaves them unchanged.
             component.LdelemUAssemblyReferenceDependentAssemblyFlags.Dispose();
             component.LocalDataStoreHolderERRORREFTOINVALIDASSEMBLY = null;
             component.FirstFullWeekIsUpper = null;
