@@ -235,9 +235,10 @@ namespace GhostWriter
       else
       {
         (d.IsInstanceOfTypesetCreate).Dispose();
+        d.IsInstanceOfTypesetCreate = null;
       }
-      // A null second handle returns with state 478. The first handle has already been disposed,
-      // but the fields still hold their references.
+      // A null second handle returns with state 478. The first handle has already been disposed
+      // and its field cleared, but the other fields still hold their references.
       if ((d.ApartmentStateRegisteredWaitHandleSafe) == null)
       {
         {
@@ -249,7 +250,7 @@ namespace GhostWriter
       {
         (d.ApartmentStateRegisteredWaitHandleSafe).Dispose();
       }
-// The three fields are cleared only after both handles were disposed, so a later call does not
+// The remaining fields are cleared only after both handles were disposed, so a later call does not
 // dispose them a second time.
 d.setProviderNameFDefaultCollelem = null;
       d.IsInstanceOfTypesetCreate = null;
