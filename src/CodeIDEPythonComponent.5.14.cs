@@ -268,6 +268,7 @@ namespace GhostWriter
                 return;
             }
             pyObject2.Dispose();
+            owner.MainFunction = null;
             PyObject pyObject3 = owner.ScriptGlobals;
             if (pyObject3 == null)
             {
@@ -275,7 +276,7 @@ namespace GhostWriter
                 return;
             }
             pyObject3.Dispose();
-            // The fields are cleared here only after all three have been disposed.
+            // The remaining fields are cleared here only after all three have been disposed.
             owner.CompiledCode = null;
             owner.MainFunction = null;
             owner.ScriptGlobals = null;
