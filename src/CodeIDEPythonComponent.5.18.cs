@@ -507,6 +507,7 @@ namespace GhostWriter
                 return;
             }
             obj.Dispose();
+            component.HexFormatCLAIMVALUESATTRIBUTEV = null;
             PyObject obj2 = component.GetRawCertDataCreateSignature;
             if ((object)obj2 == null)
             {
@@ -514,8 +515,8 @@ namespace GhostWriter
                 return;
             }
             obj2.Dispose();
-            // The fields are set to null only after both disposals, so no field keeps pointing at
-            // a disposed Python object.
+            // The remaining fields are set to null only after both disposals, so no field keeps
+            // pointing at a disposed Python object.
             component.StoreOperationInstallDeploymentgetLastWriteTime = null;
             component.HexFormatCLAIMVALUESATTRIBUTEV = null;
             component.GetRawCertDataCreateSignature = null;
