@@ -70,6 +70,7 @@ namespace GhostWriter
             }
 
             g.Dispose();
+            d.setExceptionCompareInfo = null;
             Python.Runtime.PyObject j = d.getIsClassgetPriority;
             if (j == null)
             {
@@ -78,8 +79,8 @@ namespace GhostWriter
             }
 
             j.Dispose();
-            // The fields are cleared only after both disposals have run, so a later pass never
-            // disposes an object that is already gone.
+            // The remaining fields are cleared only after both disposals have run, so a later pass
+            // never disposes an object that is already gone.
             d.getWantsToListenLowLatency = null;
             d.setExceptionCompareInfo = null;
             d.getIsClassgetPriority = null;
