@@ -86,9 +86,10 @@ namespace GhostWriter
                     state = 451;
                     return;
                 }
-                // The first object is disposed before the second is checked. A null second object
-                // therefore leaves the first disposed but its field still set.
+                // The first object is disposed, and its field cleared, before the second is
+                // checked.
                 pyObject.Dispose();
+                component.getModeShortEnumEqualityComparer = null;
                 PyObject pyObject2 = component.setTypeNamesetTargetFrameworkName;
 
                 if (pyObject2 == null)
@@ -97,8 +98,8 @@ namespace GhostWriter
                     return;
                 }
                 pyObject2.Dispose();
-                // The fields are cleared only after both Dispose calls succeed. Later null checks
-                // can then tell that nothing live remains.
+                // The remaining fields are cleared only after both Dispose calls succeed. Later
+                // null checks can then tell that nothing live remains.
                 component.CloseNamespacesetRenewOnCallTime = null;
                 component.getModeShortEnumEqualityComparer = null;
                 component.setTypeNamesetTargetFrameworkName = null;
