@@ -288,6 +288,7 @@ namespace GhostWriter
                 return;
             };
             previewFunction.Dispose();
+            component.PreviewFunction = null;
             Python.Runtime.PyObject boundingBoxFunction;
             boundingBoxFunction = component.BoundingBoxFunction;
             if (boundingBoxFunction is null)
