@@ -184,17 +184,18 @@ namespace GhostWriter
                 return;
             }
             e.Dispose();
+            d.FDispatchableDebugView = null;
             Python.Runtime.PyObject f = d.DateIPermission;
-            // A null second object stops the method after the first has been disposed, with next
-            // step 454. The disposed object is still referenced by its field at that point.
+            // A null second object stops the method after the first has been disposed and its field
+            // cleared, with next step 454.
             if ((object)f == null)
             {
                 a = 454;
                 return;
             }
             f.Dispose();
-            // The fields are cleared only after both disposals, so no field keeps a reference to a
-            // disposed object.
+            // The remaining fields are cleared only after both disposals, so no field keeps a
+            // reference to a disposed object.
             d.getDataCaseInsensitiveHashCodeProvider = null;
             d.FDispatchableDebugView = null;
             d.DateIPermission = null;
