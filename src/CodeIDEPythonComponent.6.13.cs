@@ -306,9 +306,10 @@ namespace GhostWriter
         }
         private static void GenerateManifestAddHours(ref int nextState, ref int exitCode, ref int resumeState, CodeIDEPythonComponent run)
         {
-            // The two objects are released in a fixed order. A null at either step branches away
-            // (453 or 454) before the fields are cleared, so the nulling at the end only happens
-            // after both have been disposed.
+            // The two objects are released in a fixed order, and the first one's field is cleared
+            // once it is disposed. A null at either step branches away (453 or 454) before the
+            // remaining fields are cleared, so the nulling at the end only happens after both have
+            // been disposed.
             PyObject gil = run.AssemblyReferenceEntryCMSSECTIONIDPERMISSIONSETSECTION;
             if (gil == null)
             {
@@ -317,6 +318,7 @@ namespace GhostWriter
             }
 
             ((IDisposable)gil).Dispose();
+            run.AssemblyReferenceEntryCMSSECTIONIDPERMISSIONSETSECTION = null;
 
             PyObject plist = run.VoidTaskResultThrowHelper;
             if (plist == null)
