@@ -181,6 +181,7 @@ namespace GhostWriter
                 return;
             }
             scriptFunction.Dispose();
+            component.orderablePartitionerSourceDefaultCategory = null;
             PyObject lastResult = component.TypeLibImporterFlagsNullableEqualityComparer;
             if ((object)lastResult == null)
             {
@@ -190,8 +191,8 @@ namespace GhostWriter
             // Disposing the last result here means BoundingBoxLoadResult sees null afterwards,
             // because the field is set to null just below.
             lastResult.Dispose();
-            // The three fields are cleared only after both objects have been disposed. On either
-            // early exit above they keep their references.
+            // The remaining fields are cleared only after both objects have been disposed. On
+            // either early exit above they keep their references.
             component.MaxDefinedTrimFlush = null;
             component.orderablePartitionerSourceDefaultCategory = null;
             component.TypeLibImporterFlagsNullableEqualityComparer = null;
