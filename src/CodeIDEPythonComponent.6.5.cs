@@ -122,7 +122,8 @@ namespace GhostWriter
             var eq = d.LocalDataStoreHolderERRORREFTOINVALIDASSEMBLY;
             // Each field is checked and disposed in turn. A null field stops the method there,
             // with a = 452, 453 or 454 marking which field it was. Fields checked before that
-            // point are already disposed but not cleared, and fields after it are left untouched.
+            // point are already disposed, of which only the second is cleared, and fields after it
+            // are left untouched.
             if (eq == null)
             {
                 a = 452;
@@ -139,6 +140,7 @@ namespace GhostWriter
             }
 
             d.FirstFullWeekIsUpper.Dispose();
+            d.FirstFullWeekIsUpper = null;
 
             var eq3 = d.LdelemUAssemblyReferenceDependentAssemblyFlags;
             if (eq3 == null)
@@ -149,8 +151,8 @@ namespace GhostWriter
 
             d.LdelemUAssemblyReferenceDependentAssemblyFlags.Dispose();
 
-            // The fields are cleared only after all three have been disposed. This path alone sets
-            // b = 0.
+            // The remaining fields are cleared only after all three have been disposed. This path
+            // alone sets b = 0.
             d.LocalDataStoreHolderERRORREFTOINVALIDASSEMBLY = null;
             d.FirstFullWeekIsUpper = null;
             d.LdelemUAssemblyReferenceDependentAssemblyFlags = null;
