@@ -29,6 +29,7 @@ namespace GhostWriter
                 return;
             }
             scope.Dispose();
+            component.PreLoadEntrygetEnabled = null;
 
             Python.Runtime.PyObject locals = component.MSILManifestFlags;
             if (locals is null)
@@ -38,8 +39,8 @@ namespace GhostWriter
             }
             locals.Dispose();
 
-            // The three fields are cleared only after both objects have been disposed. On the
-            // early-exit paths the fields still hold their references.
+            // The remaining fields are cleared only after both objects have been disposed. On the
+            // early-exit paths they still hold their references.
             component.PermissionSetNameSqrt = null;
             component.PreLoadEntrygetEnabled = null;
             component.MSILManifestFlags = null;
