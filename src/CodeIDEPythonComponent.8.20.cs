@@ -40,6 +40,7 @@ namespace GhostWriter
                 return;
             }
             component.StopListeningCalendarAlgorithmType.Dispose();
+            component.StopListeningCalendarAlgorithmType = null;
             // The checks run in a fixed order, so a null in an earlier field always routes away
             // before any later field is disposed; a later field is never disposed while an earlier
             // one is still null.
@@ -49,8 +50,9 @@ namespace GhostWriter
                 return;
             }
             component.getProduceLegacyHmacValuesEqualityComparer.Dispose();
-            // The three fields are cleared only after both disposals succeed, so a step that
-            // returns early leaves every field still set, including ones already disposed here.
+            // The remaining fields are cleared only after both disposals succeed, so a step that
+            // returns early leaves them still set; the field of an object already disposed here is
+            // cleared at once.
             component.PUBLICKEYFormatStubInfo = null;
             component.StopListeningCalendarAlgorithmType = null;
             component.getProduceLegacyHmacValuesEqualityComparer = null;
@@ -352,7 +354,8 @@ namespace GhostWriter
         private static void GetHeadersCPlusPlus(ref int next, ref int mode, ref int target, CodeIDEPythonComponent component)
         {
             // The same teardown as the earlier helper, but starting one field earlier: each null
-            // field stops the chain at 452, 453 or 454, leaving all fields still set.
+            // field stops the chain at 452, 453 or 454, leaving the fields still set except the
+            // second, which is cleared once its object is disposed.
             if (component.PUBLICKEYFormatStubInfo is null)
             {
                 next = 452;
@@ -365,13 +368,14 @@ namespace GhostWriter
                 return;
             }
             component.StopListeningCalendarAlgorithmType.Dispose();
+            component.StopListeningCalendarAlgorithmType = null;
             if (component.getProduceLegacyHmacValuesEqualityComparer is null)
             {
                 next = 454;
                 return;
             }
             component.getProduceLegacyHmacValuesEqualityComparer.Dispose();
-            // All three fields are cleared only after all three disposals succeed.
+            // The remaining fields are cleared only after all three disposals succeed.
             component.PUBLICKEYFormatStubInfo = null;
             component.StopListeningCalendarAlgorithmType = null;
             component.getProduceLegacyHmacValuesEqualityComparer = null;
