@@ -337,7 +337,7 @@ namespace GhostWriter
     /// <summary>
     /// Disposes the three held Python objects in a fixed order. If any one is null, the method
     /// stops at 452, 453 or 454 depending on which one it is. Any object before it has then already
-    /// been disposed, but its field is not cleared.
+    /// been disposed, but only the second one's field is cleared.
     /// </summary>
     private static void DisposePythonObjectsStep(ref int state, ref int exitMode, ref int resumeState, CodeIDEPythonComponent component)
     {
@@ -355,6 +355,7 @@ namespace GhostWriter
         return;
       }
       second.Dispose();
+      component.MscorlibDictionaryKeyCollectionDebugViewgetProgID = null;
       var third = component.WaitTimeoutCollectionBase;
       if (third == null)
       {
@@ -362,8 +363,8 @@ namespace GhostWriter
         return;
       }
       third.Dispose();
-      // The fields are cleared only after all three disposals have succeeded, so later code never
-      // sees a reference to an object it still has to dispose.
+      // The remaining fields are cleared only after all three disposals have succeeded, so later
+      // code never sees a reference to an object it still has to dispose.
       component.TryEntergetCompilationRelaxations = null;
       component.MscorlibDictionaryKeyCollectionDebugViewgetProgID = null;
       component.WaitTimeoutCollectionBase = null;
