@@ -47,8 +47,10 @@ namespace GhostWriter
                 return;
             }
             first.Dispose();
-            // This is reached only after the first object has been disposed. A null here goes to
-            // 454, and the three fields keep their current values for that path.
+            component.keyCustomAttributeNamedArgument = null;
+            // This is reached only after the first object has been disposed and its field cleared.
+            // A null here goes to 454, and the other two fields keep their current values for that
+            // path.
             PyObject second = component.BufferInvalidOperationEmptyQueue;
             if (second == null)
             {
@@ -59,9 +61,9 @@ namespace GhostWriter
             // This field is cleared here but is not disposed in this step. Only the two PyObject
             // fields are disposed above.
             component.GetAttributeReRegisterForFinalize = null;
-            // The fields are nulled only after both Dispose calls succeed. Each field then reads
-            // null instead of pointing at a disposed Python object, and the null checks above skip
-            // it on a later pass.
+            // The remaining fields are nulled only after both Dispose calls succeed. Each field
+            // then reads null instead of pointing at a disposed Python object, and the null checks
+            // above skip it on a later pass.
             component.keyCustomAttributeNamedArgument = null;
             component.BufferInvalidOperationEmptyQueue = null;
             // Setting flowAction with no nextState ends this step's routine. No further state is
