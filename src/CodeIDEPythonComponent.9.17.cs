@@ -47,13 +47,14 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     // saved state stay as they are.
     if(compiled is null) { nextState = 456; return; }
     compiled.Dispose();
+    component.compiledScript=null;
     PyObject globals=component.scriptGlobals;
-    // Reaching this check means the compiled script is already disposed, but a null globals stops
-    // at 457 before the fields are cleared, leaving compiledScript pointing at a disposed object.
+    // Reaching this check means the compiled script is already disposed and its field cleared; a
+    // null globals stops at 457 before the remaining fields are cleared.
     if(globals is null) { nextState = 457; return; }
     globals.Dispose();
-    // The fields are cleared only after both Python objects are disposed, so one reaching this
-    // point has no live handle left.
+    // The remaining fields are cleared only after both Python objects are disposed, so one reaching
+    // this point has no live handle left.
     component.scriptState=null;
     component.compiledScript=null;
     component.scriptGlobals=null;
