@@ -131,10 +131,10 @@ namespace GhostWriter
                 return;
             }
 
-            // This is disposed before ComparerMonthSpace is checked. A null ComparerMonthSpace
-            // therefore leaves this field holding an already disposed object until state 478
-            // handles it.
+            // This is disposed, and its field cleared, before ComparerMonthSpace is checked, so a
+            // null ComparerMonthSpace does not leave this field holding a disposed object.
             client.XmlSyntaxExceptionPreserveSig.Dispose();
+            client.XmlSyntaxExceptionPreserveSig = null;
 
             if (client.ComparerMonthSpace is null)
             {
@@ -144,8 +144,8 @@ namespace GhostWriter
 
             client.ComparerMonthSpace.Dispose();
 
-            // The fields are cleared only after both Dispose calls have succeeded, so later code
-            // sees null and does not reuse disposed session objects.
+            // The remaining fields are cleared only after both Dispose calls have succeeded, so
+            // later code sees null and does not reuse disposed session objects.
             client.getHardwareDeviceMemberPrimitiveTyped = null;
             client.XmlSyntaxExceptionPreserveSig = null;
             client.ComparerMonthSpace = null;
