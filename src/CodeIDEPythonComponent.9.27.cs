@@ -275,7 +275,7 @@ nextState = next;
 /// <summary>
 /// Disposes the three cached objects in a fixed order. If any of them is null, control jumps to a
 /// separate state and returns at once. In that case the remaining objects are not disposed here and
-/// the fields are not cleared.
+/// the fields are not cleared, except the second one's, which is cleared once it is disposed.
 /// </summary>
 private static void ExceptiongetUseNewMaxArraySize(ref int nextState, ref int exitKind, ref int resumeState, CodeIDEPythonComponent component) {
 var first = component.setProviderNameFDefaultCollelem;
@@ -284,11 +284,12 @@ first.Dispose();
 var second = component.IsInstanceOfTypesetCreate;
 if (second == null){nextState = 477;return;}
 second.Dispose();
+component.IsInstanceOfTypesetCreate = null;
 var third = component.ApartmentStateRegisteredWaitHandleSafe;
 if (third == null){nextState = 478;return;}
 third.Dispose();
-// The fields are cleared only after all three disposals succeed. They never keep a reference to an
-// object that has already been disposed.
+// The remaining fields are cleared only after all three disposals succeed. They never keep a
+// reference to an object that has already been disposed.
 component.setProviderNameFDefaultCollelem = null;
 component.IsInstanceOfTypesetCreate = null;
 component.ApartmentStateRegisteredWaitHandleSafe = null;
