@@ -84,13 +84,14 @@ namespace GhostWriter
             // second object is not disposed here and all three fields keep their values.
             if (first is null) { state = 453; return; }
             first.Dispose();
+            pythonComponent.CreationOptionssetCalendarType = null;
             var second = pythonComponent.PARAMFLAGNONECustomFormatMask;
-            // A null second object jumps to 454 after the first has already been disposed. The
-            // fields still hold references at that point, including the disposed first object.
+            // A null second object jumps to 454 after the first has already been disposed and its
+            // field cleared. The other fields still hold their references at that point.
             if (second is null) { state = 454; return; }
             second.Dispose();
-            // The fields are cleared only after both objects were disposed. Another pass through
-            // this step then ends at 453 instead of disposing the same objects twice.
+            // The remaining fields are cleared only after both objects were disposed. Another pass
+            // through this step then ends at 453 instead of disposing the same objects twice.
             pythonComponent.getCultureSentinel = null;
             pythonComponent.CreationOptionssetCalendarType = null;
             pythonComponent.PARAMFLAGNONECustomFormatMask = null;
