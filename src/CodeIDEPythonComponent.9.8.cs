@@ -122,18 +122,19 @@ namespace GhostWriter
                 return;
             }
             second.Dispose();
+            component.FDispatchableDebugView = null;
             PyObject third = component.DateIPermission;
             if (third is null)
             {
-                // The first two objects are already disposed, but all three fields still hold
-                // their references.
+                // The first two objects are already disposed and the second one's field is cleared,
+                // but the other fields still hold their references.
                 causeValue = 454;
                 return;
             }
             third.Dispose();
-            // The fields are cleared only after all three objects have been disposed. A later pass
-            // cannot dispose the same object twice, because every path that stops early leaves
-            // before this point.
+            // The remaining fields are cleared only after all three objects have been disposed. A
+            // later pass cannot dispose the same object twice, because every path that stops early
+            // leaves before this point.
             component.getDataCaseInsensitiveHashCodeProvider = null;
             component.FDispatchableDebugView = null;
             component.DateIPermission = null;
