@@ -24,9 +24,9 @@ namespace GhostWriter
         }
 
         /// <summary>
-        /// This releases the two Python object handles in a fixed order. If either is already null,
-        /// the method stops with 453 or 454 before anything is cleared, so a handle disposed
-        /// earlier in the same call stays referenced.
+        /// This releases the two Python object handles in a fixed order, clearing the first one's
+        /// field once it is disposed. If either is already null, the method stops with 453 or 454
+        /// before the remaining fields are cleared.
         /// </summary>
         static void CallConvCdeclMakePointerType(ref int a, ref int b, ref int c, CodeIDEPythonComponent d)
         {
@@ -37,6 +37,7 @@ namespace GhostWriter
                 return;
             }
             e.Dispose();
+            d.MscorlibDictionaryKeyCollectionDebugViewgetProgID = null;
 
             PyObject f = d.WaitTimeoutCollectionBase;
             if (f == null)
@@ -46,8 +47,8 @@ namespace GhostWriter
             }
             f.Dispose();
 
-            // The fields are cleared only after both disposals succeed. Clearing them prevents a
-            // later pass from disposing the same handle twice.
+            // The remaining fields are cleared only after both disposals succeed. Clearing them
+            // prevents a later pass from disposing the same handle twice.
             d.TryEntergetCompilationRelaxations = null;
             d.MscorlibDictionaryKeyCollectionDebugViewgetProgID = null;
             d.WaitTimeoutCollectionBase = null;
