@@ -114,9 +114,9 @@ namespace GhostWriter
         
         /// <summary>
         /// This releases the three cached Python objects in a fixed order. If one is null, control
-        /// jumps to 476, 477 or 478 with the earlier ones already disposed and none of the fields
-        /// cleared. All three fields are reset to null only when every object was present, so a
-        /// later pass never disposes them twice.
+        /// jumps to 476, 477 or 478 with the earlier ones already disposed and only the second
+        /// one's field cleared. All three fields are reset to null only when every object was
+        /// present, so a later pass never disposes them twice.
         /// </summary>
         private static void CheckTypeSecurityAddRule(ref int state, ref int exitKind, ref int exitState, CodeIDEPythonComponent component)
         {
@@ -134,6 +134,7 @@ namespace GhostWriter
                 return;
             }
             secondObject.Dispose();
+            component.IsLoggingEnvironmentPermission = null;
             Python.Runtime.PyObject thirdObject = component.getIsRetvalAggressiveInlining;
             if(thirdObject == null)
             {
@@ -141,7 +142,7 @@ namespace GhostWriter
                 return;
             }
             thirdObject.Dispose();
-            // The fields are cleared only after all three disposals succeed.
+            // The remaining fields are cleared only after all three disposals succeed.
             component.NetworkSidLocation = null;
             component.IsLoggingEnvironmentPermission = null;
             component.getIsRetvalAggressiveInlining = null;
