@@ -466,7 +466,7 @@ namespace GhostWriter
         /// </summary>
         private static string MscorlibDictionaryKeyCollectionDebugViewRSAPKCSSHASignatureDescription(ref int state, ref int exitMode, ref int resumeState, Exception exception, ref List<string> lines, ref string text, ref string line, ref object scope, ref string trimmed, ref List<string>.Enumerator fileEnumerator, ref string file, ref string[] parts, ref int partIndex, ref string part, ref IEnumerator<string> lineEnumerator, ref string entry, ref IEnumerator<string> enumerator, ref string key, ref string value)
         {
-            enumerator.Dispose();
+            lineEnumerator?.Dispose();
 
             exitMode = 5;
 
