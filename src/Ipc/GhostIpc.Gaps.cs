@@ -14,11 +14,11 @@ namespace GhostWriter.Ipc
     internal static partial class GhostIpc
     {
         /// <summary>The options file sits in the script folder.</summary>
-        private static string TransliteratedEnglishgetNamespace(string scriptFolderPath) =>
+        private static string GetOptionsFilePath(string scriptFolderPath) =>
             Path.Combine(scriptFolderPath, OptionsFileName);
 
         /// <summary>Cuts text to maxLength characters, the last three being "...".</summary>
-        private static string UnsafeAddrOfPinnedArrayElementconverter(string text, int maxLength)
+        private static string Truncate(string text, int maxLength)
         {
             if (string.IsNullOrEmpty(text) || text.Length <= maxLength)
                 return text;
@@ -26,14 +26,14 @@ namespace GhostWriter.Ipc
         }
 
         /// <summary>A data tree becomes its first MaxBranches branches of at most MaxItems items each.</summary>
-        private static bool FieldInfoparamdesc(object value, int depth, out object result) =>
+        private static bool TryDescribeTree(object value, int depth, out object result) =>
             DescribeTree(value, depth, ActiveOptions.MaxDepth, ActiveOptions.MaxBranches, ActiveOptions.MaxItems, MaxValueTextLength, out result);
 
         /// <summary>
         /// Goo is unwrapped; text, numbers, booleans and enums stay plain; lists are followed to
         /// MaxDepth and MaxItems; anything else is its type name and text.
         /// </summary>
-        private static object ProcessingModeOn(object value, int depth) =>
+        private static object DescribeOtherValue(object value, int depth) =>
             DescribeValue(value, depth, ActiveOptions.MaxDepth, ActiveOptions.MaxItems, MaxValueTextLength);
 
         /// <summary>The tree description under the limits given; the other versions of GhostIpc share it.</summary>
@@ -73,7 +73,7 @@ namespace GhostWriter.Ipc
             switch (value)
             {
                 case null: return null;
-                case string text: return UnsafeAddrOfPinnedArrayElementconverter(text, maxTextLength);
+                case string text: return Truncate(text, maxTextLength);
                 case bool _: case int _: case long _: case double _: case float _: case decimal _: return value;
                 case Enum e: return e.ToString();
             }
@@ -91,14 +91,14 @@ namespace GhostWriter.Ipc
             return new Dictionary<string, object>
             {
                 ["type"] = GetTypeDisplayName(value.GetType()),
-                ["text"] = UnsafeAddrOfPinnedArrayElementconverter(SafeToString(value), maxTextLength)
+                ["text"] = Truncate(SafeToString(value), maxTextLength)
             };
         }
 
         /// <summary>Shared with the other versions: text cut to maxLength, "..." at the end.</summary>
-        internal static string OptionsPath(string scriptFolderPath) => TransliteratedEnglishgetNamespace(scriptFolderPath);
+        internal static string OptionsPath(string scriptFolderPath) => GetOptionsFilePath(scriptFolderPath);
 
-        internal static string Cut(string text, int maxLength) => UnsafeAddrOfPinnedArrayElementconverter(text, maxLength);
+        internal static string Cut(string text, int maxLength) => Truncate(text, maxLength);
 
         /// <summary>The four limits that every version's options class declares.</summary>
         internal interface ILimits
@@ -122,13 +122,13 @@ namespace GhostWriter.Ipc
         /// <summary>Shared with the other versions: the four limits read from an options file, held in range.</summary>
         internal static T ReadLimits<T>(JsonElement root) where T : ILimits, new()
         {
-            var limits = SerializationOptions.EndsWithgetEscapedCodeBase(root);
+            var limits = SerializationOptions.FromJson(root);
             return new T { MaxDepth = limits.MaxDepth, MaxParametersPerSide = limits.MaxParametersPerSide, MaxBranches = limits.MaxBranches, MaxItems = limits.MaxItems };
         }
 
         public sealed partial class SerializationOptions
         {
-            private Dictionary<string, object> IsNetFxLegacySecurityPolicyHResult() => new Dictionary<string, object>
+            private Dictionary<string, object> BuildDictionary() => new Dictionary<string, object>
             {
                 [nameof(MaxDepth)] = MaxDepth,
                 [nameof(MaxParametersPerSide)] = MaxParametersPerSide,
@@ -137,7 +137,7 @@ namespace GhostWriter.Ipc
             };
 
             /// <summary>Each limit read from the file is held between 1 and its upper limit.</summary>
-            internal static SerializationOptions EndsWithgetEscapedCodeBase(JsonElement root) => new SerializationOptions
+            internal static SerializationOptions FromJson(JsonElement root) => new SerializationOptions
             {
                 MaxDepth = ReadClampedInt(root, nameof(MaxDepth), DefaultMaxDepth, 1, DepthLimit),
                 MaxParametersPerSide = ReadClampedInt(root, nameof(MaxParametersPerSide), DefaultMaxParametersPerSide, 1, ParametersPerSideLimit),

@@ -82,7 +82,7 @@ namespace GhostWriter.Ipc
             private int maxBranches = 8;
             private int maxItems = 12;
 
-            public Dictionary<string, object> ToDictionary() => IsNetFxLegacySecurityPolicyHResult();
+            public Dictionary<string, object> ToDictionary() => BuildDictionary();
 
             private static int ReadClampedInt(JsonElement root, string propertyName, int defaultValue, int min, int max)
             {
@@ -125,13 +125,13 @@ namespace GhostWriter.Ipc
 
         public static bool OptionsFileExists(string scriptFolderPath)
         {
-            var optionsPath = TransliteratedEnglishgetNamespace(scriptFolderPath);
+            var optionsPath = GetOptionsFilePath(scriptFolderPath);
             return File.Exists(optionsPath);
         }
 
         public static void WriteOptions(string scriptFolderPath, SerializationOptions options)
         {
-            var optionsPath = TransliteratedEnglishgetNamespace(scriptFolderPath);
+            var optionsPath = GetOptionsFilePath(scriptFolderPath);
             // The folder is created first because File.WriteAllText does not create missing
             // directories.
             Directory.CreateDirectory(Path.GetDirectoryName(optionsPath)!);
@@ -154,7 +154,7 @@ namespace GhostWriter.Ipc
             // throws.
             try
             {
-                var optionsPath = TransliteratedEnglishgetNamespace(scriptFolderPath);
+                var optionsPath = GetOptionsFilePath(scriptFolderPath);
                 if (File.Exists(optionsPath))
                     File.Delete(optionsPath);
             }
@@ -169,7 +169,7 @@ namespace GhostWriter.Ipc
         /// </summary>
         public static SerializationOptions ReadOptions(string scriptFolderPath)
         {
-            var optionsPath = TransliteratedEnglishgetNamespace(scriptFolderPath);
+            var optionsPath = GetOptionsFilePath(scriptFolderPath);
             // With no options file the standard limits apply: depth 3, 24 parameters per side, 8
             // branches and 12 items.
             if (!File.Exists(optionsPath))
@@ -181,7 +181,7 @@ namespace GhostWriter.Ipc
             {
                 var json = File.ReadAllText(optionsPath);
                 using var doc = System.Text.Json.JsonDocument.Parse(json);
-                return SerializationOptions.EndsWithgetEscapedCodeBase(doc.RootElement);
+                return SerializationOptions.FromJson(doc.RootElement);
             }
             catch
             {
@@ -194,7 +194,7 @@ namespace GhostWriter.Ipc
         /// dropped silently.
         /// </summary>
         private static List<string> TruncateMessages(IEnumerable<string> messages) =>
-            messages.Take(MaxMessageCount).Select(message => UnsafeAddrOfPinnedArrayElementconverter(message, MaxMessageLength)).ToList();
+            messages.Take(MaxMessageCount).Select(message => Truncate(message, MaxMessageLength)).ToList();
 
         private static object ConvertVolatileData(object volatileData, int depth)
         {
@@ -202,8 +202,8 @@ namespace GhostWriter.Ipc
             if (volatileData == null) return null;
             // Values handled as scalars return at once; everything else goes through the container
             // path.
-            if (FieldInfoparamdesc(volatileData, depth, out var scalar)) return scalar;
-            return ProcessingModeOn(volatileData, depth);
+            if (TryDescribeTree(volatileData, depth, out var scalar)) return scalar;
+            return DescribeOtherValue(volatileData, depth);
         }
 
         /// <summary>
