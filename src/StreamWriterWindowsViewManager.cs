@@ -108,7 +108,7 @@ namespace GhostWriter
                 // Any read or parse failure below, including malformed JSON or a file locked
                 // mid-write, is swallowed and treated as a request for default options.
                 using var doc = JsonDocument.Parse(File.ReadAllText(path));
-                return SnapshotOptions.ScopeActionGetMethodToken(doc.RootElement);
+                return SnapshotOptions.FromJson(doc.RootElement);
             }
             catch
             {

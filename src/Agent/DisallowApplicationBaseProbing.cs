@@ -66,7 +66,7 @@ namespace GhostWriter.Agent
                 using JsonDocument document = JsonDocument.Parse(File.ReadAllText(filePath));
                 // Any parse or read failure below returns the default options, so a corrupt or
                 // half-written request file never throws to the caller.
-                return SnapshotOptions.ScopeActionGetMethodToken(document.RootElement);
+                return SnapshotOptions.FromJson(document.RootElement);
             }
             catch
             {

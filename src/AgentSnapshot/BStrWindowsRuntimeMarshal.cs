@@ -22,7 +22,7 @@ namespace GhostWriter.src.AgentSnapshot
         public static string RequestFileName = "ghvscode-agent-snapshot-request.json";
 
         public static bool HasPendingRequest(string scriptFolderPath) =>
-            File.Exists(StartDTDBuiltinGuestsSid(scriptFolderPath));
+            File.Exists(GetRequestFilePath(scriptFolderPath));
 
         /// <summary>
         /// Creates the parent folder first because File.WriteAllText does not create directories.
@@ -30,7 +30,7 @@ namespace GhostWriter.src.AgentSnapshot
         /// </summary>
         public static void WriteRequest(string scriptFolderPath, SnapshotBridge.SnapshotOptions options)
         {
-            string filePath = StartDTDBuiltinGuestsSid(scriptFolderPath);
+            string filePath = GetRequestFilePath(scriptFolderPath);
             Directory.CreateDirectory(Path.GetDirectoryName(filePath));
             string json = JsonSerializer.Serialize(options.ToDictionary(), new JsonSerializerOptions { WriteIndented = false });
             File.WriteAllText(filePath, json);
@@ -43,7 +43,7 @@ namespace GhostWriter.src.AgentSnapshot
         {
             try
             {
-                string filePath = StartDTDBuiltinGuestsSid(scriptFolderPath);
+                string filePath = GetRequestFilePath(scriptFolderPath);
                 if (File.Exists(filePath)) File.Delete(filePath);
             }
             catch { }
@@ -55,14 +55,14 @@ namespace GhostWriter.src.AgentSnapshot
         /// </summary>
         public static SnapshotBridge.SnapshotOptions ReadRequest(string scriptFolderPath)
         {
-            string filePath = StartDTDBuiltinGuestsSid(scriptFolderPath);
+            string filePath = GetRequestFilePath(scriptFolderPath);
             if (!File.Exists(filePath)) return SnapshotBridge.SnapshotOptions.Default;
 
             try
             {
                 using (var doc = JsonDocument.Parse(File.ReadAllText(filePath)))
                 {
-                    return SnapshotBridge.SnapshotOptions.ScopeActionGetMethodToken(doc.RootElement);
+                    return SnapshotBridge.SnapshotOptions.FromJson(doc.RootElement);
                 }
             }
             catch { return SnapshotBridge.SnapshotOptions.Default; }
@@ -84,10 +84,10 @@ namespace GhostWriter.src.AgentSnapshot
             if (volatileData == null)
                 return null;
 
-            if (IMPNOFLOWgetManifestFlags(volatileData, depth, out var tooDeep))
+            if (TryDescribeTree(volatileData, depth, out var tooDeep))
                 return tooDeep;
 
-            return actionIndexCreateFlags(volatileData, depth);
+            return DescribeOtherValue(volatileData, depth);
         }
 
         /// <summary>
@@ -225,7 +225,7 @@ namespace GhostWriter.src.AgentSnapshot
                 MaxItems = 128
             };
 
-            public Dictionary<string, object> ToDictionary() => ReadOnlyPermissionSetEnumeratorGrovelForResourceSet();
+            public Dictionary<string, object> ToDictionary() => BuildDictionary();
 
             /// <summary>
             /// Reads an integer option from the request JSON and clamps it into [min, max]. A

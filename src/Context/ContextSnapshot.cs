@@ -74,7 +74,7 @@ namespace GhostWriter.Context
       try
       {
         using (JsonDocument jsonDocument = JsonDocument.Parse(File.ReadAllText(optionsPath)))
-          return SnapshotOptions.ScopeActionGetMethodToken(jsonDocument.RootElement);
+          return SnapshotOptions.FromJson(jsonDocument.RootElement);
       }
       catch
       {

@@ -12,17 +12,17 @@ namespace GhostWriter.src.AgentSnapshot
 {
     internal static partial class SnapshotBridge
     {
-        private static string StartDTDBuiltinGuestsSid(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, VsCodeFolderName, RequestFileName);
+        private static string GetRequestFilePath(string scriptFolderPath) => global::System.IO.Path.Combine(scriptFolderPath, VsCodeFolderName, RequestFileName);
 
-        private static bool IMPNOFLOWgetManifestFlags(object value, int depth, out object result) => KeptGhostIpc.DescribeTree(value, depth, activeOptions, MaxValueTextLength, out result);
+        private static bool TryDescribeTree(object value, int depth, out object result) => KeptGhostIpc.DescribeTree(value, depth, activeOptions, MaxValueTextLength, out result);
 
-        private static object actionIndexCreateFlags(object value, int depth) => KeptGhostIpc.DescribeValue(value, depth, activeOptions, MaxValueTextLength);
+        private static object DescribeOtherValue(object value, int depth) => KeptGhostIpc.DescribeValue(value, depth, activeOptions, MaxValueTextLength);
 
         public sealed partial class SnapshotOptions : KeptGhostIpc.ILimits
         {
-            private Dictionary<string, object> ReadOnlyPermissionSetEnumeratorGrovelForResourceSet() => KeptGhostIpc.LimitsDictionary(this);
+            private Dictionary<string, object> BuildDictionary() => KeptGhostIpc.LimitsDictionary(this);
 
-            internal static SnapshotOptions ScopeActionGetMethodToken(JsonElement root) => KeptGhostIpc.ReadLimits<SnapshotOptions>(root);
+            internal static SnapshotOptions FromJson(JsonElement root) => KeptGhostIpc.ReadLimits<SnapshotOptions>(root);
         }
     }
 }

@@ -204,7 +204,7 @@ internal static partial class InputSnapshot
 			using JsonDocument jsonDocument = JsonDocument.Parse(File.ReadAllText(text));
 			// The options are built before the using block disposes the document, so no
 			// JsonElement is read after disposal.
-			return SnapshotOptions.ScopeActionGetMethodToken(jsonDocument.RootElement);
+			return SnapshotOptions.FromJson(jsonDocument.RootElement);
 		}
 		catch
 		{
