@@ -25,7 +25,7 @@ namespace GhostWriter
         private const int MaxMessageLength            = 500;
         private const int MaxStringLength             = 300;
 
-// Security: SnapshotOptions repeats the kept one (src/AgentSnapshot/BStrWindowsRuntimeMarshal.cs), which the using line at the top points at: out of the build.
+// Security: SnapshotOptions repeats the kept one (src/AgentSnapshot/SnapshotBridge.cs), which the using line at the top points at: out of the build.
 #if REPEATS_LEFT_OUT
         public sealed partial class SnapshotOptions
         {
@@ -195,7 +195,7 @@ namespace GhostWriter
     }
 }
 
-// Security: CaptureResult repeats the kept one (src/Ipc/SafeNativeDualProcessManager.cs): out of the build.
+// Security: CaptureResult repeats the kept one (src/Ipc/GhostIpc.cs): out of the build.
 #if REPEATS_LEFT_OUT
 namespace GhostWriter.Capture
 {

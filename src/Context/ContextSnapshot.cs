@@ -335,7 +335,7 @@ namespace GhostWriter.Context
       ContextSnapshot.currentOptions = SnapshotOptions.Default;
     }
 
-// Security: SnapshotOptions repeats the kept one (src/AgentSnapshot/BStrWindowsRuntimeMarshal.cs), which the using line at the top points at: out of the build.
+// Security: SnapshotOptions repeats the kept one (src/AgentSnapshot/SnapshotBridge.cs), which the using line at the top points at: out of the build.
 #if REPEATS_LEFT_OUT
     public sealed partial class SnapshotOptions
     {

@@ -438,7 +438,7 @@ namespace GhostWriter.Context
     }
 }
 
-// Security: CaptureResult repeats the kept one (src/Ipc/SafeNativeDualProcessManager.cs): out of the build.
+// Security: CaptureResult repeats the kept one (src/Ipc/GhostIpc.cs): out of the build.
 #if REPEATS_LEFT_OUT
 namespace GhostWriter.Models
 {

@@ -196,7 +196,7 @@ namespace GhostWriter.Export
   }
 }
 
-// Security: CaptureResult is a repeat (kept: src/Ipc/SafeNativeDualProcessManager.cs); it stays out of the build like a left-out file.
+// Security: CaptureResult is a repeat (kept: src/Ipc/GhostIpc.cs); it stays out of the build like a left-out file.
 #if REPEATS_LEFT_OUT
 namespace GhostWriter.Capture
 {

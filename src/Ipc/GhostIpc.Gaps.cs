@@ -9,7 +9,7 @@ using Grasshopper.Kernel.Types;
 namespace GhostWriter.Ipc
 {
     // Security: the members of GhostIpc that no file of the first commit holds, written from their
-    // callers in SafeNativeDualProcessManager.cs and the limits it declares. The JSON key names are
+    // callers in GhostIpc.cs and the limits it declares. The JSON key names are
     // not given anywhere: the options use the property names.
     internal static partial class GhostIpc
     {

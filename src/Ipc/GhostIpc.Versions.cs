@@ -7,7 +7,7 @@ using System.Collections.Generic;
 using System.Text.Json;
 using KeptGhostIpc = GhostWriter.Ipc.GhostIpc;
 
-// src/AgentSnapshot/BStrWindowsRuntimeMarshal.cs
+// src/AgentSnapshot/SnapshotBridge.cs
 namespace GhostWriter.src.AgentSnapshot
 {
     internal static partial class SnapshotBridge

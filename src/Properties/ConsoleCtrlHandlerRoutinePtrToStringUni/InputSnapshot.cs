@@ -9,7 +9,7 @@ namespace GhostWriter.Properties.ConsoleCtrlHandlerRoutinePtrToStringUni;
 
 internal static partial class InputSnapshot
 {
-// Security: SnapshotOptions repeats the kept one (src/AgentSnapshot/BStrWindowsRuntimeMarshal.cs), which the using line at the top points at: out of the build.
+// Security: SnapshotOptions repeats the kept one (src/AgentSnapshot/SnapshotBridge.cs), which the using line at the top points at: out of the build.
 #if REPEATS_LEFT_OUT
 	public sealed partial class SnapshotOptions
 	{

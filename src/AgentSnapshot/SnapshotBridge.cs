@@ -244,7 +244,7 @@ namespace GhostWriter.src.AgentSnapshot
     }
 }
 
-// Security: CaptureResult is a repeat (kept: src/Ipc/SafeNativeDualProcessManager.cs); it stays out of the build like a left-out file.
+// Security: CaptureResult is a repeat (kept: src/Ipc/GhostIpc.cs); it stays out of the build like a left-out file.
 #if REPEATS_LEFT_OUT
 namespace ViewportCapture
 {
