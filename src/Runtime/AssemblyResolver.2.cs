@@ -18,7 +18,7 @@ internal static partial class AssemblyResolver
             if (s_installed) return;
             System.AppDomain.CurrentDomain.AssemblyResolve += new ResolveEventHandler(OnAssemblyResolve);
             s_installed = true;
-            getCustomErrorsModeCrossAppDomainChannel();
+            PreloadReferencedAssemblies();
         }
     }
 

@@ -8,7 +8,7 @@ namespace GhostWriter.Runtime;
 // (src/CodeIDECSharpComponent.5.19.cs) installs the hook from every component.
 internal static partial class AssemblyResolver
 {
-    private static void getCustomErrorsModeCrossAppDomainChannel() => PreloadReferences(typeof(AssemblyResolver), TryPreload);
+    private static void PreloadReferencedAssemblies() => PreloadReferences(typeof(AssemblyResolver), TryPreload);
 
     /// <summary>Shared with the other versions (AssemblyResolver.Versions.cs): each reference of the owner's assembly, by name.</summary>
     internal static void PreloadReferences(System.Type owner, System.Action<string> preload)
