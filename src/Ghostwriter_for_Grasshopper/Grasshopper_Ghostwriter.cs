@@ -167,7 +167,7 @@ namespace Ghostwriter_for_Grasshopper
 
         
 
-// Security: ReferenceResolutionException and AssemblyResolver repeat the kept ones (src/Interop/ReferenceResolutionException.cs, src/Runtime/AssemblyResolver.2.cs): out of the build.
+// Security: ReferenceResolutionException and AssemblyResolver repeat the kept ones (src/Interop/ReferenceResolutionException.cs, src/Runtime/AssemblyResolver.Hook.cs): out of the build.
 #if REPEATS_LEFT_OUT
         /// <summary>
         /// Carries the reference name, hint path, resolved path and project location so a failed

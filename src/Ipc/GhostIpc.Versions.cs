@@ -406,7 +406,7 @@ namespace System.Runtime.CompilerServices.NodeAllowDecimalPoint
     }
 }
 
-// src/DiscretionaryAclDefaultedLdelem/CanTimeoutPartialTrustVisibleAssemblies.cs and .2.cs: its
+// src/DiscretionaryAclDefaultedLdelem/CanTimeoutPartialTrustVisibleAssemblies.cs and .Options.cs: its
 // options file by its own file name in the script folder (its two folder names are not said to
 // hold it: one names snapshots, the other a fixed folder of another machine).
 namespace GhostWriter.src.DiscretionaryAclDefaultedLdelem
@@ -469,7 +469,7 @@ namespace GhostWriter.Agent
     }
 }
 
-// src/MDPOLICYCREATESECRET/LockSize.cs and .2.cs: its three names are hidden, like
+// src/MDPOLICYCREATESECRET/LockSize.cs and .Options.cs: its three names are hidden, like
 // SetWindowPositiongetApplicationBase's, so the options file is the kept GhostIpc's.
 namespace GhostWriter.src.MDPOLICYCREATESECRET
 {

@@ -1,5 +1,5 @@
 // Security: the two members that these versions of the assembly resolver (called by nothing) lack,
-// as in the kept one (src/Runtime/AssemblyResolver.2.cs, AssemblyResolver.Preload.cs): the file
+// as in the kept one (src/Runtime/AssemblyResolver.Hook.cs, AssemblyResolver.Preload.cs): the file
 // beside the plug-in for a name, and the preload of the plug-in's references run on install.
 
 namespace GhostWriter.Loading

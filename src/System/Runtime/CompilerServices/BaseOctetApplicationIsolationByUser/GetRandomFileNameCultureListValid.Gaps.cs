@@ -1,7 +1,7 @@
 namespace System.Runtime.CompilerServices.BaseOctetApplicationIsolationByUser
 {
     // Security: the two members of this version of the assembly resolver that no file holds, as in
-    // the kept one (src/Runtime/AssemblyResolver.2.cs, AssemblyResolver.Preload.cs): the file
+    // the kept one (src/Runtime/AssemblyResolver.Hook.cs, AssemblyResolver.Preload.cs): the file
     // beside the plug-in for a name, and the preload of the plug-in's references run on install.
     internal static partial class GetRandomFileNameCultureListValid
     {
