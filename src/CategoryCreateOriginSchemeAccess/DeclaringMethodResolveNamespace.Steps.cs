@@ -77,11 +77,11 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
         }
 
         // Members the steps call, joined to the kept resolver's.
-        internal static Task CeqGetLocals(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.ObjectMarshalergetURL(packageId, version, packagesFolder, sourceUrl, cancellationToken);
+        internal static Task CeqGetLocals(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
         internal static string CompatibilitySwitchgetForegroundColor(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
-        internal static bool GetDomainIDConvertElement(string packageId, string version, string packagesRoot) => PackageReferenceResolver.RootCodeGroupCanWrite(packageId, version, packagesRoot);
+        internal static bool GetDomainIDConvertElement(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
         internal static IReadOnlyList<(string, string)> IterableToEnumerableAdapterDaylightTimeStruct(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
-        internal static IReadOnlyList<string> PtrToStringAnsiSystemCollectionsConcurrentProducerConsumerCollectionDebugView(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.ApplyToMembersEnableJITcompileTracking(packageId, version, packagesRoot, targetFramework, out searchedPaths);
+        internal static IReadOnlyList<string> PtrToStringAnsiSystemCollectionsConcurrentProducerConsumerCollectionDebugView(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
         internal static string getIsGuestGetServerContextSink() => PackageReferenceResolver.getindexComponent();
 
         private partial struct ArraySegmentEnumeratorCOREFILELOAD
@@ -199,14 +199,14 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
 
         private sealed partial class getRuntimeImageVersionApplicationSecurityManager
         {
-            internal bool BatchCreateDirectories(XElement element) => PackageReferenceResolver.Callbacks.Instance.getCurrentCultureTop(element);
-            internal bool ExecuteFileIsSerializable((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.AssemblyDelaySignAttributeISectionWithStringKey(candidate);
-            internal bool FUNCFLAGSAsyncWaitHandle(XElement element) => PackageReferenceResolver.Callbacks.Instance.StackBehaviourStreamWrapper(element);
-            internal (string, string) GetRuntimePropertiesDigestAlgorithm(XElement element) => PackageReferenceResolver.Callbacks.Instance.CollectionCountStartsWith(element);
-            internal bool NameInvalidsetTaskScheduler(XElement element) => PackageReferenceResolver.Callbacks.Instance.LASTCALENDARRestoreLock(element);
-            internal bool ThreadPoolDequeueWorkUMALQURA(XElement element) => PackageReferenceResolver.Callbacks.Instance.AssemblyDefaultAliasAttributePrecondition(element);
-            internal string getKeyboardLayoutIdSoapToken(string text) => PackageReferenceResolver.Callbacks.Instance.CurrentUICultureJAPANESELUNISOLAR(text);
-            internal bool getRemovableEvidence(XElement element) => PackageReferenceResolver.Callbacks.Instance.setPermitOnlySetInstancegetGlobalAssemblyCache(element);
+            internal bool BatchCreateDirectories(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFramework(element);
+            internal bool ExecuteFileIsSerializable((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.HasIdAndVersion(candidate);
+            internal bool FUNCFLAGSAsyncWaitHandle(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFrameworks(element);
+            internal (string, string) GetRuntimePropertiesDigestAlgorithm(XElement element) => PackageReferenceResolver.Callbacks.Instance.ReadReference(element);
+            internal bool NameInvalidsetTaskScheduler(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsHintPath(element);
+            internal bool ThreadPoolDequeueWorkUMALQURA(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsReference(element);
+            internal string getKeyboardLayoutIdSoapToken(string text) => PackageReferenceResolver.Callbacks.Instance.TrimEntry(text);
+            internal bool getRemovableEvidence(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsPackageReference(element);
         }
     }
 }

@@ -81,10 +81,10 @@ namespace GhostWriter.ComputeHashgetOrdinal
         // Members the steps call, joined to the kept resolver's.
         internal static string AddSentinelgetIdentityObject(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
         internal static string CFInvalidOleVariantTypeException() => PackageReferenceResolver.getindexComponent();
-        internal static bool FindComponentsByReferenceSchemaType(string packageId, string version, string packagesRoot) => PackageReferenceResolver.RootCodeGroupCanWrite(packageId, version, packagesRoot);
+        internal static bool FindComponentsByReferenceSchemaType(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
         internal static IReadOnlyList<(string, string)> NewSlotNamedArguments(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
-        internal static IReadOnlyList<string> VarpushactionIndex(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.ApplyToMembersEnableJITcompileTracking(packageId, version, packagesRoot, targetFramework, out searchedPaths);
-        internal static Task getIsInputRedirectedMove(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.ObjectMarshalergetURL(packageId, version, packagesFolder, sourceUrl, cancellationToken);
+        internal static IReadOnlyList<string> VarpushactionIndex(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
+        internal static Task getIsInputRedirectedMove(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
 
         private partial struct MaxChunkSizeProcess
         {
@@ -202,14 +202,14 @@ namespace GhostWriter.ComputeHashgetOrdinal
 
         private sealed partial class CurrentPrincipalGetComInterfaceForObject
         {
-            internal bool EncoderFallbackStartMenu(XElement element) => PackageReferenceResolver.Callbacks.Instance.AssemblyDefaultAliasAttributePrecondition(element);
-            internal string IsImplicitlyDereferencedArgsInline(string text) => PackageReferenceResolver.Callbacks.Instance.CurrentUICultureJAPANESELUNISOLAR(text);
-            internal bool LocationLUNARETOCHN(XElement element) => PackageReferenceResolver.Callbacks.Instance.StackBehaviourStreamWrapper(element);
-            internal bool ResourceExposureAttributeMscorlibDictionaryValueCollectionDebugView((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.AssemblyDelaySignAttributeISectionWithStringKey(candidate);
-            internal bool TYPEFLAGFRESTRICTEDDependentAssembly(XElement element) => PackageReferenceResolver.Callbacks.Instance.getCurrentCultureTop(element);
-            internal bool TraceLevelSafeFileHandle(XElement element) => PackageReferenceResolver.Callbacks.Instance.setPermitOnlySetInstancegetGlobalAssemblyCache(element);
-            internal bool getTraceLevelsetCurrentCulture(XElement element) => PackageReferenceResolver.Callbacks.Instance.LASTCALENDARRestoreLock(element);
-            internal (string, string) tailHighSinkProviderEntry(XElement element) => PackageReferenceResolver.Callbacks.Instance.CollectionCountStartsWith(element);
+            internal bool EncoderFallbackStartMenu(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsReference(element);
+            internal string IsImplicitlyDereferencedArgsInline(string text) => PackageReferenceResolver.Callbacks.Instance.TrimEntry(text);
+            internal bool LocationLUNARETOCHN(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFrameworks(element);
+            internal bool ResourceExposureAttributeMscorlibDictionaryValueCollectionDebugView((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.HasIdAndVersion(candidate);
+            internal bool TYPEFLAGFRESTRICTEDDependentAssembly(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFramework(element);
+            internal bool TraceLevelSafeFileHandle(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsPackageReference(element);
+            internal bool getTraceLevelsetCurrentCulture(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsHintPath(element);
+            internal (string, string) tailHighSinkProviderEntry(XElement element) => PackageReferenceResolver.Callbacks.Instance.ReadReference(element);
         }
     }
 }

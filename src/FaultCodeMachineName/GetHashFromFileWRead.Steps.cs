@@ -89,11 +89,11 @@ namespace FaultCodeMachineName
 
         // Members the steps call, joined to the kept resolver's.
         internal static string BraceFormatsetAllInternalsVisible(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
-        internal static IReadOnlyList<string> ELEMDESCsetMembershipCondition(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.ApplyToMembersEnableJITcompileTracking(packageId, version, packagesRoot, targetFramework, out searchedPaths);
+        internal static IReadOnlyList<string> ELEMDESCsetMembershipCondition(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
         internal static IReadOnlyList<(string, string)> IgnorePortablePDBsInStackTracesImportParameters(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
         internal static string MaxSizegetArguments() => PackageReferenceResolver.getindexComponent();
-        internal static bool MissingMemberExceptionInterfaceImplementedInVersionAttribute(string packageId, string version, string packagesRoot) => PackageReferenceResolver.RootCodeGroupCanWrite(packageId, version, packagesRoot);
-        internal static Task TryDequeueIfStindR(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.ObjectMarshalergetURL(packageId, version, packagesFolder, sourceUrl, cancellationToken);
+        internal static bool MissingMemberExceptionInterfaceImplementedInVersionAttribute(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
+        internal static Task TryDequeueIfStindR(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
 
         private partial struct GetPartitionsZoneIdentityPermissionAttribute
         {
@@ -215,14 +215,14 @@ namespace FaultCodeMachineName
 
         private sealed partial class GetRuntimeEventsCreateMethodBody
         {
-            internal bool BrSConsoleKey(XElement element) => PackageReferenceResolver.Callbacks.Instance.setPermitOnlySetInstancegetGlobalAssemblyCache(element);
-            internal bool CMSUSAGEPATTERNSCOPEMASKDefaultGrantSet(XElement element) => PackageReferenceResolver.Callbacks.Instance.LASTCALENDARRestoreLock(element);
-            internal bool COREFILELOADCMSENTRYPOINTFLAG(XElement element) => PackageReferenceResolver.Callbacks.Instance.getCurrentCultureTop(element);
-            internal bool CurrentCulturecreationOptionsForReplicas(XElement element) => PackageReferenceResolver.Callbacks.Instance.StackBehaviourStreamWrapper(element);
-            internal (string, string) IsFamilyOrAssemblygetProduceLegacyHmacValues(XElement element) => PackageReferenceResolver.Callbacks.Instance.CollectionCountStartsWith(element);
-            internal string JmpLocalSystemSid(string text) => PackageReferenceResolver.Callbacks.Instance.CurrentUICultureJAPANESELUNISOLAR(text);
-            internal bool POLICYCREATEACCOUNTGetRegisteredWellKnownServiceTypes((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.AssemblyDelaySignAttributeISectionWithStringKey(candidate);
-            internal bool getCancellationPendingNoName(XElement element) => PackageReferenceResolver.Callbacks.Instance.AssemblyDefaultAliasAttributePrecondition(element);
+            internal bool BrSConsoleKey(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsPackageReference(element);
+            internal bool CMSUSAGEPATTERNSCOPEMASKDefaultGrantSet(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsHintPath(element);
+            internal bool COREFILELOADCMSENTRYPOINTFLAG(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFramework(element);
+            internal bool CurrentCulturecreationOptionsForReplicas(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFrameworks(element);
+            internal (string, string) IsFamilyOrAssemblygetProduceLegacyHmacValues(XElement element) => PackageReferenceResolver.Callbacks.Instance.ReadReference(element);
+            internal string JmpLocalSystemSid(string text) => PackageReferenceResolver.Callbacks.Instance.TrimEntry(text);
+            internal bool POLICYCREATEACCOUNTGetRegisteredWellKnownServiceTypes((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.HasIdAndVersion(candidate);
+            internal bool getCancellationPendingNoName(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsReference(element);
         }
     }
 }

@@ -84,12 +84,12 @@ namespace GhostWriter.src.InitializationFlagsFullTrustAssemblies
         }
 
         // Members the steps call, joined to the kept resolver's.
-        internal static Task GetCultureInfoXContentType(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.ObjectMarshalergetURL(packageId, version, packagesFolder, sourceUrl, cancellationToken);
+        internal static Task GetCultureInfoXContentType(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
         internal static string GetDaysInMonthGetRandomizedEqualityComparer(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
         internal static IReadOnlyList<(string, string)> MoveNextRijndaelManagedTransform(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
-        internal static bool NullTextWriterChildReplica(string packageId, string version, string packagesRoot) => PackageReferenceResolver.RootCodeGroupCanWrite(packageId, version, packagesRoot);
+        internal static bool NullTextWriterChildReplica(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
         internal static string SoapNegativeIntegerNumDatesuff() => PackageReferenceResolver.getindexComponent();
-        internal static IReadOnlyList<string> TypeNameBuildersetResponseXmlNamespace(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.ApplyToMembersEnableJITcompileTracking(packageId, version, packagesRoot, targetFramework, out searchedPaths);
+        internal static IReadOnlyList<string> TypeNameBuildersetResponseXmlNamespace(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
 
         private partial struct LoadHintLogLevel
         {
@@ -209,14 +209,14 @@ namespace GhostWriter.src.InitializationFlagsFullTrustAssemblies
 
         private sealed partial class ISafeSerializationDataGetNativeDataSize
         {
-            internal bool ArrayWithOffsetDisconnectedObject(XElement element) => PackageReferenceResolver.Callbacks.Instance.setPermitOnlySetInstancegetGlobalAssemblyCache(element);
-            internal bool AssemblyAttributesGoHereMCreatorOwnerSid((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.AssemblyDelaySignAttributeISectionWithStringKey(candidate);
-            internal bool GenerateKeyRemotingException(XElement element) => PackageReferenceResolver.Callbacks.Instance.StackBehaviourStreamWrapper(element);
-            internal bool LazyThreadSafetyModeIsValueCreated(XElement element) => PackageReferenceResolver.Callbacks.Instance.AssemblyDefaultAliasAttributePrecondition(element);
-            internal bool MinorgetCallSiteActivationAttributes(XElement element) => PackageReferenceResolver.Callbacks.Instance.LASTCALENDARRestoreLock(element);
-            internal bool NumberMuiResourceTypeIdStringIntegerIdsSize(XElement element) => PackageReferenceResolver.Callbacks.Instance.getCurrentCultureTop(element);
-            internal string PropertyTokenIClientFormatterSinkProvider(string text) => PackageReferenceResolver.Callbacks.Instance.CurrentUICultureJAPANESELUNISOLAR(text);
-            internal (string, string) getMemberAccessLetterNumber(XElement element) => PackageReferenceResolver.Callbacks.Instance.CollectionCountStartsWith(element);
+            internal bool ArrayWithOffsetDisconnectedObject(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsPackageReference(element);
+            internal bool AssemblyAttributesGoHereMCreatorOwnerSid((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.HasIdAndVersion(candidate);
+            internal bool GenerateKeyRemotingException(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFrameworks(element);
+            internal bool LazyThreadSafetyModeIsValueCreated(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsReference(element);
+            internal bool MinorgetCallSiteActivationAttributes(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsHintPath(element);
+            internal bool NumberMuiResourceTypeIdStringIntegerIdsSize(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFramework(element);
+            internal string PropertyTokenIClientFormatterSinkProvider(string text) => PackageReferenceResolver.Callbacks.Instance.TrimEntry(text);
+            internal (string, string) getMemberAccessLetterNumber(XElement element) => PackageReferenceResolver.Callbacks.Instance.ReadReference(element);
             internal bool setViewAndModifyConvOvfIUn(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsVersionElement(element);
         }
     }

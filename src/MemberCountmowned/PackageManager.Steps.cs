@@ -79,9 +79,9 @@ namespace GhostWriter.src.MemberCountmowned
         // Members the steps call, joined to the kept resolver's.
         internal static string ArglistWriteTimeout() => PackageReferenceResolver.getindexComponent();
         internal static IReadOnlyList<(string, string)> AssemblyCompanyAttributeVisibleToAllHosts(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
-        internal static IReadOnlyList<string> DefaultRequestSetPublisherIdentityPermissionAttribute(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.ApplyToMembersEnableJITcompileTracking(packageId, version, packagesRoot, targetFramework, out searchedPaths);
-        internal static Task EventDataAttributeDeclaredNestedTypes(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.ObjectMarshalergetURL(packageId, version, packagesFolder, sourceUrl, cancellationToken);
-        internal static bool NoPromptMachineAccount(string packageId, string version, string packagesRoot) => PackageReferenceResolver.RootCodeGroupCanWrite(packageId, version, packagesRoot);
+        internal static IReadOnlyList<string> DefaultRequestSetPublisherIdentityPermissionAttribute(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
+        internal static Task EventDataAttributeDeclaredNestedTypes(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
+        internal static bool NoPromptMachineAccount(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
         internal static string modeLocalDateTime(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
 
         private partial struct ResolveReferencesStateMachine
@@ -193,14 +193,14 @@ namespace GhostWriter.src.MemberCountmowned
 
         private sealed partial class LambdaCache
         {
-            internal bool CMSASSEMBLYREFERENCEFLAGFOLLOWIDLFLAG((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.AssemblyDelaySignAttributeISectionWithStringKey(candidate);
-            internal bool EnumerableToBindableIterableAdapterThreadAbort(XElement element) => PackageReferenceResolver.Callbacks.Instance.StackBehaviourStreamWrapper(element);
-            internal bool ILOffsetCausalitySynchronousWork(XElement element) => PackageReferenceResolver.Callbacks.Instance.getCurrentCultureTop(element);
-            internal bool MembershipConditionDefineEnum(XElement element) => PackageReferenceResolver.Callbacks.Instance.setPermitOnlySetInstancegetGlobalAssemblyCache(element);
-            internal bool PopipopipopiFromBaseCharArray(XElement element) => PackageReferenceResolver.Callbacks.Instance.LASTCALENDARRestoreLock(element);
-            internal (string, string) RevertAllBias(XElement element) => PackageReferenceResolver.Callbacks.Instance.CollectionCountStartsWith(element);
-            internal bool SafeProcessHandleSeekOrigin(XElement element) => PackageReferenceResolver.Callbacks.Instance.AssemblyDefaultAliasAttributePrecondition(element);
-            internal string getUserStartDocument(string text) => PackageReferenceResolver.Callbacks.Instance.CurrentUICultureJAPANESELUNISOLAR(text);
+            internal bool CMSASSEMBLYREFERENCEFLAGFOLLOWIDLFLAG((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.HasIdAndVersion(candidate);
+            internal bool EnumerableToBindableIterableAdapterThreadAbort(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFrameworks(element);
+            internal bool ILOffsetCausalitySynchronousWork(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFramework(element);
+            internal bool MembershipConditionDefineEnum(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsPackageReference(element);
+            internal bool PopipopipopiFromBaseCharArray(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsHintPath(element);
+            internal (string, string) RevertAllBias(XElement element) => PackageReferenceResolver.Callbacks.Instance.ReadReference(element);
+            internal bool SafeProcessHandleSeekOrigin(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsReference(element);
+            internal string getUserStartDocument(string text) => PackageReferenceResolver.Callbacks.Instance.TrimEntry(text);
         }
     }
 }

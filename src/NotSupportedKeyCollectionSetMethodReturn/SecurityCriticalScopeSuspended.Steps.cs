@@ -80,12 +80,12 @@ namespace NotSupportedKeyCollectionSetMethodReturn
         }
 
         // Members the steps call, joined to the kept resolver's.
-        internal static Task ComparerStandardBias(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.ObjectMarshalergetURL(packageId, version, packagesFolder, sourceUrl, cancellationToken);
+        internal static Task ComparerStandardBias(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
         internal static string CurrentUICultureBrowserFavorites() => PackageReferenceResolver.getindexComponent();
         internal static IReadOnlyList<(string, string)> EncryptionAlgorithmToLongDateString(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
         internal static string NumDatesepReadCache(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
-        internal static IReadOnlyList<string> ReplicatorCdecl(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.ApplyToMembersEnableJITcompileTracking(packageId, version, packagesRoot, targetFramework, out searchedPaths);
-        internal static bool getIsAuthenticatedsetKeywords(string packageId, string version, string packagesRoot) => PackageReferenceResolver.RootCodeGroupCanWrite(packageId, version, packagesRoot);
+        internal static IReadOnlyList<string> ReplicatorCdecl(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
+        internal static bool getIsAuthenticatedsetKeywords(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
 
         private partial struct setFullTypeNameDivRem
         {
@@ -203,14 +203,14 @@ namespace NotSupportedKeyCollectionSetMethodReturn
 
         private sealed partial class SetSymCustomAttributeAssignPrimaryToken
         {
-            internal bool AddSystemAclremoveUnhandledException(XElement element) => PackageReferenceResolver.Callbacks.Instance.getCurrentCultureTop(element);
-            internal bool BindToNameTab(XElement element) => PackageReferenceResolver.Callbacks.Instance.LASTCALENDARRestoreLock(element);
-            internal (string, string) GetDayOfMonthCMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGINSTALL(XElement element) => PackageReferenceResolver.Callbacks.Instance.CollectionCountStartsWith(element);
-            internal bool IsOSPlatformsetOwner(XElement element) => PackageReferenceResolver.Callbacks.Instance.AssemblyDefaultAliasAttributePrecondition(element);
-            internal bool PreviousApplicationIdentityExponent(XElement element) => PackageReferenceResolver.Callbacks.Instance.StackBehaviourStreamWrapper(element);
-            internal string ToObjectSetShadowCopyFiles(string text) => PackageReferenceResolver.Callbacks.Instance.CurrentUICultureJAPANESELUNISOLAR(text);
-            internal bool URLStringItems(XElement element) => PackageReferenceResolver.Callbacks.Instance.setPermitOnlySetInstancegetGlobalAssemblyCache(element);
-            internal bool setNumberGroupSizesIsNotSerialized((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.AssemblyDelaySignAttributeISectionWithStringKey(candidate);
+            internal bool AddSystemAclremoveUnhandledException(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFramework(element);
+            internal bool BindToNameTab(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsHintPath(element);
+            internal (string, string) GetDayOfMonthCMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGINSTALL(XElement element) => PackageReferenceResolver.Callbacks.Instance.ReadReference(element);
+            internal bool IsOSPlatformsetOwner(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsReference(element);
+            internal bool PreviousApplicationIdentityExponent(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFrameworks(element);
+            internal string ToObjectSetShadowCopyFiles(string text) => PackageReferenceResolver.Callbacks.Instance.TrimEntry(text);
+            internal bool URLStringItems(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsPackageReference(element);
+            internal bool setNumberGroupSizesIsNotSerialized((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.HasIdAndVersion(candidate);
         }
     }
 }

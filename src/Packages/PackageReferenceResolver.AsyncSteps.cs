@@ -75,7 +75,7 @@ namespace GhostWriter.Packages
             private static void CollectAssembliesAfterRestore(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<PackageInfo> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
             {
                 restoreAwaiter.GetResult();
-                assemblies = ApplyToMembersEnableJITcompileTracking(machine.packageId, machine.packageVersion, machine.packagesFolder, machine.framework, out referencePaths);
+                assemblies = GetPackageAssemblies(machine.packageId, machine.packageVersion, machine.packagesFolder, machine.framework, out referencePaths);
                 // No assemblies gives step 12, which throws. Otherwise step 13 records the
                 // package.
                 int num = ((assemblies.Count == 0) ? 0 : 1) * 1 + 12;
@@ -109,7 +109,7 @@ namespace GhostWriter.Packages
                 currentState = -1;
                 machine.state = -1;
                 restoreAwaiter.GetResult();
-                assemblies = ApplyToMembersEnableJITcompileTracking(machine.packageId, machine.packageVersion, machine.packagesFolder, machine.framework, out referencePaths);
+                assemblies = GetPackageAssemblies(machine.packageId, machine.packageVersion, machine.packagesFolder, machine.framework, out referencePaths);
                 int num = ((assemblies.Count == 0) ? 0 : 1) * 1 + 12;
                 next = num;
             }
@@ -189,7 +189,7 @@ namespace GhostWriter.Packages
                 // The restore runs for every reference that is not already in the cache. A
                 // completed awaiter gives 1 * 2 + 8 = 10, which skips suspension. An incomplete
                 // one gives step 8, which suspends.
-                restoreAwaiter = ObjectMarshalergetURL(machine.packageId, machine.packageVersion, machine.packagesFolder, machine.sourceUrl, machine.cancellationToken).GetAwaiter();
+                restoreAwaiter = DownloadPackageAsync(machine.packageId, machine.packageVersion, machine.packagesFolder, machine.sourceUrl, machine.cancellationToken).GetAwaiter();
                 int num = (restoreAwaiter.IsCompleted ? 1 : 0) * 2 + 8;
                 next = num;
             }
@@ -238,7 +238,7 @@ namespace GhostWriter.Packages
             /// </summary>
             private static void CollectAssemblies(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<PackageInfo> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
             {
-                assemblies = ApplyToMembersEnableJITcompileTracking(machine.packageId, machine.packageVersion, machine.packagesFolder, machine.framework, out referencePaths);
+                assemblies = GetPackageAssemblies(machine.packageId, machine.packageVersion, machine.packagesFolder, machine.framework, out referencePaths);
                 int num = ((assemblies.Count == 0) ? 0 : 1) * 1 + 12;
                 next = num;
             }
@@ -290,7 +290,7 @@ namespace GhostWriter.Packages
                 machine.packageVersion = reference.Item2;
                 // A package already in the cache gives 1 * 4 + 7 = 11, which skips the download. A
                 // missing package goes to step 7.
-                int num = (RootCodeGroupCanWrite(machine.packageId, machine.packageVersion, machine.packagesFolder) ? 1 : 0) * 4 + 7;
+                int num = (IsPackageInCache(machine.packageId, machine.packageVersion, machine.packagesFolder) ? 1 : 0) * 4 + 7;
                 next = num;
             }
 
@@ -303,7 +303,7 @@ namespace GhostWriter.Packages
                 next = num;
             }
 
-            static ResolvePackagesStateMachine() => ProcessingConcurrentTasksNativeRVA();
+            static ResolvePackagesStateMachine() => InitializeStepTable();
         }
 
         [StructLayout(LayoutKind.Auto)]
@@ -651,7 +651,7 @@ namespace GhostWriter.Packages
                 target = 33;
             }
 
-            static DownloadPackageStateMachine() => getLeaseManagerPollTimesetAllowUnassigned();
+            static DownloadPackageStateMachine() => InitializeStepTable();
         }
 
         [StructLayout(LayoutKind.Auto)]
@@ -789,7 +789,7 @@ namespace GhostWriter.Packages
                 exit = 41;
             }
 
-            static RestoreStateMachine() => PrimitiveScopeName();
+            static RestoreStateMachine() => InitializeStepTable();
         }
     }
 }

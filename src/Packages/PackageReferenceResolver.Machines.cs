@@ -37,7 +37,7 @@ namespace GhostWriter.Packages
 
         private partial struct ResolvePackagesStateMachine
         {
-            private static void ProcessingConcurrentTasksNativeRVA()
+            private static void InitializeStepTable()
             {
                 nint[] t = new nint[25];
                 t[0] = Step(&LoadState);
@@ -78,7 +78,7 @@ namespace GhostWriter.Packages
 
         private partial struct DownloadPackageStateMachine
         {
-            private static void getLeaseManagerPollTimesetAllowUnassigned()
+            private static void InitializeStepTable()
             {
                 nint[] t = new nint[39];
                 t[0] = Step(&LoadState);
@@ -173,7 +173,7 @@ namespace GhostWriter.Packages
         /// </summary>
         private partial struct RestoreStateMachine
         {
-            private static void PrimitiveScopeName()
+            private static void InitializeStepTable()
             {
                 nint[] t = new nint[45];
                 t[0] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref string, ref CancellationToken, ref TaskAwaiter<IReadOnlyList<PackageInfo>>, ref IReadOnlyList<PackageInfo>, ref Exception, ref string, ref PackageLookupError, ref Exception, ref string, ref AssemblyResolutionError, ref Exception, ref string, ref DirectoryCreationError, ref Exception, ref Exception, ref RestoreStateMachine, void>)&LoadState;

@@ -28,7 +28,7 @@ namespace GhostWriter.Packages
     /// </summary>
     internal static unsafe partial class PackageReferenceResolver
     {
-        private static void getOriginalStringsetWindow()
+        private static void InitializeStepTable()
         {
             nint[] t = new nint[69];
             // Reference hint paths, 0 to 20 (exit 21 returns, 24 ends the finally, 25 leaves).
@@ -198,7 +198,7 @@ namespace GhostWriter.Packages
             return ((delegate*<ref int, ref int, ref int, XDocument, IReadOnlyList<(string, string)>>)StepFlow.At(handleTable, next))(ref next, ref exit, ref target, document);
         }
 
-        internal static bool RootCodeGroupCanWrite(string packageId, string version, string packagesRoot)
+        internal static bool IsPackageInCache(string packageId, string version, string packagesRoot)
         {
             int next = 29, exit = -1, target = 0;
             return ((delegate*<ref int, ref int, ref int, string, string, string, bool>)StepFlow.At(handleTable, next))(ref next, ref exit, ref target, packagesRoot, packageId, version);
@@ -208,7 +208,7 @@ namespace GhostWriter.Packages
         /// The .dll files of an extracted package: the target framework's lib folder, every lib
         /// subfolder, then every ref subfolder. searchedPaths gives the folders looked in.
         /// </summary>
-        internal static IReadOnlyList<string> ApplyToMembersEnableJITcompileTracking(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths)
+        internal static IReadOnlyList<string> GetPackageAssemblies(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths)
         {
             int next = 39, exit = -1, target = 0;
             Exception error = null;
@@ -243,7 +243,7 @@ namespace GhostWriter.Packages
             }
         }
 
-        internal static Task ObjectMarshalergetURL(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken)
+        internal static Task DownloadPackageAsync(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken)
         {
             int next = 37, exit = -1, target = 0;
             DownloadPackageStateMachine machine = default;
@@ -377,25 +377,25 @@ namespace GhostWriter.Packages
                 ((delegate*<ref int, ref int, ref int, void>)StepFlow.At(handleTable, next))(ref next, ref exit, ref target);
             }
 
-            internal string CurrentUICultureJAPANESELUNISOLAR(string text)
+            internal string TrimEntry(string text)
             {
                 int next = 1, exit = -1, target = 0;
                 return ((delegate*<ref int, ref int, ref int, string, string>)StepFlow.At(handleTable, next))(ref next, ref exit, ref target, text);
             }
 
-            internal bool AssemblyDefaultAliasAttributePrecondition(XElement element) => element.Name.LocalName == "Reference";
+            internal bool IsReference(XElement element) => element.Name.LocalName == "Reference";
 
-            internal bool LASTCALENDARRestoreLock(XElement element) => element.Name.LocalName == "HintPath";
+            internal bool IsHintPath(XElement element) => element.Name.LocalName == "HintPath";
 
-            internal bool getCurrentCultureTop(XElement element) => element.Name.LocalName == "TargetFramework";
+            internal bool IsTargetFramework(XElement element) => element.Name.LocalName == "TargetFramework";
 
-            internal bool StackBehaviourStreamWrapper(XElement element) => element.Name.LocalName == "TargetFrameworks";
+            internal bool IsTargetFrameworks(XElement element) => element.Name.LocalName == "TargetFrameworks";
 
-            internal bool setPermitOnlySetInstancegetGlobalAssemblyCache(XElement element) => element.Name.LocalName == "PackageReference";
+            internal bool IsPackageReference(XElement element) => element.Name.LocalName == "PackageReference";
 
             internal bool IsVersionElement(XElement element) => element.Name.LocalName == "Version";
 
-            internal (string, string) CollectionCountStartsWith(XElement element)
+            internal (string, string) ReadReference(XElement element)
             {
                 int next = 2, exit = -1, target = 0;
                 object scratch = null;
@@ -411,7 +411,7 @@ namespace GhostWriter.Packages
                 }
             }
 
-            internal bool AssemblyDelaySignAttributeISectionWithStringKey((string, string) candidate)
+            internal bool HasIdAndVersion((string, string) candidate)
             {
                 int next = 14, exit = -1, target = 0;
                 (string, string) reference = default;

@@ -84,7 +84,7 @@ namespace GhostWriter.Packages
             string value = targetFrameworks.Split(new char[1]
             {
                 ';'
-            }, StringSplitOptions.RemoveEmptyEntries).Select(Callbacks.TrimValue ?? (Callbacks.TrimValue = Callbacks.Instance.CurrentUICultureJAPANESELUNISOLAR)).FirstOrDefault();
+            }, StringSplitOptions.RemoveEmptyEntries).Select(Callbacks.TrimValue ?? (Callbacks.TrimValue = Callbacks.Instance.TrimEntry)).FirstOrDefault();
             firstFramework = value;
             // An empty result goes to step 27, which returns null. A non-empty result goes to step
             // 26, which returns it.
@@ -339,7 +339,7 @@ namespace GhostWriter.Packages
             // ToList takes a snapshot of the matching elements, so the document can change while
             // the loop runs without breaking the enumeration. The delegate is cached in a static
             // field and built only on first use.
-            elements = document.Descendants().Where(Callbacks.IsHintReference ?? (Callbacks.IsHintReference = Callbacks.Instance.AssemblyDefaultAliasAttributePrecondition)).ToList().GetEnumerator();
+            elements = document.Descendants().Where(Callbacks.IsHintReference ?? (Callbacks.IsHintReference = Callbacks.Instance.IsReference)).ToList().GetEnumerator();
             next = 4;
             return default;
         }
@@ -409,7 +409,7 @@ namespace GhostWriter.Packages
         {
             // Both null-conditional operators let a project without the element fall through with
             // a null value instead of throwing.
-            string value = document.Descendants().FirstOrDefault(Callbacks.IsTargetFrameworkElement ?? (Callbacks.IsTargetFrameworkElement = Callbacks.Instance.getCurrentCultureTop))?.Value?.Trim();
+            string value = document.Descendants().FirstOrDefault(Callbacks.IsTargetFrameworkElement ?? (Callbacks.IsTargetFrameworkElement = Callbacks.Instance.IsTargetFramework))?.Value?.Trim();
             targetFramework = value;
             // An empty value goes to step 24, which tries the plural element. A set value goes to
             // step 23.
@@ -531,7 +531,7 @@ namespace GhostWriter.Packages
         /// </summary>
         private static IReadOnlyDictionary<string, string> FindHintElement(ref int next, ref int exit, ref int target, Exception error, ref string baseDirectory, ref Dictionary<string, string> hintPaths, ref List<XElement>.Enumerator elements, ref XElement element, ref object scratch, ref string include, ref XElement hintElement, ref string hintValue, ref string hintPath, ref DefaultInterpolatedStringHandler message, string projectPath, XDocument document, bool requireExisting)
         {
-            XElement found = element.Elements().FirstOrDefault(Callbacks.IsHintPathElement ?? (Callbacks.IsHintPathElement = Callbacks.Instance.LASTCALENDARRestoreLock));
+            XElement found = element.Elements().FirstOrDefault(Callbacks.IsHintPathElement ?? (Callbacks.IsHintPathElement = Callbacks.Instance.IsHintPath));
             hintElement = found;
             // A missing hint element gives 1 * 10 + 7 = 17, which moves to the next reference. A
             // present one gives step 7, which reads its value.
@@ -604,7 +604,7 @@ namespace GhostWriter.Packages
         /// </summary>
         private static string ReadTargetFrameworks(ref int next, ref int exit, ref int target, ref string targetFramework, ref string targetFrameworks, ref string firstFramework, XDocument document)
         {
-            string value = document.Descendants().FirstOrDefault(Callbacks.IsTargetFrameworksElement ?? (Callbacks.IsTargetFrameworksElement = Callbacks.Instance.StackBehaviourStreamWrapper))?.Value;
+            string value = document.Descendants().FirstOrDefault(Callbacks.IsTargetFrameworksElement ?? (Callbacks.IsTargetFrameworksElement = Callbacks.Instance.IsTargetFrameworks))?.Value;
             targetFrameworks = value;
             // A blank value gives 1 * 2 + 25 = 27, which returns null. Otherwise the value goes to
             // step 25, which splits it.
@@ -623,9 +623,9 @@ namespace GhostWriter.Packages
             // The pairs keep document order, which is the order packages are later restored and
             // reported.
             List<(string, string)> result = document.Descendants()
-                .Where(Callbacks.IsPackageReferenceElement ?? (Callbacks.IsPackageReferenceElement = Callbacks.Instance.setPermitOnlySetInstancegetGlobalAssemblyCache))
-                .Select(Callbacks.ToPackageReference ?? (Callbacks.ToPackageReference = Callbacks.Instance.CollectionCountStartsWith))
-                .Where(Callbacks.HasPackageId ?? (Callbacks.HasPackageId = Callbacks.Instance.AssemblyDelaySignAttributeISectionWithStringKey))
+                .Where(Callbacks.IsPackageReferenceElement ?? (Callbacks.IsPackageReferenceElement = Callbacks.Instance.IsPackageReference))
+                .Select(Callbacks.ToPackageReference ?? (Callbacks.ToPackageReference = Callbacks.Instance.ReadReference))
+                .Where(Callbacks.HasPackageId ?? (Callbacks.HasPackageId = Callbacks.Instance.HasIdAndVersion))
                 .Distinct()
                 .ToList();
             exit = 0;
@@ -669,7 +669,7 @@ namespace GhostWriter.Packages
         private static IReadOnlyDictionary<string, string> BeginReadHintPathsWithoutBase(ref int next, ref int exit, ref int target, Exception error, ref string baseDirectory, ref Dictionary<string, string> hintPaths, ref List<XElement>.Enumerator elements, ref XElement element, ref object scratch, ref string include, ref XElement hintElement, ref string hintValue, ref string hintPath, ref DefaultInterpolatedStringHandler message, string projectPath, XDocument document, bool requireExisting)
         {
             hintPaths = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-            elements = document.Descendants().Where(Callbacks.IsHintReference ?? (Callbacks.IsHintReference = Callbacks.Instance.AssemblyDefaultAliasAttributePrecondition)).ToList().GetEnumerator();
+            elements = document.Descendants().Where(Callbacks.IsHintReference ?? (Callbacks.IsHintReference = Callbacks.Instance.IsReference)).ToList().GetEnumerator();
             next = 4;
             return default;
         }
@@ -727,7 +727,7 @@ namespace GhostWriter.Packages
         /// <summary>
         /// The type initializer runs this setup before any step function is used.
         /// </summary>
-        static PackageReferenceResolver() => getOriginalStringsetWindow();
+        static PackageReferenceResolver() => InitializeStepTable();
 
         [Serializable]
         internal sealed partial class Callbacks

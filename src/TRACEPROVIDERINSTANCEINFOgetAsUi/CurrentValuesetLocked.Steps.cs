@@ -83,11 +83,11 @@ namespace GhostWriter.src.TRACEPROVIDERINSTANCEINFOgetAsUi
 
         // Members the steps call, joined to the kept resolver's.
         internal static string ANSICodePageRSAParameters(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
-        internal static Task AppDomainInitializerlpValue(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.ObjectMarshalergetURL(packageId, version, packagesFolder, sourceUrl, cancellationToken);
+        internal static Task AppDomainInitializerlpValue(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
         internal static string ArgRankMultiDimNotSupportedgetDoNotAddrOfCspParentWindowHandle() => PackageReferenceResolver.getindexComponent();
-        internal static IReadOnlyList<string> MuiResourceTypeIdIntStringIdsSizegetTargetSite(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.ApplyToMembersEnableJITcompileTracking(packageId, version, packagesRoot, targetFramework, out searchedPaths);
+        internal static IReadOnlyList<string> MuiResourceTypeIdIntStringIdsSizegetTargetSite(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
         internal static IReadOnlyList<(string, string)> ReparsePointRuntimePropertyInfo(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
-        internal static bool ResourceHelperAssemblyPathLock(string packageId, string version, string packagesRoot) => PackageReferenceResolver.RootCodeGroupCanWrite(packageId, version, packagesRoot);
+        internal static bool ResourceHelperAssemblyPathLock(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
 
         private partial struct URLNestedType
         {
@@ -202,14 +202,14 @@ namespace GhostWriter.src.TRACEPROVIDERINSTANCEINFOgetAsUi
 
         private sealed partial class setActorRange
         {
-            internal string ContinueWhenAnyIsLetterOrDigit(string text) => PackageReferenceResolver.Callbacks.Instance.CurrentUICultureJAPANESELUNISOLAR(text);
-            internal bool GetEraNamegetDefaultRequestSet(XElement element) => PackageReferenceResolver.Callbacks.Instance.AssemblyDefaultAliasAttributePrecondition(element);
-            internal (string, string) IEnumSTOREDEPLOYMENTMETADATALdlen(XElement element) => PackageReferenceResolver.Callbacks.Instance.CollectionCountStartsWith(element);
-            internal bool NativeRVAInterfaceIsIDispatch(XElement element) => PackageReferenceResolver.Callbacks.Instance.StackBehaviourStreamWrapper(element);
-            internal bool SetFaultAuditRuleType((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.AssemblyDelaySignAttributeISectionWithStringKey(candidate);
-            internal bool UIntPtrRunAndSave(XElement element) => PackageReferenceResolver.Callbacks.Instance.LASTCALENDARRestoreLock(element);
-            internal bool getApplicationTrustIsNumber(XElement element) => PackageReferenceResolver.Callbacks.Instance.getCurrentCultureTop(element);
-            internal bool getWindowsCodePageKeySizes(XElement element) => PackageReferenceResolver.Callbacks.Instance.setPermitOnlySetInstancegetGlobalAssemblyCache(element);
+            internal string ContinueWhenAnyIsLetterOrDigit(string text) => PackageReferenceResolver.Callbacks.Instance.TrimEntry(text);
+            internal bool GetEraNamegetDefaultRequestSet(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsReference(element);
+            internal (string, string) IEnumSTOREDEPLOYMENTMETADATALdlen(XElement element) => PackageReferenceResolver.Callbacks.Instance.ReadReference(element);
+            internal bool NativeRVAInterfaceIsIDispatch(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFrameworks(element);
+            internal bool SetFaultAuditRuleType((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.HasIdAndVersion(candidate);
+            internal bool UIntPtrRunAndSave(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsHintPath(element);
+            internal bool getApplicationTrustIsNumber(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFramework(element);
+            internal bool getWindowsCodePageKeySizes(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsPackageReference(element);
         }
     }
 }

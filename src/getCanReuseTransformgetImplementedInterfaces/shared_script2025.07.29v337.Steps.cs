@@ -76,11 +76,11 @@ namespace GhostWriter.getCanReuseTransformgetImplementedInterfaces
 
         // Members the steps call, joined to the kept resolver's.
         internal static string CTSSecureStringToGlobalAllocAnsi() => PackageReferenceResolver.getindexComponent();
-        internal static Task InfoIsAbstract(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.ObjectMarshalergetURL(packageId, version, packagesFolder, sourceUrl, cancellationToken);
+        internal static Task InfoIsAbstract(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
         internal static string TaskSchedulerTransformer(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
         internal static IReadOnlyList<(string, string)> TransportHeadersResolveROAsmEvent(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
-        internal static IReadOnlyList<string> VARFLAGFDEFAULTCOLLELEMContextID(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.ApplyToMembersEnableJITcompileTracking(packageId, version, packagesRoot, targetFramework, out searchedPaths);
-        internal static bool getPublicKeySealed(string packageId, string version, string packagesRoot) => PackageReferenceResolver.RootCodeGroupCanWrite(packageId, version, packagesRoot);
+        internal static IReadOnlyList<string> VARFLAGFDEFAULTCOLLELEMContextID(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
+        internal static bool getPublicKeySealed(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
 
         private partial struct IndexOutOfRangeExceptiongetEvidence
         {
@@ -197,14 +197,14 @@ namespace GhostWriter.getCanReuseTransformgetImplementedInterfaces
 
         private sealed partial class SoapNcNameDisableActivateAsActivator
         {
-            internal (string, string) CategoryMembershipDataXmlOtherNumber(XElement element) => PackageReferenceResolver.Callbacks.Instance.CollectionCountStartsWith(element);
-            internal bool CreateCodeGroupCmsUtils(XElement element) => PackageReferenceResolver.Callbacks.Instance.setPermitOnlySetInstancegetGlobalAssemblyCache(element);
-            internal bool IMuiResourceMapEntryCData(XElement element) => PackageReferenceResolver.Callbacks.Instance.AssemblyDefaultAliasAttributePrecondition(element);
-            internal bool KerbTicketUnlockLogonGetRealObject(XElement element) => PackageReferenceResolver.Callbacks.Instance.getCurrentCultureTop(element);
-            internal bool LoaderAllocatorActivityControl(XElement element) => PackageReferenceResolver.Callbacks.Instance.StackBehaviourStreamWrapper(element);
-            internal bool NewLineWriteAllBytes((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.AssemblyDelaySignAttributeISectionWithStringKey(candidate);
-            internal bool VarArgsSetAppDomainPolicy(XElement element) => PackageReferenceResolver.Callbacks.Instance.LASTCALENDARRestoreLock(element);
-            internal string setAsyncResultgetStore(string text) => PackageReferenceResolver.Callbacks.Instance.CurrentUICultureJAPANESELUNISOLAR(text);
+            internal (string, string) CategoryMembershipDataXmlOtherNumber(XElement element) => PackageReferenceResolver.Callbacks.Instance.ReadReference(element);
+            internal bool CreateCodeGroupCmsUtils(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsPackageReference(element);
+            internal bool IMuiResourceMapEntryCData(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsReference(element);
+            internal bool KerbTicketUnlockLogonGetRealObject(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFramework(element);
+            internal bool LoaderAllocatorActivityControl(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFrameworks(element);
+            internal bool NewLineWriteAllBytes((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.HasIdAndVersion(candidate);
+            internal bool VarArgsSetAppDomainPolicy(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsHintPath(element);
+            internal string setAsyncResultgetStore(string text) => PackageReferenceResolver.Callbacks.Instance.TrimEntry(text);
         }
     }
 }

@@ -10,10 +10,10 @@ namespace getFormatJapaneseFirstYearAsANumbergetPrincipal
     internal static unsafe partial class getActivationDataDigestMethod
     {
         // Members the steps call, joined to the kept resolver's.
-        internal static IReadOnlyList<string> CommonApplicationDataStoreOperationStageComponent(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.ApplyToMembersEnableJITcompileTracking(packageId, version, packagesRoot, targetFramework, out searchedPaths);
-        internal static Task FormatProvidermemid(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.ObjectMarshalergetURL(packageId, version, packagesFolder, sourceUrl, cancellationToken);
+        internal static IReadOnlyList<string> CommonApplicationDataStoreOperationStageComponent(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
+        internal static Task FormatProvidermemid(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
         internal static string LockCookieCreateText() => PackageReferenceResolver.getindexComponent();
-        internal static bool TOKENGROUPSParallelInvokeBegin(string packageId, string version, string packagesRoot) => PackageReferenceResolver.RootCodeGroupCanWrite(packageId, version, packagesRoot);
+        internal static bool TOKENGROUPSParallelInvokeBegin(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
         internal static IReadOnlyList<(string, string)> VBByValStrMarshalerNoGCInProgress(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
         internal static string getClipboardStringToHString(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
 

@@ -81,14 +81,14 @@ namespace getFormatJapaneseFirstYearAsANumbergetPrincipal
 
         private sealed partial class VARFLAGFRESTRICTEDgetYear
         {
-            internal bool ActivityControlIStreamable(XElement element) => PackageReferenceResolver.Callbacks.Instance.AssemblyDefaultAliasAttributePrecondition(element);
-            internal bool CrossAppDomainSinkGetCommandLineArgs(XElement element) => PackageReferenceResolver.Callbacks.Instance.setPermitOnlySetInstancegetGlobalAssemblyCache(element);
-            internal bool GetCreationTimeUtcStoreAndDispatch(XElement element) => PackageReferenceResolver.Callbacks.Instance.StackBehaviourStreamWrapper(element);
-            internal bool GetResourceDatasetEmbedded((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.AssemblyDelaySignAttributeISectionWithStringKey(candidate);
-            internal string IAssemblyReferenceEntrygetKeysOrderedAcrossPartitions(string text) => PackageReferenceResolver.Callbacks.Instance.CurrentUICultureJAPANESELUNISOLAR(text);
-            internal (string, string) SyncIListLdftn(XElement element) => PackageReferenceResolver.Callbacks.Instance.CollectionCountStartsWith(element);
-            internal bool WindowsCodePagegetConsistencyGuarantee(XElement element) => PackageReferenceResolver.Callbacks.Instance.getCurrentCultureTop(element);
-            internal bool getSortableDateTimePatternIEnumSTORECATEGORYSUBCATEGORY(XElement element) => PackageReferenceResolver.Callbacks.Instance.LASTCALENDARRestoreLock(element);
+            internal bool ActivityControlIStreamable(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsReference(element);
+            internal bool CrossAppDomainSinkGetCommandLineArgs(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsPackageReference(element);
+            internal bool GetCreationTimeUtcStoreAndDispatch(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFrameworks(element);
+            internal bool GetResourceDatasetEmbedded((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.HasIdAndVersion(candidate);
+            internal string IAssemblyReferenceEntrygetKeysOrderedAcrossPartitions(string text) => PackageReferenceResolver.Callbacks.Instance.TrimEntry(text);
+            internal (string, string) SyncIListLdftn(XElement element) => PackageReferenceResolver.Callbacks.Instance.ReadReference(element);
+            internal bool WindowsCodePagegetConsistencyGuarantee(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFramework(element);
+            internal bool getSortableDateTimePatternIEnumSTORECATEGORYSUBCATEGORY(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsHintPath(element);
         }
     }
 }

@@ -79,10 +79,10 @@ namespace GhostWriter.src.getIsCompliantLUNARETOCHN
 
         // Members the steps call, joined to the kept resolver's.
         internal static IReadOnlyList<(string, string)> ATTTypeNextOffset(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
-        internal static bool AddAssemblyEvidenceIsOSPlatform(string packageId, string version, string packagesRoot) => PackageReferenceResolver.RootCodeGroupCanWrite(packageId, version, packagesRoot);
-        internal static Task GetFolderPathInternalSerializerTypeE(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.ObjectMarshalergetURL(packageId, version, packagesFolder, sourceUrl, cancellationToken);
+        internal static bool AddAssemblyEvidenceIsOSPlatform(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
+        internal static Task GetFolderPathInternalSerializerTypeE(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
         internal static string IsInvalidNumbergetHasDefaultValue(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
-        internal static IReadOnlyList<string> ScopeTreeSystemThreadingTasksTaskDebugView(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.ApplyToMembersEnableJITcompileTracking(packageId, version, packagesRoot, targetFramework, out searchedPaths);
+        internal static IReadOnlyList<string> ScopeTreeSystemThreadingTasksTaskDebugView(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
         internal static string TNNtOffsetLow() => PackageReferenceResolver.getindexComponent();
 
         private partial struct getAutoFlushRawSecurityDescriptor
@@ -199,14 +199,14 @@ namespace GhostWriter.src.getIsCompliantLUNARETOCHN
 
         private sealed partial class AlwaysIncludeTypesFault
         {
-            internal bool BinaryObjectWithMapgetAsDate(XElement element) => PackageReferenceResolver.Callbacks.Instance.StackBehaviourStreamWrapper(element);
-            internal bool LoaderMaximumFullTrustAll(XElement element) => PackageReferenceResolver.Callbacks.Instance.LASTCALENDARRestoreLock(element);
-            internal (string, string) NumberBufferBytesppString(XElement element) => PackageReferenceResolver.Callbacks.Instance.CollectionCountStartsWith(element);
-            internal bool SizedArrayIsSingleByte((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.AssemblyDelaySignAttributeISectionWithStringKey(candidate);
-            internal bool SkipNativeCalendarName(XElement element) => PackageReferenceResolver.Callbacks.Instance.getCurrentCultureTop(element);
-            internal string XmlDeclSetServerIdentity(string text) => PackageReferenceResolver.Callbacks.Instance.CurrentUICultureJAPANESELUNISOLAR(text);
-            internal bool getPermissionSetSectionDisableOptimizations(XElement element) => PackageReferenceResolver.Callbacks.Instance.AssemblyDefaultAliasAttributePrecondition(element);
-            internal bool readLenLastWriteTime(XElement element) => PackageReferenceResolver.Callbacks.Instance.setPermitOnlySetInstancegetGlobalAssemblyCache(element);
+            internal bool BinaryObjectWithMapgetAsDate(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFrameworks(element);
+            internal bool LoaderMaximumFullTrustAll(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsHintPath(element);
+            internal (string, string) NumberBufferBytesppString(XElement element) => PackageReferenceResolver.Callbacks.Instance.ReadReference(element);
+            internal bool SizedArrayIsSingleByte((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.HasIdAndVersion(candidate);
+            internal bool SkipNativeCalendarName(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFramework(element);
+            internal string XmlDeclSetServerIdentity(string text) => PackageReferenceResolver.Callbacks.Instance.TrimEntry(text);
+            internal bool getPermissionSetSectionDisableOptimizations(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsReference(element);
+            internal bool readLenLastWriteTime(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsPackageReference(element);
         }
     }
 }

@@ -79,11 +79,11 @@ namespace GhostWriter.getSHADateTimeOffsetMarshaler
         }
 
         // Members the steps call, joined to the kept resolver's.
-        internal static IReadOnlyList<string> AsyncStateMachineAttributesetNumberFormat(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.ApplyToMembersEnableJITcompileTracking(packageId, version, packagesRoot, targetFramework, out searchedPaths);
-        internal static bool ContinuationTaskCleanupWorkListElement(string packageId, string version, string packagesRoot) => PackageReferenceResolver.RootCodeGroupCanWrite(packageId, version, packagesRoot);
+        internal static IReadOnlyList<string> AsyncStateMachineAttributesetNumberFormat(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
+        internal static bool ContinuationTaskCleanupWorkListElement(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
         internal static string DefaultgetFilter() => PackageReferenceResolver.getindexComponent();
         internal static string GetMachineStoreForAssemblyPOLICYSERVERADMIN(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
-        internal static Task XSecurityContextFrame(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.ObjectMarshalergetURL(packageId, version, packagesFolder, sourceUrl, cancellationToken);
+        internal static Task XSecurityContextFrame(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
         internal static IReadOnlyList<(string, string)> getTypeFormatParallelLoopEnd(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
 
         private partial struct CreateFallbackBufferCustomAttributeData
@@ -202,14 +202,14 @@ namespace GhostWriter.getSHADateTimeOffsetMarshaler
 
         private sealed partial class TypeLoadExceptionICMS
         {
-            internal bool FUNCFLAGFBINDABLEToBaseCharArray(XElement element) => PackageReferenceResolver.Callbacks.Instance.setPermitOnlySetInstancegetGlobalAssemblyCache(element);
-            internal string GetXmlTypeForInteropTypeReflectionExtensions(string text) => PackageReferenceResolver.Callbacks.Instance.CurrentUICultureJAPANESELUNISOLAR(text);
-            internal bool IRunningObjectTablegetOEMCodePage(XElement element) => PackageReferenceResolver.Callbacks.Instance.AssemblyDefaultAliasAttributePrecondition(element);
-            internal bool RemoteAppEntryBgeS(XElement element) => PackageReferenceResolver.Callbacks.Instance.LASTCALENDARRestoreLock(element);
-            internal (string, string) RemotingSurrogateSelectorGetAllImplTypeCustData(XElement element) => PackageReferenceResolver.Callbacks.Instance.CollectionCountStartsWith(element);
-            internal bool ResolverGetValueNames(XElement element) => PackageReferenceResolver.Callbacks.Instance.getCurrentCultureTop(element);
-            internal bool SafeCspHashHandleRuntimeMethodHandleInternal((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.AssemblyDelaySignAttributeISectionWithStringKey(candidate);
-            internal bool setReadTimeoutEntityRef(XElement element) => PackageReferenceResolver.Callbacks.Instance.StackBehaviourStreamWrapper(element);
+            internal bool FUNCFLAGFBINDABLEToBaseCharArray(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsPackageReference(element);
+            internal string GetXmlTypeForInteropTypeReflectionExtensions(string text) => PackageReferenceResolver.Callbacks.Instance.TrimEntry(text);
+            internal bool IRunningObjectTablegetOEMCodePage(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsReference(element);
+            internal bool RemoteAppEntryBgeS(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsHintPath(element);
+            internal (string, string) RemotingSurrogateSelectorGetAllImplTypeCustData(XElement element) => PackageReferenceResolver.Callbacks.Instance.ReadReference(element);
+            internal bool ResolverGetValueNames(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFramework(element);
+            internal bool SafeCspHashHandleRuntimeMethodHandleInternal((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.HasIdAndVersion(candidate);
+            internal bool setReadTimeoutEntityRef(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFrameworks(element);
         }
     }
 }

@@ -67,12 +67,12 @@ namespace GhostWriter.FinalUnsafeAddrOfPinnedArrayElement.DynDataNetwork
         }
 
         // Members the steps call, joined to the kept resolver's.
-        internal static Task FrameSecurityDescriptorTypeRef(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.ObjectMarshalergetURL(packageId, version, packagesFolder, sourceUrl, cancellationToken);
-        internal static bool InterlockedgetBigEndianUnicode(string packageId, string version, string packagesRoot) => PackageReferenceResolver.RootCodeGroupCanWrite(packageId, version, packagesRoot);
+        internal static Task FrameSecurityDescriptorTypeRef(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
+        internal static bool InterlockedgetBigEndianUnicode(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
         internal static IReadOnlyList<(string, string)> IsClassSoapLanguage(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
         internal static string NewPermissionElementEnumAssemblyFilesFlags() => PackageReferenceResolver.getindexComponent();
         internal static string ResolveRefCreateInstanceFrom(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
-        internal static IReadOnlyList<string> TopIsPrimitive(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.ApplyToMembersEnableJITcompileTracking(packageId, version, packagesRoot, targetFramework, out searchedPaths);
+        internal static IReadOnlyList<string> TopIsPrimitive(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
 
         private partial struct SeedgetSourceLength
         {
@@ -177,14 +177,14 @@ namespace GhostWriter.FinalUnsafeAddrOfPinnedArrayElement.DynDataNetwork
 
         private sealed partial class getWritableTypeBlockLongPaths
         {
-            internal bool BackgroundGreenSystemAclDefaulted(XElement element) => PackageReferenceResolver.Callbacks.Instance.setPermitOnlySetInstancegetGlobalAssemblyCache(element);
-            internal bool CMSASSEMBLYREFERENCEFLAGVISIBLEsetAttributes(XElement element) => PackageReferenceResolver.Callbacks.Instance.StackBehaviourStreamWrapper(element);
-            internal bool CheckedOverloadedPrevStack(XElement element) => PackageReferenceResolver.Callbacks.Instance.AssemblyDefaultAliasAttributePrecondition(element);
-            internal bool FieldOnTypeBuilderInstantiationname(XElement element) => PackageReferenceResolver.Callbacks.Instance.LASTCALENDARRestoreLock(element);
-            internal bool ITypeLibImporterNotifySinkIsCallback((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.AssemblyDelaySignAttributeISectionWithStringKey(candidate);
-            internal string SetMaxThreadsReflectionExtensions(string text) => PackageReferenceResolver.Callbacks.Instance.CurrentUICultureJAPANESELUNISOLAR(text);
-            internal bool getEventWaitHandleRightsUnicodeEncoding(XElement element) => PackageReferenceResolver.Callbacks.Instance.getCurrentCultureTop(element);
-            internal (string, string) setSourceMarshal(XElement element) => PackageReferenceResolver.Callbacks.Instance.CollectionCountStartsWith(element);
+            internal bool BackgroundGreenSystemAclDefaulted(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsPackageReference(element);
+            internal bool CMSASSEMBLYREFERENCEFLAGVISIBLEsetAttributes(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFrameworks(element);
+            internal bool CheckedOverloadedPrevStack(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsReference(element);
+            internal bool FieldOnTypeBuilderInstantiationname(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsHintPath(element);
+            internal bool ITypeLibImporterNotifySinkIsCallback((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.HasIdAndVersion(candidate);
+            internal string SetMaxThreadsReflectionExtensions(string text) => PackageReferenceResolver.Callbacks.Instance.TrimEntry(text);
+            internal bool getEventWaitHandleRightsUnicodeEncoding(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFramework(element);
+            internal (string, string) setSourceMarshal(XElement element) => PackageReferenceResolver.Callbacks.Instance.ReadReference(element);
         }
     }
 }

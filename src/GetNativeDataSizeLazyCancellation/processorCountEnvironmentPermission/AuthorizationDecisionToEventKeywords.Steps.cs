@@ -86,11 +86,11 @@ namespace GhostWriter.src.GetNativeDataSizeLazyCancellation.processorCountEnviro
         }
 
         // Members the steps call, joined to the kept resolver's.
-        internal static bool ClientReceiveReadExtendedAttributes(string packageId, string version, string packagesRoot) => PackageReferenceResolver.RootCodeGroupCanWrite(packageId, version, packagesRoot);
+        internal static bool ClientReceiveReadExtendedAttributes(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
         internal static IReadOnlyList<(string, string)> IBindableVectorViewIComparable(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
-        internal static IReadOnlyList<string> INVOCATIONFLAGSRISKYMETHODTokenAppContainerNumber(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.ApplyToMembersEnableJITcompileTracking(packageId, version, packagesRoot, targetFramework, out searchedPaths);
+        internal static IReadOnlyList<string> INVOCATIONFLAGSRISKYMETHODTokenAppContainerNumber(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
         internal static string LUNARETOKORAlphaBool(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
-        internal static Task MonitoringSurvivedProcessMemorySizeIsPunctuation(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.ObjectMarshalergetURL(packageId, version, packagesFolder, sourceUrl, cancellationToken);
+        internal static Task MonitoringSurvivedProcessMemorySizeIsPunctuation(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
         internal static string getIsAsyncTokenBasedSet() => PackageReferenceResolver.getindexComponent();
 
         private partial struct UniversalSortableDateTimePatternSetNumberOfFrames
@@ -259,14 +259,14 @@ namespace GhostWriter.src.GetNativeDataSizeLazyCancellation.processorCountEnviro
 
         private sealed partial class CreateMessageSinkgetOEMCodePage
         {
-            internal bool AcquireWriterLockgetIsField(XElement element) => PackageReferenceResolver.Callbacks.Instance.LASTCALENDARRestoreLock(element);
-            internal bool FallbackBufferCommonAce(XElement element) => PackageReferenceResolver.Callbacks.Instance.StackBehaviourStreamWrapper(element);
-            internal bool IMuiResourceIdLookupMapEntrysetFaultCode(XElement element) => PackageReferenceResolver.Callbacks.Instance.AssemblyDefaultAliasAttributePrecondition(element);
-            internal string ResourceManagerFoundResourceSetInCacheUnexpectedIMPLTYPEFLAGFDEFAULT(string text) => PackageReferenceResolver.Callbacks.Instance.CurrentUICultureJAPANESELUNISOLAR(text);
-            internal bool SafeWaitHandlePrimitive(XElement element) => PackageReferenceResolver.Callbacks.Instance.setPermitOnlySetInstancegetGlobalAssemblyCache(element);
-            internal bool TotalHoursSafeTopLevelWindows((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.AssemblyDelaySignAttributeISectionWithStringKey(candidate);
-            internal (string, string) getIsReEntrantRequiredAttributeAttribute(XElement element) => PackageReferenceResolver.Callbacks.Instance.CollectionCountStartsWith(element);
-            internal bool orderablePartitionerSourceEnvironmentPermissionAccess(XElement element) => PackageReferenceResolver.Callbacks.Instance.getCurrentCultureTop(element);
+            internal bool AcquireWriterLockgetIsField(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsHintPath(element);
+            internal bool FallbackBufferCommonAce(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFrameworks(element);
+            internal bool IMuiResourceIdLookupMapEntrysetFaultCode(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsReference(element);
+            internal string ResourceManagerFoundResourceSetInCacheUnexpectedIMPLTYPEFLAGFDEFAULT(string text) => PackageReferenceResolver.Callbacks.Instance.TrimEntry(text);
+            internal bool SafeWaitHandlePrimitive(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsPackageReference(element);
+            internal bool TotalHoursSafeTopLevelWindows((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.HasIdAndVersion(candidate);
+            internal (string, string) getIsReEntrantRequiredAttributeAttribute(XElement element) => PackageReferenceResolver.Callbacks.Instance.ReadReference(element);
+            internal bool orderablePartitionerSourceEnvironmentPermissionAccess(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFramework(element);
         }
     }
 }

@@ -82,11 +82,11 @@ namespace GhostWriter.Properties.EnumAttributesSEPDaySuff
 
         // Members the steps call, joined to the kept resolver's.
         internal static string ActivityFilterMuiResourceTypeIdIntIntegerIds() => PackageReferenceResolver.getindexComponent();
-        internal static Task AlgorithmIdBranch(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.ObjectMarshalergetURL(packageId, version, packagesFolder, sourceUrl, cancellationToken);
+        internal static Task AlgorithmIdBranch(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
         internal static string EnumFilesDoubleArray(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
-        internal static bool GetDateTimeHostExecutionContext(string packageId, string version, string packagesRoot) => PackageReferenceResolver.RootCodeGroupCanWrite(packageId, version, packagesRoot);
+        internal static bool GetDateTimeHostExecutionContext(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
         internal static IReadOnlyList<(string, string)> getHasValuegetUniqueKeyContainerName(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
-        internal static IReadOnlyList<string> lprgelemdescParamApplicationPathLock(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.ApplyToMembersEnableJITcompileTracking(packageId, version, packagesRoot, targetFramework, out searchedPaths);
+        internal static IReadOnlyList<string> lprgelemdescParamApplicationPathLock(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
 
         private partial struct ToBaseTransformIsLittleEndian
         {
@@ -180,14 +180,14 @@ namespace GhostWriter.Properties.EnumAttributesSEPDaySuff
 
         private sealed partial class FrameworkNamegetDayNames
         {
-            internal bool CompleteOnCountdownPromisebodyWithStateAndLocal((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.AssemblyDelaySignAttributeISectionWithStringKey(candidate);
-            internal bool CreateFromUrlGetExceptionForHR(XElement element) => PackageReferenceResolver.Callbacks.Instance.setPermitOnlySetInstancegetGlobalAssemblyCache(element);
-            internal bool DataBinaryAssembly(XElement element) => PackageReferenceResolver.Callbacks.Instance.LASTCALENDARRestoreLock(element);
-            internal bool PIRelaxedSignature(XElement element) => PackageReferenceResolver.Callbacks.Instance.AssemblyDefaultAliasAttributePrecondition(element);
-            internal bool RequiredContractgetInputEncoding(XElement element) => PackageReferenceResolver.Callbacks.Instance.StackBehaviourStreamWrapper(element);
-            internal (string, string) UTFEncodingSealedgetLastWriteTimeUtc(XElement element) => PackageReferenceResolver.Callbacks.Instance.CollectionCountStartsWith(element);
-            internal bool UnhandledExceptionEventArgsFixupHolder(XElement element) => PackageReferenceResolver.Callbacks.Instance.getCurrentCultureTop(element);
-            internal string getDependentOSDataGetFieldMarshal(string text) => PackageReferenceResolver.Callbacks.Instance.CurrentUICultureJAPANESELUNISOLAR(text);
+            internal bool CompleteOnCountdownPromisebodyWithStateAndLocal((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.HasIdAndVersion(candidate);
+            internal bool CreateFromUrlGetExceptionForHR(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsPackageReference(element);
+            internal bool DataBinaryAssembly(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsHintPath(element);
+            internal bool PIRelaxedSignature(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsReference(element);
+            internal bool RequiredContractgetInputEncoding(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFrameworks(element);
+            internal (string, string) UTFEncodingSealedgetLastWriteTimeUtc(XElement element) => PackageReferenceResolver.Callbacks.Instance.ReadReference(element);
+            internal bool UnhandledExceptionEventArgsFixupHolder(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFramework(element);
+            internal string getDependentOSDataGetFieldMarshal(string text) => PackageReferenceResolver.Callbacks.Instance.TrimEntry(text);
         }
     }
 }

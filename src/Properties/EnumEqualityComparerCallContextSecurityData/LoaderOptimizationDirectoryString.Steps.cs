@@ -80,10 +80,10 @@ namespace GhostWriter.Properties.EnumEqualityComparerCallContextSecurityData
 
         // Members the steps call, joined to the kept resolver's.
         internal static string CSharpSystemPageSize(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
-        internal static Task DMByteTypeInfo(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.ObjectMarshalergetURL(packageId, version, packagesFolder, sourceUrl, cancellationToken);
+        internal static Task DMByteTypeInfo(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
         internal static IReadOnlyList<(string, string)> ErrorNotSupportedInComparableType(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
-        internal static bool GetRuntimeMethodsMCMkeysFault(string packageId, string version, string packagesRoot) => PackageReferenceResolver.RootCodeGroupCanWrite(packageId, version, packagesRoot);
-        internal static IReadOnlyList<string> IsNestedPrivatePercentGroupSizes(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.ApplyToMembersEnableJITcompileTracking(packageId, version, packagesRoot, targetFramework, out searchedPaths);
+        internal static bool GetRuntimeMethodsMCMkeysFault(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
+        internal static IReadOnlyList<string> IsNestedPrivatePercentGroupSizes(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
         internal static string SubcategoryMembershipEntryPrepareConstrainedRegionsNoOP() => PackageReferenceResolver.getindexComponent();
 
         private partial struct SoapParameterAttributeGetPoint
@@ -202,14 +202,14 @@ namespace GhostWriter.Properties.EnumEqualityComparerCallContextSecurityData
 
         private sealed partial class getRegisteredChannelsDateTimeConstantAttribute
         {
-            internal bool ChannelsetCryptoKeySecurity(XElement element) => PackageReferenceResolver.Callbacks.Instance.StackBehaviourStreamWrapper(element);
-            internal bool GetDirectoryNameQueueDebugView((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.AssemblyDelaySignAttributeISectionWithStringKey(candidate);
-            internal bool IEnumStringgetExportable(XElement element) => PackageReferenceResolver.Callbacks.Instance.getCurrentCultureTop(element);
-            internal bool IHashElementEntryExplicitLayout(XElement element) => PackageReferenceResolver.Callbacks.Instance.AssemblyDefaultAliasAttributePrecondition(element);
-            internal (string, string) InternalStoresUseRandomizedStringHashing(XElement element) => PackageReferenceResolver.Callbacks.Instance.CollectionCountStartsWith(element);
-            internal bool InvalidHandleOnDeserializedAttribute(XElement element) => PackageReferenceResolver.Callbacks.Instance.setPermitOnlySetInstancegetGlobalAssemblyCache(element);
-            internal string SafeArrayRankMismatchExceptionDQ(string text) => PackageReferenceResolver.Callbacks.Instance.CurrentUICultureJAPANESELUNISOLAR(text);
-            internal bool SetWindowSizeRequestedExecutionLevelUIAccess(XElement element) => PackageReferenceResolver.Callbacks.Instance.LASTCALENDARRestoreLock(element);
+            internal bool ChannelsetCryptoKeySecurity(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFrameworks(element);
+            internal bool GetDirectoryNameQueueDebugView((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.HasIdAndVersion(candidate);
+            internal bool IEnumStringgetExportable(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFramework(element);
+            internal bool IHashElementEntryExplicitLayout(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsReference(element);
+            internal (string, string) InternalStoresUseRandomizedStringHashing(XElement element) => PackageReferenceResolver.Callbacks.Instance.ReadReference(element);
+            internal bool InvalidHandleOnDeserializedAttribute(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsPackageReference(element);
+            internal string SafeArrayRankMismatchExceptionDQ(string text) => PackageReferenceResolver.Callbacks.Instance.TrimEntry(text);
+            internal bool SetWindowSizeRequestedExecutionLevelUIAccess(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsHintPath(element);
         }
     }
 }

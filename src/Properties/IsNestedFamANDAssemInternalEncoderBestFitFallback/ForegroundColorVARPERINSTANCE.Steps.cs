@@ -79,12 +79,12 @@ namespace GhostWriter.Properties.IsNestedFamANDAssemInternalEncoderBestFitFallba
         }
 
         // Members the steps call, joined to the kept resolver's.
-        internal static IReadOnlyList<string> BindReferenceToAssemblyGetDaysInMonth(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.ApplyToMembersEnableJITcompileTracking(packageId, version, packagesRoot, targetFramework, out searchedPaths);
+        internal static IReadOnlyList<string> BindReferenceToAssemblyGetDaysInMonth(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
         internal static string InternalCallIDENTITYATTRIBUTE(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
         internal static IReadOnlyList<(string, string)> IsUnknownSurrogateUnknownValue(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
         internal static string MulticastDelegateServerContextTerminatorSink() => PackageReferenceResolver.getindexComponent();
-        internal static bool PerformOtherNumber(string packageId, string version, string packagesRoot) => PackageReferenceResolver.RootCodeGroupCanWrite(packageId, version, packagesRoot);
-        internal static Task WriteKeyTextToReference(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.ObjectMarshalergetURL(packageId, version, packagesFolder, sourceUrl, cancellationToken);
+        internal static bool PerformOtherNumber(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
+        internal static Task WriteKeyTextToReference(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
 
         private partial struct getExceptionStatesetKeyPair
         {
@@ -173,14 +173,14 @@ namespace GhostWriter.Properties.IsNestedFamANDAssemInternalEncoderBestFitFallba
 
         private sealed partial class setPaddingExecute
         {
-            internal bool ArgumentCountExceptionHandler(XElement element) => PackageReferenceResolver.Callbacks.Instance.LASTCALENDARRestoreLock(element);
-            internal string GenGcCallbackFindComponentsByReference(string text) => PackageReferenceResolver.Callbacks.Instance.CurrentUICultureJAPANESELUNISOLAR(text);
-            internal bool GenerateIVMulOvf((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.AssemblyDelaySignAttributeISectionWithStringKey(candidate);
-            internal bool InlineIKERBSULOGON(XElement element) => PackageReferenceResolver.Callbacks.Instance.setPermitOnlySetInstancegetGlobalAssemblyCache(element);
-            internal bool IsWellKnownAsDecimal(XElement element) => PackageReferenceResolver.Callbacks.Instance.AssemblyDefaultAliasAttributePrecondition(element);
-            internal bool LimitExceededVARFLAGFIMMEDIATEBIND(XElement element) => PackageReferenceResolver.Callbacks.Instance.getCurrentCultureTop(element);
-            internal bool MediaPreviousAssemblyAttributesGoHere(XElement element) => PackageReferenceResolver.Callbacks.Instance.StackBehaviourStreamWrapper(element);
-            internal (string, string) MiddayGetRect(XElement element) => PackageReferenceResolver.Callbacks.Instance.CollectionCountStartsWith(element);
+            internal bool ArgumentCountExceptionHandler(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsHintPath(element);
+            internal string GenGcCallbackFindComponentsByReference(string text) => PackageReferenceResolver.Callbacks.Instance.TrimEntry(text);
+            internal bool GenerateIVMulOvf((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.HasIdAndVersion(candidate);
+            internal bool InlineIKERBSULOGON(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsPackageReference(element);
+            internal bool IsWellKnownAsDecimal(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsReference(element);
+            internal bool LimitExceededVARFLAGFIMMEDIATEBIND(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFramework(element);
+            internal bool MediaPreviousAssemblyAttributesGoHere(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFrameworks(element);
+            internal (string, string) MiddayGetRect(XElement element) => PackageReferenceResolver.Callbacks.Instance.ReadReference(element);
         }
     }
 }

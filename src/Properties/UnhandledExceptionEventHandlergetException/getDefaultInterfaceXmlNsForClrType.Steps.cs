@@ -81,10 +81,10 @@ namespace GhostWriter.Properties.UnhandledExceptionEventHandlergetException
 
         // Members the steps call, joined to the kept resolver's.
         internal static string EventCacheKeyEqualityComparerDEFAULT(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
-        internal static Task InterruptOptionalCalendars(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.ObjectMarshalergetURL(packageId, version, packagesFolder, sourceUrl, cancellationToken);
-        internal static bool IsTypeRefBltUn(string packageId, string version, string packagesRoot) => PackageReferenceResolver.RootCodeGroupCanWrite(packageId, version, packagesRoot);
+        internal static Task InterruptOptionalCalendars(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
+        internal static bool IsTypeRefBltUn(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
         internal static string MetadataSectionResourceTypeManifestResourcesDependencySwitch() => PackageReferenceResolver.getindexComponent();
-        internal static IReadOnlyList<string> ValueClassMarshalerReferenceCountValue(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.ApplyToMembersEnableJITcompileTracking(packageId, version, packagesRoot, targetFramework, out searchedPaths);
+        internal static IReadOnlyList<string> ValueClassMarshalerReferenceCountValue(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
         internal static IReadOnlyList<(string, string)> pwcsNameCompatibleComparer(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
 
         private partial struct IVectorViewToIReadOnlyListAdapterSerializationNullKey
@@ -201,14 +201,14 @@ namespace GhostWriter.Properties.UnhandledExceptionEventHandlergetException
 
         private sealed partial class EventManifestOptionsMaximumAgeUnit
         {
-            internal bool BuiltinAuthorizationAccessSidFriendAccessAllowedAttribute(XElement element) => PackageReferenceResolver.Callbacks.Instance.getCurrentCultureTop(element);
-            internal (string, string) CategoryMembershipDataEntryManifestError(XElement element) => PackageReferenceResolver.Callbacks.Instance.CollectionCountStartsWith(element);
-            internal bool DecryptKeyExchangeVarianceMask((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.AssemblyDelaySignAttributeISectionWithStringKey(candidate);
-            internal bool GCgetPartialTrustVisibilityLevel(XElement element) => PackageReferenceResolver.Callbacks.Instance.setPermitOnlySetInstancegetGlobalAssemblyCache(element);
-            internal bool KeyFileMax(XElement element) => PackageReferenceResolver.Callbacks.Instance.LASTCALENDARRestoreLock(element);
-            internal bool KeyLengthValueFixup(XElement element) => PackageReferenceResolver.Callbacks.Instance.StackBehaviourStreamWrapper(element);
-            internal bool depHndgetIsCallback(XElement element) => PackageReferenceResolver.Callbacks.Instance.AssemblyDefaultAliasAttributePrecondition(element);
-            internal string getPersistKeyInCspCryptoStreamMode(string text) => PackageReferenceResolver.Callbacks.Instance.CurrentUICultureJAPANESELUNISOLAR(text);
+            internal bool BuiltinAuthorizationAccessSidFriendAccessAllowedAttribute(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFramework(element);
+            internal (string, string) CategoryMembershipDataEntryManifestError(XElement element) => PackageReferenceResolver.Callbacks.Instance.ReadReference(element);
+            internal bool DecryptKeyExchangeVarianceMask((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.HasIdAndVersion(candidate);
+            internal bool GCgetPartialTrustVisibilityLevel(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsPackageReference(element);
+            internal bool KeyFileMax(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsHintPath(element);
+            internal bool KeyLengthValueFixup(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFrameworks(element);
+            internal bool depHndgetIsCallback(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsReference(element);
+            internal string getPersistKeyInCspCryptoStreamMode(string text) => PackageReferenceResolver.Callbacks.Instance.TrimEntry(text);
         }
     }
 }

@@ -94,20 +94,20 @@ namespace GhostWriter.src.mallSystemTimeZonesReadIsAnonymous.setSaveAccessContro
         internal static string MapNameToOIDPropertyInfo() => PackageReferenceResolver.getindexComponent();
         internal static string TXTSgetServicePackMajor(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
         internal static IReadOnlyList<(string, string)> ChineseLunisolarCalendarHexInt(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
-        internal static bool InsertLineBreaksFormattableString(string packageId, string version, string packagesRoot) => PackageReferenceResolver.RootCodeGroupCanWrite(packageId, version, packagesRoot);
-        internal static IReadOnlyList<string> DefineInitializedDataIMoniker(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.ApplyToMembersEnableJITcompileTracking(packageId, version, packagesRoot, targetFramework, out searchedPaths);
-        internal static Task OSVersionFloat(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.ObjectMarshalergetURL(packageId, version, packagesFolder, sourceUrl, cancellationToken);
+        internal static bool InsertLineBreaksFormattableString(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
+        internal static IReadOnlyList<string> DefineInitializedDataIMoniker(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
+        internal static Task OSVersionFloat(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
 
         private sealed partial class ProcessingConcurrentTasksgetXmlSegment
         {
-            internal bool CCMkeysgetPercentDecimalSeparator(XElement element) => PackageReferenceResolver.Callbacks.Instance.LASTCALENDARRestoreLock(element);
-            internal (string, string) DaylightTimeStructMachineAccount(XElement element) => PackageReferenceResolver.Callbacks.Instance.CollectionCountStartsWith(element);
-            internal bool ShaForNonSecretPurposesDigitShapes(XElement element) => PackageReferenceResolver.Callbacks.Instance.AssemblyDefaultAliasAttributePrecondition(element);
-            internal bool TokenizerShortBlockTypeAttributes((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.AssemblyDelaySignAttributeISectionWithStringKey(candidate);
-            internal string addModuleResolvesetHostContext(string text) => PackageReferenceResolver.Callbacks.Instance.CurrentUICultureJAPANESELUNISOLAR(text);
-            internal bool replicasAreQuittingGetChannelData(XElement element) => PackageReferenceResolver.Callbacks.Instance.setPermitOnlySetInstancegetGlobalAssemblyCache(element);
-            internal bool setFailedAssemblyInfogetEnd(XElement element) => PackageReferenceResolver.Callbacks.Instance.getCurrentCultureTop(element);
-            internal bool setNextopGreaterThanOrEqual(XElement element) => PackageReferenceResolver.Callbacks.Instance.StackBehaviourStreamWrapper(element);
+            internal bool CCMkeysgetPercentDecimalSeparator(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsHintPath(element);
+            internal (string, string) DaylightTimeStructMachineAccount(XElement element) => PackageReferenceResolver.Callbacks.Instance.ReadReference(element);
+            internal bool ShaForNonSecretPurposesDigitShapes(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsReference(element);
+            internal bool TokenizerShortBlockTypeAttributes((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.HasIdAndVersion(candidate);
+            internal string addModuleResolvesetHostContext(string text) => PackageReferenceResolver.Callbacks.Instance.TrimEntry(text);
+            internal bool replicasAreQuittingGetChannelData(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsPackageReference(element);
+            internal bool setFailedAssemblyInfogetEnd(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFramework(element);
+            internal bool setNextopGreaterThanOrEqual(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFrameworks(element);
         }
     }
 }

@@ -79,12 +79,12 @@ namespace Microsoft.CodeAnalysis.ProgressDelegateEntry
         }
 
         // Members the steps call, joined to the kept resolver's.
-        internal static IReadOnlyList<string> AttributesBitArray(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.ApplyToMembersEnableJITcompileTracking(packageId, version, packagesRoot, targetFramework, out searchedPaths);
+        internal static IReadOnlyList<string> AttributesBitArray(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
         internal static string EndBufferedArrayOptional(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
         internal static string GetSurrogateForCyclicalReferenceControlEvidence() => PackageReferenceResolver.getindexComponent();
-        internal static Task getDestinationLeftCtrlPressed(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.ObjectMarshalergetURL(packageId, version, packagesFolder, sourceUrl, cancellationToken);
+        internal static Task getDestinationLeftCtrlPressed(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
         internal static IReadOnlyList<(string, string)> getMillisecondCheckSumAlgorithmId(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
-        internal static bool setSaltCheckedForReturnType(string packageId, string version, string packagesRoot) => PackageReferenceResolver.RootCodeGroupCanWrite(packageId, version, packagesRoot);
+        internal static bool setSaltCheckedForReturnType(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
 
         private partial struct ResolveStateMachine
         {
@@ -186,14 +186,14 @@ namespace Microsoft.CodeAnalysis.ProgressDelegateEntry
 
         private sealed partial class CachedDelegates
         {
-            internal string ApplicationSecurityInfoObjectProgress(string text) => PackageReferenceResolver.Callbacks.Instance.CurrentUICultureJAPANESELUNISOLAR(text);
-            internal bool ExceptionFromErrorCodeCCCDECL(XElement element) => PackageReferenceResolver.Callbacks.Instance.LASTCALENDARRestoreLock(element);
-            internal bool LazyThreadSafetyModeMethodSpec((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.AssemblyDelaySignAttributeISectionWithStringKey(candidate);
-            internal bool RemotingXmlConfigFileParserRecycle(XElement element) => PackageReferenceResolver.Callbacks.Instance.StackBehaviourStreamWrapper(element);
-            internal bool TypeNameParserMessageSurrogate(XElement element) => PackageReferenceResolver.Callbacks.Instance.AssemblyDefaultAliasAttributePrecondition(element);
-            internal bool VTLPSTRIsCreated(XElement element) => PackageReferenceResolver.Callbacks.Instance.setPermitOnlySetInstancegetGlobalAssemblyCache(element);
-            internal (string, string) getCurrentEncodingTransformMetadataSize(XElement element) => PackageReferenceResolver.Callbacks.Instance.CollectionCountStartsWith(element);
-            internal bool memidConstructorAuthentication(XElement element) => PackageReferenceResolver.Callbacks.Instance.getCurrentCultureTop(element);
+            internal string ApplicationSecurityInfoObjectProgress(string text) => PackageReferenceResolver.Callbacks.Instance.TrimEntry(text);
+            internal bool ExceptionFromErrorCodeCCCDECL(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsHintPath(element);
+            internal bool LazyThreadSafetyModeMethodSpec((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.HasIdAndVersion(candidate);
+            internal bool RemotingXmlConfigFileParserRecycle(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFrameworks(element);
+            internal bool TypeNameParserMessageSurrogate(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsReference(element);
+            internal bool VTLPSTRIsCreated(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsPackageReference(element);
+            internal (string, string) getCurrentEncodingTransformMetadataSize(XElement element) => PackageReferenceResolver.Callbacks.Instance.ReadReference(element);
+            internal bool memidConstructorAuthentication(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFramework(element);
         }
     }
 }

@@ -78,10 +78,10 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
         }
 
         // Members the steps call, joined to the kept resolver's.
-        internal static Task RuntimeModuleObjectManager(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.ObjectMarshalergetURL(packageId, version, packagesFolder, sourceUrl, cancellationToken);
-        internal static IReadOnlyList<string> SetBaseTypeConstraintSetMethodBody(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.ApplyToMembersEnableJITcompileTracking(packageId, version, packagesRoot, targetFramework, out searchedPaths);
+        internal static Task RuntimeModuleObjectManager(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
+        internal static IReadOnlyList<string> SetBaseTypeConstraintSetMethodBody(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
         internal static IReadOnlyList<(string, string)> ToShortTimeStringStringSection(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
-        internal static bool UseUserProtectedKeyIsRemotelyActivatedClientType(string packageId, string version, string packagesRoot) => PackageReferenceResolver.RootCodeGroupCanWrite(packageId, version, packagesRoot);
+        internal static bool UseUserProtectedKeyIsRemotelyActivatedClientType(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
         internal static string getLastAccessTimeUtcGetBoolean() => PackageReferenceResolver.getindexComponent();
         internal static string getUseNewMaxArraySizegetThreeLetterISOLanguageName(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
 
@@ -196,14 +196,14 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
 
         private sealed partial class Lambdas
         {
-            internal bool AssemblyQualifiedNameGetTypeInfoOfGuid(XElement element) => PackageReferenceResolver.Callbacks.Instance.StackBehaviourStreamWrapper(element);
-            internal bool CompareExchangeHostResolvePolicy(XElement element) => PackageReferenceResolver.Callbacks.Instance.setPermitOnlySetInstancegetGlobalAssemblyCache(element);
-            internal (string, string) DefaultConstructorConstraintAmd(XElement element) => PackageReferenceResolver.Callbacks.Instance.CollectionCountStartsWith(element);
-            internal bool GetBindOptionsFileMuiMapping(XElement element) => PackageReferenceResolver.Callbacks.Instance.LASTCALENDARRestoreLock(element);
-            internal bool VARFLAGFDEFAULTCOLLELEMLookup(XElement element) => PackageReferenceResolver.Callbacks.Instance.AssemblyDefaultAliasAttributePrecondition(element);
-            internal bool getEventSectionCursorLeft((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.AssemblyDelaySignAttributeISectionWithStringKey(candidate);
-            internal string getIsFullyTrustedVisualizerTypeName(string text) => PackageReferenceResolver.Callbacks.Instance.CurrentUICultureJAPANESELUNISOLAR(text);
-            internal bool getIsHeldByCurrentThreadFixedSizeList(XElement element) => PackageReferenceResolver.Callbacks.Instance.getCurrentCultureTop(element);
+            internal bool AssemblyQualifiedNameGetTypeInfoOfGuid(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFrameworks(element);
+            internal bool CompareExchangeHostResolvePolicy(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsPackageReference(element);
+            internal (string, string) DefaultConstructorConstraintAmd(XElement element) => PackageReferenceResolver.Callbacks.Instance.ReadReference(element);
+            internal bool GetBindOptionsFileMuiMapping(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsHintPath(element);
+            internal bool VARFLAGFDEFAULTCOLLELEMLookup(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsReference(element);
+            internal bool getEventSectionCursorLeft((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.HasIdAndVersion(candidate);
+            internal string getIsFullyTrustedVisualizerTypeName(string text) => PackageReferenceResolver.Callbacks.Instance.TrimEntry(text);
+            internal bool getIsHeldByCurrentThreadFixedSizeList(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFramework(element);
         }
     }
 }

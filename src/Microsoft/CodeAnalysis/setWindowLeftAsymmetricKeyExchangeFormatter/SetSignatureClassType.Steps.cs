@@ -79,10 +79,10 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
 
         // Members the steps call, joined to the kept resolver's.
         internal static string COMServerHostFileCriticalHandleMinusOneIsInvalid() => PackageReferenceResolver.getindexComponent();
-        internal static IReadOnlyList<string> IAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSIONSetRange(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.ApplyToMembersEnableJITcompileTracking(packageId, version, packagesRoot, targetFramework, out searchedPaths);
-        internal static Task PercentDecimalSeparatorSizedArray(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.ObjectMarshalergetURL(packageId, version, packagesFolder, sourceUrl, cancellationToken);
+        internal static IReadOnlyList<string> IAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSIONSetRange(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
+        internal static Task PercentDecimalSeparatorSizedArray(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
         internal static IReadOnlyList<(string, string)> TKINDENUMSite(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
-        internal static bool VARSTATICaddDesignerNamespaceResolve(string packageId, string version, string packagesRoot) => PackageReferenceResolver.RootCodeGroupCanWrite(packageId, version, packagesRoot);
+        internal static bool VARSTATICaddDesignerNamespaceResolve(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
         internal static string setAutoFlushAutoReset(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
 
         private partial struct EXCEPINFOCodeGroupPositionMarker
@@ -205,14 +205,14 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
 
         private sealed partial class IOUtilFUNCFLAGS
         {
-            internal string HasExtensionIsNestedAssembly(string text) => PackageReferenceResolver.Callbacks.Instance.CurrentUICultureJAPANESELUNISOLAR(text);
-            internal (string, string) IdOpsGetValueOrDefault(XElement element) => PackageReferenceResolver.Callbacks.Instance.CollectionCountStartsWith(element);
-            internal bool InitializationFlagsFormatLiterals(XElement element) => PackageReferenceResolver.Callbacks.Instance.StackBehaviourStreamWrapper(element);
-            internal bool IsTypeSpecgetIsCompatibilityBehaviorDefined((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.AssemblyDelaySignAttributeISectionWithStringKey(candidate);
-            internal bool SecureStringToGlobalAllocAnsiDefault(XElement element) => PackageReferenceResolver.Callbacks.Instance.setPermitOnlySetInstancegetGlobalAssemblyCache(element);
-            internal bool dwLowDateTimelpVarValue(XElement element) => PackageReferenceResolver.Callbacks.Instance.LASTCALENDARRestoreLock(element);
-            internal bool getDaylightTransitionEndTypeRequiresRegistration(XElement element) => PackageReferenceResolver.Callbacks.Instance.getCurrentCultureTop(element);
-            internal bool getFilterOffsetEndDTD(XElement element) => PackageReferenceResolver.Callbacks.Instance.AssemblyDefaultAliasAttributePrecondition(element);
+            internal string HasExtensionIsNestedAssembly(string text) => PackageReferenceResolver.Callbacks.Instance.TrimEntry(text);
+            internal (string, string) IdOpsGetValueOrDefault(XElement element) => PackageReferenceResolver.Callbacks.Instance.ReadReference(element);
+            internal bool InitializationFlagsFormatLiterals(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFrameworks(element);
+            internal bool IsTypeSpecgetIsCompatibilityBehaviorDefined((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.HasIdAndVersion(candidate);
+            internal bool SecureStringToGlobalAllocAnsiDefault(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsPackageReference(element);
+            internal bool dwLowDateTimelpVarValue(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsHintPath(element);
+            internal bool getDaylightTransitionEndTypeRequiresRegistration(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFramework(element);
+            internal bool getFilterOffsetEndDTD(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsReference(element);
         }
     }
 }

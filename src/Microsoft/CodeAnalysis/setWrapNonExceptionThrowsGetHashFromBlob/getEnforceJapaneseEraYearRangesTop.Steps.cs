@@ -76,11 +76,11 @@ namespace Microsoft.CodeAnalysis.setWrapNonExceptionThrowsGetHashFromBlob
 
         // Members the steps call, joined to the kept resolver's.
         internal static string BinaryCompatibilityMapDelegateSerializationHolder(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
-        internal static Task KoreanCalendarCultureData(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.ObjectMarshalergetURL(packageId, version, packagesFolder, sourceUrl, cancellationToken);
+        internal static Task KoreanCalendarCultureData(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
         internal static IReadOnlyList<(string, string)> ReplacementCulturesCommonTemplates(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
-        internal static IReadOnlyList<string> SafeHandleMinusOneIsInvalidPriority(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.ApplyToMembersEnableJITcompileTracking(packageId, version, packagesRoot, targetFramework, out searchedPaths);
+        internal static IReadOnlyList<string> SafeHandleMinusOneIsInvalidPriority(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
         internal static string getFileSectionTitle() => PackageReferenceResolver.getindexComponent();
-        internal static bool mpublicKeyBlobIReflectableType(string packageId, string version, string packagesRoot) => PackageReferenceResolver.RootCodeGroupCanWrite(packageId, version, packagesRoot);
+        internal static bool mpublicKeyBlobIReflectableType(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
 
         private partial struct InvalidCallgetReflectedType
         {
@@ -195,14 +195,14 @@ namespace Microsoft.CodeAnalysis.setWrapNonExceptionThrowsGetHashFromBlob
 
         private sealed partial class getMetadataTokenOnNext
         {
-            internal bool ActivityTrackerInterfaceMapping(XElement element) => PackageReferenceResolver.Callbacks.Instance.StackBehaviourStreamWrapper(element);
-            internal bool CMSFILEWRITABLETYPENOTWRITABLEFUNCSTATIC(XElement element) => PackageReferenceResolver.Callbacks.Instance.AssemblyDefaultAliasAttributePrecondition(element);
-            internal bool CharArrayTypeInfoAppend((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.AssemblyDelaySignAttributeISectionWithStringKey(candidate);
-            internal bool FUNCNONVIRTUALFromBaseTransform(XElement element) => PackageReferenceResolver.Callbacks.Instance.setPermitOnlySetInstancegetGlobalAssemblyCache(element);
-            internal bool MoveToIsMethodDef(XElement element) => PackageReferenceResolver.Callbacks.Instance.LASTCALENDARRestoreLock(element);
-            internal string NULLPUBLICKEYTOKENCollectionBase(string text) => PackageReferenceResolver.Callbacks.Instance.CurrentUICultureJAPANESELUNISOLAR(text);
-            internal (string, string) PrivateBinPathProbeEvent(XElement element) => PackageReferenceResolver.Callbacks.Instance.CollectionCountStartsWith(element);
-            internal bool ThreadPoolWaitOrTimerCallbackSystemEnvironment(XElement element) => PackageReferenceResolver.Callbacks.Instance.getCurrentCultureTop(element);
+            internal bool ActivityTrackerInterfaceMapping(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFrameworks(element);
+            internal bool CMSFILEWRITABLETYPENOTWRITABLEFUNCSTATIC(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsReference(element);
+            internal bool CharArrayTypeInfoAppend((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.HasIdAndVersion(candidate);
+            internal bool FUNCNONVIRTUALFromBaseTransform(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsPackageReference(element);
+            internal bool MoveToIsMethodDef(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsHintPath(element);
+            internal string NULLPUBLICKEYTOKENCollectionBase(string text) => PackageReferenceResolver.Callbacks.Instance.TrimEntry(text);
+            internal (string, string) PrivateBinPathProbeEvent(XElement element) => PackageReferenceResolver.Callbacks.Instance.ReadReference(element);
+            internal bool ThreadPoolWaitOrTimerCallbackSystemEnvironment(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFramework(element);
         }
     }
 }

@@ -67,10 +67,10 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible.getUserMessageVecto
         }
 
         // Members the steps call, joined to the kept resolver's.
-        internal static IReadOnlyList<string> FromFileTimeUtcgetBlockLongPaths(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.ApplyToMembersEnableJITcompileTracking(packageId, version, packagesRoot, targetFramework, out searchedPaths);
+        internal static IReadOnlyList<string> FromFileTimeUtcgetBlockLongPaths(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
         internal static IReadOnlyList<(string, string)> IContributeServerContextSinkBackgroundYellow(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
-        internal static Task LayoutMaskgetExceptionHandlingClauses(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.ObjectMarshalergetURL(packageId, version, packagesFolder, sourceUrl, cancellationToken);
-        internal static bool PermissionRequestgetURI(string packageId, string version, string packagesRoot) => PackageReferenceResolver.RootCodeGroupCanWrite(packageId, version, packagesRoot);
+        internal static Task LayoutMaskgetExceptionHandlingClauses(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
+        internal static bool PermissionRequestgetURI(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
         internal static string TaskSchedulerExceptionSynchronousAsyncResult(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
         internal static string getAccessRuleTypeBasic() => PackageReferenceResolver.getindexComponent();
 
@@ -181,14 +181,14 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible.getUserMessageVecto
 
         private sealed partial class ArgumentExceptiongetNextSink
         {
-            internal bool AssemblyCultureAttributegetInitialCount(XElement element) => PackageReferenceResolver.Callbacks.Instance.getCurrentCultureTop(element);
-            internal bool AssemblySignatureKeyAttributeTRACEGUIDINFO(XElement element) => PackageReferenceResolver.Callbacks.Instance.StackBehaviourStreamWrapper(element);
-            internal bool MinimumTrySetException(XElement element) => PackageReferenceResolver.Callbacks.Instance.LASTCALENDARRestoreLock(element);
-            internal (string, string) StrongNameFreeBufferCData(XElement element) => PackageReferenceResolver.Callbacks.Instance.CollectionCountStartsWith(element);
-            internal string ValueListDeclaredEvents(string text) => PackageReferenceResolver.Callbacks.Instance.CurrentUICultureJAPANESELUNISOLAR(text);
-            internal bool getApplicationTrustManagerPropSet((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.AssemblyDelaySignAttributeISectionWithStringKey(candidate);
-            internal bool getArgumentCountFileName(XElement element) => PackageReferenceResolver.Callbacks.Instance.setPermitOnlySetInstancegetGlobalAssemblyCache(element);
-            internal bool removeEventSourceCreatedConcurrentExclusiveTaskScheduler(XElement element) => PackageReferenceResolver.Callbacks.Instance.AssemblyDefaultAliasAttributePrecondition(element);
+            internal bool AssemblyCultureAttributegetInitialCount(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFramework(element);
+            internal bool AssemblySignatureKeyAttributeTRACEGUIDINFO(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsTargetFrameworks(element);
+            internal bool MinimumTrySetException(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsHintPath(element);
+            internal (string, string) StrongNameFreeBufferCData(XElement element) => PackageReferenceResolver.Callbacks.Instance.ReadReference(element);
+            internal string ValueListDeclaredEvents(string text) => PackageReferenceResolver.Callbacks.Instance.TrimEntry(text);
+            internal bool getApplicationTrustManagerPropSet((string, string) candidate) => PackageReferenceResolver.Callbacks.Instance.HasIdAndVersion(candidate);
+            internal bool getArgumentCountFileName(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsPackageReference(element);
+            internal bool removeEventSourceCreatedConcurrentExclusiveTaskScheduler(XElement element) => PackageReferenceResolver.Callbacks.Instance.IsReference(element);
         }
     }
 }
