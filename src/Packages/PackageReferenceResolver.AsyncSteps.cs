@@ -12,10 +12,7 @@ using NuGet.Packaging.Core;
 using NuGet.Packaging.Signing;
 using NuGet.Protocol.Core.Types;
 using NuGet.Versioning;
-using PackageInfo = GhostWriter.Packages.ResolvedPackage;
-using AssemblyResolutionError = GhostWriter.Packages.PackageResolutionException;
-using PackageLookupError = GhostWriter.Packages.PackageResolutionException;
-using DirectoryCreationError = GhostWriter.Build.HintPathResolutionException;
+using GhostWriter.Build;
 
 namespace GhostWriter.Packages
 {
@@ -30,7 +27,7 @@ namespace GhostWriter.Packages
             /// </summary>
             public int state;
 
-            public AsyncTaskMethodBuilder<IReadOnlyList<PackageInfo>> builder;
+            public AsyncTaskMethodBuilder<IReadOnlyList<ResolvedPackage>> builder;
 
             public string projectXml;
 
@@ -48,7 +45,7 @@ namespace GhostWriter.Packages
 
             private string framework;
 
-            private List<PackageInfo> results;
+            private List<ResolvedPackage> results;
 
             private IEnumerator<(string, string)> referenceEnumerator;
 
@@ -60,7 +57,7 @@ namespace GhostWriter.Packages
 
             private static nint[] handleTable;
 
-            private static void MoveToNextReference(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<PackageInfo> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
+            private static void MoveToNextReference(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ResolvedPackage> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
             {
                 // When another reference exists the result is 15 - 9 = 6, and when the enumeration
                 // is done it is 15.
@@ -72,7 +69,7 @@ namespace GhostWriter.Packages
             /// Reached when the restore task was already complete, so no state needs to be
             /// restored. GetResult rethrows any restore failure here.
             /// </summary>
-            private static void CollectAssembliesAfterRestore(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<PackageInfo> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
+            private static void CollectAssembliesAfterRestore(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ResolvedPackage> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
             {
                 restoreAwaiter.GetResult();
                 assemblies = GetPackageAssemblies(machine.packageId, machine.packageVersion, machine.packagesFolder, machine.framework, out referencePaths);
@@ -82,7 +79,7 @@ namespace GhostWriter.Packages
                 next = num;
             }
 
-            private static void Fail(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<PackageInfo> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
+            private static void Fail(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ResolvedPackage> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
             {
                 // Once SetException has been called the awaiting task has faulted. State -2 stops
                 // any later MoveNext from doing work.
@@ -100,7 +97,7 @@ namespace GhostWriter.Packages
             /// The awaiter is copied out and the field reset before GetResult. This drops the
             /// machine's reference to the finished task and keeps later resumes from reusing it.
             /// </summary>
-            private static void ResumeAfterRestore(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<PackageInfo> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
+            private static void ResumeAfterRestore(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ResolvedPackage> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
             {
                 restoreAwaiter = machine.awaiter;
                 machine.awaiter = default(TaskAwaiter);
@@ -117,7 +114,7 @@ namespace GhostWriter.Packages
             /// <summary>
             /// Runs once, on the first entry. Every later entry resumes at a dispatch point.
             /// </summary>
-            private static void Begin(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<PackageInfo> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
+            private static void Begin(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ResolvedPackage> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
             {
                 // The cache folder is fixed once per resolve call, so all packages in one project
                 // share it.
@@ -129,7 +126,7 @@ namespace GhostWriter.Packages
                 references = BootstrapConextCryptoAPITransformMode(document);
                 // The results list is created before the loop, so a project without package
                 // references completes with an empty list.
-                machine.results = new List<PackageInfo>();
+                machine.results = new List<ResolvedPackage>();
                 machine.referenceEnumerator = references.GetEnumerator();
                 next = 4;
             }
@@ -138,7 +135,7 @@ namespace GhostWriter.Packages
             /// The awaiter is stored in the field before AwaitUnsafeOnCompleted, because the
             /// continuation may run at once on another thread and reads it from there.
             /// </summary>
-            private static void AwaitRestore(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<PackageInfo> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
+            private static void AwaitRestore(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ResolvedPackage> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
             {
                 currentState = 0;
                 machine.state = 0;
@@ -150,24 +147,24 @@ namespace GhostWriter.Packages
                 target = 23;
             }
 
-            private static void AddResult(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<PackageInfo> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
+            private static void AddResult(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ResolvedPackage> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
             {
                 // The id and version fields are cleared after each package so the next reference
                 // does not see stale values.
-                machine.results.Add(new PackageInfo(machine.packageId, machine.packageVersion, assemblies));
+                machine.results.Add(new ResolvedPackage(machine.packageId, machine.packageVersion, assemblies));
                 machine.packageId = null;
                 machine.packageVersion = null;
                 int num = (machine.referenceEnumerator.MoveNext() ? 1 : 0) * -9 + 15;
                 next = num;
             }
 
-            private static void LoadState(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<PackageInfo> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
+            private static void LoadState(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ResolvedPackage> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
             {
                 currentState = machine.state;
                 next = 1;
             }
 
-            private static void CheckFirstRun(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<PackageInfo> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
+            private static void CheckFirstRun(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ResolvedPackage> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
             {
                 // State 0 goes to step 3, which resumes after restore. Any other state goes to
                 // step 2.
@@ -179,12 +176,12 @@ namespace GhostWriter.Packages
             /// An empty assembly list for a package is an error and not a silent skip. The
             /// exception carries the framework and reference paths that were found.
             /// </summary>
-            private static void ThrowMissingAssemblies(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<PackageInfo> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
+            private static void ThrowMissingAssemblies(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ResolvedPackage> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
             {
-                throw new AssemblyResolutionError(machine.packageId, machine.packageVersion, machine.framework, referencePaths);
+                throw new PackageResolutionException(machine.packageId, machine.packageVersion, machine.framework, referencePaths);
             }
 
-            private static void StartRestore(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<PackageInfo> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
+            private static void StartRestore(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ResolvedPackage> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
             {
                 // The restore runs for every reference that is not already in the cache. A
                 // completed awaiter gives 1 * 2 + 8 = 10, which skips suspension. An incomplete
@@ -194,12 +191,12 @@ namespace GhostWriter.Packages
                 next = num;
             }
 
-            private static void JumpToBegin(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<PackageInfo> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
+            private static void JumpToBegin(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ResolvedPackage> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
             {
                 next = 4;
             }
 
-            private static void CheckEnumerator(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<PackageInfo> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
+            private static void CheckEnumerator(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ResolvedPackage> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
             {
                 // Dispose happens only when the enumerator exists: non-null goes to step 18 and
                 // null goes to step 19.
@@ -207,7 +204,7 @@ namespace GhostWriter.Packages
                 next = num;
             }
 
-            private static void DisposeEnumerator(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<PackageInfo> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
+            private static void DisposeEnumerator(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ResolvedPackage> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
             {
                 machine.referenceEnumerator.Dispose();
                 exit = 27;
@@ -221,7 +218,7 @@ namespace GhostWriter.Packages
                 exit = 0;
             }
 
-            private static void Complete(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<PackageInfo> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
+            private static void Complete(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ResolvedPackage> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
             {
                 // The state is set to -2 and the fields cleared before SetResult, so continuations
                 // that run inline see a finished machine.
@@ -236,30 +233,30 @@ namespace GhostWriter.Packages
             /// <summary>
             /// Used when the package already exists in the cache, so no download is awaited.
             /// </summary>
-            private static void CollectAssemblies(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<PackageInfo> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
+            private static void CollectAssemblies(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ResolvedPackage> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
             {
                 assemblies = GetPackageAssemblies(machine.packageId, machine.packageVersion, machine.packagesFolder, machine.framework, out referencePaths);
                 int num = ((assemblies.Count == 0) ? 0 : 1) * 1 + 12;
                 next = num;
             }
 
-            private static void LeaveToComplete(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<PackageInfo> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
+            private static void LeaveToComplete(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ResolvedPackage> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
             {
                 exit = 25;
             }
 
-            private static void LeaveToFail(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<PackageInfo> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
+            private static void LeaveToFail(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ResolvedPackage> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
             {
                 exit = 29;
                 target = 20;
             }
 
-            private static void JumpToFinally(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<PackageInfo> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
+            private static void JumpToFinally(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ResolvedPackage> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
             {
                 next = 14;
             }
 
-            private static void CheckResumeState(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<PackageInfo> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
+            private static void CheckResumeState(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ResolvedPackage> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
             {
                 // State 0 gives 1 * 4 + 5 = 9, which resumes after restore. Any other state goes
                 // to step 5, which starts from scratch.
@@ -267,12 +264,12 @@ namespace GhostWriter.Packages
                 next = num;
             }
 
-            private static void LeaveToDispose(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<PackageInfo> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
+            private static void LeaveToDispose(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ResolvedPackage> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
             {
                 exit = 27;
             }
 
-            private static void FinishReferences(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<PackageInfo> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
+            private static void FinishReferences(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ResolvedPackage> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
             {
                 // The enumerator field is cleared before the result leaves. The finally path then
                 // sees null and skips a second dispose.
@@ -282,7 +279,7 @@ namespace GhostWriter.Packages
                 target = 22;
             }
 
-            private static void ReadCurrentReference(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<PackageInfo> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
+            private static void ReadCurrentReference(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ResolvedPackage> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
             {
                 // The id and version go into fields because they must outlive the restore await.
                 reference = machine.referenceEnumerator.Current;
@@ -294,7 +291,7 @@ namespace GhostWriter.Packages
                 next = num;
             }
 
-            private static void CheckNeedsDispose(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<PackageInfo> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
+            private static void CheckNeedsDispose(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref XDocument document, ref IReadOnlyList<(string, string)> references, ref (string, string) reference, ref TaskAwaiter restoreAwaiter, ref IReadOnlyList<string> referencePaths, ref IReadOnlyList<string> assemblies, ref IReadOnlyList<ResolvedPackage> result, ref Exception caught, ref ResolvePackagesStateMachine machine)
             {
                 // The enumerator is disposed only when the machine is not suspended. When
                 // currentState < 0 the result is 17 and otherwise it is 19. A suspended machine
@@ -665,11 +662,11 @@ namespace GhostWriter.Packages
 
             public AsyncTaskMethodBuilder builder;
 
-            private TaskAwaiter<IReadOnlyList<PackageInfo>> awaiter;
+            private TaskAwaiter<IReadOnlyList<ResolvedPackage>> awaiter;
 
             private static nint[] handleTable;
 
-            private static void DispatchState(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref string projectXml, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<PackageInfo>> resolveAwaiter, ref IReadOnlyList<PackageInfo> packages, ref Exception lookupFailure, ref string lookupMessage, ref PackageLookupError lookupError, ref Exception resolveFailure, ref string resolveMessage, ref AssemblyResolutionError assemblyError, ref Exception directoryFailure, ref string directoryMessage, ref DirectoryCreationError directoryError, ref Exception otherFailure, ref Exception caught, ref RestoreStateMachine machine)
+            private static void DispatchState(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref string projectXml, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<ResolvedPackage>> resolveAwaiter, ref IReadOnlyList<ResolvedPackage> packages, ref Exception lookupFailure, ref string lookupMessage, ref PackageResolutionException lookupError, ref Exception resolveFailure, ref string resolveMessage, ref PackageResolutionException assemblyError, ref Exception directoryFailure, ref string directoryMessage, ref HintPathResolutionException directoryError, ref Exception otherFailure, ref Exception caught, ref RestoreStateMachine machine)
             {
                 int num = currentState;
                 // Maps states 0, 1 and 2 to steps 36, 37 and 38. Every other state gives 3 + 36 =
@@ -684,14 +681,14 @@ namespace GhostWriter.Packages
                 exit = 0;
             }
 
-            private static void CheckFirstRun(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref string projectXml, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<PackageInfo>> resolveAwaiter, ref IReadOnlyList<PackageInfo> packages, ref Exception lookupFailure, ref string lookupMessage, ref PackageLookupError lookupError, ref Exception resolveFailure, ref string resolveMessage, ref AssemblyResolutionError assemblyError, ref Exception directoryFailure, ref string directoryMessage, ref DirectoryCreationError directoryError, ref Exception otherFailure, ref Exception caught, ref RestoreStateMachine machine)
+            private static void CheckFirstRun(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref string projectXml, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<ResolvedPackage>> resolveAwaiter, ref IReadOnlyList<ResolvedPackage> packages, ref Exception lookupFailure, ref string lookupMessage, ref PackageResolutionException lookupError, ref Exception resolveFailure, ref string resolveMessage, ref PackageResolutionException assemblyError, ref Exception directoryFailure, ref string directoryMessage, ref HintPathResolutionException directoryError, ref Exception otherFailure, ref Exception caught, ref RestoreStateMachine machine)
             {
                 // State 0 gives 1 * 2 + 5 = 7. Any other state goes to step 5.
                 int num = ((currentState != 0) ? 0 : 1) * 2 + 5;
                 next = num;
             }
 
-            private static void Complete(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref string projectXml, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<PackageInfo>> resolveAwaiter, ref IReadOnlyList<PackageInfo> packages, ref Exception lookupFailure, ref string lookupMessage, ref PackageLookupError lookupError, ref Exception resolveFailure, ref string resolveMessage, ref AssemblyResolutionError assemblyError, ref Exception directoryFailure, ref string directoryMessage, ref DirectoryCreationError directoryError, ref Exception otherFailure, ref Exception caught, ref RestoreStateMachine machine)
+            private static void Complete(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref string projectXml, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<ResolvedPackage>> resolveAwaiter, ref IReadOnlyList<ResolvedPackage> packages, ref Exception lookupFailure, ref string lookupMessage, ref PackageResolutionException lookupError, ref Exception resolveFailure, ref string resolveMessage, ref PackageResolutionException assemblyError, ref Exception directoryFailure, ref string directoryMessage, ref HintPathResolutionException directoryError, ref Exception otherFailure, ref Exception caught, ref RestoreStateMachine machine)
             {
                 // The state is set to -2 before SetResult, so an inline continuation sees a
                 // finished machine.
@@ -700,48 +697,48 @@ namespace GhostWriter.Packages
                 exit = 41;
             }
 
-            private static void LeaveToFail(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref string projectXml, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<PackageInfo>> resolveAwaiter, ref IReadOnlyList<PackageInfo> packages, ref Exception lookupFailure, ref string lookupMessage, ref PackageLookupError lookupError, ref Exception resolveFailure, ref string resolveMessage, ref AssemblyResolutionError assemblyError, ref Exception directoryFailure, ref string directoryMessage, ref DirectoryCreationError directoryError, ref Exception otherFailure, ref Exception caught, ref RestoreStateMachine machine)
+            private static void LeaveToFail(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref string projectXml, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<ResolvedPackage>> resolveAwaiter, ref IReadOnlyList<ResolvedPackage> packages, ref Exception lookupFailure, ref string lookupMessage, ref PackageResolutionException lookupError, ref Exception resolveFailure, ref string resolveMessage, ref PackageResolutionException assemblyError, ref Exception directoryFailure, ref string directoryMessage, ref HintPathResolutionException directoryError, ref Exception otherFailure, ref Exception caught, ref RestoreStateMachine machine)
             {
                 exit = 43;
                 target = 34;
             }
 
-            private static void JumpToResolve(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref string projectXml, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<PackageInfo>> resolveAwaiter, ref IReadOnlyList<PackageInfo> packages, ref Exception lookupFailure, ref string lookupMessage, ref PackageLookupError lookupError, ref Exception resolveFailure, ref string resolveMessage, ref AssemblyResolutionError assemblyError, ref Exception directoryFailure, ref string directoryMessage, ref DirectoryCreationError directoryError, ref Exception otherFailure, ref Exception caught, ref RestoreStateMachine machine)
+            private static void JumpToResolve(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref string projectXml, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<ResolvedPackage>> resolveAwaiter, ref IReadOnlyList<ResolvedPackage> packages, ref Exception lookupFailure, ref string lookupMessage, ref PackageResolutionException lookupError, ref Exception resolveFailure, ref string resolveMessage, ref PackageResolutionException assemblyError, ref Exception directoryFailure, ref string directoryMessage, ref HintPathResolutionException directoryError, ref Exception otherFailure, ref Exception caught, ref RestoreStateMachine machine)
             {
                 next = 4;
             }
 
-            private static void JumpToDispatch(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref string projectXml, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<PackageInfo>> resolveAwaiter, ref IReadOnlyList<PackageInfo> packages, ref Exception lookupFailure, ref string lookupMessage, ref PackageLookupError lookupError, ref Exception resolveFailure, ref string resolveMessage, ref AssemblyResolutionError assemblyError, ref Exception directoryFailure, ref string directoryMessage, ref DirectoryCreationError directoryError, ref Exception otherFailure, ref Exception caught, ref RestoreStateMachine machine)
+            private static void JumpToDispatch(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref string projectXml, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<ResolvedPackage>> resolveAwaiter, ref IReadOnlyList<ResolvedPackage> packages, ref Exception lookupFailure, ref string lookupMessage, ref PackageResolutionException lookupError, ref Exception resolveFailure, ref string resolveMessage, ref PackageResolutionException assemblyError, ref Exception directoryFailure, ref string directoryMessage, ref HintPathResolutionException directoryError, ref Exception otherFailure, ref Exception caught, ref RestoreStateMachine machine)
             {
                 next = 21;
             }
 
-            private static void CheckFirstAwait(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref string projectXml, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<PackageInfo>> resolveAwaiter, ref IReadOnlyList<PackageInfo> packages, ref Exception lookupFailure, ref string lookupMessage, ref PackageLookupError lookupError, ref Exception resolveFailure, ref string resolveMessage, ref AssemblyResolutionError assemblyError, ref Exception directoryFailure, ref string directoryMessage, ref DirectoryCreationError directoryError, ref Exception otherFailure, ref Exception caught, ref RestoreStateMachine machine)
+            private static void CheckFirstAwait(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref string projectXml, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<ResolvedPackage>> resolveAwaiter, ref IReadOnlyList<ResolvedPackage> packages, ref Exception lookupFailure, ref string lookupMessage, ref PackageResolutionException lookupError, ref Exception resolveFailure, ref string resolveMessage, ref PackageResolutionException assemblyError, ref Exception directoryFailure, ref string directoryMessage, ref HintPathResolutionException directoryError, ref Exception otherFailure, ref Exception caught, ref RestoreStateMachine machine)
             {
                 // State 1 gives 1 * 2 + 13 = 15. Any other state goes to step 13.
                 int num = (currentState == 1 ? 1 : 0) * 2 + 13;
                 next = num;
             }
 
-            private static void CheckSecondAwait(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref string projectXml, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<PackageInfo>> resolveAwaiter, ref IReadOnlyList<PackageInfo> packages, ref Exception lookupFailure, ref string lookupMessage, ref PackageLookupError lookupError, ref Exception resolveFailure, ref string resolveMessage, ref AssemblyResolutionError assemblyError, ref Exception directoryFailure, ref string directoryMessage, ref DirectoryCreationError directoryError, ref Exception otherFailure, ref Exception caught, ref RestoreStateMachine machine)
+            private static void CheckSecondAwait(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref string projectXml, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<ResolvedPackage>> resolveAwaiter, ref IReadOnlyList<ResolvedPackage> packages, ref Exception lookupFailure, ref string lookupMessage, ref PackageResolutionException lookupError, ref Exception resolveFailure, ref string resolveMessage, ref PackageResolutionException assemblyError, ref Exception directoryFailure, ref string directoryMessage, ref HintPathResolutionException directoryError, ref Exception otherFailure, ref Exception caught, ref RestoreStateMachine machine)
             {
                 // State 2 gives 1 * 2 + 22 = 24. Any other state goes to step 22.
                 int num = (currentState == 2 ? 1 : 0) * 2 + 22;
                 next = num;
             }
 
-            private static void JumpToStart(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref string projectXml, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<PackageInfo>> resolveAwaiter, ref IReadOnlyList<PackageInfo> packages, ref Exception lookupFailure, ref string lookupMessage, ref PackageLookupError lookupError, ref Exception resolveFailure, ref string resolveMessage, ref AssemblyResolutionError assemblyError, ref Exception directoryFailure, ref string directoryMessage, ref DirectoryCreationError directoryError, ref Exception otherFailure, ref Exception caught, ref RestoreStateMachine machine)
+            private static void JumpToStart(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref string projectXml, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<ResolvedPackage>> resolveAwaiter, ref IReadOnlyList<ResolvedPackage> packages, ref Exception lookupFailure, ref string lookupMessage, ref PackageResolutionException lookupError, ref Exception resolveFailure, ref string resolveMessage, ref PackageResolutionException assemblyError, ref Exception directoryFailure, ref string directoryMessage, ref HintPathResolutionException directoryError, ref Exception otherFailure, ref Exception caught, ref RestoreStateMachine machine)
             {
                 next = 12;
             }
 
-            private static void LoadState(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref string projectXml, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<PackageInfo>> resolveAwaiter, ref IReadOnlyList<PackageInfo> packages, ref Exception lookupFailure, ref string lookupMessage, ref PackageLookupError lookupError, ref Exception resolveFailure, ref string resolveMessage, ref AssemblyResolutionError assemblyError, ref Exception directoryFailure, ref string directoryMessage, ref DirectoryCreationError directoryError, ref Exception otherFailure, ref Exception caught, ref RestoreStateMachine machine)
+            private static void LoadState(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref string projectXml, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<ResolvedPackage>> resolveAwaiter, ref IReadOnlyList<ResolvedPackage> packages, ref Exception lookupFailure, ref string lookupMessage, ref PackageResolutionException lookupError, ref Exception resolveFailure, ref string resolveMessage, ref PackageResolutionException assemblyError, ref Exception directoryFailure, ref string directoryMessage, ref HintPathResolutionException directoryError, ref Exception otherFailure, ref Exception caught, ref RestoreStateMachine machine)
             {
                 currentState = machine.state;
                 next = 1;
             }
 
-            private static void AwaitFirst(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref string projectXml, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<PackageInfo>> resolveAwaiter, ref IReadOnlyList<PackageInfo> packages, ref Exception lookupFailure, ref string lookupMessage, ref PackageLookupError lookupError, ref Exception resolveFailure, ref string resolveMessage, ref AssemblyResolutionError assemblyError, ref Exception directoryFailure, ref string directoryMessage, ref DirectoryCreationError directoryError, ref Exception otherFailure, ref Exception caught, ref RestoreStateMachine machine)
+            private static void AwaitFirst(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref string projectXml, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<ResolvedPackage>> resolveAwaiter, ref IReadOnlyList<ResolvedPackage> packages, ref Exception lookupFailure, ref string lookupMessage, ref PackageResolutionException lookupError, ref Exception resolveFailure, ref string resolveMessage, ref PackageResolutionException assemblyError, ref Exception directoryFailure, ref string directoryMessage, ref HintPathResolutionException directoryError, ref Exception otherFailure, ref Exception caught, ref RestoreStateMachine machine)
             {
                 // Each await has its own state number, so the resume returns to the matching
                 // continuation even though all three share one awaiter field.
@@ -753,7 +750,7 @@ namespace GhostWriter.Packages
                 target = 35;
             }
 
-            private static void AwaitSecond(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref string projectXml, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<PackageInfo>> resolveAwaiter, ref IReadOnlyList<PackageInfo> packages, ref Exception lookupFailure, ref string lookupMessage, ref PackageLookupError lookupError, ref Exception resolveFailure, ref string resolveMessage, ref AssemblyResolutionError assemblyError, ref Exception directoryFailure, ref string directoryMessage, ref DirectoryCreationError directoryError, ref Exception otherFailure, ref Exception caught, ref RestoreStateMachine machine)
+            private static void AwaitSecond(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref string projectXml, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<ResolvedPackage>> resolveAwaiter, ref IReadOnlyList<ResolvedPackage> packages, ref Exception lookupFailure, ref string lookupMessage, ref PackageResolutionException lookupError, ref Exception resolveFailure, ref string resolveMessage, ref PackageResolutionException assemblyError, ref Exception directoryFailure, ref string directoryMessage, ref HintPathResolutionException directoryError, ref Exception otherFailure, ref Exception caught, ref RestoreStateMachine machine)
             {
                 currentState = 2;
                 machine.state = 2;
@@ -763,7 +760,7 @@ namespace GhostWriter.Packages
                 target = 35;
             }
 
-            private static void AwaitResolve(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref string projectXml, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<PackageInfo>> resolveAwaiter, ref IReadOnlyList<PackageInfo> packages, ref Exception lookupFailure, ref string lookupMessage, ref PackageLookupError lookupError, ref Exception resolveFailure, ref string resolveMessage, ref AssemblyResolutionError assemblyError, ref Exception directoryFailure, ref string directoryMessage, ref DirectoryCreationError directoryError, ref Exception otherFailure, ref Exception caught, ref RestoreStateMachine machine)
+            private static void AwaitResolve(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref string projectXml, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<ResolvedPackage>> resolveAwaiter, ref IReadOnlyList<ResolvedPackage> packages, ref Exception lookupFailure, ref string lookupMessage, ref PackageResolutionException lookupError, ref Exception resolveFailure, ref string resolveMessage, ref PackageResolutionException assemblyError, ref Exception directoryFailure, ref string directoryMessage, ref HintPathResolutionException directoryError, ref Exception otherFailure, ref Exception caught, ref RestoreStateMachine machine)
             {
                 currentState = 0;
                 machine.state = 0;
@@ -773,7 +770,7 @@ namespace GhostWriter.Packages
                 target = 35;
             }
 
-            private static void Fail(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref string projectXml, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<PackageInfo>> resolveAwaiter, ref IReadOnlyList<PackageInfo> packages, ref Exception lookupFailure, ref string lookupMessage, ref PackageLookupError lookupError, ref Exception resolveFailure, ref string resolveMessage, ref AssemblyResolutionError assemblyError, ref Exception directoryFailure, ref string directoryMessage, ref DirectoryCreationError directoryError, ref Exception otherFailure, ref Exception caught, ref RestoreStateMachine machine)
+            private static void Fail(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref string projectXml, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<ResolvedPackage>> resolveAwaiter, ref IReadOnlyList<ResolvedPackage> packages, ref Exception lookupFailure, ref string lookupMessage, ref PackageResolutionException lookupError, ref Exception resolveFailure, ref string resolveMessage, ref PackageResolutionException assemblyError, ref Exception directoryFailure, ref string directoryMessage, ref HintPathResolutionException directoryError, ref Exception otherFailure, ref Exception caught, ref RestoreStateMachine machine)
             {
                 // The error is stored and the state set to -2 before the task faults, so a later
                 // MoveNext does nothing.
@@ -784,7 +781,7 @@ namespace GhostWriter.Packages
                 target = 35;
             }
 
-            private static void LeaveToComplete(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref string projectXml, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<PackageInfo>> resolveAwaiter, ref IReadOnlyList<PackageInfo> packages, ref Exception lookupFailure, ref string lookupMessage, ref PackageLookupError lookupError, ref Exception resolveFailure, ref string resolveMessage, ref AssemblyResolutionError assemblyError, ref Exception directoryFailure, ref string directoryMessage, ref DirectoryCreationError directoryError, ref Exception otherFailure, ref Exception caught, ref RestoreStateMachine machine)
+            private static void LeaveToComplete(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref string projectXml, ref CancellationToken cancellationToken, ref TaskAwaiter<IReadOnlyList<ResolvedPackage>> resolveAwaiter, ref IReadOnlyList<ResolvedPackage> packages, ref Exception lookupFailure, ref string lookupMessage, ref PackageResolutionException lookupError, ref Exception resolveFailure, ref string resolveMessage, ref PackageResolutionException assemblyError, ref Exception directoryFailure, ref string directoryMessage, ref HintPathResolutionException directoryError, ref Exception otherFailure, ref Exception caught, ref RestoreStateMachine machine)
             {
                 exit = 41;
             }

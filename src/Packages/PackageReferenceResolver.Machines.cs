@@ -8,10 +8,7 @@ using NuGet.Packaging;
 using NuGet.Protocol.Core.Types;
 using NuGet.Versioning;
 using NuGet.Configuration;
-using PackageInfo = GhostWriter.Packages.ResolvedPackage;
-using PackageLookupError = GhostWriter.Packages.PackageResolutionException;
-using AssemblyResolutionError = GhostWriter.Packages.PackageResolutionException;
-using DirectoryCreationError = GhostWriter.Build.HintPathResolutionException;
+using GhostWriter.Build;
 
 namespace GhostWriter.Packages
 {
@@ -68,10 +65,10 @@ namespace GhostWriter.Packages
                 handleTable = t;
             }
 
-            private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<(string, string)>, ref (string, string), ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<PackageInfo>, ref Exception, ref ResolvePackagesStateMachine, void> step) => (nint)step;
+            private static nint Step(delegate*<ref int, ref int, ref int, Exception, ref int, ref XDocument, ref IReadOnlyList<(string, string)>, ref (string, string), ref TaskAwaiter, ref IReadOnlyList<string>, ref IReadOnlyList<string>, ref IReadOnlyList<ResolvedPackage>, ref Exception, ref ResolvePackagesStateMachine, void> step) => (nint)step;
 
             // Outer try 1-20 with its catch at 21; the reference loop 4-15 with its finally at 16.
-            void IAsyncStateMachine.MoveNext() => StepRunner.Run<ResolvePackagesStateMachine, ResolveStepLocals<PackageInfo>>(handleTable, ref this, 25, 29, 27, 1, 20, 21, 0, 4, 15, 16, 1);
+            void IAsyncStateMachine.MoveNext() => StepRunner.Run<ResolvePackagesStateMachine, ResolveStepLocals<ResolvedPackage>>(handleTable, ref this, 25, 29, 27, 1, 20, 21, 0, 4, 15, 16, 1);
 
             void IAsyncStateMachine.SetStateMachine(IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(handleTable, 24, ref this, stateMachine);
         }
@@ -137,18 +134,18 @@ namespace GhostWriter.Packages
 
             private static void ThrowInvalidVersion(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref NuGetVersion parsedVersion, ref DefaultInterpolatedStringHandler message, ref IEnumerable<Lazy<INuGetResourceProvider>> providers, ref TaskAwaiter<DownloadResource> resourceAwaiter, ref PackageDownloadContext downloadContext, ref TaskAwaiter<DownloadResourceResult> downloadAwaiter, ref DownloadResourceResult downloadResult, ref DefaultInterpolatedStringHandler statusMessage, ref ISettings settings, ref PackagePathResolver pathResolver, ref PackageExtractionContext extractionContext, ref Guid parentId, ref TaskAwaiter<IEnumerable<string>> extractAwaiter, ref Exception extractError, ref DefaultInterpolatedStringHandler errorMessage, ref Exception caught, ref DownloadPackageStateMachine machine)
             {
-                throw new PackageLookupError($"Package '{machine.packageId}' has an invalid version '{machine.version}'.");
+                throw new PackageResolutionException($"Package '{machine.packageId}' has an invalid version '{machine.version}'.");
             }
 
             private static void ThrowUnavailable(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref NuGetVersion parsedVersion, ref DefaultInterpolatedStringHandler message, ref IEnumerable<Lazy<INuGetResourceProvider>> providers, ref TaskAwaiter<DownloadResource> resourceAwaiter, ref PackageDownloadContext downloadContext, ref TaskAwaiter<DownloadResourceResult> downloadAwaiter, ref DownloadResourceResult downloadResult, ref DefaultInterpolatedStringHandler statusMessage, ref ISettings settings, ref PackagePathResolver pathResolver, ref PackageExtractionContext extractionContext, ref Guid parentId, ref TaskAwaiter<IEnumerable<string>> extractAwaiter, ref Exception extractError, ref DefaultInterpolatedStringHandler errorMessage, ref Exception caught, ref DownloadPackageStateMachine machine)
             {
-                throw new PackageLookupError($"Package '{machine.packageId}' {machine.version} could not be downloaded from '{machine.sourceUrl}': {machine.downloadResult.Status}.");
+                throw new PackageResolutionException($"Package '{machine.packageId}' {machine.version} could not be downloaded from '{machine.sourceUrl}': {machine.downloadResult.Status}.");
             }
 
             private static void WrapRestoreError(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref NuGetVersion parsedVersion, ref DefaultInterpolatedStringHandler message, ref IEnumerable<Lazy<INuGetResourceProvider>> providers, ref TaskAwaiter<DownloadResource> resourceAwaiter, ref PackageDownloadContext downloadContext, ref TaskAwaiter<DownloadResourceResult> downloadAwaiter, ref DownloadResourceResult downloadResult, ref DefaultInterpolatedStringHandler statusMessage, ref ISettings settings, ref PackagePathResolver pathResolver, ref PackageExtractionContext extractionContext, ref Guid parentId, ref TaskAwaiter<IEnumerable<string>> extractAwaiter, ref Exception extractError, ref DefaultInterpolatedStringHandler errorMessage, ref Exception caught, ref DownloadPackageStateMachine machine)
             {
                 extractError = error;
-                throw new PackageLookupError($"Package '{machine.packageId}' {machine.version} could not be restored: {extractError.Message}", extractError);
+                throw new PackageResolutionException($"Package '{machine.packageId}' {machine.version} could not be restored: {extractError.Message}", extractError);
             }
 
             private static void JumpToResumeResource(ref int next, ref int exit, ref int target, Exception error, ref int currentState, ref object scratch, ref NuGetVersion parsedVersion, ref DefaultInterpolatedStringHandler message, ref IEnumerable<Lazy<INuGetResourceProvider>> providers, ref TaskAwaiter<DownloadResource> resourceAwaiter, ref PackageDownloadContext downloadContext, ref TaskAwaiter<DownloadResourceResult> downloadAwaiter, ref DownloadResourceResult downloadResult, ref DefaultInterpolatedStringHandler statusMessage, ref ISettings settings, ref PackagePathResolver pathResolver, ref PackageExtractionContext extractionContext, ref Guid parentId, ref TaskAwaiter<IEnumerable<string>> extractAwaiter, ref Exception extractError, ref DefaultInterpolatedStringHandler errorMessage, ref Exception caught, ref DownloadPackageStateMachine machine)
@@ -176,12 +173,12 @@ namespace GhostWriter.Packages
             private static void InitializeStepTable()
             {
                 nint[] t = new nint[45];
-                t[0] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref string, ref CancellationToken, ref TaskAwaiter<IReadOnlyList<PackageInfo>>, ref IReadOnlyList<PackageInfo>, ref Exception, ref string, ref PackageLookupError, ref Exception, ref string, ref AssemblyResolutionError, ref Exception, ref string, ref DirectoryCreationError, ref Exception, ref Exception, ref RestoreStateMachine, void>)&LoadState;
+                t[0] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref string, ref CancellationToken, ref TaskAwaiter<IReadOnlyList<ResolvedPackage>>, ref IReadOnlyList<ResolvedPackage>, ref Exception, ref string, ref PackageResolutionException, ref Exception, ref string, ref PackageResolutionException, ref Exception, ref string, ref HintPathResolutionException, ref Exception, ref Exception, ref RestoreStateMachine, void>)&LoadState;
                 t[44] = (nint)(delegate*<ref int, ref int, ref int, ref RestoreStateMachine, IAsyncStateMachine, void>)&AttachStateMachine;
                 handleTable = t;
             }
 
-            void IAsyncStateMachine.MoveNext() => StepRunner.RunWithoutRegions<RestoreStateMachine, RestoreStepLocals<PackageInfo, PackageLookupError, AssemblyResolutionError, DirectoryCreationError>>(handleTable, ref this, 41);
+            void IAsyncStateMachine.MoveNext() => StepRunner.RunWithoutRegions<RestoreStateMachine, RestoreStepLocals<ResolvedPackage, PackageResolutionException, PackageResolutionException, HintPathResolutionException>>(handleTable, ref this, 41);
 
             void IAsyncStateMachine.SetStateMachine(IAsyncStateMachine stateMachine) => StepRunner.SetStateMachine(handleTable, 44, ref this, stateMachine);
         }

@@ -7,9 +7,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Xml.Linq;
 using GhostWriter.Build;
-using PackageInfo = GhostWriter.Packages.ResolvedPackage;
-using PackageLookupError = GhostWriter.Packages.PackageResolutionException;
-using DirectoryCreationError = GhostWriter.Build.HintPathResolutionException;
 using unsafe HintStep = delegate*<ref int, ref int, ref int, System.Exception, ref string, ref System.Collections.Generic.Dictionary<string, string>, ref System.Collections.Generic.List<System.Xml.Linq.XElement>.Enumerator, ref System.Xml.Linq.XElement, ref object, ref string, ref System.Xml.Linq.XElement, ref string, ref string, ref System.Runtime.CompilerServices.DefaultInterpolatedStringHandler, string, System.Xml.Linq.XDocument, bool, System.Collections.Generic.IReadOnlyDictionary<string, string>>;
 using unsafe FrameworkStep = delegate*<ref int, ref int, ref int, ref string, ref string, ref string, System.Xml.Linq.XDocument, string>;
 using unsafe FolderStep = delegate*<ref int, ref int, ref int, ref object, ref string, ref string, string>;
@@ -101,7 +98,7 @@ namespace GhostWriter.Packages
             t[28] = (nint)(delegate*<ref int, ref int, ref int, XDocument, IReadOnlyList<(string, string)>>)&ReadPackageReferences;
             t[29] = (nint)(delegate*<ref int, ref int, ref int, string, string, string, bool>)&PackageDirectoryExists;
             t[37] = (nint)(delegate*<ref int, ref int, ref int, ref DownloadPackageStateMachine, string, string, string, string, CancellationToken, Task>)&StartDownloadPackage;
-            t[38] = (nint)(delegate*<ref int, ref int, ref int, ref ResolvePackagesStateMachine, string, string, string, CancellationToken, Task<IReadOnlyList<PackageInfo>>>)&StartResolvePackages;
+            t[38] = (nint)(delegate*<ref int, ref int, ref int, ref ResolvePackagesStateMachine, string, string, string, CancellationToken, Task<IReadOnlyList<ResolvedPackage>>>)&StartResolvePackages;
             handleTable = t;
         }
 
@@ -255,11 +252,11 @@ namespace GhostWriter.Packages
         /// folder is downloaded from sourceUrl and extracted there, then its assemblies are listed.
         /// targetFramework, when given, wins over the project's own.
         /// </summary>
-        internal static Task<IReadOnlyList<PackageInfo>> ResolvePackagesAsync(string projectXml, string targetFramework, string sourceUrl, CancellationToken cancellationToken)
+        internal static Task<IReadOnlyList<ResolvedPackage>> ResolvePackagesAsync(string projectXml, string targetFramework, string sourceUrl, CancellationToken cancellationToken)
         {
             int next = 38, exit = -1, target = 0;
             ResolvePackagesStateMachine machine = default;
-            return ((delegate*<ref int, ref int, ref int, ref ResolvePackagesStateMachine, string, string, string, CancellationToken, Task<IReadOnlyList<PackageInfo>>>)StepFlow.At(handleTable, next))(ref next, ref exit, ref target, ref machine, projectXml, targetFramework, sourceUrl, cancellationToken);
+            return ((delegate*<ref int, ref int, ref int, ref ResolvePackagesStateMachine, string, string, string, CancellationToken, Task<IReadOnlyList<ResolvedPackage>>>)StepFlow.At(handleTable, next))(ref next, ref exit, ref target, ref machine, projectXml, targetFramework, sourceUrl, cancellationToken);
         }
 
         /// <summary>
@@ -276,7 +273,7 @@ namespace GhostWriter.Packages
 
         private static IReadOnlyDictionary<string, string> ThrowNoBaseDirectory(ref int next, ref int exit, ref int target, Exception error, ref string baseDirectory, ref Dictionary<string, string> hintPaths, ref List<XElement>.Enumerator elements, ref XElement element, ref object scratch, ref string include, ref XElement hintElement, ref string hintValue, ref string hintPath, ref DefaultInterpolatedStringHandler message, string projectPath, XDocument document, bool requireExisting)
         {
-            throw new DirectoryCreationError(include, hintValue, null, projectPath, $"Cannot resolve the relative hint path '{hintValue}' of '{include}' without a project path.");
+            throw new HintPathResolutionException(include, hintValue, null, projectPath, $"Cannot resolve the relative hint path '{hintValue}' of '{include}' without a project path.");
         }
 
         /// <summary>Ported from the copy that holds this step (hint relative to the project folder).</summary>
@@ -302,7 +299,7 @@ namespace GhostWriter.Packages
 
         private static IReadOnlyDictionary<string, string> ThrowMissingHintFile(ref int next, ref int exit, ref int target, Exception error, ref string baseDirectory, ref Dictionary<string, string> hintPaths, ref List<XElement>.Enumerator elements, ref XElement element, ref object scratch, ref string include, ref XElement hintElement, ref string hintValue, ref string hintPath, ref DefaultInterpolatedStringHandler message, string projectPath, XDocument document, bool requireExisting)
         {
-            throw new DirectoryCreationError(include, hintValue, hintPath, projectPath, $"Hint path of '{include}' was not found: {hintPath}");
+            throw new HintPathResolutionException(include, hintValue, hintPath, projectPath, $"Hint path of '{include}' was not found: {hintPath}");
         }
 
         private static string ReadFallbackFolder(ref int next, ref int exit, ref int target, ref object scratch, ref string fallbackFolder, ref string globalPackagesFolder)

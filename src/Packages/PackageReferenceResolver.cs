@@ -6,7 +6,6 @@ using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Xml.Linq;
-using PackageInfo = GhostWriter.Packages.ResolvedPackage;
 
 namespace GhostWriter.Packages
 {
@@ -648,16 +647,16 @@ namespace GhostWriter.Packages
         /// Seeds the resolve machine with the project text, an optional framework override, the
         /// feed URL and the token. It then starts it and hands back the builder's task.
         /// </summary>
-        private static Task<IReadOnlyList<PackageInfo>> StartResolvePackages(ref int next, ref int exit, ref int target, ref ResolvePackagesStateMachine machine, string projectXml, string targetFramework, string sourceUrl, CancellationToken cancellationToken)
+        private static Task<IReadOnlyList<ResolvedPackage>> StartResolvePackages(ref int next, ref int exit, ref int target, ref ResolvePackagesStateMachine machine, string projectXml, string targetFramework, string sourceUrl, CancellationToken cancellationToken)
         {
-            machine.builder = AsyncTaskMethodBuilder<IReadOnlyList<PackageInfo>>.Create();
+            machine.builder = AsyncTaskMethodBuilder<IReadOnlyList<ResolvedPackage>>.Create();
             machine.projectXml = projectXml;
             machine.targetFramework = targetFramework;
             machine.sourceUrl = sourceUrl;
             machine.cancellationToken = cancellationToken;
             machine.state = -1;
             machine.builder.Start(ref machine);
-            Task<IReadOnlyList<PackageInfo>> result = machine.builder.Task;
+            Task<IReadOnlyList<ResolvedPackage>> result = machine.builder.Task;
             exit = 0;
             return result;
         }
