@@ -193,7 +193,7 @@ namespace GhostWriter.src.AgentSnapshot
         public sealed partial class SnapshotOptions
         {
             /// <summary>
-            /// Upper bounds applied when reading a request. The field initialisers below mirror the
+            /// Upper bounds applied when reading a request. The fields below start at the
             /// outer Default* constants.
             /// </summary>
             private const int MaxDepthLimit = 6;
@@ -201,10 +201,10 @@ namespace GhostWriter.src.AgentSnapshot
             private const int MaxBranchesLimit = 128;
             private const int MaxItemsLimit = 512;
 
-            private int maxDepth = 3;
-            private int maxParametersPerSide = 24;
-            private int maxBranches = 8;
-            private int maxItems = 12;
+            private int maxDepth = DefaultMaxDepth;
+            private int maxParametersPerSide = DefaultMaxParametersPerSide;
+            private int maxBranches = DefaultMaxBranches;
+            private int maxItems = DefaultMaxItems;
 
             public int MaxDepth { get => maxDepth; set => maxDepth = value; }
             public int MaxParametersPerSide { get => maxParametersPerSide; set => maxParametersPerSide = value; }

@@ -75,12 +75,12 @@ namespace GhostWriter.Ipc
                 };
             }
             /// <summary>
-            /// These starting values must stay equal to the Default constants in GhostIpc.
+            /// The starting values are the Default constants of GhostIpc.
             /// </summary>
-            private int maxDepth = 3;
-            private int maxParametersPerSide = 24;
-            private int maxBranches = 8;
-            private int maxItems = 12;
+            private int maxDepth = DefaultMaxDepth;
+            private int maxParametersPerSide = DefaultMaxParametersPerSide;
+            private int maxBranches = DefaultMaxBranches;
+            private int maxItems = DefaultMaxItems;
 
             public Dictionary<string, object> ToDictionary() => BuildDictionary();
 
