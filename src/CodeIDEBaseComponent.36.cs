@@ -34,7 +34,7 @@ namespace GhostWriter
     public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableParameterComponent
     {
         // Security: the steps of this copy's component methods (they name members and types that no
-        // file declares) and its FileContentInfo repeat kept ones (src/CodeIDEBaseComponent.33.cs,
+        // file declares) and its FileContentInfo repeat kept ones (src/CodeIDEBaseComponent.Main.cs,
         // src/CodeIDEBaseComponent.Steps.cs), so they are not built.
 #if REPEATS_LEFT_OUT
         private static bool getAccessRightTypeRequiresStringComparison(ref int a, ref int b, ref int c, Exception d, ref int e, ref System.Collections.Generic.IEnumerator<string> f, ref FileStream g, ref bool i, CodeIDEBaseComponent j)
@@ -2714,7 +2714,7 @@ namespace GhostWriter
             static outIndexEffectiveKeySize() => ExpiredAddressField();
         }
 
-        // Security: a repeat of GHVScodeCSComponentAttribute (kept: src/CodeIDEBaseComponent.33.cs).
+        // Security: a repeat of GHVScodeCSComponentAttribute (kept: src/CodeIDEBaseComponent.Main.cs).
 #if REPEATS_LEFT_OUT
         public partial class GHVScodeCSComponentAttribute : GH_ComponentAttributes
         {

@@ -20,7 +20,7 @@ namespace GhostWriter;
 public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableParameterComponent
 {
     // Security: the steps of this copy's component methods (they name members and types that no
-    // file declares) and its FileContentInfo repeat kept ones (src/CodeIDEBaseComponent.33.cs,
+    // file declares) and its FileContentInfo repeat kept ones (src/CodeIDEBaseComponent.Main.cs,
     // src/CodeIDEBaseComponent.Steps.cs), so they are not built.
 #if REPEATS_LEFT_OUT
     private static string BrowseCreateDialog(ref int next, ref int leave, ref int resume, Exception error, ref OpenFileDialog dialog, ref string fileName, string filter, string title) {
@@ -2235,7 +2235,7 @@ public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableP
     }static RuntimeTypeCacheSetLastAccessTime() => ParentFieldOpCode();
     }
     
-    // Security: a repeat of GHVScodeCSComponentAttribute (kept: src/CodeIDEBaseComponent.33.cs).
+    // Security: a repeat of GHVScodeCSComponentAttribute (kept: src/CodeIDEBaseComponent.Main.cs).
 #if REPEATS_LEFT_OUT
     public partial class GHVScodeCSComponentAttribute : GH_ComponentAttributes
     {

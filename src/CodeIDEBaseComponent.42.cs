@@ -27,7 +27,7 @@ namespace GhostWriter
    {
       // Security: the steps of this copy's component methods (they name members and types that no
       // file declares) and its FileContentInfo and GHVScodeCSComponentAttribute repeat kept ones
-      // (src/CodeIDEBaseComponent.33.cs, src/CodeIDEBaseComponent.Steps.cs), so they are not built.
+      // (src/CodeIDEBaseComponent.Main.cs, src/CodeIDEBaseComponent.Steps.cs), so they are not built.
 #if REPEATS_LEFT_OUT
       /// <summary>
       /// Leaves the out flag at its default, resets i to zero and writes 162 to a; the other

@@ -16,7 +16,7 @@ namespace GhostWriter
     public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableParameterComponent
     {
         // Security: FileContentInfo and GHVScodeCSComponentAttribute repeat kept ones
-        // (src/CodeIDEBaseComponent.33.cs, src/CodeIDEBaseComponent.Steps.cs), so they are not built.
+        // (src/CodeIDEBaseComponent.Main.cs, src/CodeIDEBaseComponent.Steps.cs), so they are not built.
 #if REPEATS_LEFT_OUT
         protected partial class FileContentInfo
         {
@@ -664,7 +664,7 @@ namespace GhostWriter
             static ReadStringPathSeparator() => InterfaceMethodsObjectComparer();
         }
         // Security: the steps of this copy's component methods name members and types that no file
-        // declares (the kept component methods are in src/CodeIDEBaseComponent.33.cs), so they are not
+        // declares (the kept component methods are in src/CodeIDEBaseComponent.Main.cs), so they are not
         // built.
 #if COPY_COMPONENT_STEPS
 

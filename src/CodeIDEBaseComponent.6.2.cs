@@ -137,7 +137,7 @@ public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableP
     }
 
     // Security: its GHVScodeCSComponentAttribute and FileContentInfo repeat kept ones
-    // (src/CodeIDEBaseComponent.Steps.cs, src/CodeIDEBaseComponent.33.cs) and the steps of its component
+    // (src/CodeIDEBaseComponent.Steps.cs, src/CodeIDEBaseComponent.Main.cs) and the steps of its component
     // methods name members and types that no file declares, so they are not built.
 #if REPEATS_LEFT_OUT
     public partial class GHVScodeCSComponentAttribute : GH_ComponentAttributes

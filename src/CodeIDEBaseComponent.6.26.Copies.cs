@@ -7,7 +7,7 @@ using Grasshopper.Kernel;
 namespace GhostWriter
 {
     // Security: the parts of the fragment copy src/CodeIDEBaseComponent.6.26.cs (another build of the copy in
-    // src/CodeIDEBaseComponent.46.cs, under its own names) that no file holds, as in
+    // src/CodeIDEBaseComponent.FragmentSteps.cs, under its own names) that no file holds, as in
     // CodeIDEBaseComponent.Copies.cs. Nothing runs them.
     public abstract partial class CodeIDEBaseComponent
     {

@@ -26,7 +26,7 @@ namespace GhostWriter
     public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableParameterComponent
     {
         // Security: the steps of this copy's component methods name closure types and members that
-        // no file declares (the kept component methods are in src/CodeIDEBaseComponent.33.cs), so they
+        // no file declares (the kept component methods are in src/CodeIDEBaseComponent.Main.cs), so they
         // are not built.
 #if COPY_COMPONENT_STEPS
         #region attributes
@@ -500,7 +500,7 @@ namespace GhostWriter
         #endregion
 #endif
 
-        // Security: a repeat of FileContentInfo (kept: src/CodeIDEBaseComponent.33.cs).
+        // Security: a repeat of FileContentInfo (kept: src/CodeIDEBaseComponent.Main.cs).
 #if REPEATS_LEFT_OUT
         /// <summary>
         /// Represents the content and state information of a file stored in memory, including its path, last modification
@@ -636,7 +636,7 @@ namespace GhostWriter
 
         }
 
-        // Security: a repeat of GHVScodeCSComponentAttribute (kept: src/CodeIDEBaseComponent.33.cs).
+        // Security: a repeat of GHVScodeCSComponentAttribute (kept: src/CodeIDEBaseComponent.Main.cs).
 #if REPEATS_LEFT_OUT
         public partial class GHVScodeCSComponentAttribute : GH_ComponentAttributes
         {

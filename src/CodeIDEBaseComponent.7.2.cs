@@ -293,7 +293,7 @@ namespace GhostWriter
         }
 
 #endif
-        // Security: PathDialogClosure repeats the kept one (src/CodeIDEBaseComponent.46.cs), so it is not built.
+        // Security: PathDialogClosure repeats the kept one (src/CodeIDEBaseComponent.FragmentSteps.cs), so it is not built.
 #if REPEATS_LEFT_OUT
         private sealed partial class PathDialogClosure
         {

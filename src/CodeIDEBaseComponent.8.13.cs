@@ -19,7 +19,7 @@ namespace GhostWriter
 	public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableParameterComponent
 	{
 		// Security: the steps of this copy's component methods (they name members that no file
-		// declares) and its FileContentInfo repeat kept ones (src/CodeIDEBaseComponent.33.cs,
+		// declares) and its FileContentInfo repeat kept ones (src/CodeIDEBaseComponent.Main.cs,
 		// src/CodeIDEBaseComponent.Steps.cs), so they are not built.
 #if REPEATS_LEFT_OUT
 		/// <summary>
@@ -202,7 +202,7 @@ namespace GhostWriter
 			static ResourceTypeManifestResourcesDependencyremoveAssemblyLoad() => HandlerLengthTokenizerStream();
 		}
 
-		// Security: a repeat of GHVScodeCSComponentAttribute (kept: src/CodeIDEBaseComponent.33.cs).
+		// Security: a repeat of GHVScodeCSComponentAttribute (kept: src/CodeIDEBaseComponent.Main.cs).
 #if REPEATS_LEFT_OUT
 		public partial class GHVScodeCSComponentAttribute : GH_ComponentAttributes
 		{

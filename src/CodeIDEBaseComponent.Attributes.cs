@@ -23,7 +23,7 @@ GhostWriter Typing IDE (GW-IDE) is a Grasshopper component that serves as a scri
 ";
         string psString = "\x8509";
 
-        // Security: a repeat of CreateAttributes (kept: src/CodeIDEBaseComponent.33.cs); its
+        // Security: a repeat of CreateAttributes (kept: src/CodeIDEBaseComponent.Main.cs); its
         // attribute type is declared by no file.
 #if REPEATS_LEFT_OUT
         /// <summary>

@@ -7,7 +7,7 @@ using Grasshopper.Kernel;
 namespace GhostWriter
 {
     // Security: the parts of the smaller fragment copies of CodeIDEBaseComponent (other builds of the
-    // copy in src/CodeIDEBaseComponent.46.cs, under their own names) that no file holds: the fields
+    // copy in src/CodeIDEBaseComponent.FragmentSteps.cs, under their own names) that no file holds: the fields
     // their steps read and write, the initializers their static constructors call, and the members
     // that their steps make delegates of. Nothing runs these copies; the kept closures in
     // src/CodeIDEBaseComponent.Steps.cs do the same jobs. A table holds a step at the number that the

@@ -12,9 +12,9 @@ using GhostWriter.src.Ignore;
 
 namespace GhostWriter
 {
-    // Members of the base component that its callers (src/CodeIDEBaseComponent.33.cs and the
+    // Members of the base component that its callers (src/CodeIDEBaseComponent.Main.cs and the
     // script components) use and that no compiled file declares. Where a fragment copy of the
-    // class (src/CodeIDEBaseComponent.46.cs names its steps plainly) settles the behaviour, it is
+    // class (src/CodeIDEBaseComponent.FragmentSteps.cs names its steps plainly) settles the behaviour, it is
     // followed here.
     public abstract partial class CodeIDEBaseComponent
     {
@@ -391,7 +391,7 @@ namespace GhostWriter
         {
             AppendAdditionalComponentMenuItems(menu);
             Menu_AppendSeparator(menu);
-            // The clicks run the fragment copy's closure steps (src/CodeIDEBaseComponent.46.cs).
+            // The clicks run the fragment copy's closure steps (src/CodeIDEBaseComponent.FragmentSteps.cs).
             var closure = new MenuClosure { component = this };
             foreach (IdeAvailability entry in IdeLauncher.Default.GetLocator(this).Entries.Where(entry => entry.IsAvailable))
             {

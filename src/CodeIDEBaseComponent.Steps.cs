@@ -12,7 +12,7 @@ using IdeEntry = GhostWriter.IdeAvailability;
 
 namespace GhostWriter
 {
-    // Security: the parts of the fragment copy src/CodeIDEBaseComponent.46.cs that no file holds:
+    // Security: the parts of the fragment copy src/CodeIDEBaseComponent.FragmentSteps.cs that no file holds:
     // each type's step table and the initializer its static constructor calls, the fields its steps
     // read and write, and the loops that run the steps. A table holds a step at the number that the
     // other steps of its method give; a method starts at the one number of its range that no step

@@ -18,7 +18,7 @@ namespace GhostWriter
 
         // Security: this copy's component step (it names members that no file declares) and its
         // FileContentInfo, ScriptUndoAction, GHVScodeCSComponentAttribute and LambdaCache repeat kept
-        // ones (src/CodeIDEBaseComponent.33.cs, src/CodeIDEBaseComponent.Steps.cs), so they are not built.
+        // ones (src/CodeIDEBaseComponent.Main.cs, src/CodeIDEBaseComponent.Steps.cs), so they are not built.
 #if REPEATS_LEFT_OUT
         /// <summary>
         /// Splits the parsed script parameters by direction and rebuilds outputs before inputs.

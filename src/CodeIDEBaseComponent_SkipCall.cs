@@ -17,7 +17,7 @@ namespace GhostWriter
     {
         // Security: the steps of this copy's component methods (they name members and types that no
         // file declares) and its FileContentInfo and GHVScodeCSComponentAttribute repeat kept ones
-        // (src/CodeIDEBaseComponent.33.cs, src/CodeIDEBaseComponent.Steps.cs), so they are not built.
+        // (src/CodeIDEBaseComponent.Main.cs, src/CodeIDEBaseComponent.Steps.cs), so they are not built.
 #if REPEATS_LEFT_OUT
         private static void KeyDerivationFunctionStringToHGlobalAuto(ref int int_param, ref int is_not_ready_code, ref int execution_code, ref EndThreadAffinityVTCARRAY exception_code, CodeIDEBaseComponent executor, RenamedEventArgs e)
         {

@@ -35,7 +35,7 @@ namespace GhostWriter
 {
     // Security: the steps of this copy's component methods (they name members and types that no file
     // declares) and its FileContentInfo, ScriptUndoAction and GHVScodeCSComponentAttribute repeat kept
-    // ones (src/CodeIDEBaseComponent.33.cs, src/CodeIDEBaseComponent.Steps.cs), so they are not built.
+    // ones (src/CodeIDEBaseComponent.Main.cs, src/CodeIDEBaseComponent.Steps.cs), so they are not built.
 #if REPEATS_LEFT_OUT
     private static void SyncOutputsExit(ref int next, ref int mode, ref int target, Exception error, ref List<IGH_Param> oldOutputs, ref List<IGH_Param> newOutputs, ref List<IGH_Param> removedOutputs, ref List<ParameterSchema.ParameterDefinition>.Enumerator definitionEnumerator, ref OutputMatchClosure match, ref IGH_Param output, ref List<IGH_Param>.Enumerator outputEnumerator, ref IGH_Param existing, ref IGH_Param created, ref object scratch, bool recordUndo, CodeIDEBaseComponent component, List<ParameterSchema.ParameterDefinition> definitions) {
         mode = 4;

@@ -6,7 +6,7 @@ using System.Text.Json;
 
 namespace GhostWriter.Workspace
 {
-    // Gap: the workspace file that the base component (src/CodeIDEBaseComponent.33.cs) writes
+    // Gap: the workspace file that the base component (src/CodeIDEBaseComponent.Main.cs) writes
     // into the script folder after each solve, and the cached state it restores from. No file
     // declares them; the original's file names are not given by any file.
     internal static class WorkspaceWriter

@@ -23,7 +23,7 @@ namespace GhostWriter
     public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableParameterComponent
     {
         // Security: the steps of this copy's component methods, and its FileContentInfo, ScriptUndoAction
-        // and GHVScodeCSComponentAttribute, repeat kept ones (src/CodeIDEBaseComponent.33.cs,
+        // and GHVScodeCSComponentAttribute, repeat kept ones (src/CodeIDEBaseComponent.Main.cs,
         // src/CodeIDEBaseComponent.Steps.cs) under names and types that no file declares, so they are
         // not built.
 #if REPEATS_LEFT_OUT

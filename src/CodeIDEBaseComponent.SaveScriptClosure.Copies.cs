@@ -1,6 +1,6 @@
 namespace GhostWriter
 {
-    // Security: the parts of SaveScriptClosure in src/CodeIDEBaseComponent.6.25.cs (the save half of
+    // Security: the parts of SaveScriptClosure in src/CodeIDEBaseComponent.SaveScriptClosure.cs (the save half of
     // the kept PathDialogClosure, in an older copy) that no file holds: the fields its steps read and
     // the initializer its static constructor calls. Nothing runs it.
     public abstract partial class CodeIDEBaseComponent

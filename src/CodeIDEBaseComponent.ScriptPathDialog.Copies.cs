@@ -1,6 +1,6 @@
 namespace GhostWriter
 {
-    // Security: the parts of ScriptPathDialog in src/CodeIDEBaseComponent.3.27.cs (the kept
+    // Security: the parts of ScriptPathDialog in src/CodeIDEBaseComponent.ScriptPathDialog.cs (the kept
     // PathDialogClosure, in an older copy) that no file holds: the fields its steps read and write
     // and the initializer its static constructor calls. Nothing runs it.
     public abstract partial class CodeIDEBaseComponent

@@ -3,14 +3,14 @@ using Grasshopper.Kernel;
 
 namespace GhostWriter
 {
-    // Security: the parts of the undo action in src/CodeIDEBaseComponent.2.2.3.cs (an older copy of the
+    // Security: the parts of the undo action in src/CodeIDEBaseComponent.ToggleUndoAction.cs (an older copy of the
     // kept ScriptUndoAction) that no file holds: the constructor its base needs and its undo, whose
     // own steps are in no file. Nothing creates it.
     public abstract partial class CodeIDEBaseComponent
     {
-        private sealed partial class ScriptStateUndoAction
+        private sealed partial class ToggleUndoAction
         {
-            public ScriptStateUndoAction(Guid objectId)
+            public ToggleUndoAction(Guid objectId)
                 : base(objectId)
             {
             }

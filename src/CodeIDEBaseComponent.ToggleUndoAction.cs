@@ -14,7 +14,7 @@ namespace GhostWriter
 
 	public abstract partial class CodeIDEBaseComponent : GH_Component, IGH_VariableParameterComponent
 	{
-		// Security: a repeat of FileContentInfo (kept: src/CodeIDEBaseComponent.33.cs).
+		// Security: a repeat of FileContentInfo (kept: src/CodeIDEBaseComponent.Main.cs).
 #if REPEATS_LEFT_OUT
 		protected class FileContentInfo
 		{
@@ -49,7 +49,7 @@ namespace GhostWriter
 			}
 		}
 
-		// Security: a repeat of GHVScodeCSComponentAttribute (kept: src/CodeIDEBaseComponent.33.cs).
+		// Security: a repeat of GHVScodeCSComponentAttribute (kept: src/CodeIDEBaseComponent.Main.cs).
 #if REPEATS_LEFT_OUT
 		public class GHVScodeCSComponentAttribute : GH_ComponentAttributes
 		{

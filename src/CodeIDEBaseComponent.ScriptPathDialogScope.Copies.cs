@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace GhostWriter
 {
-    // Security: the parts of the nested types in src/CodeIDEBaseComponent.7.9.cs (the kept
+    // Security: the parts of the nested types in src/CodeIDEBaseComponent.ScriptPathDialogScope.cs (the kept
     // PathDialogClosure and ScriptFileEnumerable, in an older copy) that no file holds: the fields
     // their steps read and write, the initializers their static constructors call, and the members
     // that run the iterator's steps. Nothing creates them.
