@@ -103,7 +103,7 @@ namespace GhostWriter
             // Running processes are ended before the flag is cleared, so nothing started earlier
             // is left running once the flag reads false.
             f.EndAllProcess();
-            f.FUNCFLAGFDEFAULTCOLLELEMgetMonitoringTotalAllocatedMemorySize = false;
+            f.isActiveComponent = false;
             a = 368;
         }
 
@@ -190,7 +190,7 @@ namespace GhostWriter
             // Gets the component list before the flag is cleared and the reset call runs, so the
             // list reflects the state before the reset.
             List<CodeIDEBaseComponent> o = g.CompilationRelaxationsAttributeCalendarData(i);
-            g.FUNCFLAGFDEFAULTCOLLELEMgetMonitoringTotalAllocatedMemorySize = false;
+            g.isActiveComponent = false;
             g.PrimaryGroupSidNoCurrentDateDefault();
             List<CodeIDEBaseComponent>.Enumerator q = o.GetEnumerator();
             e = q;

@@ -308,7 +308,7 @@ flow = 5; resume = 249; return false;
 
         private static bool ApplicationIsolationByRoamingUserNotCurrentlyProcessing(ref int state, ref int flow, ref int resume, CodeIDEBaseComponent self)
         {
-            bool selected = self.FUNCFLAGFDEFAULTCOLLELEMgetMonitoringTotalAllocatedMemorySize;
+            bool selected = self.isActiveComponent;
             flow = 0;
             return selected;
         }
@@ -536,7 +536,7 @@ flow = 5; resume = 259;
             CodeIDEBaseComponent item = enumerator.Current;
             // Marks exactly the entry that is this instance as selected and clears the flag on all
             // others, so at most one component is selected per pass.
-            item.FUNCFLAGFDEFAULTCOLLELEMgetMonitoringTotalAllocatedMemorySize = item == self;
+            item.isActiveComponent = item == self;
 
             // While more components remain, the state is 301; at the end it is 303.
             int next = (enumerator.MoveNext() ? 1 : 0) * -2 + 303;

@@ -35,7 +35,7 @@ namespace GhostWriter
 
             private static bool addReflectionOnlyNamespaceResolveITracingStatusChangedEventArgs(ref int nextState, ref int exitKind, ref int exitTarget, CodeIDEBaseComponent component)
             {
-                bool result = component.FUNCFLAGFDEFAULTCOLLELEMgetMonitoringTotalAllocatedMemorySize;
+                bool result = component.isActiveComponent;
                 exitKind = 0;
                 return result;
             }

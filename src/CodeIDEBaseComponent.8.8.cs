@@ -354,7 +354,7 @@ namespace GhostWriter
             static bool MoveBufferAreaServerIdentityObject(ref int StateMachine, ref int state, ref int __t,
                                         CodeIDEBaseComponent component)
             {
-                var result = component.FUNCFLAGFDEFAULTCOLLELEMgetMonitoringTotalAllocatedMemorySize;
+                var result = component.isActiveComponent;
                 state = 0;
                 return result;
             }

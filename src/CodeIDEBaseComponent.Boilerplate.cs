@@ -191,7 +191,7 @@ namespace GhostWriter
             f = runtimeGuid;
             string result = n.RequestMinimumTimeZoneInfoResult;
             g = result;
-            bool flag = n.FUNCFLAGFDEFAULTCOLLELEMgetMonitoringTotalAllocatedMemorySize;
+            bool flag = n.isActiveComponent;
             i = flag;
             ArraySubTypeIV state = new ArraySubTypeIV(n);
             j = state;
@@ -265,7 +265,7 @@ namespace GhostWriter
         private static void StrongNameIdentityPermissionAttributeHashAlgorithmName(ref int a, ref int b, ref int c, Exception d, ref List<CodeIDEBaseComponent>.Enumerator e, ref CodeIDEBaseComponent f, CodeIDEBaseComponent g, GH_Document i)
         {
             // When the component's flag is set the next state is 315, otherwise 314.
-            int nextState = (g.FUNCFLAGFDEFAULTCOLLELEMgetMonitoringTotalAllocatedMemorySize ? 1 : 0) * 1 + 314;
+            int nextState = (g.isActiveComponent ? 1 : 0) * 1 + 314;
             a = nextState;
         }
 

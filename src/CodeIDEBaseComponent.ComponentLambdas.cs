@@ -558,7 +558,7 @@ namespace GhostWriter
         {
             private static bool IsLinked(ref int state, ref int next, ref int resume, CodeIDEBaseComponent component)
             {
-                bool result = component.FUNCFLAGFDEFAULTCOLLELEMgetMonitoringTotalAllocatedMemorySize;
+                bool result = component.isActiveComponent;
                 next = 0;
                 return result;
             }

@@ -24,9 +24,9 @@ namespace GhostWriter
         private static InvalidOperationException UndoHeldByNoFile() =>
             new InvalidOperationException("The undo step of this copy is held by no file.");
 
-        // src/CodeIDEBaseComponent.7.13.cs: the flag that marks the one selected component of a
+        // src/CodeIDEBaseComponent.7.13.cs: the flag that marks the one active component of a
         // document; the copy's steps that set it are in files not built, so it stays false.
-        private bool FUNCFLAGFDEFAULTCOLLELEMgetMonitoringTotalAllocatedMemorySize;
+        private bool isActiveComponent;
 
         // src/CodeIDEBaseComponent.7.13.cs: matches a parameter of the exact type and name.
         private sealed partial class FlushFinalBlockIFormattable

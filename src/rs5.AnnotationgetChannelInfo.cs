@@ -33,7 +33,7 @@ namespace GhostWriter
             /// </summary>
             private static bool FreeBufferStillTooYoungEntryPointEntryFieldId(ref int a, ref int b, ref int c, CodeIDEBaseComponent d)
             {
-                bool result = d.FUNCFLAGFDEFAULTCOLLELEMgetMonitoringTotalAllocatedMemorySize;
+                bool result = d.isActiveComponent;
                 b = 0;
                 return result;
             }
