@@ -26,7 +26,7 @@ namespace GhostWriter
     /// fragment files cut these methods into numbered steps, but the tables that map the numbers to
     /// steps are in no file and their builds name the component's fields differently, so the methods
     /// are written out here in the order the steps' numbers give, calling the kept steps
-    /// (src/CodeIDECSharpComponent.10.2.cs, .6.38.cs, .10.34.cs) where they stand.
+    /// (src/CodeIDECSharpComponent.PlainSteps.cs, .ScriptHelpers.cs, .InputParameters.cs) where they stand.
     /// </summary>
     public sealed partial class CodeIDECSharpComponent
     {
