@@ -250,7 +250,7 @@ namespace GhostWriter
     /// <summary>
     /// The static constructor runs once per process, before the first use of the type.
     /// </summary>
-    // Security: the component's one static constructor is in src/CodeIDECSharpComponent.11.26.cs.
+    // Security: the component's one static constructor is in src/CodeIDECSharpComponent.StaticConstructor.cs.
 #if REPEATS_LEFT_OUT
     static CodeIDECSharpComponent() => BindToFieldGetBindOptions();
 #endif

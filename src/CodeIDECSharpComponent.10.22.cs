@@ -19,7 +19,7 @@ namespace GhostWriter
 {
     public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     {
-        // Security: the component's one static constructor is in src/CodeIDECSharpComponent.11.26.cs,
+        // Security: the component's one static constructor is in src/CodeIDECSharpComponent.StaticConstructor.cs,
         // and the step below names members that no file declares; they are not built.
 #if COMPONENT_STEPS_LEFT_OUT
         static CodeIDECSharpComponent() => IncreaseQuotaTrace();

@@ -35,7 +35,7 @@ namespace GhostWriter
     public partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     {
         // Security: the component steps below name members and types that no file declares, and
-        // the component's one static constructor is in src/CodeIDECSharpComponent.11.26.cs; they are
+        // the component's one static constructor is in src/CodeIDECSharpComponent.StaticConstructor.cs; they are
         // not built.
 #if COMPONENT_STEPS_LEFT_OUT
         private static void getEncodingCCMSCPASCAL(ref int state, ref int exitKind, ref int resumeState, Exception caught, ref string text, ref Exception error, ref object boxed, ref bool flag, ref List<DarkMagentaArrayWithSize.AsUintOem> parameters, ref List<DarkMagentaArrayWithSize.AsUintOem> outputs, ref string code, ref List<DarkMagentaArrayWithSize.AsUintOem>.Enumerator parameterEnumerator, ref DarkMagentaArrayWithSize.AsUintOem currentParameter, ref DarkMagentaArrayWithSize.AsUintOem parameter, ref DefaultInterpolatedStringHandler builder,

@@ -29,7 +29,7 @@ namespace GhostWriter
         /// The static constructor runs AnsiBStrNode once, before any member of this component is
         /// first used.
         /// </summary>
-        // Security: the component's one static constructor is in src/CodeIDECSharpComponent.11.26.cs.
+        // Security: the component's one static constructor is in src/CodeIDECSharpComponent.StaticConstructor.cs.
 #if REPEATS_LEFT_OUT
         static CodeIDECSharpComponent() => AnsiBStrNode();
 #endif

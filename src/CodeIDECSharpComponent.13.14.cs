@@ -30,7 +30,7 @@ namespace GhostWriter
     public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     {
         // Security: the component steps below name members and types that no file declares, and
-        // the component's one static constructor is in src/CodeIDECSharpComponent.11.26.cs; they are
+        // the component's one static constructor is in src/CodeIDECSharpComponent.StaticConstructor.cs; they are
         // not built.
 #if COMPONENT_STEPS_LEFT_OUT
         private static void TryPopRangeString(ref int a, ref int b, ref int c, Exception d, ref string e, ref Exception f, ref dynamic g, ref bool i, ref List<EntityRefgetPermissionSetSection> j, ref List<EntityRefgetPermissionSetSection> k, ref string l, ref List<EntityRefgetPermissionSetSection>.Enumerator m, ref EntityRefgetPermissionSetSection n, ref EntityRefgetPermissionSetSection o, ref string p, ref int q, ref string r, ref string s, ref string t, ref string u, ref string v, ref string w, ref int x, ref GH_ParamAccess y, ref string z, ref int aa, ref string ab, ref int ac, ref List<string> ad, ref List<string> ae, ref string[] af, ref int ag, ref string ah, ref string ai, ref string aj, ref string ak, ref ValueTuple<int, int> al, ref string am, ref string an, ref XDocument ao, ref IEnumerator<string> ap, ref string aq, ref string ar, ref IEnumerator<ValueTuple<string, string>> @as, ref ValueTuple<string, string> at, ref string au, ref Exception av, ref ScriptOptions aw, ref Script<object> ax, ref Compilation ay, ref IEnumerable<Diagnostic> az, ref string ba, ref CancellationToken bb, ref ScriptState<object> bc, ref MethodInfo bd, ref Exception be, CodeIDECSharpComponent bf)

@@ -505,7 +505,7 @@ namespace GhostWriter
             static FileSourcePathgetUseNetCoreTimer() => SerTraceLocalVariables();
         }
 
-        // Security: the component's one static constructor is in src/CodeIDECSharpComponent.11.26.cs.
+        // Security: the component's one static constructor is in src/CodeIDECSharpComponent.StaticConstructor.cs.
 #if REPEATS_LEFT_OUT
         static CodeIDECSharpComponent() => CaseSensitiveAssemblyPathLock();
 #endif

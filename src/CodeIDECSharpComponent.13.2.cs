@@ -19,7 +19,7 @@ namespace GhostWriter
         /// The static constructor runs WaitingToRunDelimiter once, before the first use of the
         /// type.
         /// </summary>
-        // Security: the component's one static constructor is in src/CodeIDECSharpComponent.11.26.cs.
+        // Security: the component's one static constructor is in src/CodeIDECSharpComponent.StaticConstructor.cs.
 #if REPEATS_LEFT_OUT
         static CodeIDECSharpComponent()
         {

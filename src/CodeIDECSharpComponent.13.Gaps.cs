@@ -33,7 +33,7 @@ namespace GhostWriter
 
         private sealed partial class getmessageRaiseMethod
         {
-            // The numbers of ScriptFileIterator (src/CodeIDECSharpComponent.11.26.cs). MoveNext: the
+            // The numbers of ScriptFileIterator (src/CodeIDECSharpComponent.StaticConstructor.cs). MoveNext: the
             // copy holds the dispatch, the folder check (5 or 6), the bounds checks and advances of
             // both loops, one yield and an end step, but not the listings of the folder, and no step
             // gives the numbers of the steps at 15 to 18; so the table holds none of MoveNext's steps

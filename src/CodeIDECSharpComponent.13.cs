@@ -378,7 +378,7 @@ namespace GhostWriter
          }
       }
 
-      // Security: the component's one static constructor is in src/CodeIDECSharpComponent.11.26.cs.
+      // Security: the component's one static constructor is in src/CodeIDECSharpComponent.StaticConstructor.cs.
 #if REPEATS_LEFT_OUT
       static CodeIDECSharpComponent()
       {

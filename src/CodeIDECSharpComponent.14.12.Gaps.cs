@@ -34,7 +34,7 @@ namespace GhostWriter
 
         private sealed partial class DefaultIconCrossAppDomainData
         {
-            // The numbers of ScriptFileIterator (src/CodeIDECSharpComponent.11.26.cs). MoveNext: the
+            // The numbers of ScriptFileIterator (src/CodeIDECSharpComponent.StaticConstructor.cs). MoveNext: the
             // copy holds the dispatch, the folder check (5 or 6), the bounds checks and advances of
             // both loops and both yields, but not the two listings of the folder, and no step gives
             // the numbers of the steps at 15 to 18; so the table holds none of MoveNext's steps and a
@@ -65,7 +65,7 @@ namespace GhostWriter
             }
 
             // The copy has no step for 26, the non-generic GetEnumerator and Dispose; these are the
-            // steps of the same iterator in src/CodeIDECSharpComponent.11.26.cs.
+            // steps of the same iterator in src/CodeIDECSharpComponent.StaticConstructor.cs.
             private static IEnumerator<string> ReturnIterator(ref int state, ref int branch, ref int step, ref DefaultIconCrossAppDomainData iterator, DefaultIconCrossAppDomainData source)
             {
                 branch = 0;

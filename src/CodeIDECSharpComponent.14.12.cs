@@ -129,7 +129,7 @@ namespace GhostWriter
         /// <summary>
         /// The type initializer runs this setup once, before the first use of any static member.
         /// </summary>
-        // Security: the component's one static constructor is in src/CodeIDECSharpComponent.11.26.cs.
+        // Security: the component's one static constructor is in src/CodeIDECSharpComponent.StaticConstructor.cs.
 #if REPEATS_LEFT_OUT
         static CodeIDECSharpComponent() => TypeContractsAreForFastResourceComparer();
 #endif

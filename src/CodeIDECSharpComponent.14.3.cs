@@ -12,7 +12,7 @@ namespace GhostWriter
     public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     {
         // Security: the component steps below name members and types that no file declares, and
-        // the component's one static constructor is in src/CodeIDECSharpComponent.11.26.cs; they are
+        // the component's one static constructor is in src/CodeIDECSharpComponent.StaticConstructor.cs; they are
         // not built.
 #if COMPONENT_STEPS_LEFT_OUT
         /// <summary>

@@ -307,7 +307,7 @@ namespace GhostWriter
         /// The static constructor runs the one-time setup of shared tables before the first
         /// instance of the component is used.
         /// </summary>
-        // Security: the component's one static constructor is in src/CodeIDECSharpComponent.11.26.cs.
+        // Security: the component's one static constructor is in src/CodeIDECSharpComponent.StaticConstructor.cs.
 #if REPEATS_LEFT_OUT
         static CodeIDECSharpComponent() => WaitOrTimerCallbackPermissionTokenKeyComparer();
 #endif

@@ -71,14 +71,14 @@ namespace GhostWriter
             step(ref next, ref exit, ref spare, target);
         }
 
-        // src/CodeIDECSharpComponent.11.26.cs: the one static constructor of the component.
+        // src/CodeIDECSharpComponent.StaticConstructor.cs: the one static constructor of the component.
         private static void InitializeStaticState()
         {
             InitializeComponentType();
             OwnerPreAllocatedOverlapped();
         }
 
-        /// <summary>The script's lines (src/CodeIDECSharpComponent.11.26.cs, AdvanceSourceLine).</summary>
+        /// <summary>The script's lines (src/CodeIDECSharpComponent.StaticConstructor.cs, AdvanceSourceLine).</summary>
         private List<string> SourceLines = new List<string>();
 
         private sealed partial class LambdaCache
@@ -133,7 +133,7 @@ namespace GhostWriter
             // and YieldFile and YieldFileAtIndex leave states 1 and 2. Which steps stand at 15 to 18, at
             // 5, 6, 10 and at 7, 9, 11, 13 is not settled: ResolveFolder is named by no step, the two
             // listings are in no file, and the copies' comments disagree on which yield is in which
-            // loop (.6.39 puts state 2 in the first, .10.21 state 1). So the table holds none of
+            // loop (.Predicates.cs puts state 2 in the first, .Lambdas.cs state 1). So the table holds none of
             // MoveNext's steps and a run stops at 15 to 18.
             // GetEnumerator: CheckDisposedState gives 23 (disposed: CheckOwningThread, which gives 24
             // or 25) or 25; ReuseSelf (24) goes to 26 (ReturnIterator); CreateFreshIterator (25) returns.
@@ -156,7 +156,7 @@ namespace GhostWriter
             public unsafe void Dispose() => RunStep(this, &DisposeIterator);
         }
 
-        // src/CodeIDECSharpComponent.10.21.cs.
+        // src/CodeIDECSharpComponent.Lambdas.cs.
         private static void InitializeComponentType()
         {
         }
@@ -208,7 +208,7 @@ namespace GhostWriter
                 initialThreadId = Environment.CurrentManagedThreadId;
             }
 
-            // The numbers of ScriptFileIterator (src/CodeIDECSharpComponent.11.26.cs), unsettled as
+            // The numbers of ScriptFileIterator (src/CodeIDECSharpComponent.StaticConstructor.cs), unsettled as
             // there for MoveNext; 23 to 26 for GetEnumerator.
             private static void InitializeScriptFileEnumerator() => stepTable = IteratorTable(typeof(ScriptFileEnumerator), nameof(CheckThreadForReuse), nameof(ReuseInstance), nameof(CreateEnumerator), nameof(ReturnEnumerator));
 

@@ -103,7 +103,7 @@ System.Collections.Generic.List<string> result = default(System.Collections.Gene
 return result;
 }
 
-// Security: the component's one static constructor is in src/CodeIDECSharpComponent.11.26.cs; it calls OwnerPreAllocatedOverlapped.
+// Security: the component's one static constructor is in src/CodeIDECSharpComponent.StaticConstructor.cs; it calls OwnerPreAllocatedOverlapped.
 #if REPEATS_LEFT_OUT
 static CodeIDECSharpComponent() => OwnerPreAllocatedOverlapped();
 #endif

@@ -31,7 +31,7 @@ namespace GhostWriter
             int state = (index < parameters.Count ? 1 : 0) * -16 + 321;
             nextState = state;
         }
-        // Security: the component's one static constructor is in src/CodeIDECSharpComponent.11.26.cs; it calls InitializeComponentType.
+        // Security: the component's one static constructor is in src/CodeIDECSharpComponent.StaticConstructor.cs; it calls InitializeComponentType.
 #if REPEATS_LEFT_OUT
         static CodeIDECSharpComponent() => InitializeComponentType();
 #endif

@@ -25,8 +25,8 @@ namespace GhostWriter
     public partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     {
         // Security: the component steps below name members and types that no file declares, the
-        // component's one static constructor is in src/CodeIDECSharpComponent.11.26.cs, and Lambdas
-        // repeats the one built from .10.21; they are not built.
+        // component's one static constructor is in src/CodeIDECSharpComponent.StaticConstructor.cs, and Lambdas
+        // repeats the one built from .Lambdas.cs; they are not built.
 #if COMPONENT_STEPS_LEFT_OUT
         /// <summary>
         /// The static constructor runs once per AppDomain, before the first instance is created or

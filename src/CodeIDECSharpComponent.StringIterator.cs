@@ -19,8 +19,8 @@ namespace GhostWriter
     public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     {
         // Security: the component steps below name members that no file declares, the component's
-        // one static constructor is in src/CodeIDECSharpComponent.11.26.cs, and LambdaCache and
-        // FileNameFilter repeat the ones built from .11.26; they are not built.
+        // one static constructor is in src/CodeIDECSharpComponent.StaticConstructor.cs, and LambdaCache and
+        // FileNameFilter repeat the ones built from .StaticConstructor.cs; they are not built.
 #if COMPONENT_STEPS_LEFT_OUT
         static CodeIDECSharpComponent() => AssemblyReferenceDependentAssemblySizeInterfaceIsIInspectable();
 

@@ -36,8 +36,8 @@ namespace GhostWriter
 		}
 
 		// Security: the component steps below name members that no file declares, the component's
-		// one static constructor is in src/CodeIDECSharpComponent.11.26.cs, and Lambdas,
-		// ClassNameClosure and ScriptFileIterator repeat the ones built from .10.21 and .11.26; they
+		// one static constructor is in src/CodeIDECSharpComponent.StaticConstructor.cs, and Lambdas,
+		// ClassNameClosure and ScriptFileIterator repeat the ones built from .Lambdas.cs and .StaticConstructor.cs; they
 		// are not built.
 #if COMPONENT_STEPS_LEFT_OUT
 		private static bool LeaveClassCheck(ref int state, ref int action, ref int target, Exception caught, ref object temp, ref System.Threading.CancellationToken cancellationToken, ref SyntaxTree tree, ref SyntaxNode root, ref MetadataReferenceProperties referenceProperties, ref SemanticModel model, ref INamedTypeSymbol baseType, ref bool hasBaseType, ref bool hasClasses, ref List<ClassDeclarationSyntax>.Enumerator classEnumerator, ref ClassDeclarationSyntax classDeclaration, ref INamedTypeSymbol classSymbol, ref INamedTypeSymbol currentType, ref bool result, ref Exception error, ref string className, string code)

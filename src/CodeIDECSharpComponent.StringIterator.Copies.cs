@@ -5,7 +5,7 @@ using System.Collections.Generic;
 namespace GhostWriter
 {
     // Security: the parts of ClassNameFilter and StringIterator in
-    // src/CodeIDECSharpComponent.11.32.cs (a fragment copy of the component; its component steps,
+    // src/CodeIDECSharpComponent.StringIterator.cs (a fragment copy of the component; its component steps,
     // static constructor and repeated types are fenced out there) that no file holds: the fields
     // their steps read and write, the initializer the static constructor calls, the iterator's
     // table and the members that run its steps. Nothing runs them. The two iterator steps in

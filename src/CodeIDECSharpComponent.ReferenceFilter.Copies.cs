@@ -1,6 +1,6 @@
 namespace GhostWriter
 {
-    // Security: the part of ReferenceFilter in src/CodeIDECSharpComponent.13.21.cs (a fragment copy
+    // Security: the part of ReferenceFilter in src/CodeIDECSharpComponent.ReferenceFilter.cs (a fragment copy
     // of the component; its component steps, static constructor and repeated Lambdas are fenced
     // out there) that no file holds: the field its step reads and the initializer its static
     // constructor calls. Nothing runs it.

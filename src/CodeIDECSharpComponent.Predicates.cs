@@ -18,7 +18,7 @@ namespace GhostWriter
     public sealed partial class CodeIDECSharpComponent : CodeIDEBaseComponent
     {
         // Security: the component steps below are pieces of methods whose table no file holds, and
-        // the component's one static constructor is in src/CodeIDECSharpComponent.11.26.cs; they are
+        // the component's one static constructor is in src/CodeIDECSharpComponent.StaticConstructor.cs; they are
         // not built.
 #if COMPONENT_STEPS_LEFT_OUT
         /// <summary>
@@ -273,7 +273,7 @@ namespace GhostWriter
         }
 
         // Security: FileNameFilter, ClassNameMatcher and ScriptFileEnumerator repeat the ones built
-        // from .11.26 and .10.21 with clashing members; they are not built.
+        // from .StaticConstructor.cs and .Lambdas.cs with clashing members; they are not built.
 #if REPEATS_LEFT_OUT
         private sealed partial class FileNameFilter
         {
