@@ -298,7 +298,7 @@ namespace GhostWriter
                 if (e.GetParameters()[0].ParameterType == typeof(int)) i = 0; else {
                     i = 1;
                 }
-                int f = (int)((int)i * 2 + 18); 
+                int f = i * 2 + 18; 
                 a = f;
                 bool g = default;
                 return g;
@@ -310,7 +310,7 @@ namespace GhostWriter
                 if (e.IsGenericMethodDefinition) i = 0; else {
                     i = 1;
                 }
-                int f = (int)((int)i * 4 + 16); 
+                int f = i * 4 + 16; 
                 a = f;
                 bool g = default;
                 return g;

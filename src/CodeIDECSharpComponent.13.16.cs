@@ -392,7 +392,7 @@ namespace GhostWriter
             {
                 // Uses the diagnostic's ToString form, which carries both location and message,
                 // for the error report.
-                string e = ((object)d).ToString();
+                string e = d.ToString();
                 b = 0;
                 return e;
             }

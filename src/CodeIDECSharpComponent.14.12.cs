@@ -119,7 +119,7 @@ namespace GhostWriter
             // Compares runtime types exactly, so a subclass of o counts as different. The next
             // state is 189 on an exact match and 188 otherwise. Indexing Output throws if m is out
             // of range.
-            int t; if (((object)r.Params.Output[m]).GetType() != o) t = 0; else { t = 1; } int s = t * 1 + 188; a = s;
+            int t; if (r.Params.Output[m].GetType() != o) t = 0; else { t = 1; } int s = t * 1 + 188; a = s;
         }
         private static bool SzArrayObjectAceFlags(ref int a, ref int b, ref int c, System.Exception d, ref object e, ref CancellationToken f, ref Microsoft.CodeAnalysis.SyntaxTree g, ref Microsoft.CodeAnalysis.SyntaxNode i, ref Microsoft.CodeAnalysis.MetadataReferenceProperties j, ref Microsoft.CodeAnalysis.SemanticModel k, ref Microsoft.CodeAnalysis.INamedTypeSymbol l, ref bool m, ref bool n, ref List<ClassDeclarationSyntax>.Enumerator o, ref ClassDeclarationSyntax p, ref Microsoft.CodeAnalysis.INamedTypeSymbol q, ref Microsoft.CodeAnalysis.INamedTypeSymbol r, ref bool s, ref Exception t, ref string u, string v)
         {

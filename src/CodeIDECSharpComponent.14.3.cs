@@ -268,7 +268,7 @@ private sealed partial class RawSecurityDescriptorsetPosition
     private static string MetadataSectionManifestHashAsInt(ref int state, ref int exitCode, ref int resumeState, Microsoft.CodeAnalysis.Diagnostic diagnostic)
     {
         // The diagnostic's own ToString text is used as the message.
-        var str = ((object)diagnostic).ToString();
+        var str = diagnostic.ToString();
         exitCode = default;
         return str;
     }

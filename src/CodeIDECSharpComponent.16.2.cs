@@ -50,7 +50,7 @@ namespace GhostWriter
                 string h = f.Attribute((System.Xml.Linq.XName)new string(g))?.Value;
                 // A missing attribute is returned as an empty string rather than null, so callers
                 // can compare or concatenate without a null check.
-                if ((object)h == null)
+                if (h == null)
                 {
                     char[] i = new char[0];
                     d = i;

@@ -93,7 +93,7 @@ namespace GhostWriter
             object[] args = { inputIndex, tree };
             // The success flag is discarded, so an input that supplies no data still returns the
             // empty tree created above.
-            _ = (bool)getter.Invoke(dataAccess, args);
+            _ = getter.Invoke(dataAccess, args);
             return args[1];
         }
     }

@@ -50,7 +50,7 @@ namespace GhostWriter
         /// </summary>
         private static void CheckInputParamType(ref int state, ref int branch, ref int step, ref List<ParamInfo> inputs, ref List<ParamInfo> outputs, ref int inputIndex, ref int outputIndex, ref Type expectedInputType, ref IGH_Param inputParam, ref object paramObject, ref IGH_Param newInputParam, ref int inputCount, ref int outputCount, ref Type expectedOutputType, ref IGH_Param outputParam, ref IGH_Param newOutputParam, CodeIDECSharpComponent component)
         {
-            int matches = ((object)component.Params.Input[inputIndex]).GetType() != expectedInputType ? 0 : 1;
+            int matches = component.Params.Input[inputIndex].GetType() != expectedInputType ? 0 : 1;
             state = matches * 1 + 178;
         }
         /// <summary>

@@ -539,7 +539,7 @@ namespace GhostWriter
         Diagnostic diagnostic)
       {
         // Uses Roslyn's own diagnostic text, which includes location, id and message.
-        string formatterAlgorithmModeHz = ((object) diagnostic).ToString();
+        string formatterAlgorithmModeHz = diagnostic.ToString();
         done = 0;
         return formatterAlgorithmModeHz;
       }
@@ -688,7 +688,7 @@ namespace GhostWriter
         CodeIDECSharpComponent.RuntimeFeatureSealed featureSealed)
       {
         // Drop the path array once iteration is done, so a finished enumerator holds no list.
-        featureSealed.getNativeCalendarNameMaximumAge = (string[]) null;
+        featureSealed.getNativeCalendarNameMaximumAge = null;
         bool setEndInvokeCalledGetHostEvidence = false;
         done = 0;
         return setEndInvokeCalledGetHostEvidence;
@@ -813,7 +813,7 @@ namespace GhostWriter
       {
         string effectiveKeySizesetChars = featureSealed.ArrayEnumeratorStateMachineAttribute;
         done = 0;
-        return (object) effectiveKeySizesetChars;
+        return effectiveKeySizesetChars;
       }
 
       private static void OnAddOvf(
@@ -824,8 +824,8 @@ namespace GhostWriter
       {
         // Dispose clears the folder and the list, then marks the enumerator finished at -2, so a
         // later MoveNext cannot yield.
-        featureSealed.TristateListToBindableVectorViewAdapter = (string) null;
-        featureSealed.getNativeCalendarNameMaximumAge = (string[]) null;
+        featureSealed.TristateListToBindableVectorViewAdapter = null;
+        featureSealed.getNativeCalendarNameMaximumAge = null;
         featureSealed.ScopeVoidTaskResult = -2;
         done = 0;
       }
@@ -846,7 +846,7 @@ namespace GhostWriter
         // gives 25 and a copy.
         int invokerExceptionalCtorSingleThread = ((featureSealed.COREIOIReference == Environment.CurrentManagedThreadId ? 1 : 0) + -1) * -1 * 1 + 24;
         d = invokerExceptionalCtorSingleThread;
-        return (IEnumerator<string>) null;
+        return null;
       }
 
       private static bool IsSubsetOfHexFormat(
@@ -910,7 +910,7 @@ namespace GhostWriter
         // state gives 25.
         int invokerExceptionalCtorSingleThread = ((featureSealed.ScopeVoidTaskResult == -2 ? 1 : 0) + -1) * -1 * 2 + 23;
         d = invokerExceptionalCtorSingleThread;
-        return (IEnumerator<string>) null;
+        return null;
       }
 
       private static string EffectiveKeySizesetChars(
@@ -959,7 +959,7 @@ namespace GhostWriter
         CodeIDECSharpComponent.RuntimeFeatureSealed featureSealed1 = featureSealed;
         originalCulture = featureSealed1;
         d = 26;
-        return (IEnumerator<string>) null;
+        return null;
       }
 
       private static bool NameCacheXMLSpace(

@@ -105,7 +105,7 @@ namespace GhostWriter
 
 			private static string KerbInteractiveLogonConsoleApplication(ref int state, ref int action, ref int target, Diagnostic diagnostic)
 			{
-				string result = ((object)diagnostic).ToString();
+				string result = diagnostic.ToString();
 				action = 0;
 				return result;
 			}
