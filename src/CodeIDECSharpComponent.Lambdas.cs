@@ -23,13 +23,11 @@ namespace GhostWriter
         {
             // The index moves forward before the bound check, so the check always tests the
             // position of the next parameter, not the one just handled.
-            int nextIndex = index + 1;
-            index = nextIndex;
+            index = index + 1;
             // The next state is 305 while index is still below parameters.Count and 321 once it
             // reaches it, so the loop keeps taking parameters in list order until all are used;
             // with an empty list the first call already yields 321.
-            int state = (index < parameters.Count ? 1 : 0) * -16 + 321;
-            nextState = state;
+            nextState = (index < parameters.Count ? 1 : 0) * -16 + 321;
         }
         // Security: the component's one static constructor is in src/CodeIDECSharpComponent.StaticConstructor.cs; it calls InitializeComponentType.
 #if REPEATS_LEFT_OUT
@@ -79,10 +77,8 @@ namespace GhostWriter
                 }
                 // When the second parameter is generic the check goes on to state 17, where its
                 // definition is compared; a non-generic parameter goes to 18.
-                int state = choice * 1 + 17;
-                nextState = state;
-                bool result = default;
-                return result;
+                nextState = choice * 1 + 17;
+                return default;
             }
             static bool CheckGenericMethodDefinition(ref int nextState, ref int returnFlag, ref int branch, ref object closure, MethodInfo method)
             {
@@ -93,19 +89,15 @@ namespace GhostWriter
                 }
                 // A generic method definition goes on to state 14; any other method goes to 18 and
                 // is rejected.
-                int state = choice * 4 + 14;
-                nextState = state;
-                bool result = default;
-                return result;
+                nextState = choice * 4 + 14;
+                return default;
             }
             static bool CheckParameterCount(ref int nextState, ref int returnFlag, ref int branch, ref object closure, MethodInfo method)
             {
                 // With exactly two parameters this gives state 15 and the check goes on; any other
                 // count gives 18, where the method is rejected.
-                int state = ((method.GetParameters().Length == 2 ? 1 : 0) + -1) * -1 * 3 + 15;
-                nextState = state;
-                bool result = default;
-                return result;
+                nextState = ((method.GetParameters().Length == 2 ? 1 : 0) + -1) * -1 * 3 + 15;
+                return default;
             }
             static bool RejectMethod(ref int nextState, ref int returnFlag, ref int branch, ref object closure, MethodInfo method)
             {
@@ -172,10 +164,8 @@ namespace GhostWriter
                 }
                 // When the first parameter is int the check goes on to state 16; otherwise it goes
                 // to 18.
-                int state = choice * 2 + 16;
-                nextState = state;
-                bool result = default;
-                return result;
+                nextState = choice * 2 + 16;
+                return default;
             }
             static bool IsError(ref int nextState, ref int returnFlag, ref int branch, Diagnostic diagnostic)
             {
@@ -201,8 +191,7 @@ namespace GhostWriter
         {
             static bool HasClassName(ref int nextState, ref int returnFlag, ref int branch, ref SyntaxToken identifier, ClassDeclarationSyntax declaration, ClassNameClosure closure)
             {
-                SyntaxToken token = declaration.Identifier;
-                identifier = token;
+                identifier = declaration.Identifier;
                 // The match is on the exact identifier text, so a partial class with the same name
                 // in another namespace also matches.
                 bool result = identifier.Text == closure.ClassName;
@@ -225,10 +214,8 @@ namespace GhostWriter
                 enumerator.index = enumerator.index + 1;
                 // While index is below files.Length this gives 7 and yields the next file; once
                 // the array is used up it gives 10, which ends this loop.
-                int next = (enumerator.index < enumerator.files.Length ? 1 : 0) * -3 + 10;
-                nextState = next;
-                bool result = default;
-                return result;
+                nextState = (enumerator.index < enumerator.files.Length ? 1 : 0) * -3 + 10;
+                return default;
             }
             static bool AdvanceAfterSecondYield(ref int nextState, ref int returnFlag, ref int branch, ref int state, ref CodeIDECSharpComponent owner, ref object closure, ref string firstItem, ref string secondItem, ScriptFileEnumerator enumerator)
             {
@@ -236,31 +223,24 @@ namespace GhostWriter
                 enumerator.index = enumerator.index + 1;
                 // The same bound check for the second loop: 11 yields the next file and 14 ends
                 // it.
-                int next = (enumerator.index < enumerator.files.Length ? 1 : 0) * -3 + 14;
-                nextState = next;
-                bool result = default;
-                return result;
+                nextState = (enumerator.index < enumerator.files.Length ? 1 : 0) * -3 + 14;
+                return default;
             }
             static bool CheckSecondLoop(ref int nextState, ref int returnFlag, ref int branch, ref int state, ref CodeIDECSharpComponent owner, ref object closure, ref string firstItem, ref string secondItem, ScriptFileEnumerator enumerator)
             {
-                int next = (enumerator.index < enumerator.files.Length ? 1 : 0) * -3 + 14;
-                nextState = next;
-                bool result = default;
-                return result;
+                nextState = (enumerator.index < enumerator.files.Length ? 1 : 0) * -3 + 14;
+                return default;
             }
             static IEnumerator<string> CheckThreadForReuse(ref int nextState, ref int returnFlag, ref int branch, ref ScriptFileEnumerator result, ScriptFileEnumerator enumerator)
             {
                 // Gives state 24 when the caller is on the thread that built this object and 25
                 // otherwise, so only that thread can reuse this instance as its own enumerator.
-                int next = ((enumerator.initialThreadId == Environment.CurrentManagedThreadId ? 1 : 0) + -1) * -1 * 1 + 24;
-                nextState = next;
-                IEnumerator<string> value = default;
-                return value;
+                nextState = ((enumerator.initialThreadId == Environment.CurrentManagedThreadId ? 1 : 0) + -1) * -1 * 1 + 24;
+                return default;
             }
             static bool YieldSecondItem(ref int nextState, ref int returnFlag, ref int branch, ref int state, ref CodeIDECSharpComponent owner, ref object closure, ref string firstItem, ref string secondItem, ScriptFileEnumerator enumerator)
             {
-                string item = enumerator.files[enumerator.index];
-                secondItem = item;
+                secondItem = enumerator.files[enumerator.index];
                 enumerator.current = secondItem;
                 // State 2 tells DispatchState to resume after the second loop's yield; state 1
                 // does the same for the first loop.
@@ -288,16 +268,13 @@ namespace GhostWriter
             {
                 // Resetting to state 0 makes the next MoveNext start the walk from the beginning.
                 enumerator.state = 0;
-                ScriptFileEnumerator instance = enumerator;
-                result = instance;
+                result = enumerator;
                 nextState = 26;
-                IEnumerator<string> value = default;
-                return value;
+                return default;
             }
             static bool YieldFirstItem(ref int nextState, ref int returnFlag, ref int branch, ref int state, ref CodeIDECSharpComponent owner, ref object closure, ref string firstItem, ref string secondItem, ScriptFileEnumerator enumerator)
             {
-                string item = enumerator.files[enumerator.index];
-                firstItem = item;
+                firstItem = enumerator.files[enumerator.index];
                 enumerator.current = firstItem;
                 enumerator.state = 1;
                 bool result = true;
@@ -306,18 +283,15 @@ namespace GhostWriter
             }
             static bool DispatchState(ref int nextState, ref int returnFlag, ref int branch, ref int state, ref CodeIDECSharpComponent owner, ref object closure, ref string firstItem, ref string secondItem, ScriptFileEnumerator enumerator)
             {
-                int currentState = enumerator.state;
-                state = currentState;
-                CodeIDECSharpComponent component = enumerator.component;
-                owner = component;
+                state = enumerator.state;
+                owner = enumerator.component;
                 int next = state;
                 // States 0, 1 and 2 map to 15, 16 and 17; any other value, including -1 and -2,
                 // goes through the unsigned compare and maps to 18. A finished or disposed
                 // enumerator therefore never resumes a loop.
                 next = next - (next - 3) * ((uint)next > 2u ? 1 : 0) + 15;
                 nextState = next;
-                bool result = default;
-                return result;
+                return default;
             }
             static IEnumerator GetNonGenericEnumerator(ref int nextState, ref int returnFlag, ref int branch, ScriptFileEnumerator enumerator)
             {
@@ -335,10 +309,8 @@ namespace GhostWriter
             {
                 // Gives state 23 when the enumerator is in the cleared state -2 and 25 otherwise,
                 // so reuse is only possible after ClearFields has run.
-                int next = ((enumerator.state == -2 ? 1 : 0) + -1) * -1 * 2 + 23;
-                nextState = next;
-                IEnumerator<string> value = default;
-                return value;
+                nextState = ((enumerator.state == -2 ? 1 : 0) + -1) * -1 * 2 + 23;
+                return default;
             }
             static IEnumerator<string> ReturnEnumerator(ref int nextState, ref int returnFlag, ref int branch, ref ScriptFileEnumerator result, ScriptFileEnumerator enumerator)
             {
@@ -357,10 +329,8 @@ namespace GhostWriter
             }
             static bool CheckFirstLoop(ref int nextState, ref int returnFlag, ref int branch, ref int state, ref CodeIDECSharpComponent owner, ref object closure, ref string firstItem, ref string secondItem, ScriptFileEnumerator enumerator)
             {
-                int next = (enumerator.index < enumerator.files.Length ? 1 : 0) * -3 + 10;
-                nextState = next;
-                bool result = default;
-                return result;
+                nextState = (enumerator.index < enumerator.files.Length ? 1 : 0) * -3 + 10;
+                return default;
             }
             static bool StopAtEnd(ref int nextState, ref int returnFlag, ref int branch, ref int state, ref CodeIDECSharpComponent owner, ref object closure, ref string firstItem, ref string secondItem, ScriptFileEnumerator enumerator)
             {
@@ -372,8 +342,7 @@ namespace GhostWriter
             {
                 // A new instance starts in state 0 and copies only the owning component, so two
                 // enumerations running at once never share an index or a current item.
-                ScriptFileEnumerator instance = new ScriptFileEnumerator(0);
-                result = instance;
+                result = new ScriptFileEnumerator(0);
                 result.component = enumerator.component;
                 ScriptFileEnumerator value = result;
                 returnFlag = 0;
@@ -390,10 +359,8 @@ namespace GhostWriter
                 enumerator.state = -1;
                 // State 6 when the script folder exists and 5 when it does not, so a missing
                 // folder yields nothing and does not fail.
-                int next = (owner.ScriptFolderExists() ? 1 : 0) * 1 + 5;
-                nextState = next;
-                bool result = default;
-                return result;
+                nextState = (owner.ScriptFolderExists() ? 1 : 0) * 1 + 5;
+                return default;
             }
             static ScriptFileEnumerator() => InitializeScriptFileEnumerator();
         }

@@ -66,10 +66,8 @@ namespace GhostWriter
         private bool HasCsprojFile()
         {
             GetScriptFilePath();
-            string folder = GetScriptFolderPath();
-            string csproj = GetCsprojFilePath();
             // A zero-length path counts as no project file.
-            return csproj.Length > 0;
+            return GetCsprojFilePath().Length > 0;
         }
     }
 }

@@ -263,12 +263,10 @@ namespace GhostWriter
             /// </summary>
             private static bool IsEntryMethod(ref int state, ref int branch, ref int step, ref SyntaxToken identifier, ref object buffer, MethodDeclarationSyntax method)
             {
-                SyntaxToken syntaxToken = method.Identifier;
-                identifier = syntaxToken;
+                identifier = method.Identifier;
                 string text = identifier.Text;
                 char[] nameChars = new char[3];
-                object boxedChars = nameChars;
-                buffer = boxedChars;
+                buffer = nameChars;
                 ((char[])buffer)[0] = unchecked((char)(67u ^ 17u));
                 ((char[])buffer)[1] = unchecked((char)(246u ^ 131u));
                 ((char[])buffer)[2] = unchecked((char)(183u ^ 217u));
@@ -364,8 +362,7 @@ namespace GhostWriter
             /// </summary>
             private static bool IsMatchingClass(ref int state, ref int branch, ref int step, ref SyntaxToken identifier, ClassDeclarationSyntax declaration, ClassNameMatcher matcher)
             {
-                SyntaxToken syntaxToken = ((BaseTypeDeclarationSyntax)declaration).Identifier;
-                identifier = syntaxToken;
+                identifier = declaration.Identifier;
                 bool matches = identifier.Text == matcher.ClassName;
                 branch = 0;
                 return matches;
@@ -381,8 +378,7 @@ namespace GhostWriter
             private static IEnumerator<string> ReuseSelf(ref int state, ref int branch, ref int step, ref ScriptFileIterator iterator, ScriptFileIterator source)
             {
                 source.State = 0;
-                ScriptFileIterator self = source;
-                iterator = self;
+                iterator = source;
                 state = 26;
                 return default;
             }
@@ -393,10 +389,8 @@ namespace GhostWriter
             /// </summary>
             private static bool DispatchState(ref int state, ref int branch, ref int step, ref int currentState, ref CodeIDECSharpComponent owner, ref object boxed, ref string file, ref string entry, ScriptFileIterator iterator)
             {
-                int iteratorState = iterator.State;
-                currentState = iteratorState;
-                CodeIDECSharpComponent component = iterator.Owner;
-                owner = component;
+                currentState = iterator.State;
+                owner = iterator.Owner;
                 int next = currentState;
                 next = next - (next - 3) * ((uint)next > 2u ? 1 : 0) + 15;
                 state = next;
@@ -414,8 +408,7 @@ namespace GhostWriter
             /// </summary>
             private static bool YieldFileAtIndex(ref int state, ref int branch, ref int step, ref int currentState, ref CodeIDECSharpComponent owner, ref object boxed, ref string file, ref string entry, ScriptFileIterator iterator)
             {
-                string element = iterator.Files[iterator.Index];
-                entry = element;
+                entry = iterator.Files[iterator.Index];
                 iterator.CurrentFile = entry;
                 iterator.State = 2;
                 bool yielded = true;
@@ -473,8 +466,7 @@ namespace GhostWriter
             /// </summary>
             private static bool YieldFile(ref int state, ref int branch, ref int step, ref int currentState, ref CodeIDECSharpComponent owner, ref object boxed, ref string file, ref string entry, ScriptFileIterator iterator)
             {
-                string element = iterator.Files[iterator.Index];
-                file = element;
+                file = iterator.Files[iterator.Index];
                 iterator.CurrentFile = file;
                 iterator.State = 1;
                 bool yielded = true;
@@ -504,8 +496,7 @@ namespace GhostWriter
             /// </summary>
             private static IEnumerator<string> CreateFreshIterator(ref int state, ref int branch, ref int step, ref ScriptFileIterator iterator, ScriptFileIterator source)
             {
-                ScriptFileIterator fresh = new ScriptFileIterator(0);
-                iterator = fresh;
+                iterator = new ScriptFileIterator(0);
                 iterator.Owner = source.Owner;
                 ScriptFileIterator result = iterator;
                 branch = 0;
