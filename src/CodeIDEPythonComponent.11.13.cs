@@ -30,7 +30,7 @@ namespace GhostWriter
         }
         // Security: this copy's RuntimeSelection, PythonComponentAttributes, CachedLambdas and
         // PyRuntimeInfo part repeat names the build already has (src/CodeIDEPythonComponent.14.3.cs,
-        // .15.15.cs, src/CodeIDEBaseComponent.5.26.cs, src/CodeIDEPythonComponent.13.15.cs), and
+        // .15.15.cs, src/CodeIDEBaseComponent.5.26.cs, src/CodeIDEPythonComponent.PyRuntimeInfo.cs), and
         // the steps of its component methods name members no file declares, so they are not built.
 #if REPEATS_LEFT_OUT
         private sealed partial class RuntimeSelection

@@ -30,7 +30,7 @@ namespace GhostWriter
 #region “支持方法和字段”
         // Security: the steps of this copy's component methods (they name members and types that no
         // file declares) and its PyRuntimeInfo part (a repeat of the kept one in
-        // src/CodeIDEPythonComponent.13.15.cs) are not built.
+        // src/CodeIDEPythonComponent.PyRuntimeInfo.cs) are not built.
 #if REPEATS_LEFT_OUT
         /// <summary>
         /// Every ref parameter is shared step state for one routine; this step only fills a few of

@@ -35,7 +35,7 @@ namespace GhostWriter
     {
         // Security: the steps of this copy's component methods (they name members and types that no
         // file declares) and its PyRuntimeInfo part (a repeat of the kept one in
-        // src/CodeIDEPythonComponent.13.15.cs) are not built.
+        // src/CodeIDEPythonComponent.PyRuntimeInfo.cs) are not built.
 #if REPEATS_LEFT_OUT
         private static List<EntityRef> getProviderTypegetIsMailNewsDisplay(ref int resumePoint, ref int exitPoint, ref int handlerPoint, Exception exception, ref List<EntityRef> entities, ref string source, ref string[] sourceLines, ref object lockObject, ref string moduleName, ref Py.GILState gilState, ref object module, ref object memberNames, ref object memberName, ref IEnumerator memberEnumerator, ref object member, ref object memberDoc, ref string docText, ref Dictionary<string, (string, string)> signatures, ref Regex signatureRegex, ref IEnumerator matchEnumerator, ref string strippedDeclaringType, ref string firstValue, ref string secondValue, ref IDisposable disposable, ref Dictionary<string, (string LocalName, string Code)> aliases, ref bool hasAliases, ref string[] aliasLines, ref int aliasIndex, ref string aliasLine, ref Match aliasMatch, ref int lineCount, ref int rangeStart, ref int rangeEnd, ref int lineIndex, ref object value, ref string prefix, ref string suffix, ref bool isCallable, ref string name, ref string typeName, ref List<string> collection, ref object first, ref object second, ref object third, ref object fourth, ref List<string> list, ref object item, ref object itemName, ref IEnumerator itemEnumerator, ref object itemValue, ref int itemCount, ref string itemText, ref bool isModule, ref string text, CodeIDEPythonComponent self)
         {

@@ -17,7 +17,7 @@ namespace GhostWriter
     {
         // Security: this copy's PythonComponentAttributes, PyRuntimeInfo part, TextPair and
         // RuntimeResolution repeat the ones the build has (src/CodeIDEPythonComponent.15.15.cs,
-        // .13.15.cs, .17.4.cs, .15.15.cs), so they are not built.
+        // .PyRuntimeInfo.cs, .17.4.cs, .15.15.cs), so they are not built.
 #if REPEATS_LEFT_OUT
         private sealed partial class PythonComponentAttributes : GHVScodeCSComponentAttribute
         {

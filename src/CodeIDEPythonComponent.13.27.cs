@@ -526,7 +526,7 @@ namespace GhostWriter
 		
 		
 		// Security: this copy's PyRuntimeInfo part (a repeat of the kept one in
-		// src/CodeIDEPythonComponent.13.15.cs) and the steps of its component methods (they name members and
+		// src/CodeIDEPythonComponent.PyRuntimeInfo.cs) and the steps of its component methods (they name members and
 		// types that no file declares) are not built.
 #if REPEATS_LEFT_OUT
 		public partial class PyRuntimeInfo

@@ -21,7 +21,7 @@ namespace GhostWriter
     public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     {
         // Security: this copy's PythonComponentAttributes and PyRuntimeInfo part repeat the kept ones
-        // (src/CodeIDEPythonComponent.15.15.cs, .13.15.cs), so they are not built.
+        // (src/CodeIDEPythonComponent.15.15.cs, .PyRuntimeInfo.cs), so they are not built.
 #if REPEATS_LEFT_OUT
         //--------------------------------------------------------------------------
         private sealed partial class PythonComponentAttributes : CodeIDEBaseComponent.GHVScodeCSComponentAttribute

@@ -52,7 +52,7 @@ namespace GhostWriter
             static DefinitionIsAsync() => setFormatterAlgorithmTokenizerStream();
         }
 
-        // Security: this copy's PyRuntimeInfo part repeats the kept one (src/CodeIDEPythonComponent.13.15.cs), so
+        // Security: this copy's PyRuntimeInfo part repeats the kept one (src/CodeIDEPythonComponent.PyRuntimeInfo.cs), so
         // it is not built.
 #if REPEATS_LEFT_OUT
         public partial class PyRuntimeInfo

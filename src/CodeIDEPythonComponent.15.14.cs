@@ -294,7 +294,7 @@ namespace GhostWriter
         }
 
         // Security: this copy's PyRuntimeInfo part repeats the kept one
-        // (src/CodeIDEPythonComponent.13.15.cs), so it is not built.
+        // (src/CodeIDEPythonComponent.PyRuntimeInfo.cs), so it is not built.
 #if REPEATS_LEFT_OUT
         public partial class PyRuntimeInfo
         {

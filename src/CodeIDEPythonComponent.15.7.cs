@@ -48,7 +48,7 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
 {
     // Security: the steps of this copy's component methods (they name members and types that no file
     // declares) and its PyRuntimeInfo part (a repeat of the kept one in
-    // src/CodeIDEPythonComponent.13.15.cs) are not built.
+    // src/CodeIDEPythonComponent.PyRuntimeInfo.cs) are not built.
 #if REPEATS_LEFT_OUT
     private static void DispatchLayoutKind(ref int a, ref int b, ref int c, Exception d, ref object e, ref ToolStripMenuItem f, ref List<PyRuntimeInfo> g, ref ToolStripMenuItem h, ref ToolStripMenuItem i, ref List<PyRuntimeInfo>.Enumerator j, ref PyRuntimeInfo k, ref AssignDelegateEscapedCodeBase l, CodeIDEPythonComponent m, ToolStripDropDown n)
     {

@@ -12,7 +12,7 @@ namespace GhostWriter
     {
         // Security: this copy's component members (they name members that no file declares or that the
         // kept component holds), its PythonComponentAttributes and its PyRuntimeInfo (repeats of the
-        // kept ones in src/CodeIDEPythonComponent.15.15.cs and .13.15.cs) are not built.
+        // kept ones in src/CodeIDEPythonComponent.15.15.cs and .PyRuntimeInfo.cs) are not built.
 #if REPEATS_LEFT_OUT
         private static PyRuntimeInfo pyRuntimeInfo;
         private static string pyExePath;

@@ -18,7 +18,7 @@ namespace GhostWriter
     {
         // Security: the steps of this copy's component methods (they name members and types that no
         // file declares), its PythonComponentAttributes and its PyRuntimeInfo part (repeats of the kept
-        // ones in src/CodeIDEPythonComponent.15.15.cs and .13.15.cs) are not built.
+        // ones in src/CodeIDEPythonComponent.15.15.cs and .PyRuntimeInfo.cs) are not built.
 #if REPEATS_LEFT_OUT
         /// <summary>
         /// Releases the enumerator's disposable and moves the step counter on to 3. The caller must

@@ -15,7 +15,7 @@ namespace GhostWriter
     public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     {
         // Security: this copy's PyRuntimeInfo part repeats the kept one
-        // (src/CodeIDEPythonComponent.13.15.cs), so it is not built.
+        // (src/CodeIDEPythonComponent.PyRuntimeInfo.cs), so it is not built.
 #if REPEATS_LEFT_OUT
         /// <summary>
         /// Describes a Python runtime.

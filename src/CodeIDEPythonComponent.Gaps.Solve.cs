@@ -3,7 +3,7 @@ using Python.Runtime;
 
 namespace GhostWriter
 {
-    // The member of the Python component that SolveInstance (src/CodeIDEPythonComponent.39.cs)
+    // The member of the Python component that SolveInstance (src/CodeIDEPythonComponent.SolveInstance.cs)
     // calls to fill tree outputs and that no compiled file declares.
     public sealed partial class CodeIDEPythonComponent
     {

@@ -11,8 +11,8 @@ using Python.Runtime;
 
 namespace GhostWriter
 {
-    // Members of the Python component that its kept copy (src/CodeIDEPythonComponent.39.cs,
-    // .9.33.cs, .13.15.cs) calls and that no compiled file declares. The search and the probe
+    // Members of the Python component that its kept copy (src/CodeIDEPythonComponent.SolveInstance.cs,
+    // .Constructor.cs, .PyRuntimeInfo.cs) calls and that no compiled file declares. The search and the probe
     // follow what the fragment steps of the other copies say of them (candidates from PATH, each
     // run with its output read within 60 s, at least 9 lines, the DLL joined from the library or
     // home folder and the DLL name, kept only when that file exists, the lowest version kept).

@@ -1671,7 +1671,7 @@ namespace GhostWriter
         }
         // Security: this copy's attributes name a component member (IsPythonInitializing) and a font
         // getter that no file declares, and the numbers of its layout and render steps are not settled;
-        // its PyRuntimeInfo part repeats the kept one (src/CodeIDEPythonComponent.13.15.cs). They are
+        // its PyRuntimeInfo part repeats the kept one (src/CodeIDEPythonComponent.PyRuntimeInfo.cs). They are
         // not built.
 #if REPEATS_LEFT_OUT
         private sealed partial class LocalSignatureMetadataTokenPEFileKinds : CodeIDEBaseComponent.GHVScodeCSComponentAttribute
