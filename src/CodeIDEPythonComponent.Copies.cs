@@ -51,7 +51,7 @@ namespace GhostWriter
         // The extra strip below the attributes' box: its height is held by no file.
         private static float ExtraHeight;
 
-        // src/CodeIDEPythonComponent.15.15.cs and .FilterChildPlayer.cs.
+        // src/CodeIDEPythonComponent.Attributes.cs and .FilterChildPlayer.cs.
         private sealed partial class PythonComponentAttributes
         {
             private static nint[] stepTable;
@@ -66,7 +66,7 @@ namespace GhostWriter
             private static void InitializeAttributes() => stepTable = RenderTable(typeof(PythonComponentAttributes), nameof(RenderBase), nameof(FinishRender));
         }
 
-        // src/CodeIDEPythonComponent.17.2.cs.
+        // src/CodeIDEPythonComponent.Steps.cs.
         private sealed partial class ApplyClosure
         {
             public dynamic Target;
@@ -92,7 +92,7 @@ namespace GhostWriter
             private static void InitializeRuntimeMatchClosure() => stepTable = MatchTable(typeof(RuntimeMatchClosure), nameof(RejectRuntime), nameof(IsNewerThanMinimum), nameof(RejectVersionCandidate));
         }
 
-        // src/CodeIDEPythonComponent.15.2.cs.
+        // src/CodeIDEPythonComponent.LambdaCache.cs.
         private sealed partial class LambdaCache
         {
             public static LambdaCache NullInputConstructorCall;
@@ -123,7 +123,7 @@ namespace GhostWriter
             private static void ReadOnlyDictionarygetArgs() => stepTable = MatchTable(typeof(RuntimeSelectionClosure), nameof(RejectRuntime), nameof(IsNewerVersion), nameof(RejectCandidate));
         }
 
-        // src/CodeIDEPythonComponent.17.6.cs.
+        // src/CodeIDEPythonComponent.RuntimeVersionMatch.cs.
         private sealed partial class InsertAtDBCSCodePageEncoding
         {
             public PyRuntimeInfo SYSWINBytesUnknown;
@@ -293,7 +293,7 @@ namespace GhostWriter
             private static void CustomAttributeDatasourceGuid() => stepTable = MatchTable(typeof(CustomAttributeFormatExceptionsetDemanded), nameof(RejectRuntime), nameof(IsNewerVersion), nameof(RejectEntry));
         }
 
-        // src/CodeIDEPythonComponent.15.3.cs.
+        // src/CodeIDEPythonComponent.LambdaSteps.cs.
         private sealed partial class DynamicTypeUsageDictionaryNode
         {
             public dynamic InvalidOperationEnumOpCantHappengetWriteTimeout;

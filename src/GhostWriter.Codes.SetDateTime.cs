@@ -4,7 +4,7 @@ namespace GhostWriter
 	{
 		// Security: the steps of this copy's component methods (they name members and types that no file
 		// declares), its PythonComponentAttributes and its PyRuntimeInfo part (repeats of the kept ones in
-		// src/CodeIDEPythonComponent.15.15.cs and .PyRuntimeInfo.cs) are not built.
+		// src/CodeIDEPythonComponent.Attributes.cs and .PyRuntimeInfo.cs) are not built.
 #if REPEATS_LEFT_OUT
 		private static global::System.Collections.Generic.List<src.ScriptParameters.ParameterDefinition> DisposeParameterEnumerator(ref int a, ref int b, ref int c, global::System.Exception d, ref global::System.Collections.Generic.List<src.ScriptParameters.ParameterDefinition> e, ref string f, ref string[] g, ref object i, ref string j, ref global::Python.Runtime.Py.GILState k, ref object l, ref object m, ref object n, ref global::System.Collections.IEnumerator o, ref object p, ref object q, ref string r, ref global::System.Collections.Generic.Dictionary<string, (string, string)> s, ref global::System.Text.RegularExpressions.Regex t, ref global::System.Collections.IEnumerator u, ref string v, ref string w, ref string x, ref global::System.IDisposable y, ref global::System.Collections.Generic.Dictionary<string, (string, string)> z, ref bool aa, ref string[] ab, ref int ac, ref string ad, ref global::System.Text.RegularExpressions.Match ae, ref int af, ref int ag, ref int ah, ref int ai, ref object aj, ref string ak, ref string al, ref bool am, ref string an, ref string ao, ref global::System.Collections.Generic.List<string> ap, ref object aq, ref object ar, ref object @as, ref object at, ref global::System.Collections.Generic.List<string> au, ref object av, ref object aw, ref global::System.Collections.IEnumerator ax, ref object ay, ref int az, ref string ba, ref bool bb, ref string bc, CodeIDEPythonComponent bd)
 		{
@@ -272,7 +272,7 @@ namespace GhostWriter
 			}
 			static MessageClosure() => InitializeMessageClosureType();
 		}
-		// Security: this copy's LambdaCache repeats the kept one (src/CodeIDEPythonComponent.15.2.cs), so it
+		// Security: this copy's LambdaCache repeats the kept one (src/CodeIDEPythonComponent.LambdaCache.cs), so it
 		// is not built.
 #if REPEATS_LEFT_OUT
 		[global::System.Serializable()]
@@ -472,7 +472,7 @@ namespace GhostWriter
 			static CallbackClosure() => InitializeCallbackClosureType();
 		}
 		// Security: this copy's RuntimeMatchClosure repeats the kept one
-		// (src/CodeIDEPythonComponent.17.2.cs), so it is not built.
+		// (src/CodeIDEPythonComponent.Steps.cs), so it is not built.
 #if REPEATS_LEFT_OUT
 		private sealed partial class RuntimeMatchClosure
 		{

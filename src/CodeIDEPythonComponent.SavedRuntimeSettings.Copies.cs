@@ -1,7 +1,7 @@
 namespace GhostWriter
 {
     // Security: the initializer that SavedRuntimeSettings' static constructor in
-    // src/CodeIDEPythonComponent.16.2.cs (a fragment copy of CodeIDEPythonComponent) calls, which no
+    // src/CodeIDEPythonComponent.SavedRuntimeSettings.cs (a fragment copy of CodeIDEPythonComponent) calls, which no
     // file holds. The type has no steps, so there is nothing to fill.
     public sealed partial class CodeIDEPythonComponent
     {

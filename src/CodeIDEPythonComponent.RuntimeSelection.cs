@@ -21,7 +21,7 @@ namespace GhostWriter
     {
         // Security: the steps of this copy's component methods (they name members and types that no
         // file declares), its PythonComponentAttributes and its PyRuntimeInfo (repeats of the kept ones
-        // in src/CodeIDEPythonComponent.15.15.cs and .PyRuntimeInfo.cs) are not built.
+        // in src/CodeIDEPythonComponent.Attributes.cs and .PyRuntimeInfo.cs) are not built.
 #if REPEATS_LEFT_OUT
         private static List<ScriptParameter> DisposeScope(ref int state, ref int next, ref int route, Exception error, ref List<ScriptParameter> parameters, ref string source, ref string[] lines, ref object item0, ref string text0, ref Py.GILState gil, ref object item1, ref object item2, ref object item3, ref IEnumerator enumerator0, ref object item4, ref object item5, ref string text1, ref Dictionary<string, (string, string)> packages, ref Regex pattern, ref IEnumerator matches, ref string packageName, ref string packageVersion, ref string packagePath, ref IDisposable scope, ref Dictionary<string, (string, string)> modules, ref bool flag0, ref string[] lines1, ref int count0, ref string text2, ref Match match, ref int index0, ref int index1, ref int index2, ref int index3, ref object item6, ref string text3, ref string text4, ref bool flag1, ref string text5, ref string text6, ref List<string> names0, ref object item7, ref object item8, ref object item9, ref object item10, ref List<string> moduleNames, ref object item11, ref object item12, ref IEnumerator enumerator1, ref object item13, ref int moduleIndex, ref string text7, ref bool flag2, ref string text8, CodeIDEPythonComponent component)
         {

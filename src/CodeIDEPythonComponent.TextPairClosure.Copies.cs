@@ -2,7 +2,7 @@ using System;
 
 namespace GhostWriter
 {
-    // Security: the parts of the nested types in src/CodeIDEPythonComponent.27.2.cs (a fragment copy
+    // Security: the parts of the nested types in src/CodeIDEPythonComponent.TextPairClosure.cs (a fragment copy
     // of CodeIDEPythonComponent) that no file holds: the fields their steps read and write and the
     // initializers their static constructors call. Nothing creates them or runs their steps.
     public sealed partial class CodeIDEPythonComponent

@@ -1,6 +1,6 @@
 namespace GhostWriter
 {
-    // Security: the parts of RuntimeSearchRequest in src/CodeIDEPythonComponent.14.2.cs (a fragment
+    // Security: the parts of RuntimeSearchRequest in src/CodeIDEPythonComponent.ScriptLambdas.cs (a fragment
     // copy of CodeIDEPythonComponent) that no file holds: the fields its steps read and write and the
     // initializer its static constructor calls. Nothing creates it or runs its steps.
     public sealed partial class CodeIDEPythonComponent

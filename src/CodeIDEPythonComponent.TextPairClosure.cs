@@ -197,7 +197,7 @@ namespace GhostWriter
     }
 
     // Security: this copy's Lambdas (a name the build already has, src/CodeIDECSharpComponent.Steps.cs) and
-    // RuntimeMatchClosure (a repeat of the kept one in src/CodeIDEPythonComponent.17.2.cs) are not built.
+    // RuntimeMatchClosure (a repeat of the kept one in src/CodeIDEPythonComponent.Steps.cs) are not built.
 #if REPEATS_LEFT_OUT
     [Serializable]private sealed partial class Lambdas
     {

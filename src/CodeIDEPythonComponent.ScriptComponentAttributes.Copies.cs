@@ -1,6 +1,6 @@
 namespace GhostWriter
 {
-    // Security: the constructor of ScriptComponentAttributes in src/CodeIDEPythonComponent.13.7.cs
+    // Security: the constructor of ScriptComponentAttributes in src/CodeIDEPythonComponent.ScriptComponentAttributes.cs
     // (a fragment copy of CodeIDEPythonComponent's attributes), which its base type needs and no file
     // holds. Its one step (the base render) is in no table: the file names no other step of the
     // render and has no static constructor. Nothing creates it or runs its step.

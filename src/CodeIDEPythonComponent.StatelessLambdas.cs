@@ -16,8 +16,8 @@ namespace GhostWriter
     public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     {
         // Security: this copy's PythonComponentAttributes, PyRuntimeInfo part, TextPair and
-        // RuntimeResolution repeat the ones the build has (src/CodeIDEPythonComponent.15.15.cs,
-        // .PyRuntimeInfo.cs, .17.4.cs, .15.15.cs), so they are not built.
+        // RuntimeResolution repeat the ones the build has (src/CodeIDEPythonComponent.Attributes.cs,
+        // .PyRuntimeInfo.cs, .RuntimeMatcher.cs, .Attributes.cs), so they are not built.
 #if REPEATS_LEFT_OUT
         private sealed partial class PythonComponentAttributes : GHVScodeCSComponentAttribute
         {
@@ -514,7 +514,7 @@ namespace GhostWriter
         }
 
         // Security: this copy's DeferredCall and RuntimeMatchScope repeat the ones built from
-        // src/CodeIDEPythonComponent.17.5.cs and .14.17.cs, so they are not built.
+        // src/CodeIDEPythonComponent.DeferredCall.cs and .LambdaBodies.cs, so they are not built.
 #if REPEATS_LEFT_OUT
         private sealed partial class DeferredCall
         {

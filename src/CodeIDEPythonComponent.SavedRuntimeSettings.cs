@@ -12,7 +12,7 @@ namespace GhostWriter
     {
         // Security: this copy's component members (they name members that no file declares or that the
         // kept component holds), its PythonComponentAttributes and its PyRuntimeInfo (repeats of the
-        // kept ones in src/CodeIDEPythonComponent.15.15.cs and .PyRuntimeInfo.cs) are not built.
+        // kept ones in src/CodeIDEPythonComponent.Attributes.cs and .PyRuntimeInfo.cs) are not built.
 #if REPEATS_LEFT_OUT
         private static PyRuntimeInfo pyRuntimeInfo;
         private static string pyExePath;
@@ -136,7 +136,7 @@ namespace GhostWriter
         }
 
         // Security: this copy's RuntimeResolution repeats the kept one
-        // (src/CodeIDEPythonComponent.15.15.cs), so it is not built.
+        // (src/CodeIDEPythonComponent.Attributes.cs), so it is not built.
 #if REPEATS_LEFT_OUT
         private sealed class RuntimeResolution
         {

@@ -2,7 +2,7 @@ using System;
 
 namespace GhostWriter
 {
-    // Security: the parts of the nested types in src/CodeIDEPythonComponent.17.4.cs (a fragment copy
+    // Security: the parts of the nested types in src/CodeIDEPythonComponent.RuntimeMatcher.cs (a fragment copy
     // of CodeIDEPythonComponent) that no file holds: the fields their steps read and write and the
     // initializers their static constructors call. Nothing creates them or runs their steps; as in
     // CodeIDEPythonComponent.Copies.cs, a number that no step settles stays 0.

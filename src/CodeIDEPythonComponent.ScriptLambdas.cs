@@ -21,7 +21,7 @@ namespace GhostWriter
     public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     {
         // Security: this copy's PythonComponentAttributes and PyRuntimeInfo part repeat the kept ones
-        // (src/CodeIDEPythonComponent.15.15.cs, .PyRuntimeInfo.cs), so they are not built.
+        // (src/CodeIDEPythonComponent.Attributes.cs, .PyRuntimeInfo.cs), so they are not built.
 #if REPEATS_LEFT_OUT
         //--------------------------------------------------------------------------
         private sealed partial class PythonComponentAttributes : CodeIDEBaseComponent.GHVScodeCSComponentAttribute
@@ -318,7 +318,7 @@ namespace GhostWriter
 
         //--------------------------------------------------------------------------
         // Security: this copy's RuntimeSelection repeats the one built from
-        // src/CodeIDEPythonComponent.14.3.cs, so it is not built.
+        // src/CodeIDEPythonComponent.RuntimeSelection.cs, so it is not built.
 #if REPEATS_LEFT_OUT
         private sealed partial class RuntimeSelection
         {

@@ -29,8 +29,8 @@ namespace GhostWriter
             private static void SetSavedVersion(ref int state, ref int branch, ref int target, CodeIDEPythonComponent.RuntimeChoice choice, string value) { choice.savedVersion = value; branch = 0; }
         }
         // Security: this copy's RuntimeSelection, PythonComponentAttributes, CachedLambdas and
-        // PyRuntimeInfo part repeat names the build already has (src/CodeIDEPythonComponent.14.3.cs,
-        // .15.15.cs, src/CodeIDEBaseComponent.5.26.cs, src/CodeIDEPythonComponent.PyRuntimeInfo.cs), and
+        // PyRuntimeInfo part repeat names the build already has (src/CodeIDEPythonComponent.RuntimeSelection.cs,
+        // .Attributes.cs, src/CodeIDEBaseComponent.5.26.cs, src/CodeIDEPythonComponent.PyRuntimeInfo.cs), and
         // the steps of its component methods name members no file declares, so they are not built.
 #if REPEATS_LEFT_OUT
         private sealed partial class RuntimeSelection

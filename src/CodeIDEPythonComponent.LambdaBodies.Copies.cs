@@ -2,7 +2,7 @@ using System;
 
 namespace GhostWriter
 {
-    // Security: the parts of the nested types in src/CodeIDEPythonComponent.14.17.cs (a fragment
+    // Security: the parts of the nested types in src/CodeIDEPythonComponent.LambdaBodies.cs (a fragment
     // copy of CodeIDEPythonComponent) that no file holds: the fields their steps read and write and
     // the initializers their static constructors call. Nothing creates them or runs their steps; as
     // in CodeIDEPythonComponent.Copies.cs, a number that no step settles stays 0.

@@ -18,7 +18,7 @@ namespace GhostWriter
     {
         // Security: the steps of this copy's component methods (they name members and types that no
         // file declares), its PythonComponentAttributes and its PyRuntimeInfo part (repeats of the kept
-        // ones in src/CodeIDEPythonComponent.15.15.cs and .PyRuntimeInfo.cs) are not built.
+        // ones in src/CodeIDEPythonComponent.Attributes.cs and .PyRuntimeInfo.cs) are not built.
 #if REPEATS_LEFT_OUT
         /// <summary>
         /// Releases the enumerator's disposable and moves the step counter on to 3. The caller must
@@ -280,7 +280,7 @@ namespace GhostWriter
             }
             static RuntimeMessageHolder() => SetupInformationDaylightTransitionStart();
         }
-        // Security: this copy's LambdaCache repeats the kept one (src/CodeIDEPythonComponent.15.2.cs),
+        // Security: this copy's LambdaCache repeats the kept one (src/CodeIDEPythonComponent.LambdaCache.cs),
         // so it is not built.
 #if REPEATS_LEFT_OUT
         [Serializable]

@@ -1,7 +1,7 @@
 namespace GhostWriter
 {
     // Security: the initializers that the static constructors of the nested types in
-    // src/CodeIDEPythonComponent.14.3.cs (a fragment copy of CodeIDEPythonComponent) call, which no
+    // src/CodeIDEPythonComponent.RuntimeSelection.cs (a fragment copy of CodeIDEPythonComponent) call, which no
     // file holds. Their types have no steps, so there is nothing to fill.
     public sealed partial class CodeIDEPythonComponent
     {

@@ -17,7 +17,7 @@ namespace GhostWriter
     public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     {
         // Security: this copy's PythonComponentAttributes and PyRuntimeInfo part repeat the kept ones
-        // (src/CodeIDEPythonComponent.15.15.cs, .PyRuntimeInfo.cs), so they are not built.
+        // (src/CodeIDEPythonComponent.Attributes.cs, .PyRuntimeInfo.cs), so they are not built.
 #if REPEATS_LEFT_OUT
         private sealed partial class PythonComponentAttributes : GHVScodeCSComponentAttribute
         {
@@ -505,7 +505,7 @@ namespace GhostWriter
             static DeferredCall() => InitDeferredCallStatics();
         }
         // Security: this copy's RuntimeMatchClosure (a repeat of the kept one in
-        // src/CodeIDEPythonComponent.17.2.cs) and the steps of its component methods (they name members
+        // src/CodeIDEPythonComponent.Steps.cs) and the steps of its component methods (they name members
         // and types that no file declares) are not built.
 #if REPEATS_LEFT_OUT
         private sealed partial class RuntimeMatchClosure
