@@ -17,10 +17,10 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     #region SolveInstance implementation Py-Ironpython3
     protected override void SolveInstance(IGH_DataAccess DA)
     {
-        Py.GILState PythonEnablingGuard = null;
-        var PythonInWriterPipe = new List<PyObject>();  // Python objects to dispose
-        PyDict preluded;
-        string ScriptForInWriterPipe;
+        Py.GILState gil = null;
+        var objectsToDispose = new List<PyObject>();  // Python objects to dispose
+        PyDict inputArguments;
+        string scriptToRun;
         
         // Once initialised, the runtime is reused for the session; a stored executable path skips
         // auto-detection.
@@ -64,29 +64,29 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
         {
             // Every Python call below needs the GIL. The finally block releases it even when
             // execution or output extraction throws.
-            PythonEnablingGuard = Py.GIL();
-            preluded = new PyDict();
+            gil = Py.GIL();
+            inputArguments = new PyDict();
             
-            ScriptForInWriterPipe = ScriptCode;
+            scriptToRun = ScriptCode;
             // Each line is HTML-decoded before the header test and before execution, so
             // entity-encoded text in the stored script reaches Python as plain characters.
-            string[] ScriptForInWriterLines = ScriptCode.Split('\n').Select(l=>System.Net.WebUtility.HtmlDecode(l)).ToArray();
+            string[] scriptLines = ScriptCode.Split('\n').Select(l=>System.Net.WebUtility.HtmlDecode(l)).ToArray();
             // Strips the generated header only when it matches exactly: 10 or more lines, "#!
             // python 3" on line 0, a utf-8 encoding line, and "#" on line 3. The first 9 lines are
             // then dropped, so a 12-line script runs lines 9 to 11. Any other script runs as
             // written.
-            if (ScriptForInWriterLines.Length >= 10 && 
-                ScriptForInWriterLines[0] == @"#! python 3" &&
-                ScriptForInWriterLines[1].ToLower().Contains(@"encoding: utf-8") &&
-                ScriptForInWriterLines[3] == @"#"
+            if (scriptLines.Length >= 10 && 
+                scriptLines[0] == @"#! python 3" &&
+                scriptLines[1].ToLower().Contains(@"encoding: utf-8") &&
+                scriptLines[3] == @"#"
                 )
-            { ScriptForInWriterPipe = string.Join("\n",ScriptForInWriterLines.Skip(9)); }
+            { scriptToRun = string.Join("\n",scriptLines.Skip(9)); }
 
             // The module is named after the component identifier, and the script must define a
             // callable with that same name, because that attribute is invoked after the inputs are
             // injected.
             var module = PyModule.FromString(
-                GetComponentIdentifier, ScriptForInWriterPipe
+                GetComponentIdentifier, scriptToRun
             );
             for (int i = 0; i < Params.Input.Count; i++)
             {
@@ -96,7 +96,7 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
                 {
                     var data = new GH_ObjectWrapper();
                     // A failed fetch and a null value both appear to the script as None in
-                    // preluded; only a non-null value is also set on the module. A list input
+                    // inputArguments; only a non-null value is also set on the module. A list input
                     // reaches the script as one Python list of its items.
                     bool fetched;
                     if (inputParam.Access == GH_ParamAccess.list)
@@ -120,9 +120,9 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
 
                                 // Add the variable to the module
                                 module.Set(inputName, item);
-                                // The Python object is kept in preluded as well as set on the
+                                // The Python object is kept in inputArguments as well as set on the
                                 // module.
-                                preluded[inputName] = item;
+                                inputArguments[inputName] = item;
                             }
                             catch (Exception e)
                             {
@@ -133,13 +133,13 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
                         }
                         else
                         {
-                            preluded[inputName] = PyObject.None;
+                            inputArguments[inputName] = PyObject.None;
                         }
                     }
                     else
                     {
                         AddRuntimeMessage(GH_RuntimeMessageLevel.Warning, $"Input {inputName}: No valid data found.");
-                        preluded[inputName] = PyObject.None;
+                        inputArguments[inputName] = PyObject.None;
                     }
 
                 }
@@ -169,8 +169,8 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
             
                 /////////////
             // The magic: execute python payload
-            // The inputs gathered in preluded are passed by name to the function's arguments.
-            module.GetAttr(GetComponentIdentifier).Invoke(Array.Empty<PyObject>(), preluded);
+            // The inputs gathered in inputArguments are passed by name to the function's arguments.
+            module.GetAttr(GetComponentIdentifier).Invoke(Array.Empty<PyObject>(), inputArguments);
             /////////////
             
             // Try to read the output lists
@@ -380,9 +380,9 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
             }
 
             // Dispose PyObjects:
-            foreach (var name in PythonInWriterPipe)
+            foreach (var name in objectsToDispose)
             {
-                try { preluded[name].Dispose(); } catch { }
+                try { inputArguments[name].Dispose(); } catch { }
             }
             // Errors from these deletions are ignored.
             try { PythonEngine.Exec("del ghenv") ; PythonEngine.Exec("del self") ; } catch { }
@@ -394,7 +394,7 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
         finally
         {
             // Null when an exception occurred before the GIL was acquired.
-            PythonEnablingGuard?.Dispose();
+            gil?.Dispose();
         }
     }
     #endregion
@@ -410,18 +410,18 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     {
         // Unlike SolveInstance, this check neither HTML-decodes the lines nor lowercases line 1,
         // so an encoding line in another letter case counts as changed here.
-        string[] ScriptForInWriterLines = ScriptCode.Split('\n');
-        if (ScriptForInWriterLines.Length >= 10 && 
-                ScriptForInWriterLines[0] == @"#! python 3" &&
-                ScriptForInWriterLines[1].Contains(@"encoding: utf-8") &&
-                ScriptForInWriterLines[3] == @"#"
+        string[] scriptLines = ScriptCode.Split('\n');
+        if (scriptLines.Length >= 10 && 
+                scriptLines[0] == @"#! python 3" &&
+                scriptLines[1].Contains(@"encoding: utf-8") &&
+                scriptLines[3] == @"#"
             )
         {
             // There's a python3 hashbang at the file top
-            string asteroid = Convert.ToHexString(BitConverter.GetBytes(ScriptFileHash.ComputeHash(GetScriptFolderPath(),GetComponentIdentifier)));
+            string scriptHashHex = Convert.ToHexString(BitConverter.GetBytes(ScriptFileHash.ComputeHash(GetScriptFolderPath(),GetComponentIdentifier)));
             // Line 2 must hold the fixed prefix followed by the hex form of the current file hash;
             // any mismatch, or a script without the header, reports a change.
-            if (ScriptForInWriterLines[2] != (@"#ShaPolicyParsedNotify0EmployeeDirectoryInfo-With-Delta " + asteroid))
+            if (scriptLines[2] != (@"#ShaPolicyParsedNotify0EmployeeDirectoryInfo-With-Delta " + scriptHashHex))
             {
                 return true;
             }
@@ -451,16 +451,16 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
     public bool ExecutableInPATH(string Exec, bool UseEnvironmentSeparators=true)
     {
         // Path list as array
-        var ArrayCodedPathList = UseEnvironmentSeparators ? 
+        var pathDirectories = UseEnvironmentSeparators ? 
             Environment.GetEnvironmentVariable("PATH").Split(System.IO.Path.PathSeparator, System.StringSplitOptions.RemoveEmptyEntries):  // fully cooperative
             Environment.GetEnvironmentVariable("PATH").Split(System.IO.Path.PathSeparator);  // conservative mode
         // Path extensions list as set includes oddball such as MSC, etc.
         var StringEnvPATHEXT = Environment.GetEnvironmentVariable("PATHEXT");
         // Extensions are lowercased and compared case-insensitively, so ".EXE" and ".exe" are
         // treated alike.
-        var SetConditionalExecutableDecl = new HashSet<string>(StringEnvPATHEXT.ToLower().Split(System.IO.Path.PathSeparator, System.StringSplitOptions.RemoveEmptyEntries), StringComparer.OrdinalIgnoreCase);
+        var executableExtensions = new HashSet<string>(StringEnvPATHEXT.ToLower().Split(System.IO.Path.PathSeparator, System.StringSplitOptions.RemoveEmptyEntries), StringComparer.OrdinalIgnoreCase);
         // allow for the case above in the same implied union set
-        if(!(SetConditionalExecutableDecl.Contains(System.IO.Path.GetExtension(Exec)) && File.Exists(Exec)))
+        if(!(executableExtensions.Contains(System.IO.Path.GetExtension(Exec)) && File.Exists(Exec)))
         {
             // build a name prefix from separator characters
             string FileNominalNameWithoutSeparator = "";
@@ -478,9 +478,9 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
             }
             // build descriptors
             List<string> extCandidates = new List<string>();
-            if(SetConditionalExecutableDecl.Contains(System.IO.Path.GetExtension(Exec)))
+            if(executableExtensions.Contains(System.IO.Path.GetExtension(Exec)))
             {
-                foreach (var ext in SetConditionalExecutableDecl.ToArray())
+                foreach (var ext in executableExtensions.ToArray())
                 {
                     extCandidates.Add(Exec.Replace(ext,""));
                 }
@@ -488,22 +488,22 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
             else
             { extCandidates.Add(""); }
             // Test descriptors
-            foreach(string s in ArrayCodedPathList)
+            foreach(string s in pathDirectories)
             {
-                foreach(string ourWildcard in extCandidates)
+                foreach(string candidate in extCandidates)
                 {
                     try
                     {
                         // A directory that cannot be listed, for example one that is missing or
                         // access-denied, throws and is skipped rather than ending the search.
-                        var TreeSize = System.IO.Directory.GetFiles(s, FileNominalNameWithoutSeparator + System.IO.Path.PathSeparator + ourWildcard);
-                        if(TreeSize.Length > 0)
+                        var matchingFiles = System.IO.Directory.GetFiles(s, FileNominalNameWithoutSeparator + System.IO.Path.PathSeparator + candidate);
+                        if(matchingFiles.Length > 0)
                         {
-                            foreach(var test in TreeSize)
+                            foreach(var test in matchingFiles)
                             {
                                 // A match counts only when its extension is one of the PATHEXT
                                 // entries.
-                                if(SetConditionalExecutableDecl.Contains(System.IO.Path.GetExtension(test)))
+                                if(executableExtensions.Contains(System.IO.Path.GetExtension(test)))
                                 {
                                     return true;
                                 }
@@ -516,7 +516,7 @@ public sealed partial class CodeIDEPythonComponent : CodeIDEBaseComponent
                     }
                 }
                 // Corner case - file is exactly specified in $PATH
-                if(SetConditionalExecutableDecl.Contains(System.IO.Path.GetExtension(Exec)))
+                if(executableExtensions.Contains(System.IO.Path.GetExtension(Exec)))
                 {
                     // Handles an Exec value that already carries an executable extension and sits
                     // directly in one of the PATH directories.
