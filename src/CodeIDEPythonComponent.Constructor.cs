@@ -59,31 +59,31 @@ namespace GhostWriter
         /// so a failed check only shows a message box. The async signature matches the
         /// PyEvalTaskScheduler event, though nothing here is awaited.
         /// </summary>
-        private async Task CheckPythonInstallation(PyRuntimeInfo runtimeSite)
+        private async Task CheckPythonInstallation(PyRuntimeInfo runtime)
         {
-            FileVersionInfo xVersionInfo;
-            // A null runtimeSite means no Python installation was resolved at all, so there is no
+            FileVersionInfo versionInfo;
+            // A null runtime means no Python installation was resolved at all, so there is no
             // DLL path or version to report.
-            if (runtimeSite == null)
+            if (runtime == null)
             {
                 System.Windows.Forms.MessageBox.Show(Heliotropev2.TheSilential, "Ghostwriter is a port of Heliotropes Ghostwriter. Please ensure you have Python installed.");
             }
             else
             {
-                // The DLL file itself is checked rather than trusting runtimeSite.PythonVersion,
+                // The DLL file itself is checked rather than trusting runtime.PythonVersion,
                 // since the version a .gh definition requests may not be installed.
-                if (!System.IO.File.Exists(runtimeSite.PythonDllPath))
+                if (!System.IO.File.Exists(runtime.PythonDllPath))
                 {
-                    System.Windows.Forms.MessageBox.Show(Heliotropev2.TheSilential, "Ghostwriter is unable to find the Python version" + runtimeSite.PythonVersion + ", the version requested by your .gh definition. Either install " + runtimeSite.PythonVersion + ", or close all open grasshopper files and new instances of .gh, and then from your CPython component (GhostWriter) browse to the version of python that you have installed as MSI (Not Microsoft Store Downloaded Version)");
+                    System.Windows.Forms.MessageBox.Show(Heliotropev2.TheSilential, "Ghostwriter is unable to find the Python version" + runtime.PythonVersion + ", the version requested by your .gh definition. Either install " + runtime.PythonVersion + ", or close all open grasshopper files and new instances of .gh, and then from your CPython component (GhostWriter) browse to the version of python that you have installed as MSI (Not Microsoft Store Downloaded Version)");
                 }
                 else
                 {
-                    xVersionInfo = FileVersionInfo.GetVersionInfo(runtimeSite.PythonDllPath);
+                    versionInfo = FileVersionInfo.GetVersionInfo(runtime.PythonDllPath);
                     // Only major and minor are compared, so 3.7.0 passes while 3.6.15 warns. A DLL
                     // with no version resource reads as 0.0 and also warns.
-                    if (new Version(xVersionInfo.FileMajorPart, xVersionInfo.FileMinorPart) < new Version(3, 7))
+                    if (new Version(versionInfo.FileMajorPart, versionInfo.FileMinorPart) < new Version(3, 7))
                     {
-                        System.Windows.Forms.MessageBox.Show(Heliotropev2.TheSilential, "Ghostwriter is unable to find the Python version" + runtimeSite.PythonVersion + ", the version requested by your .gh definition. Either install " + runtimeSite.PythonVersion + ", or close all open grasshopper files and new instances of .gh, and then from your CPython component (GhostWriter) browse to the version of python that you have installed as MSI (Not Microsoft Store Downloaded Version)");
+                        System.Windows.Forms.MessageBox.Show(Heliotropev2.TheSilential, "Ghostwriter is unable to find the Python version" + runtime.PythonVersion + ", the version requested by your .gh definition. Either install " + runtime.PythonVersion + ", or close all open grasshopper files and new instances of .gh, and then from your CPython component (GhostWriter) browse to the version of python that you have installed as MSI (Not Microsoft Store Downloaded Version)");
                     }
                 }
             }
