@@ -984,7 +984,7 @@ namespace GhostWriter
             ref int Math,
             ref int num2,
             ref int SerializationFieldInfovalueTypeSerializationFieldInfovalueType,
-            ref InsertAtDBCSCodePageEncoding closure,
+            ref RuntimeVersionMatchClosure closure,
             ref List<PyRuntimeInfo> modelList,
             ref object obj,
             ref PyRuntimeInfo current,

@@ -84,7 +84,7 @@ namespace GhostWriter
             state = ((((scriptPath != new string(empty)) ? 0 : 1) * 1)) + 15;
             return default;
         }
-        private static PoprefpopipopigetUsageAllowed CreateResultFromSelected(ref int state, ref int exitKind, ref int resumeState, ref InsertAtDBCSCodePageEncoding closure, ref List<PyRuntimeInfo> runtimes, ref object syncRoot, ref PyRuntimeInfo preferred, ref PyRuntimeInfo selected, ref PyRuntimeInfo fallback, ref DefaultInterpolatedStringHandler message, ref string text, ref DefaultInterpolatedStringHandler detail, BrowserRefreshCustom options, CodeIDEPythonComponent owner)
+        private static PoprefpopipopigetUsageAllowed CreateResultFromSelected(ref int state, ref int exitKind, ref int resumeState, ref RuntimeVersionMatchClosure closure, ref List<PyRuntimeInfo> runtimes, ref object syncRoot, ref PyRuntimeInfo preferred, ref PyRuntimeInfo selected, ref PyRuntimeInfo fallback, ref DefaultInterpolatedStringHandler message, ref string text, ref DefaultInterpolatedStringHandler detail, BrowserRefreshCustom options, CodeIDEPythonComponent owner)
         {
             // The selected runtime is wrapped with a default second value; the caller receives
             // this result directly.
@@ -316,7 +316,7 @@ namespace GhostWriter
             state = ((((enumerator.MoveNext() ? 1 : 0) * -27)) + 373);
             return default;
         }
-        private static PoprefpopipopigetUsageAllowed CreateResultFromFirst(ref int state, ref int exitKind, ref int resumeState, ref InsertAtDBCSCodePageEncoding closure, ref List<PyRuntimeInfo> runtimes, ref object syncRoot, ref PyRuntimeInfo preferred, ref PyRuntimeInfo selected, ref PyRuntimeInfo fallback, ref DefaultInterpolatedStringHandler message, ref string text, ref DefaultInterpolatedStringHandler detail, BrowserRefreshCustom options, CodeIDEPythonComponent owner)
+        private static PoprefpopipopigetUsageAllowed CreateResultFromFirst(ref int state, ref int exitKind, ref int resumeState, ref RuntimeVersionMatchClosure closure, ref List<PyRuntimeInfo> runtimes, ref object syncRoot, ref PyRuntimeInfo preferred, ref PyRuntimeInfo selected, ref PyRuntimeInfo fallback, ref DefaultInterpolatedStringHandler message, ref string text, ref DefaultInterpolatedStringHandler detail, BrowserRefreshCustom options, CodeIDEPythonComponent owner)
         {
             // runtimes[0] throws when the list is empty, so this step is only valid once at least
             // one runtime was found.

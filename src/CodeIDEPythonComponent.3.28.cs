@@ -296,7 +296,7 @@ namespace GhostWriter
             state = (PythonEngine.IsInitialized ? 1 : 0) * 1 + 480;
         }
 
-        private static PoprefpopipopigetUsageAllowed AuthenticationIsGlobalTypeDefToken(ref int state, ref int mode, ref int jump, ref InsertAtDBCSCodePageEncoding encoding, ref List<PyRuntimeInfo> runtimes, ref object value, ref PyRuntimeInfo selected, ref PyRuntimeInfo fallback, ref PyRuntimeInfo current, ref DefaultInterpolatedStringHandler message, ref string text, ref DefaultInterpolatedStringHandler detail, BrowserRefreshCustom refresh, CodeIDEPythonComponent component)
+        private static PoprefpopipopigetUsageAllowed AuthenticationIsGlobalTypeDefToken(ref int state, ref int mode, ref int jump, ref RuntimeVersionMatchClosure encoding, ref List<PyRuntimeInfo> runtimes, ref object value, ref PyRuntimeInfo selected, ref PyRuntimeInfo fallback, ref PyRuntimeInfo current, ref DefaultInterpolatedStringHandler message, ref string text, ref DefaultInterpolatedStringHandler detail, BrowserRefreshCustom refresh, CodeIDEPythonComponent component)
         {
             // Wraps the selected runtime with a null second field. Here selected may be null if
             // nothing matched.

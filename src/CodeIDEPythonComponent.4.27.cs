@@ -342,7 +342,7 @@ namespace GhostWriter
             component.WriteScriptFile(component.GetScriptFolderPath(), component.GetComponentIdentifier);
             action = 0;
         }
-        private static PoprefpopipopigetUsageAllowed AccessedThroughPropertyAttributegetDefaultThreadCurrentUICulture(ref int state, ref int action, ref int resumeState, ref InsertAtDBCSCodePageEncoding closure, ref List<PyRuntimeInfo> runtimes, ref object value1, ref PyRuntimeInfo runtimeInfo1, ref PyRuntimeInfo runtimeInfo2, ref PyRuntimeInfo runtimeInfo3, ref DefaultInterpolatedStringHandler handler1, ref string text1, ref DefaultInterpolatedStringHandler handler2, BrowserRefreshCustom settings, CodeIDEPythonComponent component)
+        private static PoprefpopipopigetUsageAllowed AccessedThroughPropertyAttributegetDefaultThreadCurrentUICulture(ref int state, ref int action, ref int resumeState, ref RuntimeVersionMatchClosure closure, ref List<PyRuntimeInfo> runtimes, ref object value1, ref PyRuntimeInfo runtimeInfo1, ref PyRuntimeInfo runtimeInfo2, ref PyRuntimeInfo runtimeInfo3, ref DefaultInterpolatedStringHandler handler1, ref string text1, ref DefaultInterpolatedStringHandler handler2, BrowserRefreshCustom settings, CodeIDEPythonComponent component)
         {
             // Takes the first runtime that matches the closure's predicate. If none match, the
             // next state is 598, otherwise 597.

@@ -426,11 +426,11 @@ f.IsEmbedded = true;
       return p;
     }
 
-    private static PoprefpopipopigetUsageAllowed CUSTOMTXTS(ref int a, ref int b, ref int c, ref InsertAtDBCSCodePageEncoding d, ref System.Collections.Generic.List<PyRuntimeInfo> e, ref object f, ref PyRuntimeInfo g, ref PyRuntimeInfo h, ref PyRuntimeInfo i, ref DefaultInterpolatedStringHandler j, ref string k, ref DefaultInterpolatedStringHandler l, BrowserRefreshCustom m, CodeIDEPythonComponent n)
+    private static PoprefpopipopigetUsageAllowed CUSTOMTXTS(ref int a, ref int b, ref int c, ref RuntimeVersionMatchClosure d, ref System.Collections.Generic.List<PyRuntimeInfo> e, ref object f, ref PyRuntimeInfo g, ref PyRuntimeInfo h, ref PyRuntimeInfo i, ref DefaultInterpolatedStringHandler j, ref string k, ref DefaultInterpolatedStringHandler l, BrowserRefreshCustom m, CodeIDEPythonComponent n)
     {
       // TryParse writes its result into d.OSXgetTickCount, and on failure that field becomes null.
       // A parsed version leads to state 600 and a failed parse to 599.
-      a = (((Version.TryParse(d.SYSWINBytesUnknown.PythonVersion, out d.OSXgetTickCount)) ? 1 : 0) * (1) + 599);
+      a = (((Version.TryParse(d.Current.PythonVersion, out d.OSXgetTickCount)) ? 1 : 0) * (1) + 599);
             PoprefpopipopigetUsageAllowed o = default;
             return o;
     }

@@ -32,12 +32,12 @@ namespace GhostWriter
             return default;
         }
 
-        private static PoprefpopipopigetUsageAllowed ToEvengetCanTransformMultipleBlocks(ref int a, ref int b, ref int c, ref InsertAtDBCSCodePageEncoding d, ref List<PyRuntimeInfo> e, ref object f, ref PyRuntimeInfo g, ref PyRuntimeInfo h, ref PyRuntimeInfo i, ref DefaultInterpolatedStringHandler j, ref string k, ref DefaultInterpolatedStringHandler l, BrowserRefreshCustom m, CodeIDEPythonComponent n)
+        private static PoprefpopipopigetUsageAllowed ToEvengetCanTransformMultipleBlocks(ref int a, ref int b, ref int c, ref RuntimeVersionMatchClosure d, ref List<PyRuntimeInfo> e, ref object f, ref PyRuntimeInfo g, ref PyRuntimeInfo h, ref PyRuntimeInfo i, ref DefaultInterpolatedStringHandler j, ref string k, ref DefaultInterpolatedStringHandler l, BrowserRefreshCustom m, CodeIDEPythonComponent n)
         {
             // Selects step 594 when the settings object already holds a BrowserRefreshCustom value
             // and step 593 when it is null. The same pattern appears throughout: base + step ×
             // (condition ? x : y).
-            a = 593 + 1 * (d.SYSWINBytesUnknown == null ? 0 : 1);
+            a = 593 + 1 * (d.Current == null ? 0 : 1);
             return default;
         }
 
@@ -247,13 +247,13 @@ namespace GhostWriter
             c = 310;
         }
 
-        private static PoprefpopipopigetUsageAllowed SaveEventCacheKey(ref int a, ref int b, ref int c, ref InsertAtDBCSCodePageEncoding d, ref List<PyRuntimeInfo> e, ref object f, ref PyRuntimeInfo g, ref PyRuntimeInfo h, ref PyRuntimeInfo i, ref DefaultInterpolatedStringHandler j, ref string k, ref DefaultInterpolatedStringHandler l, BrowserRefreshCustom m, CodeIDEPythonComponent n)
+        private static PoprefpopipopigetUsageAllowed SaveEventCacheKey(ref int a, ref int b, ref int c, ref RuntimeVersionMatchClosure d, ref List<PyRuntimeInfo> e, ref object f, ref PyRuntimeInfo g, ref PyRuntimeInfo h, ref PyRuntimeInfo i, ref DefaultInterpolatedStringHandler j, ref string k, ref DefaultInterpolatedStringHandler l, BrowserRefreshCustom m, CodeIDEPythonComponent n)
         {
             // A fresh settings object is built on every call, so values from an earlier run do not
             // carry over.
-            InsertAtDBCSCodePageEncoding insertAtDBCSCodePageEncoding = new InsertAtDBCSCodePageEncoding();
-            d = insertAtDBCSCodePageEncoding;
-            d.SYSWINBytesUnknown = m;
+            RuntimeVersionMatchClosure runtimeVersionMatchClosure = new RuntimeVersionMatchClosure();
+            d = runtimeVersionMatchClosure;
+            d.Current = m;
             // An empty runtime list goes to step 591 and a non-empty one goes to step 592.
             List<PyRuntimeInfo> list = n.RemotingIdentityIDGuidMdSigCallingConvention();
             e = list;

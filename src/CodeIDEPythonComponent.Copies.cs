@@ -124,11 +124,11 @@ namespace GhostWriter
         }
 
         // src/CodeIDEPythonComponent.RuntimeVersionMatch.cs.
-        private sealed partial class InsertAtDBCSCodePageEncoding
+        private sealed partial class RuntimeVersionMatchClosure
         {
-            public PyRuntimeInfo SYSWINBytesUnknown;
+            public PyRuntimeInfo Current;
 
-            private static void ClearNothing()
+            private static void InitializeRuntimeVersionMatchClosure()
             {
             }
         }
