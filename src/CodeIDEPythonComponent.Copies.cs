@@ -100,11 +100,11 @@ namespace GhostWriter
 
         private sealed partial class ContextClosure
         {
-            public dynamic getEventMapSectiongetHostDll;
+            public dynamic Target;
 
-            public object getDigestValuegrfStateBits;
+            public object Argument;
 
-            private static void GetCorrespondingKindDataCollectionStart()
+            private static void InitializeContextClosure()
             {
             }
         }
@@ -120,7 +120,7 @@ namespace GhostWriter
             // BranchOnSameExecutable gives 2 (same executable) or 3 (RejectRuntime);
             // BranchOnVersionPresent gives 6 (IsNewerVersion) or 7 (RejectCandidate). 2 is MatchesVersion
             // or IsSameVersion (the same code; which one is not told), so it stays 0.
-            private static void ReadOnlyDictionarygetArgs() => stepTable = MatchTable(typeof(RuntimeSelectionClosure), nameof(RejectRuntime), nameof(IsNewerVersion), nameof(RejectCandidate));
+            private static void InitializeRuntimeSelectionClosure() => stepTable = MatchTable(typeof(RuntimeSelectionClosure), nameof(RejectRuntime), nameof(IsNewerVersion), nameof(RejectCandidate));
         }
 
         // src/CodeIDEPythonComponent.RuntimeVersionMatch.cs.

@@ -41,18 +41,18 @@ namespace GhostWriter
 
         private sealed partial class ContextClosure
         {
-            static ContextClosure() => GetCorrespondingKindDataCollectionStart();
+            static ContextClosure() => InitializeContextClosure();
 
             private static void InvokeCallback(ref int state, ref int result, ref int reserved, CodeIDEPythonComponent.ContextClosure closure)
             {
-                closure.getEventMapSectiongetHostDll.getAsUnknownFileShare(closure.getDigestValuegrfStateBits);
+                closure.Target.getAsUnknownFileShare(closure.Argument);
                 result = 0;
             }
         }
 
         private sealed partial class RuntimeSelectionClosure
         {
-            static RuntimeSelectionClosure() => ReadOnlyDictionarygetArgs();
+            static RuntimeSelectionClosure() => InitializeRuntimeSelectionClosure();
 
             private static bool BranchOnSameExecutable(ref int state, ref int result, ref int reserved, CodeIDEPythonComponent.RuntimeSelectionClosure closure, CodeIDEPythonComponent.PyRuntimeInfo runtime)
             {
