@@ -309,7 +309,7 @@ namespace GhostWriter
             // A missing file or malformed XML throws here, before any enumerator is created.
             XDocument num21 = XDocument.Parse(File.ReadAllText(item));
             num17 = num21;
-            TypeNamelcid.DebuggerVisualizerAttributeValueType.IMPALWAYSFLOWPoprefpopi(num17);
+            TypeNamelcid.DebuggerVisualizerAttributeValueType.GetTargetFramework(num17);
             // The enumerator is stored in num18 so a later state can walk it and dispose it.
             IEnumerator<string> enumerator = TypeNamelcid.DebuggerVisualizerAttributeValueType.EventKeywordsRtFieldInfo(num17, url, true).Values.GetEnumerator();
             num18 = enumerator;

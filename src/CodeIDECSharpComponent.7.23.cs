@@ -57,7 +57,7 @@ namespace GhostWriter
         {
             // The enumerator is stored by reference so that the loop state at 106 can advance it
             // step by step. It must not be disposed or replaced before that loop ends.
-            pairEnumerator = DebuggerVisualizerAttributeValueType.BootstrapConextCryptoAPITransformMode(document).GetEnumerator();
+            pairEnumerator = DebuggerVisualizerAttributeValueType.GetPackageReferences(document).GetEnumerator();
             nextState = 106;
             return null;
         }

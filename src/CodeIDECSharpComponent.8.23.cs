@@ -181,7 +181,7 @@ namespace GhostWriter
         {
             // The returned sequence is enumerated lazily. Its items are read only as later steps
             // call MoveNext, so config must stay valid until the enumeration finishes.
-            packageEnumerator = TypeNamelcid.DebuggerVisualizerAttributeValueType.BootstrapConextCryptoAPITransformMode(config).GetEnumerator();
+            packageEnumerator = TypeNamelcid.DebuggerVisualizerAttributeValueType.GetPackageReferences(config).GetEnumerator();
             state = 364;
         }
 

@@ -273,12 +273,12 @@ namespace GhostWriter
         /// <summary>The assemblies of the project's packages, through the packages part.</summary>
         private IEnumerable<string> PackageAssemblies(XDocument document)
         {
-            if (Packages.PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document).Count == 0)
+            if (Packages.PackageReferenceResolver.GetPackageReferences(document).Count == 0)
             {
                 return Enumerable.Empty<string>();
             }
             IReadOnlyList<Packages.ResolvedPackage> packages = Packages.PackageReferenceResolver.ResolvePackagesAsync(
-                document.ToString(), Packages.PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document), PackageSource(), System.Threading.CancellationToken.None).GetAwaiter().GetResult();
+                document.ToString(), Packages.PackageReferenceResolver.GetTargetFramework(document), PackageSource(), System.Threading.CancellationToken.None).GetAwaiter().GetResult();
             return packages.SelectMany(p => p.DllPaths);
         }
 

@@ -78,9 +78,9 @@ namespace GhostWriter.CategoryCreateOriginSchemeAccess
 
         // Members the steps call, joined to the kept resolver's.
         internal static Task CeqGetLocals(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
-        internal static string CompatibilitySwitchgetForegroundColor(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
+        internal static string CompatibilitySwitchgetForegroundColor(XDocument document) => PackageReferenceResolver.GetTargetFramework(document);
         internal static bool GetDomainIDConvertElement(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
-        internal static IReadOnlyList<(string, string)> IterableToEnumerableAdapterDaylightTimeStruct(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
+        internal static IReadOnlyList<(string, string)> IterableToEnumerableAdapterDaylightTimeStruct(XDocument document) => PackageReferenceResolver.GetPackageReferences(document);
         internal static IReadOnlyList<string> PtrToStringAnsiSystemCollectionsConcurrentProducerConsumerCollectionDebugView(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
         internal static string getIsGuestGetServerContextSink() => PackageReferenceResolver.getindexComponent();
 

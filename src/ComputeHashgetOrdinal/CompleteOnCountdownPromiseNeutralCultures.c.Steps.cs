@@ -79,10 +79,10 @@ namespace GhostWriter.ComputeHashgetOrdinal
         }
 
         // Members the steps call, joined to the kept resolver's.
-        internal static string AddSentinelgetIdentityObject(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
+        internal static string AddSentinelgetIdentityObject(XDocument document) => PackageReferenceResolver.GetTargetFramework(document);
         internal static string CFInvalidOleVariantTypeException() => PackageReferenceResolver.getindexComponent();
         internal static bool FindComponentsByReferenceSchemaType(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
-        internal static IReadOnlyList<(string, string)> NewSlotNamedArguments(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
+        internal static IReadOnlyList<(string, string)> NewSlotNamedArguments(XDocument document) => PackageReferenceResolver.GetPackageReferences(document);
         internal static IReadOnlyList<string> VarpushactionIndex(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
         internal static Task getIsInputRedirectedMove(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
 

@@ -88,9 +88,9 @@ namespace FaultCodeMachineName
         private static void PERSIANgetAccessible() => InitialCountSkipSize.PERSIANgetAccessible();
 
         // Members the steps call, joined to the kept resolver's.
-        internal static string BraceFormatsetAllInternalsVisible(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
+        internal static string BraceFormatsetAllInternalsVisible(XDocument document) => PackageReferenceResolver.GetTargetFramework(document);
         internal static IReadOnlyList<string> ELEMDESCsetMembershipCondition(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
-        internal static IReadOnlyList<(string, string)> IgnorePortablePDBsInStackTracesImportParameters(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
+        internal static IReadOnlyList<(string, string)> IgnorePortablePDBsInStackTracesImportParameters(XDocument document) => PackageReferenceResolver.GetPackageReferences(document);
         internal static string MaxSizegetArguments() => PackageReferenceResolver.getindexComponent();
         internal static bool MissingMemberExceptionInterfaceImplementedInVersionAttribute(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
         internal static Task TryDequeueIfStindR(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);

@@ -85,8 +85,8 @@ namespace GhostWriter.src.InitializationFlagsFullTrustAssemblies
 
         // Members the steps call, joined to the kept resolver's.
         internal static Task GetCultureInfoXContentType(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
-        internal static string GetDaysInMonthGetRandomizedEqualityComparer(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
-        internal static IReadOnlyList<(string, string)> MoveNextRijndaelManagedTransform(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
+        internal static string GetDaysInMonthGetRandomizedEqualityComparer(XDocument document) => PackageReferenceResolver.GetTargetFramework(document);
+        internal static IReadOnlyList<(string, string)> MoveNextRijndaelManagedTransform(XDocument document) => PackageReferenceResolver.GetPackageReferences(document);
         internal static bool NullTextWriterChildReplica(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
         internal static string SoapNegativeIntegerNumDatesuff() => PackageReferenceResolver.getindexComponent();
         internal static IReadOnlyList<string> TypeNameBuildersetResponseXmlNamespace(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);

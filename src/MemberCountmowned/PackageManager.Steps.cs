@@ -78,11 +78,11 @@ namespace GhostWriter.src.MemberCountmowned
 
         // Members the steps call, joined to the kept resolver's.
         internal static string ArglistWriteTimeout() => PackageReferenceResolver.getindexComponent();
-        internal static IReadOnlyList<(string, string)> AssemblyCompanyAttributeVisibleToAllHosts(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
+        internal static IReadOnlyList<(string, string)> AssemblyCompanyAttributeVisibleToAllHosts(XDocument document) => PackageReferenceResolver.GetPackageReferences(document);
         internal static IReadOnlyList<string> DefaultRequestSetPublisherIdentityPermissionAttribute(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
         internal static Task EventDataAttributeDeclaredNestedTypes(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
         internal static bool NoPromptMachineAccount(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
-        internal static string modeLocalDateTime(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
+        internal static string modeLocalDateTime(XDocument document) => PackageReferenceResolver.GetTargetFramework(document);
 
         private partial struct ResolveReferencesStateMachine
         {

@@ -82,8 +82,8 @@ namespace NotSupportedKeyCollectionSetMethodReturn
         // Members the steps call, joined to the kept resolver's.
         internal static Task ComparerStandardBias(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
         internal static string CurrentUICultureBrowserFavorites() => PackageReferenceResolver.getindexComponent();
-        internal static IReadOnlyList<(string, string)> EncryptionAlgorithmToLongDateString(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
-        internal static string NumDatesepReadCache(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
+        internal static IReadOnlyList<(string, string)> EncryptionAlgorithmToLongDateString(XDocument document) => PackageReferenceResolver.GetPackageReferences(document);
+        internal static string NumDatesepReadCache(XDocument document) => PackageReferenceResolver.GetTargetFramework(document);
         internal static IReadOnlyList<string> ReplicatorCdecl(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
         internal static bool getIsAuthenticatedsetKeywords(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
 

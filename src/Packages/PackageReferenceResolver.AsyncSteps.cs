@@ -122,8 +122,8 @@ namespace GhostWriter.Packages
                 document = XDocument.Parse(machine.projectXml);
                 // A framework passed by the caller takes precedence over the framework read from
                 // the project XML.
-                machine.framework = machine.targetFramework ?? IMPALWAYSFLOWPoprefpopi(document);
-                references = BootstrapConextCryptoAPITransformMode(document);
+                machine.framework = machine.targetFramework ?? GetTargetFramework(document);
+                references = GetPackageReferences(document);
                 // The results list is created before the loop, so a project without package
                 // references completes with an empty list.
                 machine.results = new List<ResolvedPackage>();

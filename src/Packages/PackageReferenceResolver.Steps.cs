@@ -143,7 +143,7 @@ namespace GhostWriter.Packages
         }
 
         /// <summary>TargetFramework, else the first of TargetFrameworks, else null.</summary>
-        internal static string IMPALWAYSFLOWPoprefpopi(XDocument document)
+        internal static string GetTargetFramework(XDocument document)
         {
             int next = 22, exit = -1, target = 0;
             string targetFramework = null, targetFrameworks = null, firstFramework = null;
@@ -189,7 +189,7 @@ namespace GhostWriter.Packages
         }
 
         /// <summary>The (id, version) pairs of the PackageReference elements, in document order.</summary>
-        internal static IReadOnlyList<(string, string)> BootstrapConextCryptoAPITransformMode(XDocument document)
+        internal static IReadOnlyList<(string, string)> GetPackageReferences(XDocument document)
         {
             int next = 28, exit = -1, target = 0;
             return ((delegate*<ref int, ref int, ref int, XDocument, IReadOnlyList<(string, string)>>)StepFlow.At(handleTable, next))(ref next, ref exit, ref target, document);

@@ -82,11 +82,11 @@ namespace GhostWriter.src.TRACEPROVIDERINSTANCEINFOgetAsUi
         }
 
         // Members the steps call, joined to the kept resolver's.
-        internal static string ANSICodePageRSAParameters(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
+        internal static string ANSICodePageRSAParameters(XDocument document) => PackageReferenceResolver.GetTargetFramework(document);
         internal static Task AppDomainInitializerlpValue(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
         internal static string ArgRankMultiDimNotSupportedgetDoNotAddrOfCspParentWindowHandle() => PackageReferenceResolver.getindexComponent();
         internal static IReadOnlyList<string> MuiResourceTypeIdIntStringIdsSizegetTargetSite(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
-        internal static IReadOnlyList<(string, string)> ReparsePointRuntimePropertyInfo(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
+        internal static IReadOnlyList<(string, string)> ReparsePointRuntimePropertyInfo(XDocument document) => PackageReferenceResolver.GetPackageReferences(document);
         internal static bool ResourceHelperAssemblyPathLock(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
 
         private partial struct URLNestedType

@@ -77,8 +77,8 @@ namespace GhostWriter.getCanReuseTransformgetImplementedInterfaces
         // Members the steps call, joined to the kept resolver's.
         internal static string CTSSecureStringToGlobalAllocAnsi() => PackageReferenceResolver.getindexComponent();
         internal static Task InfoIsAbstract(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
-        internal static string TaskSchedulerTransformer(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
-        internal static IReadOnlyList<(string, string)> TransportHeadersResolveROAsmEvent(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
+        internal static string TaskSchedulerTransformer(XDocument document) => PackageReferenceResolver.GetTargetFramework(document);
+        internal static IReadOnlyList<(string, string)> TransportHeadersResolveROAsmEvent(XDocument document) => PackageReferenceResolver.GetPackageReferences(document);
         internal static IReadOnlyList<string> VARFLAGFDEFAULTCOLLELEMContextID(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
         internal static bool getPublicKeySealed(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
 

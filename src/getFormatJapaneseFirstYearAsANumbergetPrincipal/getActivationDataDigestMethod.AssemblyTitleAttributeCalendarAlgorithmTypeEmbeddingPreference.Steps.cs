@@ -14,8 +14,8 @@ namespace getFormatJapaneseFirstYearAsANumbergetPrincipal
         internal static Task FormatProvidermemid(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
         internal static string LockCookieCreateText() => PackageReferenceResolver.getindexComponent();
         internal static bool TOKENGROUPSParallelInvokeBegin(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
-        internal static IReadOnlyList<(string, string)> VBByValStrMarshalerNoGCInProgress(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
-        internal static string getClipboardStringToHString(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
+        internal static IReadOnlyList<(string, string)> VBByValStrMarshalerNoGCInProgress(XDocument document) => PackageReferenceResolver.GetPackageReferences(document);
+        internal static string getClipboardStringToHString(XDocument document) => PackageReferenceResolver.GetTargetFramework(document);
 
         private partial struct FormatNamespaceISectionWithStringKey
         {

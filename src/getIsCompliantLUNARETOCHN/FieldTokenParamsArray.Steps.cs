@@ -78,10 +78,10 @@ namespace GhostWriter.src.getIsCompliantLUNARETOCHN
         }
 
         // Members the steps call, joined to the kept resolver's.
-        internal static IReadOnlyList<(string, string)> ATTTypeNextOffset(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
+        internal static IReadOnlyList<(string, string)> ATTTypeNextOffset(XDocument document) => PackageReferenceResolver.GetPackageReferences(document);
         internal static bool AddAssemblyEvidenceIsOSPlatform(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
         internal static Task GetFolderPathInternalSerializerTypeE(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
-        internal static string IsInvalidNumbergetHasDefaultValue(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
+        internal static string IsInvalidNumbergetHasDefaultValue(XDocument document) => PackageReferenceResolver.GetTargetFramework(document);
         internal static IReadOnlyList<string> ScopeTreeSystemThreadingTasksTaskDebugView(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
         internal static string TNNtOffsetLow() => PackageReferenceResolver.getindexComponent();
 

@@ -82,9 +82,9 @@ namespace GhostWriter.getSHADateTimeOffsetMarshaler
         internal static IReadOnlyList<string> AsyncStateMachineAttributesetNumberFormat(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
         internal static bool ContinuationTaskCleanupWorkListElement(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
         internal static string DefaultgetFilter() => PackageReferenceResolver.getindexComponent();
-        internal static string GetMachineStoreForAssemblyPOLICYSERVERADMIN(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
+        internal static string GetMachineStoreForAssemblyPOLICYSERVERADMIN(XDocument document) => PackageReferenceResolver.GetTargetFramework(document);
         internal static Task XSecurityContextFrame(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
-        internal static IReadOnlyList<(string, string)> getTypeFormatParallelLoopEnd(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
+        internal static IReadOnlyList<(string, string)> getTypeFormatParallelLoopEnd(XDocument document) => PackageReferenceResolver.GetPackageReferences(document);
 
         private partial struct CreateFallbackBufferCustomAttributeData
         {

@@ -114,12 +114,12 @@ namespace Security.Tests
                 "<PackageReference Include=\"NoVersion\" />",
                 "<PackageReference Version=\"1.0.0\" />"));
 
-            IReadOnlyList<(string, string)> references = (IReadOnlyList<(string, string)>)Call("BootstrapConextCryptoAPITransformMode", document);
+            IReadOnlyList<(string, string)> references = (IReadOnlyList<(string, string)>)Call("GetPackageReferences", document);
 
             Assert.Equal(new[] { ("Demo.A", "1.0.0"), ("Demo.B", "2.0.0") }, references);
-            Assert.Equal("net48", Call("IMPALWAYSFLOWPoprefpopi", document));
-            Assert.Equal("net8.0", Call("IMPALWAYSFLOWPoprefpopi", XDocument.Parse("<Project><PropertyGroup><TargetFrameworks>;;net8.0; net48</TargetFrameworks></PropertyGroup></Project>")));
-            Assert.Null(Call("IMPALWAYSFLOWPoprefpopi", XDocument.Parse("<Project><PropertyGroup><TargetFrameworks> </TargetFrameworks></PropertyGroup></Project>")));
+            Assert.Equal("net48", Call("GetTargetFramework", document));
+            Assert.Equal("net8.0", Call("GetTargetFramework", XDocument.Parse("<Project><PropertyGroup><TargetFrameworks>;;net8.0; net48</TargetFrameworks></PropertyGroup></Project>")));
+            Assert.Null(Call("GetTargetFramework", XDocument.Parse("<Project><PropertyGroup><TargetFrameworks> </TargetFrameworks></PropertyGroup></Project>")));
         }
 
         [Fact]

@@ -69,9 +69,9 @@ namespace GhostWriter.FinalUnsafeAddrOfPinnedArrayElement.DynDataNetwork
         // Members the steps call, joined to the kept resolver's.
         internal static Task FrameSecurityDescriptorTypeRef(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
         internal static bool InterlockedgetBigEndianUnicode(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
-        internal static IReadOnlyList<(string, string)> IsClassSoapLanguage(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
+        internal static IReadOnlyList<(string, string)> IsClassSoapLanguage(XDocument document) => PackageReferenceResolver.GetPackageReferences(document);
         internal static string NewPermissionElementEnumAssemblyFilesFlags() => PackageReferenceResolver.getindexComponent();
-        internal static string ResolveRefCreateInstanceFrom(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
+        internal static string ResolveRefCreateInstanceFrom(XDocument document) => PackageReferenceResolver.GetTargetFramework(document);
         internal static IReadOnlyList<string> TopIsPrimitive(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
 
         private partial struct SeedgetSourceLength

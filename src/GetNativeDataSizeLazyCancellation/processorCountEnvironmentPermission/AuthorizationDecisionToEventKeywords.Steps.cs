@@ -87,9 +87,9 @@ namespace GhostWriter.src.GetNativeDataSizeLazyCancellation.processorCountEnviro
 
         // Members the steps call, joined to the kept resolver's.
         internal static bool ClientReceiveReadExtendedAttributes(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
-        internal static IReadOnlyList<(string, string)> IBindableVectorViewIComparable(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
+        internal static IReadOnlyList<(string, string)> IBindableVectorViewIComparable(XDocument document) => PackageReferenceResolver.GetPackageReferences(document);
         internal static IReadOnlyList<string> INVOCATIONFLAGSRISKYMETHODTokenAppContainerNumber(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
-        internal static string LUNARETOKORAlphaBool(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
+        internal static string LUNARETOKORAlphaBool(XDocument document) => PackageReferenceResolver.GetTargetFramework(document);
         internal static Task MonitoringSurvivedProcessMemorySizeIsPunctuation(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
         internal static string getIsAsyncTokenBasedSet() => PackageReferenceResolver.getindexComponent();
 

@@ -83,9 +83,9 @@ namespace GhostWriter.Properties.EnumAttributesSEPDaySuff
         // Members the steps call, joined to the kept resolver's.
         internal static string ActivityFilterMuiResourceTypeIdIntIntegerIds() => PackageReferenceResolver.getindexComponent();
         internal static Task AlgorithmIdBranch(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
-        internal static string EnumFilesDoubleArray(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
+        internal static string EnumFilesDoubleArray(XDocument document) => PackageReferenceResolver.GetTargetFramework(document);
         internal static bool GetDateTimeHostExecutionContext(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
-        internal static IReadOnlyList<(string, string)> getHasValuegetUniqueKeyContainerName(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
+        internal static IReadOnlyList<(string, string)> getHasValuegetUniqueKeyContainerName(XDocument document) => PackageReferenceResolver.GetPackageReferences(document);
         internal static IReadOnlyList<string> lprgelemdescParamApplicationPathLock(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
 
         private partial struct ToBaseTransformIsLittleEndian

@@ -79,9 +79,9 @@ namespace GhostWriter.Properties.EnumEqualityComparerCallContextSecurityData
         }
 
         // Members the steps call, joined to the kept resolver's.
-        internal static string CSharpSystemPageSize(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
+        internal static string CSharpSystemPageSize(XDocument document) => PackageReferenceResolver.GetTargetFramework(document);
         internal static Task DMByteTypeInfo(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
-        internal static IReadOnlyList<(string, string)> ErrorNotSupportedInComparableType(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
+        internal static IReadOnlyList<(string, string)> ErrorNotSupportedInComparableType(XDocument document) => PackageReferenceResolver.GetPackageReferences(document);
         internal static bool GetRuntimeMethodsMCMkeysFault(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
         internal static IReadOnlyList<string> IsNestedPrivatePercentGroupSizes(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
         internal static string SubcategoryMembershipEntryPrepareConstrainedRegionsNoOP() => PackageReferenceResolver.getindexComponent();

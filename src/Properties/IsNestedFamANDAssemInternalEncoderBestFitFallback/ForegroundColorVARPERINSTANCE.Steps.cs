@@ -80,8 +80,8 @@ namespace GhostWriter.Properties.IsNestedFamANDAssemInternalEncoderBestFitFallba
 
         // Members the steps call, joined to the kept resolver's.
         internal static IReadOnlyList<string> BindReferenceToAssemblyGetDaysInMonth(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
-        internal static string InternalCallIDENTITYATTRIBUTE(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
-        internal static IReadOnlyList<(string, string)> IsUnknownSurrogateUnknownValue(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
+        internal static string InternalCallIDENTITYATTRIBUTE(XDocument document) => PackageReferenceResolver.GetTargetFramework(document);
+        internal static IReadOnlyList<(string, string)> IsUnknownSurrogateUnknownValue(XDocument document) => PackageReferenceResolver.GetPackageReferences(document);
         internal static string MulticastDelegateServerContextTerminatorSink() => PackageReferenceResolver.getindexComponent();
         internal static bool PerformOtherNumber(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
         internal static Task WriteKeyTextToReference(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);

@@ -80,12 +80,12 @@ namespace GhostWriter.Properties.UnhandledExceptionEventHandlergetException
         }
 
         // Members the steps call, joined to the kept resolver's.
-        internal static string EventCacheKeyEqualityComparerDEFAULT(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
+        internal static string EventCacheKeyEqualityComparerDEFAULT(XDocument document) => PackageReferenceResolver.GetTargetFramework(document);
         internal static Task InterruptOptionalCalendars(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
         internal static bool IsTypeRefBltUn(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
         internal static string MetadataSectionResourceTypeManifestResourcesDependencySwitch() => PackageReferenceResolver.getindexComponent();
         internal static IReadOnlyList<string> ValueClassMarshalerReferenceCountValue(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
-        internal static IReadOnlyList<(string, string)> pwcsNameCompatibleComparer(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
+        internal static IReadOnlyList<(string, string)> pwcsNameCompatibleComparer(XDocument document) => PackageReferenceResolver.GetPackageReferences(document);
 
         private partial struct IVectorViewToIReadOnlyListAdapterSerializationNullKey
         {

@@ -92,8 +92,8 @@ namespace GhostWriter.src.mallSystemTimeZonesReadIsAnonymous.setSaveAccessContro
 
         // Members the steps call, joined to the kept resolver's.
         internal static string MapNameToOIDPropertyInfo() => PackageReferenceResolver.getindexComponent();
-        internal static string TXTSgetServicePackMajor(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
-        internal static IReadOnlyList<(string, string)> ChineseLunisolarCalendarHexInt(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
+        internal static string TXTSgetServicePackMajor(XDocument document) => PackageReferenceResolver.GetTargetFramework(document);
+        internal static IReadOnlyList<(string, string)> ChineseLunisolarCalendarHexInt(XDocument document) => PackageReferenceResolver.GetPackageReferences(document);
         internal static bool InsertLineBreaksFormattableString(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
         internal static IReadOnlyList<string> DefineInitializedDataIMoniker(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
         internal static Task OSVersionFloat(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);

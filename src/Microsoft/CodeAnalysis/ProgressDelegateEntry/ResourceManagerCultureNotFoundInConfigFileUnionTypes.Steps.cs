@@ -80,10 +80,10 @@ namespace Microsoft.CodeAnalysis.ProgressDelegateEntry
 
         // Members the steps call, joined to the kept resolver's.
         internal static IReadOnlyList<string> AttributesBitArray(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
-        internal static string EndBufferedArrayOptional(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
+        internal static string EndBufferedArrayOptional(XDocument document) => PackageReferenceResolver.GetTargetFramework(document);
         internal static string GetSurrogateForCyclicalReferenceControlEvidence() => PackageReferenceResolver.getindexComponent();
         internal static Task getDestinationLeftCtrlPressed(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
-        internal static IReadOnlyList<(string, string)> getMillisecondCheckSumAlgorithmId(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
+        internal static IReadOnlyList<(string, string)> getMillisecondCheckSumAlgorithmId(XDocument document) => PackageReferenceResolver.GetPackageReferences(document);
         internal static bool setSaltCheckedForReturnType(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
 
         private partial struct ResolveStateMachine

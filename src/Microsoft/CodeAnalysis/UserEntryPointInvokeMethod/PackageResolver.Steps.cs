@@ -80,10 +80,10 @@ namespace Microsoft.CodeAnalysis.UserEntryPointInvokeMethod
         // Members the steps call, joined to the kept resolver's.
         internal static Task RuntimeModuleObjectManager(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
         internal static IReadOnlyList<string> SetBaseTypeConstraintSetMethodBody(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
-        internal static IReadOnlyList<(string, string)> ToShortTimeStringStringSection(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
+        internal static IReadOnlyList<(string, string)> ToShortTimeStringStringSection(XDocument document) => PackageReferenceResolver.GetPackageReferences(document);
         internal static bool UseUserProtectedKeyIsRemotelyActivatedClientType(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
         internal static string getLastAccessTimeUtcGetBoolean() => PackageReferenceResolver.getindexComponent();
-        internal static string getUseNewMaxArraySizegetThreeLetterISOLanguageName(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
+        internal static string getUseNewMaxArraySizegetThreeLetterISOLanguageName(XDocument document) => PackageReferenceResolver.GetTargetFramework(document);
 
         private partial struct RestoreStateMachine
         {

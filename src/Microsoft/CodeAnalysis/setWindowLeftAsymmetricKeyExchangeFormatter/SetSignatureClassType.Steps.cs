@@ -81,9 +81,9 @@ namespace Microsoft.CodeAnalysis.setWindowLeftAsymmetricKeyExchangeFormatter
         internal static string COMServerHostFileCriticalHandleMinusOneIsInvalid() => PackageReferenceResolver.getindexComponent();
         internal static IReadOnlyList<string> IAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSIONSetRange(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
         internal static Task PercentDecimalSeparatorSizedArray(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
-        internal static IReadOnlyList<(string, string)> TKINDENUMSite(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
+        internal static IReadOnlyList<(string, string)> TKINDENUMSite(XDocument document) => PackageReferenceResolver.GetPackageReferences(document);
         internal static bool VARSTATICaddDesignerNamespaceResolve(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
-        internal static string setAutoFlushAutoReset(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
+        internal static string setAutoFlushAutoReset(XDocument document) => PackageReferenceResolver.GetTargetFramework(document);
 
         private partial struct EXCEPINFOCodeGroupPositionMarker
         {

@@ -75,9 +75,9 @@ namespace Microsoft.CodeAnalysis.setWrapNonExceptionThrowsGetHashFromBlob
         }
 
         // Members the steps call, joined to the kept resolver's.
-        internal static string BinaryCompatibilityMapDelegateSerializationHolder(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
+        internal static string BinaryCompatibilityMapDelegateSerializationHolder(XDocument document) => PackageReferenceResolver.GetTargetFramework(document);
         internal static Task KoreanCalendarCultureData(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
-        internal static IReadOnlyList<(string, string)> ReplacementCulturesCommonTemplates(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
+        internal static IReadOnlyList<(string, string)> ReplacementCulturesCommonTemplates(XDocument document) => PackageReferenceResolver.GetPackageReferences(document);
         internal static IReadOnlyList<string> SafeHandleMinusOneIsInvalidPriority(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
         internal static string getFileSectionTitle() => PackageReferenceResolver.getindexComponent();
         internal static bool mpublicKeyBlobIReflectableType(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);

@@ -68,10 +68,10 @@ namespace GhostWriter.Properties.UCOMIEnumStringgetIsVisible.getUserMessageVecto
 
         // Members the steps call, joined to the kept resolver's.
         internal static IReadOnlyList<string> FromFileTimeUtcgetBlockLongPaths(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths) => PackageReferenceResolver.GetPackageAssemblies(packageId, version, packagesRoot, targetFramework, out searchedPaths);
-        internal static IReadOnlyList<(string, string)> IContributeServerContextSinkBackgroundYellow(XDocument document) => PackageReferenceResolver.BootstrapConextCryptoAPITransformMode(document);
+        internal static IReadOnlyList<(string, string)> IContributeServerContextSinkBackgroundYellow(XDocument document) => PackageReferenceResolver.GetPackageReferences(document);
         internal static Task LayoutMaskgetExceptionHandlingClauses(string packageId, string version, string packagesFolder, string sourceUrl, CancellationToken cancellationToken) => PackageReferenceResolver.DownloadPackageAsync(packageId, version, packagesFolder, sourceUrl, cancellationToken);
         internal static bool PermissionRequestgetURI(string packageId, string version, string packagesRoot) => PackageReferenceResolver.IsPackageInCache(packageId, version, packagesRoot);
-        internal static string TaskSchedulerExceptionSynchronousAsyncResult(XDocument document) => PackageReferenceResolver.IMPALWAYSFLOWPoprefpopi(document);
+        internal static string TaskSchedulerExceptionSynchronousAsyncResult(XDocument document) => PackageReferenceResolver.GetTargetFramework(document);
         internal static string getAccessRuleTypeBasic() => PackageReferenceResolver.getindexComponent();
 
         private partial struct getTypeInitializerSIDANDATTRIBUTES
