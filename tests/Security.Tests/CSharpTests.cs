@@ -69,7 +69,7 @@ public class Tripler : CodeIDEScriptBase
             Assert.Contains("clipping box: 0,0,0 to 12,1,2", output);
         }
 
-        /// <summary>Job 2-3: a second script; a default makes an input optional and is used when it has no data.</summary>
+        /// <summary>A second script; a default makes an input optional and is used when it has no data.</summary>
         [Fact]
         public void OptionalInputTakesItsDefault()
         {
@@ -80,7 +80,7 @@ public class Tripler : CodeIDEScriptBase
             Assert.Contains("text = hi Ann;hi Ann;", output);
         }
 
-        /// <summary>Job 4: a syntax error and an exception in the script become error messages.</summary>
+        /// <summary>A syntax error and an exception in the script become error messages.</summary>
         [Fact]
         public void CompileErrorsAndExceptionsAreReported()
         {
@@ -120,7 +120,7 @@ public class Tripler : CodeIDEScriptBase
             Assert.Contains("y = 12", output);
         }
 
-        /// <summary>Job 5: a package reference in the project file resolves from the folder feed that the user's NuGet configuration names; a missing one reports the resolver's error.</summary>
+        /// <summary>A package reference in the project file resolves from the folder feed that the user's NuGet configuration names; a missing one reports the resolver's error.</summary>
         [Fact]
         public void PackageReferenceResolvesFromFolderFeed()
         {
@@ -145,7 +145,7 @@ public class Tripler : CodeIDEScriptBase
             }
         }
 
-        /// <summary>Job 8: the script's text goes to the clipboard.</summary>
+        /// <summary>The script's text goes to the clipboard.</summary>
         [Fact]
         public void ScriptIsCopiedToClipboard()
         {
@@ -154,7 +154,7 @@ public class Tripler : CodeIDEScriptBase
             Assert.Contains("clipboard: " + Summer.Length + " characters", output);
         }
 
-        /// <summary>Job 8: an empty script copies nothing and does not throw.</summary>
+        /// <summary>An empty script copies nothing and does not throw.</summary>
         [Fact]
         public void EmptyScriptIsCopiedWithoutError()
         {

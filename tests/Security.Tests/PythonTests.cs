@@ -85,7 +85,7 @@ globals()[__name__] = stats
             Assert.Contains("Remark: summing 3 values", output);
         }
 
-        /// <summary>Job 2's rules: defaults make inputs optional, hint types give the access, and only the named function counts.</summary>
+        /// <summary>Parameter rules: defaults make inputs optional, hint types give the access, and only the named function counts.</summary>
         [Fact]
         public void ParametersFollowDefaultsHintsAndTheNamedFunction()
         {
@@ -111,7 +111,7 @@ globals()[__name__] = f
             Assert.DoesNotContain("unused", output);
         }
 
-        /// <summary>Job 5: an exception in the script is an error naming its line; a syntax error names its line too.</summary>
+        /// <summary>An exception in the script is an error naming its line; a syntax error names its line too.</summary>
         [Fact]
         public void ScriptErrorsNameTheScriptLine()
         {
@@ -125,7 +125,7 @@ globals()[__name__] = f
             Assert.Contains("Error: Python execution failed: line 4: ", output);
         }
 
-        /// <summary>Job 7: the menu lists the found runtimes with the one in use ticked; copy puts the script on the clipboard; install runs pip on the requirements and reports each package.</summary>
+        /// <summary>The menu lists the found runtimes with the one in use ticked; copy puts the script on the clipboard; install runs pip on the requirements and reports each package.</summary>
         [Fact]
         public void MenuListsRuntimesAndInstallsAWheelWithPip()
         {
@@ -165,7 +165,7 @@ globals()[__name__] = f
         }
     }
 
-    /// <summary>Job 8: the editor opens the Python script through the base's double-click and menu.</summary>
+    /// <summary>The editor opens the Python script through the base's double-click and menu.</summary>
     [Collection("Editor environment")]
     public sealed class PythonEditorTests
     {
