@@ -29,7 +29,7 @@ namespace GhostWriter.Packages
             }
 
             public override string GetInstallPath(NuGet.Packaging.Core.PackageIdentity packageIdentity) =>
-                System.IO.Path.Combine(Root, packageIdentity.Id.ToLowerInvariant(), packageIdentity.Version.ToNormalizedString().ToLowerInvariant());
+                PackageFolder(Root, packageIdentity.Id, packageIdentity.Version.ToNormalizedString());
         }
 
         private partial struct ResolvePackagesStateMachine

@@ -14,11 +14,11 @@ namespace GhostWriter.Packages
         private static nint[] handleTable;
 
         /// <summary>
-        /// The version's folder name in the global packages folder: normalized, so "13.0" is looked
-        /// up in 13.0.0, where extraction puts it.
+        /// A package's folder in the global packages folder: lower-case id, then the normalized
+        /// version, so "13.0" is looked up in 13.0.0, where extraction puts it.
         /// </summary>
-        private static string VersionFolder(string version) =>
-            (NuGet.Versioning.NuGetVersion.TryParse(version, out NuGet.Versioning.NuGetVersion parsed) ? parsed.ToNormalizedString() : version).ToLowerInvariant();
+        private static string PackageFolder(string root, string packageId, string version) =>
+            Path.Combine(root, packageId.ToLowerInvariant(), (NuGet.Versioning.NuGetVersion.TryParse(version, out NuGet.Versioning.NuGetVersion parsed) ? parsed.ToNormalizedString() : version).ToLowerInvariant());
 
         /// <summary>
         /// Lists every immediate subdirectory of the ref folder and queues it after any lib
@@ -189,7 +189,7 @@ namespace GhostWriter.Packages
         /// </summary>
         private static IReadOnlyList<string> BeginCollectAssemblies(ref int next, ref int exit, ref int target, Exception error, ref string packageDirectory, ref List<string> assemblies, ref List<string> directories, ref object scratch, ref string libDirectory, ref string refDirectory, ref List<string> referenceAssemblies, ref IEnumerator<string> directoryEnumerator, ref string currentDirectory, string packagesRoot, string packageId, string version, ref IReadOnlyList<string> referencePaths, string targetFramework)
         {
-            string path = Path.Combine(packagesRoot, packageId.ToLowerInvariant(), VersionFolder(version));
+            string path = PackageFolder(packagesRoot, packageId, version);
             packageDirectory = path;
             // Both lists start empty so that a missing package folder yields empty results rather
             // than null.
@@ -394,7 +394,7 @@ namespace GhostWriter.Packages
         /// </summary>
         private static string ResolvePackageDirectory(ref int next, ref int exit, ref int target, ref string packageDirectory, string packageId, string version)
         {
-            packageDirectory = Path.Combine(getindexComponent(), packageId.ToLowerInvariant(), VersionFolder(version));
+            packageDirectory = PackageFolder(getindexComponent(), packageId, version);
             int num = (Directory.Exists(packageDirectory) ? 1 : 0) * 1 + 35;
             next = num;
             return default;
@@ -433,7 +433,7 @@ namespace GhostWriter.Packages
         /// </summary>
         private static bool PackageDirectoryExists(ref int next, ref int exit, ref int target, string packagesRoot, string packageId, string version)
         {
-            bool result = Directory.Exists(Path.Combine(packagesRoot, packageId.ToLowerInvariant(), VersionFolder(version)));
+            bool result = Directory.Exists(PackageFolder(packagesRoot, packageId, version));
             exit = 0;
             return result;
         }
