@@ -1643,9 +1643,9 @@ namespace GhostWriter
 				inputBox,
 				createEnc: () =>
 				{
-					// payload is null at this point unless it has been set, and GetType on null
-					// throws.
-					var payloadType = payload.GetType();
+					// With no payload set, the encoder takes this component's type, the only one
+					// the cast below accepts.
+					var payloadType = (payload ?? this).GetType();
 					return (CodeIDEPythonComponent)Activator.CreateInstance(payloadType);
 				},
 				readCurLine: (line, enc) =>
