@@ -141,13 +141,8 @@ protected class FileContentInfo
                     return;
                 }
 
-                if (!this.Owner.HasScriptChanged())
-                {
-                    return;
-                }
-
                 // Same debounce and version check as ScriptReloadCheck, but it applies settings
-                // instead of the script; it still gates on HasScriptChanged.
+                // instead of the script, so an edit to the settings file alone is applied.
                 GH_DocumentEditor doc = Instances.DocumentEditor;
 
                 if (doc != null)
