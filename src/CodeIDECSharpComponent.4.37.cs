@@ -76,20 +76,21 @@ namespace GhostWriter
         /// <param name="document">The Grasshopper document currently being opened.</param>
         public void AddedToDocumentCSharp(GH_Document document)
         {
-            // The steps run on a thread-pool thread so the document-open call returns at once.
-            // Each sleep adds 500 ms, so the canvas redraw happens at least one second after
-            // queuing. Everything stays inside the try, because an unhandled exception on a pool
-            // thread ends the process.
+            // The waits run on a thread-pool thread so the document-open call returns at once,
+            // and each step is handed to the UI thread through the Eto application's Invoke,
+            // which waits for it and passes its exception back. Each sleep adds 500 ms, so the
+            // canvas redraw happens at least one second after queuing. Everything stays inside
+            // the try, because an unhandled exception on a pool thread ends the process.
             ThreadPool.QueueUserWorkItem(_ =>
             {
                 try
                 {
-                    ScriptAddedToDocument();
+                    Eto.Forms.Application.Instance.Invoke(() => ScriptAddedToDocument());
                     System.Threading.Thread.Sleep(500);
-                    CompilationChecker();
+                    Eto.Forms.Application.Instance.Invoke(() => CompilationChecker());
                     System.Threading.Thread.Sleep(500);
-                    DefaultIfEmpty();
-                    Instances.RedrawCanvas();
+                    Eto.Forms.Application.Instance.Invoke(() => DefaultIfEmpty());
+                    Eto.Forms.Application.Instance.Invoke(() => Instances.RedrawCanvas());
                 }
                 catch (Exception ex)
                 {
