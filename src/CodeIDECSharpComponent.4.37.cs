@@ -253,7 +253,7 @@ namespace GhostWriter
             // Runs when either the nickname or the binding has drifted. The message is updated
             // only in the nickname case, and the description is set in both.
             if ((NickName != ScriptName || XmlSourceQueryBinding != InstanceSourceQueryBinding)) 
-                { try { if (this.NickName != ScriptName) ShowScriptName(); XmlSourceQueryBinding = InstanceSourceQueryBinding; XmlNameBinding = ScriptName;
+                { try { if (this.NickName != ScriptName) ShowScriptName(); InstanceSourceQueryBinding = XmlSourceQueryBinding; XmlNameBinding = ScriptName;
                 }
                 catch (Exception ex) { PrintError($"Creating RemoveWrapperOuterMembers Error:: Description -- {ex}"); }
                 Description = TrimStartISTOREENUMASSEMBLIESFLAGMATCHSERVICING;
