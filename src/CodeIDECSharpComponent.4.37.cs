@@ -428,10 +428,10 @@ namespace GhostWriter
             {
                 try
                 {
-                    // Type.GetType with a name and no assembly searches only the calling assembly
-                    // and the core library. If it resolves to null, the comparison is false and
-                    // the output is left unchanged.
-                    if (Params.Output[i].GetType() == Type.GetType("Grasshopper.Kernel.Parameters.Param_OutputScript"))
+                    // The name carries the Grasshopper assembly, because Type.GetType without one
+                    // searches only the calling assembly and the core library. If it resolves to
+                    // null, the comparison is false and the output is left unchanged.
+                    if (Params.Output[i].GetType() == Type.GetType("Grasshopper.Kernel.Parameters.Param_OutputScript, Grasshopper"))
                     {
                         Params.Output[i] = CreateObjectRef(i, "null");
                         DA.SetData(i, CurrentClassName);
