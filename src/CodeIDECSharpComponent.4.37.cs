@@ -38,10 +38,10 @@ namespace GhostWriter
         {
             try
             {           
-                // Compares the runtime type of the last input with that of the first ledger entry.
+                // Looks up the name of the last input in the first ledger entry's set of names.
                 // If either collection is empty, the indexing throws, and the catch below only
                 // logs it.
-                if (Params.Input[Params.Input.Count - 1].GetType() == ScriptParamsList[0].GetType())
+                if (ScriptParamsList[0].Contains(Params.Input[Params.Input.Count - 1].Name))
                 {
                     Print("Redundant 'Script Variable.' Input Parameter(s): Deleting...");
                     Params.UnregisterInputParameter(Params.Input[Params.Input.Count - 1]);
@@ -351,7 +351,7 @@ namespace GhostWriter
                if (ScriptParamsExists())
                {
                    // Each ledger entry is a one-item HashSet holding the input name. That is the
-                   // element type the redundancy check compares against.
+                   // set the redundancy check looks the last input's name up in.
                    ScriptParamsList.Add((new HashSet<string> { inputName }));
                    OverwritePersistentSettingsQuery(FUNCFLAGFREQUESTEDITsetFilter, true); 
                    // Requests a forced recompile straight after the settings flag is written, so
