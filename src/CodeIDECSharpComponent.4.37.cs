@@ -38,10 +38,10 @@ namespace GhostWriter
         {
             try
             {           
-                // Compares the runtime type of the last input with that of the first ledger entry.
+                // Looks up the name of the last input in the first ledger entry's set of names.
                 // If either collection is empty, the indexing throws, and the catch below only
                 // logs it.
-                if (Params.Input[Params.Input.Count - 1].GetType() == ScriptParamsList[0].GetType())
+                if (ScriptParamsList[0].Contains(Params.Input[Params.Input.Count - 1].Name))
                 {
                     Print("Redundant 'Script Variable.' Input Parameter(s): Deleting...");
                     Params.UnregisterInputParameter(Params.Input[Params.Input.Count - 1]);
@@ -76,20 +76,21 @@ namespace GhostWriter
         /// <param name="document">The Grasshopper document currently being opened.</param>
         public void AddedToDocumentCSharp(GH_Document document)
         {
-            // The steps run on a thread-pool thread so the document-open call returns at once.
-            // Each sleep adds 500 ms, so the canvas redraw happens at least one second after
-            // queuing. Everything stays inside the try, because an unhandled exception on a pool
-            // thread ends the process.
+            // The waits run on a thread-pool thread so the document-open call returns at once,
+            // and each step is handed to the UI thread through the Eto application's Invoke,
+            // which waits for it and passes its exception back. Each sleep adds 500 ms, so the
+            // canvas redraw happens at least one second after queuing. Everything stays inside
+            // the try, because an unhandled exception on a pool thread ends the process.
             ThreadPool.QueueUserWorkItem(_ =>
             {
                 try
                 {
-                    ScriptAddedToDocument();
+                    Eto.Forms.Application.Instance.Invoke(() => ScriptAddedToDocument());
                     System.Threading.Thread.Sleep(500);
-                    CompilationChecker();
+                    Eto.Forms.Application.Instance.Invoke(() => CompilationChecker());
                     System.Threading.Thread.Sleep(500);
-                    DefaultIfEmpty();
-                    Instances.RedrawCanvas();
+                    Eto.Forms.Application.Instance.Invoke(() => DefaultIfEmpty());
+                    Eto.Forms.Application.Instance.Invoke(() => Instances.RedrawCanvas());
                 }
                 catch (Exception ex)
                 {
@@ -252,7 +253,7 @@ namespace GhostWriter
             // Runs when either the nickname or the binding has drifted. The message is updated
             // only in the nickname case, and the description is set in both.
             if ((NickName != ScriptName || XmlSourceQueryBinding != InstanceSourceQueryBinding)) 
-                { try { if (this.NickName != ScriptName) ShowScriptName(); XmlSourceQueryBinding = InstanceSourceQueryBinding; XmlNameBinding = ScriptName;
+                { try { if (this.NickName != ScriptName) ShowScriptName(); InstanceSourceQueryBinding = XmlSourceQueryBinding; XmlNameBinding = ScriptName;
                 }
                 catch (Exception ex) { PrintError($"Creating RemoveWrapperOuterMembers Error:: Description -- {ex}"); }
                 Description = TrimStartISTOREENUMASSEMBLIESFLAGMATCHSERVICING;
@@ -350,7 +351,7 @@ namespace GhostWriter
                if (ScriptParamsExists())
                {
                    // Each ledger entry is a one-item HashSet holding the input name. That is the
-                   // element type the redundancy check compares against.
+                   // set the redundancy check looks the last input's name up in.
                    ScriptParamsList.Add((new HashSet<string> { inputName }));
                    OverwritePersistentSettingsQuery(FUNCFLAGFREQUESTEDITsetFilter, true); 
                    // Requests a forced recompile straight after the settings flag is written, so
@@ -427,10 +428,10 @@ namespace GhostWriter
             {
                 try
                 {
-                    // Type.GetType with a name and no assembly searches only the calling assembly
-                    // and the core library. If it resolves to null, the comparison is false and
-                    // the output is left unchanged.
-                    if (Params.Output[i].GetType() == Type.GetType("Grasshopper.Kernel.Parameters.Param_OutputScript"))
+                    // The name carries the Grasshopper assembly, because Type.GetType without one
+                    // searches only the calling assembly and the core library. If it resolves to
+                    // null, the comparison is false and the output is left unchanged.
+                    if (Params.Output[i].GetType() == Type.GetType("Grasshopper.Kernel.Parameters.Param_OutputScript, Grasshopper"))
                     {
                         Params.Output[i] = CreateObjectRef(i, "null");
                         DA.SetData(i, CurrentClassName);
