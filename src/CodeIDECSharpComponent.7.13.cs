@@ -544,11 +544,13 @@ namespace GhostWriter
 		}
 
 		/// <summary>
-		/// "new" hides the base member, so this runs only when called through this type and not
-		/// through a base class reference.
+		/// Overrides the base member, so Grasshopper runs it before each solve; the base's own
+		/// work runs first.
 		/// </summary>
-		new public void BeforeSolveInstance()
+		protected override void BeforeSolveInstance()
 		{
+			base.BeforeSolveInstance();
+
 			// Clear dynamic component state for fresh solve cycle
 			ClearDynamicComponentState();
 
