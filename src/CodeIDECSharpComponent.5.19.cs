@@ -175,7 +175,7 @@ namespace GhostWriter
                     da.SetData(0, str);
                     return;
                 }
-                val = ScriptVariableConverter.Convert(str);
+                val = ScriptVariableConverter.Convert(val);
             }
             // A runtime failure reaches this point as a string starting with "Execution error",
             // whether the catch above built it or the script returned it, so a script that returns
