@@ -271,8 +271,8 @@ namespace Kerf.Scripting
 
             var searched = new List<string>();
             // Distinct drops the exact target-framework folder when the lib scan lists it again,
-            // so it is searched once but stays first. Every folder's .dll files are still added,
-            // so the result mixes all frameworks rather than picking the closest match.
+            // so it is searched once but stays first. The first folder that holds .dll files gives
+            // the result, so frameworks are not mixed and the exact folder wins when it has any.
             foreach (var directory in candidates.Distinct())
             {
                 if (Directory.Exists(directory))
@@ -281,6 +281,10 @@ namespace Kerf.Scripting
                 }
 
                 searched.Add(directory);
+                if (assemblies.Count > 0)
+                {
+                    break;
+                }
             }
 
             searchedDirectories = searched.Distinct().ToArray();
