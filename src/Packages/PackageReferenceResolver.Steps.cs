@@ -202,8 +202,9 @@ namespace GhostWriter.Packages
         }
 
         /// <summary>
-        /// The .dll files of an extracted package: the target framework's lib folder, every lib
-        /// subfolder, then every ref subfolder. searchedPaths gives the folders looked in.
+        /// The .dll files of an extracted package, from the first folder that holds any of: the
+        /// target framework's lib folder, every lib subfolder, then every ref subfolder.
+        /// searchedPaths gives the folders looked in.
         /// </summary>
         internal static IReadOnlyList<string> GetPackageAssemblies(string packageId, string version, string packagesRoot, string targetFramework, out IReadOnlyList<string> searchedPaths)
         {
@@ -336,7 +337,7 @@ namespace GhostWriter.Packages
             return default;
         }
 
-        /// <summary>Ported from the copy that holds this step: records the folder and takes its .dll files.</summary>
+        /// <summary>Ported from the copy that holds this step: records the folder and takes its .dll files; the first folder that has any ends the walk.</summary>
         private static IReadOnlyList<string> CollectDirectoryAssemblies(ref int next, ref int exit, ref int target, Exception error, ref string packageDirectory, ref List<string> assemblies, ref List<string> directories, ref object scratch, ref string libDirectory, ref string refDirectory, ref List<string> referenceAssemblies, ref IEnumerator<string> directoryEnumerator, ref string currentDirectory, string packagesRoot, string packageId, string version, ref IReadOnlyList<string> referencePaths, string targetFramework)
         {
             referenceAssemblies.Add(currentDirectory);
@@ -350,7 +351,7 @@ namespace GhostWriter.Packages
             ((char[])scratch)[3] = (char)(251 ^ 0x97);
             ((char[])scratch)[4] = (char)(60 ^ 0x50);
             found.AddRange(Directory.GetFiles(path, new string((char[])scratch), SearchOption.TopDirectoryOnly));
-            next = (directoryEnumerator.MoveNext() ? 1 : 0) * -3 + 52;
+            next = (found.Count == 0 && directoryEnumerator.MoveNext() ? 1 : 0) * -3 + 52;
             return default;
         }
 

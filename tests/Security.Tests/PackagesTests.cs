@@ -131,7 +131,7 @@ namespace Security.Tests
 
             var package = Assert.Single(packages);
             Assert.Equal("Demo.Load", package.Id);
-            Assert.Equal(2, package.DllPaths.Count);
+            Assert.Equal(Path.Combine(globalFolder, "demo.load", "1.2.0", "lib", "net48", "Demo.Load.dll"), Assert.Single(package.DllPaths));
             Assert.All(package.DllPaths, path => Assert.StartsWith(Path.Combine(globalFolder, "demo.load", "1.2.0", "lib"), path));
             Assert.Equal(Path.Combine(globalFolder, "demo.load", "1.2.0"), Call("GetInstalledPackageDirectory", "Demo.Load", "1.2.0"));
             Assembly loaded = Assembly.LoadFrom(package.DllPaths[0]);
