@@ -381,8 +381,8 @@ namespace GhostWriter.Environment.Package
             // reached only by being listed as candidates themselves.
             found.AddRange(Directory.GetFiles(path, new string((char[])scratch), SearchOption.TopDirectoryOnly));
             // This repeats the step from the move-next block so the next candidate is examined
-            // without another jump.
-            int block = (pending.MoveNext() ? 1 : 0) * -3 + 52;
+            // without another jump, while no folder has given an assembly yet.
+            int block = (found.Count == 0 && pending.MoveNext() ? 1 : 0) * -3 + 52;
             next = block;
             return (IReadOnlyList<string>)default;
         }
