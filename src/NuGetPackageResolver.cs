@@ -160,9 +160,10 @@ namespace GhostWriter
         }
 
         /// <summary>
-        /// Framework-specific directories are searched before every lib subfolder, so assemblies
-        /// from other frameworks are also collected. An absent package directory gives empty
-        /// results rather than an error.
+        /// Framework-specific directories are searched before every lib subfolder, and the first
+        /// folder that holds assemblies gives the result, so other frameworks' copies are not
+        /// collected beside them. An absent package directory gives empty results rather than an
+        /// error.
         /// </summary>
         private static IReadOnlyList<string> GetPackageAssemblies(string id, string version, string packagesFolder, string targetFramework, out IReadOnlyList<string> searchedDirectories)
         {
@@ -199,6 +200,10 @@ namespace GhostWriter
 
                 visitedDirectories.Add(directory);
                 assemblies.AddRange(GetAssemblyFiles(directory));
+                if (assemblies.Count > 0)
+                {
+                    break;
+                }
             }
 
             searchedDirectories = visitedDirectories.Distinct().ToArray();
