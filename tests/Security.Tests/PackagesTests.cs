@@ -132,7 +132,6 @@ namespace Security.Tests
             var package = Assert.Single(packages);
             Assert.Equal("Demo.Load", package.Id);
             Assert.Equal(Path.Combine(globalFolder, "demo.load", "1.2.0", "lib", "net48", "Demo.Load.dll"), Assert.Single(package.DllPaths));
-            Assert.All(package.DllPaths, path => Assert.StartsWith(Path.Combine(globalFolder, "demo.load", "1.2.0", "lib"), path));
             Assert.Equal(Path.Combine(globalFolder, "demo.load", "1.2.0"), Call("GetInstalledPackageDirectory", "Demo.Load", "1.2.0"));
             Assembly loaded = Assembly.LoadFrom(package.DllPaths[0]);
             Assert.Equal("from the feed", loaded.GetType("Demo.Load.Info").GetMethod("Value").Invoke(null, null));
